@@ -1,0 +1,25 @@
+using System.Runtime.InteropServices;
+
+#pragma warning disable SA1649 // File name should match first type name
+#pragma warning disable SA1402 // File may only contain a single type
+
+namespace DordeTor.Diagnostics
+{
+    /// <summary>
+    /// Must match the GUID of the COM interface being queried; changing it breaks the cast to this
+    /// interface.
+    /// </summary>
+    [Guid("ade87bf7-7b56-4275-8fab-b9b0e591844b")]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    internal interface ISystemInformation
+    {
+        /// <summary>
+        /// VariantBool marshals a COM VARIANT_BOOL, not a 4-byte Win32 BOOL.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.VariantBool)]
+        bool RebootRequired { get; }
+
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string OemHardwareSupportLink { get; }
+    }
+}

@@ -1,0 +1,117 @@
+using System;
+using System.Reactive.Disposables;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Input;
+using System.Windows.Threading;
+using CefSharp;
+using MediaInfoLib;
+using DordeTor.Feature.Collaboration.Photos.Controls;
+using DordeTor.Feature.Collaboration.Photos.DetailDrawers;
+using DordeTor.Feature.Collaboration.Photos.Equirectangular;
+using DordeTor.Feature.Frameworks.ProjectTabs;
+using DordeTor.Feature.Records.Snapshots.Screens;
+using DordeTor.ImageControl;
+using DordeTor.Library;
+using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
+using DordeTor.Library.Feature.Records.Snapshots;
+using DordeTor.Library.Utils;
+using DordeTor.Library.DataModels;
+using DordeTor.Library.Events;
+using DordeTor.Localization;
+using DordeTor.Utils;
+using DordeTor.Utils.Extensions;
+using ReactiveUI;
+using ReactiveUI.Fody.Helpers;
+using DordeTor.Windows;
+namespace DordeTor.Feature.Collaboration.Photos.Screens
+{
+    public partial class PhotoGalleryControl : PhotoGalleryControlBase
+    {
+        private const string MediaInfoRotationPropertyName = "Rotation";
+        
+        private DordeTor.Library.Properties.ISettings settings;
+        
+        private readonly PhotoGalleryDrawerManager drawerManager;
+
+        public override System.Threading.Tasks.Task<bool> Close()
+        {
+            return this.ViewModel.Close.SafeExecuteAsync(System.Reactive.Unit.Default, false);
+        }
+
+        private void RotateVideo(string url)
+        {
+            using (var mi = new MediaInfo())
+            {
+                mi.Open(url);
+                // The rotation is read from the first video stream only. A missing or non-numeric
+                // value leaves the current angle unchanged, so a previous video's rotation can
+                // carry over.
+                var value = mi.Get(StreamKind.Video, 0, MediaInfoRotationPropertyName, InfoKind.Text, InfoKind.Name);
+                if (double.TryParse(value, out var rotation))
+                {
+                    Loggers.Logger.LogInfo($"Rotated video {rotation} degrees");
+                    this.videoPlayerRotation.Angle = rotation;
+                }
+            }
+        }
+
+        private async Task HandleMarkupResult(ImageMarkupResult result)
+        {
+            // A markup closed without saving has no item; nothing is added and no toast is shown.
+            if (result.SavedItem == null)
+            {
+                return;
+            }
+
+            await Dispatcher.InvokeAsync(() =>
+            {
+                this.ViewModel.PhotoCollection.Add(new PhotoItemViewModel(result.SavedItem, null));
+                // The saved copy is appended last, so selecting Count - 1 moves the gallery to it;
+                // this assumes the collection is not reordered between these two lines.
+                this.ViewModel.CurrentPhotoIndex = this.ViewModel.PhotoCollection.Count - 1;
+            }, DispatcherPriority.Input);
+
+            // The delay runs on the dispatcher at Background priority, so the toast is queued
+            // after the new photo has been added and selected above.
+            await Dispatcher.InvokeAsync<Task>(async () =>
+            {
+                await Task.Delay((int) Constants.PreToastDelay);
+                this.Window.ToastManager.ShowToast(DordeTor.Localization.Resources.MarkupSaved);
+            }, DispatcherPriority.Background);
+        }
+
+        private void VideoPlayButton_OnMouseUp(object sender, MouseButtonEventArgs e)
+        {
+            this.videoPlayer.Play();
+            this.videoPlayerControlBar.Visibility = Visibility.Visible;
+            this.videoPlayButton.Visibility = Visibility.Collapsed;
+
+            // The playback event carries the current item's Uid, so CurrentPhoto must be set
+            // before the play button can be clicked.
+            this.application.Events.PhotoVideoPlayback.Fire(this.ViewModel.CurrentPhoto.Uid);
+        }
+
+        private void VideoPlayer_OnMediaEnded(object sender, RoutedEventArgs e)
+        {
+            this.ResetVideo();
+        }
+
+        private void ResetVideo()
+        {
+            this.videoPlayer.Stop();
+            // Seeks one tick past the start instead of zero, so a stopped video shows its first
+            // frame rather than a blank surface; keep a non-zero value.
+            this.videoPlayer.Position = TimeSpan.FromTicks(1);
+            this.videoPlayButton.Visibility = Visibility.Visible;
+            this.videoPlayerControlBar.Visibility = Visibility.Collapsed;
+        }
+    }
+
+    public class PhotoLogBase : ViewForPage<PhotoLogViewModel, PhotoLog>
+    {
+        public PhotoLogBase(IContainerWindow window, IApplication application) : base(window, application)
+        {
+        }
+    }
+}

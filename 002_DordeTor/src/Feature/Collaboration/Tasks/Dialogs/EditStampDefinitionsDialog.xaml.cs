@@ -1,0 +1,28 @@
+using System.Reactive;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using DordeTor.Feature.Records.SheetView.Dialogs;
+using DordeTor.Library.Events;
+using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
+using DordeTor.Localization;
+using DordeTor.Ui;
+using DordeTor.Ui.Dialogs;
+using DordeTor.Ui.Extensions;
+using DordeTor.Utils.AttachedProperties;
+using DordeTor.Utils.CollectionChanged;
+using DordeTor.Utils.Extensions;
+using DordeTor.Utils.Extensions.WpfExtensions;
+using ReactiveUI;
+using ReactiveUI.Fody.Helpers;
+
+namespace DordeTor.Feature.Collaboration.Tasks.Dialogs
+{
+    /// <summary>
+    /// The second type argument is LayersDialog, not EditStampDefinitionsDialog.
+    /// </summary>
+    public class EditStampDefinitionsDialogBase : ViewForDialog<EditStampDefinitionsDialogViewModel, LayersDialog>
+    {
+    }
+}

@@ -1,0 +1,183 @@
+using System.Reactive;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Controls;
+using DordeTor.Components.StaplePack.DetailDrawers;
+using DordeTor.Feature.Controls.WorkflowRFIs.Dialogs;
+using DordeTor.Feature.Controls.WorkflowRFIs.DetailDrawers;
+using DordeTor.Feature.Frameworks.Browser.Screens;
+using DordeTor.Feature.Frameworks.ProjectTabs;
+using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Comment;
+using DordeTor.Library;
+using DordeTor.Library.DataModels;
+using DordeTor.Library.Events.WorkflowRfis;
+using DordeTor.Library.Feature.Controls.WorkflowRFIs;
+using DordeTor.Library.Network;
+using DordeTor.Library.Utils;
+using DordeTor.Localization;
+using DordeTor.Ui;
+using DordeTor.Utils;
+using DordeTor.Utils.Dialogs;
+using DordeTor.Windows;
+using ReactiveUI;
+using SexyInject;
+using TextBox = DordeTor.Ui.TextBox;
+
+namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
+{
+	/// <summary>
+	/// Non-generic base so the XAML root element can name a concrete type; the generic ViewForPage
+	/// cannot be used directly as a XAML root.
+	/// </summary>
+	public class WorkflowRfiLogBase : ViewForPage<WorkflowRfiLogViewModel, WorkflowRfiLog>
+	{
+		public WorkflowRfiLogBase(IContainerWindow window, IApplication application) : base(window, application) { }
+	}
+
+	public partial class WorkflowRfiLog : WorkflowRfiLogBase, ITab, IViewWithOnDemandImageDeployerContainer, IScreenContainer
+	{
+		WorkflowRfiDrawerManager drawerManager;
+		MenuBarButton filterButton;
+		MenuBarButton shareButton;
+
+		public ScreenMenuBar MenuBar { get { return screenContent.MenuBar; } }
+		public Panel DetailDrawerContainer { get { return screenContent.DetailDrawerContainer; } }
+		public IOnDemandImageDeployerContainer DeployerContainerViewModel => referenceOnDemandImageDeployerContainer;
+
+		Project project;
+		readonly ProjectTabs projectTabs;
+		readonly IDownloadManager downloadManager;
+		readonly ReferenceOnDemandImageDeployerContainer referenceOnDemandImageDeployerContainer;
+		readonly Constructor<CreateOrEditWorkflowRfiDialog> createWorkflowRfiDialogFactory;
+		readonly Constructor<WorkflowRfiDetailScreen> workflowRfiDetailScreenFactory;
+
+		/// <summary>
+		/// Escape closes every open drawer at once; returning true marks the key as handled, false
+		/// lets the caller process it.
+		/// </summary>
+		public override System.Threading.Tasks.Task<bool> HandleEscapeKey()
+		{
+			if (drawerManager.HasOpenDrawer)
+			{
+				drawerManager.CloseAll();
+				return Task.FromResult(true);
+			}
+
+			return Task.FromResult(false);
+		}
+
+		/// <summary>
+		/// The comment argument is accepted but not passed on, so the detail screen opens without
+		/// focusing any comment.
+		/// </summary>
+		private void ShowRfi(WorkflowRfi rfi, CommentListModel commentToShow = null)
+		{
+			// The current search text is carried into the detail screen's event args along with
+			// the source, so events fired from there can report both.
+			var args = new WorkflowRfiBaseEventArgs
+			{
+				RfiUid = rfi.Uid, 
+				SearchTerm = ViewModel.Filter.SearchText, 
+				Source = WorkflowRfiSource.RfiLog
+			};
+
+			Window.PushScreen(new SuspendableWorkflowRfiDetailScreen(rfi, args, null, workflowRfiDetailScreenFactory));
+		}
+
+		private async Task AddRfiImpl()
+		{
+			var dialog = createWorkflowRfiDialogFactory.Invoke(
+				_ => new CreateOrEditWorkflowRfiDialog(null, projectTabs, WorkflowRfiSource.RfiLog));
+			var result = await Window.ShowDialog(dialog);
+
+			// Save and Apply both count as creation; any other result, including a closed dialog,
+			// fires the cancellation event.
+			if (result == DialogResult.Save || result == DialogResult.Apply)
+			{
+				Window.ToastManager.ShowToast(DordeTor.Localization.Resources.RfiCreated);
+			}
+			else
+			{
+				application.Events.WorkflowRfiCreationCanceled.Fire(WorkflowRfiSource.RfiLog);
+			}
+		}
+
+		private void RfiList_RowDoubleClick(object sender, System.Windows.RoutedEventArgs args)
+		{
+			// Only double-clicks on a row bound to a WorkflowRfi open it; anything else is
+			// ignored.
+			var row = sender as DataGridRow;
+			if (row != null)
+			{
+				var rfi = row.DataContext as WorkflowRfi;
+				if (rfi != null)
+				{
+					ShowRfi(rfi);
+				}
+			}
+		}
+
+		private void ShowReportGeneratingDrawer()
+		{
+			drawerManager.StackDrawer(new StaplePackDetail(ViewModel.Share, showProgressComplete: true));
+		}
+
+		private void DefaultReviewPeriod_TextChanged(object sender)
+		{
+			var textbox = sender as TextBox;
+			if (textbox != null)
+			{
+				// Any error type other than the default marks the period invalid; the flag also
+				// drives the warning text and the revert on focus loss.
+				ViewModel.HasInvalidReviewPeriod = textbox.ErrorType != default;
+
+				invalidReviewPeriodText.Visibility = ViewModel.HasInvalidReviewPeriod.ToVisibility();
+			}
+		}
+
+		private void DefaultReviewPeriod_LostFocus(object sender)
+		{
+			var textbox = sender as TextBox;
+			if (textbox != null && ViewModel.HasInvalidReviewPeriod)
+			{
+				// An invalid entry is discarded on leaving the box and replaced by the project's
+				// stored default period.
+				textbox.Text = project.Summary.WorkflowRfiDefaultReviewPeriod.ToString();
+			}
+		}
+
+		private void DefaultReviewPeriod_KeyDown(System.Windows.Input.KeyEventArgs args)
+		{
+			if (args.Key == System.Windows.Input.Key.Return || args.Key == System.Windows.Input.Key.Enter)
+			{
+				// Moving focus to the outer grid makes Enter commit like leaving the box, which
+				// runs the LostFocus revert.
+				outerGrid.Focus();
+			}
+		}
+
+		public void NavigateToRfi(WorkflowRfi rfi, CommentListModel commentToFocus = null)
+		{
+			ShowRfi(rfi, commentToFocus);
+		}
+
+		void ITab.Shown()
+		{
+		}
+
+		void ITab.Hidden()
+		{
+		}
+
+		void ITab.Reselected()
+		{
+		}
+
+		public override void OpenSearch(string searchText = null)
+		{
+			MenuBar.SetSearch(searchText);
+		}
+	}
+}

@@ -1,0 +1,684 @@
+using System;
+using System.Linq;
+using System.Reactive;
+using System.Reactive.Linq;
+using System.Reactive.Subjects;
+using System.Reactive.Threading.Tasks;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using DordeTor.Attributes;
+using DordeTor.Components.Banners.Controls;
+using DordeTor.Components.Banners.ViewModels;
+using DordeTor.Controls;
+using DordeTor.Dialogs;
+using DordeTor.Extensions;
+using DordeTor.Feature.Admin.UserManagement.Screens;
+using DordeTor.Feature.Collaboration.FieldReports;
+using DordeTor.Feature.Collaboration.FieldReports.Screens;
+using DordeTor.Feature.Collaboration.Photos;
+using DordeTor.Feature.Collaboration.Photos.Screens;
+using DordeTor.Feature.Collaboration.Samples.Preview.Screens;
+using DordeTor.Feature.Collaboration.Tasks.Screens;
+using DordeTor.Feature.Controls.RFIs.Screens;
+using DordeTor.Feature.Controls.WorkflowRFIs.Models.Notifications;
+using DordeTor.Feature.Controls.WorkflowRFIs.Screens;
+using DordeTor.Feature.Frameworks.Feedback;
+using DordeTor.Feature.Frameworks.Feedback.Models;
+using DordeTor.Feature.Frameworks.Feedback.Screens;
+using DordeTor.Feature.Frameworks.Feedback.ViewModels;
+using DordeTor.Feature.Frameworks.ProjectHistory.Screens;
+using DordeTor.Feature.Frameworks.Settings.Dialogs;
+using DordeTor.Feature.Frameworks.Settings.Screens;
+using DordeTor.Feature.Frameworks.Settings.Services;
+using DordeTor.Feature.Frameworks.WhatsNew.Screens;
+using DordeTor.Feature.Frameworks.WhatsNew.ViewModels;
+using DordeTor.Feature.Lifecycle.ActionCener.DetailDrawers;
+using DordeTor.Feature.Lifecycle.ActionCenter.ViewModels;
+using DordeTor.Feature.Lifecycle.ActionCenter.ViewModels.DetailViewModels;
+using DordeTor.Feature.Lifecycle.ProjectHub.Screens;
+using DordeTor.Feature.Records.Documents.Models;
+using DordeTor.Feature.Records.Documents.Screens;
+using DordeTor.Feature.Records.Documents.Services;
+using DordeTor.Feature.Records.PublishLog.Screens;
+using DordeTor.Feature.Records.SheetFinder.Screens;
+using DordeTor.Feature.Records.SheetView.Models;
+using DordeTor.Feature.Records.SheetView.Resources;
+using DordeTor.Feature.Records.SheetView.Screens;
+using DordeTor.Feature.Records.SheetView.ViewModels;
+using DordeTor.Feature.Records.Snapshots.Screens;
+using DordeTor.Feature.Sync.SyncStateModels;
+using DordeTor.Feature.Sync.SyncStateModels.Resolution;
+using DordeTor.Library;
+using DordeTor.Library.DataModels;
+using DordeTor.Library.Events;
+using DordeTor.Library.Feature.Records.Documents;
+using DordeTor.Library.Feature.Records.Project;
+using DordeTor.Library.Feature.Records.SheetView;
+using DordeTor.Library.Feature.Records.SheetView.Resources;
+using DordeTor.Library.Feature.Records.Sheets;
+using DordeTor.Library.Feature.Records.Sheets.Models;
+using DordeTor.Library.Navigation;
+using DordeTor.Library.Primitives;
+using DordeTor.Library.Properties;
+using DordeTor.Library.Utils;
+using DordeTor.Localization;
+using DordeTor.Ui;
+using DordeTor.Ui.Dialogs;
+using DordeTor.Ui.Toasts;
+using DordeTor.Utils;
+using DordeTor.Utils.Dialogs;
+using DordeTor.Utils.Extensions;
+using DordeTor.Utils.Toasts;
+using DordeTor.Windows;
+using ReactiveUI;
+using SexyInject;
+using Application = System.Windows.Application;
+using IComponentConnector = System.Windows.Markup.IComponentConnector;
+using LibConstants = DordeTor.Library.Utils.Constants;
+using Constants = DordeTor.Utils.Constants;
+using Resources = DordeTor.Localization.Resources;
+using TabItem = DordeTor.Ui.TabItem;
+
+namespace DordeTor.Feature.Frameworks.ProjectTabs
+{
+    public partial class ProjectTabs : ProjectTabsScreenBase, IToastContainer, IContainerWindow, IHostWindowsForms, IComponentConnector
+    {
+
+        private int currentKeyIndex;
+        private readonly Project project;
+        private readonly Key[] konamiCode;
+        private readonly DordeTorSettings settings;
+        private readonly Constructor<BannerManager> bannerManagerConstructor;
+        private readonly ICommand shortcutCommand;
+        private readonly Constructor<ShortcutsDialog> shortcutsDialogFactory;
+        private readonly Constructor<SuspendableTaskLogScreen> taskLogFactory;
+        private readonly Constructor<SuspendableRfiLogScreen> rfiLogFactory;
+        private readonly Constructor<SuspendableWorkflowRfiLogScreen> workflowRfiLogFactory;
+        private readonly Constructor<DocumentService> documentServiceFactory;
+        private readonly ObjectBank<ContainerWindow> containerWindowBank;
+        private readonly ObjectBank<SheetViewer> sheetViewerBank;
+        private IDisposable ensureCanViewDialogDisposables;
+        public IToastManager ToastManager { get; }
+
+        public IContainerWindow DialogHost => Window;
+        public IScreenStack ScreenStack { get; }
+        public ReactiveCommand<Unit, Unit> Logout { get; }
+        public ReactiveCommand<Unit, Unit> RemoveProject { get; }
+        public ReactiveCommand<Unit, Unit> RemoveSelfFromProject { get; }
+        public ReactiveCommand<Unit, Unit> ToggleFullScreen => Window.ToggleFullScreen;
+        public ProjectHubScreen ProjectHub { get; private set; }
+        public SheetFinder SheetFinder { get; private set; }
+        public TaskLog TaskLog { get; private set; }
+        public AttachmentLog AttachmentLog { get; private set; }
+        public WorkflowRfiLog WorkflowRfiLog { get; private set; }
+        public RfiLog RfiLog { get; private set; }
+        public FieldReportLog FieldReportLog { get; private set; }
+        public PhotoLog PhotoLog{ get; private set; }
+        public SnapshotList SnapshotListScreen { get; private set; }
+        public PublishLog PublishLog { get; private set; }
+        public TeamManagement TeamManagementScreen { get; private set; }
+        public WhatsNewPage WhatsNewScreen { get; private set; }
+        public ProjectHistoryLog ProjectHistoryLog { get; private set; }
+        public SettingsView SettingsScreen { get; private set; }
+        public bool IsFullScreen => Window.IsFullScreen;
+        public IObservable<Unit> LocationChangedObservable => Window.LocationChangedObservable;
+        public IObservable<MouseEventArgs> MouseLeaveObservable => this.Events().MouseLeave;
+
+        public void PushScreen<T>(ISuspendableScreen<T> page) where T : IScreen
+        {
+            ScreenStack.PushScreen(page);
+        }
+
+        public void PopWhile(Func<ScreenStackItem, bool> predicate)
+        {
+            ScreenStack.PopWhile(predicate);
+        }
+
+        public void RemoveWithDescendants(IScreen screen)
+        {
+            ScreenStack.RemoveWithDecendants(screen);
+        }
+
+        public int ScreenStackCount => ScreenStack.Views.Count;
+        public ScreenStackItem CurrentView => ScreenStack.Views.LastOrDefault();
+        public Task Open(NavigationPath path)
+        {
+            return Window.Open(path);
+        }
+
+        Task IContainerWindow.Open(ProjectSummary selectedProject, bool userSkippedUpdate, bool isLocal)
+        {
+            return Window.Open(selectedProject, userSkippedUpdate, isLocal);
+        }
+
+        WindowPositionModel IContainerWindow.WindowPosition => Window.WindowPosition;
+
+        public ContainerWindow ContainerWindow => (ContainerWindow) Window;
+        public Task Open(Uri navigateUri, NavigationContext navigationContext)
+        {
+            return Window.Open(navigateUri, navigationContext);
+        }
+
+        public ProjectTabsNavigationHandler NavigationHandler { get; private set; }
+        public Project Project => project;
+
+        public override async Task<bool> HandleEscapeKey()
+        {
+            // When they action center is open we are using the escape key to close it
+            if (ViewModel?.ActionCenterViewModel?.IsOpen == true)
+            {
+                ViewModel.ActionCenterViewModel.IsOpen = false;
+                return true;
+            }
+
+            var currentScreen = navigationTabControl.CurrentTabContent as IScreen;
+            var escapePressed = currentScreen != null;
+            if (escapePressed)
+            {
+                escapePressed = await currentScreen.HandleEscapeKey();
+            }
+            return escapePressed;
+        }
+
+
+        public void HasCaughtUpOnWhatsNewChanged(bool hasCaughtUp)
+        {
+            ViewModel.HasCaughtUpOnWhatsNew = hasCaughtUp;
+        }
+
+        public override void OpenSearch(string searchTerm = null)
+        {
+            foreach (var obj in navigationTabControl.Items)
+            {
+                var tab = (TabItem) obj;
+                if (tab.IsSelected)
+                {
+                    GetITabFromTabItem(tab).OpenSearch(searchTerm);
+                }
+            }
+        }
+
+        private void SetupRfiLog(ProjectSummary summary)
+        {
+            // clean up the last RfiLog if it's being recreated
+            // we don't want to hang onto a resource with subscriptions
+            if (rfiTab?.Content is ContentControl cc && cc.Content is IDisposable disposable)
+            {
+                disposable.Dispose();
+            }
+            if (summary != null && summary.HasRfisV2())
+            {
+                WorkflowRfiLog = navigationTabControl.SetTabContent(rfiTab, workflowRfiLogFactory(_ => new SuspendableWorkflowRfiLogScreen(project)), disposables);
+            }
+            else
+            {
+                RfiLog = navigationTabControl.SetTabContent(rfiTab, rfiLogFactory(_ => new SuspendableRfiLogScreen(project)), disposables);
+            }
+        }
+
+        private void SetupTasksTab(Project project)
+        {
+            taskTab.HeaderText = Resources.Tasks;
+            TaskLog = navigationTabControl.SetTabContent(taskTab, taskLogFactory(_ => new SuspendableTaskLogScreen(project)), disposables);
+            taskTab.Visibility = Visibility.Visible;
+        }
+
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+
+            navigationTabControl.BannerContent = bannerManagerConstructor(_ => new BannerManager(ViewModel.BannerManager));
+            ViewModel.BannerManager.ProjectLoadRequested += OnProjectLoadRequested;
+            disposables.Add(() => ViewModel.BannerManager.ProjectLoadRequested -= OnProjectLoadRequested);
+
+            var syncQueueMenu = new SyncQueueMenu(ViewModel.SyncQueueMenuViewModel);
+            syncQueueMenu.ResolveSyncErrors += (sender, args) => DialogHelper.ResolveSyncConflictPopups(ViewModel.Application.SyncStateModel);
+            syncQueueMenuPlaceholder.Content = syncQueueMenu;
+
+            DataContext = ViewModel;
+
+            ViewModel.AddStateWatcher(() =>
+            {
+                Title = ViewModel.Title;
+                OnPropertyChanged("Title");
+            }).AddTo(disposables);
+
+            openProjectButton.Command = ApplicationCommands.Open;
+            newWindowButton.Command = ReactiveCommandEx.Create(() =>
+            {
+                if (ApplicationCommands.New.CanExecute(this, newWindowButton))
+                {
+                    ApplicationCommands.New.Execute(this, newWindowButton);
+                }
+            });
+        }
+
+        private void OnProjectLoadRequested(ProjectSummary summary)
+        {
+            Window.Open(summary, false, true).RunAsync();
+        }
+
+        private void OnScreenStackChanging(object sender, ScreenChangingEventArgs e)
+        {
+            if (e.New == null || e.New.Screen is ProjectTabs)
+            {
+                ((ToggleToastManager)ToastManager).ToggleOn();
+            }
+            else
+            {
+                ((ToggleToastManager)ToastManager).ToggleOff();
+            }
+        }
+
+        internal static void ReselectTab(object sender, TabItem item)
+        {
+            GetITabFromTabItem(item)?.Reselected();
+        }
+
+        private async Task ShowKeyboardShortcuts()
+        {
+            var dialog = shortcutsDialogFactory(_ => new ShortcutsDialog());
+            await Window.ShowDialog(dialog);
+        }
+
+        private async Task RemoveExecuted()
+        {
+            var summary = project.Summary;
+            if (summary != null && await DialogHelper.ShouldRemoveProject(summary.Name))
+            {
+                await application.RemoveProject(summary);
+                await ContainerWindow.ShowProjectListAndOpenSelectedProject();
+            }
+        }
+
+        private async Task RemoveSelfFromProjectImpl()
+        {
+            var summary = project.Summary;
+
+            if (summary == null || !await DialogHelper.ShouldRemoveSelfFromProject(summary.Name))
+            {
+                return;
+            }
+
+            var noOtherAdmins = !project.ActiveUsers.Any(x => x.Uid != project.LoggedInProjectUser.Uid &&
+                                                           x.Role.LabelId == Constants.AdminLocalizationString);
+            if (noOtherAdmins && !await DialogHelper.ShouldRemoveSelfFromProject(summary.Name, true))
+            {
+                return;
+            }
+            await ViewModel.RemoveSelfFromProject();
+            await ContainerWindow.ShowProjectListAndOpenSelectedProject();
+        }
+
+        internal async Task ReloadProjectExecuted()
+        {
+            if (ViewModel.Application.ProjectViewModel.IsSyncing || ViewModel.Application.IsLoggingOut
+                                                                 || ViewModel.Application.SyncStateModel.CurrentProject == null)
+            {
+                return;
+            }
+
+            application.Events.ProjectReloaded.Fire();
+
+            var summary = ViewModel.Application.SyncStateModel.CurrentProject.Summary;
+
+            if (summary.IsSyncRequired)
+            {
+                await Window.Open(summary,false, true);
+                return;
+            }
+
+            await ViewModel.Application.SyncStateModel.PollProject;
+            if (summary.IsSyncRequired)
+            {
+                await Window.Open(summary, false,true);
+            }
+        }
+
+        private void NavigationTabControlOnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (e.Source != navigationTabControl || e.AddedItems.Count <= 0 || !(e.AddedItems[0] is CollapsableHeaderTabItem))
+            {
+                return;
+            }
+
+            CollapsableHeaderTabItem prior = null;
+            if (e.RemovedItems.Count > 0)
+            {
+                prior = (CollapsableHeaderTabItem)e.RemovedItems[0];
+                var oldTabContent = GetITabFromTabItem(prior);
+                oldTabContent?.Hidden();
+            }
+
+            var newTab = (CollapsableHeaderTabItem)e.AddedItems[0];
+            var newTabContent = GetITabFromTabItem(newTab);
+            newTabContent?.Shown();
+            selectedTabHeader.Text = newTab.HeaderText;
+
+            NavigationSource navSource;
+            if (prior == null)
+            {
+                navSource = NavigationSource.HomeScreen;
+            }
+            else if (prior == sheetTab)
+            {
+                navSource = NavigationSource.SheetMenu;
+            }
+            else if (prior == taskTab)
+            {
+                navSource = NavigationSource.TaskMenu;
+            }
+            else if (prior == rfiTab)
+            {
+                navSource = NavigationSource.RfiMenu;
+            }
+            else if (prior == fieldReportsTab)
+            {
+                navSource = NavigationSource.FieldReportMenu;
+            }
+            else if (prior == documentTab)
+            {
+                navSource = NavigationSource.DocumentMenu;
+            }
+            else if (prior == photosTab)
+            {
+                navSource = NavigationSource.PhotoMenu;
+            }
+            else if (prior == snapshotTab)
+            {
+                navSource = NavigationSource.SnapshotMenu;
+            }
+            else if (prior == publishTab)
+            {
+                navSource = NavigationSource.PublishMenu;
+            }
+            else if (prior == notificationsTab)
+            {
+                navSource = NavigationSource.NotificationMenu;
+            }
+            else if (prior == projectHistoryTab)
+            {
+                navSource = NavigationSource.ProjectHistoryMenu;
+            }
+            else if (prior == teamTab)
+            {
+                navSource = NavigationSource.TeamMenu;
+            }
+            else if (prior == whatsNewTab)
+            {
+                navSource = NavigationSource.WhatsNewMenu;
+            }
+            else if (prior == settingsTab)
+            {
+                navSource = NavigationSource.SettingsMenu;
+            }
+            else if (prior == fieldReportsTab) //This will never be hit until Markups is released
+            {
+                navSource = NavigationSource.MarkupsMenu;
+            }
+            else if (prior == projectHubTab)
+            {
+                navSource = NavigationSource.ProjectHubMenu;
+            }
+            else
+            {
+                throw new NotImplementedException($"NavigationSource not configured for tab ({prior.GetType().FullName})");
+            }
+
+            // Order is important, do not change this ordering!
+            if (navigationTabControl.SelectedItem == sheetTab)
+            {
+                ActiveArea = ApplicationArea.Sheets;
+            }
+            else if (navigationTabControl.SelectedItem == taskTab)
+            {
+                ActiveArea = ApplicationArea.Tasks;
+            }
+            else if (navigationTabControl.SelectedItem == rfiTab)
+            {
+                ActiveArea = ApplicationArea.Rfis;
+            }
+            else if (navigationTabControl.SelectedItem == fieldReportsTab)
+            {
+                ActiveArea = ApplicationArea.Markups;
+            }
+            else if (navigationTabControl.SelectedItem == documentTab)
+            {
+                ActiveArea = ApplicationArea.Documents;
+            }
+            else if (navigationTabControl.SelectedItem == photosTab)
+            {
+                ActiveArea = ApplicationArea.Photos;
+            }
+            else if (navigationTabControl.SelectedItem == snapshotTab)
+            {
+                ActiveArea = ApplicationArea.Snapshot;
+            }
+            else if (navigationTabControl.SelectedItem == publishTab)
+            {
+                ActiveArea = ApplicationArea.Publish;
+            }
+            else if (navigationTabControl.SelectedItem == notificationsTab)
+            {
+                ActiveArea = ApplicationArea.Notifications;
+            }
+            else if (navigationTabControl.SelectedItem == projectHistoryTab)
+            {
+                ActiveArea = ApplicationArea.ProjectHistory;
+
+            }
+            else if (navigationTabControl.SelectedItem == teamTab)
+            {
+                ActiveArea = ApplicationArea.Users;
+            }
+            else if (navigationTabControl.SelectedItem == whatsNewTab)
+            {
+                ActiveArea = ApplicationArea.WhatsNew;
+            }
+            else if (navigationTabControl.SelectedItem == settingsTab)
+            {
+                ActiveArea = ApplicationArea.Settings;
+            }
+            else if (navigationTabControl.SelectedItem == fieldReportsTab)
+            {
+                ActiveArea = ApplicationArea.Markups;
+            }
+            else if (navigationTabControl.SelectedItem == projectHubTab)
+            {
+                ActiveArea = ApplicationArea.ProjectHub;
+            }
+            else
+            {
+                throw new NotImplementedException($"ApplicationArea not configured for tab ({((FrameworkElement)navigationTabControl.SelectedItem).Name})");
+            }
+
+            if (ActiveArea == ApplicationArea.Rfis && project.Summary.HasRfisV2())
+            {
+                // we dont' naviage to a new RFIs V2 screen if RFI V2
+            }
+            else
+            {
+                application.Events.AreaSelected.Fire(new ApplicationAreaSelectedEventArgs(ActiveArea,
+                    navSource));
+            }
+
+            ViewModel.CurrentTab = ActiveArea;
+        }
+
+        private static ITab GetITabFromTabItem(TabItem tab)
+        {
+            var content = tab.Content;
+
+            try
+            {
+                return (ITab) (content is ContentControl ? ((ContentControl) content).Content : content);
+            }
+            catch
+            {
+                throw new NotImplementedException($"Expected to find an ITab but found a {content?.GetType().FullName}");
+            }
+        }
+
+        private void NavigationTabControlOnExpanderPreferenceToggled(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            settings.TabMenuExpanded = ((CollapsableTabControl)sender).IsHeaderPreferredExpanded;
+        }
+
+        public async Task ReloadProject()
+        {
+            await ReloadProjectExecuted();
+        }
+
+        /// <summary>
+        /// Constructs and shows a new window housing a Project.  
+        /// </summary>
+        /// <param name="offsetFrom">The window we will offset from</param>
+        /// <param name="initBeforeShow">Action to run on the ContainerWindow after it is constructed but before it is shown</param>
+        /// <returns>The newly created ContainerWindow</returns>
+        public ContainerWindow NewWindow(IContainerWindow offsetFrom = null, Action<ContainerWindow> initBeforeShow = null)
+        {
+            var newWindow = containerWindowBank.Take();
+            newWindow.OpenProjectTabs(project);
+            initBeforeShow?.Invoke(newWindow);
+
+            var wnd = System.Windows.Window.GetWindow(newWindow);
+            wnd.ShowAndActivateWindow();
+
+            offsetFrom ??= Window;
+            newWindow.WindowPosition.OffsetFrom(offsetFrom.WindowPosition);
+            return newWindow;
+        }
+
+        public SheetViewerViewModel PlaceStampWithTask(string sheetUid, NavigationSource source, Punch taskForSheetAssociation = null)
+        {
+            ISheet sheetToOpen = project.SheetRepository.GetByUid(sheetUid);
+            return OpenSheet(new SingleSheetCollection(sheetToOpen), source, editMode: SheetEditMode.PlaceStamp, taskForSheetAssociation: taskForSheetAssociation);
+        }
+
+        public SheetViewerViewModel PlaceStampWithCallback(string sheetUid, NavigationSource source, PlaceStampCallback stampPlacedCallback)
+        {
+            ISheet sheetToOpen = project.SheetRepository.GetByUid(sheetUid);
+            return OpenSheet(new SingleSheetCollection(sheetToOpen), source, editMode: SheetEditMode.PlaceStamp, stampPlacedCallback: stampPlacedCallback);
+        }
+        public SheetViewerViewModel OpenSheet(string sheetUid, NavigationSource source, bool newWindow = false, SheetItemFocus initialSheetItemFocus = null, string sheetTextSearchTerm = null)
+        {
+            ISheet sheetToOpen = project.SheetRepository.GetByUid(sheetUid);
+            ISheetCollection currentSheets = project.SheetRepository.GetCurrentSet(sheetToOpen);
+            return OpenSheet(currentSheets, source, newWindow, initialSheetItemFocus: initialSheetItemFocus, sheetTextSearchTerm: sheetTextSearchTerm);
+        }
+        public SheetViewerViewModel OpenSheet(ISheetCollection sheets,
+            NavigationSource source,
+            bool newWindow = false,
+            RectangleD? initialCanvasFocus = null,
+            SheetItemFocus initialSheetItemFocus = null,
+            string sheetTextSearchTerm = null,
+            SheetEditMode editMode = SheetEditMode.View,
+            PlaceStampCallback stampPlacedCallback = null,
+            Punch taskForSheetAssociation = null)
+        {
+            ContainerWindow window = (ContainerWindow) Window;
+            var projectTabs = this;
+            if (newWindow)
+            {
+                window = NewWindow();
+                projectTabs = (ProjectTabs) window.ScreenStack.CurrentScreen;
+            }
+
+            return OpenSheet(projectTabs,  window, sheets, source, newWindow, initialCanvasFocus,
+                initialSheetItemFocus, sheetTextSearchTerm, editMode, stampPlacedCallback, taskForSheetAssociation);
+        }
+
+        public async void OpenAttachment(IDocument document, ApplicationArea area)
+        {
+            var documentService = documentServiceFactory(_ => new DocumentService(this, ToastManager));
+            await documentService.OpenAttachment(document,area);
+        }
+
+        private static SheetViewerViewModel OpenSheet(ProjectTabs projectTabs,  ContainerWindow containerWindow, ISheetCollection sheets,
+            NavigationSource source,
+            bool newWindow = false,
+            RectangleD? initialCanvasFocus = null,
+            SheetItemFocus initialSheetItemFocus = null,
+            string sheetTextSearchTerm = null,
+            SheetEditMode editMode = SheetEditMode.View,
+            PlaceStampCallback stampPlacedCallback = null,
+            Punch taskForSheetAssociation = null)
+        {
+            containerWindow.Activate();
+            var sheetToOpen = new SuspendableSheetView(sheets, projectTabs.sheetViewerBank, initialCanvasFocus, initialSheetItemFocus,
+                sheetTextSearchTerm, editMode, stampPlacedCallback, taskForSheetAssociation);
+            projectTabs.PushScreen(sheetToOpen);
+            projectTabs.application.Events.EntityViewed.Fire(sheets.Current, source, newWindow);
+            return ((SheetViewer) projectTabs.CurrentView.Screen).ViewModel;
+        }
+        
+        public IDisposable EnsureCanViewDialog(IContainerWindow window)
+        {
+            ContentControl contentControl = null;
+            object contentToPutBack = null;
+            var subscription = this.WhenAnyValue(x => x.navigationTabControl.SelectedContent).Subscribe(() =>
+            {
+                contentToPutBack = null;
+                contentControl = CurrentlySelectedTabContentControl();
+                if (contentControl?.Content is IContainsWindowsForms)
+                {
+                    var content = contentControl.Content;
+                    contentControl.Content = null;
+                    contentToPutBack = content;
+                }
+            });
+
+            return new ActionDisposable(() =>
+            {
+                subscription.Dispose();
+                if (contentToPutBack != null)
+                {
+                    contentControl.Content = contentToPutBack;
+                }
+            });
+        }
+        private ContentControl CurrentlySelectedTabContentControl()
+        {
+            return navigationTabControl.SelectedContent as ContentControl;
+        }
+        
+        IDisposable IContainerWindow.SupersedeKeybindings(ObservableStack<InputBindingCollection> stack)
+        {
+            return Window.SupersedeKeybindings(stack);
+        }
+
+        Task<DialogResult> IContainerWindow.ShowDialog(Dialog dialog)
+        {
+            return DialogHost.ShowDialog(dialog);
+        }
+
+        void IContainerWindow.CloseAllDialogs()
+        {
+            DialogHost.CloseAllDialogs();
+        }
+
+        bool IContainerWindow.IsActive => Window.IsActive;
+
+        void IContainerWindow.SetWindowResizable(bool allowResize)
+        {
+            Window.SetWindowResizable(allowResize);
+        }
+
+        void IContainerWindow.TryHideKeyboard()
+        {
+            Window.TryHideKeyboard();
+        }
+
+        void IContainerWindow.Activate()
+        {
+            Window.Activate();
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
+        }
+    }
+}

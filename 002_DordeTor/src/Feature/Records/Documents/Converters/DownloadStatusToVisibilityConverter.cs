@@ -1,0 +1,42 @@
+using System;
+using System.Windows;
+using System.Windows.Data;
+using DordeTor.Library.Network;
+
+namespace DordeTor.Feature.Records.Documents.Converters
+{
+	/// <summary>
+	/// Maps the four in-progress download states to Visible and every other state to Collapsed;
+	/// Invert swaps the two results.
+	/// </summary>
+	public class DownloadStatusToVisibilityConverter : IValueConverter
+	{
+		public static DownloadStatusToVisibilityConverter Instance { get; } = new DownloadStatusToVisibilityConverter();
+		public static DownloadStatusToVisibilityConverter InverseInstance { get; } = new DownloadStatusToVisibilityConverter { Invert = true };
+		public bool Invert { get; set; }
+
+		public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+		{
+			// The unboxing cast throws if the bound value is null or not a DownloadStatus.
+			var status = (DownloadStatus) value;
+			switch (status)
+			{
+				case DownloadStatus.DownloadRequestSent:
+				case DownloadStatus.DownloadStatusReceived:
+				case DownloadStatus.FileDownloaded:
+				case DownloadStatus.FileValidated:
+					return Invert ? Visibility.Collapsed : Visibility.Visible;
+				default:
+					return Invert ? Visibility.Visible : Visibility.Collapsed;
+			}
+		}
+
+		/// <summary>
+		/// One-way only; binding back through this converter throws.
+		/// </summary>
+		public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+		{
+			throw new NotImplementedException();
+		}
+	}
+}

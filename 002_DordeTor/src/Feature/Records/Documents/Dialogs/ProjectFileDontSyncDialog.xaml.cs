@@ -1,0 +1,16 @@
+using DordeTor.Feature.Records.Documents;
+using DordeTor.Library.Feature.Records.Documents;
+
+namespace DordeTor.Feature.Records.Documents.Dialogs
+{
+    public partial class ProjectFileDontSyncDialog
+    {
+        public ProjectFileDontSyncDialog()
+        {
+            InitializeComponent();
+            // The same instance serves as both the binding context and the view model, so XAML
+            // bindings such as ConfirmCommand resolve to it.
+            DataContext = ViewModel = new ProjectFilesDontSyncDialogViewModel();
+        }
+    }
+}

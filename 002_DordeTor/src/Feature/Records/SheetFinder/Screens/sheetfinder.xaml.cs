@@ -1,0 +1,341 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Immutable;
+using System.Linq;
+using System.Reactive;
+using System.Reactive.Linq;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Documents;
+using System.Windows.Input;
+using System.Windows.Threading;
+using Enyim.Collections;
+using DordeTor.AnalyticsLib.Dependencies;
+using DordeTor.Dialogs;
+using DordeTor.Feature.Frameworks.ProjectTabs;
+using DordeTor.Feature.Records.Documents.Services;
+using DordeTor.Feature.Records.PublishLog.Utils;
+using DordeTor.Feature.Records.SheetFinder.DetailDrawers;
+using DordeTor.Feature.Records.SheetView.Controls.Helpers;
+using DordeTor.Feature.Records.SheetView.DetailDrawers;
+using DordeTor.Library;
+using DordeTor.Library.DataModels;
+using DordeTor.Library.ExtensionMethods;
+using DordeTor.Library.Analytics;
+using DordeTor.Library.Events;
+using DordeTor.Library.Exceptions;
+using DordeTor.Library.Feature.Records.Sheets;
+using DordeTor.Library.Feature.Records.SheetFinder;
+using DordeTor.Library.Feature.Records.SheetView.Resources;
+using DordeTor.Library.Primitives;
+using DordeTor.Library.Properties;
+using DordeTor.Library.Utils;
+using DordeTor.Library.ViewModels;
+using DordeTor.Library.ViewModels.Detail.StaplePacks;
+using DordeTor.Localization;
+using DordeTor.Ui;
+using DordeTor.Utils;
+using DordeTor.Utils.Collections;
+using DordeTor.Components.StaplePack.DetailDrawers;
+using DordeTor.Feature.Records.SheetFinder.Events;
+using DordeTor.Library.Global;
+using DordeTor.Library.Global.Properties;
+using DordeTor.Library.ViewModels.Dialog.DialogList;
+using DordeTor.Ui.Utils;
+using DordeTor.Utils.ExtensionMethods;
+
+namespace DordeTor.Feature.Records.SheetFinder.Screens {
+    public partial class SheetFinder : SheetFinderBase, ITab, IScreenContainer {
+        private const int bounceDelayMs = 250;
+        private const int bounceCount = 2;
+
+        private readonly DragDropBehavior dragdrop;
+        private readonly SheetFinderDrawerManager drawerManager;
+        private readonly ProjectViewModel projectViewModel;
+        private readonly DocumentService documentService;
+        private readonly ISettings settings;
+
+        private readonly Project project;
+        private readonly ProjectTabs projectTabs;
+
+        public ScreenMenuBar MenuBar => screenControl.MenuBar;
+        public Panel DetailDrawerContainer => screenControl.DetailDrawerContainer;
+
+        public event EventHandler<SheetFoundEventArgs> SheetFound;
+        public event EventHandler<SheetFoundEventArgs> SheetFavorited;
+
+        public override Task<bool> HandleEscapeKey() {
+            // Returns true only when drawers were open and have been closed, so Escape is consumed
+            // here; otherwise false lets it pass on.
+            if (drawerManager.HasOpenDrawer) {
+                drawerManager.CloseAll();
+                return Task.FromResult(true);
+            }
+            return Task.FromResult(false);
+        }
+
+        private void OnSheetViewButtonsChanged(object buttonTag) {
+            SheetViewLayoutType viewType;
+            // Any tag other than "listButton", including null, falls back to thumbnails.
+            if (buttonTag as string == "listButton") {
+                sheetGridView.Visibility = Visibility.Collapsed;
+                sheetListView.Visibility = Visibility.Visible;
+                // The chosen layout is stored as the default and saved on every switch, after the
+                // layout-changed event fires.
+                settings.DefaultToSheetFinderListView = true;
+                viewType = SheetViewLayoutType.List;
+            } else {
+                sheetGridView.Visibility = Visibility.Visible;
+                sheetListView.Visibility = Visibility.Collapsed;
+                settings.DefaultToSheetFinderListView = false;
+                viewType = SheetViewLayoutType.Thumbnails;
+            }
+
+            application.Events.SheetViewLayoutChanged.Fire(viewType);
+            settings.Save();
+        }
+
+        private void SheetListRow_DoubleClick(object sender, MouseButtonEventArgs args) {
+            if (sender is DataGridRow row && row.DataContext is SheetTileViewModel svm) {
+                OnSheetFound(svm.Sheet, NavigationSource.FindSheetsSheetList, svm.SheetTextSearchTerm);
+            }
+        }
+
+        /// <summary>
+        /// Marks the event handled so the checkbox never toggles itself; the click flips the row's
+        /// selection instead, and the checkbox is expected to reflect that.
+        /// </summary>
+        private void RowCheckBox_PreviewMouseDown(object sender, MouseButtonEventArgs e) {
+            e.Handled = true;
+
+            var checkbox = (CheckBox)sender;
+            var row = checkbox.FindAncestorOrSelf<DataGridRow>();
+
+            // Toggling IsSelected rather than setting it lets a second click on the same row's
+            // checkbox deselect it, without clearing other selected rows.
+            row.IsSelected = !row.IsSelected;
+        }
+
+        private void CheckAll_Clicked(object o, RoutedEventArgs args) {
+            ViewModel?.SelectAll();
+        }
+
+        private void ShowSheetStaplePackOptionDetail() {
+            drawerManager.AddDrawer(new SheetsOptionsDetail(ViewModel.ShareSheetsOptions));
+        }
+
+        private void ShowStaplePackDrawer(SheetsOptionsDetailViewModel sheetOptionsViewModel) {
+            ViewModel.SetShareViewModel(sheetOptionsViewModel);
+
+            var detail = new StaplePackDetail(ViewModel.Share);
+
+            drawerManager.AddDrawer(detail);
+        }
+
+        public void SheetSelectionChanged() {
+            // We still toggle sheet details being open when this fires. The
+            // user can have multiple sheets selected, so maybe one sheet's
+            // details are open, but then they multi-select some more, so
+            // then we may show the "multiple sheet" detail view instead.
+            drawerManager.SwapDrawersForSelectionChange(
+                ViewModel.Edit,
+                ViewModel.MultiEdit,
+                application.Events,
+                documentService.OpenAttachment,
+                ViewModel.SelectedSheets.Count
+            );
+        }
+
+        public async Task<bool> ScrollToFirstSheetTextResult() {
+            // Only tiles whose section is of sheet-text type qualify; a tile with no section is
+            // skipped rather than throwing.
+            var sheet = ViewModel.Filter.SheetTiles.FirstOrDefault(x => x.Section?.Type == SheetSectionType.SheetText);
+            if (sheet != null) {
+                // Set search term before scroll in case list's collection updates
+                application.Events.SheetListScrollToSheetText.Fire(new SheetSearchEventArgs(searchFilter: ViewModel.Filter.SearchFilter, context: SheetSearchEventArgs.SheetSearchType.SheetText));
+                return await sheetGridView.ScrollIntoViewWhenReady(sheet);
+            }
+            return false;
+        }
+
+        private void UpdateFilterDrawer(bool open, bool animateSheetVersionOnOpen = false) {
+            if (open) {
+                var filterDrawer = new GridViewFilter(ViewModel.Filter);
+
+                if (animateSheetVersionOnOpen) {
+                    // The handler is declared before it is assigned so the lambda can refer to
+                    // itself and detach on first run; without that, later openings of this drawer
+                    // would bounce again.
+                    EventHandler onOpenCompleted = null;
+                    onOpenCompleted = async (sender, args) => {
+                        filterDrawer.Drawer.OpenCompleted -= onOpenCompleted;
+                        // The short wait lets the drawer settle visibly before the versions combo
+                        // box bounces; bounceCount sets how many times, here 2 after 250 ms.
+                        await Task.Delay(bounceDelayMs);
+
+                        filterDrawer.versionsComboBox.AnimateBounce(bounceCount);
+                    };
+                    filterDrawer.Drawer.OpenCompleted += onOpenCompleted;
+                }
+
+                // The selected-filter count is refreshed before the drawer is added, so it shows
+                // the current number as it opens.
+                ViewModel.Filter.UpdateNumberOfSelectedFilters();
+
+                drawerManager.AddDrawer(filterDrawer);
+            } else {
+                // Closing the filter drawer closes every drawer the manager holds, not just the
+                // filter one.
+                drawerManager.CloseAll();
+            }
+        }
+
+
+        private void ToggleSheetDetailDrawer() {
+            drawerManager.ToggleSheetDetailDrawer(
+                ViewModel.Edit,
+                ViewModel.MultiEdit,
+                application.Events,
+                documentService.OpenAttachment,
+                ViewModel.SelectedSheets.Count > 1
+            );
+        }
+
+        protected void OnSheetFound(ISheetListItem sheet, NavigationSource navSource, string sheetTextSearchTerm) {
+            // A search-result event fires only while a search filter is set; it counts as a
+            // sheet-text hit when a sheet-text term is present, otherwise as a keyword hit.
+            if (!string.IsNullOrEmpty(ViewModel.Filter.SearchFilter)) {
+                application.Events.SheetListSearchResultSelected.Fire(new SheetSearchEventArgs(sheet.Uid, ViewModel.Filter.SearchFilter, string.IsNullOrEmpty(sheetTextSearchTerm) ? SheetSearchEventArgs.SheetSearchType.Keyword : SheetSearchEventArgs.SheetSearchType.SheetText));
+            }
+            SheetFound?.Invoke(this, new SheetFoundEventArgs(sheet, navSource, sheetTextSearchTerm));
+        }
+
+        private void ContextMenu_OpenInNewWindow(object sender, RoutedEventArgs e) {
+            // The grid's selection is checked first, so when both views hold a selection the grid
+            // wins even if the list is the visible view.
+            if (sheetGridView.SelectedItem is SheetTileViewModel sheetGridViewModel) {               
+                // The sheet opens within the set filtered by the current filter, with the
+                // sheet-text search term carried along; the true argument is passed for both
+                // views.
+                projectTabs.OpenSheet(project.SheetRepository.GetFilteredSet(sheetGridViewModel.Sheet.GetSheet(), ViewModel.Filter), NavigationSource.FindSheetsSheetButton, true,
+                        searchText: sheetGridViewModel.SheetTextSearchTerm);
+                return;
+            }
+            if (sheetListView.SelectedItem is SheetTileViewModel sheetListViewModel) {
+                projectTabs.OpenSheet(project.SheetRepository.GetFilteredSet(sheetListViewModel.Sheet.GetSheet(), ViewModel.Filter), NavigationSource.FindSheetsSheetList, true,
+                    searchText: sheetListViewModel.SheetTextSearchTerm);
+            }
+        }
+
+        private void SheetGridViewItemConfirmed(object sender, DordeTor.Ui.ListViewItem e) {
+            var viewModel = (e as FrameworkElement)?.DataContext as SheetTileViewModel;
+            if (viewModel != null) {
+                OnSheetFound(viewModel.Sheet, NavigationSource.FindSheetsSheetButton,
+                    viewModel.SheetTextSearchTerm);
+            }
+        }
+
+        private void Grid_ContextMenuOpening(object sender, ContextMenuEventArgs e) {
+            var selected = sheetGridView.SelectedItem as SheetTileViewModel;
+            if (selected != null) {
+                gridToggleFavoriteMenuItem.Header = selected.Sheet.IsFavorite
+                    ? DordeTor.Localization.Resources.Unfavorite
+                    : DordeTor.Localization.Resources.Favorite;
+            } else {
+                // With nothing selected the menu is suppressed, since both its items act on the
+                // selected sheet.
+                e.Handled = true;
+            }
+        }
+
+        private void List_ContextMenuOpening(object sender, ContextMenuEventArgs e) {
+            var selected = sheetListView.SelectedItem as SheetTileViewModel;
+            if (selected != null) {
+                listToggleFavoriteMenuItem.Header = selected.Sheet.IsFavorite
+                    ? DordeTor.Localization.Resources.Unfavorite
+                    : DordeTor.Localization.Resources.Favorite;
+            } else {
+                e.Handled = true;
+            }
+        }
+
+        private async Task UploadSheetsImpl() {
+            // The permission is checked here and passed again to the upload call; without it the
+            // user sees the insufficient-permissions dialog instead.
+            if (ViewModel.CanUploadSheets) {
+                await SheetUploadUtils.UploadSheets(ViewModel?.CanUploadSheets ?? false, project, application.Events, ApplicationArea.FindSheets);
+            } else {
+                await DialogHelper.InsufficientPermissions(DialogHelper.PermissionWarningType.Sheets);
+            }
+        }
+
+        private async void Dragdrop_DropComplete(object sender, DropCompleteEventArgs args) {
+            // Dropped files go through the same permission flag; a null view model counts as no
+            // permission.
+            await SheetUploadUtils.ProcessSheets(args.DroppedFiles, ViewModel?.CanUploadSheets ?? false, project, application.Events, ApplicationArea.FindSheets);
+        }
+
+        private void FavoriteIcon_MouseUp(object sender, MouseButtonEventArgs e) {
+            // A tile with no view model gives a null sequence here; FavoriteSheets then drops null
+            // entries and raises one event per remaining sheet.
+            FavoriteSheets(((sender as FrameworkElement)?.DataContext as SheetTileViewModel)?.Sheet.WrapInArray(), NavigationSource.FindSheetsSheetButton);
+            e.Handled = true;
+        }
+
+        private void FavoriteSheets(IEnumerable<ISheetListItem> sheetsToFavorite, NavigationSource source) {
+            var sheetList = sheetsToFavorite.Where(x => x != null);
+            foreach (var sheet in sheetList) {
+                // The search term is null because favoriting is not tied to a search.
+                SheetFavorited?.Invoke(this, new SheetFoundEventArgs(sheet, source, null));
+            }
+        }
+
+        public void NavigateToVersionSet(string versionSetUid) {
+            // The drawer opens before the version set is selected, and opens even if the uid is
+            // unknown; the exception below is then thrown with the drawer already showing.
+            UpdateFilterDrawer(true, true);
+            var sheetFilterSelected = ViewModel.Filter.SelectVersionSet(versionSetUid);
+
+            if (!sheetFilterSelected) {
+                throw new ProjectItemNotFoundException("VersionSet", versionSetUid);
+            }
+        }
+
+        public async Task NavigateToUploadSheets() {
+            await UploadSheetsImpl();
+        }
+
+        private void FilterToTag(object sender, RoutedEventArgs args) {
+            args.Handled = true;
+            // The tag uid travels in the hyperlink's TargetName; a hyperlink without one is
+            // ignored, though the click is still marked handled.
+            if ((args.Source as Hyperlink)?.TargetName is string tagUid) {
+                // The tag is selected before the drawer opens, the reverse of
+                // NavigateToVersionSet; a missing tag still leaves the drawer open before the
+                // exception.
+                var sheetFilterSelected = ViewModel.Filter.SelectTag(tagUid);
+
+                UpdateFilterDrawer(true);
+                if (!sheetFilterSelected) {
+                    throw new ProjectItemNotFoundException("Tag", tagUid);
+                }
+            }
+        }
+
+        void ITab.Shown() {
+        }
+
+        void ITab.Hidden() {
+        }
+
+        void ITab.Reselected() {
+        }
+
+        public override void OpenSearch(string searchText = null) {
+            MenuBar.SetSearch(searchText);
+        }
+    }
+}

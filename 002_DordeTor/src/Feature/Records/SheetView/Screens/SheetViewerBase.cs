@@ -1,0 +1,36 @@
+using System.Reactive;
+using System.Reactive.Linq;
+using System.Reactive.Subjects;
+using System.Windows;
+using DordeTor.Feature.Records.SheetView.Resources;
+using DordeTor.Feature.Records.SheetView.ViewModels;
+using DordeTor.Utils;
+using DordeTor.Utils.Extensions;
+using DordeTor.Windows;
+using DordeTor.Library.DataModels;
+using SexyInject;
+using Sheet = DordeTor.Feature.Records.SheetView.Controls.Sheet;
+using DordeTor.Utils.Loggers;
+using Timer = DordeTor.Feature.Records.SheetView.Utils.Timer;
+using UIParent = DordeTor.Feature.Records.SheetView.Controls.UIParent;
+using DordeTor.Library.Feature.Projects.Services;
+using DordeTor.Library.Feature.Records.ViewModels;
+using DordeTor.Library.FeatureFlags;
+using ContextMenu = DordeTor.Library.Feature.Collections.ViewModels.ContextMenu;
+
+namespace DordeTor.Feature.Records.SheetView.Screens
+{
+    /// <summary>
+    /// This non-generic base lets the XAML root for SheetViewer name a concrete type while binding
+    /// it to SheetViewerViewModel.
+    /// </summary>
+    public class SheetViewerBase : ViewForPage<SheetViewerViewModel, SheetViewer>
+    {
+        /// <summary>
+        /// The window and application are passed straight through to ViewForPage.
+        /// </summary>
+        public SheetViewerBase(IContainerWindow window, IApplication application) : base(window, application)
+        {
+        }
+    }
+}

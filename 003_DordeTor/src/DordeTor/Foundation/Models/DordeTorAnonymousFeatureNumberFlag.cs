@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    /// <summary>
+    /// TestNumberFlag is the only member.
+    /// </summary>
+    public enum DordeTorAnonymousFeatureNumberFlag
+    {
+        TestNumberFlag
+    }
+}

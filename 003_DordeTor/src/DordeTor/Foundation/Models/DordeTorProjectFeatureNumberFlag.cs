@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum DordeTorProjectFeatureNumberFlag
+    {
+        /// <summary>
+        /// TestNumberFlag is the only member.
+        /// </summary>
+        TestNumberFlag
+    }
+}

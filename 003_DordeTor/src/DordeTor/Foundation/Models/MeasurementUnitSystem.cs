@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum MeasurementUnitSystem
+    {
+        /// <summary>
+        /// Metric is the default value 0.
+        /// </summary>
+        Metric, UsStandard
+    }
+}

@@ -1,0 +1,11 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum MeetingParticipantType
+    {
+        /// <summary>
+        /// Organizer is the default value 0.
+        /// </summary>
+        Organizer,
+        Invitee
+    }
+}

@@ -1,0 +1,13 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum OnClickAction
+    {
+        /// <summary>
+        /// DownloadProject is the default value 0.
+        /// </summary>
+        DownloadProject,
+        OpenProjectOrShowSkipUpdateDialog,
+        BlockingDialog,
+        OpenProjectAfterNonBlockingDialog
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum PhotoImageType
+    {
+        /// <summary>
+        /// Infrared is the default value 0.
+        /// </summary>
+        Infrared, Normal, Photosphere, Video
+    }
+}

@@ -1,0 +1,13 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum ReferenceType
+    {
+        /// <summary>
+        /// SubmittalItem is the default value 0.
+        /// </summary>
+        SubmittalItem,
+        SubmittalPackage,
+        SubmittalReview,
+        SubmittalReviewResponse,
+    }
+}

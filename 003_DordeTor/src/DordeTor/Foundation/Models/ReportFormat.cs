@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum ReportFormat
+    {
+        /// <summary>
+        /// Pdf is the only member.
+        /// </summary>
+        Pdf
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum ReportService
+    {
+        /// <summary>
+        /// Svn is the only member.
+        /// </summary>
+        Svn
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum ReportTemplate
+    {
+        /// <summary>
+        /// Photos is the only member.
+        /// </summary>
+        Photos
+    }
+}

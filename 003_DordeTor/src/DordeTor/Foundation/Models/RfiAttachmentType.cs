@@ -1,0 +1,11 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum RfiAttachmentType
+    {
+        /// <summary>
+        /// Document is the default value 0.
+        /// </summary>
+        Document,
+        Photo
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum RfiCustomAttributeStatus
+    {
+        /// <summary>
+        /// Active is the default value 0.
+        /// </summary>
+        Active, Inactive, Hidden
+    }
+}

@@ -1,0 +1,13 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum RfiScheduleImpact
+    {
+        /// <summary>
+        /// Unknown and Unspecified are distinct members; the default value 0 is Yes.
+        /// </summary>
+        Yes,
+        No,
+        Unknown,
+        Unspecified
+    }
+}

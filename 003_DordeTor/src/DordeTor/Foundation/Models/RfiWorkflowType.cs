@@ -1,0 +1,11 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum RfiWorkflowType
+    {
+        /// <summary>
+        /// Us is the default value 0.
+        /// </summary>
+        Us,
+        Eu
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum SearchTextType
+    {
+        /// <summary>
+        /// SheetText is the only member.
+        /// </summary>
+        SheetText
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum Service
+    {
+        /// <summary>
+        /// Issues is the only member.
+        /// </summary>
+        Issues
+    }
+}

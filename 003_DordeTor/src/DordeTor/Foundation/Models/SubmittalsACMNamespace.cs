@@ -1,0 +1,17 @@
+namespace DordeTor.Foundation.Models
+{
+    /// <summary>
+    /// Determines ACM Namespace. The namespace must be supplied when we need to create an ACM
+    /// </summary>
+    public enum SubmittalsACMNamespace
+    {
+        /// <summary>
+        /// WipdmQa is the default value 0, so an unset namespace reads as the QA one.
+        /// </summary>
+        WipdmQa,
+        WipdmStg,
+        Wipdm,
+        WipdmEmeaStg,
+        WipdmEmeaProd,
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum SyncOption
+    {
+        /// <summary>
+        /// Full is the default value 0.
+        /// </summary>
+        Full, Background, BackgroundRelationships, SyncStatus
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Globalization;
+
+namespace DordeTor.Utils.Extensions
+{
+    public static class DoubleExtensions
+    {
+        /// <summary>
+        /// A limit of 2 builds "#.##", or "0.##" with leadingZero. So 0.5 prints ".5" or "0.5", and
+        /// 3.14159 prints "3.14".
+        /// </summary>
+        public static string ToStringWithDecimalLimit(this double @this, int postDecimalPointCharacterLimit, CultureInfo culture, bool leadingZero = false)
+            => @this.ToString($"{(leadingZero ? '0' : '#')}.{new string('#', postDecimalPointCharacterLimit)}", culture);
+
+        public static double SafeParseToDouble(this object objectToParse, CultureInfo cultureInfo = null)
+        {
+            if (cultureInfo == null)
+            {
+                cultureInfo = CultureInfo.CurrentCulture;
+            }
+
+            if (double.TryParse(objectToParse as string, NumberStyles.Any, cultureInfo, out double result))
+            {
+                return result;
+            }
+
+            // An empty string returns 0 instead of reaching Convert, which throws FormatException
+            // on it.
+            if (objectToParse as string == "")
+            {
+                return 0;
+            }
+
+            // Non-strings such as int or decimal are converted here. Null yields 0, and an
+            // unparsable string throws FormatException.
+            return Convert.ToDouble(objectToParse, cultureInfo);
+        }
+    }
+}

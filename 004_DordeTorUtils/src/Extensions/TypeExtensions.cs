@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+
+namespace DordeTor.Utils.Extensions
+{
+
+    public static class TypeExtensions
+    {
+        static ConcurrentDictionary<Type, Type[]> subtypeCache = new ConcurrentDictionary<Type, Type[]>();
+        /// <summary>
+        /// Yields obj and then each next(...) result, until next returns null.
+        /// </summary>
+        public static IEnumerable<T> SelectRecursive<T>(this T obj, Func<T, T> next) where T : class
+        {
+            T? current = obj;
+            while (current != null)
+            {
+                yield return current;
+                current = next(current);
+            }
+        }
+
+        public static IEnumerable<MemberInfo> GetPropertyPath(this LambdaExpression expression)
+        {
+            var body = expression.Body;
+            // A value-type member wrapped in object is reached through a Convert node, which is
+            // unwrapped here.
+            if (body.NodeType == ExpressionType.Convert)
+            {
+                // Handle boxing conversions
+                body = (body as UnaryExpression)!.Operand;
+            }
+            if (!(body is MemberExpression memberExpression))
+            {
+                // Anything that is not a member access gives an empty path, so GetMemberInfo's
+                // Last() would throw.
+                return Enumerable.Empty<MemberInfo>();
+            }
+
+            // The chain is walked from the outermost member inward, then reversed. For x => x.A.B
+            // the path is A, then B.
+            return memberExpression.SelectRecursive(x => x.Expression as MemberExpression).Select(x => x.Member).Reverse();
+        }
+
+        public static MemberInfo GetMemberInfo(this LambdaExpression expression)
+        {
+            return expression.GetPropertyPath().Last();
+        }
+
+        public static PropertyInfo GetPropertyInfo(this LambdaExpression expression)
+        {
+            return (PropertyInfo)expression.GetMemberInfo();
+        }
+
+        public static string GetFullPropertyName(this PropertyInfo property)
+        {
+            return property.DeclaringType!.FullName + "." + property.Name;
+        }
+
+        /// <summary>
+        /// Scans only the assembly that declares baseType. One scan caches the subtypes of every
+        /// ancestor found there.
+        /// </summary>
+        public static Type[] GetSubTypes(this Type baseType)
+        {
+            return subtypeCache.GetOrAdd(baseType, _ =>
+            {
+                var types = new Dictionary<Type, List<Type>>();
+
+                foreach (var type in baseType.Assembly.GetTypes())
+                {
+                    // Skip(1) leaves out the type itself, so a type is never listed as its own
+                    // subtype.
+                    foreach (var inheritedType in type.GetAncestry().Skip(1))
+                    {
+                        types.GetOrAdd(inheritedType, () => new List<Type>()).Add(type);
+                    }
+                }
+
+                foreach (var types1 in types)
+                {
+                    // Writes from a single scan overwrite earlier entries for the same ancestor.
+                    subtypeCache[types1.Key] = types1.Value.ToArray();
+                }
+
+                return types.Get(baseType)?.ToArray() ?? Type.EmptyTypes;
+            }).ToArray();
+        }
+    }
+
+}

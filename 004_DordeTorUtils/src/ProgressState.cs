@@ -1,0 +1,12 @@
+namespace DordeTor.Utils
+{
+    /// <summary>
+    /// Current outcome of a tracked operation.
+    /// </summary>
+    public enum ProgressState
+    {
+        Running,
+        Succeeded,
+        Failed,
+    }
+}

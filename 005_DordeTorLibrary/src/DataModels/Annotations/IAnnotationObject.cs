@@ -1,0 +1,10 @@
+namespace DordeTor.Library.DataModels.Annotations
+{
+    public interface IAnnotationObject
+    {
+        /// <summary>
+        /// Annotation that owns this object.
+        /// </summary>
+        Annotation Annotation { get; }
+    }
+}

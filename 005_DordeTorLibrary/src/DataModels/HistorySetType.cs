@@ -1,0 +1,11 @@
+namespace DordeTor.Library.DataModels
+{
+    /// <summary>
+    /// Kind of object a history set belongs to.
+    /// </summary>
+    public enum HistorySetType
+    {
+        Sheet,
+        Issue
+    }
+}

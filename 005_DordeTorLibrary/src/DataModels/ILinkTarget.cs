@@ -1,0 +1,11 @@
+namespace DordeTor.Library.DataModels
+{
+    public interface ILinkTarget
+    {
+        string Uid { get; }
+
+        string Name { get; }
+
+        string Description { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordeTor.Library.DataModels
+{
+    public interface IReloadableObject : IProjectObject
+    {
+        /// <summary>
+        /// Rereads the object's state.
+        /// </summary>
+        void Reload();
+    }
+}

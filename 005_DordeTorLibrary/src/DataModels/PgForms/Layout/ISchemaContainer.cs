@@ -1,0 +1,10 @@
+namespace DordeTor.Library.DataModels.PgForms.Layout
+{
+    public interface ISchemaContainer
+    {
+        /// <summary>
+        /// Schema text of the container.
+        /// </summary>
+        string Schema { get; }
+    }
+}

@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Immutable;
+using System.Diagnostics;
+using Newtonsoft.Json;
+using DordeTor.Library.Database;
+using DordeTor.Library.Database.Changers;
+using DordeTor.Library.Events.Dialogs;
+using DordeTor.Library.DataModels.Annotations;
+using DordeTor.Library.DataModels.Procore;
+using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
+using DordeTor.Library.Feature.Ctas.Interfaces;
+using DordeTor.Library.Feature.WorkflowRfis;
+using DordeTor.Library.Feature.WorkflowRfis.DataModels;
+using DordeTor.Library.Feature.WorkflowRfis.Database;
+using DordeTor.Library.Feature.WorkflowRfis.Wires;
+using DordeTor.Library.Managers;
+using DordeTor.Library.Sync;
+using DordeTor.Library.Utils;
+using DordeTor.Library.Utils.Localization;
+using DordeTor.Library.ViewModels;
+using DordeTor.Library.WireProtocol;
+using DordeTor.Library.WireProtocol.Mappers;
+using DordeTor.Library.WireProtocol.WorkflowRfiWires;
+using DordeTor.Utils.Extensions;
+using DordeTor.Utils.Localizations.Loc;
+using ReactiveUI;
+using DordeTor.Foundation.Extensions.System;
+using DordeTor.Foundation.Models;
+using DordeTor.Utils;
+using DordeTor.Utils.Mentions;
+
+namespace DordeTor.Library.DataModels
+{
+    public partial class WorkflowRfi : ProjectObject, ILinkTarget, IComparable<WorkflowRfi>, IReloadableObject, IRelatedLink
+    {
+        private ImmutableList<string> managerUids = ImmutableList<string>.Empty;
+        private ImmutableList<string> reviewerUids = ImmutableList<string>.Empty;
+        private ImmutableList<string> watcherUids = ImmutableList<string>.Empty;
+        private ImmutableList<string> ballInCourtUids = ImmutableList<string>.Empty;
+        private ImmutableList<User> ballInCourtUsers = ImmutableList<User>.Empty;
+        private ImmutableList<User> reviewers = ImmutableList<User>.Empty;
+        private ImmutableList<User> watchers = ImmutableList<User>.Empty;
+
+        public WorkflowRfi(DordeTor.Library.DataModels.Project project)
+            : base(project)
+        {
+            this.project = project;
+        }
+
+        public User CreatedBy { get; private set; }
+
+        public string BallInCourtString { get; private set; }
+
+        public User UpdatedBy { get; private set; }
+
+        public User VoidedBy { get; private set; }
+
+        public User SubmittedBy { get; private set; }
+
+        public User SentForReviewBy { get; private set; }
+
+        public User DistributedBy { get; private set; }
+
+        public User AnsweredDirectlyBy { get; private set; }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private ImmutableList<WorkflowRfiAnswer> answers = ImmutableList<WorkflowRfiAnswer>.Empty;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private ImmutableHashSet<WorkflowRfiReference> rfiReferences = ImmutableHashSet<WorkflowRfiReference>.Empty;
+
+        public WorkflowRfiNumber RfiNumber { get; private set; }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private ImmutableList<UserViewModel> ballInCourtUserModels = ImmutableList<UserViewModel>.Empty;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private ImmutableList<UserViewModel> reviewerModels = ImmutableList<UserViewModel>.Empty;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private ImmutableList<UserViewModel> watcherModels = ImmutableList<UserViewModel>.Empty;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private ImmutableList<WorkflowRfiHistoryEvent> historyEvents = ImmutableList<WorkflowRfiHistoryEvent>.Empty;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private readonly List<Link> links = new List<Link>();
+
+        DordeTor.Utils.Mentions.TaggableObjectType IRelatedLink.ObjectType => TaggableObjectType.workflowRfi;
+
+        public List<Link> Links => this.links;
+
+        string ILinkTarget.Name => this.Subject;
+
+        string ILinkTarget.Description => this.Body;
+
+        /// <summary>
+        /// This loads the settings, records the product version, then pages through changes until
+        /// the server reports no more or cancellation is requested. If the feature is off it
+        /// returns without contacting the server.
+        /// </summary>
+        public static void Sync(
+            SyncDownloadContext context,
+            DatabaseChanger changer,
+            WireTypesToDbMapper mapper,
+            AfterExecuteRegistrar afterExecute)
+        {
+            // The sync runs when either the entitlement is enabled or the RfisV2 flag is set. A
+            // null entitlement counts as not enabled.
+            bool rfisShown = context.Project.WorkflowRfiEntitlement?.Enabled == true ||
+                             context.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.RfisV2);
+
+            if (!rfisShown)
+            {
+                return;
+            }
+
+            var wireWorkflowRfiSettings = context.Capi.GetWorkflowRfiSettings(context.Project.Uid).RunSyncOnPool();
+
+            wireWorkflowRfiSettings.Accept(mapper);
+
+            // The settings are committed before the product version is recorded and before change
+            // paging begins.
+            changer.Execute(true);
+
+            // When the settings carry no version block, the project is treated as version 2 with
+            // no banner. A missing version therefore still passes the later version 2 check.
+            context.Project.RfisProductVersion = new RfisVersion
+            {
+                VersionNumber = wireWorkflowRfiSettings.RfisVersion?.Version ?? 2,
+                ShowBanner = wireWorkflowRfiSettings.RfisVersion?.ShowBanner ?? false
+            };
+
+            // Passing the feature check alone is not enough. Change paging happens only when the
+            // project also reports version 2.
+            if (!context.Project.HasRfisV2())
+            {
+                return;
+            }
+
+            var state = new TokenDownloadSyncState
+            {
+                Token = context.Project.WorkflowRfiSyncToken
+            };
+
+            // Each page advances the stored token and stops once the server reports no more
+            // changes. A cancel request is checked only between pages, so the page already in
+            // flight is still mapped and committed.
+            while (!state.IsComplete && !context.CancellationToken.IsCancellationRequested)
+            {
+                // The server is called with the token from the previous page. The first call uses
+                // the project's saved sync token, so a sync resumes from the last recorded
+                // position.
+                var wireResponse = context.Capi.SyncWorkflowRfis(context.Project.Uid, state.Token).RunSyncOnPool();
+                wireResponse.Accept(mapper);
+                // Each page is committed before the next request, so a cancelled or failed run
+                // keeps the pages already applied.
+                changer.Execute(true);
+
+                state.IsComplete = !wireResponse.HasMore;
+                state.Token = wireResponse.NextToken;
+            }
+        }
+
+        /// <summary>
+        /// This does nothing unless the project reports version 2. It gathers the photos, snapshots
+        /// and attachments that are still missing locally and passes them to the mapper as one
+        /// request.
+        /// </summary>
+        public static void SyncMissingReferences(
+            SyncDownloadContext context,
+            DatabaseChanger changer,
+            WireTypesToDbMapper mapper,
+            AfterExecuteRegistrar afterExecute)
+        {
+            if (context.Project.HasRfisV2())
+            {
+                var missingPhotos = GetMissingPhotos(context);
+                var missingSnapshots = GetMissingSnapshots(context);
+                var missingAttachments = GetMissingAttachments(context);
+
+                var hasMissingPhotos = missingPhotos.AnyAndNotNull();
+                var hasMissingSnapshots = missingSnapshots.AnyAndNotNull();
+                var hasMissingAttachments = missingAttachments.AnyAndNotNull();
+
+                // A missing-resources request is mapped only when at least one of the three lists
+                // has entries. Null or empty lists on their own produce nothing.
+                if (hasMissingPhotos || hasMissingSnapshots || hasMissingAttachments)
+                {
+                    var wireMissingResources = new WireMissingResources
+                    {
+                        Attachments = missingAttachments,
+                        Photos = missingPhotos,
+                        Snapshots = missingSnapshots
+                    };
+
+                    wireMissingResources.Accept(mapper);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Ordering uses only the number value, so two items with equal numbers compare as equal.
+        /// The other item and its number must not be null.
+        /// </summary>
+        public int CompareTo(WorkflowRfi other)
+        {
+            return this.RfiNumber.Value.CompareTo(other.RfiNumber.Value);
+        }
+
+        public void Reload() =>
+            this.project.Context.Current.ReloadEntity(this.Uid);
+
+        public ReferenceEventSearchedArgs CreateReferenceSearchEventArgs(ReferenceType type, string searchTerms) =>
+            new ReferenceEventSearchedArgs(this.Project, type, ReferenceParentType.Rfi, searchTerms);
+    }
+}

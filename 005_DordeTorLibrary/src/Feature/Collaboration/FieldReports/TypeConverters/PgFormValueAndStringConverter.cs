@@ -1,0 +1,40 @@
+using System.Collections.Immutable;
+using Newtonsoft.Json;
+using System.Linq;
+using DordeTor.Library.Database.Utils;
+using DordeTor.Library.DataModels;
+using DordeTor.Library.TypeConverters;
+using DordeTor.Library.WireProtocol;
+
+namespace DordeTor.Library.Feature.Collaboration.FieldReports.TypeConverters
+{
+    /// <summary>
+    /// Converts a set of form values to one encoded string of per-row JSON entries, and decodes
+    /// such a string back to a list of form values.
+    /// </summary>
+    public class PgFormValueAndStringConverter : ITypeConverter
+    {
+        public bool TryConvertTo(ITypeConverter root, TypeConversionContext context, System.Type convertTo, object value, out object result)
+        {
+            if (value is ImmutableHashSet<PgFormValue> valueHashSet)
+            {
+                // Values are grouped by row first, so each encoded entry carries one row's chunk
+                // of values.
+                var rowChunks = PgFormValue.GetPgFormValuesGroupedByRow(valueHashSet);
+                var wirePgFormValues = rowChunks.Select(x => new WirePgFormValue(x.chunk));
+                result = StringsEncoder.Encode(wirePgFormValues.Select(x => JsonConvert.SerializeObject(x)));
+                return true;
+            }
+            else if (value is string encodedString)
+            {
+                // Decoding yields a List, not the ImmutableHashSet taken on the encode side.
+                result = StringsEncoder.Decode(encodedString).Select(x => JsonConvert.DeserializeObject<PgFormValue>(x)).ToList();
+                return true;
+            }
+
+            // Any other input type is declined so that another converter can handle it.
+            result = null;
+            return false;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordeTor.Library.Feature.Frameworks.Browser
+{
+    /// <summary>
+    /// Opens a URL outside the application.
+    /// </summary>
+    public interface IBrowserService
+    {
+        void OpenUrl(string url);
+    }
+}

@@ -1,0 +1,18 @@
+using DordeTor.Localization;
+using DordeTor.Utils.Dialogs;
+using DordeTor.Utils.Extensions;
+
+namespace DordeTor.Library.Feature.Records.Documents {
+    /// <summary>
+    /// Info dialog with only an OK button explaining that project files are not synced.
+    /// </summary>
+    public class ProjectFilesDontSyncDialogViewModel : DialogViewModelBase {
+        public string Text => Resources.ProjectFilesDontSyncDialogText.ConvertNewLinesForUI();
+
+        public ProjectFilesDontSyncDialogViewModel() : base("") {
+            Title = Resources.ProjectFiles;
+            ButtonMode = DialogButtonMode.OkOnly;
+            PrimaryButtonText = Resources.OK;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
+{
+    /// <summary>
+    /// Pressed state passed to PressedChanged.
+    /// </summary>
+    public enum PressedState
+    {
+        Pressed,
+        NotPressed
+    }
+}

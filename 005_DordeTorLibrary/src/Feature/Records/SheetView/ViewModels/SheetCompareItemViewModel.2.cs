@@ -1,0 +1,41 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Reactive;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using System.Reactive.Subjects;
+using DynamicData;
+using DordeTor.Library.DataModels;
+using DordeTor.Library.Entities;
+using DordeTor.Library.Feature.Global;
+using DordeTor.Library.Feature.Records.Phases;
+using DordeTor.Library.Feature.Records.Sheets;
+using DordeTor.Library.Feature.Records.Sheets.Versions;
+using DordeTor.Library.Feature.Status;
+using DordeTor.Library.Feature.Users;
+using DordeTor.Library.Resources;
+using DordeTor.Library.Utils;
+using DordeTor.Library.Utils.Comparers;
+using DordeTor.Utils;
+using DordeTor.Utils.Collections;
+using DordeTor.Utils.Extensions;
+using DordeTor.Utils.StateMachine;
+using ReactiveUI;
+using ReactiveUI.Fody.Helpers;
+
+namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
+{
+    /// <summary>
+    /// Picker row that also records whether it stands for the base sheet being compared.
+    /// </summary>
+    public class SheetCompareItemViewModel : SheetItemViewModel
+    {
+        public bool IsSelectedInCompare { get; }
+
+        public SheetCompareItemViewModel(ISheet sheet, int versionCount, ISheet baseSheet,
+            SheetItemMode sheetItemMode = SheetItemMode.NestedVersions) : base(sheet, versionCount, sheetItemMode) =>
+            IsSelectedInCompare = (Sheet as IHasPlanHistory, baseSheet as IHasPlanHistory) switch {
+                (PlanAncestry s, PlanAncestry b) => s == b,
+                _ => sheet == baseSheet,
+            };
+    }
+}

@@ -1,0 +1,16 @@
+using Color = DordeTor.Utils.Color.Color;
+
+namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
+{
+    /// <summary>
+    /// Modes of sheet overlay comparison.
+    /// </summary>
+    public enum SheetOverlayMode
+    {
+        Overlay,
+        BaseColorized,
+        OverlayColorized,
+        SelectAlignmentArea,
+        Aligning
+    }
+}

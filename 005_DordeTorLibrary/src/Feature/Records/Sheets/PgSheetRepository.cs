@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using System.Linq;
+using DordeTor.Library.DataModels;
+using DordeTor.Library.Feature.Records.SheetFinder;
+
+namespace DordeTor.Library.Feature.Records.Sheets
+{
+    public class PgSheetRepository : ISheetRepository
+    {
+        private readonly Project project;
+
+        public PgSheetRepository(Project project)
+        {
+            this.project = project;
+        }
+
+        /// <inheritdoc />
+        public ISheet? GetByUid(string uid)
+        {
+            var sheet = this.project.GetSheetByUid(uid);
+            return sheet;
+        }
+
+        /// <inheritdoc />
+        public ISheet? GetCurrentForSheetHistory(string sheetHistoryUid)
+        {
+            var historySet = this.project.GetHistorySetByUid(sheetHistoryUid);
+            var sheet = historySet?.Current;
+            return sheet;
+        }
+
+        /// <inheritdoc />
+        public ISheet? GetFullSheet(ISheetListItem sheetListItem)
+        {
+            return (Sheet)sheetListItem;
+        }
+
+        /// <inheritdoc />
+        public IReadOnlyList<ISheetVersion> GetVersionsDescending(ISheet sheet)
+        {
+            var versions = ((Sheet)sheet).HistorySet.OrderedVersions.AsEnumerable().Reverse().Select(x => (ISheetVersion)new PgSheetVersion(x)).ToList();
+            return versions;
+        }
+
+        /// <inheritdoc />
+        public ISheetCollection GetFilteredSet(ISheet sheet, ISheetFinderFilterViewModel filter) => new PgSheetCollection(filter.Sheets, sheet);
+
+        /// <inheritdoc />
+        public ISheetCollection GetCurrentSet(ISheet sheet)
+        {
+            return new PgSheetCollection(project.CurrentSet.ToArray(), sheet);
+        }
+
+        /// <inheritdoc />
+        public int GetTotalSheetCount()
+        {
+            return this.project.Sheets.Count;
+        }
+
+        public IReadOnlyList<ISheet> GetAllSheets()
+        {
+            return project.Sheets;
+        }
+
+        public IReadOnlyList<ISheet> GetCurrentSheets()
+        {
+            return project.CurrentSet.ToList();
+        }
+    }
+}

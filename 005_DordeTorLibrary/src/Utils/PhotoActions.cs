@@ -1,0 +1,11 @@
+namespace DordeTor.Library.Utils
+{
+    /// <summary>
+    /// Actions on a photo that need a permission check.
+    /// </summary>
+    public enum PhotoActions
+    {
+        Edit,
+        Delete
+    }
+}

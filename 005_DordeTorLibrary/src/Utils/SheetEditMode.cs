@@ -1,0 +1,9 @@
+namespace DordeTor.Library.Utils {
+    /// <summary>
+    /// The sheet's input mode.
+    /// </summary>
+    public enum SheetEditMode {
+        Unrestricted, // Default
+        PlaceStamp // Adding a stamp)
+    }
+}

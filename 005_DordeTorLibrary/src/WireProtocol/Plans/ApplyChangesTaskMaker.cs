@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using DordeTor.Library.DataModels;
+
+namespace DordeTor.Library.WireProtocol.Plans
+{
+    public static class ApplyChangesTaskMaker
+    {
+        /// <summary>
+        /// Wraps the given changes in an ApplyChanges task attached to the plan.
+        /// </summary>
+        public static UpdateTask MakeApplyChangesTask(this UpdatePlan plan, IEnumerable<RootObjectChange> changes)
+        {
+            var task = new UpdateTask(plan, UpdateTaskType.ApplyChanges, changes);
+            return task;
+        }
+    }
+}

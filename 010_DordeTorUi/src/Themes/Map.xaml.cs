@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace DordeTor.Ui.Themes
+{
+    public partial class Map : ResourceDictionary
+    {
+    }
+}
