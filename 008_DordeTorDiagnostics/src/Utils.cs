@@ -5,7 +5,7 @@ using System.Linq;
 using System.Security.Principal;
 using System.Threading.Tasks;
 
-namespace DordeTor.Diagnostics
+namespace DordeTor.Diagnostics.DataCollectors
 {
     public static class Utils
     {

@@ -232,7 +232,7 @@ namespace DordeTor.Diagnostics.DataCollectors
     }
     /// <summary>
     /// The handler always gets the system proxy and decompresses gzip and deflate; the useProxy
-    /// argument only decides whether UseProxy is set to true.
+    /// argument decides whether it is used.
     /// </summary>
     internal class ClientHandler : HttpClientHandler
     {
@@ -243,12 +243,7 @@ namespace DordeTor.Diagnostics.DataCollectors
 
             this.UseDefaultCredentials = useDefaultCredentials;
             
-            // When useProxy is false, UseProxy keeps the handler's default value instead of being
-            // set to false.
-            if (useProxy)
-            {
-                this.UseProxy = true;
-            }
+            this.UseProxy = useProxy;
         }
     }
 }
