@@ -212,6 +212,37 @@ namespace Autodesk.RALNONO.AnalyticsLib
         [EnumMember(Value = "none")]
         None
     }
+    public enum RfiStatus
+    {
+        [EnumMember(Value = "open")]
+        Open,
+        [EnumMember(Value = "closed")]
+        Closed,
+        [EnumMember(Value = "pending")]
+        Pending,
+        [EnumMember(Value = "void")]
+        Void,
+        [EnumMember(Value = "reject")]
+        Reject,
+        [EnumMember(Value = "out_dated")]
+        OutDated,
+        [EnumMember(Value = "revision_requested")]
+        RevisionRequested,
+        [EnumMember(Value = "internal_review")]
+        InternalReview,
+        [EnumMember(Value = "waiting_for_answer")]
+        WaitingForAnswer,
+        [EnumMember(Value = "to_be_re_approved")]
+        ToBeReApproved,
+        [EnumMember(Value = "in_review")]
+        InReview,
+        [EnumMember(Value = "approved")]
+        Approved,
+        [EnumMember(Value = "re_opened")]
+        ReOpened,
+        [EnumMember(Value = "unknown")]
+        Unknown
+    }
     public enum RfiUserRole
     {
         [EnumMember(Value = "manager")]

@@ -290,8 +290,8 @@ namespace DaldeNex.Sqlite
                     {
                         foreach (var item in items)
                         {
-                            var dbQueueItem = Serialize(item, Stats.EActionStatus.Enqueued);
-                            // Items are stored as Enqueued with FailCount 0, so they count as
+                            var dbQueueItem = Serialize(item, Stats.EActionStatus.Submitted);
+                            // Items are stored as Submitted with FailCount 0, so they count as
                             // pending until they fail.
                             command.CommandText = $"INSERT INTO {this.TableName}(Guid, Status, WireActionJson, FailCount) VALUES (@Guid, @Status, @WireActionJson, @FailCount)";
                             command.Prepare();
