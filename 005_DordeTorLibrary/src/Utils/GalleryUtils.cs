@@ -1,6 +1,6 @@
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using System;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Records.Snapshots;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

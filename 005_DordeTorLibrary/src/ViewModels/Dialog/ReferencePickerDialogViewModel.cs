@@ -5,7 +5,7 @@ using System.Linq;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
 using Autodesk.RALNONO.AnalyticsLib;
-using DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Foundation.Models;
 using DordeTor.Library.Events;
 using DordeTor.Library.Events.Dialogs;

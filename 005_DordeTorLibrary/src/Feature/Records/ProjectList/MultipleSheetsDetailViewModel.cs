@@ -6,7 +6,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.Extensions;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
 using DordeTor.Localization;

@@ -12,7 +12,7 @@ using DordeTor.Library.Network;
 using DordeTor.Library.Properties;
 using DordeTor.Library.Sync;
 using DordeTor.Library.ViewModels;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;

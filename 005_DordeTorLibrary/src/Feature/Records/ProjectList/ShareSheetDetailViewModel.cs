@@ -28,7 +28,7 @@ using DordeTor.Library.Flatfile.Builder;
 using DordeTor.Library.iOS;
 using DordeTor.Library.Reports;
 using DordeTor.Library.ViewModels.Detail;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.ViewModels.Sheet.CameraMarkups;
 using DordeTor.Library.Web.Services.Semaphore;
 using DordeTor.Localization;

@@ -14,7 +14,7 @@ using DordeTor.Library.Properties;
 using DordeTor.Library.Resources;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail.StaplePacks;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

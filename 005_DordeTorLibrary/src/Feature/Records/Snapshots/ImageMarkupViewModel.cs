@@ -11,7 +11,7 @@ using DordeTor.Library.Events;
 using DordeTor.Library.Exceptions;
 using DordeTor.Library.Feature.Records.Documents;
 using DordeTor.Library.Utils;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

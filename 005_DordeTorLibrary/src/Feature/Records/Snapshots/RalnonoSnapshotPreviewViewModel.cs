@@ -8,7 +8,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.Exceptions;
 using DordeTor.Library.Feature.Records.Sheets;
 using DordeTor.Library.Utils;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using ReactiveUI;

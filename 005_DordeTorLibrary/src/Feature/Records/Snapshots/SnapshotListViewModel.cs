@@ -11,7 +11,7 @@ using DordeTor.Library.Resources;
 using DordeTor.Library.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Library.Utils.Comparers;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;

@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Utils;
 

@@ -10,7 +10,7 @@ using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Sync;
 using DordeTor.Library.Utils;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Sync;
 using DordeTor.Library.Utils;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Localization;
 using DordeTor.Utils;

@@ -10,7 +10,7 @@ using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using DordeTor.Library.Analytics;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.Events;
 using DordeTor.Library.Exceptions;
 using DordeTor.Utils;

@@ -7,7 +7,7 @@ using System.Reactive.Linq;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.ViewModels.Detail;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

@@ -11,7 +11,7 @@ using DordeTor.Library.DataModels.WebSocket;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.GroupManagement.Network;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using static DordeTor.Localization.PluralLists;

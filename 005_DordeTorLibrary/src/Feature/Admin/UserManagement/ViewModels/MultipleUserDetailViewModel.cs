@@ -8,7 +8,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.UserManagement.Network;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using static DordeTor.Localization.PluralLists;

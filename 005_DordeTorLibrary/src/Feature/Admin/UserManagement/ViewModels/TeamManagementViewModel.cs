@@ -8,7 +8,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Utils;
 using DordeTor.Library.Utils.Comparers;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.ViewModels.Dialog.DialogList.Common;
 using DordeTor.Library.ViewModels.LocalMessaging;
 using DordeTor.Utils;

@@ -19,7 +19,7 @@ using DordeTor.Library.Resources;
 using DordeTor.Library.Utils;
 using DordeTor.Library.Utils.Comparers;
 using DordeTor.Library.ViewModels.Detail.StaplePacks;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.FieldReportWires;
 using DordeTor.Localization;

@@ -7,7 +7,7 @@ using DordeTor.Library.Feature.Collaboration.FieldReports.Events;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Library.ViewModels.Detail.StaplePacks;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Sync;

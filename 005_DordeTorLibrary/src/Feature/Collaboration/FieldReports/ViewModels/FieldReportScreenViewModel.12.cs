@@ -16,7 +16,7 @@ using DordeTor.Utils;
 using DordeTor.Services.DataStateManager;
 using DordeTor.Models.ProjectHeader;
 using DordeTor.Utils.Wireframing;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Localization;
 using DordeTor.Library.Services.ActionBar;
 using DordeTor.Services.ArcGis;

@@ -5,7 +5,7 @@ using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Events;
 using DordeTor.Library.Extensions;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils;
 using SexyInject;

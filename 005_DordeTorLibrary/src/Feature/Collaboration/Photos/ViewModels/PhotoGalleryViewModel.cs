@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 using DordeTor.Library.Events;
 using DordeTor.Library.Network;
 using DordeTor.Library.Utils;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;

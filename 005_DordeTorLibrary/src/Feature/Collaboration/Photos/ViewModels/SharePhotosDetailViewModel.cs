@@ -11,7 +11,7 @@ using DordeTor.Library.Network;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

@@ -13,7 +13,7 @@ using DordeTor.Library.Feature.Records.ProjectList;
 using DordeTor.Library.Properties;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;

@@ -25,7 +25,7 @@ using DordeTor.Library.Utils.Comparers;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;

@@ -14,7 +14,7 @@ using DordeTor.Library.DataModels.Utils;
 using DordeTor.Library.Events;
 using DordeTor.Library.Events.Dialogs;
 using DordeTor.Library.Exceptions;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.TaskWires;

@@ -16,7 +16,7 @@ using DordeTor.Library.Pull.EntityManagers;
 using DordeTor.Library.Utils;
 using DordeTor.Library.Utils.Comparers;
 using DordeTor.Library.ViewModels;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.ViewModels.Detail.StaplePacks;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;

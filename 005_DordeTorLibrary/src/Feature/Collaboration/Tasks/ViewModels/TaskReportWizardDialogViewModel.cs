@@ -13,7 +13,7 @@ using DordeTor.Library.Network;
 using DordeTor.Library.Reports;
 using DordeTor.Library.Resources;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels

@@ -2,7 +2,7 @@ using System.Reactive.Linq;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Events;
 using DordeTor.Library.ViewModels;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;

@@ -2,7 +2,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Events;
 using DordeTor.Library.ViewModels;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using ReactiveUI;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels

@@ -9,7 +9,7 @@ using DordeTor.Library.Resources;
 using DordeTor.Library.Sync;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;

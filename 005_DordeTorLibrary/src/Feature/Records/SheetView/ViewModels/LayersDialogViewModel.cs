@@ -7,7 +7,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
     using System.Reactive.Linq;
     using DordeTor.Library.DataModels;
     using DordeTor.Library.Utils;
-    using DordeTor.Library.ViewModels.Dialog.DialogList;
+    using static DordeTor.Library.ViewModels.Dialog.DialogList;
     using DordeTor.Localization;
     using DordeTor.Utils;
     using DordeTor.Utils.Dialogs;

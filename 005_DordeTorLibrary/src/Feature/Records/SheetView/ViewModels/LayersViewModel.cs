@@ -10,7 +10,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
     using DynamicData;
     using DordeTor.Library.DataModels;
     using DordeTor.Library.Events;
-    using DordeTor.Library.ViewModels.Dialog.DialogList;
+    using static DordeTor.Library.ViewModels.Dialog.DialogList;
     using DordeTor.Localization;
     using DordeTor.Utils;
     using DordeTor.Utils.Collections;

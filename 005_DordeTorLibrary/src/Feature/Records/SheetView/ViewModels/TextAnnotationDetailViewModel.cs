@@ -6,7 +6,7 @@ using DordeTor.Utils.Extensions;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Events;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Localization;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
