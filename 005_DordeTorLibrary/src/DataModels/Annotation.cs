@@ -26,6 +26,7 @@ using DordeTor.Utils.Mentions;
 
 namespace DordeTor.Library.DataModels
 {
+	using Resources = DordeTor.Localization.Resources;
 	[DbType(typeof(DbAnnotation))]
 	public class Annotation : ProjectObject, IAnnotationObject, ITaggableObject, IRichTextString
 	{

@@ -7,6 +7,7 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.DataModels
 {
+    using Resources = DordeTor.Localization.Resources;
     [WireType(typeof(WireProtocol.FieldReportWires.WireFieldReportReference))]
     [DbType(typeof(Database.DbFieldReportReference))]
     public class FieldReportReference

@@ -9,6 +9,7 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.DataModels
 {
+	using Resources = DordeTor.Localization.Resources;
 	public class FieldReportTreeNodeViewModel : NotifyPropertyChanged, IComparable, IDisposable
 	{
 		public string Uid { get; }

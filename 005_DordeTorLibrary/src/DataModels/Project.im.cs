@@ -56,6 +56,7 @@ using SexyProxy;
 
 namespace DordeTor.Library.DataModels
 {
+	using Resources = DordeTor.Localization.Resources;
 	public partial class Project : EditableRootObject, IDocumentProvider
 	{
 		public IAttachmentRepository AttachmentRepository { [OriginalMethod("get_AttachmentRepository$Original")]get

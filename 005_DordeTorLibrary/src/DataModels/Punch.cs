@@ -42,6 +42,7 @@ using DordeTor.Library.Diagnostics.AnalyticsEvents;
 
 namespace DordeTor.Library.DataModels
 {
+    using Resources = DordeTor.Localization.Resources;
     [DbType(typeof(DbPunch))]
     public class Punch : ProjectObject, IReloadableObject, IReportableObject<PunchReportData>, IReferenceTarget
     {

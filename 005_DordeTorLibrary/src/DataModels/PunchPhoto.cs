@@ -8,6 +8,7 @@ using System.Linq;
 
 namespace DordeTor.Library.DataModels
 {
+    using Resources = DordeTor.Localization.Resources;
     [DbType(typeof(DbPunchPhoto))]
     public class PunchPhoto : PhotoItem, IDeletablePhotoGalleryItem
     {

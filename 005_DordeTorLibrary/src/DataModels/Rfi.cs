@@ -22,6 +22,7 @@ using DordeTor.Library.TypeConverters;
 
 namespace DordeTor.Library.DataModels
 {
+    using Resources = DordeTor.Localization.Resources;
     [WireType(typeof(WireRfi))]
     [DbType(typeof(DbRfi))]
     public class Rfi : ProjectObject, ILinkTarget, IComparable<Rfi>, IReloadableObject, IRelatedLink, IObjectWithReferences

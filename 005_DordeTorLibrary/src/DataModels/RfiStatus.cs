@@ -5,6 +5,7 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.DataModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Status on RFI
     /// </summary>

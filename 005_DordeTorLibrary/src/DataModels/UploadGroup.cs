@@ -1,4 +1,5 @@
 namespace DordeTor.Library.DataModels;
+using Resources = DordeTor.Localization.Resources;
 
 using DordeTor.Localization;
 using DordeTor.Utils.Extensions;

@@ -7,6 +7,7 @@ using ReactiveUI;
 
 namespace DordeTor.Library.DataModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public class WorkflowRfiStatus : ProjectObject
     {
         /// <summary>

@@ -5,6 +5,7 @@ using DordeTor.Utils;
 
 namespace DordeTor.Library.Reports
 {
+    using Resources = DordeTor.Localization.Resources;
     public static class ReportTypeExtensions
     {
         /// <summary>

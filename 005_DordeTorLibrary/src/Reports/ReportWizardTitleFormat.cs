@@ -4,6 +4,7 @@ using DordeTor.Utils;
 
 namespace DordeTor.Library.Reports
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Localized title formats for the report wizard, chosen once per navigation source and report
     /// type.

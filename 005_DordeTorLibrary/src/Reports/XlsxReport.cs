@@ -9,6 +9,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.Reports
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Writes the spreadsheet rows to an Excel workbook with styling, a table and print setup.
     /// </summary>

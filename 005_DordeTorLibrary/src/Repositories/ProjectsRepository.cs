@@ -41,6 +41,7 @@ using DordeTor.Utils.Loggers;
 
 namespace DordeTor.Library.Repositories
 {
+	using Resources = DordeTor.Localization.Resources;
 	public class ProjectsRepository : BaseRepository, IProjectsRepository
 	{
 		/// <summary>

@@ -4,6 +4,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.Repositories
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Every property is created once, when the type is first used. Each read returns that same
     /// List instance, so a change made through one caller shows up for every later reader.

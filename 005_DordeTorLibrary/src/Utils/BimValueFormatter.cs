@@ -8,6 +8,7 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.Utils
 {
+    using Resources = DordeTor.Localization.Resources;
     public static class BimValueFormatter
     {
         public static string FormatProperty(Property property)

@@ -18,6 +18,7 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.Utils
 {
+    using Resources = DordeTor.Localization.Resources;
     public static class ExpandoObjectUtils
     {
         /// <summary>

@@ -4,6 +4,7 @@ using DordeTor.Utils;
 
 namespace DordeTor.Library.Utils
 {
+    using Resources = DordeTor.Localization.Resources;
     public static class FeedbackSurveyTypeExtensions
     {
         /// <summary>

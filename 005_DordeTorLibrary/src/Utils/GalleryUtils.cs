@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 
 namespace DordeTor.Library.Utils
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Saves gallery photos through a save dialog, either as one file or as a zip.
     /// </summary>

@@ -3,6 +3,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.Utils
 {
+    using Resources = DordeTor.Localization.Resources;
     public class StringFormatter
     {
         /// <summary>

@@ -15,6 +15,7 @@ using DordeTor.Library.DataModels.ProjectJobProgress;
 
 namespace DordeTor.Library.DataModels.Annotations
 {
+	using Resources = DordeTor.Localization.Resources;
 	[DbType(typeof(DbAnnotationPhoto))]
 	public class AnnotationPhoto : PhotoItem, IAnnotationObject, IDeletablePhotoGalleryItem
 	{

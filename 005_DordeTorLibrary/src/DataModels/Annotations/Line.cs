@@ -9,6 +9,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.DataModels.Annotations
 {
+    using Resources = DordeTor.Localization.Resources;
     public class Line : MeasurementAnnotation
     {
 	    public const double MagicPadding = 100.0;

@@ -1,5 +1,6 @@
 namespace DordeTor.Library.DataModels.Annotations
 {
+    using Resources = DordeTor.Localization.Resources;
     using Database;
     using Database.Utils;
     using Localization;

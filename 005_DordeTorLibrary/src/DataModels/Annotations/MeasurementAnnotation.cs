@@ -9,6 +9,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.DataModels.Annotations
 {
+    using Resources = DordeTor.Localization.Resources;
     public class MeasurementAnnotation : Annotation
     {
         protected RulerCalibration calibration;

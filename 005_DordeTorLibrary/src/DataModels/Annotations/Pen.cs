@@ -8,6 +8,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.DataModels.Annotations
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     ///     Represents a pen annotation with an ordered collection of 2D points
     /// </summary>

@@ -10,6 +10,7 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.DataModels.Annotations
 {
+    using Resources = DordeTor.Localization.Resources;
     public class Photos : Annotation, IReportableObject<PhotoAnnotationReportData>, IBaseObject
     {
         [DbContainerProperty("AnnotationId")]

@@ -7,6 +7,7 @@ using DordeTor.Library.Database;
 
 namespace DordeTor.Library.DataModels.Annotations
 {
+    using Resources = DordeTor.Localization.Resources;
     public class Shape : MeasurementAnnotation
     {
         public const double EllipseMagicPadding = 7;

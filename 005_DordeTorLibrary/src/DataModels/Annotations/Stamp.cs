@@ -11,6 +11,7 @@ using DordeTor.Library.Utils;
 
 namespace DordeTor.Library.DataModels.Annotations
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// A stamp is simply a representation of a <see cref="Punch"/> that is displayed on a sheet
     /// </summary>

@@ -5,6 +5,7 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.DataModels.EventData
 {
+    using Resources = DordeTor.Localization.Resources;
     [DataContract]
     public class TaskFollowedEventData : TaskEventData
     {

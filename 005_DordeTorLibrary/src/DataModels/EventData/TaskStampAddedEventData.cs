@@ -4,6 +4,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.DataModels.EventData
 {
+    using Resources = DordeTor.Localization.Resources;
     [DataContract]
     [EventDataVersion("1.0")]
     public class TaskStampAddedEventData : TaskStampEventData

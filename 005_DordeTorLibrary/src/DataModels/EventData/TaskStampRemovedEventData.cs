@@ -5,6 +5,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.DataModels.EventData
 {
+    using Resources = DordeTor.Localization.Resources;
     [DataContract]
     [EventDataVersion("1.0")]
     public class TaskStampRemovedEventData : TaskStampEventData

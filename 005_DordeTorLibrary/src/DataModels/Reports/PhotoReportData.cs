@@ -6,6 +6,7 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.DataModels.Reports
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// One photo entry in a report, with its localized caption lines.
     /// </summary>

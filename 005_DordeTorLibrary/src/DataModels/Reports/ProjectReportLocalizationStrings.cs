@@ -4,6 +4,7 @@ using DordeTor.Utils;
 
 namespace DordeTor.Library.DataModels.Reports
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Localized labels for the project report. Title and location line depend on the report type;
     /// the other labels are the same for every report.

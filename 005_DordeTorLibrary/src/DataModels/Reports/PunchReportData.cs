@@ -6,6 +6,7 @@ using ReactiveUI;
 
 namespace DordeTor.Library.DataModels.Reports
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     ///     Holds data about one punch. This is passed in from the results, and should contain one value,
     ///     not a collection or other object. This class should hold onto values that we CAN guarantee,

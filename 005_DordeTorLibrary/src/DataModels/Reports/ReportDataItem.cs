@@ -2,6 +2,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.DataModels.Reports
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Wraps a report value with an explicit "unspecified" state so a missing value is distinct
     /// from a default or null T.

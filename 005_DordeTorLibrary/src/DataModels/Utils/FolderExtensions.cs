@@ -8,6 +8,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.DataModels.Utils
 {
+    using Resources = DordeTor.Localization.Resources;
     [UsedImplicitly]
     public static class FolderExtensions
     {

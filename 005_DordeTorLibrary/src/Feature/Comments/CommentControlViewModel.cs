@@ -28,6 +28,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Comments
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// ViewModel for the comments control that is utilized by 
     /// Receipts, Rfi's, and Tasks

@@ -7,6 +7,7 @@ using DordeTor.Library.Reports.ReportTemplates;
 
 namespace DordeTor.Library.Reports.ReportTemplates
 {
+	using Resources = DordeTor.Localization.Resources;
 	/// <summary>
 	/// Describes one embedded Word template that can be picked for a report type, and how many
 	/// photos it places per row.

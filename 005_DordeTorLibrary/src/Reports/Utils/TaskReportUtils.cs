@@ -10,6 +10,7 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.Reports.Utils
 {
+	using Resources = DordeTor.Localization.Resources;
 	/// <summary>
 	/// Helpers that define the task log spreadsheet columns, build each row's cells and style the
 	/// filled worksheet.

@@ -6,6 +6,7 @@ using System.ComponentModel;
 
 namespace DordeTor.Library.Utils.Comparers
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// This class is to sort taskList
     /// Supports ascending, descending sorting order

@@ -32,6 +32,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.Feature.Controls.RFIs
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Detail drawer view model for one RFI. It holds editable copies of the RFI's fields and
     /// writes each change back through project.Edit. In Create mode there is no Rfi until the first

@@ -13,6 +13,7 @@ using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.Feature.Controls.RFIs {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// View model for one entry in an information request's change history: change description,
     /// author/date line, and an expander holding the new value when one exists.

@@ -5,6 +5,7 @@ using Resources = DordeTor.Localization.Resources;
 
 namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// One selectable column in the RFI export column picker. Position and selection are
     /// user-editable, while the column identity, its localized name and its allowed sort orders are

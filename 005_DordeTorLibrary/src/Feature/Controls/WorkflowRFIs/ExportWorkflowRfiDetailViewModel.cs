@@ -15,6 +15,7 @@ using DordeTor.Utils.Loggers;
 
 namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Drives the PDF export of a single workflow RFI: it requests a server-side report, polls it
     /// to completion and saves the resulting file.

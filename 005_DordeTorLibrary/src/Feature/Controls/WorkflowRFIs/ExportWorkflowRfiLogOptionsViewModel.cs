@@ -28,6 +28,7 @@ using EnumCache = DordeTor.Utils.EnumMemberCache;
 
 namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// ViewModel for the View that displays all interactive content in the "Export Report" drawer.
     /// </summary>

@@ -14,6 +14,7 @@ using DordeTor.Utils.Loggers;
 
 namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
 {
+	using Resources = DordeTor.Localization.Resources;
 	public class WorkflowRfiHistoryEventViewModel : BaseViewModel
 	{
         private readonly Project _project;

@@ -20,6 +20,7 @@ using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Controls.WorkflowRFIs {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Drawer state for the RFI log filters. Accept() applies the current selections to one RFI.
     /// FilterUpdated is raised after every change, so the log can re-run Accept over its items.

@@ -19,6 +19,7 @@ using DordeTor.Diagnostics.DataCollectors;
 
 namespace DordeTor.Library.Feature.Frameworks.Feedback
 {
+    using Resources = DordeTor.Localization.Resources;
     public class FeedbackDialogViewModel : DialogViewModelBase
     {
         public FeedbackDialogViewModel(IApplication application, User loggedInUser, Project currentProject, bool isFullFeedback = true) : base("")

@@ -18,6 +18,7 @@ using DordeTor.Utils.Mentions;
 using DateTimeExtensions = DordeTor.Utils.Extensions.DateTimeExtensions;
 
 namespace DordeTor.Library.Feature.Frameworks.ProjectHistory {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Builds one display line of project history from a ProjectHistoryEvent: HTML-encoded text
     /// with &lt;b&gt; markup, a formatted date, the author and navigation links keyed by the

@@ -22,6 +22,7 @@ using DordeTor.Utils.Loggers;
 
 namespace DordeTor.Library.Feature.Frameworks.ProjectHistory
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// View model for a project's history log: turns stored activity events and RFI journal entries
     /// into ProjectHistoryEvent objects on the project and exposes them newest first.

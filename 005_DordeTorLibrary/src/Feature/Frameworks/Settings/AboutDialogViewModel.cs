@@ -7,6 +7,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.Feature.Frameworks.Settings
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Shows the app version and the licence text embedded in the entry assembly.
     /// </summary>

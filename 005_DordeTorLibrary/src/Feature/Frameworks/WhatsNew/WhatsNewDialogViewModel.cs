@@ -17,6 +17,7 @@ using DordeTor.Utils.Collections;
 
 namespace DordeTor.Library.Feature.Frameworks.WhatsNew
 {
+	using Resources = DordeTor.Localization.Resources;
 	/// <summary>
 	/// Pages through feature announcements; the dialog cannot be escaped, only closed through the
 	/// next button on the last item.

@@ -14,6 +14,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Lifecycle.ActionCenter
 {
+	using Resources = DordeTor.Localization.Resources;
 	/// <summary>
 	/// Notifications drawer that reports analytics on open and close and marks every event as seen
 	/// on close.

@@ -16,6 +16,7 @@ using System.Threading.Tasks;
 using System.Collections.Immutable;
 
 namespace DordeTor.Library.Feature.Records.Documents {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Exports a set of attachments as one zip staple pack; folders in the selection are flattened
     /// to the files beneath them.

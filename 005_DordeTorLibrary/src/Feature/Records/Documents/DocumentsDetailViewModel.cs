@@ -18,6 +18,7 @@ using ReactiveUI.Fody.Helpers;
 using System.Threading.Tasks;
 
 namespace DordeTor.Library.Feature.Records.Documents {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Drawer for renaming or moving one or more selected documents; changes are saved as the user
     /// edits.

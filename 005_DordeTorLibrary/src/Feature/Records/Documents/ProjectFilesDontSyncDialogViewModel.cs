@@ -3,6 +3,7 @@ using DordeTor.Utils.Dialogs;
 using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.Feature.Records.Documents {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Info dialog with only an OK button explaining that project files are not synced.
     /// </summary>

@@ -6,6 +6,7 @@ using DordeTor.Localization;
 using ReactiveUI;
 
 namespace DordeTor.Library.Feature.Records.Documents {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Represents the fake folder at the top that allows users to learn more about the project files
     /// feature.

@@ -5,6 +5,7 @@ using ReactiveUI;
 
 namespace DordeTor.Library.Feature.Records.ProjectList
 {
+	using Resources = DordeTor.Localization.Resources;
 	public class HistorySetViewModel : ITaggableObject, IRichTextString
 	{
 		public HistorySet HistorySet { get; }

@@ -16,6 +16,7 @@ using DordeTor.Library.Feature.Records.Documents;
 
 namespace DordeTor.Library.Feature.Records.ProjectList
 {
+	using Resources = DordeTor.Localization.Resources;
 	public class MultipleSheetsDetailViewModel : DetailDrawerViewModelBase
 	{
 		public bool CanUploadDocuments { get; private set; }

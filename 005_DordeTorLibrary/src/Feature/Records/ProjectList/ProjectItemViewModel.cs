@@ -10,6 +10,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Records.ProjectList
 {
+	using Resources = DordeTor.Localization.Resources;
 	/// <summary>
 	/// ViewModel that represents the items in the ProjectListViewModel grid
 	/// </summary>

@@ -27,6 +27,7 @@ using static DordeTor.Utils.Collections.DerivedCollectionExtensions;
 
 namespace DordeTor.Library.Feature.Records.ProjectList
 {
+    using Resources = DordeTor.Localization.Resources;
     public class ProjectListViewModel : BaseViewModel
     {
         /// <summary>

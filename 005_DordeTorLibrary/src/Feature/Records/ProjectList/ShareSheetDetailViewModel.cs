@@ -41,6 +41,7 @@ using static DordeTor.Localization.PluralForms;
 
 namespace DordeTor.Library.Feature.Records.ProjectList
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Export panel for one sheet, offering print, snapshot save and preview, export options, and
     /// task or photo reports.

@@ -18,6 +18,7 @@ using ReactiveUI;
 
 namespace DordeTor.Library.Feature.Records.ProjectList
 {
+using Resources = DordeTor.Localization.Resources;
 /// <summary>
 /// Tag editor for one or more sheets. Selected tags are those that every sheet has; the other
 /// project tags are offered as choices, after an "add new tag" entry.

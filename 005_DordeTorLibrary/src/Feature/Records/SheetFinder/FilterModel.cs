@@ -11,6 +11,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Records.SheetFinder
 {
+  using Resources = DordeTor.Localization.Resources;
   public class FilterModel : ReactiveObject
   {
     protected Func<Sheet, bool> filter;

@@ -25,6 +25,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Records.SheetFinder
 {
+    using Resources = DordeTor.Localization.Resources;
     public class SheetFinderFilterViewModel : DetailDrawerViewModelBase, ISheetFinderFilterViewModel
     {
         ///// model stuff /////

@@ -11,6 +11,7 @@ using ReactiveUI;
 
 namespace DordeTor.Library.Feature.Records.Snapshots
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Detail panel for several selected snapshots, offering email and delete for the whole set
     /// together.

@@ -22,6 +22,7 @@ using Resources = DordeTor.Localization.Resources;
 
 namespace DordeTor.Library.ViewModels.Detail.StaplePacks
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Options drawer for exporting drawing sheets as a PDF pack. The public constructors choose
     /// between the current sheet, where the export matches what is shown on screen (Wysiwyg), and a

@@ -19,6 +19,7 @@ using Resources = DordeTor.Localization.Resources;
 
 namespace DordeTor.Library.ViewModels.Detail.StaplePacks
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Drawer that runs a single export. It starts generation when the drawer opens, polls until
     /// the export finishes, and then exposes download, copy-link and reset actions.

@@ -16,6 +16,7 @@ using System.Threading;
 
 namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 {
+	using Resources = DordeTor.Localization.Resources;
 	public class DordeTorTrialEndedDialogViewModel : DialogViewModelBase
 	{
 		private readonly IApplication application;

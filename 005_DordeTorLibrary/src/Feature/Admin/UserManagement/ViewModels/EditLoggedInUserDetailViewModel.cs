@@ -12,6 +12,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Drawer where the signed-in member edits their own title, company and phone; each field is
     /// saved on its own once typing pauses.

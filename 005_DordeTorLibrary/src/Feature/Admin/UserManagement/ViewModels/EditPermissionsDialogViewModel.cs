@@ -11,6 +11,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public class EditPermissionsDialogViewModel : DialogViewModelBase
     {
         private readonly Project project;

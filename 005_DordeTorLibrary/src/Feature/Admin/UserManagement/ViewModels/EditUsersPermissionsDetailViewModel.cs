@@ -16,6 +16,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Drawer summarising the selected members and invitees per role and opening the permissions
     /// dialog for them.

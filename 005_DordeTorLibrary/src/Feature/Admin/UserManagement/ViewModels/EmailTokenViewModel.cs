@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 
 namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public class EmailTokenViewModel : IRichTextString
     {
         /// <summary>

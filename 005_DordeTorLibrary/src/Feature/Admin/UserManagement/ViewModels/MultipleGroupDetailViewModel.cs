@@ -20,6 +20,7 @@ using Splat;
 
 namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 {
+	using Resources = DordeTor.Localization.Resources;
 	/// <summary>
 	/// View model for adding users from group management screen
 	/// </summary>

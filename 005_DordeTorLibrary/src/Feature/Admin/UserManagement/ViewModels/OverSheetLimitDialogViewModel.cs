@@ -18,6 +18,7 @@ using DordeTor.Library.DataModels.WebSocket;
 
 namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 {
+	using Resources = DordeTor.Localization.Resources;
 	public class OverSheetLimitDialogViewModel : DialogViewModelBase
 	{
 		private readonly IApplication application;

@@ -16,6 +16,7 @@ using System.Reactive.Subjects;
 
 namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 {
+  using Resources = DordeTor.Localization.Resources;
   /// <summary>
   /// Dialog state for picking users to add to a group. PendingUsers holds picks across filter
   /// changes, while SelectedUsers mirrors only what the grid currently shows as checked.

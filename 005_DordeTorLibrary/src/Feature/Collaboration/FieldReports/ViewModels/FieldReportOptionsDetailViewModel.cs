@@ -24,6 +24,7 @@ using IDisposable = System.IDisposable;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public class FieldReportOptionsDetailViewModel :
         DetailDrawerViewModelBase,
         IStaplePackType,

@@ -55,6 +55,7 @@ using Unit = System.Reactive.Unit;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public partial class FieldReportScreenViewModel : BaseViewModel, IOnDemandImageDeployerContainer
     {
         [Reactive]

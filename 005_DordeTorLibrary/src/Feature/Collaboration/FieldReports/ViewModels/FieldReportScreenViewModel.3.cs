@@ -35,6 +35,7 @@ using SexyHttp;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public partial class FieldReportScreenViewModel : BaseViewModel, IOnDemandImageDeployerContainer
     {
         private async Task PollFieldReport()

@@ -27,6 +27,7 @@ using static DordeTor.Library.Utils.NotifyPropertyChangedExtensions;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public partial class FieldReportScreenViewModel : BaseViewModel, IOnDemandImageDeployerContainer
     {
         #region properties

@@ -6,6 +6,7 @@ using DordeTor.Utils;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// A row in the report list, grouped by its report's status.
     /// </summary>

@@ -15,6 +15,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Dialog for adding one row to a table-style form field or editing an existing one; the
     /// primary command writes the row back into the shared collection.

@@ -18,6 +18,7 @@ using DordeTor.Utils.Loggers;
 
 namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Options for one PDF photo report: either a gallery report over chosen photos or an
     /// annotation report over one sheet's photo annotations, fixed at construction.

@@ -20,6 +20,7 @@ using Resources = DordeTor.Localization.Resources;
 
 namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Drawer that collects photo report options, restores them from saved settings and opens the
     /// export drawer with the chosen values.

@@ -23,6 +23,7 @@ using Unit = System.Reactive.Unit;
 
 namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Drives the tag picker in three modes: on the photo detail page edits to SelectedTags are
     /// pushed to the photo, in the gallery filter they only run the change command, and with the

@@ -21,6 +21,7 @@ using SexyInject;
 
 namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Export panel for the photos currently chosen; it offers a report, a zip, or a download of a
     /// single photo.

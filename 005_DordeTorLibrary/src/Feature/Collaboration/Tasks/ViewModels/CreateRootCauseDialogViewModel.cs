@@ -17,6 +17,7 @@ using System.Collections.Immutable;
 
 namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public class CreateRootCauseDialogViewModel : DialogViewModelBase
     {
         private readonly bool userManagementEnabled;

@@ -6,6 +6,7 @@ using static DordeTor.Localization.Resources;
 
 namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Describes one column offered for a custom task export, with its localized display name, the
     /// sort orders it offers and the field name sent to the server when sorting on it.

@@ -19,6 +19,7 @@ using Unit = System.Reactive.Unit;
 
 namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Drawer for editing one root cause or root-cause category. It saves renames after typing
     /// pauses, saves status changes at once, and deletes the item only when no punch uses it and

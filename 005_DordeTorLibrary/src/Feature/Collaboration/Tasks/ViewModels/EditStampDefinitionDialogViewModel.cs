@@ -14,6 +14,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Dialog that creates a stamp type when existingCategory is null and otherwise renames that
     /// one; the constructor fires the matching Shown event.

@@ -6,6 +6,7 @@ using DordeTor.Utils.Dialogs;
 
 namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Read-only list of a project's stamp types, with only a Done button.
     /// </summary>

@@ -24,6 +24,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 {
+	using Resources = DordeTor.Localization.Resources;
 	public class ExportTaskLogOptionsViewModel : DetailDrawerViewModelBase, IStaplePackType
 	{
 		public ImmutableList<CustomTaskExportColumnViewModel> Columns = ImmutableList.Create(

@@ -23,6 +23,7 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Base for screens that edit several tasks at once. Every choice list is built only when a
     /// project is given; with a null project they all stay null.

@@ -11,6 +11,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public class TaskDialogViewModel : DialogViewModelBase
     {
         [Reactive]

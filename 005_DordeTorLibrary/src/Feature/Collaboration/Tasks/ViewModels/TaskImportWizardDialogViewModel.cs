@@ -29,6 +29,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public class TaskImportWizardDialogViewModel : DialogViewModelBase
     {
         private readonly Project project;

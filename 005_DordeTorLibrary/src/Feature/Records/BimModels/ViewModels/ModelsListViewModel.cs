@@ -17,6 +17,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Records.BimModels.ViewModels
 {
+	using Resources = DordeTor.Localization.Resources;
 	/// <summary>
 	/// Lists the latest model versions of a project and keeps a tri-state "check all" flag in step
 	/// with the current selection.

@@ -4,6 +4,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.Feature.Records.Documents.Navigation
 {
+    using Resources = DordeTor.Localization.Resources;
     public class GroupedFieldReportTreeNodeViewModel : IGroupedItem, IComparable
     {
         public GroupInfo GroupInfo { get; }

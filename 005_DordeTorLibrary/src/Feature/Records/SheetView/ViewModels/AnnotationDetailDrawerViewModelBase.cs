@@ -14,6 +14,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Drawer for one markup or for a set of markups; the constructor used decides which bindings
     /// run and which properties stay unset.

@@ -12,6 +12,7 @@ using ReactiveUI;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Filter drawer: counts active filters, fires open and close events, and clears all filters.
     /// </summary>

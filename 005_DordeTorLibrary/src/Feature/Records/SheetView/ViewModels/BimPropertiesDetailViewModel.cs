@@ -7,6 +7,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Drawer listing the properties of one category of a model object.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     using System;
     using System.Collections.Generic;
     using System.Collections.Immutable;

@@ -21,6 +21,7 @@ using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {
+  using Resources = DordeTor.Localization.Resources;
   /// <summary>
   /// Summary drawer for a selection of several annotations. Each count and its text are recomputed
   /// whenever Annotations changes. Lengths and Areas are rebuilt only when the selection holds at

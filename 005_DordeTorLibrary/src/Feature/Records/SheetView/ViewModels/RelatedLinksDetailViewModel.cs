@@ -16,6 +16,7 @@ using Resources = DordeTor.Localization.Resources;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public class RelatedLinksDetailViewModel: DetailDrawerViewModelBase
     {
         [Reactive]

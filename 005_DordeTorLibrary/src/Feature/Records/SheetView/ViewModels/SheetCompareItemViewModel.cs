@@ -5,6 +5,7 @@ using DordeTor.Localization;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {
+    using Resources = DordeTor.Localization.Resources;
     public class SheetCompareItemViewModel : SheetItemViewModel, IGroupedItem, IComparable<SheetItemViewModel>
     {
         public bool IsBaseSheet { get; }

@@ -16,6 +16,7 @@ using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels {
+	using Resources = DordeTor.Localization.Resources;
 	/// <summary>
 	/// Compares two sheets as an overlay. Mode follows the two colorize flags except while picking
 	/// an alignment area or aligning, which Back and Cancel leave by returning to the colorized

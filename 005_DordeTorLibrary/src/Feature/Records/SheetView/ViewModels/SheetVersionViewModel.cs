@@ -7,6 +7,7 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {
+	using Resources = DordeTor.Localization.Resources;
 	/// <summary>
 	/// One row in a version list, showing issue and upload dates and optionally a current or
 	/// not-current marker.
