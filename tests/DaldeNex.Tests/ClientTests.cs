@@ -1,0 +1,57 @@
+using System;
+using System.Linq;
+using System.Text;
+using DaldeNex.Analytics.Wire;
+using DaldeNex.Queue;
+using Newtonsoft.Json.Linq;
+
+namespace DaldeNex.Tests
+{
+    public class ClientTests
+    {
+        private static Client CreateClient(LocalListener listener) =>
+            new Client(new Configuration("write-key") { Host = listener.Url }, new SimpleMemoryQueueFactory<WireBaseAction>());
+
+        [Fact]
+        public void FiredTrackArrivesAsJsonBatchWithBasicAuth()
+        {
+            using var listener = new LocalListener();
+            using var client = CreateClient(listener);
+
+            var track = client.CreateTrack("sheet.open", "user-1");
+            track.Properties.Add("count", 3);
+            track.Fire();
+            client.Flush();
+
+            var request = Assert.Single(listener.Requests);
+            Assert.Equal("Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("write-key:")), request.Authorization);
+            var action = Assert.Single(JObject.Parse(request.Body)["batch"]);
+            Assert.Equal("track", (string)action["type"]);
+            Assert.Equal("sheet.open", (string)action["event"]);
+            Assert.Equal("user-1", (string)action["userId"]);
+            Assert.Equal(3, (int)action["properties"]["count"]);
+            Assert.Equal(track.MessageId, (string)action["messageId"]);
+            Assert.Equal(0, client.Queue.Count);
+        }
+
+        [Fact]
+        public void FailedUploadIsSentAgainOnTheNextFlush()
+        {
+            using var listener = new LocalListener(500);
+            using var client = CreateClient(listener);
+
+            var group = client.CreateGroup("company-7", "user-1");
+            group.Fire();
+            client.Flush();
+            Assert.Equal(1, client.Queue.FailedCount);
+
+            client.Flush();
+
+            var sent = listener.Requests.Select(r => JObject.Parse(r.Body)["batch"])
+                .Where(b => b.Any(a => (string)a["messageId"] == group.MessageId)).ToList();
+            Assert.Equal(2, sent.Count);
+            Assert.Equal("company-7", (string)sent[1][0]["groupId"]);
+            Assert.Equal(0, client.Queue.Count);
+        }
+    }
+}
