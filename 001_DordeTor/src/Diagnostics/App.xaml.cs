@@ -7,6 +7,8 @@ using System.Reflection;
 using System.Windows;
 
 namespace DordeTor.Diagnostics {
+  // A repeat of AppVersionDirectory: the copy built is 008_DordeTorDiagnostics/src/AppVersionDirectory.cs.
+#if VALBETRO_OWN_APP_VERSION_DIRECTORY
   public class AppVersionDirectory {
     public string Version { get; set; }
     public DirectoryInfo Path { get; set; }
@@ -16,6 +18,7 @@ namespace DordeTor.Diagnostics {
       Path = path;
     }
   }
+#endif
 
   public class App : Application {
     [STAThread]

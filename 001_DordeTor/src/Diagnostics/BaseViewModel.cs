@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
+using DordeTor.Utils;
 
 namespace DordeTor.Diagnostics {
   public class BaseViewModel : NotifyPropertyChanged {

@@ -22,4 +22,21 @@ namespace DordeTor.Diagnostics
         [return: MarshalAs(UnmanagedType.BStr)]
         string OemHardwareSupportLink { get; }
     }
+
+    /// <summary>
+    /// The Windows Update Agent's SystemInformation object (Microsoft.Update.SystemInfo); new
+    /// creates it through its class.
+    /// </summary>
+    [ComImport]
+    [Guid("ade87bf7-7b56-4275-8fab-b9b0e591844b")]
+    [CoClass(typeof(SystemInformationClass))]
+    internal interface SystemInformation : ISystemInformation
+    {
+    }
+
+    [ComImport]
+    [Guid("c01b9ba0-bea7-41ba-b604-d0a36f469133")]
+    internal class SystemInformationClass
+    {
+    }
 }

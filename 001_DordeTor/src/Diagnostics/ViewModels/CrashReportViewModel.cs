@@ -6,13 +6,13 @@ using System.Net.Http;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using System.Web.Script.Serialization;
 using System.Windows.Input;
 using DordeTor.Diagnostics.DataCollectors;
 using DordeTor.Library.Feature.Admin.Login;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Utils;
+using Newtonsoft.Json;
 
 namespace DordeTor.Diagnostics.ViewModels
 {
@@ -192,8 +192,7 @@ namespace DordeTor.Diagnostics.ViewModels
 
             // The server replies with the form fields, the action URL and the file name used for
             // the upload.
-            var jsonConverter = new JavaScriptSerializer();
-            var presignedRequest = jsonConverter.Serialize(new
+            var presignedRequest = JsonConvert.SerializeObject(new
             {
                 content_length = zipFile.Length,
                 report_uid = reportUid
@@ -202,7 +201,7 @@ namespace DordeTor.Diagnostics.ViewModels
             var body = new StringContent(presignedRequest, Encoding.UTF8, "application/json");
             var response = await httpClient.PostAsync("user_initiated_feedback/upload", body);
             var jsonText = await response.Content.ReadAsStringAsync();
-            var responseData = jsonConverter.Deserialize<WireUploadResponse>(jsonText);
+            var responseData = JsonConvert.DeserializeObject<WireUploadResponse>(jsonText);
             return responseData;
         }
 
@@ -259,8 +258,7 @@ namespace DordeTor.Diagnostics.ViewModels
             }
 
             var fileUrl = "https://uploads.vendor.example/" + s3Key;
-            var jsonConverter = new JavaScriptSerializer();
-            var reportRequest = jsonConverter.Serialize(new
+            var reportRequest = JsonConvert.SerializeObject(new
             {
                 user_commented_content = userComments,
                 user_os = "Windows",

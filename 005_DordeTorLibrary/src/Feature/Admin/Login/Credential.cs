@@ -3,7 +3,7 @@ namespace DordeTor.Library.Feature.Admin.Login
 	/// <summary>
 	/// Immutable credential set for one application, with all fields fixed at construction.
 	/// </summary>
-	public class Credential
+	public partial class Credential
 	{
 		private readonly string _applicationName;
 		private readonly string _userName;

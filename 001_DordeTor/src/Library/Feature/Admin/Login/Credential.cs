@@ -1,11 +1,9 @@
-using DordeTor.Feature.Authentication;
-
 namespace DordeTor.Library.Feature.Admin.Login {
   /// <summary>
   /// Immutable holder for one stored sign-in; every value is fixed by the constructor and exposed
   /// read-only.
   /// </summary>
-  public class Credential {
+  public partial class Credential {
     private readonly string _applicationName;
     private readonly string _userName;
     private readonly string _password;
