@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Brd.BinaryResourceDownloader;
 using DordeTor.Library.Properties;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Threading.Tasks;
-using DordeTor.Utils.Json;
 using DordeTor.Library.DataModels;
-using DordeTor.Utils.Errors;
 using DordeTor.Utils.Loggers;
-using DordeTor.Utils.OperatingSystem;
-using DordeTor.Utils.Storage;
 
 namespace DordeTor.Library
 {

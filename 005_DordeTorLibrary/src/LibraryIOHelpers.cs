@@ -4,7 +4,6 @@ using System.IO;
 using System.Security.AccessControl;
 using DordeTor.Library.Sync;
 using DordeTor.Utils.Loggers;
-using DordeTor.Utils.Storage;
 
 namespace DordeTor.Library
 {

@@ -7,10 +7,8 @@ using DordeTor.Library.Database.Utils;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Utils;
 using DordeTor.Library.Utils.Entities;
-using DordeTor.Library.Utils.Extensions;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
-using DordeTor.Utils.Storage;
 
 
 namespace DordeTor.Library

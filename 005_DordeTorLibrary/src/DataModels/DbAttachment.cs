@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
-using DordeTor.Library.DataModels.ApiDto;
 
 namespace DordeTor.Library.DataModels
 {

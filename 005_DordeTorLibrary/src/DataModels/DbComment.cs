@@ -1,4 +1,3 @@
-using DordeTor.Library.DataModels.Comments;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DordeTor.Library.Utilities;
 using DordeTor.Library.WireProtocol.Plans;
 using SexyProxy;
 

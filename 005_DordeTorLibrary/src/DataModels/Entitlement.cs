@@ -1,6 +1,5 @@
 using System;
 using DordeTor.Library.Database;
-using DordeTor.Library.Relationships.IO;
 using DordeTor.Library.WireProtocol;
 using SexyProxy;
 

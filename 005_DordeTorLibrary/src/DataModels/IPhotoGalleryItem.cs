@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using DordeTor.Library.ListViewModels;
 using DordeTor.Library.ViewModels;
 
 namespace DordeTor.Library.DataModels;

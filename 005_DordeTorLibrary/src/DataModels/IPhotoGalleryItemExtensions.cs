@@ -1,4 +1,3 @@
-using DordeTor.Library.Resources.Downloads;
 using DordeTor.Library.Utils;
 
 namespace DordeTor.Library.DataModels;

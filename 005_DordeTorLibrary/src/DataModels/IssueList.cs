@@ -8,7 +8,6 @@ using JetBrains.Annotations;
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.Feature.Collaboration.Tasks;
-using DordeTor.Library.Rest;
 using DordeTor.Library.Sync;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.Mappers;

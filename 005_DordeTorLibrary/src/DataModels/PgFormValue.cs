@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using Newtonsoft.Json;
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Utils;
-using DordeTor.Library.Database.Sqlite;
 using DordeTor.Library.DataModels.PgForms.Layout;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Utils.Extensions;

@@ -3,8 +3,6 @@ using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.DataModels.ProjectObjectGenerators;
 using DordeTor.Library.DataModels.Reports;
 using DordeTor.Library.Feature.Collaboration.Photos;
-using DordeTor.Library.Feature.ImageViewer;
-using DordeTor.Library.Instruments;
 using DordeTor.Library.Reports;
 using DordeTor.Library.Resources;
 using DordeTor.Library.Services;

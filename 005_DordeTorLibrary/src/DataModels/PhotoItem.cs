@@ -1,6 +1,5 @@
 using System;
 using DordeTor.Foundation.Models;
-using DordeTor.Library.DataModels.Photos;
 using DordeTor.Library.Network;
 using DordeTor.Utils;
 using SexyInject;

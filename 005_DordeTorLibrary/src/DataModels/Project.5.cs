@@ -4,7 +4,6 @@ using System.Collections.Immutable;
 using System.IO;
 using System.Linq;
 using DordeTor.Library.DataModels.Mentions;
-using DordeTor.Library.Util;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 

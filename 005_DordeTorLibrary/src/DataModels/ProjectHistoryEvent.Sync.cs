@@ -1,12 +1,8 @@
 #nullable enable
 using DordeTor.Foundation.Extensions;
-using DordeTor.Foundation.Logging;
 using DordeTor.Foundation.Models;
-using DordeTor.Foundation.Shared;
 using DordeTor.Library.Database.Changers;
-using DordeTor.Library.Database.Models.Tables;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Feature.Collaboration.Tasks.Events.SyncHandlers;
 using DordeTor.Library.Sync;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;

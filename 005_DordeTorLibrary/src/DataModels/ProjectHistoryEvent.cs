@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using DordeTor.Foundation.Interfaces;
 using DordeTor.Foundation.Json;
 using DordeTor.Foundation.Models;
 using DordeTor.Library.Database;
-using DordeTor.Library.Database.Models.Tables;
-using DordeTor.Library.Extensions;
-using DordeTor.Library.Feature.Frameworks.Auth.Users;
 using DordeTor.Library.Feature.Frameworks.ProjectHistory;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;

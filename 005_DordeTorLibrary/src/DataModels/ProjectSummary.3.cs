@@ -4,8 +4,6 @@ using System.Linq;
 using DordeTor.Library.Database;
 using DordeTor.Library.Events;
 using DordeTor.Library.Network;
-using DordeTor.Library.Types;
-using DordeTor.Library.Utility;
 
 namespace DordeTor.Library.DataModels
 {

@@ -1,6 +1,5 @@
 using ReactiveUI;
 using DordeTor.Library.Database;
-using DordeTor.Library.Presentation;
 
 namespace DordeTor.Library.DataModels
 {

@@ -3,7 +3,6 @@ namespace DordeTor.Library.DataModels {
     using System.Collections.Generic;
     using System.Collections.Immutable;
     using Feature.Admin.UserManagement.Resources;
-    using Foundation.Api;
     using Microsoft.EntityFrameworkCore;
     using ReactiveUI.Fody.Helpers;
     using Resources;
@@ -12,14 +11,12 @@ namespace DordeTor.Library.DataModels {
     using DordeTor.Utils.Mentions;
     using WireProtocol.Mappers;
     using WireProtocol.UserWires;
-    using WireProtocol.WireUtils;
     using Database;
     using Database.Changers;
     using Library.WireProtocol;
     using System.Linq;
     using System.Reactive;
     using Utils;
-    using WireProtocol.WireExtensions.Projects;
 
     /// <summary>
     /// Describes the role a User has on a Project

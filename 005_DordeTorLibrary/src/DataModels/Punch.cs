@@ -30,15 +30,11 @@ using AnnotationVisibility = DordeTor.Library.DataModels.Annotations.AnnotationV
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.DataModels.Annotations;
-using DordeTor.Library.DataModels.CalendarEvents;
 using DordeTor.Library.Events;
 using DordeTor.Library.WireProtocol.Mappers;
 using DordeTor.Localization;
 using Array = System.Array;
 using DordeTor.Library.Reports;
-using DordeTor.Library.Utils.Analytics;
-using DordeTor.Library.Diagnostics;
-using DordeTor.Library.Diagnostics.AnalyticsEvents;
 
 namespace DordeTor.Library.DataModels
 {

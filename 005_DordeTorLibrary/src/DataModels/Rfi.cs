@@ -11,7 +11,6 @@ using DordeTor.Library.Sync;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.WireProtocol;
-using DordeTor.Library.WireProtocol.Extensions;
 using DordeTor.Library.WireProtocol.Mappers;
 using DordeTor.Localization;
 using DordeTor.Utils.Collections;

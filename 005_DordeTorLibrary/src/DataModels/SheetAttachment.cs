@@ -1,9 +1,5 @@
 using System;
-using DordeTor.Library.Attachments;
-using DordeTor.Library.Attachments.Downloading;
-using DordeTor.Library.Core;
 using DordeTor.Library.Database;
-using DordeTor.Library.Persistence;
 
 namespace DordeTor.Library.DataModels
 {

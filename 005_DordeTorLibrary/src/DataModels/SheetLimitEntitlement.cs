@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using DordeTor.Library.Database;
-using DordeTor.Library.Database.Query;
-using DordeTor.Library.Download;
-using DordeTor.Library.Persistence;
 using DordeTor.Library.WireProtocol;
 
 namespace DordeTor.Library.DataModels

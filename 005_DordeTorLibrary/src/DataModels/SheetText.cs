@@ -1,5 +1,4 @@
 using System.Linq;
-using DordeTor.DomainEntities;
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.Primitives;

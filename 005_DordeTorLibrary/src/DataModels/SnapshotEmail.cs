@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using DordeTor.Library.Database;
 using DordeTor.Library.WireProtocol;
-using DordeTor.Utils.ApplicationModel;
 using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.DataModels

@@ -6,7 +6,6 @@ using System.Collections.Immutable;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
-using DordeTor.Library.Models;
 using DordeTor.Library.Utils;
 using Newtonsoft.Json;
 using SexyProxy;

@@ -8,7 +8,6 @@ using DordeTor.Library.Sync;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.WireProtocol.Mappers;
-using DordeTor.Library.Database.Queries;
 using DordeTor.Library.Utils;
 using System;
 using SexyInject;

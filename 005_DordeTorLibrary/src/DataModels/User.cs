@@ -7,7 +7,6 @@ using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Utils;
 using DordeTor.Library.Database;
 using DordeTor.Library.Resources;
-using DordeTor.Library.ServerProxy;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

@@ -1,5 +1,4 @@
 using System;
-using DordeTor.Library.DataModels.Extensions;
 using DordeTor.Library.Database;
 using DordeTor.Library.Resources;
 using DordeTor.Utils.Mentions;

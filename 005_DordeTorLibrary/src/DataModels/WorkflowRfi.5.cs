@@ -1,19 +1,14 @@
 #region Using Directives
 
 using Newtonsoft.Json.Linq;
-using DordeTor.Library.ContentInterfaces;
 using DordeTor.Library.Database;
-using DordeTor.Library.ExtensionMethods;
 using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
-using DordeTor.Library.Utility;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;
-using DordeTor.Utils.Extensions.TimeExtensions;
-using DordeTor.Utils.Json;
 using ReactiveUI;
 using System;
 using System.Collections.Concurrent;
@@ -21,8 +16,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DordeTor.Library.DataModels.Utils;
 using DordeTor.Library.Sync;
-using DordeTor.Library.WireProtocol.BTT;
-using DordeTor.Utils.Extensions.LinqExpressionExtensions;
 using RefIdDict = System.Collections.Immutable.IImmutableDictionary<System.String, System.Collections.Immutable.IImmutableList<System.String>>;
 using TicketDict = System.Collections.Immutable.IImmutableDictionary<System.String, System.Nullable<System.Int64>>;
 using TicketSet = System.Collections.Immutable.IImmutableSet<System.Nullable<System.Int64>>;

@@ -6,7 +6,6 @@ namespace DordeTor.Library.DataModels
 	using System.Collections.Immutable;
 	using DordeTor.Library.Database;
 	using DordeTor.Library.WireProtocol;
-	using DordeTor.Library.DataModels.Collections;
 
 	[WireType(typeof(WireWorkflowRfiAnswer)), DbType(typeof(DbWorkflowRfiAnswer))]
 	public class WorkflowRfiAnswer : ProjectObject, IReloadableObject

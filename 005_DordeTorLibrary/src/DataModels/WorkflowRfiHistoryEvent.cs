@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Diagnostics;
 using DordeTor.Library.DataModels.WorkflowRfiHistoryEventData;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.Database;
 using DordeTor.Library.WireProtocol;
 

@@ -1,6 +1,5 @@
 using System;
 using DordeTor.Foundation;
-using DordeTor.Library.Core;
 using DordeTor.Library.Database;
 using DordeTor.Library.DataModels.WorkflowRfiHistoryEventData;
 using DordeTor.Library.WireProtocol;

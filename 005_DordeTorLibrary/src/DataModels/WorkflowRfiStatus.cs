@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using DordeTor.Library.Core;
 using DordeTor.Library.Database;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Localization;

@@ -8,7 +8,6 @@ using System.Runtime.InteropServices;
 using DordeTor.Library.Database.Loggers;
 using DordeTor.Library.Exceptions;
 using DordeTor.Library.Loggers;
-using DordeTor.Library.Tracking.Reporters;
 using DordeTor.Library.Utils.Entities;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;

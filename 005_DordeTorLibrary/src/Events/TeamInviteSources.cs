@@ -1,7 +1,4 @@
 using System;
-using DordeTor.Library.Analytics.SchemaWrappers;
-using DordeTor.Library.Analytics.SchemaWrappers.Deprecated;
-using Action = DordeTor.Library.Analytics.SchemaWrappers.Deprecated.Action;
 
 namespace DordeTor.Library.Events
 {

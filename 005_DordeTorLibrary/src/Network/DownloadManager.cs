@@ -10,7 +10,6 @@ using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
 using DordeTor.Library.Exceptions;
-using DordeTor.Library.Feature.Analytics.Events;
 using DordeTor.Library.Feature.Records.SheetView.Resources;
 using DordeTor.Library.Resources;
 using DordeTor.Library.WireProtocol;

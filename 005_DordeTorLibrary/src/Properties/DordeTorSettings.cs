@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 using DordeTor.Localization;
 using DordeTor.Library.Feature.Controls.WorkflowRFIs;
 using DordeTor.Utils;
-using DordeTor.Utils.Communication;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using ReactiveUI;

@@ -1,5 +1,4 @@
 using DordeTor.Library.Reports;
-using DordeTor.Library.Validation;
 using DordeTor.Localization;
 using DordeTor.Utils;
 

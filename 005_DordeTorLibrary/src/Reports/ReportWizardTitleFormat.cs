@@ -1,4 +1,3 @@
-using DordeTor.Library.Validation;
 using DordeTor.Localization;
 using DordeTor.Utils;
 

@@ -1,7 +1,5 @@
 using DordeTor.Library.DataModels.Reports;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.Reports.Utils;
-using DordeTor.Library.Validation;
 using DordeTor.Utils;
 using System.Collections.Generic;
 

@@ -9,7 +9,6 @@ namespace DordeTor.Library.Repositories
     using DordeTor.Library.Database.Changers;
     using DordeTor.Library.DataModels;
     using DordeTor.Library.TypeConverters;
-    using DordeTor.Library.Utilities.AttributeExtensions;
     using DordeTor.Utils.Extensions;
     using DordeTor.Utils.Loggers;
 

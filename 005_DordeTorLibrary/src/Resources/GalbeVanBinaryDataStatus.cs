@@ -8,7 +8,6 @@ using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.BinaryData;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Records.SheetView.Raster;
 using DordeTor.Library.Exceptions;
-using DordeTor.Library.ProjectContextHost;
 using DordeTor.Library.Utils;
 using DordeTor.Utils.Loggers;
 using System.Reactive.Subjects;

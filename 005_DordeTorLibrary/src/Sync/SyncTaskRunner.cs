@@ -9,7 +9,6 @@ using DordeTor.Foundation.Models;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
-using DordeTor.Library.Logging;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.Mappers;

@@ -1,5 +1,4 @@
 using System;
-using DordeTor.Library.Helpers;
 using SexyInject.TypeConverters;
 
 namespace DordeTor.Library.TypeConverters

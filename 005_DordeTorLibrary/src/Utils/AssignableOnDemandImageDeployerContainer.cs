@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Network;
 using DordeTor.Library.Resources;
-using DordeTor.Library.Resources.ResourceThumbnails;
 using DordeTor.Library.Utils;
 
 namespace DordeTor.Library.Utils

@@ -11,7 +11,6 @@ using System.Reactive.Linq;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.PgForms.Layout;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
-using DordeTor.Library.Utils.Extensions;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

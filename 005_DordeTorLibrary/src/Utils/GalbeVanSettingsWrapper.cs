@@ -1,6 +1,5 @@
 using DordeTor.Foundation;
 using DordeTor.Library.Properties;
-using DordeTor.Library.Utils.Extensions;
 
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DordeTor.Library.WireProtocol;
-using DordeTor.Library.Logging;
 using System.Linq;
 
 namespace DordeTor.Library.Utils

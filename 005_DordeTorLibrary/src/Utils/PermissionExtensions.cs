@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 
 using DordeTor.Foundation.Models;
-using DordeTor.Library.Assertions;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Feature.Domain.Comments.Models;
-using DordeTor.Library.Post;
 using DordeTor.Utils;
 using Stamp = DordeTor.Library.DataModels.Annotations.Stamp;
 using Photos = DordeTor.Library.DataModels.Annotations.Photos;

@@ -8,7 +8,6 @@ using DordeTor.Library.Resources;
 using DordeTor.Library.Network;
 using System;
 using System.Threading.Tasks;
-using DordeTor.Library.Logging;
 using DordeTor.Localization;
 using DordeTor.Utils;
 

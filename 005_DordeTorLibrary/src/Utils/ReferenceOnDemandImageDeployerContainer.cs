@@ -4,11 +4,9 @@ using System.Threading.Tasks;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Library.Network;
-using DordeTor.Library.NetworkFileOperator;
 using DordeTor.Library.Repositories;
 using DordeTor.Library.Resources;
 using DordeTor.Library.ViewModels.Detail;
-using DordeTor.Library.ViewModels.Warnings;
 using DordeTor.Utils;
 using DordeTor.Utils.Loggers;
 

@@ -1,10 +1,8 @@
 using DordeTor.Foundation;
 using DordeTor.Foundation.Models;
-using DordeTor.Foundation.Models.Relationship;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Relationship;
 using DordeTor.Foundation.Utils;
-using DordeTor.Foundation.WireModels.Relationship;
 using DordeTor.Library.DataModels;
 using DordeTor.Utils;
 

@@ -1,4 +1,3 @@
-using DordeTor.Foundation.Models.Markups;
 using DordeTor.Foundation.Utils;
 using DordeTor.Library.DataModels;
 using DordeTor.Localization;

@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using DordeTor.Foundation;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.DataModels.DtoExtensions;
-using DordeTor.Library.Providers;
 using DordeTor.Library.Resources;
-using DordeTor.Library.Registrator;
 using DordeTor.Library.Utils;
 using DordeTor.Localization;
 using DordeTor.Utils;
@@ -16,8 +13,6 @@ using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.User;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
-using DordeTor.Library.DataModels.DtoExtensions.Filters;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.User.Request;
 
 namespace DordeTor.Library.ViewModels
 {

@@ -7,24 +7,8 @@ namespace DordeTor.Library.ViewModels
     using DordeTor.Foundation.Extensions;
     using DordeTor.Foundation.Models;
     using DordeTor.Foundation.Services;
-    using DordeTor.Foundation.Upload;
-    using DordeTor.Library.Features.Carousel;
-    using DordeTor.Library.Features.DrawingLoading;
-    using DordeTor.Library.Features.DrawingLoading.Services;
-    using DordeTor.Library.Features.DrawingLoading.Services.Binaries;
-    using DordeTor.Library.Features.DrawingLoading.Services.Binaries.Caching;
-    using DordeTor.Library.Features.DrawingLoading.Services.Binaries.DocEdit.Pdf;
-    using DordeTor.Library.Features.Sync;
-    using DordeTor.Library.Features.Utilities.VerificationBuilder.Models;
-    using DordeTor.Library.Models;
     using DordeTor.Library.Properties;
     using DordeTor.Library.Services;
-    using DordeTor.Library.Services.SheetProcessing;
-    using DordeTor.Library.Utilities;
-    using DordeTor.Library.Utilities.Sync;
-    using DordeTor.Library.Utilities.Upload;
-    using DordeTor.Library.Utilities.VerificationBuilder;
-    using DordeTor.Library.ViewModels.ProjectVersion;
     using ReactiveUI;
     using Container = DordeTor.Library.Services.ContainerService.Container;
 

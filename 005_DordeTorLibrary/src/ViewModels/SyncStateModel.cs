@@ -17,8 +17,6 @@ using DordeTor.FoundationHelpers;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Frameworks.Browser;
 using DordeTor.Library.Network;
-using DordeTor.Library.PgResturant.BinaryDataHandling.Models;
-using DordeTor.Library.PgResturant.BinaryDataHandling.Utils;
 using DordeTor.Library.Properties;
 using DordeTor.Library.Resources;
 using DordeTor.Library.Sync;

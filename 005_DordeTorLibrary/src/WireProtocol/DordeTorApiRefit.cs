@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.WireProtocol.AnnotationWires;
 using DordeTor.Library.WireProtocol.FieldReportWires;
-using DordeTor.Library.WireProtocol.PunchWires;
 using DordeTor.Library.WireProtocol.TaskWires;
 using DordeTor.Library.WireProtocol.UserWires;
 using SexyHttp;

@@ -4,7 +4,6 @@ using System.Linq;
 using DordeTor.Library;
 using DordeTor.Library.Feature.Admin.Login;
 using DordeTor.Library.ViewModels;
-using DordeTor.Library.Helpers;
 using DordeTor.Utils;
 using SexyHttp;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DordeTor.Library.Utils.Extensions;
 using SexyHttp;
 using SexyProxy;
 using System.Net;

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.WireProtocol.JsonConverters;
-using DordeTor.Library.WireValidation;
 using DordeTor.Utils;
 
 namespace DordeTor.Library.WireProtocol

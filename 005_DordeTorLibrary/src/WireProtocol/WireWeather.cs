@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using DordeTor.Library.Feature.ProjectWeather.Models;
 
 namespace DordeTor.Library.WireProtocol
 {

@@ -1,17 +1,12 @@
 using System.Diagnostics;
 using DordeTor.Bim;
 using DordeTor.Library.Database;
-using DordeTor.Library.DataModels.Forms;
-using DordeTor.Library.DataModels.Issues;
-using DordeTor.Library.Network.JsonPrimitives;
 using DordeTor.Library.Utils;
 using DordeTor.Localization;
 using DordeTor.Utils.Extensions;
 using SexyProxy;
 using System.Collections.Generic;
 using System.Linq;
-using DordeTor.Library.DataModels.Drawings;
-using DordeTor.Library.DataModels.ProjectJobProgress;
 
 namespace DordeTor.Library.DataModels.Annotations
 {

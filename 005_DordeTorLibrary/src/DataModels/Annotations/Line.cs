@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using DordeTor.Library.Database;
 using DordeTor.Library.DataModels.ProjectObjectGenerators;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.Primitives;
 using DordeTor.Localization;

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
-using DordeTor.Library.DataModels.RefTypes;
 using DordeTor.Library.Primitives;
-using DordeTor.Library.Primitives.JsonSerialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DordeTor.Localization;

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using DordeTor.Library.Feature.Paste;
 using DordeTor.Library.Primitives;
 using DordeTor.Utils.Color;
 

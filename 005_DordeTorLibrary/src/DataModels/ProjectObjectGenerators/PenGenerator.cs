@@ -2,7 +2,6 @@ using System.Collections.Immutable;
 using System.Linq;
 using System.Runtime.Serialization;
 using DordeTor.Library.DataModels.Annotations;
-using DordeTor.Library.Feature.Paste;
 using DordeTor.Library.Primitives;
 using DordeTor.Utils;
 using Pen = DordeTor.Library.DataModels.Annotations.Pen;

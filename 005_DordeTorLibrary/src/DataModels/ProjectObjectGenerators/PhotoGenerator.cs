@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Feature.Collaboration.Photos;
-using DordeTor.Library.Feature.Paste;
 using DordeTor.Library.Utils;
 using DordeTor.Utils;
 using DordeTor.Utils.Loggers;

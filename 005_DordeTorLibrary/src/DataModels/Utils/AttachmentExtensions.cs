@@ -8,7 +8,6 @@ using DordeTor.Library.Feature.Records.Documents;
 using DordeTor.Library.Utils;
 using DordeTor.Localization;
 using DordeTor.Utils;
-using DordeTor.Utils.Extensions.IEnumerable;
 
 namespace DordeTor.Library.DataModels.Utils
 {

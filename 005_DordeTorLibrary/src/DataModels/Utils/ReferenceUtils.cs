@@ -8,7 +8,6 @@ using DordeTor.Library.WireProtocol;
 using DordeTor.Utils;
 using Dapper;
 using JetBrains.Annotations;
-using DordeTor.Utils.Extensions.IEnumerable;
 
 namespace DordeTor.Library.DataModels.Utils
 {

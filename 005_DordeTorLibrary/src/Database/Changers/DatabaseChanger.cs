@@ -9,7 +9,6 @@ using DordeTor.Library.Repositories;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Utils.BulkDbOperations;
 using DordeTor.Library.Utils.Entities;
-using DordeTor.Library.Utils.Extensions;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 

@@ -1,7 +1,5 @@
 using DordeTor.Foundation.Models;
 using DordeTor.Library.Feature.Collaboration.FieldReports.Events;
-using DordeTor.Library.ViewModels.Organization;
-using DordeTor.Library.ViewModels.SOR;
 
 namespace DordeTor.Library.Events.Dialogs
 {

@@ -1,8 +1,5 @@
 using System;
 using DordeTor.Library.Analytics;
-using DordeTor.Library.Analytics.SchemaWrappers;
-using DordeTor.Library.Analytics.SchemaWrappers.Deprecated;
-using Action = DordeTor.Library.Analytics.SchemaWrappers.Deprecated.Action;
 using Unit = System.Reactive.Unit;
 
 namespace DordeTor.Library.Events.Toasts

@@ -9,7 +9,6 @@ using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Comment;
 using DordeTor.Library.Analytics;
-using DordeTor.Library.Collections;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events.Comments;
 using DordeTor.Library.Events.Mentions;

@@ -1,6 +1,4 @@
 using System.Threading.Tasks;
-using DordeTor.Library.Network.Http.Errors;
-using DordeTor.Library.Network.Http.Json;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.Instrumentations;
 using SexyHttp;

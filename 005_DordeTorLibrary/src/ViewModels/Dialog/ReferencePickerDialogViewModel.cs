@@ -10,7 +10,6 @@ using DordeTor.Foundation.Models;
 using DordeTor.Library.Events;
 using DordeTor.Library.Events.Dialogs;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Library.Feature.Records.Documents;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
@@ -25,11 +24,8 @@ using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
 using DordeTor.Library.Feature.Records.Sheets;
-using DordeTor.Library.Utils.Extensions;
 using SexyInject;
 using DordeTor.Library.DataModels.Utils;
-using DordeTor.Library.Feature.Collaboration.Photos.Utils;
-using DordeTor.Library.Extensions.Collections;
 
 namespace DordeTor.Library.ViewModels.Dialog
 {

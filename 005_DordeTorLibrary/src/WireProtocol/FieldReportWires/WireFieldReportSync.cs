@@ -1,5 +1,4 @@
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Synchronization;
 using System.Runtime.Serialization;
 
 namespace DordeTor.Library.WireProtocol.FieldReportWires

@@ -1,5 +1,4 @@
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Synchronization;
 using System;
 using System.Runtime.Serialization;
 

@@ -1,7 +1,6 @@
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.DataModels.ProjectObjectGenerators;
-using DordeTor.Library.Logging;
 using System.Linq;
 using ModelProject = DordeTor.Library.DataModels.Project;
 using ModelAsBuiltAnnotationPhoto = DordeTor.Library.DataModels.Annotations.AnnotationPhoto;

@@ -2,7 +2,6 @@ using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.ProjectObjectGenerators;
-using DordeTor.Library.Logging;
 using DordeTor.Library.Services.FileServices;
 using DordeTor.Library.Utils;
 using System;

@@ -9,12 +9,7 @@ using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.Database.Utils;
 using DordeTor.Library.Utils.Entities;
-using DordeTor.Library.WireProtocol.AccessPolicyWires;
-using DordeTor.Library.WireProtocol.DailyLogWires;
-using DordeTor.Library.WireProtocol.DocumentGeneratorJobWires;
 using DordeTor.Library.WireProtocol.FieldReportWires;
-using DordeTor.Library.WireProtocol.OfflineConfigurationWires;
-using DordeTor.Library.WireProtocol.TeamHierarchiesWires;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 

@@ -8,7 +8,6 @@ using DordeTor.Library.WireProtocol.TaskWires;
 using DordeTor.Utils.Extensions;
 using System.Linq;
 using Newtonsoft.Json;
-using DordeTor.Library.WireProtocol.TagWires;
 
 namespace DordeTor.Library.WireProtocol.Mappers
 {

@@ -1,6 +1,5 @@
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Records.Documents;
-using DordeTor.Library.WireProtocol.AttachmentProcessing;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using System;

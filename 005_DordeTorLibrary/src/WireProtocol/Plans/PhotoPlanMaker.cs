@@ -3,10 +3,8 @@ using System.Linq;
 using System.Reflection;
 using System.Collections.Generic;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.WireProtocol.Mappers;
 using DordeTor.Library.DataModels.Annotations;
-using DordeTor.Library.WireProtocol.WireChangeTakers;
 
 namespace DordeTor.Library.WireProtocol.Plans {
     public class PhotoPlanMaker : IPlanMaker {

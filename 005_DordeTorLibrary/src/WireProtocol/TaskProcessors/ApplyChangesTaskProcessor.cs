@@ -1,10 +1,6 @@
-using DordeTor.Foundation.SerialLogger.Normal;
-using DordeTor.Library.AnalyticsLib.Analytics;
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
-using DordeTor.Library.Database.DatabaseServices;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Models;
 using DordeTor.Library.WireProtocol.Mappers;
 using DordeTor.Library.WireProtocol.TaskWires;
 using DordeTor.Utils;

@@ -1,17 +1,14 @@
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Models;
 using DordeTor.Library.WireProtocol.TaskWires;
 using DordeTor.Library.WireProtocol.FieldReportWires;
 using DordeTor.Foundation.Models;
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
-using DordeTor.Library.Database.DatabaseServices;
 using DordeTor.Library.WireProtocol.Mappers;
 using DordeTor.Library.Utils;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
-using DordeTor.Utils.Rest;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {

@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Threading.Tasks;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.DataModels.Future.Impl;
 using DordeTor.Library.WireProtocol.Mappers;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors

@@ -1,15 +1,11 @@
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Models;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using System;
 using DordeTor.Library.Utils;
 using DordeTor.Library.Database.Changers;
-using DordeTor.Library.Database.DatabaseServices;
 using DordeTor.Library.WireProtocol.Mappers;
 using DordeTor.Utils;
-using DordeTor.Utils.Loggers.Bugsnag;
-using DordeTor.Utils.Rest;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {

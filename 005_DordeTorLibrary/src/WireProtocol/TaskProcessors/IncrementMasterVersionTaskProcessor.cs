@@ -1,5 +1,4 @@
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Models;
 using DordeTor.Utils.Loggers;
 using DordeTor.Utils.Extensions;
 

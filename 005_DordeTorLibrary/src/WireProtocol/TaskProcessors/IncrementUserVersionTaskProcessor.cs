@@ -1,5 +1,4 @@
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Models;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using System.Linq.Expressions;

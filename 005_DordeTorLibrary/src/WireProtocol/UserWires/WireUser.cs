@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using JetBrains.Annotations;
 using DordeTor.Foundation.Models;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Models;
 using DordeTor.Localization;
 
 namespace DordeTor.Library.WireProtocol.UserWires

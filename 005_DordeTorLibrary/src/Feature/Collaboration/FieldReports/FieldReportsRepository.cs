@@ -2,10 +2,8 @@ using DordeTor.Library.Database;
 using DordeTor.Library.Database.Utils;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Utils;
-using DordeTor.Library.Utils.Paging;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
-using DordeTor.Utils.Logging;
 using System;
 using System.Collections.Generic;
 // ReSharper disable StringLiteralTypo

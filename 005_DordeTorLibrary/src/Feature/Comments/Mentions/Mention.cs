@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using JsonSubTypes;
 using Newtonsoft.Json;
-using DordeTor.Library.DataModels.FieldTypes;
 using DordeTor.Library.DataModels.Mentions;
 using DordeTor.Library.Navigation;
 using DordeTor.Utils;

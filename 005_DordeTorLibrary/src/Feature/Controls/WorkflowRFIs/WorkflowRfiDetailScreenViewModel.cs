@@ -7,7 +7,6 @@ using System.Reactive.Linq;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Events;
-using DordeTor.Library.Events.EventSources;
 using DordeTor.Library.Resources;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
@@ -17,7 +16,6 @@ using DordeTor.Utils.Extensions;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using DordeTor.Localization;
-using DordeTor.Library.ViewModels.Detail.Snapshots;
 using DordeTor.Library.ViewModels.Detail.StaplePacks;
 using SexyInject;
 

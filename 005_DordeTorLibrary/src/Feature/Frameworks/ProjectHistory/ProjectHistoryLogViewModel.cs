@@ -4,7 +4,6 @@ using System.Linq;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Feature.Administration.Users.ViewModels;
 using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Library.TypeConverters;
 using DordeTor.Library.Utils;

@@ -4,7 +4,6 @@ using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.Properties;
 using DordeTor.Library.Utils;
 using DordeTor.Utils;

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using DordeTor.Utils;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Utils;
-using DordeTor.Library.Model.Sharing;
 using DordeTor.Library.Sync;
 using DordeTor.Library.Utils;
 using DordeTor.Utils.Collections;
@@ -17,8 +16,6 @@ using System.Collections.Generic;
 using System.Reactive.Disposables;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Records;
-using DordeTor.Library.Feature.ViewModels;
-using DordeTor.Library.Service.Analytics;
 using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.Feature.Records.Documents

@@ -9,7 +9,6 @@ using DordeTor.Library.DataModels.Utils;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Localization;
-using DordeTor.Localization.Ids;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;

@@ -3,7 +3,6 @@ using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive.Linq;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
 using static DordeTor.Library.ViewModels.Dialog.DialogList;

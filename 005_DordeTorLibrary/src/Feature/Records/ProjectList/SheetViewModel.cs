@@ -3,7 +3,6 @@ using System.Linq;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.Sheets;
 using DordeTor.Utils;
 using DordeTor.Utils.Mentions;
 using ReactiveUI;

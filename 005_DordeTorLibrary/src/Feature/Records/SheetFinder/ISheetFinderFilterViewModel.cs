@@ -8,12 +8,9 @@ using DynamicData;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Comments;
-using DordeTor.Library.Feature.Comments.Models;
 using DordeTor.Library.Feature.Records.Sheets;
-using DordeTor.Library.Valdenor;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
-using DordeTor.Utils.Extensions.Tasks;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 

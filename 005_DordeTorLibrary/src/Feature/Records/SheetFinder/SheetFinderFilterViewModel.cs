@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Records.Sheets;
-using DordeTor.Library.Feature.Records.Sheets.ListItems;
 using DordeTor.Library.Feature.Records.SheetView;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Utils;
@@ -19,7 +18,6 @@ using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;
-using DordeTor.Utils.Observables;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 

@@ -6,7 +6,6 @@ using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
-using DordeTor.Library.Feature.UserManagement.Network;
 using DordeTor.Library.ViewModels.Dialog;
 using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils;

@@ -12,9 +12,7 @@ using System.Reactive;
 using System.Reactive.Linq;
 using DordeTor.Localization;
 using Splat;
-using DordeTor.Utils.NameResolution;
 using System.Threading;
-using DordeTor.Library.DataModels.WebSocket;
 
 namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 {

@@ -9,8 +9,6 @@ using DordeTor.Library.Events;
 using DordeTor.Library.Utils;
 using DordeTor.Library.Utils.Comparers;
 using static DordeTor.Library.ViewModels.Dialog.DialogList;
-using DordeTor.Library.ViewModels.Dialog.DialogList.Common;
-using DordeTor.Library.ViewModels.LocalMessaging;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;

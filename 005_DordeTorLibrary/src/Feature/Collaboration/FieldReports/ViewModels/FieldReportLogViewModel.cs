@@ -9,7 +9,6 @@ using System.Reactive.Linq;
 using System.Threading.Tasks;
 using DordeTor.Foundation.Models;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.DataModels.BackwardsCompatibility;
 using DordeTor.Library.Feature.Collaboration.FieldReports.Events;
 using DordeTor.Library.Feature.Collaboration.FieldReports.Utils;
 using DordeTor.Library.Feature.Records.Documents;

@@ -6,11 +6,7 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.Feature.Collaboration.FieldReports.Events;
-using DordeTor.Library.Issues.DataModels;
-using DordeTor.Library.Models;
-using DordeTor.Library.Test;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Library.ViewModels.Detail.StaplePacks;
@@ -18,7 +14,6 @@ using DordeTor.Library.WireProtocol;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
-using ProjectAsset = DordeTor.Library.ViewModels.Detail.ProjectAsset;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {

@@ -5,25 +5,13 @@ using System.Linq;
 using System.Threading.Tasks;
 using ClosedXML.Excel;
 using Newtonsoft.Json;
-using DordeTor.Bim.Core;
-using DordeTor.Library.Core;
-using DordeTor.Library.Core.Extensions;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.DataModels.FieldReports;
-using DordeTor.Library.DataModels.Forms;
 using DordeTor.Library.DataModels.PgForms.Layout;
-using DordeTor.Library.DataModels.Resource.Api;
 using DordeTor.Library.Events;
-using DordeTor.Library.Feature.Collaboration.FieldReports.Services;
-using DordeTor.Library.FileManagement;
-using DordeTor.Library.FileManagement.Conversions;
 using DordeTor.Library.Resources;
-using DordeTor.Library.Threading;
 using DordeTor.Library.Utils;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
-using DordeTor.Utils.Results;
-using DordeTor.Utils.Tasks;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {

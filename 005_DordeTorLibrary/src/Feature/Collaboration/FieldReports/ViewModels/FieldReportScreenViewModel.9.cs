@@ -9,7 +9,6 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.PgForms.Layout;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.Utils;
 using DordeTor.Localization;
 using DordeTor.Utils;

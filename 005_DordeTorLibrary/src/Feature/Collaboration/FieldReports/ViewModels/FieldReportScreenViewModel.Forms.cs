@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

@@ -1,5 +1,4 @@
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Logging.Interfaces;
 using DordeTor.Library.Utils;
 using DordeTor.Localization;
 using DordeTor.Utils;

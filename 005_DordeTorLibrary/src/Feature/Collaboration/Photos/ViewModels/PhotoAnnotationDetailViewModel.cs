@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reactive.Linq;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Events;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils.Extensions;

@@ -1,5 +1,4 @@
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.Network;
 using DordeTor.Library.Resources;
 using DordeTor.Library.Utils;

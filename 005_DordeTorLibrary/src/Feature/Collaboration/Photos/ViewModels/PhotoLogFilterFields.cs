@@ -1,4 +1,3 @@
-using DordeTor.Library.Resources.Feature.Collaboration.Photos;
 using DordeTor.Localization;
 
 namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels

@@ -10,7 +10,6 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
     using System.Reactive;
     using System.Reactive.Concurrency;
     using System.Reactive.Linq;
-    using Command;
     using DataModels;
     using DynamicData;
     using DynamicData.Binding;
@@ -25,14 +24,10 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
     using Localization;
     using Properties;
     using Utils;
-    using Utils.Constants;
     using Utils.Extensions;
     using Library.Utils;
-    using Utils.PGDisplayExtensions;
-    using DordeTor.Localization.DisplaySystem;
     using DordeTor.Utils;
     using DordeTor.Utils.Extensions;
-    using Utils.ObservableReactiveCommand;
 
     /// <summary>
     /// The filter view model is responsible for using the values it is bound to, to create the filter views.

@@ -15,8 +15,6 @@ using DordeTor.Foundation.Models;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Collaboration.Photos.Services;
 using DordeTor.Library.Utils;
-using DordeTor.Library.Utils.AppStateContainers;
-using DordeTor.Library.Utils.Toasts;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

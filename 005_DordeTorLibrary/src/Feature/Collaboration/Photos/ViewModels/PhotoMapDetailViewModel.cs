@@ -2,7 +2,6 @@ using System;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive;
-using DordeTor.Library.Annotations;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Navigation;
 using DordeTor.Library.ViewModels.Detail;

@@ -10,7 +10,6 @@ using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Library.ViewModels.Detail.StaplePacks;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Interactions;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Localization;
 using DordeTor.Utils;

@@ -7,7 +7,6 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels.Validators;
 using DordeTor.Library.Sync;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;

@@ -20,7 +20,6 @@ using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.TaskWires;
 using DordeTor.Localization;
 using DordeTor.Utils;
-using DordeTor.Utils.Attributes;
 using DordeTor.Utils.Dialogs;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;

@@ -1,8 +1,5 @@
-using DordeTor.Library.Connectivity;
-using DordeTor.Library.CrossDomain;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Records.Documents;
-using DordeTor.Library.Feature.Records.SheetView.Models.Dto;
 using DordeTor.Library.Resources;
 using DordeTor.Library.Utils;
 using DordeTor.Library.Utils.Comparers;

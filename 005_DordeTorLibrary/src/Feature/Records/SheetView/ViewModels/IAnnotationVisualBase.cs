@@ -1,7 +1,6 @@
 using System.Reactive;
 using System.Reactive.Linq;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Flux.Common;
 using DordeTor.Library.Primitives;
 using DordeTor.Utils;
 using DordeTor.Utils.Color;
@@ -9,9 +8,7 @@ using Point = System.Windows.Point;
 using Color = DordeTor.Utils.Color.Color;
 using Vector = System.Windows.Vector;
 using DordeTor.Library.Feature.Records.Sheets;
-using DordeTor.Library.Feature.Records.SheetView.Sheets.OverlayOperations;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
-using DordeTor.Library.Features.Misc.CopyPaste.Builders;
 using DordeTor.Library.Resources;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reactive;
 using System.Reactive.Disposables;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Flux.Common;
 using DordeTor.Utils;
 using ReactiveUI;
 using Point = System.Windows.Point;

@@ -3,7 +3,6 @@ using System.Diagnostics.Contracts;
 using System.Windows;
 using DordeTor.Utils;
 using DordeTor.Library.Feature.Records.Sheets;
-using DordeTor.Library.Features.Misc.CopyPaste.Snapshots.Adapters;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {

@@ -12,7 +12,6 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
     using DordeTor.Localization;
     using DordeTor.Utils;
     using DordeTor.Utils.Dialogs;
-    using DordeTor.Utils.DI;
     using ReactiveUI;
     using ReactiveUI.Fody.Helpers;
 

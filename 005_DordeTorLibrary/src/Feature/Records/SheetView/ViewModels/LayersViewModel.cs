@@ -15,7 +15,6 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
     using DordeTor.Localization;
     using DordeTor.Utils;
     using DordeTor.Utils.Collections;
-    using DordeTor.Utils.DI;
     using DordeTor.Utils.Extensions;
     using ReactiveUI;
 

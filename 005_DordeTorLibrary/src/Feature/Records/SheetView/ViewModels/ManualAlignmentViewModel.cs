@@ -6,7 +6,6 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
     using System.Reactive.Linq;
     using System.Threading.Tasks;
     using DordeTor.Library.DataModels;
-    using DordeTor.Library.Enums;
     using DordeTor.Library.Events;
     using DordeTor.Library.Exceptions;
     using DordeTor.Library.Feature.Records.Sheets;

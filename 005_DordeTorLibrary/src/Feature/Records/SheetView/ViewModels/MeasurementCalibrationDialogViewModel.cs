@@ -2,7 +2,6 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {
     using System.Reactive;
     using DordeTor.Library.DataModels;
-    using DordeTor.Library.Modes.Measurements.Calculations;
     using DordeTor.Localization;
     using DordeTor.Utils;
     using DordeTor.Utils.Dialogs;

@@ -1,5 +1,4 @@
 using System.Reactive.Linq;
-using DordeTor.Library.Configuration;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
