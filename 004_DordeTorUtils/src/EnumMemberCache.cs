@@ -58,7 +58,7 @@ namespace DordeTor.Utils
         /// <summary>
         /// Calls TryGetEnumMemberByName, defined in the other part of this partial class.
         /// </summary>
-        public static T GetEnumMemberByNameOrDefault<T>(string name, T defaultEnum = default(T)) where T : struct
+        public static T GetEnumMemberByNameOrDefault<T>(this string name, T defaultEnum = default(T)) where T : struct
         {
             T enumMember;
             return TryGetEnumMemberByName(name, out enumMember, defaultEnum) ? enumMember : defaultEnum;

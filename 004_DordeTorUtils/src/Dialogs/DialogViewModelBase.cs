@@ -28,7 +28,7 @@ namespace DordeTor.Utils.Dialogs
 
 		[Reactive] public string Title { get; set; }
 		[Reactive] public string Caption { get; set; }
-		[Reactive] public DialogButtonMode ButtonMode { get; set; } = DialogButtonMode.Primary;
+		[Reactive] public DialogButtonMode ButtonMode { get; set; } = DialogButtonMode.OneButton;
 		[Reactive] public string PrimaryButtonText { get; set; }
 		[Reactive] public string OptionalButtonText { get; set; }
 		[Reactive] public string SecondaryButtonText { get; set; }

@@ -151,8 +151,8 @@ namespace DordeTor.Utils.Extensions
             DateTime dueDateB;
             switch (dateStyle)
             {
-                case DateStyle.BeginningOfDay:
-                    // BeginningOfDay measures from today's local midnight. NoTimezone reduces both
+                case DateStyle.Rfi:
+                    // Rfi measures from today's local midnight. NoTimezone reduces both
                     // sides to bare dates.
                     dueDateA = GetBeginningOfRfiDate(DateTime.Now);
                     dueDateB = timestamp.ToLocalTime();

@@ -6,6 +6,11 @@ namespace DordeTor.Utils.Extensions
     public static class DoubleExtensions
     {
         /// <summary>
+        /// Limits value to [min, max]; when max is below min, min wins.
+        /// </summary>
+        public static double Clamp(this double value, double min, double max) => Math.Max(min, Math.Min(value, max));
+
+        /// <summary>
         /// A limit of 2 builds "#.##", or "0.##" with leadingZero. So 0.5 prints ".5" or "0.5", and
         /// 3.14159 prints "3.14".
         /// </summary>

@@ -62,6 +62,14 @@ namespace DordeTor.Utils.Extensions
         }
 
         /// <summary>
+        /// The type itself, then its base types up to object.
+        /// </summary>
+        public static IEnumerable<Type> GetAncestry(this Type type)
+        {
+            return type.SelectRecursive(x => x.BaseType);
+        }
+
+        /// <summary>
         /// Scans only the assembly that declares baseType. One scan caches the subtypes of every
         /// ancestor found there.
         /// </summary>

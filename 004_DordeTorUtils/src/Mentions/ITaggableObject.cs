@@ -58,5 +58,11 @@ namespace DordeTor.Utils.Mentions
         Company,
         [EnumMember(Value = "role")]
         Role,
+        /// <summary>
+        /// A person to mention who need not be a project user; shares the Assignable trigger with
+        /// User.
+        /// </summary>
+        [EnumMember(Value = "contact")]
+        Contact,
     }
 }

@@ -12,12 +12,20 @@ namespace DordeTor.Utils.Mentions
         }
 
         /// <summary>
-        /// With ObjectType None this acts as a wildcard: any object type whose trigger type equals
+        /// Takes the trigger type that objectType is mentioned with.
+        /// </summary>
+        public PartialTagType(TaggableObjectType objectType)
+            : this(objectType, objectType.ToMentionTriggerType())
+        {
+        }
+
+        /// <summary>
+        /// With ObjectType Unknown this acts as a wildcard: any object type whose trigger type equals
         /// TriggerType is accepted. Otherwise the exact type must match.
         /// </summary>
         public bool SupportsObjectType(TaggableObjectType objectType)
         {
-            if (ObjectType == TaggableObjectType.None)
+            if (ObjectType == TaggableObjectType.Unknown)
             {
                 return objectType.ToMentionTriggerType() == TriggerType;
             }
