@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations.Schema;
+using DordeTor.Library.Database;
 
 namespace DordeTor.Library.DataModels
 {

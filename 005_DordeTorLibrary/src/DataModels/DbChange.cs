@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using DordeTor.Library.Database;
 
 namespace DordeTor.Library.DataModels
 {

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
+using DordeTor.Library.Database;
 
 namespace DordeTor.Library.DataModels
 {

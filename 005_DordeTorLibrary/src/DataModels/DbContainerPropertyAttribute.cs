@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using DordeTor.Utils.Extensions;
+using DordeTor.Library.Database;
 
 namespace DordeTor.Library.DataModels
 {

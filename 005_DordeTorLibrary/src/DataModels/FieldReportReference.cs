@@ -9,7 +9,7 @@ namespace DordeTor.Library.DataModels
 {
     using Resources = DordeTor.Localization.Resources;
     [WireType(typeof(WireProtocol.FieldReportWires.WireFieldReportReference))]
-    [DbType(typeof(Database.DbFieldReportReference))]
+    [DbType(typeof(DbFieldReportReference))]
     public class FieldReportReference
         : PhotoItem
         , IReferenceWithTarget

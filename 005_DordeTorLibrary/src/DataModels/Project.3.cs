@@ -12,8 +12,7 @@ using DordeTor.Library.Feature.Records.Documents;
 using DordeTor.Library.Feature.Records.Sheets;
 using DordeTor.Library.Feature.Records.Snapshots;
 using DordeTor.Utils.Collections;
-using Punch = DordeTor.Library.Feature.Records.Punches.Punch;
-using SP = DordeTor.Library.Syncing.StatusParameters;
+using Punch = DordeTor.Library.DataModels.Punch;
 
 namespace DordeTor.Library.DataModels
 {

@@ -26,7 +26,7 @@ using DordeTor.Utils.Analytics;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using DordeTor.Utils.Color;
-using AnnotationVisibility = DordeTor.Library.DataModels.Annotations.AnnotationVisibility;
+using AnnotationVisibility = DordeTor.Library.DataModels.AnnotationVisibility;
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.DataModels.Annotations;

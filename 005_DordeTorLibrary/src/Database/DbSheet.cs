@@ -3,6 +3,7 @@ namespace DordeTor.Library.Database
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations.Schema;
+    using DordeTor.Library.DataModels;
 
     /// <summary>
     /// A database entity corresponding to a sheet

@@ -1,4 +1,5 @@
 using Microsoft.EntityFrameworkCore;
+using DordeTor.Library.DataModels;
 
 namespace DordeTor.Library.Database
 {

@@ -15,7 +15,7 @@ using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using ReactiveUI;
-using Configuration = DordeTor.Library.Properties.Configuration;
+using Configuration = DordeTor.Library.Configuration;
 
 namespace DordeTor.Library.Properties
 {

@@ -29,7 +29,7 @@ namespace DordeTor.Library.Reports
 
 		private readonly ReportTemplateMetadata templateFile;
 		private readonly DocumentFormat saveOption;
-		private Utils.Progress progress;
+		private DordeTor.Library.Utils.Progress progress;
 		private ProgressChunk generationProgress;
 		private ProgressChunk saveProgress;
 		public event EventHandler PercentChangeHandler;
@@ -49,7 +49,7 @@ namespace DordeTor.Library.Reports
 			// One progress unit per report item plus one per photo when photos are included; null
 			// items or photo arrays count as zero photos.
 			int photoCount = this.ReportData.Length + (context.IncludePhotos ? this.ReportData.Sum(x => x?.Photos?.Length ?? 0) : 0);
-			this.progress = Utils.Progress.Create(x => { PercentChangeHandler?.Invoke(this, new PercentCompleteEventArgs(x.Value)); });
+			this.progress = DordeTor.Library.Utils.Progress.Create(x => { PercentChangeHandler?.Invoke(this, new PercentCompleteEventArgs(x.Value)); });
 			// Generation covers 75% of the overall progress and saving the remaining 25%, which is
 			// reported as a percentage out of 100.
 			this.generationProgress = this.progress.AddChunk(new ProgressChunk(75) { Total = photoCount });

@@ -17,7 +17,7 @@ using System.Linq;
 using System.Reactive;
 using System.Threading;
 using System.Threading.Tasks;
-using Configuration = DordeTor.Library.Properties.Configuration;
+using Configuration = DordeTor.Library.Configuration;
 
 namespace DordeTor.Library.Sync
 {

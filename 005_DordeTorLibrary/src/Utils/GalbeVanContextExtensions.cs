@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Data.SQLite;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push;
-using static DordeTor.Library.Utils.DBUtils;
 
 namespace DordeTor.Library.Utils {
     public static class GalbeVanContextExtensions {

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.WireProtocol.JsonConverters;
-using static DordeTor.Library.WireValidation.WireObjectPropertyValidations;
 
 namespace DordeTor.Library.WireProtocol
 {

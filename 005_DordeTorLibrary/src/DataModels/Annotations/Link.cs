@@ -7,7 +7,6 @@ namespace DordeTor.Library.DataModels.Annotations
     using ProjectObjectGenerators;
     using System.Collections.Generic;
     using Utils;
-    using Utils.Entities;
     using WireProtocol;
 
     /// <summary>

@@ -2,6 +2,7 @@ using DordeTor.Foundation.Models;
 using DordeTor.Library.Events;
 using System;
 using System.Reactive;
+using DordeTor.Library.DataModels;
 
 namespace DordeTor.Library.Feature.Comments
 {

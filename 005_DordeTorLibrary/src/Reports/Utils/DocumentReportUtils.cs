@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System;
-using Environment = DordeTor.Utils.Environment;
 using DordeTor.Library.Utils;
 
 namespace DordeTor.Library.Reports.Utils

@@ -7,7 +7,7 @@ using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Feature.Records.ProjectList;
 using DordeTor.Utils.Dialogs;
-using Calibration = DordeTor.Library.DataModels.Calibration;
+using Calibration = DordeTor.Library.UI.Calibration;
 using System;
 using System.Runtime.CompilerServices;
 using DordeTor.Library.DataModels.PgForms.Layout;

@@ -4,7 +4,7 @@ using DordeTor.Library.DataModels.ProjectObjectGenerators;
 using DordeTor.Library.Logging;
 using DordeTor.Library.Sync;
 using ModelSheet = DordeTor.Library.DataModels.Sheet;
-using Annotation = DordeTor.Library.DataModels.Annotations.Annotation;
+using Annotation = DordeTor.Library.DataModels.Annotation;
 
 namespace DordeTor.Library.WireProtocol.Mappers
 {

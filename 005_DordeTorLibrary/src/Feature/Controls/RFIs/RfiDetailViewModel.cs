@@ -14,7 +14,6 @@ using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.ReferenceList;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;
@@ -23,7 +22,6 @@ using DordeTor.Utils.Toasts;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using SexyInject;
-using Constants = DordeTor.Library.ViewModels.ReferenceList.Constants;
 using ObservableExtensions = DordeTor.Utils.Extensions.ObservableExtensions;
 using DordeTor.Localization;
 

@@ -29,6 +29,7 @@ using DordeTor.Utils.Toasts;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using SexyInject;
+using DordeTor.Library.Feature.Records.Documents.Navigation;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {

@@ -10,6 +10,7 @@ using DordeTor.Utils.Dialogs;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
+using DordeTor.Library.Feature.Records.Documents.Navigation;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {

@@ -24,7 +24,6 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
     using Localization;
     using Properties;
     using Utils;
-    using Utils.Extensions;
     using Library.Utils;
     using DordeTor.Utils;
     using DordeTor.Utils.Extensions;

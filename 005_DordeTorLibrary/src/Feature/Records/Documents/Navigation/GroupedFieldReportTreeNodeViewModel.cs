@@ -1,6 +1,7 @@
 using System;
 using DordeTor.Library.Utils;
 using DordeTor.Localization;
+using DordeTor.Library.DataModels;
 
 namespace DordeTor.Library.Feature.Records.Documents.Navigation
 {

@@ -8,6 +8,7 @@ using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
+using DordeTor.Library.UI;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {
