@@ -2,14 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using com.dordetor.foundation2;
-using Kotlin;
-using Kotlin.Native;
-using Kotlin.Native.Internal;
-using Kotlin.Native.Internal.Runtime;
-using Kotlin.Native.Interop.Runtime;
-using Kotlin.Platform;
-using Kotlin.Wasm.Interop.Runtime;
 
 namespace CodeGen
 {

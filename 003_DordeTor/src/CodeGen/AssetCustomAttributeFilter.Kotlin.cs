@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.Contracts;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using DordeTor.Foundation.Models.Asset;
 
 namespace CodeGen {
     /*
@@ -27,7 +26,7 @@ namespace CodeGen {
                                         /// only meaningful when read from memory the native library
                                         /// filled in.
                                         /// </summary>
-                                        internal struct MultiSelectFilterVTable {
+                                        internal partial struct MultiSelectFilterVTable {
                                         /// <summary>
                                         /// The field order here is the binary layout of the native
                                         /// table, read slot by slot as pointer-sized entries.

@@ -27,8 +27,6 @@ namespace CodeGen
                                         /// </summary>
                                         private System.IntPtr typePtr;
                                         private System.IntPtr assetSortTypePtr;
-                                        private System.IntPtr assetSortType_Ptr;
-                                        private System.IntPtr get_ValuePtr;
                                         /// <summary>
                                         /// The nested tables companion, dateCreated, name and
                                         /// status are stored inline in this declared order. Each

@@ -50,13 +50,6 @@ namespace CodeGen
                                         [UnmanagedFunctionPointer(__CallingConventions.Cdecl)]
                                         internal delegate SyncDownloadSyncError__Internal Func_LegacySyncCustomAttributesCategories(SyncProjectBim360Sync__Internal thiz, NetworkNetwork__Internal network, RepositoriesProjectObjectRepository__Internal repository);
                                         
-                                        /// <summary>
-                                        /// Takes no instance argument and returns a raw pointer
-                                        /// that managed code does not interpret. The returned
-                                        /// IntPtr is handed on unchanged.
-                                        /// </summary>
-                                        [UnmanagedFunctionPointer(__CallingConventions.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_Type();
                                     }
                                 }
                             }

@@ -1,5 +1,3 @@
-using Kotlin;
-using NET.CsBindingGenerator;
 using System;
 using System.Runtime.CompilerServices;
 

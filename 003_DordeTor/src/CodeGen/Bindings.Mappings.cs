@@ -28,15 +28,6 @@ namespace CodeGen
                                     {
                                         internal unsafe partial struct CoReviewersVTable {
                                             /// <summary>
-                                            /// Fields are read in declaration order, because a C#
-                                            /// struct defaults to sequential layout. Each IntPtr
-                                            /// must sit at the same offset as its slot in the
-                                            /// native table, so reordering, inserting or removing a
-                                            /// field shifts every later entry onto the wrong
-                                            /// function.
-                                            /// </summary>
-                                            private IntPtr get_CoReviewersPtr;
-                                            /// <summary>
                                             /// Each read of this property builds a new delegate
                                             /// over the stored pointer. Cache the result when
                                             /// calling in a loop. A zero pointer makes
@@ -45,30 +36,14 @@ namespace CodeGen
                                             /// </summary>
                                             public Func_Get_CoReviewers Get_CoReviewers => Marshal.GetDelegateForFunctionPointer<Func_Get_CoReviewers>(get_CoReviewersPtr);
 
-                                            private IntPtr get_UidPtr;
                                             public Func_Get_Uid Get_Uid => Marshal.GetDelegateForFunctionPointer<Func_Get_Uid>(get_UidPtr);
 
-                                            /// <summary>
-                                            /// Copy takes the source object first, then the
-                                            /// replacement uid and list. It returns a new handle
-                                            /// and leaves thiz as it was.
-                                            /// </summary>
-                                            private IntPtr copyPtr;
                                             public Func_Copy Copy => Marshal.GetDelegateForFunctionPointer<Func_Copy>(copyPtr);
 
-                                            /// <summary>
-                                            /// The Kotlin prefix on these three properties keeps
-                                            /// them apart from object.Equals, GetHashCode and
-                                            /// ToString, which a struct already has and which
-                                            /// compare or print only the managed table.
-                                            /// </summary>
-                                            private IntPtr equalsPtr;
                                             public Func_Equals KotlinEquals => Marshal.GetDelegateForFunctionPointer<Func_Equals>(equalsPtr);
 
-                                            private IntPtr hashCodePtr;
                                             public Func_HashCode KotlinHashCode => Marshal.GetDelegateForFunctionPointer<Func_HashCode>(hashCodePtr);
 
-                                            private IntPtr toStringPtr;
                                             public Func_ToString KotlinToString => Marshal.GetDelegateForFunctionPointer<Func_ToString>(toStringPtr);
 
                                             /// <summary>

@@ -2,7 +2,6 @@ namespace CodeGen
 {
     using global::System;
     using global::System.Runtime.InteropServices;
-    using global::Kotlin;
 
     /// <summary>
     /// Every struct in this file has the same shape: one pointer-sized field, exposed read-only

@@ -1,4 +1,3 @@
-using Bindgen.Interop;
 
 namespace CodeGen
 {

@@ -7,13 +7,13 @@ namespace CodeGen {
                 internal partial struct ComNamespace {
                     internal partial struct DordetorNamespace {
                         internal partial struct GalbevanNamespace {
-                            internal struct ViewablesNamespace {
-                                internal struct ModelsNamespace {
+                            internal partial struct ViewablesNamespace {
+                                internal partial struct ModelsNamespace {
                                     /// <summary>
                                     /// This table holds only delegate signatures and has no pointer
                                     /// fields, so it takes no space where it is embedded.
                                     /// </summary>
-                                    internal struct ViewableManifestModelVTable {
+                                    internal partial struct ViewableManifestModelVTable {
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal unsafe delegate nint Func_Get_SourceOwnerUid(ViewablesModelsViewableManifestModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]

@@ -1,21 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using Foundation;
-using Security;
-using CoreGraphics;
-using CoreMedia;
-using ModelIO;
-using MediaPlayer;
-using GLKit;
-using AVFoundation;
-using SceneKit;
-using CoreFoundation;
-using UIKit;
-using MapKit;
-using CoreLocation;
-using Metal;
-using ObjCRuntime;
 namespace CodeGen {
 	internal partial struct GalbeVanExportedSymbols__Internal {
 			internal partial struct KotlinNamespace {

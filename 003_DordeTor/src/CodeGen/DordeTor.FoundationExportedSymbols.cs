@@ -6,15 +6,10 @@ namespace CodeGen {
     /// <summary>
     /// Holds VTable for GalbeVan
     /// </summary>
-    [StructLayoutAttribute(LayoutKind.Sequential)]
     internal partial struct GalbeVanExportedSymbols__Internal {
-        [StructLayout(LayoutKind.Sequential)]
         internal partial struct KotlinNamespace {
-            [StructLayout(LayoutKind.Sequential)]
             internal partial struct RootNamespace {
-                [StructLayout(LayoutKind.Sequential)]
                 internal partial struct ComNamespace {
-                    [StructLayout(LayoutKind.Sequential)]
                     internal partial struct DordetorNamespace {
                         [StructLayout(LayoutKind.Sequential)]
                         internal partial struct GalbevanNamespace {
@@ -582,26 +577,13 @@ namespace CodeGen {
                             [StructLayout(LayoutKind.Sequential)]
                             internal partial struct PTObjectTypeUidVTable {
                                 
-                                /// <summary>
-                                /// This table declares the eight slots but no accessors, so its
-                                /// size and field order still have to match the native table for
-                                /// any read through it to line up.
-                                /// </summary>
-                                private System.IntPtr typePtr;
                                 
-                                private System.IntPtr pTObjectTypeUidPtr;
                                 
-                                private System.IntPtr pTObjectTypeUid_Ptr;
                                 
-                                private System.IntPtr get_UidStringPtr;
                                 
-                                private System.IntPtr copyPtr;
                                 
-                                private System.IntPtr equalsPtr;
                                 
-                                private System.IntPtr hashCodePtr;
                                 
-                                private System.IntPtr toStringPtr;
                             }
                         }
                     }

@@ -23,13 +23,6 @@ internal delegate nint Func_Type();
 
 internal partial struct CompanionVTable {
 /// <summary>
-/// These pointer fields are read straight from native memory in declaration order, so their order
-/// and count must match the native table exactly; inserting, removing or reordering one shifts
-/// every later slot onto the wrong function.
-/// </summary>
-nint xGeometryPtr;
-nint xGeometry_Ptr;
-/// <summary>
 /// Each read of this property wraps the raw pointer in a new delegate, so callers that invoke it
 /// often can cache the result. The pointer must be non-zero before the call, or the wrapping fails.
 /// </summary>
@@ -262,34 +255,6 @@ public Func_ParsePath ParsePath => Marshal.GetDelegateForFunctionPointer<Func_Pa
 public Func_SplitCommand SplitCommand => Marshal.GetDelegateForFunctionPointer<Func_SplitCommand>(this.splitCommandPtr);
 public Func_TokenizePath TokenizePath => Marshal.GetDelegateForFunctionPointer<Func_TokenizePath>(this.tokenizePathPtr);
 public Func_TransformPath TransformPath => Marshal.GetDelegateForFunctionPointer<Func_TransformPath>(this.transformPathPtr);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-internal delegate float Func_Get_Cp1_Scale_Factor();
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-internal delegate float Func_Get_Cp2_Scale_Factor();
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-internal delegate float Func_AngleBetween(global::CodeGen.Av2foundationGeometryVector__Internal u, global::CodeGen.Av2foundationGeometryVector__Internal v);
-/// <summary>
-/// The path string is passed as UTF-8 and the box is computed natively, so any parse failure
-/// surfaces on the native side rather than in managed code.
-/// </summary>
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-internal delegate global::CodeGen.Av2foundationGeometryRectangularArea__Internal Func_GetPathBoundingBox([MarshalAs(UnmanagedType.LPUTF8Str)] string path);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-internal delegate global::CodeGen.Av2foundationSvgPath__Internal Func_ParsePath([MarshalAs(UnmanagedType.LPUTF8Str)] string path);
-/// <summary>
-/// Takes a list of already tokenized path pieces, such as the one `TokenizePath` returns, and
-/// yields a single command.
-/// </summary>
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-internal delegate global::CodeGen.Av2foundationSvgCommand__Internal Func_SplitCommand(global::CodeGen.KotlinCollectionsList__Internal pathTokens);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-internal delegate global::CodeGen.KotlinCollectionsList__Internal Func_TokenizePath([MarshalAs(UnmanagedType.LPUTF8Str)] string path);
-/// <summary>
-/// `function` is passed as a UTF-8 string, and the result is a new path handle; the `thiz` handle
-/// passed in is a separate argument from the returned path.
-/// </summary>
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-internal delegate global::CodeGen.Av2foundationSvgPath__Internal Func_TransformPath(global::CodeGen.Av2foundationSvgPath__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string function);
 }
 }
 }

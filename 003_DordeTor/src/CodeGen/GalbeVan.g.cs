@@ -9,7 +9,6 @@ namespace CodeGen
     using System.Reactive.Linq;
     using System.Reactive.Subjects;
     using System.Runtime.InteropServices;
-    using CodeGen.StringExtensions;
 
     internal unsafe partial struct GalbeVanExportedSymbols__Internal
     {

@@ -24,38 +24,38 @@ namespace CodeGen
                                         internal unsafe partial struct GGIssueCustomFieldMappingModelVTable
                                         {
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.OxygenUidNamespace.OxygenUid__Internal Func_Get_DeletedByUid(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.OxygenUidNamespace.OxygenUid__Internal Func_Get_DeletedByUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.GGIssueCustomFieldDefinitionUidNamespace.GGIssueCustomFieldDefinitionUid__Internal Func_Get_FieldDefinitionUid(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.GGIssueCustomFieldDefinitionUidNamespace.GGIssueCustomFieldDefinitionUid__Internal Func_Get_FieldDefinitionUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAsAttribute(UnmanagedType.U1)]
-                                            internal delegate bool Func_Get_IsRequired(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate bool Func_Get_IsRequired(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Get_MappedItemType(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Get_MappedItemType(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UIDStringConvertibleNamespace.UIDStringConvertible__Internal Func_Get_MappedItemUid(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UIDStringConvertibleNamespace.UIDStringConvertible__Internal Func_Get_MappedItemUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate int Func_Get_MappedOrder(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate int Func_Get_MappedOrder(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.GGIssueCustomFieldMappingUidNamespace.GGIssueCustomFieldMappingUid__Internal Func_Get_Uid(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.GGIssueCustomFieldMappingUidNamespace.GGIssueCustomFieldMappingUid__Internal Func_Get_Uid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.DatetimeNamespace.AbsoluteDateTimeNamespace.DatetimeAbsoluteDateTime__Internal Func_Get_UpdatedAt(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.DatetimeNamespace.AbsoluteDateTimeNamespace.DatetimeAbsoluteDateTime__Internal Func_Get_UpdatedAt(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.OxygenUidNamespace.OxygenUid__Internal Func_Get_UpdatedByUid(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.OxygenUidNamespace.OxygenUid__Internal Func_Get_UpdatedByUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate int Func_HashCode(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate int Func_HashCode(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::System.IntPtr Func_ToString(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::System.IntPtr Func_ToString(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             internal delegate global::System.IntPtr Func_Type();
@@ -76,7 +76,7 @@ namespace CodeGen
                                                 public Func_Get Get => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get>(getPtr);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Get();
+                                                internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Get();
                                             }
 
                                             public global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.GGIssueCustomFieldMappingTypeVTable.TypeNamespace type;
@@ -88,7 +88,7 @@ namespace CodeGen
                                                 public Func_Get Get => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get>(getPtr);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Get();
+                                                internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Get();
                                             }
 
                                             public global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.GGIssueCustomFieldMappingTypeVTable.ContainerNamespace container;
@@ -100,7 +100,7 @@ namespace CodeGen
                                                 public Func_Get Get => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get>(getPtr);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Get();
+                                                internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Get();
                                             }
 
                                             public global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.GGIssueCustomFieldMappingTypeVTable.SerializerVTable serializer;
@@ -132,19 +132,19 @@ namespace CodeGen
                                                 public Func_Serialize Serialize => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Serialize>(serializePtr);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__ArrayHelpers.KotlinArray__Internal Func_ChildSerializers(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz);
+                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__ArrayHelpers.KotlinArray__Internal Func_ChildSerializers(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Deserialize(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationEncodingDecoder__Internal decoder);
+                                                internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Deserialize(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationEncodingDecoder__Internal decoder);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz);
+                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal Func_Instance();
+                                                internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal Func_Instance();
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate void Func_Serialize(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationEncodingEncoder__Internal encoder, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal value);
+                                                internal delegate void Func_Serialize(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationEncodingEncoder__Internal encoder, global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal value);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                                 internal delegate global::System.IntPtr Func_Type();
@@ -167,10 +167,10 @@ namespace CodeGen
                                                 public Func_Serializer Serializer => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Serializer>(serializerPtr);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeCompanion__Internal Func_Instance();
+                                                internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeCompanion__Internal Func_Instance();
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationKSerializer__Internal Func_Serializer(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeCompanion__Internal thiz);
+                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationKSerializer__Internal Func_Serializer(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeCompanion__Internal thiz);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                                 internal delegate global::System.IntPtr Func_Type();

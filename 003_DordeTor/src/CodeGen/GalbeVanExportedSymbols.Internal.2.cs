@@ -7,23 +7,23 @@ namespace CodeGen
 {
     unsafe partial struct GalbeVanExportedSymbols__Internal
     {
-        internal struct KotlinNamespace
+        internal partial struct KotlinNamespace
         {
-            internal struct RootNamespace
+            internal partial struct RootNamespace
             {
-                internal struct ComNamespace
+                internal partial struct ComNamespace
                 {
-                    internal struct DordetorNamespace
+                    internal partial struct DordetorNamespace
                     {
-                        internal struct GalbevanNamespace
+                        internal partial struct GalbevanNamespace
                         {
-                            internal struct SyncNamespace
+                            internal partial struct SyncNamespace
                             {
-                                internal struct PushNamespace
+                                internal partial struct PushNamespace
                                 {
-                                    internal struct OperationsNamespace
+                                    internal partial struct OperationsNamespace
                                     {
-                                        internal struct BaseNamespace
+                                        internal partial struct BaseNamespace
                                         {
                                             /// <summary>
                                             /// Holds nested tables for the operation category type.
@@ -31,14 +31,14 @@ namespace CodeGen
                                             /// and CompanionVTable, and each nested struct's own
                                             /// field order is its layout.
                                             /// </summary>
-                                            internal struct OperationCategoryVTable
+                                            internal partial struct OperationCategoryVTable
                                             {
                                                 /// <summary>
                                                 /// Wraps one exported getter for the delete category.
                                                 /// Its only field is the function pointer, so the
                                                 /// struct is exactly one pointer wide.
                                                 /// </summary>
-                                                internal unsafe struct DeleteNamespace
+                                                internal unsafe partial struct DeleteNamespace
                                                 {
                                                     /// <summary>
                                                     /// Every export is called with Cdecl. A different
@@ -47,13 +47,6 @@ namespace CodeGen
                                                     /// </summary>
                                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                                     internal delegate CodeGen.SyncPushOperationsBaseOperationCategory__Internal Func_Get();
-                                                    /// <summary>
-                                                    /// Raw entry point filled in from native memory. It
-                                                    /// stays private so callers go through Get and always
-                                                    /// invoke it through the Cdecl delegate signature
-                                                    /// above.
-                                                    /// </summary>
-                                                    private System.IntPtr getPtr;
                                                     /// <summary>
                                                     /// Each access builds a new delegate over the same
                                                     /// pointer through

@@ -1,6 +1,4 @@
-using SexyHttp;
 
-using CppSharp.Runtime;
 using System.Collections.Immutable;
 using System.Reactive.Subjects;
 using System.Runtime.CompilerServices;

@@ -59,25 +59,25 @@ namespace CodeGen
                                     /// native string results.
                                     /// </summary>
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate nint Func_Get_DefaultContent(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz);
+                                    internal delegate nint Func_Get_DefaultContent(Av2foundationTextParamsCompanion__Internal thiz);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationHelpersColor__Internal Func_Get_DefaultFillColor(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz);
+                                    internal delegate Av2foundationHelpersColor__Internal Func_Get_DefaultFillColor(Av2foundationTextParamsCompanion__Internal thiz);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate float Func_Get_DefaultFontSize(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz);
+                                    internal delegate float Func_Get_DefaultFontSize(Av2foundationTextParamsCompanion__Internal thiz);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationHorizontalAlignment__Internal Func_Get_DefaultHorizontalAlignment(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz);
+                                    internal delegate Av2foundationHorizontalAlignment__Internal Func_Get_DefaultHorizontalAlignment(Av2foundationTextParamsCompanion__Internal thiz);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate float Func_Get_DefaultLineSpacing(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz);
+                                    internal delegate float Func_Get_DefaultLineSpacing(Av2foundationTextParamsCompanion__Internal thiz);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal Func_Get_DefaultTextPadding(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz);
+                                    internal delegate KotlinCollectionsList__Internal Func_Get_DefaultTextPadding(Av2foundationTextParamsCompanion__Internal thiz);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationVerticalAlignment__Internal Func_Get_DefaultVerticalAlignment(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz);
+                                    internal delegate Av2foundationVerticalAlignment__Internal Func_Get_DefaultVerticalAlignment(Av2foundationTextParamsCompanion__Internal thiz);
 
                                     /// <summary>
                                     /// The default wrap flag comes back as one byte (U1). Removing
@@ -86,16 +86,16 @@ namespace CodeGen
                                     /// </summary>
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                     [return: MarshalAs(UnmanagedType.U1)]
-                                    internal delegate bool Func_Get_DefaultWrap(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz);
+                                    internal delegate bool Func_Get_DefaultWrap(Av2foundationTextParamsCompanion__Internal thiz);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationHelpersColor__Internal Func_Get_MeasurementsTextBackgroundColor(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz);
+                                    internal delegate Av2foundationHelpersColor__Internal Func_Get_MeasurementsTextBackgroundColor(Av2foundationTextParamsCompanion__Internal thiz);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate float Func_Get_MeasurementsTextBorderRadius(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz);
+                                    internal delegate float Func_Get_MeasurementsTextBorderRadius(Av2foundationTextParamsCompanion__Internal thiz);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal Func_Get_SizeOptions(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz);
+                                    internal delegate KotlinCollectionsList__Internal Func_Get_SizeOptions(Av2foundationTextParamsCompanion__Internal thiz);
 
                                     /// <summary>
                                     /// InitialTextParamsFor builds starting settings from a type
@@ -104,14 +104,14 @@ namespace CodeGen
                                     /// handle must be fetched first through Instance.
                                     /// </summary>
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal Func_InitialTextParamsFor(GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal thiz, GalbeVanExportedSymbols__Internal.Av2foundationIxnorenType__Internal type, GalbeVanExportedSymbols__Internal.Av2foundationHelpersColor__Internal color);
+                                    internal delegate Av2foundationTextParams__Internal Func_InitialTextParamsFor(Av2foundationTextParamsCompanion__Internal thiz, Av2foundationIxnorenType__Internal type, Av2foundationHelpersColor__Internal color);
 
                                     /// <summary>
                                     /// Instance returns the companion object. Every other delegate
                                     /// in this table expects that object as its thiz argument.
                                     /// </summary>
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationTextParamsCompanion__Internal Func_Instance();
+                                    internal delegate Av2foundationTextParamsCompanion__Internal Func_Instance();
 
                                     /// <summary>
                                     /// Type returns a raw pointer to the native type information,
@@ -129,7 +129,7 @@ namespace CodeGen
                                 /// so the native side gets no managed reference to it.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal Func_Copy(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string content, float fontSize, GalbeVanExportedSymbols__Internal.Av2foundationHelpersColor__Internal fill, GalbeVanExportedSymbols__Internal.Av2foundationVerticalAlignment__Internal verticalAlign, GalbeVanExportedSymbols__Internal.Av2foundationHorizontalAlignment__Internal horizontalAlign, [MarshalAs(UnmanagedType.U1)] bool wrap, float lineSpacing, GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal textPadding);
+                                internal delegate Av2foundationTextParams__Internal Func_Copy(Av2foundationTextParams__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string content, float fontSize, Av2foundationHelpersColor__Internal fill, Av2foundationVerticalAlignment__Internal verticalAlign, Av2foundationHorizontalAlignment__Internal horizontalAlign, [MarshalAs(UnmanagedType.U1)] bool wrap, float lineSpacing, KotlinCollectionsList__Internal textPadding);
 
                                 /// <summary>
                                 /// The bool result is marshalled as a single byte (U1). Without
@@ -140,7 +140,7 @@ namespace CodeGen
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAs(UnmanagedType.U1)]
-                                internal delegate bool Func_Equals(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinAny__Internal other);
+                                internal delegate bool Func_Equals(Av2foundationTextParams__Internal thiz, KotlinAny__Internal other);
 
                                 /// <summary>
                                 /// The content is returned as a raw native pointer, not a managed
@@ -149,25 +149,25 @@ namespace CodeGen
                                 /// frees it.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate nint Func_Get_Content(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz);
+                                internal delegate nint Func_Get_Content(Av2foundationTextParams__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.Av2foundationHelpersColor__Internal Func_Get_Fill(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz);
+                                internal delegate Av2foundationHelpersColor__Internal Func_Get_Fill(Av2foundationTextParams__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate float Func_Get_FontSize(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz);
+                                internal delegate float Func_Get_FontSize(Av2foundationTextParams__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.Av2foundationHorizontalAlignment__Internal Func_Get_HorizontalAlign(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz);
+                                internal delegate Av2foundationHorizontalAlignment__Internal Func_Get_HorizontalAlign(Av2foundationTextParams__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate float Func_Get_LineSpacing(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz);
+                                internal delegate float Func_Get_LineSpacing(Av2foundationTextParams__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal Func_Get_TextPadding(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz);
+                                internal delegate KotlinCollectionsList__Internal Func_Get_TextPadding(Av2foundationTextParams__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.Av2foundationVerticalAlignment__Internal Func_Get_VerticalAlign(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz);
+                                internal delegate Av2foundationVerticalAlignment__Internal Func_Get_VerticalAlign(Av2foundationTextParams__Internal thiz);
 
                                 /// <summary>
                                 /// This is marshalled as a single byte for the same reason as
@@ -176,7 +176,7 @@ namespace CodeGen
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAs(UnmanagedType.U1)]
-                                internal delegate bool Func_Get_Wrap(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz);
+                                internal delegate bool Func_Get_Wrap(Av2foundationTextParams__Internal thiz);
 
                                 /// <summary>
                                 /// The hash is a 32-bit signed value computed natively. It should
@@ -184,7 +184,7 @@ namespace CodeGen
                                 /// same hash.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate int32_t Func_HashCode(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz);
+                                internal delegate int32_t Func_HashCode(Av2foundationTextParams__Internal thiz);
 
                                 /// <summary>
                                 /// This is the only setter shown. Line spacing is the one field
@@ -192,7 +192,7 @@ namespace CodeGen
                                 /// of that handle sees the change.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_Set_LineSpacing(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz, float set);
+                                internal delegate void Func_Set_LineSpacing(Av2foundationTextParams__Internal thiz, float set);
 
                                 /// <summary>
                                 /// This builds a fresh settings handle from the same eight values
@@ -202,7 +202,7 @@ namespace CodeGen
                                 /// without any error being reported.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal Func_TextParams([MarshalAs(UnmanagedType.LPUTF8Str)] string content, float fontSize, GalbeVanExportedSymbols__Internal.Av2foundationHelpersColor__Internal fill, GalbeVanExportedSymbols__Internal.Av2foundationVerticalAlignment__Internal verticalAlign, GalbeVanExportedSymbols__Internal.Av2foundationHorizontalAlignment__Internal horizontalAlign, [MarshalAs(UnmanagedType.U1)] bool wrap, float lineSpacing, GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal textPadding);
+                                internal delegate Av2foundationTextParams__Internal Func_TextParams([MarshalAs(UnmanagedType.LPUTF8Str)] string content, float fontSize, Av2foundationHelpersColor__Internal fill, Av2foundationVerticalAlignment__Internal verticalAlign, Av2foundationHorizontalAlignment__Internal horizontalAlign, [MarshalAs(UnmanagedType.U1)] bool wrap, float lineSpacing, KotlinCollectionsList__Internal textPadding);
 
                                 /// <summary>
                                 /// The string form is returned as an unmanaged pointer, not
@@ -210,7 +210,7 @@ namespace CodeGen
                                 /// release it.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate nint Func_ToString(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz);
+                                internal delegate nint Func_ToString(Av2foundationTextParams__Internal thiz);
 
                                 /// <summary>
                                 /// Transform returns a settings handle for the given surface
@@ -218,7 +218,7 @@ namespace CodeGen
                                 /// using the old handle keep the untransformed values.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal Func_Transform(GalbeVanExportedSymbols__Internal.Av2foundationTextParams__Internal thiz, GalbeVanExportedSymbols__Internal.Av2foundationMeasurementsSurfaceContext__Internal surfaceContext);
+                                internal delegate Av2foundationTextParams__Internal Func_Transform(Av2foundationTextParams__Internal thiz, Av2foundationMeasurementsSurfaceContext__Internal surfaceContext);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate nint Func_Type();
@@ -266,7 +266,7 @@ namespace CodeGen
                                     public GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.Av2foundationNamespace.VerticalAlignmentVTable.TopNamespace.Func_Get Get => Marshal.GetDelegateForFunctionPointer<GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.Av2foundationNamespace.VerticalAlignmentVTable.TopNamespace.Func_Get>(getPtr);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationVerticalAlignment__Internal Func_Get();
+                                    internal delegate Av2foundationVerticalAlignment__Internal Func_Get();
                                 }
 
                                 internal struct MiddleNamespace
@@ -276,7 +276,7 @@ namespace CodeGen
                                     public GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.Av2foundationNamespace.VerticalAlignmentVTable.MiddleNamespace.Func_Get Get => Marshal.GetDelegateForFunctionPointer<GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.Av2foundationNamespace.VerticalAlignmentVTable.MiddleNamespace.Func_Get>(getPtr);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationVerticalAlignment__Internal Func_Get();
+                                    internal delegate Av2foundationVerticalAlignment__Internal Func_Get();
                                 }
 
                                 internal struct BottomNamespace
@@ -286,7 +286,7 @@ namespace CodeGen
                                     public GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.Av2foundationNamespace.VerticalAlignmentVTable.BottomNamespace.Func_Get Get => Marshal.GetDelegateForFunctionPointer<GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.Av2foundationNamespace.VerticalAlignmentVTable.BottomNamespace.Func_Get>(getPtr);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationVerticalAlignment__Internal Func_Get();
+                                    internal delegate Av2foundationVerticalAlignment__Internal Func_Get();
                                 }
 
                                 internal struct CompanionVTable
@@ -309,10 +309,10 @@ namespace CodeGen
                                     /// native side.
                                     /// </summary>
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationVerticalAlignment__Internal Func_FromName(GalbeVanExportedSymbols__Internal.Av2foundationVerticalAlignmentCompanion__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string name);
+                                    internal delegate Av2foundationVerticalAlignment__Internal Func_FromName(Av2foundationVerticalAlignmentCompanion__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string name);
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationVerticalAlignmentCompanion__Internal Func_Instance();
+                                    internal delegate Av2foundationVerticalAlignmentCompanion__Internal Func_Instance();
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                     internal delegate nint Func_Type();
@@ -323,7 +323,7 @@ namespace CodeGen
                                 /// managed string.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate nint Func_Get_Value(GalbeVanExportedSymbols__Internal.Av2foundationVerticalAlignment__Internal thiz);
+                                internal delegate nint Func_Get_Value(Av2foundationVerticalAlignment__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate nint Func_Type();
@@ -353,10 +353,10 @@ namespace CodeGen
                                 /// from the native element on each call.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate float Func_Get_Height(GalbeVanExportedSymbols__Internal.Av2foundationWidthHeightElement__Internal thiz);
+                                internal delegate float Func_Get_Height(Av2foundationWidthHeightElement__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate float Func_Get_Width(GalbeVanExportedSymbols__Internal.Av2foundationWidthHeightElement__Internal thiz);
+                                internal delegate float Func_Get_Width(Av2foundationWidthHeightElement__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate nint Func_Type();

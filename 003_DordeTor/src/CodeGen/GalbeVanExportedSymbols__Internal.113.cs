@@ -3,7 +3,6 @@ namespace CodeGen
     using CodeGen;
     using System;
     using System.Runtime.InteropServices;
-    using KGenEmbedded_Internal;
     using __Internal = CodeGen.GalbeVanExportedSymbols__Internal;
 
     internal unsafe partial struct GalbeVanExportedSymbols__Internal
@@ -18,7 +17,6 @@ namespace CodeGen
                     {
                         internal partial struct GalbevanNamespace
                         {
-                            [StructLayout(LayoutKind.Sequential)]
                             internal unsafe partial struct ProjectContextVTable
                             {
                                 /// <summary>

@@ -3,25 +3,18 @@ namespace CodeGen
     using System;
     using System.Runtime.InteropServices;
 
-    [StructLayout(LayoutKind.Sequential)]
     internal unsafe partial struct GalbeVanExportedSymbols__Internal
     {
-        [StructLayout(LayoutKind.Sequential)]
         internal unsafe partial struct KotlinNamespace
         {
-            [StructLayout(LayoutKind.Sequential)]
             internal unsafe partial struct RootNamespace
             {
-                [StructLayout(LayoutKind.Sequential)]
                 internal unsafe partial struct ComNamespace
                 {
-                    [StructLayout(LayoutKind.Sequential)]
                     internal unsafe partial struct DordetorNamespace
                     {
-                        [StructLayout(LayoutKind.Sequential)]
                         internal unsafe partial struct GalbevanNamespace
                         {
-                            [StructLayout(LayoutKind.Sequential)]
                             internal unsafe partial struct WindowsDownloadTaskStateVTable
                             {
                                 /// <summary>

@@ -5,22 +5,16 @@ namespace CodeGen
 {
     #region SingleClass
     #region Helpers
-    [StructLayout(LayoutKind.Sequential)]
     internal partial struct GalbeVanExportedSymbols__Internal
     {
-        [StructLayout(LayoutKind.Sequential)]
         internal partial struct KotlinNamespace
         {
-            [StructLayout(LayoutKind.Sequential)]
             internal partial struct RootNamespace
             {
-                [StructLayout(LayoutKind.Sequential)]
                 internal partial struct ComNamespace
                 {
-                    [StructLayout(LayoutKind.Sequential)]
                     internal partial struct DordetorNamespace
                     {
-                        [StructLayout(LayoutKind.Sequential)]
                         internal partial struct GalbevanNamespace
                         {
                             [StructLayout(LayoutKind.Sequential)]

@@ -15,7 +15,7 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                                 /// 64-bit count, so 1500 means 1.5 seconds after it.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeAbsoluteDateTime__Internal Func_Copy(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeAbsoluteDateTime__Internal thiz, long unixMillis);
+                                internal delegate DatetimeAbsoluteDateTime__Internal Func_Copy(DatetimeAbsoluteDateTime__Internal thiz, long unixMillis);
 
                                 /// <summary>
                                 /// The result is a raw native pointer to text, not a managed
@@ -23,7 +23,7 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                                 /// frees it lives outside this signature.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate IntPtr Func_DatabaseString(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeAbsoluteDateTime__Internal thiz);
+                                internal delegate IntPtr Func_DatabaseString(DatetimeAbsoluteDateTime__Internal thiz);
 
                                 /// <summary>
                                 /// The native side returns a one-byte boolean. U1 makes the
@@ -32,17 +32,17 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAs(UnmanagedType.U1)]
-                                internal delegate bool Func_Equals(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeAbsoluteDateTime__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinNamespace.KotlinAny__Internal other);
+                                internal delegate bool Func_Equals(DatetimeAbsoluteDateTime__Internal thiz, KotlinAny__Internal other);
 
                                 /// <summary>
                                 /// The hash comes from the native object and is consistent with
                                 /// Func_Equals on that side. Managed GetHashCode is not involved.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate int Func_HashCode(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeAbsoluteDateTime__Internal thiz);
+                                internal delegate int Func_HashCode(DatetimeAbsoluteDateTime__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate IntPtr Func_ToString(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeAbsoluteDateTime__Internal thiz);
+                                internal delegate IntPtr Func_ToString(DatetimeAbsoluteDateTime__Internal thiz);
 
                                 /// <summary>
                                 /// This takes no instance argument and returns a pointer that
@@ -57,30 +57,30 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                                 /// accepts.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate long Func_UnixMillis(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeAbsoluteDateTime__Internal thiz);
+                                internal delegate long Func_UnixMillis(DatetimeAbsoluteDateTime__Internal thiz);
                             }
                             internal struct DateRangeVTable {
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeDateRange__Internal Func_Copy(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeDateRange__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal from, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal to);
+                                internal delegate DatetimeDateRange__Internal Func_Copy(DatetimeDateRange__Internal thiz, DatetimeRelativeDate__Internal from, DatetimeRelativeDate__Internal to);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeDateRange__Internal Func_DateRange(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal from, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal to);
+                                internal delegate DatetimeDateRange__Internal Func_DateRange(DatetimeRelativeDate__Internal from, DatetimeRelativeDate__Internal to);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAs(UnmanagedType.U1)]
-                                internal delegate bool Func_Equals(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeDateRange__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinNamespace.KotlinAny__Internal other);
+                                internal delegate bool Func_Equals(DatetimeDateRange__Internal thiz, KotlinAny__Internal other);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal Func_Get_From(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeDateRange__Internal thiz);
+                                internal delegate DatetimeRelativeDate__Internal Func_Get_From(DatetimeDateRange__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal Func_Get_To(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeDateRange__Internal thiz);
+                                internal delegate DatetimeRelativeDate__Internal Func_Get_To(DatetimeDateRange__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate int Func_HashCode(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeDateRange__Internal thiz);
+                                internal delegate int Func_HashCode(DatetimeDateRange__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate IntPtr Func_ToString(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeDateRange__Internal thiz);
+                                internal delegate IntPtr Func_ToString(DatetimeDateRange__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
@@ -188,10 +188,10 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                             }
                             internal struct RelativeDateVTable {
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal Func_Copy(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal thiz, int year, int month, int day);
+                                internal delegate DatetimeRelativeDate__Internal Func_Copy(DatetimeRelativeDate__Internal thiz, int year, int month, int day);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate IntPtr Func_DatabaseString(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal thiz);
+                                internal delegate IntPtr Func_DatabaseString(DatetimeRelativeDate__Internal thiz);
 
                                 /// <summary>
                                 /// The result is read as a single byte for the same reason as the
@@ -199,19 +199,19 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAs(UnmanagedType.U1)]
-                                internal delegate bool Func_Equals(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinNamespace.KotlinAny__Internal other);
+                                internal delegate bool Func_Equals(DatetimeRelativeDate__Internal thiz, KotlinAny__Internal other);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate int Func_Get_Day(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal thiz);
+                                internal delegate int Func_Get_Day(DatetimeRelativeDate__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate int Func_Get_Month(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal thiz);
+                                internal delegate int Func_Get_Month(DatetimeRelativeDate__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate int Func_Get_Year(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal thiz);
+                                internal delegate int Func_Get_Year(DatetimeRelativeDate__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate int Func_HashCode(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal thiz);
+                                internal delegate int Func_HashCode(DatetimeRelativeDate__Internal thiz);
 
                                 /// <summary>
                                 /// The ISO text is marshalled as a null-terminated UTF-8 copy made
@@ -219,7 +219,7 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                                 /// malformed text is not visible from this signature.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal Func_RelativeDate([MarshalAs(UnmanagedType.LPUTF8Str)] string isoDate);
+                                internal delegate DatetimeRelativeDate__Internal Func_RelativeDate([MarshalAs(UnmanagedType.LPUTF8Str)] string isoDate);
 
                                 /// <summary>
                                 /// The trailing underscore tells this overload apart from the
@@ -227,10 +227,10 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                                 /// year, month and day as separate ints, for example 2020, 1, 31.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal Func_RelativeDate_(int year, int month, int day);
+                                internal delegate DatetimeRelativeDate__Internal Func_RelativeDate_(int year, int month, int day);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate IntPtr Func_ToString(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.DatetimeRelativeDate__Internal thiz);
+                                internal delegate IntPtr Func_ToString(DatetimeRelativeDate__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
@@ -400,10 +400,10 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                                 /// and handles the lifetime.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate IntPtr Func_Get_FlagName(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.FeatureflagsNamespace.FeatureflagsAnonymousFeatureFlag__Internal thiz);
+                                internal delegate IntPtr Func_Get_FlagName(FeatureflagsAnonymousFeatureFlag__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate IntPtr Func_Get_ProjectName(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.FeatureflagsNamespace.FeatureflagsAnonymousFeatureFlag__Internal thiz);
+                                internal delegate IntPtr Func_Get_ProjectName(FeatureflagsAnonymousFeatureFlag__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
@@ -444,14 +444,14 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAs(UnmanagedType.U1)]
-                                internal delegate bool Func_BooleanValueForAnonymousFlag(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.FeatureflagsNamespace.FeatureflagsAnonymousFeatureFlagsStore__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.FeatureflagsNamespace.FeatureflagsAnonymousFeatureFlag__Internal flag);
+                                internal delegate bool Func_BooleanValueForAnonymousFlag(FeatureflagsAnonymousFeatureFlagsStore__Internal thiz, FeatureflagsAnonymousFeatureFlag__Internal flag);
 
                                 /// <summary>
                                 /// Numeric flag values cross the boundary as a 64-bit double, so
                                 /// integer values above 2^53 cannot be represented exactly.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate double Func_NumberValueForAnonymousFlag(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.FeatureflagsNamespace.FeatureflagsAnonymousFeatureFlagsStore__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.FeatureflagsNamespace.FeatureflagsAnonymousFeatureFlag__Internal flag);
+                                internal delegate double Func_NumberValueForAnonymousFlag(FeatureflagsAnonymousFeatureFlagsStore__Internal thiz, FeatureflagsAnonymousFeatureFlag__Internal flag);
 
                                 /// <summary>
                                 /// The text value comes back as a native pointer. A zero pointer
@@ -459,7 +459,7 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                                 /// converting.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate IntPtr Func_StringValueForAnonymousFlag(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.FeatureflagsNamespace.FeatureflagsAnonymousFeatureFlagsStore__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.FeatureflagsNamespace.FeatureflagsAnonymousFeatureFlag__Internal flag);
+                                internal delegate IntPtr Func_StringValueForAnonymousFlag(FeatureflagsAnonymousFeatureFlagsStore__Internal thiz, FeatureflagsAnonymousFeatureFlag__Internal flag);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();

@@ -668,14 +668,6 @@ namespace CodeGen
                                     [StructLayout(LayoutKind.Sequential)]
                                     internal partial struct HideIssueDetailsStampTitleNamespace
                                     {
-                                        /// <summary>
-                                        /// Keep this part the only declaration of the partial
-                                        /// struct that has instance fields. With sequential layout,
-                                        /// C# leaves the order of fields across partial
-                                        /// declarations undefined, and a second field elsewhere
-                                        /// would break the one-pointer slot.
-                                        /// </summary>
-                                        private IntPtr getPtr;
                                     }
                                 }
                             }

@@ -8,27 +8,27 @@ namespace CodeGen {
     /// each getter is read. Adding, removing or reordering a member shifts every later offset and
     /// makes the wrong native function load.
     /// </summary>
-    internal struct GalbeVanExportedSymbols__Internal {
-        internal struct KotlinNamespace {
-            internal struct RootNamespace {
-                internal struct ComNamespace {
-                    internal struct DordetorNamespace {
-                        internal struct GalbevanNamespace {
-                            internal struct FeatureflagsNamespace {
+    internal partial struct GalbeVanExportedSymbols__Internal {
+        internal partial struct KotlinNamespace {
+            internal partial struct RootNamespace {
+                internal partial struct ComNamespace {
+                    internal partial struct DordetorNamespace {
+                        internal partial struct GalbevanNamespace {
+                            internal partial struct FeatureflagsNamespace {
                                 /// <summary>
                                 /// Holds one slot per feature switch, in the order the native table
                                 /// lays them out. Each slot is a struct holding a single
                                 /// pointer-sized field, so the slot at position n sits at n times
                                 /// the pointer size from the start of this table.
                                 /// </summary>
-                                internal struct DordeTorProjectFeatureFlagVTable {
+                                internal partial struct DordeTorProjectFeatureFlagVTable {
                                     /// <summary>
                                     /// Each switch struct holds exactly one nint and nothing else;
                                     /// the delegate type and the property add no instance data, so
                                     /// the struct stays one pointer wide and the offsets of the
                                     /// slots after it are kept.
                                     /// </summary>
-                                    internal struct HideIssueDetailsStampTitleNamespace {
+                                    internal partial struct HideIssueDetailsStampTitleNamespace {
                                         /// <summary>
                                         /// Cdecl must match how the native getter is exported. If
                                         /// it does not match, the stack is cleaned up wrongly on
@@ -311,7 +311,7 @@ namespace CodeGen {
                                     /// slots stay correct. Anything that needs this switch has to
                                     /// turn the pointer into a delegate itself.
                                     /// </summary>
-                                    internal struct UseBimDataForLocationsNamespace {
+                                    internal partial struct UseBimDataForLocationsNamespace {
                                         private nint getPtr;
                                     }
                                 }

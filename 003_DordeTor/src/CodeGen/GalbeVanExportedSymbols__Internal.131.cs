@@ -5,7 +5,6 @@ namespace CodeGen {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
-    using DordeTor.Interop;
 
     // C interface:
 
@@ -347,20 +346,9 @@ namespace CodeGen {
                                     /// </summary>
                                     public GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.FeatureflagsNamespace.DordeTorUserFeatureFlagVTable.CompanionVTable companion;
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate IntPtr Func_Type();
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate IntPtr Func_Get_FlagName(
-                                        FeatureflagsDordeTorUserFeatureFlag__Internal thiz);
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate IntPtr Func_Get_ProjectName(
-                                        FeatureflagsDordeTorUserFeatureFlag__Internal thiz);
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate IntPtr Func_PlatformBooleanFlagName(
-                                        FeatureflagsDordeTorUserFeatureFlag__Internal thiz);
 
                                     public Func_Type Type {
                                         get => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
@@ -386,13 +374,6 @@ namespace CodeGen {
                                     }
 
                                     internal partial struct AuDatacenterEnabledNamespace {
-                                        /// <summary>
-                                        /// The only field in this part of the struct. Further
-                                        /// members declared in other parts of this partial struct
-                                        /// would change its size, and with it every offset after
-                                        /// au_Datacenter_Enabled.
-                                        /// </summary>
-                                        private IntPtr getPtr;
                                     }
                                 }
                             }

@@ -4,18 +4,18 @@ namespace CodeGen {
     /// hold fields. The outer levels are name scopes, so adding or moving a level changes type
     /// names but never a memory offset.
     /// </summary>
-    internal struct GalbeVanExportedSymbols__Internal {
+    internal partial struct GalbeVanExportedSymbols__Internal {
         /// <summary>
         /// This level and the ones below it down to FeatureflagsNamespace declare no instance
         /// fields. Their names form part of the fully qualified path used in every Get accessor
         /// below, so renaming one means updating all of those paths.
         /// </summary>
-        internal struct KotlinNamespace {
-            internal struct RootNamespace {
-                internal struct ComNamespace {
-                    internal struct DordetorNamespace {
-                        internal struct GalbevanNamespace {
-                            internal struct FeatureflagsNamespace {
+        internal partial struct KotlinNamespace {
+            internal partial struct RootNamespace {
+                internal partial struct ComNamespace {
+                    internal partial struct DordetorNamespace {
+                        internal partial struct GalbevanNamespace {
+                            internal partial struct FeatureflagsNamespace {
                                 /// <summary>
                                 /// Holds one accessor struct per flag plus CompanionVTable. Nested
                                 /// type declarations add no fields to this struct. The offset of
@@ -23,7 +23,7 @@ namespace CodeGen {
                                 /// fields inside each nested struct, not on the order the nested
                                 /// types are declared here.
                                 /// </summary>
-                                internal struct DordeTorUserFeatureFlagVTable {
+                                internal partial struct DordeTorUserFeatureFlagVTable {
                                     /// <summary>
                                     /// Every accessor struct in this group has the same shape: one
                                     /// private pointer field and a Get property that turns it into
@@ -31,7 +31,7 @@ namespace CodeGen {
                                     /// native pointer: 8 bytes in a 64-bit process, 4 in a 32-bit
                                     /// one.
                                     /// </summary>
-                                    internal struct AuDatacenterEnabledNamespace {
+                                    internal partial struct AuDatacenterEnabledNamespace {
                                         /// <summary>
                                         /// Never assigned in managed code here, so its value comes
                                         /// only from the memory this struct is read from. A
@@ -343,7 +343,7 @@ namespace CodeGen {
                                     /// inserting or removing a field shifts every later offset, so
                                     /// each later pointer would be read from the wrong slot.
                                     /// </summary>
-                                    internal struct CompanionVTable {
+                                    internal partial struct CompanionVTable {
                                         /// <summary>
                                         /// The first slot in the companion table. It is private
                                         /// with no accessor here, so it is only reachable through

@@ -145,29 +145,17 @@ namespace CodeGen {
 
                                         private global::System.IntPtr get_LayerWidthPtr;
 
-                                        private global::System.IntPtr get_LockPtr;
 
-                                        private global::System.IntPtr get_MetaPtr;
 
-                                        private global::System.IntPtr get_ProjectUidPtr;
 
-                                        private global::System.IntPtr get_SurfaceHeightPtr;
 
-                                        private global::System.IntPtr get_SurfaceTypePtr;
 
-                                        private global::System.IntPtr get_SurfaceUidPtr;
 
-                                        private global::System.IntPtr get_SurfaceWidthPtr;
 
-                                        private global::System.IntPtr get_TransformPtr;
 
-                                        private global::System.IntPtr get_TypePtr;
 
-                                        private global::System.IntPtr get_UidPtr;
 
-                                        private global::System.IntPtr get_UserIdPtr;
 
-                                        private global::System.IntPtr get_ZPtr;
                                         #endregion
 
                                         #region Exported Method Delegates

@@ -28,16 +28,16 @@ namespace CodeGen
                                         /// it keeps it.
                                         /// </summary>
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationDraftingContext__Internal Func_DraftingContext([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] global::System.String userId, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ProjectUid__Internal projectUid, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.SurfaceUid__Internal surfaceUid, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.LayerUid__Internal layerId, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationSurfaceType__Internal surfaceType, global::System.Double surfaceWidth, global::System.Double surfaceHeight, global::System.Double layerWidth, global::System.Double layerHeight);
+                                        internal delegate global::CodeGen.ModelsAnnotationDraftingContext__Internal Func_DraftingContext([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] global::System.String userId, global::CodeGen.ProjectUid__Internal projectUid, global::CodeGen.SurfaceUid__Internal surfaceUid, global::CodeGen.LayerUid__Internal layerId, global::CodeGen.ModelsAnnotationSurfaceType__Internal surfaceType, global::System.Double surfaceWidth, global::System.Double surfaceHeight, global::System.Double layerWidth, global::System.Double layerHeight);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.Double Func_Get_LayerHeight(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationDraftingContext__Internal thiz);
+                                        internal delegate global::System.Double Func_Get_LayerHeight(global::CodeGen.ModelsAnnotationDraftingContext__Internal thiz);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.LayerUid__Internal Func_Get_LayerId(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationDraftingContext__Internal thiz);
+                                        internal delegate global::CodeGen.LayerUid__Internal Func_Get_LayerId(global::CodeGen.ModelsAnnotationDraftingContext__Internal thiz);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.Double Func_Get_LayerWidth(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationDraftingContext__Internal thiz);
+                                        internal delegate global::System.Double Func_Get_LayerWidth(global::CodeGen.ModelsAnnotationDraftingContext__Internal thiz);
 
                                         /// <summary>
                                         /// Each getter resolves its own slot only when the property
@@ -47,27 +47,27 @@ namespace CodeGen
                                         public Func_Get_LayerWidth Get_LayerWidth => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get_LayerWidth>(get_LayerWidthPtr);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ProjectUid__Internal Func_Get_ProjectUid(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationDraftingContext__Internal thiz);
+                                        internal delegate global::CodeGen.ProjectUid__Internal Func_Get_ProjectUid(global::CodeGen.ModelsAnnotationDraftingContext__Internal thiz);
 
                                         public Func_Get_ProjectUid Get_ProjectUid => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get_ProjectUid>(get_ProjectUidPtr);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.Double Func_Get_SurfaceHeight(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationDraftingContext__Internal thiz);
+                                        internal delegate global::System.Double Func_Get_SurfaceHeight(global::CodeGen.ModelsAnnotationDraftingContext__Internal thiz);
 
                                         public Func_Get_SurfaceHeight Get_SurfaceHeight => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get_SurfaceHeight>(get_SurfaceHeightPtr);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationSurfaceType__Internal Func_Get_SurfaceType(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationDraftingContext__Internal thiz);
+                                        internal delegate global::CodeGen.ModelsAnnotationSurfaceType__Internal Func_Get_SurfaceType(global::CodeGen.ModelsAnnotationDraftingContext__Internal thiz);
 
                                         public Func_Get_SurfaceType Get_SurfaceType => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get_SurfaceType>(get_SurfaceTypePtr);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.SurfaceUid__Internal Func_Get_SurfaceUid(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationDraftingContext__Internal thiz);
+                                        internal delegate global::CodeGen.SurfaceUid__Internal Func_Get_SurfaceUid(global::CodeGen.ModelsAnnotationDraftingContext__Internal thiz);
 
                                         public Func_Get_SurfaceUid Get_SurfaceUid => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get_SurfaceUid>(get_SurfaceUidPtr);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.Double Func_Get_SurfaceWidth(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationDraftingContext__Internal thiz);
+                                        internal delegate global::System.Double Func_Get_SurfaceWidth(global::CodeGen.ModelsAnnotationDraftingContext__Internal thiz);
 
                                         public Func_Get_SurfaceWidth Get_SurfaceWidth => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get_SurfaceWidth>(get_SurfaceWidthPtr);
 
@@ -80,7 +80,7 @@ namespace CodeGen
                                         /// decodes it, for example with Marshal.PtrToStringUTF8.
                                         /// </summary>
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_Get_UserId(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationDraftingContext__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_Get_UserId(global::CodeGen.ModelsAnnotationDraftingContext__Internal thiz);
 
                                         public Func_Get_UserId Get_UserId => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get_UserId>(get_UserIdPtr);
 
@@ -106,10 +106,10 @@ namespace CodeGen
                                         /// </summary>
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-                                        internal delegate global::System.Boolean Func_CanPerform(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationPermissionsAnnotationAction__Internal action, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.Av2foundationAnnotationsIxnorenAnnotation__Internal annotation);
+                                        internal delegate global::System.Boolean Func_CanPerform(global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal thiz, global::CodeGen.ModelsAnnotationPermissionsAnnotationAction__Internal action, global::CodeGen.Av2foundationAnnotationsIxnorenAnnotation__Internal annotation);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.Av2foundationAnnotationsIxnorenAnnotation__Internal Func_Transform(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.Av2foundationAnnotationsIxnorenAnnotation__Internal annotation);
+                                        internal delegate global::CodeGen.Av2foundationAnnotationsIxnorenAnnotation__Internal Func_Transform(global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal thiz, global::CodeGen.Av2foundationAnnotationsIxnorenAnnotation__Internal annotation);
 
                                         /// <summary>
                                         /// This variant of Transform also passes a context.
@@ -119,7 +119,7 @@ namespace CodeGen
                                         /// transformPtr.
                                         /// </summary>
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.Av2foundationAnnotationsIxnorenAnnotation__Internal Func_Transform_(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.Av2foundationAnnotationsIxnorenAnnotation__Internal annotation, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundTransformationContext__Internal context);
+                                        internal delegate global::CodeGen.Av2foundationAnnotationsIxnorenAnnotation__Internal Func_Transform_(global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal thiz, global::CodeGen.Av2foundationAnnotationsIxnorenAnnotation__Internal annotation, global::CodeGen.ModelsAnnotationFeatureBoundTransformationContext__Internal context);
 
                                         /// <summary>
                                         /// Unlike the other entries, Type takes no receiver handle,
@@ -166,17 +166,17 @@ namespace CodeGen
                                     internal struct FeatureBoundAnnotationTransformerProviderVTable
                                     {
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationPermissionsAnnotationPermissionsProvider__Internal Func_GetPermissionsProvider(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformerProvider__Internal thiz);
+                                        internal delegate global::CodeGen.ModelsAnnotationPermissionsAnnotationPermissionsProvider__Internal Func_GetPermissionsProvider(global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformerProvider__Internal thiz);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal Func_GetTransformer(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformerProvider__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.Av2foundationAnnotationsIxnorenAnnotation__Internal annotation);
+                                        internal delegate global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal Func_GetTransformer(global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformerProvider__Internal thiz, global::CodeGen.Av2foundationAnnotationsIxnorenAnnotation__Internal annotation);
 
                                         /// <summary>
                                         /// Returns nothing, so this call gives the managed side no
                                         /// result to check.
                                         /// </summary>
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate void Func_RegisterTransformer(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformerProvider__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal transformer, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.Av2foundationBoundEntityType__Internal type);
+                                        internal delegate void Func_RegisterTransformer(global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformerProvider__Internal thiz, global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal transformer, global::CodeGen.Av2foundationBoundEntityType__Internal type);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         internal delegate global::System.IntPtr Func_Type();
@@ -214,13 +214,13 @@ namespace CodeGen
                                         /// the call, and a null string passed as a null pointer.
                                         /// </summary>
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformerProviderImpl__Internal Func_FeatureBoundAnnotationTransformerProviderImpl(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.RepositoriesGlobalObjectRepository__Internal globalObjectRepository, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.RepositoriesProjectObjectRepository__Internal projectObjectRepository, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] global::System.String currentUserPGId);
+                                        internal delegate global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformerProviderImpl__Internal Func_FeatureBoundAnnotationTransformerProviderImpl(global::CodeGen.RepositoriesGlobalObjectRepository__Internal globalObjectRepository, global::CodeGen.RepositoriesProjectObjectRepository__Internal projectObjectRepository, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] global::System.String currentUserPGId);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationPermissionsAnnotationPermissionsProvider__Internal Func_GetPermissionsProvider(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformerProviderImpl__Internal thiz);
+                                        internal delegate global::CodeGen.ModelsAnnotationPermissionsAnnotationPermissionsProvider__Internal Func_GetPermissionsProvider(global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformerProviderImpl__Internal thiz);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal Func_GetTransformer(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformerProviderImpl__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.Av2foundationAnnotationsIxnorenAnnotation__Internal annotation);
+                                        internal delegate global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal Func_GetTransformer(global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformerProviderImpl__Internal thiz, global::CodeGen.Av2foundationAnnotationsIxnorenAnnotation__Internal annotation);
 
                                         /// <summary>
                                         /// Returned as a raw pointer for the same reason as the
@@ -228,10 +228,10 @@ namespace CodeGen
                                         /// free a buffer it did not allocate.
                                         /// </summary>
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_Get_CurrentUserPGId(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformerProviderImpl__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_Get_CurrentUserPGId(global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformerProviderImpl__Internal thiz);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate void Func_RegisterTransformer(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformerProviderImpl__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal transformer, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.AnnotationNamespace.Av2foundationBoundEntityType__Internal type);
+                                        internal delegate void Func_RegisterTransformer(global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformerProviderImpl__Internal thiz, global::CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal transformer, global::CodeGen.Av2foundationBoundEntityType__Internal type);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         internal delegate global::System.IntPtr Func_Type();

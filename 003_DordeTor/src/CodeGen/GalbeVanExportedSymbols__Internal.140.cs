@@ -20,17 +20,6 @@ internal partial struct GalbeVanExportedSymbols__Internal
                             {
                                 internal partial struct MetaJsonVTable
                                 {
-                                    /// <summary>
-                                    /// The fields of this struct mirror the native function table
-                                    /// in declaration order, and the struct is read from native
-                                    /// memory with the default sequential layout. Reordering,
-                                    /// inserting or removing any pointer field shifts every later
-                                    /// offset, so each accessor would call the wrong native
-                                    /// function. Only the private pointer fields take space; the
-                                    /// delegate properties and the nested SerializerVTable type add
-                                    /// nothing to the layout.
-                                    /// </summary>
-                                    private nint get_FillPtr;
 
                                     /// <summary>
                                     /// Each read of this property builds a new delegate from the
@@ -41,19 +30,15 @@ internal partial struct GalbeVanExportedSymbols__Internal
                                     /// </summary>
                                     public Func_Get_Fill Get_Fill => Marshal.GetDelegateForFunctionPointer<Func_Get_Fill>(get_FillPtr);
 
-                                    private nint get_FontSizePtr;
 
                                     public Func_Get_FontSize Get_FontSize => Marshal.GetDelegateForFunctionPointer<Func_Get_FontSize>(get_FontSizePtr);
 
-                                    private nint get_HeightPtr;
 
                                     public Func_Get_Height Get_Height => Marshal.GetDelegateForFunctionPointer<Func_Get_Height>(get_HeightPtr);
 
-                                    private nint get_HorizontalAlignPtr;
 
                                     public Func_Get_HorizontalAlign Get_HorizontalAlign => Marshal.GetDelegateForFunctionPointer<Func_Get_HorizontalAlign>(get_HorizontalAlignPtr);
 
-                                    private nint get_ImageBytesPtr;
 
                                     /// <summary>
                                     /// The pointer fields run in alphabetical order of the property
@@ -63,146 +48,102 @@ internal partial struct GalbeVanExportedSymbols__Internal
                                     /// </summary>
                                     public Func_Get_ImageBytes Get_ImageBytes => Marshal.GetDelegateForFunctionPointer<Func_Get_ImageBytes>(get_ImageBytesPtr);
 
-                                    private nint get_LineSpacingPtr;
 
                                     public Func_Get_LineSpacing Get_LineSpacing => Marshal.GetDelegateForFunctionPointer<Func_Get_LineSpacing>(get_LineSpacingPtr);
 
-                                    private nint get_LogoContentTypePtr;
 
                                     public Func_Get_LogoContentType Get_LogoContentType => Marshal.GetDelegateForFunctionPointer<Func_Get_LogoContentType>(get_LogoContentTypePtr);
 
-                                    private nint get_LogoHeightPtr;
 
                                     public Func_Get_LogoHeight Get_LogoHeight => Marshal.GetDelegateForFunctionPointer<Func_Get_LogoHeight>(get_LogoHeightPtr);
 
-                                    private nint get_LogoImageBytesPtr;
 
                                     public Func_Get_LogoImageBytes Get_LogoImageBytes => Marshal.GetDelegateForFunctionPointer<Func_Get_LogoImageBytes>(get_LogoImageBytesPtr);
 
-                                    private nint get_LogoWidthPtr;
 
                                     public Func_Get_LogoWidth Get_LogoWidth => Marshal.GetDelegateForFunctionPointer<Func_Get_LogoWidth>(get_LogoWidthPtr);
 
-                                    private nint get_MarkerSizePtr;
 
                                     public Func_Get_MarkerSize Get_MarkerSize => Marshal.GetDelegateForFunctionPointer<Func_Get_MarkerSize>(get_MarkerSizePtr);
 
-                                    private nint get_MarkerTypePtr;
 
                                     public Func_Get_MarkerType Get_MarkerType => Marshal.GetDelegateForFunctionPointer<Func_Get_MarkerType>(get_MarkerTypePtr);
 
-                                    private nint get_NaturalHeightPtr;
 
                                     public Func_Get_NaturalHeight Get_NaturalHeight => Marshal.GetDelegateForFunctionPointer<Func_Get_NaturalHeight>(get_NaturalHeightPtr);
 
-                                    private nint get_NaturalWidthPtr;
 
                                     public Func_Get_NaturalWidth Get_NaturalWidth => Marshal.GetDelegateForFunctionPointer<Func_Get_NaturalWidth>(get_NaturalWidthPtr);
 
-                                    private nint get_NotesPtr;
 
                                     public Func_Get_Notes Get_Notes => Marshal.GetDelegateForFunctionPointer<Func_Get_Notes>(get_NotesPtr);
 
-                                    private nint get_NotesHeightPtr;
 
                                     public Func_Get_NotesHeight Get_NotesHeight => Marshal.GetDelegateForFunctionPointer<Func_Get_NotesHeight>(get_NotesHeightPtr);
 
-                                    private nint get_PointsPtr;
 
                                     public Func_Get_Points Get_Points => Marshal.GetDelegateForFunctionPointer<Func_Get_Points>(get_PointsPtr);
 
-                                    private nint get_ReviewTextPtr;
 
                                     public Func_Get_ReviewText Get_ReviewText => Marshal.GetDelegateForFunctionPointer<Func_Get_ReviewText>(get_ReviewTextPtr);
 
-                                    private nint get_ReviewTextFillPtr;
 
                                     public Func_Get_ReviewTextFill Get_ReviewTextFill => Marshal.GetDelegateForFunctionPointer<Func_Get_ReviewTextFill>(get_ReviewTextFillPtr);
 
-                                    private nint get_ReviewedByPtr;
 
                                     public Func_Get_ReviewedBy Get_ReviewedBy => Marshal.GetDelegateForFunctionPointer<Func_Get_ReviewedBy>(get_ReviewedByPtr);
 
-                                    private nint get_ReviewedOnPtr;
 
                                     public Func_Get_ReviewedOn Get_ReviewedOn => Marshal.GetDelegateForFunctionPointer<Func_Get_ReviewedOn>(get_ReviewedOnPtr);
 
-                                    /// <summary>
-                                    /// Rx and Ry sit between ReviewedOn and Scale because the
-                                    /// ordering is case-sensitive and by character. A
-                                    /// case-insensitive re-sort would move them and break the
-                                    /// layout.
-                                    /// </summary>
-                                    private nint get_RxPtr;
 
                                     public Func_Get_Rx Get_Rx => Marshal.GetDelegateForFunctionPointer<Func_Get_Rx>(get_RxPtr);
 
-                                    private nint get_RyPtr;
 
                                     public Func_Get_Ry Get_Ry => Marshal.GetDelegateForFunctionPointer<Func_Get_Ry>(get_RyPtr);
 
-                                    private nint get_ScalePtr;
 
                                     public Func_Get_Scale Get_Scale => Marshal.GetDelegateForFunctionPointer<Func_Get_Scale>(get_ScalePtr);
 
-                                    private nint get_ShapePtr;
 
                                     public Func_Get_Shape Get_Shape => Marshal.GetDelegateForFunctionPointer<Func_Get_Shape>(get_ShapePtr);
 
-                                    private nint get_StrokePtr;
 
                                     public Func_Get_Stroke Get_Stroke => Marshal.GetDelegateForFunctionPointer<Func_Get_Stroke>(get_StrokePtr);
 
-                                    private nint get_StrokeDashArrayPtr;
 
                                     public Func_Get_StrokeDashArray Get_StrokeDashArray => Marshal.GetDelegateForFunctionPointer<Func_Get_StrokeDashArray>(get_StrokeDashArrayPtr);
 
-                                    private nint get_StrokeLineCapPtr;
 
                                     public Func_Get_StrokeLineCap Get_StrokeLineCap => Marshal.GetDelegateForFunctionPointer<Func_Get_StrokeLineCap>(get_StrokeLineCapPtr);
 
-                                    private nint get_StrokeLineJoinPtr;
 
                                     public Func_Get_StrokeLineJoin Get_StrokeLineJoin => Marshal.GetDelegateForFunctionPointer<Func_Get_StrokeLineJoin>(get_StrokeLineJoinPtr);
 
-                                    private nint get_StrokeMiterLimitPtr;
 
                                     public Func_Get_StrokeMiterLimit Get_StrokeMiterLimit => Marshal.GetDelegateForFunctionPointer<Func_Get_StrokeMiterLimit>(get_StrokeMiterLimitPtr);
 
-                                    private nint get_StrokeWidthPtr;
 
                                     public Func_Get_StrokeWidth Get_StrokeWidth => Marshal.GetDelegateForFunctionPointer<Func_Get_StrokeWidth>(get_StrokeWidthPtr);
 
-                                    private nint get_TextFillPtr;
 
                                     public Func_Get_TextFill Get_TextFill => Marshal.GetDelegateForFunctionPointer<Func_Get_TextFill>(get_TextFillPtr);
 
-                                    private nint get_TextPaddingPtr;
 
                                     public Func_Get_TextPadding Get_TextPadding => Marshal.GetDelegateForFunctionPointer<Func_Get_TextPadding>(get_TextPaddingPtr);
 
-                                    private nint get_VerticalAlignPtr;
 
                                     public Func_Get_VerticalAlign Get_VerticalAlign => Marshal.GetDelegateForFunctionPointer<Func_Get_VerticalAlign>(get_VerticalAlignPtr);
 
-                                    private nint get_WidthPtr;
 
                                     public Func_Get_Width Get_Width => Marshal.GetDelegateForFunctionPointer<Func_Get_Width>(get_WidthPtr);
 
-                                    private nint get_WrapPtr;
 
                                     public Func_Get_Wrap Get_Wrap => Marshal.GetDelegateForFunctionPointer<Func_Get_Wrap>(get_WrapPtr);
 
-                                    /// <summary>
-                                    /// The getter block ends here. The copy, equality, hash and
-                                    /// text-form entries follow the getters in the native table, so
-                                    /// they must stay after the last getter.
-                                    /// </summary>
-                                    private nint copyPtr;
 
                                     public Func_Copy Copy => Marshal.GetDelegateForFunctionPointer<Func_Copy>(copyPtr);
 
-                                    private nint equalsPtr;
 
                                     /// <summary>
                                     /// The name KotlinEquals keeps this member apart from
@@ -212,7 +153,6 @@ internal partial struct GalbeVanExportedSymbols__Internal
                                     /// </summary>
                                     public Func_Equals KotlinEquals => Marshal.GetDelegateForFunctionPointer<Func_Equals>(equalsPtr);
 
-                                    private nint hashCodePtr;
 
                                     /// <summary>
                                     /// KotlinHashCode keeps this member apart from
@@ -222,7 +162,6 @@ internal partial struct GalbeVanExportedSymbols__Internal
                                     /// </summary>
                                     public Func_HashCode KotlinHashCode => Marshal.GetDelegateForFunctionPointer<Func_HashCode>(hashCodePtr);
 
-                                    private nint toStringPtr;
 
                                     /// <summary>
                                     /// KotlinToString keeps this member apart from object.ToString.

@@ -21,12 +21,6 @@ namespace CodeGen {
                                 internal partial struct BinaryDataNamespace {
                                     internal partial struct BinariesDownloadCountVTable {
 			
-                    		/// <summary>
-                    		/// Fields are read in declaration order at fixed offsets in the native
-                    		/// function table, so adding, removing or reordering pointer fields
-                    		/// shifts every entry after them.
-                    		/// </summary>
-                    		private IntPtr hashCodePtr;
                     	
                     
                         /// <summary>
@@ -35,11 +29,6 @@ namespace CodeGen {
                         /// </summary>
                         public Func_HashCode KotlinHashCode => Marshal
                             .GetDelegateForFunctionPointer<Func_HashCode>(hashCodePtr);
-                    		/// <summary>
-                    		/// This slot comes right after hashCodePtr in the native table, and its
-                    		/// position must stay there.
-                    		/// </summary>
-                    		private IntPtr toStringPtr;
                     	
                     
                         public Func_ToString KotlinToString => Marshal

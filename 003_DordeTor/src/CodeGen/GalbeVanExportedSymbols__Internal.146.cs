@@ -23,16 +23,6 @@ namespace CodeGen
                                     {
                                         internal unsafe partial struct DocumentBubbleManifestNamespace
                                         {
-                                            /// <summary>
-                                            /// One slot of the binary-type table. It holds a single
-                                            /// pointer-sized field, so it is IntPtr.Size bytes
-                                            /// wide: 8 in a 64-bit process, 4 in a 32-bit one. A
-                                            /// default-initialised slot holds IntPtr.Zero. These
-                                            /// slot structs are nested type declarations, not
-                                            /// fields of BinaryTypeVTable, so reordering them in
-                                            /// this file changes no memory layout.
-                                            /// </summary>
-                                            private global::System.IntPtr getPtr;
 
                                             /// <summary>
                                             /// Turns the stored address into a callable delegate.
@@ -68,7 +58,7 @@ namespace CodeGen
                                             /// wrong size.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ModelBubbleManifestNamespace
@@ -104,7 +94,7 @@ namespace CodeGen
                                             /// x86.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewablePdbAttributesNamespace
@@ -124,7 +114,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewablePdbIdsNamespace
@@ -145,7 +135,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewablePdbValuesNamespace
@@ -165,7 +155,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewablePdbAvsIndexNamespace
@@ -185,7 +175,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewablePdbAvsPackNamespace
@@ -205,7 +195,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewablePdbDbidIndexNamespace
@@ -226,7 +216,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewablePdbViewablesNamespace
@@ -246,7 +236,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewablePdbRcvsNamespace
@@ -266,7 +256,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewablePdbUnknownNamespace
@@ -286,7 +276,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableAecModelDataNamespace
@@ -307,7 +297,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableOtgModelNamespace
@@ -327,7 +317,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableOtgGeometryHashlistNamespace
@@ -347,7 +337,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableOtgMaterialHashlistNamespace
@@ -367,7 +357,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableOtgGeometryResourceNamespace
@@ -388,7 +378,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableOtgMaterialResourceNamespace
@@ -408,7 +398,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableOtgTextureManifestNamespace
@@ -428,7 +418,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableOtgFragmentListNamespace
@@ -448,7 +438,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableOtgFragmentListExtraNamespace
@@ -470,7 +460,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableF2dManifestNamespace
@@ -490,7 +480,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableF2dMetadataNamespace
@@ -511,7 +501,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableF2dGeometryNamespace
@@ -531,7 +521,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableF2dImageNamespace
@@ -551,7 +541,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewablePdfNamespace
@@ -571,7 +561,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableResourceUnknownNamespace
@@ -593,7 +583,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct ViewableOtgTextureNamespace
@@ -615,7 +605,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct RfiAttachmentNamespace
@@ -636,7 +626,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct SubmittalsAttachmentNamespace
@@ -656,7 +646,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct UserProfilePhotoNamespace
@@ -677,7 +667,7 @@ namespace CodeGen
                                             }
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal unsafe delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsBinaryDataBinaryType__Internal Func_Get();
+                                            internal unsafe delegate global::CodeGen.ModelsBinaryDataBinaryType__Internal Func_Get();
                                         }
 
                                         internal unsafe partial struct WebsocketTestTaskNamespace

@@ -8,21 +8,21 @@ namespace CodeGen
     /// Nested empty structs only mirror the native package path as namespaces. They hold no data,
     /// and only the vtable struct at the bottom has a layout that matters.
     /// </summary>
-    internal struct GalbeVanExportedSymbols__Internal
+    internal partial struct GalbeVanExportedSymbols__Internal
     {
-        internal struct KotlinNamespace
+        internal partial struct KotlinNamespace
         {
-            internal struct RootNamespace
+            internal partial struct RootNamespace
             {
-                internal struct ComNamespace
+                internal partial struct ComNamespace
                 {
-                    internal struct DordetorNamespace
+                    internal partial struct DordetorNamespace
                     {
-                        internal struct GalbevanNamespace
+                        internal partial struct GalbevanNamespace
                         {
-                            internal struct ModelsNamespace
+                            internal partial struct ModelsNamespace
                             {
-                                internal struct SubmittalNamespace
+                                internal partial struct SubmittalNamespace
                                 {
                                     /// <summary>
                                     /// Each entry is an unmanaged function pointer stored as nint.
@@ -30,43 +30,8 @@ namespace CodeGen
                                     /// delegate signatures must match the native functions they
                                     /// point to.
                                     /// </summary>
-                                    internal struct GGSubmittalAttachmentModelVTable
+                                    internal partial struct GGSubmittalAttachmentModelVTable
                                     {
-                                        /// <summary>
-                                        /// Fields are read by position from a table filled in
-                                        /// natively, so their order and count must match that
-                                        /// layout exactly. Moving, adding or removing one shifts
-                                        /// every pointer after it onto the wrong function. A struct
-                                        /// gets sequential layout by default, so declaration order
-                                        /// is the memory order.
-                                        /// </summary>
-                                        private nint get_FilePathPtr;
-                                        private nint get_IsFileUploadedPtr;
-                                        private nint get_IsResponsePtr;
-                                        private nint get_IsReviewPtr;
-                                        private nint get_ItemIdPtr;
-                                        private nint get_NamePtr;
-                                        private nint get_ResourceUrnsPtr;
-                                        private nint get_RevisionPtr;
-                                        private nint get_RevisionFolderUrnPtr;
-                                        private nint get_UidPtr;
-                                        private nint get_UpdatedAtPtr;
-                                        private nint get_UpdatedByPtr;
-                                        private nint get_UploadUrnPtr;
-                                        private nint get_UrlPtr;
-                                        private nint get_UrnPtr;
-                                        private nint get_UrnPagePtr;
-                                        private nint get_UrnTypeIdPtr;
-                                        private nint get_UrnVersionPtr;
-                                        /// <summary>
-                                        /// The copy, equals, hashCode and toString pointers follow
-                                        /// the getters here. Their position in the table, not their
-                                        /// names, decides which function each property reaches.
-                                        /// </summary>
-                                        private nint copyPtr;
-                                        private nint equalsPtr;
-                                        private nint hashCodePtr;
-                                        private nint toStringPtr;
 
                                         /// <summary>
                                         /// Parameters are passed positionally under Cdecl. Their

@@ -1,4 +1,3 @@
-using CoreRuntime;
 using System;
 using System.Runtime.InteropServices;
 

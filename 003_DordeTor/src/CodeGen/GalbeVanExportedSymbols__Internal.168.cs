@@ -391,30 +391,17 @@ namespace CodeGen {
                     public MultiSelectFilterVTable multiSelectFilter;
 
                     internal unsafe partial struct MultiSelectFilterVTable {
-                      /// <summary>
-                      /// This table only reserves its ten pointer slots so that the tables after it
-                      /// land at the right offsets. It exposes no delegates yet, and the slot order
-                      /// must still match the native layout.
-                      /// </summary>
-                      private IntPtr typePtr;
 
-                      private IntPtr multiSelectFilterPtr;
 
-                      private IntPtr get_AttributeNamePtr;
 
-                      private IntPtr get_SelectionPtr;
 
                       private IntPtr component1;
 
                       private IntPtr component2;
 
-                      private IntPtr copyPtr;
 
-                      private IntPtr equalsPtr;
 
-                      private IntPtr hashCodePtr;
 
-                      private IntPtr toStringPtr;
                     }
 
                     /// <summary>

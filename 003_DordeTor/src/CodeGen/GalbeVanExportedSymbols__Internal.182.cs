@@ -76,7 +76,7 @@ namespace CodeGen
                                             /// check on the managed side.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal Func_Copy(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz, GalbeVanExportedSymbols__Internal.AssetPermissionUid__Internal uid, GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal permissionLevels, [MarshalAs(UnmanagedType.U1)] bool isProjectAdmin, [MarshalAs(UnmanagedType.U1)] bool canCreateAssetReferences, [MarshalAs(UnmanagedType.U1)] bool canCreateAssets, [MarshalAs(UnmanagedType.U1)] bool canDeleteAssetReferences, [MarshalAs(UnmanagedType.U1)] bool canDeleteAssets, [MarshalAs(UnmanagedType.U1)] bool canUpdateAssets, [MarshalAs(UnmanagedType.U1)] bool canViewAllAssets);
+                                            internal delegate ModelsAssetGoldenGateGGAssetPermissionsModel__Internal Func_Copy(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz, AssetPermissionUid__Internal uid, KotlinCollectionsList__Internal permissionLevels, [MarshalAs(UnmanagedType.U1)] bool isProjectAdmin, [MarshalAs(UnmanagedType.U1)] bool canCreateAssetReferences, [MarshalAs(UnmanagedType.U1)] bool canCreateAssets, [MarshalAs(UnmanagedType.U1)] bool canDeleteAssetReferences, [MarshalAs(UnmanagedType.U1)] bool canDeleteAssets, [MarshalAs(UnmanagedType.U1)] bool canUpdateAssets, [MarshalAs(UnmanagedType.U1)] bool canViewAllAssets);
 
                                             /// <summary>
                                             /// This constructor has the same parameters as Copy,
@@ -84,7 +84,7 @@ namespace CodeGen
                                             /// native side, both delegates have to change together.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal Func_GGAssetPermissionsModel(GalbeVanExportedSymbols__Internal.AssetPermissionUid__Internal uid, GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal permissionLevels, [MarshalAs(UnmanagedType.U1)] bool isProjectAdmin, [MarshalAs(UnmanagedType.U1)] bool canCreateAssetReferences, [MarshalAs(UnmanagedType.U1)] bool canCreateAssets, [MarshalAs(UnmanagedType.U1)] bool canDeleteAssetReferences, [MarshalAs(UnmanagedType.U1)] bool canDeleteAssets, [MarshalAs(UnmanagedType.U1)] bool canUpdateAssets, [MarshalAs(UnmanagedType.U1)] bool canViewAllAssets);
+                                            internal delegate ModelsAssetGoldenGateGGAssetPermissionsModel__Internal Func_GGAssetPermissionsModel(AssetPermissionUid__Internal uid, KotlinCollectionsList__Internal permissionLevels, [MarshalAs(UnmanagedType.U1)] bool isProjectAdmin, [MarshalAs(UnmanagedType.U1)] bool canCreateAssetReferences, [MarshalAs(UnmanagedType.U1)] bool canCreateAssets, [MarshalAs(UnmanagedType.U1)] bool canDeleteAssetReferences, [MarshalAs(UnmanagedType.U1)] bool canDeleteAssets, [MarshalAs(UnmanagedType.U1)] bool canUpdateAssets, [MarshalAs(UnmanagedType.U1)] bool canViewAllAssets);
 
                                             /// <summary>
                                             /// Each bool is marshalled as U1, a single byte, to
@@ -94,31 +94,31 @@ namespace CodeGen
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Equals(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinAny__Internal other);
+                                            internal delegate bool Func_Equals(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz, KotlinAny__Internal other);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Get_CanCreateAssetReferences(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate bool Func_Get_CanCreateAssetReferences(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Get_CanCreateAssets(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate bool Func_Get_CanCreateAssets(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Get_CanDeleteAssetReferences(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate bool Func_Get_CanDeleteAssetReferences(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Get_CanDeleteAssets(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate bool Func_Get_CanDeleteAssets(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Get_CanUpdateAssets(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate bool Func_Get_CanUpdateAssets(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Get_CanViewAllAssets(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate bool Func_Get_CanViewAllAssets(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             /// <summary>
                                             /// HasAssetReferencesFullControl and
@@ -129,15 +129,15 @@ namespace CodeGen
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Get_HasAssetReferencesFullControl(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate bool Func_Get_HasAssetReferencesFullControl(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Get_HasAssetsFullControl(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate bool Func_Get_HasAssetsFullControl(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Get_IsProjectAdmin(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate bool Func_Get_IsProjectAdmin(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             /// <summary>
                                             /// The list returned here is a native handle, not a
@@ -145,10 +145,10 @@ namespace CodeGen
                                             /// through the list's own bindings.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal Func_Get_PermissionLevels(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate KotlinCollectionsList__Internal Func_Get_PermissionLevels(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate GalbeVanExportedSymbols__Internal.AssetPermissionUid__Internal Func_Get_Uid(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate AssetPermissionUid__Internal Func_Get_Uid(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             /// <summary>
                                             /// The hash is a 32-bit int computed natively. Two
@@ -157,7 +157,7 @@ namespace CodeGen
                                             /// of other values.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate int Func_HashCode(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate int Func_HashCode(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             /// <summary>
                                             /// The IntPtr returned is passed back unconverted.
@@ -166,7 +166,7 @@ namespace CodeGen
                                             /// to.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate System.IntPtr Func_ToString(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
+                                            internal delegate System.IntPtr Func_ToString(ModelsAssetGoldenGateGGAssetPermissionsModel__Internal thiz);
 
                                             /// <summary>
                                             /// Func_Type is declared inside the permissions table,
@@ -470,7 +470,7 @@ namespace CodeGen
                                                 /// wrong object.
                                                 /// </summary>
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate GalbeVanExportedSymbols__Internal.KotlinArray__Internal Func_ChildSerializers(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetStatusModelSerializer__Internal thiz);
+                                                internal delegate KotlinArray__Internal Func_ChildSerializers(ModelsAssetGoldenGateGGAssetStatusModelSerializer__Internal thiz);
 
                                                 /// <summary>
                                                 /// Decoding may fail on the native side. Any error is
@@ -478,7 +478,7 @@ namespace CodeGen
                                                 /// through exactly as it is returned.
                                                 /// </summary>
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetStatusModel__Internal Func_Deserialize(GalbeVanExportedSymbols__Internal.ModelsAssetGoldenGateGGAssetStatusModelSerializer__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinxSerializationEncodingDecoder__Internal decoder);
+                                                internal delegate ModelsAssetGoldenGateGGAssetStatusModel__Internal Func_Deserialize(ModelsAssetGoldenGateGGAssetStatusModelSerializer__Internal thiz, KotlinxSerializationEncodingDecoder__Internal decoder);
                                             }
                                         }
                                     }

@@ -1,19 +1,6 @@
 using System;
 namespace CodeGen
 {
-    using RefNamespace;
-    using RootNamespace;
-    using RootNamespace.ComNamespace;
-    using RootNamespace.ComNamespace.DordetorNamespace;
-    using RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace;
-    using RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace;
-    using RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace;
-    using RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.PermissionsNamespace;
-    using RootNamespace.KotlinNamespace;
-    using RootNamespace.KotlinxNamespace;
-    using RootNamespace.OrgNamespace;
-    using RootNamespace.DordetorNamespace;
-    using RootNamespace.DordetorNamespace.GalbevanNamespace;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Diagnostics.CodeAnalysis;

@@ -2,16 +2,15 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections.Immutable;
 using System.Reactive.Subjects;
-using KotlinInterop;
 using LowerType = System.IntPtr;
 using VTableStruct = CodeGen.GalbeVanExportedSymbols__Internal;
 namespace CodeGen {
     internal unsafe partial struct GalbeVanExportedSymbols__Internal {
-        internal readonly partial struct KotlinNamespace {
-            internal readonly partial struct RootNamespace {
-                internal readonly partial struct ComNamespace {
-                    internal readonly partial struct DordetorNamespace {
-                        internal readonly partial struct GalbevanNamespace {
+        internal partial struct KotlinNamespace {
+            internal partial struct RootNamespace {
+                internal partial struct ComNamespace {
+                    internal partial struct DordetorNamespace {
+                        internal partial struct GalbevanNamespace {
                             /// <summary>
                             /// Native table for the location identifier. Field order is the binary
                             /// layout: every private pointer must stay in the same position as the

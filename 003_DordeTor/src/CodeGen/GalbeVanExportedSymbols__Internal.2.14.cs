@@ -195,8 +195,6 @@ namespace CodeGen
                                     public GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.DatetimeNamespace.AbsoluteDateTimeVTable.CompanionVTable companion;
                                     #pragma warning restore CS0649
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal unsafe delegate nint Func_Type();
 
                                     public Func_Type Type
                                     {
@@ -239,12 +237,6 @@ namespace CodeGen
                                         }
                                     }
 
-                                    /// <summary>
-                                    /// Copy takes a native instant handle, not milliseconds or
-                                    /// text.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal unsafe delegate global::CodeGen.DatetimeAbsoluteDateTime__Internal Func_Copy(global::CodeGen.DatetimeAbsoluteDateTime__Internal thiz, global::CodeGen.KotlinDateTimeInstant__Internal instant);
 
                                     public Func_Copy Copy
                                     {
@@ -254,11 +246,6 @@ namespace CodeGen
                                         }
                                     }
 
-                                    /// <summary>
-                                    /// Returns a native char sequence handle, not a managed string.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal unsafe delegate global::CodeGen.KotlinCharSequence__Internal Func_DatabaseString(global::CodeGen.DatetimeAbsoluteDateTime__Internal thiz);
 
                                     public Func_DatabaseString DatabaseString
                                     {
@@ -268,9 +255,6 @@ namespace CodeGen
                                         }
                                     }
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    [return: MarshalAs(UnmanagedType.U1)]
-                                    internal unsafe delegate bool Func_Equals(global::CodeGen.DatetimeAbsoluteDateTime__Internal thiz, global::CodeGen.KotlinAny__Internal other);
 
                                     public Func_Equals KotlinEquals
                                     {
@@ -280,8 +264,6 @@ namespace CodeGen
                                         }
                                     }
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal unsafe delegate int Func_HashCode(global::CodeGen.DatetimeAbsoluteDateTime__Internal thiz);
 
                                     public Func_HashCode KotlinHashCode
                                     {
@@ -291,8 +273,6 @@ namespace CodeGen
                                         }
                                     }
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal unsafe delegate nint Func_ToString(global::CodeGen.DatetimeAbsoluteDateTime__Internal thiz);
 
                                     public Func_ToString KotlinToString
                                     {
@@ -302,13 +282,6 @@ namespace CodeGen
                                         }
                                     }
 
-                                    /// <summary>
-                                    /// Inverse of AbsoluteDateTime_: returns milliseconds since the
-                                    /// Unix epoch as a long. For an instant at 1970-01-01T00:00:01Z
-                                    /// it returns 1000.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal unsafe delegate long Func_UnixMillis(global::CodeGen.DatetimeAbsoluteDateTime__Internal thiz);
 
                                     public Func_UnixMillis UnixMillis
                                     {

@@ -24,7 +24,7 @@ namespace CodeGen
                                         /// reason handle.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketCloseReason__Internal Func_Get();
+                                        internal delegate global::CodeGen.NetworkWebSocketCloseReason__Internal Func_Get();
 
                                         /// <summary>
                                         /// Each nested table holds just this one pointer, so its
@@ -48,7 +48,7 @@ namespace CodeGen
                                         /// Kotlin-side equality or IsError.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketCloseReason__Internal Func_Get();
+                                        internal delegate global::CodeGen.NetworkWebSocketCloseReason__Internal Func_Get();
 
                                         private global::System.IntPtr getPtr;
 
@@ -63,7 +63,7 @@ namespace CodeGen
                                         /// Kotlin side.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketCloseReason__Internal Func_Get();
+                                        internal delegate global::CodeGen.NetworkWebSocketCloseReason__Internal Func_Get();
 
                                         private global::System.IntPtr getPtr;
 
@@ -77,7 +77,7 @@ namespace CodeGen
                                         /// locally.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketCloseReason__Internal Func_Get();
+                                        internal delegate global::CodeGen.NetworkWebSocketCloseReason__Internal Func_Get();
 
                                         private global::System.IntPtr getPtr;
 
@@ -91,7 +91,7 @@ namespace CodeGen
                                         /// the remote peer.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketCloseReason__Internal Func_Get();
+                                        internal delegate global::CodeGen.NetworkWebSocketCloseReason__Internal Func_Get();
 
                                         private global::System.IntPtr getPtr;
 
@@ -105,7 +105,7 @@ namespace CodeGen
                                         /// pattern as the rest.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketCloseReason__Internal Func_Get();
+                                        internal delegate global::CodeGen.NetworkWebSocketCloseReason__Internal Func_Get();
 
                                         private global::System.IntPtr getPtr;
 
@@ -119,7 +119,7 @@ namespace CodeGen
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-                                    internal delegate bool Func_Get_IsError(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketCloseReason__Internal thiz);
+                                    internal delegate bool Func_Get_IsError(global::CodeGen.NetworkWebSocketCloseReason__Internal thiz);
 
                                     /// <summary>
                                     /// As on the other tables, Type returns a type identifier

@@ -90,9 +90,6 @@ namespace CodeGen
                                     private IntPtr updateFillAlphaPtr;
                                     private IntPtr updateFillColorPtr;
                                     private IntPtr updateTextPtr;
-                                    private IntPtr updateTextColorPtr;
-                                    private IntPtr updateTextSizePtr;
-                                    private IntPtr updateWidthHeightPtr;
                                     /// <summary>
                                     /// The nested tables are embedded by value, not by pointer, so
                                     /// their sizes add to this struct. They must stay after the

@@ -4,17 +4,17 @@ namespace CodeGen
 {
     internal unsafe partial struct GalbeVanExportedSymbols__Internal
     {
-        internal struct KotlinNamespace
+        internal partial struct KotlinNamespace
         {
-            internal struct RootNamespace
+            internal partial struct RootNamespace
             {
-                internal struct ComNamespace
+                internal partial struct ComNamespace
                 {
-                    internal struct DordetorNamespace
+                    internal partial struct DordetorNamespace
                     {
-                        internal struct Av2foundationNamespace
+                        internal partial struct Av2foundationNamespace
                         {
-                            internal struct MeasurementsNamespace
+                            internal partial struct MeasurementsNamespace
                             {
                                 [StructLayout(LayoutKind.Sequential)]
                                 internal partial struct MeasurementUnitSystemVTable

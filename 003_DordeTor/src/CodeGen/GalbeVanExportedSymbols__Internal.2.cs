@@ -19,7 +19,7 @@ namespace CodeGen
                     /// list handle the call acts on.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate int Func_Get_Size(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz);
+                    internal delegate int Func_Get_Size(global::CodeGen.MutableAnyList__Internal thiz);
 
                     /// <summary>
                     /// U1 marshals the return value as a single byte, matching a one-byte C bool.
@@ -28,7 +28,7 @@ namespace CodeGen
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                     [return: MarshalAsAttribute(UnmanagedType.U1)]
-                    internal delegate bool Func_Add(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal element);
+                    internal delegate bool Func_Add(global::CodeGen.MutableAnyList__Internal thiz, global::CodeGen.KotlinAny__Internal element);
 
                     /// <summary>
                     /// This overload inserts the elements at index, shifting the existing ones
@@ -38,7 +38,7 @@ namespace CodeGen
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                     [return: MarshalAsAttribute(UnmanagedType.U1)]
-                    internal delegate bool Func_AddAll(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, int index, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinCollectionsCollection__Internal elements);
+                    internal delegate bool Func_AddAll(global::CodeGen.MutableAnyList__Internal thiz, int index, global::CodeGen.KotlinCollectionsCollection__Internal elements);
 
                     /// <summary>
                     /// A trailing underscore marks the second overload of the same name. Delegates
@@ -47,7 +47,7 @@ namespace CodeGen
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                     [return: MarshalAsAttribute(UnmanagedType.U1)]
-                    internal delegate bool Func_AddAll_(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinCollectionsCollection__Internal elements);
+                    internal delegate bool Func_AddAll_(global::CodeGen.MutableAnyList__Internal thiz, global::CodeGen.KotlinCollectionsCollection__Internal elements);
 
                     /// <summary>
                     /// The indexed add returns nothing, unlike Func_Add, which reports whether the
@@ -55,7 +55,7 @@ namespace CodeGen
                     /// [a, b] gives [a, x, b].
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate void Func_Add_(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, int index, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal element);
+                    internal delegate void Func_Add_(global::CodeGen.MutableAnyList__Internal thiz, int index, global::CodeGen.KotlinAny__Internal element);
 
                     /// <summary>
                     /// The As* conversions take the same list handle and return it typed as a wider
@@ -63,59 +63,59 @@ namespace CodeGen
                     /// the caller must manage like any other handle.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinCollectionsCollection__Internal Func_AsCollection(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz);
+                    internal delegate global::CodeGen.KotlinCollectionsCollection__Internal Func_AsCollection(global::CodeGen.MutableAnyList__Internal thiz);
 
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinCollectionsIterable__Internal Func_AsIterable(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz);
+                    internal delegate global::CodeGen.KotlinCollectionsIterable__Internal Func_AsIterable(global::CodeGen.MutableAnyList__Internal thiz);
 
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinCollectionsList__Internal Func_AsList(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz);
+                    internal delegate global::CodeGen.KotlinCollectionsList__Internal Func_AsList(global::CodeGen.MutableAnyList__Internal thiz);
 
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate void Func_Clear(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz);
-
-                    [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    [return: MarshalAsAttribute(UnmanagedType.U1)]
-                    internal delegate bool Func_Contains(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal element);
+                    internal delegate void Func_Clear(global::CodeGen.MutableAnyList__Internal thiz);
 
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                     [return: MarshalAsAttribute(UnmanagedType.U1)]
-                    internal delegate bool Func_ContainsAll(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinCollectionsCollection__Internal elements);
+                    internal delegate bool Func_Contains(global::CodeGen.MutableAnyList__Internal thiz, global::CodeGen.KotlinAny__Internal element);
+
+                    [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+                    [return: MarshalAsAttribute(UnmanagedType.U1)]
+                    internal delegate bool Func_ContainsAll(global::CodeGen.MutableAnyList__Internal thiz, global::CodeGen.KotlinCollectionsCollection__Internal elements);
 
                     /// <summary>
                     /// The index is a 32-bit int on both sides. It must be in 0..size-1, and the
                     /// bounds check, if any, happens in native code.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal Func_Get(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, int index);
+                    internal delegate global::CodeGen.KotlinAny__Internal Func_Get(global::CodeGen.MutableAnyList__Internal thiz, int index);
 
                     /// <summary>
                     /// The result is the first matching position, or -1 when the element is absent.
                     /// For [a, b, a], looking up a gives 0, while Func_LastIndexOf gives 2.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate int Func_IndexOf(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal element);
+                    internal delegate int Func_IndexOf(global::CodeGen.MutableAnyList__Internal thiz, global::CodeGen.KotlinAny__Internal element);
 
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                     [return: MarshalAsAttribute(UnmanagedType.U1)]
-                    internal delegate bool Func_IsEmpty(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz);
+                    internal delegate bool Func_IsEmpty(global::CodeGen.MutableAnyList__Internal thiz);
 
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinCollectionsIterator__Internal Func_Iterator(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz);
+                    internal delegate global::CodeGen.KotlinCollectionsIterator__Internal Func_Iterator(global::CodeGen.MutableAnyList__Internal thiz);
 
                     /// <summary>
                     /// This searches from the end. It returns -1 when absent and the same value as
                     /// Func_IndexOf when the element occurs once.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate int Func_LastIndexOf(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal element);
+                    internal delegate int Func_LastIndexOf(global::CodeGen.MutableAnyList__Internal thiz, global::CodeGen.KotlinAny__Internal element);
 
                     /// <summary>
                     /// This returns a new iterator handle positioned before the first element. The
                     /// iterator's own functions come from MutableAnyListIteratorVTable.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyListIterator__Internal Func_ListIterator(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz);
+                    internal delegate global::CodeGen.MutableAnyListIterator__Internal Func_ListIterator(global::CodeGen.MutableAnyList__Internal thiz);
 
                     /// <summary>
                     /// This starts the iterator at index, so the first call to next returns element
@@ -123,14 +123,14 @@ namespace CodeGen
                     /// with only previous available.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyListIterator__Internal Func_ListIterator_(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, int index);
+                    internal delegate global::CodeGen.MutableAnyListIterator__Internal Func_ListIterator_(global::CodeGen.MutableAnyList__Internal thiz, int index);
 
                     /// <summary>
                     /// This wraps an existing Kotlin mutable list in the MutableAnyList handle
                     /// type. Reads and writes through the result act on that inner list.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal Func_MutableAnyList(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinCollectionsMutableList__Internal inner);
+                    internal delegate global::CodeGen.MutableAnyList__Internal Func_MutableAnyList(global::CodeGen.KotlinCollectionsMutableList__Internal inner);
 
                     /// <summary>
                     /// This removes only the first equal element and returns whether one was found.
@@ -138,11 +138,11 @@ namespace CodeGen
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                     [return: MarshalAsAttribute(UnmanagedType.U1)]
-                    internal delegate bool Func_Remove(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal element);
+                    internal delegate bool Func_Remove(global::CodeGen.MutableAnyList__Internal thiz, global::CodeGen.KotlinAny__Internal element);
 
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                     [return: MarshalAsAttribute(UnmanagedType.U1)]
-                    internal delegate bool Func_RemoveAll(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinCollectionsCollection__Internal elements);
+                    internal delegate bool Func_RemoveAll(global::CodeGen.MutableAnyList__Internal thiz, global::CodeGen.KotlinCollectionsCollection__Internal elements);
 
                     /// <summary>
                     /// This returns the element that was removed, and later elements shift one
@@ -150,7 +150,7 @@ namespace CodeGen
                     /// than an index.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal Func_RemoveAt(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, int index);
+                    internal delegate global::CodeGen.KotlinAny__Internal Func_RemoveAt(global::CodeGen.MutableAnyList__Internal thiz, int index);
 
                     /// <summary>
                     /// This keeps only the elements also present in elements and returns whether
@@ -158,21 +158,21 @@ namespace CodeGen
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                     [return: MarshalAsAttribute(UnmanagedType.U1)]
-                    internal delegate bool Func_RetainAll(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinCollectionsCollection__Internal elements);
+                    internal delegate bool Func_RetainAll(global::CodeGen.MutableAnyList__Internal thiz, global::CodeGen.KotlinCollectionsCollection__Internal elements);
 
                     /// <summary>
                     /// This returns the element previously at index, not the new one. The list size
                     /// does not change.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal Func_Set(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, int index, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal element);
+                    internal delegate global::CodeGen.KotlinAny__Internal Func_Set(global::CodeGen.MutableAnyList__Internal thiz, int index, global::CodeGen.KotlinAny__Internal element);
 
                     /// <summary>
                     /// fromIndex is inclusive and toIndex exclusive, so (1, 3) on a 5-element list
                     /// gives 2 elements. The result is a MutableAnyList handle of its own.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal Func_SubList(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyList__Internal thiz, int fromIndex, int toIndex);
+                    internal delegate global::CodeGen.MutableAnyList__Internal Func_SubList(global::CodeGen.MutableAnyList__Internal thiz, int fromIndex, int toIndex);
 
                     /// <summary>
                     /// This takes no instance and returns a native pointer identifying the type,
@@ -458,7 +458,7 @@ namespace CodeGen
                     /// by next.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate void Func_Add(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyListIterator__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal element);
+                    internal delegate void Func_Add(global::CodeGen.MutableAnyListIterator__Internal thiz, global::CodeGen.KotlinAny__Internal element);
 
                     /// <summary>
                     /// HasNext and HasPrevious are one-byte bools for the same reason as the list
@@ -466,48 +466,48 @@ namespace CodeGen
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                     [return: MarshalAsAttribute(UnmanagedType.U1)]
-                    internal delegate bool Func_HasNext(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyListIterator__Internal thiz);
+                    internal delegate bool Func_HasNext(global::CodeGen.MutableAnyListIterator__Internal thiz);
 
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                     [return: MarshalAsAttribute(UnmanagedType.U1)]
-                    internal delegate bool Func_HasPrevious(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyListIterator__Internal thiz);
+                    internal delegate bool Func_HasPrevious(global::CodeGen.MutableAnyListIterator__Internal thiz);
 
                     /// <summary>
                     /// Call this only when HasNext is true. At the end, the native side raises an
                     /// error instead of returning a sentinel value.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal Func_Next(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyListIterator__Internal thiz);
+                    internal delegate global::CodeGen.KotlinAny__Internal Func_Next(global::CodeGen.MutableAnyListIterator__Internal thiz);
 
                     /// <summary>
                     /// This is the index next would return. At the end it equals the list size. For
                     /// a 3-element list at the end it is 3, and PreviousIndex is 2.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate int Func_NextIndex(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyListIterator__Internal thiz);
+                    internal delegate int Func_NextIndex(global::CodeGen.MutableAnyListIterator__Internal thiz);
 
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal Func_Previous(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyListIterator__Internal thiz);
+                    internal delegate global::CodeGen.KotlinAny__Internal Func_Previous(global::CodeGen.MutableAnyListIterator__Internal thiz);
 
                     /// <summary>
                     /// This is -1 at the start of the list, so it cannot be used as an index there.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate int Func_PreviousIndex(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyListIterator__Internal thiz);
+                    internal delegate int Func_PreviousIndex(global::CodeGen.MutableAnyListIterator__Internal thiz);
 
                     /// <summary>
                     /// This removes the element last returned by next or previous. Calling it
                     /// before either, or twice in a row, is rejected natively.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate void Func_Remove(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyListIterator__Internal thiz);
+                    internal delegate void Func_Remove(global::CodeGen.MutableAnyListIterator__Internal thiz);
 
                     /// <summary>
                     /// This replaces the element last returned by next or previous. The same
                     /// precondition as Remove applies, and Add or Remove in between invalidates it.
                     /// </summary>
                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                    internal delegate void Func_Set(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.MutableAnyListIterator__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.KotlinAny__Internal element);
+                    internal delegate void Func_Set(global::CodeGen.MutableAnyListIterator__Internal thiz, global::CodeGen.KotlinAny__Internal element);
 
                     /// <summary>
                     /// This is the type accessor in the first slot, matching typePtr as the first

@@ -1,5 +1,4 @@
 namespace CodeGen {
-    using Kotlin;
     using System;
     using System.Runtime.InteropServices;
     

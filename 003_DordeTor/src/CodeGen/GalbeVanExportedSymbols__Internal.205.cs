@@ -15,13 +15,6 @@ namespace CodeGen {
                                 internal partial struct LicenseNamespace {
                                     internal partial struct LicenseModelVTable {
                                         
-                                        /// <summary>
-                                        /// Field order in this struct is the native table layout:
-                                        /// the struct is read over memory filled by the native
-                                        /// side, so each IntPtr must sit at the same slot. Adding,
-                                        /// removing or reordering fields shifts every later entry.
-                                        /// </summary>
-                                        private System.IntPtr get_ReauthorizePtr;
                                         
                                         /// <summary>
                                         /// A new delegate is built on every access, so callers in a
@@ -31,30 +24,15 @@ namespace CodeGen {
                                         /// </summary>
                                         public Func_Get_Reauthorize Get_Reauthorize => Marshal.GetDelegateForFunctionPointer<Func_Get_Reauthorize>(this.get_ReauthorizePtr);
                                         
-                                        private System.IntPtr get_StatusPtr;
                                         
                                         public Func_Get_Status Get_Status => Marshal.GetDelegateForFunctionPointer<Func_Get_Status>(this.get_StatusPtr);
                                         
-                                        private System.IntPtr get_TypePtr;
                                         
                                         public Func_Get_Type Get_Type => Marshal.GetDelegateForFunctionPointer<Func_Get_Type>(this.get_TypePtr);
                                         
-                                        /// <summary>
-                                        /// The copy entry takes the receiver plus every property in
-                                        /// constructor order; passing the current values for the
-                                        /// fields you keep and a new value for the rest yields the
-                                        /// modified record.
-                                        /// </summary>
-                                        private System.IntPtr copyPtr;
                                         
                                         public Func_Copy Copy => Marshal.GetDelegateForFunctionPointer<Func_Copy>(this.copyPtr);
                                         
-                                        /// <summary>
-                                        /// Exposed as KotlinEquals rather than Equals so it does
-                                        /// not hide or clash with System.Object.Equals on the
-                                        /// struct.
-                                        /// </summary>
-                                        private System.IntPtr equalsPtr;
                                         
                                         /// <summary>
                                         /// The other argument is typed as the general any handle,
@@ -64,7 +42,6 @@ namespace CodeGen {
                                         /// </summary>
                                         public Func_Equals KotlinEquals => Marshal.GetDelegateForFunctionPointer<Func_Equals>(this.equalsPtr);
                                         
-                                        private System.IntPtr hashCodePtr;
                                         
                                         /// <summary>
                                         /// Named KotlinHashCode for the same reason as
@@ -73,7 +50,6 @@ namespace CodeGen {
                                         /// </summary>
                                         public Func_HashCode KotlinHashCode => Marshal.GetDelegateForFunctionPointer<Func_HashCode>(this.hashCodePtr);
                                         
-                                        private System.IntPtr toStringPtr;
                                         
                                         /// <summary>
                                         /// Returns a raw pointer, not a managed string; the caller

@@ -31,7 +31,7 @@ namespace CodeGen
                                         /// stay the same. Strings marshal as UTF-8 on the way in.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal Func_Copy(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.GGLocationUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentId, [MarshalAs(UnmanagedType.LPUTF8Str)] string type, [MarshalAs(UnmanagedType.LPUTF8Str)] string name, [MarshalAs(UnmanagedType.LPUTF8Str)] string description, [MarshalAs(UnmanagedType.LPUTF8Str)] string barcode, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinLong__Internal locationOrder, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinLong__Internal documentCount, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinBoolean__Internal areaDefined, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentName, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinBoolean__Internal hasChildren);
+                                        internal delegate global::CodeGen.ModelsLocationGGLocationModel__Internal Func_Copy(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz, global::CodeGen.GGLocationUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentId, [MarshalAs(UnmanagedType.LPUTF8Str)] string type, [MarshalAs(UnmanagedType.LPUTF8Str)] string name, [MarshalAs(UnmanagedType.LPUTF8Str)] string description, [MarshalAs(UnmanagedType.LPUTF8Str)] string barcode, global::CodeGen.KotlinLong__Internal locationOrder, global::CodeGen.KotlinLong__Internal documentCount, global::CodeGen.KotlinBoolean__Internal areaDefined, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentName, global::CodeGen.KotlinBoolean__Internal hasChildren);
 
                                         /// <summary>
                                         /// U1 marshals the return as a single byte. Without it,
@@ -41,7 +41,7 @@ namespace CodeGen
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Equals(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinAny__Internal other);
+                                        internal delegate bool Func_Equals(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz, global::CodeGen.KotlinAny__Internal other);
 
                                         /// <summary>
                                         /// This overload takes seen1 and a serialization
@@ -52,7 +52,7 @@ namespace CodeGen
                                         /// Func_GGLocationModel_ instead.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal Func_GGLocationModel(int seen1, global::CodeGen.GalbeVanExportedSymbols__Internal.GGLocationUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentId, [MarshalAs(UnmanagedType.LPUTF8Str)] string type, [MarshalAs(UnmanagedType.LPUTF8Str)] string name, [MarshalAs(UnmanagedType.LPUTF8Str)] string description, [MarshalAs(UnmanagedType.LPUTF8Str)] string barcode, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinLong__Internal locationOrder, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinLong__Internal documentCount, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinBoolean__Internal areaDefined, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentName, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinBoolean__Internal hasChildren, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker);
+                                        internal delegate global::CodeGen.ModelsLocationGGLocationModel__Internal Func_GGLocationModel(int seen1, global::CodeGen.GGLocationUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentId, [MarshalAs(UnmanagedType.LPUTF8Str)] string type, [MarshalAs(UnmanagedType.LPUTF8Str)] string name, [MarshalAs(UnmanagedType.LPUTF8Str)] string description, [MarshalAs(UnmanagedType.LPUTF8Str)] string barcode, global::CodeGen.KotlinLong__Internal locationOrder, global::CodeGen.KotlinLong__Internal documentCount, global::CodeGen.KotlinBoolean__Internal areaDefined, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentName, global::CodeGen.KotlinBoolean__Internal hasChildren, global::CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker);
 
                                         /// <summary>
                                         /// The trailing underscore separates this plain constructor
@@ -60,7 +60,7 @@ namespace CodeGen
                                         /// one struct cannot share a name.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal Func_GGLocationModel_(global::CodeGen.GalbeVanExportedSymbols__Internal.GGLocationUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentId, [MarshalAs(UnmanagedType.LPUTF8Str)] string type, [MarshalAs(UnmanagedType.LPUTF8Str)] string name, [MarshalAs(UnmanagedType.LPUTF8Str)] string description, [MarshalAs(UnmanagedType.LPUTF8Str)] string barcode, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinLong__Internal locationOrder, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinLong__Internal documentCount, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinBoolean__Internal areaDefined, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentName, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinBoolean__Internal hasChildren);
+                                        internal delegate global::CodeGen.ModelsLocationGGLocationModel__Internal Func_GGLocationModel_(global::CodeGen.GGLocationUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentId, [MarshalAs(UnmanagedType.LPUTF8Str)] string type, [MarshalAs(UnmanagedType.LPUTF8Str)] string name, [MarshalAs(UnmanagedType.LPUTF8Str)] string description, [MarshalAs(UnmanagedType.LPUTF8Str)] string barcode, global::CodeGen.KotlinLong__Internal locationOrder, global::CodeGen.KotlinLong__Internal documentCount, global::CodeGen.KotlinBoolean__Internal areaDefined, [MarshalAs(UnmanagedType.LPUTF8Str)] string parentName, global::CodeGen.KotlinBoolean__Internal hasChildren);
 
                                         /// <summary>
                                         /// KotlinBoolean__Internal is a handle to a boxed Kotlin
@@ -69,7 +69,7 @@ namespace CodeGen
                                         /// nullable field.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinBoolean__Internal Func_Get_AreaDefined(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::CodeGen.KotlinBoolean__Internal Func_Get_AreaDefined(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         /// <summary>
                                         /// String getters return a raw IntPtr, not string. The
@@ -80,10 +80,10 @@ namespace CodeGen
                                         /// free the buffer itself.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_Get_Barcode(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_Get_Barcode(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_Get_Description(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_Get_Description(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         /// <summary>
                                         /// Counts come back as boxed KotlinLong__Internal handles,
@@ -91,28 +91,28 @@ namespace CodeGen
                                         /// property is nullable.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinLong__Internal Func_Get_DocumentCount(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::CodeGen.KotlinLong__Internal Func_Get_DocumentCount(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinBoolean__Internal Func_Get_HasChildren(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::CodeGen.KotlinBoolean__Internal Func_Get_HasChildren(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinLong__Internal Func_Get_LocationOrder(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::CodeGen.KotlinLong__Internal Func_Get_LocationOrder(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_Get_Name(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_Get_Name(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_Get_ParentId(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_Get_ParentId(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_Get_ParentName(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_Get_ParentName(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_Get_Type(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_Get_Type(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.GGLocationUid__Internal Func_Get_Uid(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::CodeGen.GGLocationUid__Internal Func_Get_Uid(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         /// <summary>
                                         /// Hash code comes back as a plain 32-bit int, matching
@@ -120,7 +120,7 @@ namespace CodeGen
                                         /// on the native side, not with any C# override.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate int Func_HashCode(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate int Func_HashCode(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         /// <summary>
                                         /// ToString returns a native-owned UTF-8 pointer, just like
@@ -128,7 +128,7 @@ namespace CodeGen
                                         /// read-and-release handling.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_ToString(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsLocationGGLocationModel__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_ToString(global::CodeGen.ModelsLocationGGLocationModel__Internal thiz);
 
                                         /// <summary>
                                         /// Type takes no instance and returns a pointer to the
@@ -232,7 +232,7 @@ namespace CodeGen
                                         /// share a type and can be swapped silently.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsMeetingMeetingAssigneeModel__Internal Func_Copy(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsMeetingMeetingAssigneeModel__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.MeetingAssigneeUid__Internal uid, global::CodeGen.GalbeVanExportedSymbols__Internal.MeetingItemUid__Internal itemId, global::CodeGen.GalbeVanExportedSymbols__Internal.MeetingParticipantUid__Internal participantId, global::CodeGen.GalbeVanExportedSymbols__Internal.DatetimeAbsoluteDateTime__Internal createdAt, global::CodeGen.GalbeVanExportedSymbols__Internal.DatetimeAbsoluteDateTime__Internal updatedAt);
+                                        internal delegate global::CodeGen.ModelsMeetingMeetingAssigneeModel__Internal Func_Copy(global::CodeGen.ModelsMeetingMeetingAssigneeModel__Internal thiz, global::CodeGen.MeetingAssigneeUid__Internal uid, global::CodeGen.MeetingItemUid__Internal itemId, global::CodeGen.MeetingParticipantUid__Internal participantId, global::CodeGen.DatetimeAbsoluteDateTime__Internal createdAt, global::CodeGen.DatetimeAbsoluteDateTime__Internal updatedAt);
 
                                         /// <summary>
                                         /// Return marshalled as one byte, as in the location table.
@@ -242,25 +242,25 @@ namespace CodeGen
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Equals(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsMeetingMeetingAssigneeModel__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinAny__Internal other);
+                                        internal delegate bool Func_Equals(global::CodeGen.ModelsMeetingMeetingAssigneeModel__Internal thiz, global::CodeGen.KotlinAny__Internal other);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.DatetimeAbsoluteDateTime__Internal Func_Get_CreatedAt(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsMeetingMeetingAssigneeModel__Internal thiz);
+                                        internal delegate global::CodeGen.DatetimeAbsoluteDateTime__Internal Func_Get_CreatedAt(global::CodeGen.ModelsMeetingMeetingAssigneeModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.MeetingItemUid__Internal Func_Get_ItemId(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsMeetingMeetingAssigneeModel__Internal thiz);
+                                        internal delegate global::CodeGen.MeetingItemUid__Internal Func_Get_ItemId(global::CodeGen.ModelsMeetingMeetingAssigneeModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.MeetingParticipantUid__Internal Func_Get_ParticipantId(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsMeetingMeetingAssigneeModel__Internal thiz);
+                                        internal delegate global::CodeGen.MeetingParticipantUid__Internal Func_Get_ParticipantId(global::CodeGen.ModelsMeetingMeetingAssigneeModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.MeetingAssigneeUid__Internal Func_Get_Uid(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsMeetingMeetingAssigneeModel__Internal thiz);
+                                        internal delegate global::CodeGen.MeetingAssigneeUid__Internal Func_Get_Uid(global::CodeGen.ModelsMeetingMeetingAssigneeModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.DatetimeAbsoluteDateTime__Internal Func_Get_UpdatedAt(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsMeetingMeetingAssigneeModel__Internal thiz);
+                                        internal delegate global::CodeGen.DatetimeAbsoluteDateTime__Internal Func_Get_UpdatedAt(global::CodeGen.ModelsMeetingMeetingAssigneeModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate int Func_HashCode(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsMeetingMeetingAssigneeModel__Internal thiz);
+                                        internal delegate int Func_HashCode(global::CodeGen.ModelsMeetingMeetingAssigneeModel__Internal thiz);
 
                                         /// <summary>
                                         /// The assignee constructor takes identifiers as typed uid
@@ -268,10 +268,10 @@ namespace CodeGen
                                         /// the same order as Copy after thiz.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsMeetingMeetingAssigneeModel__Internal Func_MeetingAssigneeModel(global::CodeGen.GalbeVanExportedSymbols__Internal.MeetingAssigneeUid__Internal uid, global::CodeGen.GalbeVanExportedSymbols__Internal.MeetingItemUid__Internal itemId, global::CodeGen.GalbeVanExportedSymbols__Internal.MeetingParticipantUid__Internal participantId, global::CodeGen.GalbeVanExportedSymbols__Internal.DatetimeAbsoluteDateTime__Internal createdAt, global::CodeGen.GalbeVanExportedSymbols__Internal.DatetimeAbsoluteDateTime__Internal updatedAt);
+                                        internal delegate global::CodeGen.ModelsMeetingMeetingAssigneeModel__Internal Func_MeetingAssigneeModel(global::CodeGen.MeetingAssigneeUid__Internal uid, global::CodeGen.MeetingItemUid__Internal itemId, global::CodeGen.MeetingParticipantUid__Internal participantId, global::CodeGen.DatetimeAbsoluteDateTime__Internal createdAt, global::CodeGen.DatetimeAbsoluteDateTime__Internal updatedAt);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_ToString(global::CodeGen.GalbeVanExportedSymbols__Internal.ModelsMeetingMeetingAssigneeModel__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_ToString(global::CodeGen.ModelsMeetingMeetingAssigneeModel__Internal thiz);
 
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         internal delegate global::System.IntPtr Func_Type();

@@ -7,22 +7,16 @@ namespace CodeGen
     using __MarshalAs = global::System.Runtime.InteropServices.MarshalAsAttribute;
     using __UnmanagedType = global::System.Runtime.InteropServices.UnmanagedType;
 
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
     internal unsafe partial struct GalbeVanExportedSymbols__Internal
     {
-        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
         internal unsafe partial struct KotlinNamespace
         {
-            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
             internal unsafe partial struct RootNamespace
             {
-                [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
                 internal unsafe partial struct ComNamespace
                 {
-                    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
                     internal unsafe partial struct DordetorNamespace
                     {
-                        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
                         internal unsafe partial struct GalbevanNamespace
                         {
                             [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]

@@ -14,21 +14,21 @@ namespace CodeGen
     /// They hold no state at these outer levels, and renaming them changes every fully qualified
     /// reference below.
     /// </summary>
-    internal struct GalbeVanExportedSymbols__Internal
+    internal partial struct GalbeVanExportedSymbols__Internal
     {
-        internal struct KotlinNamespace
+        internal partial struct KotlinNamespace
         {
-            internal struct RootNamespace
+            internal partial struct RootNamespace
             {
-                internal struct ComNamespace
+                internal partial struct ComNamespace
                 {
-                    internal struct DordetorNamespace
+                    internal partial struct DordetorNamespace
                     {
-                        internal struct GalbevanNamespace
+                        internal partial struct GalbevanNamespace
                         {
-                            internal struct ModelsNamespace
+                            internal partial struct ModelsNamespace
                             {
-                                internal struct ProgressTrackingNamespace
+                                internal partial struct ProgressTrackingNamespace
                                 {
                                     /// <summary>
                                     /// This table declares only delegate types and no pointer
@@ -36,7 +36,7 @@ namespace CodeGen
                                     /// the slot layout for progress log entries is not described by
                                     /// this struct.
                                     /// </summary>
-                                    internal struct PTProgressLogModelVTable
+                                    internal partial struct PTProgressLogModelVTable
                                     {
                                         /// <summary>
                                         /// MarshalAs U1 makes the return a single byte. Without it,

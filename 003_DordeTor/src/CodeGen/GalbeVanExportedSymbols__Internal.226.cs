@@ -255,8 +255,6 @@ namespace CodeGen
                                         private nint typePtr;
                                         private nint permittedAttributesPtr;
                                         private nint permittedAttributes_Ptr;
-                                        private nint get_NamePtr;
-                                        private nint get_ValuesPtr;
                                         /// <summary>
                                         /// component1 and component2 have no accessors but still
                                         /// reserve their slots so that copyPtr and the entries
@@ -264,10 +262,6 @@ namespace CodeGen
                                         /// </summary>
                                         nint component1;
                                         nint component2;
-                                        nint copyPtr;
-                                        nint equalsPtr;
-                                        nint hashCodePtr;
-                                        nint toStringPtr;
                                         /// <summary>
                                         /// As in Location, the nested serializer and companion
                                         /// tables follow by value after the last function pointer.
@@ -287,32 +281,14 @@ namespace CodeGen
 
                                     internal partial struct CustomAttributeVTable
                                     {
-                                        /// <summary>Underlying function pointer</summary>
-                                        public Func_Copy Copy => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Copy>(copyPtr);
 
-                                        /// <summary>Underlying function pointer</summary>
-                                        public Func_CustomAttribute CustomAttribute => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_CustomAttribute>(customAttributePtr);
 
-                                        /// <summary>Underlying function pointer</summary>
-                                        public Func_CustomAttribute_ CustomAttribute_ => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_CustomAttribute_>(customAttribute_Ptr);
 
-                                        /// <summary>Underlying function pointer</summary>
-                                        public Func_Equals KotlinEquals => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Equals>(equalsPtr);
 
-                                        /// <summary>Underlying function pointer</summary>
-                                        public Func_Get_Id Get_Id => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get_Id>(get_IdPtr);
 
-                                        /// <summary>Underlying function pointer</summary>
-                                        public Func_Get_Values Get_Values => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get_Values>(get_ValuesPtr);
 
-                                        /// <summary>Underlying function pointer</summary>
-                                        public Func_HashCode KotlinHashCode => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_HashCode>(hashCodePtr);
 
-                                        /// <summary>Underlying function pointer</summary>
-                                        public Func_ToString KotlinToString => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_ToString>(toStringPtr);
 
-                                        /// <summary>Underlying function pointer</summary>
-                                        public Func_Type Type => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
 
                                         internal unsafe partial struct SerializerVTable
                                         {

@@ -4,17 +4,11 @@ using System.Runtime.CompilerServices;
 
 namespace CodeGen {
 internal partial struct GalbeVanExportedSymbols__Internal {
-	[StructLayout(LayoutKind.Sequential)]
 	internal unsafe partial struct KotlinNamespace {
-		[StructLayout(LayoutKind.Sequential)]
 		internal unsafe partial struct RootNamespace {
-			[StructLayout(LayoutKind.Sequential)]
 			internal unsafe partial struct ComNamespace {
-				[StructLayout(LayoutKind.Sequential)]
 				internal unsafe partial struct DordetorNamespace {
-					[StructLayout(LayoutKind.Sequential)]
 					internal unsafe partial struct GalbevanNamespace {
-						[StructLayout(LayoutKind.Sequential)]
 						internal unsafe partial struct ModelsNamespace {
 							[StructLayout(LayoutKind.Sequential)]
 							internal unsafe partial struct RfiNamespace {

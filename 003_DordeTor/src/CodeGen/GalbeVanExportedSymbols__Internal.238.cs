@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace CodeGen
 {
-    [StructLayout(LayoutKind.Sequential)]
     internal partial struct GalbeVanExportedSymbols__Internal
     {
         internal unsafe partial struct KotlinNamespace

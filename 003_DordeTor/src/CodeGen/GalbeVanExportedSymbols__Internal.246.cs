@@ -442,8 +442,6 @@ namespace CodeGen
                                                 }
                                             }
 
-                                            [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate System.IntPtr Func_Type();
 
                                             /// <summary>
                                             /// Each priority value struct wraps one getter slot and

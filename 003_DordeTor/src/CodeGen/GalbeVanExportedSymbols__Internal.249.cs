@@ -3,15 +3,15 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 namespace CodeGen {
-  internal struct GalbeVanExportedSymbols__Internal {
-    internal struct KotlinNamespace {
-      internal struct RootNamespace {
-        internal struct ComNamespace {
-          internal struct DordetorNamespace {
-            internal struct GalbevanNamespace {
-              internal struct ModelsNamespace {
-                internal struct RfiNamespace {
-                  internal struct RfiEnumsNamespace {
+  internal partial struct GalbeVanExportedSymbols__Internal {
+    internal partial struct KotlinNamespace {
+      internal partial struct RootNamespace {
+        internal partial struct ComNamespace {
+          internal partial struct DordetorNamespace {
+            internal partial struct GalbevanNamespace {
+              internal partial struct ModelsNamespace {
+                internal partial struct RfiNamespace {
+                  internal partial struct RfiEnumsNamespace {
                     internal struct RfiUserRoleVTable {
                       /// <summary>
                       /// Structs default to sequential layout, and all fields are IntPtr, so this

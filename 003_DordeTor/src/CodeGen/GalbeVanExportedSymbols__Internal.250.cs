@@ -1,7 +1,5 @@
 namespace CodeGen {
     using System.Runtime.InteropServices;
-    using Internal;
-    using Kotlin;
     
     
     internal unsafe partial struct GalbeVanExportedSymbols__Internal {

@@ -37,23 +37,23 @@ namespace CodeGen {
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate System.IntPtr Func_Get_Name(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.IntPtr Func_Get_Name(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate System.IntPtr Func_Get_PhoneExtension(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.IntPtr Func_Get_PhoneExtension(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate System.IntPtr Func_Get_PhoneNumber(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.IntPtr Func_Get_PhoneNumber(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate System.IntPtr Func_Get_PhoneType(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.IntPtr Func_Get_PhoneType(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate System.IntPtr Func_Get_PostalCode(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.IntPtr Func_Get_PostalCode(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         /// <summary>
                                         /// The boolean is marshalled as a single byte. Without U1
@@ -63,11 +63,11 @@ namespace CodeGen {
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal unsafe delegate System.Boolean Func_Get_ProjectAdmin(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.Boolean Func_Get_ProjectAdmin(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate System.IntPtr Func_Get_RelativeImagePath(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.IntPtr Func_Get_RelativeImagePath(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         /// <summary>
                                         /// Returns a native list handle, not a managed collection.
@@ -75,11 +75,11 @@ namespace CodeGen {
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.RuntimeNamespace.KotlinCollectionsList__Internal Func_Get_Roles(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.RuntimeNamespace.KotlinCollectionsList__Internal Func_Get_Roles(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate System.IntPtr Func_Get_StateOrProvince(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.IntPtr Func_Get_StateOrProvince(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         /// <summary>
                                         /// The status comes back as a native handle type, not as a
@@ -87,19 +87,19 @@ namespace CodeGen {
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserStatus__Internal Func_Get_Status(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate CodeGen.ModelsUserUserStatus__Internal Func_Get_Status(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.UserUid__Internal Func_Get_Uid(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate CodeGen.UserUid__Internal Func_Get_Uid(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate System.IntPtr Func_Get_UserEmail(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.IntPtr Func_Get_UserEmail(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate System.IntPtr Func_Get_UserName(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.IntPtr Func_Get_UserName(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         /// <summary>
                                         /// This has the same signature as Get_Status but is a
@@ -108,7 +108,7 @@ namespace CodeGen {
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserStatus__Internal Func_Get_UserStatus(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate CodeGen.ModelsUserUserStatus__Internal Func_Get_UserStatus(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         /// <summary>
                                         /// The hash is computed on the native side, so it only
@@ -117,11 +117,11 @@ namespace CodeGen {
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate System.Int32 Func_HashCode(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.Int32 Func_HashCode(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate System.IntPtr Func_ToString(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate System.IntPtr Func_ToString(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         /// <summary>
                                         /// No receiver: this returns the type handle for the user
@@ -139,7 +139,7 @@ namespace CodeGen {
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserModel__Internal Func_UserModel(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.UserUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String email, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String name, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String firstName, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String lastName, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.RuntimeNamespace.OxygenUid__Internal autodeskId, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String analyticsId, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String relativeImagePath, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String addressLine1, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String addressLine2, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String city, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String stateOrProvince, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String postalCode, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String country, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String jobTitle, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String industry, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String aboutMe, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String imageUrl, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneNumber, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneType, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneExtension, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserStatus__Internal status, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.RuntimeNamespace.KotlinCollectionsList__Internal roles, [MarshalAs(UnmanagedType.U1)] System.Boolean accountAdmin, [MarshalAs(UnmanagedType.U1)] System.Boolean projectAdmin, [MarshalAs(UnmanagedType.U1)] System.Boolean executive, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.CompanyNamespace.ModelsCompanyCompanyModel__Internal company);
+                                        internal unsafe delegate CodeGen.ModelsUserUserModel__Internal Func_UserModel(CodeGen.UserUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String email, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String name, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String firstName, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String lastName, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.RuntimeNamespace.OxygenUid__Internal autodeskId, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String analyticsId, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String relativeImagePath, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String addressLine1, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String addressLine2, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String city, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String stateOrProvince, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String postalCode, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String country, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String jobTitle, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String industry, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String aboutMe, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String imageUrl, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneNumber, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneType, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneExtension, CodeGen.ModelsUserUserStatus__Internal status, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.RuntimeNamespace.KotlinCollectionsList__Internal roles, [MarshalAs(UnmanagedType.U1)] System.Boolean accountAdmin, [MarshalAs(UnmanagedType.U1)] System.Boolean projectAdmin, [MarshalAs(UnmanagedType.U1)] System.Boolean executive, CodeGen.ModelsCompanyCompanyModel__Internal company);
                                     }
                                     
                                     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
@@ -216,7 +216,7 @@ namespace CodeGen {
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingType__Internal Func_Get();
+                                            internal unsafe delegate CodeGen.ModelsUserUserOfferingType__Internal Func_Get();
                                         }
                                         
                                         /// <summary>
@@ -237,7 +237,7 @@ namespace CodeGen {
                                             }
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingType__Internal Func_Get();
+                                            internal unsafe delegate CodeGen.ModelsUserUserOfferingType__Internal Func_Get();
                                         }
                                         
                                         /// <summary>
@@ -258,7 +258,7 @@ namespace CodeGen {
                                             }
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingType__Internal Func_Get();
+                                            internal unsafe delegate CodeGen.ModelsUserUserOfferingType__Internal Func_Get();
                                         }
                                         
                                         /// <summary>
@@ -279,7 +279,7 @@ namespace CodeGen {
                                             }
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingType__Internal Func_Get();
+                                            internal unsafe delegate CodeGen.ModelsUserUserOfferingType__Internal Func_Get();
                                         }
                                         
                                         /// <summary>
@@ -300,7 +300,7 @@ namespace CodeGen {
                                             }
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingType__Internal Func_Get();
+                                            internal unsafe delegate CodeGen.ModelsUserUserOfferingType__Internal Func_Get();
                                         }
                                         
                                         /// <summary>
@@ -321,7 +321,7 @@ namespace CodeGen {
                                             }
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingType__Internal Func_Get();
+                                            internal unsafe delegate CodeGen.ModelsUserUserOfferingType__Internal Func_Get();
                                         }
                                         
                                         /// <summary>
@@ -434,7 +434,7 @@ namespace CodeGen {
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingType__Internal Func_Deserialize(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingTypeSerializer__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.KotlinxNamespace.SerializationNamespace.EncodingNamespace.KotlinxSerializationEncodingDecoder__Internal decoder);
+                                            internal unsafe delegate CodeGen.ModelsUserUserOfferingType__Internal Func_Deserialize(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingTypeSerializer__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.KotlinxNamespace.SerializationNamespace.EncodingNamespace.KotlinxSerializationEncodingDecoder__Internal decoder);
                                             
                                             /// <summary>
                                             /// Exposes the serial descriptor that the native
@@ -460,7 +460,7 @@ namespace CodeGen {
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate void Func_Serialize(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingTypeSerializer__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.KotlinxNamespace.SerializationNamespace.EncodingNamespace.KotlinxSerializationEncodingEncoder__Internal encoder, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingType__Internal value);
+                                            internal unsafe delegate void Func_Serialize(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingTypeSerializer__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.KotlinxNamespace.SerializationNamespace.EncodingNamespace.KotlinxSerializationEncodingEncoder__Internal encoder, CodeGen.ModelsUserUserOfferingType__Internal value);
                                             
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]

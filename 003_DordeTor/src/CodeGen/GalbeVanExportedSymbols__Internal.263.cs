@@ -1,8 +1,6 @@
 namespace CodeGen
 {
-    using static CodeGen.GalbeVanExportedSymbols;
 
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     internal partial struct GalbeVanExportedSymbols__Internal
     {

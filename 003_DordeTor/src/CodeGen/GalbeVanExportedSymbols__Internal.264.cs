@@ -19,14 +19,6 @@ namespace CodeGen
                             {
                                 internal unsafe partial struct HTTPResponseDataVTable
                                 {
-                                    /// <summary>
-                                    /// Cdecl must match the calling convention of the native
-                                    /// export; a mismatch corrupts the stack on platforms where
-                                    /// Cdecl and StdCall differ. The returned IntPtr is a raw
-                                    /// native handle whose lifetime this delegate does not manage.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal unsafe delegate System.IntPtr Func_Type();
                                 }
                             }
                         }

@@ -46,7 +46,7 @@ namespace CodeGen
                     /// rejects generic delegates with ArgumentException.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct FoundNamespace
@@ -78,7 +78,7 @@ namespace CodeGen
                     /// stay in step with what the native side returns.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct SeeOtherNamespace
@@ -104,7 +104,7 @@ namespace CodeGen
                     /// signature and Cdecl must match the native export.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct NotModifiedNamespace
@@ -130,7 +130,7 @@ namespace CodeGen
                     /// would make the native side read arguments it never receives.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct UseProxyNamespace
@@ -155,7 +155,7 @@ namespace CodeGen
                     /// accept it and for the call to clean up the stack correctly.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct TemporaryRedirectNamespace
@@ -181,7 +181,7 @@ namespace CodeGen
                     /// and field order the native function writes.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct PermanentRedirectNamespace
@@ -206,7 +206,7 @@ namespace CodeGen
                     /// stay interchangeable in shape.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct BadRequestNamespace
@@ -229,7 +229,7 @@ namespace CodeGen
                     /// Cdecl and no parameters, matching the other entries in this table.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct UnauthorizedNamespace
@@ -253,7 +253,7 @@ namespace CodeGen
                     /// Return type and calling convention must agree with the native export.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct PaymentRequiredNamespace
@@ -276,7 +276,7 @@ namespace CodeGen
                     /// Must stay a non-generic delegate for GetDelegateForFunctionPointer.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct ForbiddenNamespace
@@ -299,7 +299,7 @@ namespace CodeGen
                     /// No arguments, status struct returned by value, Cdecl.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct NotFoundNamespace
@@ -323,7 +323,7 @@ namespace CodeGen
                     /// return value.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct MethodNotAllowedNamespace
@@ -346,7 +346,7 @@ namespace CodeGen
                     /// Cdecl, parameterless, by-value return.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct NotAcceptableNamespace
@@ -369,7 +369,7 @@ namespace CodeGen
                     /// Must stay non-generic and Cdecl.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct ProxyAuthenticationRequiredNamespace
@@ -392,7 +392,7 @@ namespace CodeGen
                     /// Same shape as every other Func_Get.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct RequestTimeoutNamespace
@@ -415,7 +415,7 @@ namespace CodeGen
                     /// No parameters; the native side must not expect any.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct ConflictNamespace
@@ -438,7 +438,7 @@ namespace CodeGen
                     /// Cdecl with a by-value status return.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct GoneNamespace
@@ -461,7 +461,7 @@ namespace CodeGen
                     /// Non-generic, Cdecl, parameterless.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct LengthRequiredNamespace
@@ -484,7 +484,7 @@ namespace CodeGen
                     /// Return layout must match the native side.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct PreconditionFailedNamespace
@@ -507,7 +507,7 @@ namespace CodeGen
                     /// Same signature as the sibling entries.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct PayloadTooLargeNamespace
@@ -530,7 +530,7 @@ namespace CodeGen
                     /// Cdecl, no arguments.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct URITooLongNamespace
@@ -553,7 +553,7 @@ namespace CodeGen
                     /// Must stay non-generic.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct UnsupportedMediaTypeNamespace
@@ -576,7 +576,7 @@ namespace CodeGen
                     /// By-value status return, Cdecl.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct RangeNotSatisfiableNamespace
@@ -599,7 +599,7 @@ namespace CodeGen
                     /// Parameterless, matching the native export.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct ExpectationFailedNamespace
@@ -622,7 +622,7 @@ namespace CodeGen
                     /// Same shape as every other Func_Get.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct IAmATeapotNamespace
@@ -645,7 +645,7 @@ namespace CodeGen
                     /// Cdecl and non-generic.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct MisdirectedRequestNamespace
@@ -668,7 +668,7 @@ namespace CodeGen
                     /// No parameters; status struct returned by value.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct UnprocessableEntityNamespace
@@ -691,7 +691,7 @@ namespace CodeGen
                     /// Signature must match the native side.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct LockedNamespace
@@ -714,7 +714,7 @@ namespace CodeGen
                     /// Cdecl, parameterless.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct FailedDependencyNamespace
@@ -737,7 +737,7 @@ namespace CodeGen
                     /// Must stay non-generic.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct UpgradeRequiredNamespace
@@ -760,7 +760,7 @@ namespace CodeGen
                     /// By-value return, Cdecl.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct PreconditionRequiredNamespace
@@ -783,7 +783,7 @@ namespace CodeGen
                     /// Same signature as its siblings.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
 
                   internal partial struct TooManyRequestsNamespace
@@ -806,7 +806,7 @@ namespace CodeGen
                     /// Cdecl, no arguments, status struct by value.
                     /// </summary>
                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                    internal delegate CodeGen.GalbeVanExportedSymbols__Internal.NetworkHttpStatusCode__Internal Func_Get();
+                    internal delegate CodeGen.NetworkHttpStatusCode__Internal Func_Get();
                   }
                 }
               }

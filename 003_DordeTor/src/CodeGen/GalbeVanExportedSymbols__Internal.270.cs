@@ -23,14 +23,14 @@ namespace CodeGen
                                     /// stack rather than failing cleanly.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate void Func_Close(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketClient__Internal thiz);
+                                    internal delegate void Func_Close(global::CodeGen.NetworkWebSocketClient__Internal thiz);
 
                                     /// <summary>
                                     /// Connect takes only the client handle and returns nothing, so
                                     /// any outcome has to be observed through other members.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate void Func_Connect(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketClient__Internal thiz);
+                                    internal delegate void Func_Connect(global::CodeGen.NetworkWebSocketClient__Internal thiz);
 
                                     /// <summary>
                                     /// Destroy ends the native side of this client handle; calling
@@ -38,7 +38,7 @@ namespace CodeGen
                                     /// what this table guards against.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate void Func_Destroy(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketClient__Internal thiz);
+                                    internal delegate void Func_Destroy(global::CodeGen.NetworkWebSocketClient__Internal thiz);
 
                                     /// <summary>
                                     /// Binary send passes the payload as a Kotlin byte array
@@ -46,7 +46,7 @@ namespace CodeGen
                                     /// that handle first.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate void Func_Send(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketClient__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinByteArray__Internal bytes);
+                                    internal delegate void Func_Send(global::CodeGen.NetworkWebSocketClient__Internal thiz, global::CodeGen.KotlinByteArray__Internal bytes);
 
                                     /// <summary>
                                     /// The trailing underscore keeps this text overload apart from
@@ -55,7 +55,7 @@ namespace CodeGen
                                     /// the call.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate void Func_Send_(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkWebSocketClient__Internal thiz, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text);
+                                    internal delegate void Func_Send_(global::CodeGen.NetworkWebSocketClient__Internal thiz, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string text);
 
                                     /// <summary>
                                     /// Type takes no receiver and returns a raw pointer that

@@ -327,7 +327,6 @@ namespace CodeGen
                                             private System.IntPtr get_DescriptorPtr;
                                             private System.IntPtr childSerializersPtr;
                                             private System.IntPtr deserializePtr;
-                                            private System.IntPtr serializePtr;
                                             public Func_Type Type => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
                                             public Func_Instance Instance => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Instance>(instancePtr);
                                             public Func_Get_Descriptor Get_Descriptor => System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Get_Descriptor>(get_DescriptorPtr);

@@ -1,22 +1,14 @@
 using System;
-using CoreInterop.Interop;
 using System.Reactive;
 using System.Reactive.Subjects;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Collections.Immutable;
-using SexyHttp;
 
 namespace CodeGen
 {
 using global::System.Runtime.InteropServices;
 using global::System;
-using com.dordetor.foundationLibKotlin;
-using com.dordetor.foundation.reports;
-using com.dordetor.foundation.kotlinHelper;
-using com.dordetor.foundation.network;
-using com.dordetor.foundation.projectContext;
-using kotlin;
 
 internal partial struct GalbeVanExportedSymbols__Internal
 {

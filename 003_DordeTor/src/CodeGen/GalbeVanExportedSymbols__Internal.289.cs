@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using global::System.Collections.Generic;
-using global::Kotlin;
 
 namespace CodeGen
 {

@@ -10,37 +10,31 @@ namespace CodeGen
     /// <summary>
     /// <para>Describes the memory layout of exported Kotlin symbols.</para>
     /// </summary>
-    [StructLayout(LayoutKind.Sequential)]
     internal partial struct GalbeVanExportedSymbols__Internal
     {
         /// <summary>
         /// <para>Memory layout of exported Kotlin symbols</para>
         /// </summary>
-        [StructLayout(LayoutKind.Sequential)]
         internal partial struct KotlinNamespace
         {
             /// <summary>
             /// <para>Memory layout of exported symbols</para>
             /// </summary>
-            [StructLayout(LayoutKind.Sequential)]
             internal partial struct RootNamespace
             {
                 /// <summary>
                 /// <para>Memory layout of exported symbols</para>
                 /// </summary>
-                [StructLayout(LayoutKind.Sequential)]
                 internal partial struct ComNamespace
                 {
                     /// <summary>
                     /// <para>Memory layout of exported symbols</para>
                     /// </summary>
-                    [StructLayout(LayoutKind.Sequential)]
                     internal partial struct DordetorNamespace
                     {
                         /// <summary>
                         /// <para>Memory layout of exported symbols</para>
                         /// </summary>
-                        [StructLayout(LayoutKind.Sequential)]
                         internal partial struct Av2foundationNamespace
                         {
                             /// <summary>

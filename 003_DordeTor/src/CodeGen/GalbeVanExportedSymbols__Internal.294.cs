@@ -4,22 +4,16 @@ using System.Security;
 
 namespace CodeGen
 {
-    [StructLayout(LayoutKind.Sequential)]
     internal unsafe partial struct GalbeVanExportedSymbols__Internal
     {
-        [StructLayout(LayoutKind.Sequential)]
         internal unsafe partial struct KotlinNamespace
         {
-            [StructLayout(LayoutKind.Sequential)]
             internal unsafe partial struct RootNamespace
             {
-                [StructLayout(LayoutKind.Sequential)]
                 internal unsafe partial struct ComNamespace
                 {
-                    [StructLayout(LayoutKind.Sequential)]
                     internal unsafe partial struct DordetorNamespace
                     {
-                        [StructLayout(LayoutKind.Sequential)]
                         internal unsafe partial struct GalbevanNamespace
                         {
                             [StructLayout(LayoutKind.Sequential)]

@@ -359,7 +359,6 @@ namespace CodeGen
                                     /// place so the slot positions remain correct.
                                     /// </summary>
                                     private nint typePtr;
-                                    private nint rootCauseForUidPtr;
                                     public Func_Type Type {
                                         get {
                                             return Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Kotlin;
 
 #pragma warning disable CS0108
 namespace CodeGen {

@@ -45,13 +45,6 @@ namespace CodeGen {
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal delegate IntPtr Func_Type();
 
-                                        /// <summary>
-                                        /// Only the toString slot is declared here. The other
-                                        /// fields of this table appear elsewhere in the partial
-                                        /// struct, and their combined order must still match the
-                                        /// native table.
-                                        /// </summary>
-                                        private IntPtr toStringPtr;
                                         public unsafe Func_ToString KotlinToString {
                                             get {
                                                 return Marshal.GetDelegateForFunctionPointer<Func_ToString>(toStringPtr);

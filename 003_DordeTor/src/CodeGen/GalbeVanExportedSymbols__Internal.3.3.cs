@@ -4,17 +4,17 @@ namespace CodeGen
 {
     internal unsafe partial struct GalbeVanExportedSymbols__Internal
     {
-        internal struct KotlinNamespace
+        internal partial struct KotlinNamespace
         {
-            internal struct RootNamespace
+            internal partial struct RootNamespace
             {
-                internal struct ComNamespace
+                internal partial struct ComNamespace
                 {
-                    internal struct DordetorNamespace
+                    internal partial struct DordetorNamespace
                     {
-                        internal struct Av2foundationNamespace
+                        internal partial struct Av2foundationNamespace
                         {
-                            internal struct MeasurementsNamespace
+                            internal partial struct MeasurementsNamespace
                             {
                                 [StructLayout(LayoutKind.Sequential)]
                                 internal partial struct RationalVTable
@@ -25,29 +25,12 @@ namespace CodeGen
                                     /// </summary>
                                     private nint typePtr;
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate nint Func_Type();
                                     private nint rationalPtr;
 
-                                    /// <summary>
-                                    /// Native constructor. Numerator and denominator are nint, so
-                                    /// their width follows the process: 32-bit or 64-bit. The
-                                    /// result is a raw object reference.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate nint Func_Rational(nint numerator, nint denominator);
                                     private nint get_DenPtr;
 
-                                    /// <summary>
-                                    /// Receiver is the handle by value. The denominator comes back
-                                    /// as nint, with the same width rule as the constructor.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate nint Func_Get_Den(Av2foundationMeasurementsRational__Internal thiz);
                                     private nint get_NumPtr;
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate nint Func_Get_Num(Av2foundationMeasurementsRational__Internal thiz);
                                     /// <summary>
                                     /// These two slots have no accessor but still hold their
                                     /// positions, so copyPtr and later entries line up with the
@@ -57,60 +40,22 @@ namespace CodeGen
                                     private nint component2;
                                     private nint copyPtr;
 
-                                    /// <summary>
-                                    /// Returns a new Rational built from the given parts. The
-                                    /// receiver itself is not changed.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationMeasurementsRational__Internal Func_Copy(Av2foundationMeasurementsRational__Internal thiz, nint numerator, nint denominator);
                                     private nint equalsPtr;
 
-                                    /// <summary>
-                                    /// Other is an untyped native reference, so any Kotlin object
-                                    /// may be compared, not only a Rational.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate nint Func_Equals(Av2foundationMeasurementsRational__Internal thiz, nint other);
                                     private nint hashCodePtr;
 
-                                    /// <summary>
-                                    /// Hash is a 32-bit int, while the other numeric results here
-                                    /// are nint.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate int Func_HashCode(Av2foundationMeasurementsRational__Internal thiz);
                                     private nint plusPtr;
 
-                                    /// <summary>
-                                    /// Both operands are Rational handles. For example, 1/2 plus
-                                    /// 1/3 yields a new Rational representing 5/6.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationMeasurementsRational__Internal Func_Plus(Av2foundationMeasurementsRational__Internal thiz, Av2foundationMeasurementsRational__Internal other);
                                     private nint reducePtr;
 
-                                    /// <summary>
-                                    /// Returns a separate Rational in lowest terms, such as 4/8 to
-                                    /// 1/2.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationMeasurementsRational__Internal Func_Reduce(Av2foundationMeasurementsRational__Internal thiz);
                                     private nint toFloatPtr;
 
-                                    /// <summary>
-                                    /// Single-precision result, so conversions like 1/3 give about
-                                    /// 0.33333334 and lose exactness that the fraction keeps.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate float Func_ToFloat(Av2foundationMeasurementsRational__Internal thiz);
                                     /// <summary>
                                     /// This slot still fixes the table size, so companion starts
                                     /// after it.
                                     /// </summary>
                                     private nint toStringPtr;
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate nint Func_ToString(Av2foundationMeasurementsRational__Internal thiz);
                                     public Func_Type Type => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
                                     public Func_Rational Rational => Marshal.GetDelegateForFunctionPointer<Func_Rational>(rationalPtr);
                                     public Func_Get_Den Get_Den => Marshal.GetDelegateForFunctionPointer<Func_Get_Den>(get_DenPtr);

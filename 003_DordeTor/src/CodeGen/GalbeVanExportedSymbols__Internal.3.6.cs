@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Kotlin.Collections;
-using Kotlin.Native;
 using DordeTor;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.PgnotationlabelNamespace;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.PgnotationlabelNamespace.AnyPinUidNamespace;
@@ -17,7 +15,6 @@ using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNames
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.AssetCategoryUidNamespace;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.AssetCustomAttributeCategoryUidNamespace;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.AssetCustomAttributeCategoryUidNamespace.AssetCustomAttributeCategoryUidCompanionNamespace;
-using static DordeTor.PGDroplet__Internal;
 #pragma warning disable CS0109
 namespace CodeGen {
     internal partial struct GalbeVanExportedSymbols__Internal {

@@ -45,7 +45,7 @@ namespace CodeGen
                                     /// the stack on platforms where the two conventions differ.
                                     /// </summary>
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityType__Internal Func_Get();
+                                    internal delegate Av2foundationBoundEntityType__Internal Func_Get();
                                 }
                                 
                                 internal unsafe partial struct PhotoNamespace
@@ -61,7 +61,7 @@ namespace CodeGen
                                     }
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityType__Internal Func_Get();
+                                    internal delegate Av2foundationBoundEntityType__Internal Func_Get();
                                 }
                                 
                                 internal unsafe partial struct CalibrationNamespace
@@ -77,7 +77,7 @@ namespace CodeGen
                                     }
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityType__Internal Func_Get();
+                                    internal delegate Av2foundationBoundEntityType__Internal Func_Get();
                                 }
                                 
                                 internal unsafe partial struct SerializerVTable
@@ -152,23 +152,23 @@ namespace CodeGen
                                     /// handling is up to the caller.
                                     /// </summary>
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.KotlinArray__Internal Func_ChildSerializers(GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityTypeSerializer__Internal thiz);
+                                    internal delegate KotlinArray__Internal Func_ChildSerializers(Av2foundationBoundEntityTypeSerializer__Internal thiz);
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityType__Internal Func_Deserialize(GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityTypeSerializer__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinxSerializationEncodingDecoder__Internal decoder);
+                                    internal delegate Av2foundationBoundEntityType__Internal Func_Deserialize(Av2foundationBoundEntityTypeSerializer__Internal thiz, KotlinxSerializationEncodingDecoder__Internal decoder);
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityTypeSerializer__Internal thiz);
+                                    internal delegate KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(Av2foundationBoundEntityTypeSerializer__Internal thiz);
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityTypeSerializer__Internal Func_Instance();
+                                    internal delegate Av2foundationBoundEntityTypeSerializer__Internal Func_Instance();
                                     
                                     /// <summary>
                                     /// Returns nothing. Any failure inside the native serializer is
                                     /// not reported through this signature.
                                     /// </summary>
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate void Func_Serialize(GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityTypeSerializer__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinxSerializationEncodingEncoder__Internal encoder, GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityType__Internal value);
+                                    internal delegate void Func_Serialize(Av2foundationBoundEntityTypeSerializer__Internal thiz, KotlinxSerializationEncodingEncoder__Internal encoder, Av2foundationBoundEntityType__Internal value);
                                     
                                     /// <summary>
                                     /// Returns a raw native type handle as IntPtr. It is not a
@@ -215,10 +215,10 @@ namespace CodeGen
                                     }
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityTypeCompanion__Internal Func_Instance();
+                                    internal delegate Av2foundationBoundEntityTypeCompanion__Internal Func_Instance();
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.KotlinxSerializationKSerializer__Internal Func_Serializer(GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityTypeCompanion__Internal thiz);
+                                    internal delegate KotlinxSerializationKSerializer__Internal Func_Serializer(Av2foundationBoundEntityTypeCompanion__Internal thiz);
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                     internal delegate global::System.IntPtr Func_Type();
@@ -229,7 +229,7 @@ namespace CodeGen
                                 /// managed string or object happens elsewhere.
                                 /// </summary>
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                internal delegate global::System.IntPtr Func_Get_Value(GalbeVanExportedSymbols__Internal.Av2foundationBoundEntityType__Internal thiz);
+                                internal delegate global::System.IntPtr Func_Get_Value(Av2foundationBoundEntityType__Internal thiz);
                                 
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                 internal delegate global::System.IntPtr Func_Type();
@@ -265,7 +265,7 @@ namespace CodeGen
                                 /// Returns the element's fill color as a native color handle.
                                 /// </summary>
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.Av2foundationHelpersColor__Internal Func_Get_Fill(GalbeVanExportedSymbols__Internal.Av2foundationFillElement__Internal thiz);
+                                internal delegate Av2foundationHelpersColor__Internal Func_Get_Fill(Av2foundationFillElement__Internal thiz);
                                 
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                 internal delegate global::System.IntPtr Func_Type();
@@ -324,7 +324,7 @@ namespace CodeGen
                                     }
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationHorizontalAlignment__Internal Func_Get();
+                                    internal delegate Av2foundationHorizontalAlignment__Internal Func_Get();
                                 }
                                 
                                 internal unsafe partial struct CenterNamespace
@@ -340,7 +340,7 @@ namespace CodeGen
                                     }
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationHorizontalAlignment__Internal Func_Get();
+                                    internal delegate Av2foundationHorizontalAlignment__Internal Func_Get();
                                 }
                                 
                                 internal unsafe partial struct RightNamespace
@@ -356,7 +356,7 @@ namespace CodeGen
                                     }
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationHorizontalAlignment__Internal Func_Get();
+                                    internal delegate Av2foundationHorizontalAlignment__Internal Func_Get();
                                 }
                                 
                                 internal unsafe partial struct CompanionVTable
@@ -402,17 +402,17 @@ namespace CodeGen
                                     /// native side.
                                     /// </summary>
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationHorizontalAlignment__Internal Func_FromName(GalbeVanExportedSymbols__Internal.Av2foundationHorizontalAlignmentCompanion__Internal thiz, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string name);
+                                    internal delegate Av2foundationHorizontalAlignment__Internal Func_FromName(Av2foundationHorizontalAlignmentCompanion__Internal thiz, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string name);
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate GalbeVanExportedSymbols__Internal.Av2foundationHorizontalAlignmentCompanion__Internal Func_Instance();
+                                    internal delegate Av2foundationHorizontalAlignmentCompanion__Internal Func_Instance();
                                     
                                     [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                     internal delegate global::System.IntPtr Func_Type();
                                 }
                                 
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                internal delegate global::System.IntPtr Func_Get_Value(GalbeVanExportedSymbols__Internal.Av2foundationHorizontalAlignment__Internal thiz);
+                                internal delegate global::System.IntPtr Func_Get_Value(Av2foundationHorizontalAlignment__Internal thiz);
                                 
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                 internal delegate global::System.IntPtr Func_Type();
@@ -492,7 +492,7 @@ namespace CodeGen
                                 /// </summary>
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                 [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-                                internal delegate bool Func_CheckHit(GalbeVanExportedSymbols__Internal.Av2foundationIxnorenElement__Internal thiz, GalbeVanExportedSymbols__Internal.Av2foundationGeometryVector__Internal pointInAnnotationCoords, GalbeVanExportedSymbols__Internal.Av2foundationMeasurementsSurfaceContext__Internal surfaceContext, float tolerance);
+                                internal delegate bool Func_CheckHit(Av2foundationIxnorenElement__Internal thiz, Av2foundationGeometryVector__Internal pointInAnnotationCoords, Av2foundationMeasurementsSurfaceContext__Internal surfaceContext, float tolerance);
                                 
                                 /// <summary>
                                 /// The return is a one-byte boolean, for the same reason as
@@ -500,17 +500,17 @@ namespace CodeGen
                                 /// </summary>
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                 [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-                                internal delegate bool Func_CheckIntersects(GalbeVanExportedSymbols__Internal.Av2foundationIxnorenElement__Internal thiz, GalbeVanExportedSymbols__Internal.Av2foundationGeometryRectangularArea__Internal rectInAnnotationCoords, GalbeVanExportedSymbols__Internal.Av2foundationMeasurementsSurfaceContext__Internal surfaceContext);
+                                internal delegate bool Func_CheckIntersects(Av2foundationIxnorenElement__Internal thiz, Av2foundationGeometryRectangularArea__Internal rectInAnnotationCoords, Av2foundationMeasurementsSurfaceContext__Internal surfaceContext);
                                 
                                 /// <summary>
                                 /// The bounding box is returned as a native rectangular-area
                                 /// handle, in the element's own coordinate space.
                                 /// </summary>
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.Av2foundationGeometryRectangularArea__Internal Func_GetBoundingBox(GalbeVanExportedSymbols__Internal.Av2foundationIxnorenElement__Internal thiz);
+                                internal delegate Av2foundationGeometryRectangularArea__Internal Func_GetBoundingBox(Av2foundationIxnorenElement__Internal thiz);
                                 
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.Av2foundationStrokeParams__Internal Func_Get_StrokeParams(GalbeVanExportedSymbols__Internal.Av2foundationIxnorenElement__Internal thiz);
+                                internal delegate Av2foundationStrokeParams__Internal Func_Get_StrokeParams(Av2foundationIxnorenElement__Internal thiz);
                                 
                                 /// <summary>
                                 /// decimals is passed as a 32-bit int. The result is a separate
@@ -518,7 +518,7 @@ namespace CodeGen
                                 /// returned value rather than expect thiz to change.
                                 /// </summary>
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                internal delegate GalbeVanExportedSymbols__Internal.Av2foundationIxnorenElement__Internal Func_Round(GalbeVanExportedSymbols__Internal.Av2foundationIxnorenElement__Internal thiz, int decimals);
+                                internal delegate Av2foundationIxnorenElement__Internal Func_Round(Av2foundationIxnorenElement__Internal thiz, int decimals);
                                 
                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                 internal delegate global::System.IntPtr Func_Type();

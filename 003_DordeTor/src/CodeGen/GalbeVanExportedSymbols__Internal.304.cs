@@ -26,7 +26,7 @@ namespace CodeGen
                                         /// on x86.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsRecentSheetModel__Internal Func_Copy(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsRecentSheetModel__Internal thiz, CodeGen.DatetimeAbsoluteDateTime__Internal lastViewedDate, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetModel__Internal sheetModel);
+                                        internal delegate SheetsModelsRecentSheetModel__Internal Func_Copy(SheetsModelsRecentSheetModel__Internal thiz, CodeGen.DatetimeAbsoluteDateTime__Internal lastViewedDate, SheetsModelsSheetModel__Internal sheetModel);
                                         /// <summary>
                                         /// Equality runs on the native side. `other` is a generic
                                         /// native object, so any record type can be passed and is
@@ -35,25 +35,25 @@ namespace CodeGen
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Equals(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsRecentSheetModel__Internal thiz, KotlinAny__Internal other);
+                                        internal delegate bool Func_Equals(SheetsModelsRecentSheetModel__Internal thiz, KotlinAny__Internal other);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate CodeGen.DatetimeAbsoluteDateTime__Internal Func_Get_LastViewedDate(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsRecentSheetModel__Internal thiz);
+                                        internal delegate CodeGen.DatetimeAbsoluteDateTime__Internal Func_Get_LastViewedDate(SheetsModelsRecentSheetModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetModel__Internal Func_Get_SheetModel(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsRecentSheetModel__Internal thiz);
+                                        internal delegate SheetsModelsSheetModel__Internal Func_Get_SheetModel(SheetsModelsRecentSheetModel__Internal thiz);
                                         /// <summary>
                                         /// The hash is computed natively and is consistent with
                                         /// KotlinEquals, not with the .NET GetHashCode of the
                                         /// handle struct.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate int Func_HashCode(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsRecentSheetModel__Internal thiz);
+                                        internal delegate int Func_HashCode(SheetsModelsRecentSheetModel__Internal thiz);
                                         /// <summary>
                                         /// This is the native constructor; it takes the date and
                                         /// the sheet in the same order as Copy's non-receiver
                                         /// parameters.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsRecentSheetModel__Internal Func_RecentSheetModel(CodeGen.DatetimeAbsoluteDateTime__Internal lastViewedDate, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetModel__Internal sheetModel);
+                                        internal delegate SheetsModelsRecentSheetModel__Internal Func_RecentSheetModel(CodeGen.DatetimeAbsoluteDateTime__Internal lastViewedDate, SheetsModelsSheetModel__Internal sheetModel);
                                         /// <summary>
                                         /// The native side returns a string as a raw pointer, not a
                                         /// managed string. The caller must convert it and handle
@@ -61,7 +61,7 @@ namespace CodeGen
                                         /// the marshaller free memory it does not own.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate System.IntPtr Func_ToString(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsRecentSheetModel__Internal thiz);
+                                        internal delegate System.IntPtr Func_ToString(SheetsModelsRecentSheetModel__Internal thiz);
                                         /// <summary>
                                         /// Takes no receiver: it returns a pointer describing the
                                         /// native type itself, not an instance.
@@ -82,7 +82,7 @@ namespace CodeGen
                                         /// constructor.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetFavoriteModel__Internal Func_Copy(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetFavoriteModel__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetHistoryUid__Internal sheetHistoryUid, CodeGen.DatetimeAbsoluteDateTime__Internal createdAt, CodeGen.DatetimeAbsoluteDateTime__Internal updatedAt);
+                                        internal delegate SheetsModelsSheetFavoriteModel__Internal Func_Copy(SheetsModelsSheetFavoriteModel__Internal thiz, SheetHistoryUid__Internal sheetHistoryUid, CodeGen.DatetimeAbsoluteDateTime__Internal createdAt, CodeGen.DatetimeAbsoluteDateTime__Internal updatedAt);
                                         /// <summary>
                                         /// The result is one byte, matching the native boolean;
                                         /// this is the same U1 marshalling as the other Equals
@@ -90,15 +90,15 @@ namespace CodeGen
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Equals(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetFavoriteModel__Internal thiz, KotlinAny__Internal other);
+                                        internal delegate bool Func_Equals(SheetsModelsSheetFavoriteModel__Internal thiz, KotlinAny__Internal other);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate CodeGen.DatetimeAbsoluteDateTime__Internal Func_Get_CreatedAt(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetFavoriteModel__Internal thiz);
+                                        internal delegate CodeGen.DatetimeAbsoluteDateTime__Internal Func_Get_CreatedAt(SheetsModelsSheetFavoriteModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetHistoryUid__Internal Func_Get_SheetHistoryUid(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetFavoriteModel__Internal thiz);
+                                        internal delegate SheetHistoryUid__Internal Func_Get_SheetHistoryUid(SheetsModelsSheetFavoriteModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate CodeGen.DatetimeAbsoluteDateTime__Internal Func_Get_UpdatedAt(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetFavoriteModel__Internal thiz);
+                                        internal delegate CodeGen.DatetimeAbsoluteDateTime__Internal Func_Get_UpdatedAt(SheetsModelsSheetFavoriteModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate int Func_HashCode(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetFavoriteModel__Internal thiz);
+                                        internal delegate int Func_HashCode(SheetsModelsSheetFavoriteModel__Internal thiz);
                                         /// <summary>
                                         /// The argument order (uid, createdAt, updatedAt) must
                                         /// match the native export; both dates have the same type,
@@ -106,9 +106,9 @@ namespace CodeGen
                                         /// values.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetFavoriteModel__Internal Func_SheetFavoriteModel(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetHistoryUid__Internal sheetHistoryUid, CodeGen.DatetimeAbsoluteDateTime__Internal createdAt, CodeGen.DatetimeAbsoluteDateTime__Internal updatedAt);
+                                        internal delegate SheetsModelsSheetFavoriteModel__Internal Func_SheetFavoriteModel(SheetHistoryUid__Internal sheetHistoryUid, CodeGen.DatetimeAbsoluteDateTime__Internal createdAt, CodeGen.DatetimeAbsoluteDateTime__Internal updatedAt);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate System.IntPtr Func_ToString(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetFavoriteModel__Internal thiz);
+                                        internal delegate System.IntPtr Func_ToString(SheetsModelsSheetFavoriteModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal delegate System.IntPtr Func_Type();
 
@@ -187,25 +187,25 @@ namespace CodeGen
                                         /// passed as a null pointer.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryItemModel__Internal Func_Copy(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryItemModel__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetUid__Internal sheetUid, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.VersionSetUid__Internal versionUid, [MarshalAs(UnmanagedType.LPUTF8Str)] string versionName, CodeGen.DatetimeAbsoluteDateTime__Internal versionIssuanceDate);
+                                        internal delegate SheetsModelsSheetHistoryItemModel__Internal Func_Copy(SheetsModelsSheetHistoryItemModel__Internal thiz, SheetUid__Internal sheetUid, VersionSetUid__Internal versionUid, [MarshalAs(UnmanagedType.LPUTF8Str)] string versionName, CodeGen.DatetimeAbsoluteDateTime__Internal versionIssuanceDate);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Equals(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryItemModel__Internal thiz, KotlinAny__Internal other);
+                                        internal delegate bool Func_Equals(SheetsModelsSheetHistoryItemModel__Internal thiz, KotlinAny__Internal other);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetUid__Internal Func_Get_SheetUid(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryItemModel__Internal thiz);
+                                        internal delegate SheetUid__Internal Func_Get_SheetUid(SheetsModelsSheetHistoryItemModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate CodeGen.DatetimeAbsoluteDateTime__Internal Func_Get_VersionIssuanceDate(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryItemModel__Internal thiz);
+                                        internal delegate CodeGen.DatetimeAbsoluteDateTime__Internal Func_Get_VersionIssuanceDate(SheetsModelsSheetHistoryItemModel__Internal thiz);
                                         /// <summary>
                                         /// The version name comes back as a raw pointer for the
                                         /// same reason as ToString. Only the inbound string
                                         /// parameters are declared as LPUTF8Str.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate System.IntPtr Func_Get_VersionName(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryItemModel__Internal thiz);
+                                        internal delegate System.IntPtr Func_Get_VersionName(SheetsModelsSheetHistoryItemModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.VersionSetUid__Internal Func_Get_VersionUid(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryItemModel__Internal thiz);
+                                        internal delegate VersionSetUid__Internal Func_Get_VersionUid(SheetsModelsSheetHistoryItemModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate int Func_HashCode(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryItemModel__Internal thiz);
+                                        internal delegate int Func_HashCode(SheetsModelsSheetHistoryItemModel__Internal thiz);
                                         /// <summary>
                                         /// Same argument order and marshalling as Copy without the
                                         /// leading thiz. Changing the order of uid, name or date
@@ -213,9 +213,9 @@ namespace CodeGen
                                         /// signature.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryItemModel__Internal Func_SheetHistoryItemModel(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetUid__Internal sheetUid, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.VersionSetUid__Internal versionUid, [MarshalAs(UnmanagedType.LPUTF8Str)] string versionName, CodeGen.DatetimeAbsoluteDateTime__Internal versionIssuanceDate);
+                                        internal delegate SheetsModelsSheetHistoryItemModel__Internal Func_SheetHistoryItemModel(SheetUid__Internal sheetUid, VersionSetUid__Internal versionUid, [MarshalAs(UnmanagedType.LPUTF8Str)] string versionName, CodeGen.DatetimeAbsoluteDateTime__Internal versionIssuanceDate);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate System.IntPtr Func_ToString(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryItemModel__Internal thiz);
+                                        internal delegate System.IntPtr Func_ToString(SheetsModelsSheetHistoryItemModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal delegate System.IntPtr Func_Type();
 
@@ -271,14 +271,14 @@ namespace CodeGen
                                         /// would pass a four-byte Win32 BOOL.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryModel__Internal Func_Copy(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryModel__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetHistoryUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string name, [MarshalAs(UnmanagedType.U1)] bool isFavorite);
+                                        internal delegate SheetsModelsSheetHistoryModel__Internal Func_Copy(SheetsModelsSheetHistoryModel__Internal thiz, SheetHistoryUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string name, [MarshalAs(UnmanagedType.U1)] bool isFavorite);
                                         /// <summary>
                                         /// Equality is decided natively; two distinct handles can
                                         /// compare equal when their property values match.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Equals(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryModel__Internal thiz, KotlinAny__Internal other);
+                                        internal delegate bool Func_Equals(SheetsModelsSheetHistoryModel__Internal thiz, KotlinAny__Internal other);
                                         /// <summary>
                                         /// The one-byte return marshalling matters: reading a
                                         /// four-byte BOOL would pick up stray high bytes and could
@@ -286,18 +286,18 @@ namespace CodeGen
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Get_IsFavorite(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryModel__Internal thiz);
+                                        internal delegate bool Func_Get_IsFavorite(SheetsModelsSheetHistoryModel__Internal thiz);
                                         /// <summary>
                                         /// The name is returned as an IntPtr, so the caller decides
                                         /// how to read and release it. The setter-style parameters
                                         /// in Copy and the constructor pass name as UTF-8 instead.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate System.IntPtr Func_Get_Name(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryModel__Internal thiz);
+                                        internal delegate System.IntPtr Func_Get_Name(SheetsModelsSheetHistoryModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetHistoryUid__Internal Func_Get_Uid(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryModel__Internal thiz);
+                                        internal delegate SheetHistoryUid__Internal Func_Get_Uid(SheetsModelsSheetHistoryModel__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate int Func_HashCode(GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetHistoryModel__Internal thiz);
+                                        internal delegate int Func_HashCode(SheetsModelsSheetHistoryModel__Internal thiz);
 
                                         /// <summary>
                                         /// Same slot order as the other tables: type, constructor,

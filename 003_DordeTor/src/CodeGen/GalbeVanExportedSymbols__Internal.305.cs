@@ -516,23 +516,14 @@ namespace CodeGen
 
                                         private IntPtr sheetLogFilterPtr;
 
-                                        private IntPtr get_HasPersonalMarkupsPtr;
 
-                                        private IntPtr get_HasPublishedMarkupsPtr;
 
-                                        private IntPtr get_IsFavoritePtr;
 
-                                        private IntPtr get_IsRecentlyViewedPtr;
 
-                                        private IntPtr get_NameTitleFilterPtr;
 
-                                        private IntPtr get_NameTitleQueryPtr;
 
-                                        private IntPtr get_SheetTextQueryPtr;
 
-                                        private IntPtr get_TagNamesPtr;
 
-                                        private IntPtr get_VersionSetNamePtr;
 
                                         /// <summary>
                                         /// The seven component slots here follow the seven property
@@ -554,13 +545,9 @@ namespace CodeGen
 
                                         private IntPtr component7;
 
-                                        private IntPtr copyPtr;
 
-                                        private IntPtr equalsPtr;
 
-                                        private IntPtr hashCodePtr;
 
-                                        private IntPtr toStringPtr;
 
                                         /// <summary>
                                         /// Only Type and SheetLogFilter are exposed in this part.

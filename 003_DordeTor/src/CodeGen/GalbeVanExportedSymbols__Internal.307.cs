@@ -1,5 +1,4 @@
 namespace CodeGen {
-using DordeTor.Foundation.Sheets;
     using System;
     using System.Runtime.InteropServices;
     using System.Collections.Immutable;
@@ -8,7 +7,6 @@ using DordeTor.Foundation.Sheets;
     using System.Reactive.Linq;
     using System.Reactive.Subjects;
     using System.Reactive.Threading.Tasks;
-    using SexyHttp;
 
     internal partial struct GalbeVanExportedSymbols__Internal
     {

@@ -28,7 +28,7 @@ namespace CodeGen
                                         /// text short.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetTextModel__Internal Func_SheetTextModel(SheetTextUid__Internal uid, SheetUid__Internal sheetUid, [MarshalAs(UnmanagedType.LPUTF8Str)] string text, SheetsAdaptersBoundingBox__Internal frame);
+                                        internal delegate global::CodeGen.SheetsModelsSheetTextModel__Internal Func_SheetTextModel(SheetTextUid__Internal uid, SheetUid__Internal sheetUid, [MarshalAs(UnmanagedType.LPUTF8Str)] string text, SheetsAdaptersBoundingBox__Internal frame);
                                         /// <summary>
                                         /// Returns a raw pointer rather than a string, so the
                                         /// caller decides how to read it and whether it must be
@@ -36,7 +36,7 @@ namespace CodeGen
                                         /// runtime free memory it does not own.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate System.IntPtr Func_ToString(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetTextModel__Internal thiz);
+                                        internal delegate System.IntPtr Func_ToString(global::CodeGen.SheetsModelsSheetTextModel__Internal thiz);
                                         /// <summary>
                                         /// Takes no receiver, so it can be called before any
                                         /// instance exists. It returns an opaque native type handle
@@ -242,7 +242,7 @@ namespace CodeGen
                                         /// by name.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal Func_Copy(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz, [MarshalAs(UnmanagedType.U1)] bool isHideEverything, [MarshalAs(UnmanagedType.U1)] bool hasPersonalMarkups, [MarshalAs(UnmanagedType.U1)] bool hasPublishedMarkups, [MarshalAs(UnmanagedType.U1)] bool showCalibrations, global::CodeGen.KotlinCollectionsList__Internal markupTypeFilters, global::CodeGen.KotlinCollectionsList__Internal exemptedAnnotationUids, ModelsProgressTrackingProgressTrackingFilter__Internal progressTrackingFilter, ModelsIssuesIssuesAnnotationFilter__Internal issuesAnnotationFilter);
+                                        internal delegate global::CodeGen.SheetsModelsSheetViewFilter__Internal Func_Copy(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz, [MarshalAs(UnmanagedType.U1)] bool isHideEverything, [MarshalAs(UnmanagedType.U1)] bool hasPersonalMarkups, [MarshalAs(UnmanagedType.U1)] bool hasPublishedMarkups, [MarshalAs(UnmanagedType.U1)] bool showCalibrations, global::CodeGen.KotlinCollectionsList__Internal markupTypeFilters, global::CodeGen.KotlinCollectionsList__Internal exemptedAnnotationUids, ModelsProgressTrackingProgressTrackingFilter__Internal progressTrackingFilter, ModelsIssuesIssuesAnnotationFilter__Internal issuesAnnotationFilter);
                                         /// <summary>
                                         /// The second argument is typed as the generic KotlinAny
                                         /// handle, not this model, so any native object can be
@@ -252,14 +252,14 @@ namespace CodeGen
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Equals(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz, global::CodeGen.KotlinAny__Internal other);
+                                        internal delegate bool Func_Equals(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz, global::CodeGen.KotlinAny__Internal other);
                                         /// <summary>
                                         /// Returns a native list handle. Its element type is not
                                         /// carried by the handle, so the caller must know it holds
                                         /// annotation uids.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.KotlinCollectionsList__Internal Func_Get_ExemptedAnnotationUids(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate global::CodeGen.KotlinCollectionsList__Internal Func_Get_ExemptedAnnotationUids(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         /// <summary>
                                         /// Every bool getter returns U1, one byte. Dropping the
                                         /// attribute makes the runtime read a four-byte Win32 BOOL
@@ -267,64 +267,64 @@ namespace CodeGen
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Get_HasPersonalMarkups(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate bool Func_Get_HasPersonalMarkups(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Get_HasPublishedMarkups(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate bool Func_Get_HasPublishedMarkups(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Get_IsFilterSet(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate bool Func_Get_IsFilterSet(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Get_IsHideEverything(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate bool Func_Get_IsHideEverything(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Get_IsIssuesFilterEnabled(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate bool Func_Get_IsIssuesFilterEnabled(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Get_IsProgressTrackingModeActive(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate bool Func_Get_IsProgressTrackingModeActive(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         /// <summary>
                                         /// Returns a native filter handle by value; the handle
                                         /// refers to native data rather than holding a managed copy
                                         /// of it.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.ModelsIssuesIssuesAnnotationFilter__Internal Func_Get_IssuesAnnotationFilter(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate global::CodeGen.ModelsIssuesIssuesAnnotationFilter__Internal Func_Get_IssuesAnnotationFilter(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         /// <summary>
                                         /// Returns a native list handle whose element type is not
                                         /// encoded in the managed signature.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.KotlinCollectionsList__Internal Func_Get_MarkupTypeFilters(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate global::CodeGen.KotlinCollectionsList__Internal Func_Get_MarkupTypeFilters(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         /// <summary>
                                         /// Returns the progress tracking filter as a native handle
                                         /// by value.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.ModelsProgressTrackingProgressTrackingFilter__Internal Func_Get_ProgressTrackingFilter(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate global::CodeGen.ModelsProgressTrackingProgressTrackingFilter__Internal Func_Get_ProgressTrackingFilter(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Get_ShowCalibrations(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate bool Func_Get_ShowCalibrations(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         /// <summary>
                                         /// Returns a 32-bit hash; it may be negative, and it can
                                         /// differ between runs, so do not persist it.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate int Func_HashCode(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate int Func_HashCode(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         /// <summary>
                                         /// Takes the same eight values as Copy, in the same order
                                         /// but without a receiver. Both lists must change together
                                         /// when the native model gains or loses a field.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal Func_SheetViewFilter([MarshalAs(UnmanagedType.U1)] bool isHideEverything, [MarshalAs(UnmanagedType.U1)] bool hasPersonalMarkups, [MarshalAs(UnmanagedType.U1)] bool hasPublishedMarkups, [MarshalAs(UnmanagedType.U1)] bool showCalibrations, global::CodeGen.KotlinCollectionsList__Internal markupTypeFilters, global::CodeGen.KotlinCollectionsList__Internal exemptedAnnotationUids, ModelsProgressTrackingProgressTrackingFilter__Internal progressTrackingFilter, ModelsIssuesIssuesAnnotationFilter__Internal issuesAnnotationFilter);
+                                        internal delegate global::CodeGen.SheetsModelsSheetViewFilter__Internal Func_SheetViewFilter([MarshalAs(UnmanagedType.U1)] bool isHideEverything, [MarshalAs(UnmanagedType.U1)] bool hasPersonalMarkups, [MarshalAs(UnmanagedType.U1)] bool hasPublishedMarkups, [MarshalAs(UnmanagedType.U1)] bool showCalibrations, global::CodeGen.KotlinCollectionsList__Internal markupTypeFilters, global::CodeGen.KotlinCollectionsList__Internal exemptedAnnotationUids, ModelsProgressTrackingProgressTrackingFilter__Internal progressTrackingFilter, ModelsIssuesIssuesAnnotationFilter__Internal issuesAnnotationFilter);
                                         /// <summary>
                                         /// Returns a raw pointer; the caller converts it and
                                         /// handles its lifetime, so the runtime does not free
                                         /// native memory.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate System.IntPtr Func_ToString(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsSheetViewFilter__Internal thiz);
+                                        internal delegate System.IntPtr Func_ToString(global::CodeGen.SheetsModelsSheetViewFilter__Internal thiz);
                                         /// <summary>
                                         /// Takes no receiver; it returns the native type handle as
                                         /// a raw pointer.
@@ -471,7 +471,7 @@ namespace CodeGen
                                         /// parameters are passed by position.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsVersionSetAggregateModel__Internal Func_Copy(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsVersionSetAggregateModel__Internal thiz, VersionSetUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string name, DatetimeAbsoluteDateTime__Internal issuanceDate, int sheetCount);
+                                        internal delegate global::CodeGen.SheetsModelsVersionSetAggregateModel__Internal Func_Copy(global::CodeGen.SheetsModelsVersionSetAggregateModel__Internal thiz, VersionSetUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string name, DatetimeAbsoluteDateTime__Internal issuanceDate, int sheetCount);
                                         /// <summary>
                                         /// The other argument is the generic KotlinAny handle, so
                                         /// comparison is not limited to this model type. The
@@ -479,45 +479,45 @@ namespace CodeGen
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal delegate bool Func_Equals(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsVersionSetAggregateModel__Internal thiz, global::CodeGen.KotlinAny__Internal other);
+                                        internal delegate bool Func_Equals(global::CodeGen.SheetsModelsVersionSetAggregateModel__Internal thiz, global::CodeGen.KotlinAny__Internal other);
                                         /// <summary>
                                         /// The date is returned as a native value struct whose
                                         /// layout must match the core library's.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate DatetimeAbsoluteDateTime__Internal Func_Get_IssuanceDate(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsVersionSetAggregateModel__Internal thiz);
+                                        internal delegate DatetimeAbsoluteDateTime__Internal Func_Get_IssuanceDate(global::CodeGen.SheetsModelsVersionSetAggregateModel__Internal thiz);
                                         /// <summary>
                                         /// The name comes back as a raw pointer, not a marshalled
                                         /// string, so the runtime never takes ownership of or frees
                                         /// the native buffer. Convert it on the caller side.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_Get_Name(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsVersionSetAggregateModel__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_Get_Name(global::CodeGen.SheetsModelsVersionSetAggregateModel__Internal thiz);
                                         /// <summary>
                                         /// Plain 32-bit int; no range check is applied here, so a
                                         /// negative count would pass through unchanged.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate int Func_Get_SheetCount(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsVersionSetAggregateModel__Internal thiz);
+                                        internal delegate int Func_Get_SheetCount(global::CodeGen.SheetsModelsVersionSetAggregateModel__Internal thiz);
                                         /// <summary>
                                         /// The uid is returned as a native value struct by value;
                                         /// its layout must match the native definition.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate VersionSetUid__Internal Func_Get_Uid(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsVersionSetAggregateModel__Internal thiz);
+                                        internal delegate VersionSetUid__Internal Func_Get_Uid(global::CodeGen.SheetsModelsVersionSetAggregateModel__Internal thiz);
                                         /// <summary>
                                         /// Returns a 32-bit hash that may be negative; it is valid
                                         /// only together with Func_Equals.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate int Func_HashCode(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsVersionSetAggregateModel__Internal thiz);
+                                        internal delegate int Func_HashCode(global::CodeGen.SheetsModelsVersionSetAggregateModel__Internal thiz);
                                         /// <summary>
                                         /// Returns a raw pointer for the same reason as
                                         /// Func_Get_Name: the native side keeps control of the text
                                         /// buffer.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_ToString(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SheetsNamespace.ModelsNamespace.SheetsModelsVersionSetAggregateModel__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_ToString(global::CodeGen.SheetsModelsVersionSetAggregateModel__Internal thiz);
                                         /// <summary>
                                         /// Takes no receiver; it returns the native type handle as
                                         /// a raw pointer.

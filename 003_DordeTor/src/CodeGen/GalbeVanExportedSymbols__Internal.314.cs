@@ -2,10 +2,8 @@ using static CodeGen.GalbeVanExportedSymbols__Internal;
 
 namespace CodeGen
 {
-    using Helpers;
     using System;
     using System.Runtime.InteropServices;
-    using __ExternalClasses__ = global::CodeGen.__ExternalClasses__;
 
         internal unsafe partial struct GalbeVanExportedSymbols__Internal
         {

@@ -9,7 +9,6 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Reactive.Threading.Tasks;
 using System.Reactive.Disposables;
-using SexyHttp;
 
 #pragma warning restore CS0612
 

@@ -180,8 +180,6 @@ internal partial struct GalbeVanExportedSymbols__Internal {
                                     internal delegate SyncDownloadSyncError__Internal Func_SyncUserOfferings(
                                         SyncGlobalGlobalSync__Internal thiz
                                     );
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate nint Func_Type();
                                 }
                             }
 

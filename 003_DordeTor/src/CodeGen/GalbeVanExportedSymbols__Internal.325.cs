@@ -563,12 +563,6 @@ namespace CodeGen
                                         public RetryingOperationVTable retryingOperation;
                                         public RolledBackOperationVTable rolledBackOperation;
                                         /// <summary>
-                                        /// The outer event table's Type has the same shape as the
-                                        /// nested ones.
-                                        /// </summary>
-                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate System.IntPtr Func_Type();
-                                        /// <summary>
                                         /// Reads typePtr, the first slot of this table.
                                         /// </summary>
                                         public o.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.PushQueueEventVTable.Func_Type Type

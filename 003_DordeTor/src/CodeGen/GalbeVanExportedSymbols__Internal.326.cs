@@ -2,7 +2,6 @@ using System;
 using DordeTor;
 using System.Runtime.InteropServices;
 using CodeGen;
-using Foundation;
 #pragma warning disable CS1591, CS0108, CS0169, CS0108
 
 namespace CodeGen {
@@ -59,7 +58,7 @@ namespace CodeGen {
                                             /// platforms where conventions differ.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventEnabled__Internal Func_Instance();
+                                            internal delegate CodeGen.SyncPushPushQueueEventEnabled__Internal Func_Instance();
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                             internal delegate System.IntPtr Func_Type();
                                         }
@@ -129,7 +128,7 @@ namespace CodeGen {
                                             /// cross the native boundary.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationAdded__Internal Func_Copy(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationAdded__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.OperationUid__Internal uid);
+                                            internal delegate CodeGen.SyncPushPushQueueEventOperationAdded__Internal Func_Copy(CodeGen.SyncPushPushQueueEventOperationAdded__Internal thiz, CodeGen.OperationUid__Internal uid);
                                             /// <summary>
                                             /// The native function returns a one-byte boolean.
                                             /// MarshalAs U1 is required, because the default
@@ -137,33 +136,33 @@ namespace CodeGen {
                                             /// upper bytes.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)][return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Equals(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationAdded__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.KotlinAny__Internal other);
+                                            internal delegate bool Func_Equals(CodeGen.SyncPushPushQueueEventOperationAdded__Internal thiz, CodeGen.KotlinAny__Internal other);
                                             /// <summary>
                                             /// Returns the uid handle stored in the event. The
                                             /// handle type is a native wrapper, not a managed
                                             /// value.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.OperationUid__Internal Func_Get_Uid(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationAdded__Internal thiz);
+                                            internal delegate CodeGen.OperationUid__Internal Func_Get_Uid(CodeGen.SyncPushPushQueueEventOperationAdded__Internal thiz);
                                             /// <summary>
                                             /// The hash is a 32-bit int computed natively. Equal
                                             /// events by KotlinEquals yield equal hashes.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate int Func_HashCode(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationAdded__Internal thiz);
+                                            internal delegate int Func_HashCode(CodeGen.SyncPushPushQueueEventOperationAdded__Internal thiz);
                                             /// <summary>
                                             /// Constructor delegate. Its parameters mirror the
                                             /// primary constructor, which takes only a uid.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationAdded__Internal Func_OperationAdded(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.OperationUid__Internal uid);
+                                            internal delegate CodeGen.SyncPushPushQueueEventOperationAdded__Internal Func_OperationAdded(CodeGen.OperationUid__Internal uid);
                                             /// <summary>
                                             /// The returned IntPtr points to a native string
                                             /// buffer. Marshalling it as a string here would change
                                             /// ownership handling, so it is kept raw.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate System.IntPtr Func_ToString(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationAdded__Internal thiz);
+                                            internal delegate System.IntPtr Func_ToString(CodeGen.SyncPushPushQueueEventOperationAdded__Internal thiz);
                                             /// <summary>
                                             /// Returns a pointer identifying the Kotlin type of
                                             /// this event class. It takes no instance argument.
@@ -237,29 +236,29 @@ namespace CodeGen {
                                             /// argument, here only the uid.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationComplete__Internal Func_Copy(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationComplete__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.OperationUid__Internal uid);
+                                            internal delegate CodeGen.SyncPushPushQueueEventOperationComplete__Internal Func_Copy(CodeGen.SyncPushPushQueueEventOperationComplete__Internal thiz, CodeGen.OperationUid__Internal uid);
                                             /// <summary>
                                             /// The U1 return marshalling is required for the
                                             /// one-byte native bool.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)][return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Equals(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationComplete__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.KotlinAny__Internal other);
+                                            internal delegate bool Func_Equals(CodeGen.SyncPushPushQueueEventOperationComplete__Internal thiz, CodeGen.KotlinAny__Internal other);
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.OperationUid__Internal Func_Get_Uid(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationComplete__Internal thiz);
+                                            internal delegate CodeGen.OperationUid__Internal Func_Get_Uid(CodeGen.SyncPushPushQueueEventOperationComplete__Internal thiz);
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate int Func_HashCode(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationComplete__Internal thiz);
+                                            internal delegate int Func_HashCode(CodeGen.SyncPushPushQueueEventOperationComplete__Internal thiz);
                                             /// <summary>
                                             /// Constructor delegate for the completed event. Like
                                             /// operation-added, it takes only a uid.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationComplete__Internal Func_OperationComplete(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.OperationUid__Internal uid);
+                                            internal delegate CodeGen.SyncPushPushQueueEventOperationComplete__Internal Func_OperationComplete(CodeGen.OperationUid__Internal uid);
                                             /// <summary>
                                             /// Returns a raw native string pointer, not a managed
                                             /// string.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate System.IntPtr Func_ToString(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationComplete__Internal thiz);
+                                            internal delegate System.IntPtr Func_ToString(CodeGen.SyncPushPushQueueEventOperationComplete__Internal thiz);
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                             internal delegate System.IntPtr Func_Type();
                                         }
@@ -339,35 +338,35 @@ namespace CodeGen {
                                             /// at compile time.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationError__Internal Func_Copy(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationError__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.NetworkNamespace.NetworkRequestNetworkError__Internal error, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.OperationUid__Internal uid);
+                                            internal delegate CodeGen.SyncPushPushQueueEventOperationError__Internal Func_Copy(CodeGen.SyncPushPushQueueEventOperationError__Internal thiz, CodeGen.NetworkRequestNetworkError__Internal error, CodeGen.OperationUid__Internal uid);
                                             /// <summary>
                                             /// The native side returns a one-byte bool, so U1
                                             /// marshalling is required.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)][return: MarshalAs(UnmanagedType.U1)]
-                                            internal delegate bool Func_Equals(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationError__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.KotlinAny__Internal other);
+                                            internal delegate bool Func_Equals(CodeGen.SyncPushPushQueueEventOperationError__Internal thiz, CodeGen.KotlinAny__Internal other);
                                             /// <summary>
                                             /// Returns the network error handle held by the event.
                                             /// Its type lives in the network namespace, not the
                                             /// push namespace.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.NetworkNamespace.NetworkRequestNetworkError__Internal Func_Get_Error(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationError__Internal thiz);
+                                            internal delegate CodeGen.NetworkRequestNetworkError__Internal Func_Get_Error(CodeGen.SyncPushPushQueueEventOperationError__Internal thiz);
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.OperationUid__Internal Func_Get_Uid(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationError__Internal thiz);
+                                            internal delegate CodeGen.OperationUid__Internal Func_Get_Uid(CodeGen.SyncPushPushQueueEventOperationError__Internal thiz);
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate int Func_HashCode(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationError__Internal thiz);
+                                            internal delegate int Func_HashCode(CodeGen.SyncPushPushQueueEventOperationError__Internal thiz);
                                             /// <summary>
                                             /// Constructor delegate. It takes the error first and
                                             /// the uid second.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationError__Internal Func_OperationError(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.NetworkNamespace.NetworkRequestNetworkError__Internal error, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.OperationUid__Internal uid);
+                                            internal delegate CodeGen.SyncPushPushQueueEventOperationError__Internal Func_OperationError(CodeGen.NetworkRequestNetworkError__Internal error, CodeGen.OperationUid__Internal uid);
                                             /// <summary>
                                             /// Raw pointer to native string output.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate System.IntPtr Func_ToString(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationError__Internal thiz);
+                                            internal delegate System.IntPtr Func_ToString(CodeGen.SyncPushPushQueueEventOperationError__Internal thiz);
                                             [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                             internal delegate System.IntPtr Func_Type();
                                         }
@@ -455,7 +454,7 @@ namespace CodeGen {
                                             /// call only.
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationFailed__Internal Func_Copy(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.SyncPushPushQueueEventOperationFailed__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string errorMessage, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.PushNamespace.OperationUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string description);
+                                            internal delegate CodeGen.SyncPushPushQueueEventOperationFailed__Internal Func_Copy(CodeGen.SyncPushPushQueueEventOperationFailed__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string errorMessage, CodeGen.OperationUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] string description);
                                         }
                                     }
                                 }

@@ -62,11 +62,11 @@ namespace CodeGen
 												/// stack on return.
 												/// </summary>
 												[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-												internal delegate GalbeVanExportedSymbols__Internal.KotlinxSerializationKSerializer__Internal Func_Serializer(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationDataCompanion__Internal thiz);
+												internal delegate KotlinxSerializationKSerializer__Internal Func_Serializer(SyncPushOperationsClientPushOperationDataCompanion__Internal thiz);
 												[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 												internal delegate IntPtr Func_Type();
 												[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-												internal delegate GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationDataCompanion__Internal Func_Instance();
+												internal delegate SyncPushOperationsClientPushOperationDataCompanion__Internal Func_Instance();
 											}
 											[StructLayout(LayoutKind.Sequential)]
 											internal partial struct SerializerVTable {
@@ -89,20 +89,20 @@ namespace CodeGen
 												private IntPtr serializePtr;
 												public Func_Serialize Serialize { get=> Marshal.GetDelegateForFunctionPointer<Func_Serialize>(serializePtr); }
 												[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-												internal delegate GalbeVanExportedSymbols__Internal.KotlinArray__Internal Func_ChildSerializers(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationDataSerializer__Internal thiz);
+												internal delegate KotlinArray__Internal Func_ChildSerializers(SyncPushOperationsClientPushOperationDataSerializer__Internal thiz);
 												[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-												internal delegate GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal Func_Deserialize(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationDataSerializer__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinxSerializationEncodingDecoder__Internal decoder);
+												internal delegate SyncPushOperationsClientPushOperationData__Internal Func_Deserialize(SyncPushOperationsClientPushOperationDataSerializer__Internal thiz, KotlinxSerializationEncodingDecoder__Internal decoder);
 												[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-												internal delegate GalbeVanExportedSymbols__Internal.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationDataSerializer__Internal thiz);
+												internal delegate KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(SyncPushOperationsClientPushOperationDataSerializer__Internal thiz);
 												[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-												internal delegate GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationDataSerializer__Internal Func_Instance();
+												internal delegate SyncPushOperationsClientPushOperationDataSerializer__Internal Func_Instance();
 												[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 												internal delegate IntPtr Func_Type();
 												/// <summary>
 												/// Returns nothing; output goes through the encoder.
 												/// </summary>
 												[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-												internal delegate void Func_Serialize(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationDataSerializer__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinxSerializationEncodingEncoder__Internal encoder, GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal value);
+												internal delegate void Func_Serialize(SyncPushOperationsClientPushOperationDataSerializer__Internal thiz, KotlinxSerializationEncodingEncoder__Internal encoder, SyncPushOperationsClientPushOperationData__Internal value);
 											}
 											/// <summary>
 											/// seen1 follows the kotlinx.serialization convention
@@ -112,15 +112,15 @@ namespace CodeGen
 											/// at the next delegate is the plain constructor.
 											/// </summary>
 											[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-											internal delegate GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal Func_ClientPushOperationData(int seen1, GalbeVanExportedSymbols__Internal.SyncPushOperationsBaseOperationCategory__Internal category, [MarshalAs(UnmanagedType.LPUTF8Str)]string clientOperationIdentifier, GalbeVanExportedSymbols__Internal.ProjectUid__Internal projectUid, GalbeVanExportedSymbols__Internal.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker);
+											internal delegate SyncPushOperationsClientPushOperationData__Internal Func_ClientPushOperationData(int seen1, SyncPushOperationsBaseOperationCategory__Internal category, [MarshalAs(UnmanagedType.LPUTF8Str)]string clientOperationIdentifier, ProjectUid__Internal projectUid, KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker);
 											[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-											internal delegate GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal Func_ClientPushOperationData_(GalbeVanExportedSymbols__Internal.SyncPushOperationsBaseOperationCategory__Internal category, [MarshalAs(UnmanagedType.LPUTF8Str)]string clientOperationIdentifier, GalbeVanExportedSymbols__Internal.ProjectUid__Internal projectUid);
+											internal delegate SyncPushOperationsClientPushOperationData__Internal Func_ClientPushOperationData_(SyncPushOperationsBaseOperationCategory__Internal category, [MarshalAs(UnmanagedType.LPUTF8Str)]string clientOperationIdentifier, ProjectUid__Internal projectUid);
 											/// <summary>
 											/// Interop has no default arguments, so every field
 											/// must be supplied even when only one changes.
 											/// </summary>
 											[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-											internal delegate GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal Func_Copy(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal thiz, GalbeVanExportedSymbols__Internal.SyncPushOperationsBaseOperationCategory__Internal category, [MarshalAs(UnmanagedType.LPUTF8Str)]string clientOperationIdentifier, GalbeVanExportedSymbols__Internal.ProjectUid__Internal projectUid);
+											internal delegate SyncPushOperationsClientPushOperationData__Internal Func_Copy(SyncPushOperationsClientPushOperationData__Internal thiz, SyncPushOperationsBaseOperationCategory__Internal category, [MarshalAs(UnmanagedType.LPUTF8Str)]string clientOperationIdentifier, ProjectUid__Internal projectUid);
 											/// <summary>
 											/// U1 reads the result as a single byte. Default bool
 											/// marshalling expects a 4-byte BOOL and would also
@@ -128,9 +128,9 @@ namespace CodeGen
 											/// </summary>
 											[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 											[return: MarshalAs(UnmanagedType.U1)]
-											internal delegate bool Func_Equals(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal thiz, GalbeVanExportedSymbols__Internal.KotlinAny__Internal other);
+											internal delegate bool Func_Equals(SyncPushOperationsClientPushOperationData__Internal thiz, KotlinAny__Internal other);
 											[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-											internal delegate GalbeVanExportedSymbols__Internal.SyncPushOperationsBaseOperationCategory__Internal Func_Get_Category(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal thiz);
+											internal delegate SyncPushOperationsBaseOperationCategory__Internal Func_Get_Category(SyncPushOperationsClientPushOperationData__Internal thiz);
 											/// <summary>
 											/// The string comes back as a raw pointer instead of a
 											/// string return type, so the runtime does not release
@@ -138,18 +138,18 @@ namespace CodeGen
 											/// converts it with Marshal.PtrToStringUTF8.
 											/// </summary>
 											[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-											internal delegate IntPtr Func_Get_ClientOperationIdentifier(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal thiz);
+											internal delegate IntPtr Func_Get_ClientOperationIdentifier(SyncPushOperationsClientPushOperationData__Internal thiz);
 											[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-											internal delegate GalbeVanExportedSymbols__Internal.ProjectUid__Internal Func_Get_ProjectUid(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal thiz);
+											internal delegate ProjectUid__Internal Func_Get_ProjectUid(SyncPushOperationsClientPushOperationData__Internal thiz);
 											[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-											internal delegate int Func_HashCode(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal thiz);
+											internal delegate int Func_HashCode(SyncPushOperationsClientPushOperationData__Internal thiz);
 											/// <summary>
 											/// Returned as IntPtr for the same reason as the
 											/// identifier getter: a string return would make the
 											/// marshaller free memory it did not allocate.
 											/// </summary>
 											[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-											internal delegate IntPtr Func_ToString(GalbeVanExportedSymbols__Internal.SyncPushOperationsClientPushOperationData__Internal thiz);
+											internal delegate IntPtr Func_ToString(SyncPushOperationsClientPushOperationData__Internal thiz);
 											/// <summary>
 											/// The type handle stays an unmarshalled IntPtr and is
 											/// passed back to native code as is.

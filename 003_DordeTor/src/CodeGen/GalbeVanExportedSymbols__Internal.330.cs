@@ -5,22 +5,16 @@ using System.Runtime.InteropServices;
 #pragma warning disable CA1711, CA1707, CA1715
 namespace CodeGen
 {
-    [StructLayout(LayoutKind.Sequential, Pack = 1)]
     internal unsafe partial struct GalbeVanExportedSymbols__Internal
     {
-        [StructLayout(LayoutKind.Sequential, Pack = 1)]
         internal unsafe partial struct KotlinNamespace
         {
-            [StructLayout(LayoutKind.Sequential, Pack = 1)]
             internal unsafe partial struct RootNamespace
             {
-                [StructLayout(LayoutKind.Sequential, Pack = 1)]
                 internal unsafe partial struct ComNamespace
                 {
-                    [StructLayout(LayoutKind.Sequential, Pack = 1)]
                     internal unsafe partial struct DordetorNamespace
                     {
-                        [StructLayout(LayoutKind.Sequential, Pack = 1)]
                         internal unsafe partial struct GalbevanNamespace
                         {
                             [StructLayout(LayoutKind.Sequential, Pack = 1)]
@@ -35,33 +29,11 @@ namespace CodeGen
                                         [StructLayout(LayoutKind.Sequential, Pack = 1)]
                                         internal unsafe partial struct AssetsNamespace
                                         {
-                                            [StructLayout(LayoutKind.Sequential, Pack = 1)]
                                             internal unsafe partial struct AssetFieldValueVTable
                                             {
                                                 [StructLayout(LayoutKind.Sequential, Pack = 1)]
                                                 internal unsafe partial struct CompanionVTable
                                                 {
-                                                    /// <summary>
-                                                    /// Field order is the native table's slot order, and
-                                                    /// Pack = 1 with nint slots means each slot sits one
-                                                    /// pointer width after the last (0, 8 and 16 on a
-                                                    /// 64-bit process). Reordering, inserting or removing
-                                                    /// a field shifts every later slot and binds the
-                                                    /// wrong native function.
-                                                    /// </summary>
-                                                    private nint instancePtr;
-                                                    /// <summary>
-                                                    /// This slot goes with Serializer, the overload that
-                                                    /// takes only the companion.
-                                                    /// </summary>
-                                                    private nint serializerPtr;
-                                                    /// <summary>
-                                                    /// The trailing underscore separates this overload
-                                                    /// from the previous one. The two share a name but
-                                                    /// take different parameters, and so hold separate
-                                                    /// slots.
-                                                    /// </summary>
-                                                    private nint serializer_Ptr;
 
                                                     #region Type
                                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -341,8 +313,6 @@ namespace CodeGen
                                                     private nint get_ValuePtr;
 
                                                     #region Type
-                                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                    internal delegate nint Func_Type();
 
                                                     public Func_Type Type => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
                                                     #endregion

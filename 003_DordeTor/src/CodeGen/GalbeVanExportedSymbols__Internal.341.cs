@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Immutable;
 using System.Runtime.InteropServices;
-using LibObjCImports;
 using System.Runtime;
 using System.Reactive.Subjects;
 using System.Reactive.Disposables;

@@ -62,7 +62,7 @@ namespace CodeGen
                                                 /// register use disagree with the native export.
                                                 /// </summary>
                                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAssetCompanion__Internal Func_Instance();
+                                                internal delegate global::CodeGen.ViewablesModelsF2DManifestJsonF2DAssetCompanion__Internal Func_Instance();
 
                                                 /// <summary>
                                                 /// The thiz argument is the companion handle returned
@@ -71,7 +71,7 @@ namespace CodeGen
                                                 /// table.
                                                 /// </summary>
                                                 [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationKSerializer__Internal Func_Serializer(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAssetCompanion__Internal thiz);
+                                                internal delegate global::CodeGen.KotlinxSerializationKSerializer__Internal Func_Serializer(global::CodeGen.ViewablesModelsF2DManifestJsonF2DAssetCompanion__Internal thiz);
 
                                                 /// <summary>
                                                 /// This takes no receiver and returns a raw pointer.
@@ -90,7 +90,7 @@ namespace CodeGen
                                             /// A null string passes a null pointer.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAsset__Internal Func_Copy(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string uri, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string type, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string mime);
+                                            internal delegate global::CodeGen.ViewablesModelsF2DManifestJsonF2DAsset__Internal Func_Copy(global::CodeGen.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string uri, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string type, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string mime);
 
                                             /// <summary>
                                             /// U1 reads the result as a single byte. The default
@@ -100,7 +100,7 @@ namespace CodeGen
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-                                            internal delegate bool Func_Equals(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinAny__Internal other);
+                                            internal delegate bool Func_Equals(global::CodeGen.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz, global::CodeGen.KotlinAny__Internal other);
 
                                             /// <summary>
                                             /// This is the serialization constructor. seen1 is the
@@ -110,7 +110,7 @@ namespace CodeGen
                                             /// Ordinary construction uses Func_F2DAsset_.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAsset__Internal Func_F2DAsset(int seen1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string uri, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string type, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string mime, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker);
+                                            internal delegate global::CodeGen.ViewablesModelsF2DManifestJsonF2DAsset__Internal Func_F2DAsset(int seen1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string uri, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string type, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string mime, global::CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker);
 
                                             /// <summary>
                                             /// The trailing underscore separates this overload,
@@ -119,7 +119,7 @@ namespace CodeGen
                                             /// cannot share a name.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAsset__Internal Func_F2DAsset_([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string uri, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string type, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string mime);
+                                            internal delegate global::CodeGen.ViewablesModelsF2DManifestJsonF2DAsset__Internal Func_F2DAsset_([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string uri, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string type, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string mime);
 
                                             /// <summary>
                                             /// The string comes back as a raw pointer, not a
@@ -127,13 +127,13 @@ namespace CodeGen
                                             /// same applies to Get_Type, Get_Uri and ToString.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::System.IntPtr Func_Get_Mime(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz);
+                                            internal delegate global::System.IntPtr Func_Get_Mime(global::CodeGen.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz);
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::System.IntPtr Func_Get_Type(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz);
+                                            internal delegate global::System.IntPtr Func_Get_Type(global::CodeGen.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz);
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::System.IntPtr Func_Get_Uri(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz);
+                                            internal delegate global::System.IntPtr Func_Get_Uri(global::CodeGen.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz);
 
                                             /// <summary>
                                             /// The hash is computed natively. Two handles that
@@ -142,10 +142,10 @@ namespace CodeGen
                                             /// the handle struct is a different thing.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate int Func_HashCode(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz);
+                                            internal delegate int Func_HashCode(global::CodeGen.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz);
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::System.IntPtr Func_ToString(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz);
+                                            internal delegate global::System.IntPtr Func_ToString(global::CodeGen.ViewablesModelsF2DManifestJsonF2DAsset__Internal thiz);
 
                                             /// <summary>
                                             /// This static type accessor exists at every level of
@@ -161,11 +161,11 @@ namespace CodeGen
                                         /// handle. There is no per-item update.
                                         /// </summary>
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJson__Internal Func_Copy(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJson__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal assets);
+                                        internal delegate global::CodeGen.ViewablesModelsF2DManifestJson__Internal Func_Copy(global::CodeGen.ViewablesModelsF2DManifestJson__Internal thiz, global::CodeGen.KotlinCollectionsList__Internal assets);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-                                        internal delegate bool Func_Equals(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJson__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinAny__Internal other);
+                                        internal delegate bool Func_Equals(global::CodeGen.ViewablesModelsF2DManifestJson__Internal thiz, global::CodeGen.KotlinAny__Internal other);
 
                                         /// <summary>
                                         /// This is the serialization constructor for the manifest.
@@ -173,13 +173,13 @@ namespace CodeGen
                                         /// only selects the overload.
                                         /// </summary>
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJson__Internal Func_F2DManifestJson(int seen1, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal assets, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker);
+                                        internal delegate global::CodeGen.ViewablesModelsF2DManifestJson__Internal Func_F2DManifestJson(int seen1, global::CodeGen.KotlinCollectionsList__Internal assets, global::CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker);
 
                                         /// <summary>
                                         /// Plain constructor: it takes only the list of assets.
                                         /// </summary>
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJson__Internal Func_F2DManifestJson_(global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal assets);
+                                        internal delegate global::CodeGen.ViewablesModelsF2DManifestJson__Internal Func_F2DManifestJson_(global::CodeGen.KotlinCollectionsList__Internal assets);
 
                                         /// <summary>
                                         /// This returns a Kotlin list handle, not a managed
@@ -187,13 +187,13 @@ namespace CodeGen
                                         /// list's own interop table.
                                         /// </summary>
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinCollectionsList__Internal Func_Get_Assets(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJson__Internal thiz);
+                                        internal delegate global::CodeGen.KotlinCollectionsList__Internal Func_Get_Assets(global::CodeGen.ViewablesModelsF2DManifestJson__Internal thiz);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate int Func_HashCode(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJson__Internal thiz);
+                                        internal delegate int Func_HashCode(global::CodeGen.ViewablesModelsF2DManifestJson__Internal thiz);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::System.IntPtr Func_ToString(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsF2DManifestJson__Internal thiz);
+                                        internal delegate global::System.IntPtr Func_ToString(global::CodeGen.ViewablesModelsF2DManifestJson__Internal thiz);
 
                                         [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         internal delegate global::System.IntPtr Func_Type();
@@ -426,20 +426,20 @@ namespace CodeGen
                                             /// Func_Instance, not a model instance.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinArray__Internal Func_ChildSerializers(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsOTGModelJsonSerializer__Internal thiz);
+                                            internal delegate global::CodeGen.KotlinArray__Internal Func_ChildSerializers(global::CodeGen.ViewablesModelsOTGModelJsonSerializer__Internal thiz);
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsOTGModelJson__Internal Func_Deserialize(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsOTGModelJsonSerializer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationEncodingDecoder__Internal decoder);
+                                            internal delegate global::CodeGen.ViewablesModelsOTGModelJson__Internal Func_Deserialize(global::CodeGen.ViewablesModelsOTGModelJsonSerializer__Internal thiz, global::CodeGen.KotlinxSerializationEncodingDecoder__Internal decoder);
 
                                             /// <summary>
                                             /// The descriptor describes the serialized shape of the
                                             /// model. It is returned as a handle.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsOTGModelJsonSerializer__Internal thiz);
+                                            internal delegate global::CodeGen.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(global::CodeGen.ViewablesModelsOTGModelJsonSerializer__Internal thiz);
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsOTGModelJsonSerializer__Internal Func_Instance();
+                                            internal delegate global::CodeGen.ViewablesModelsOTGModelJsonSerializer__Internal Func_Instance();
 
                                             /// <summary>
                                             /// Argument order is serializer, encoder, value.
@@ -447,7 +447,7 @@ namespace CodeGen
                                             /// both are plain structs at this level.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate void Func_Serialize(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsOTGModelJsonSerializer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationEncodingEncoder__Internal encoder, global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsOTGModelJson__Internal value);
+                                            internal delegate void Func_Serialize(global::CodeGen.ViewablesModelsOTGModelJsonSerializer__Internal thiz, global::CodeGen.KotlinxSerializationEncodingEncoder__Internal encoder, global::CodeGen.ViewablesModelsOTGModelJson__Internal value);
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                             internal delegate global::System.IntPtr Func_Type();
@@ -499,7 +499,7 @@ namespace CodeGen
                                             /// OTGModelJson.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsOTGModelJsonCompanion__Internal Func_Instance();
+                                            internal delegate global::CodeGen.ViewablesModelsOTGModelJsonCompanion__Internal Func_Instance();
 
                                             /// <summary>
                                             /// The result is a generic KSerializer handle. Using it
@@ -507,7 +507,7 @@ namespace CodeGen
                                             /// covered by these signatures.
                                             /// </summary>
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationKSerializer__Internal Func_Serializer(global::CodeGen.GalbeVanExportedSymbols__Internal.ViewablesModelsOTGModelJsonCompanion__Internal thiz);
+                                            internal delegate global::CodeGen.KotlinxSerializationKSerializer__Internal Func_Serializer(global::CodeGen.ViewablesModelsOTGModelJsonCompanion__Internal thiz);
 
                                             [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                             internal delegate global::System.IntPtr Func_Type();

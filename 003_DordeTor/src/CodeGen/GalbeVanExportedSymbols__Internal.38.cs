@@ -5,8 +5,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
-using SexyHttp;
-using SexyHttp.Serializers;
 
 #pragma warning disable CS0067
 #pragma warning disable CS0108

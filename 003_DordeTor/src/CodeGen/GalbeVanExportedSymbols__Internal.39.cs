@@ -2,10 +2,6 @@ namespace CodeGen
 {
     using System;
     using System.Runtime.InteropServices;
-    using dotnet_cinterop_runtime;
-    using kotlinx_serialization_kotlinx_serialization_core;
-    using org_jetbrains_kotlin_kotlin_stdlib;
-    using org_jetbrains_kotlin_kotlin_stdlib_jdk8;
     
     internal partial struct GalbeVanExportedSymbols__Internal
     {

@@ -22,7 +22,7 @@ namespace CodeGen
                                     /// strings are marshalled as UTF-8 copies.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal Func_Copy(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal thiz, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string fileName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string action, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinCollectionsMap__Internal fields);
+                                    internal delegate global::CodeGen.NetworkUploadRequest__Internal Func_Copy(global::CodeGen.NetworkUploadRequest__Internal thiz, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string fileName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string action, global::CodeGen.KotlinCollectionsMap__Internal fields);
 
                                     /// <summary>
                                     /// Equals takes any Kotlin object as the other side, and its U1
@@ -30,7 +30,7 @@ namespace CodeGen
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-                                    internal delegate bool Func_Equals(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinAny__Internal other);
+                                    internal delegate bool Func_Equals(global::CodeGen.NetworkUploadRequest__Internal thiz, global::CodeGen.KotlinAny__Internal other);
 
                                     /// <summary>
                                     /// The string getters return a raw pointer instead of a managed
@@ -38,17 +38,17 @@ namespace CodeGen
                                     /// rule the native side sets for that memory.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate System.IntPtr Func_Get_Action(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal thiz);
+                                    internal delegate System.IntPtr Func_Get_Action(global::CodeGen.NetworkUploadRequest__Internal thiz);
 
                                     /// <summary>
                                     /// Fields comes back as a Kotlin map handle, not a managed
                                     /// dictionary, so reading entries needs the map's own bridge.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinCollectionsMap__Internal Func_Get_Fields(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal thiz);
+                                    internal delegate global::CodeGen.KotlinCollectionsMap__Internal Func_Get_Fields(global::CodeGen.NetworkUploadRequest__Internal thiz);
 
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate System.IntPtr Func_Get_FileName(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal thiz);
+                                    internal delegate System.IntPtr Func_Get_FileName(global::CodeGen.NetworkUploadRequest__Internal thiz);
 
                                     /// <summary>
                                     /// HashCode returns a 32-bit int that matches the Kotlin
@@ -56,14 +56,14 @@ namespace CodeGen
                                     /// hash of the same values.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate int Func_HashCode(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal thiz);
+                                    internal delegate int Func_HashCode(global::CodeGen.NetworkUploadRequest__Internal thiz);
 
                                     /// <summary>
                                     /// ToString also returns a raw pointer that has to be decoded
                                     /// like the getters.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate System.IntPtr Func_ToString(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal thiz);
+                                    internal delegate System.IntPtr Func_ToString(global::CodeGen.NetworkUploadRequest__Internal thiz);
 
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                     internal delegate System.IntPtr Func_Type();
@@ -75,7 +75,7 @@ namespace CodeGen
                                     /// public constructor.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal Func_UploadRequest(int seen1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string fileName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string action, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinCollectionsMap__Internal fields, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker);
+                                    internal delegate global::CodeGen.NetworkUploadRequest__Internal Func_UploadRequest(int seen1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string fileName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string action, global::CodeGen.KotlinCollectionsMap__Internal fields, global::CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker);
 
                                     /// <summary>
                                     /// The public constructor takes the three properties directly;
@@ -83,7 +83,7 @@ namespace CodeGen
                                     /// constructor.
                                     /// </summary>
                                     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal Func_UploadRequest_([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string fileName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string action, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinCollectionsMap__Internal fields);
+                                    internal delegate global::CodeGen.NetworkUploadRequest__Internal Func_UploadRequest_([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string fileName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)] string action, global::CodeGen.KotlinCollectionsMap__Internal fields);
 
                                     /// <summary>
                                     /// These properties point at fields such as uploadRequest_Ptr
@@ -118,7 +118,7 @@ namespace CodeGen
                                         /// declares them.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinArray__Internal Func_ChildSerializers(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequestSerializer__Internal thiz);
+                                        internal delegate global::CodeGen.KotlinArray__Internal Func_ChildSerializers(global::CodeGen.NetworkUploadRequestSerializer__Internal thiz);
 
                                         /// <summary>
                                         /// Deserialize reads through a kotlinx.serialization
@@ -127,7 +127,7 @@ namespace CodeGen
                                         /// side.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal Func_Deserialize(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequestSerializer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationEncodingDecoder__Internal decoder);
+                                        internal delegate global::CodeGen.NetworkUploadRequest__Internal Func_Deserialize(global::CodeGen.NetworkUploadRequestSerializer__Internal thiz, global::CodeGen.KotlinxSerializationEncodingDecoder__Internal decoder);
 
                                         /// <summary>
                                         /// The descriptor describes the serial shape: its name,
@@ -135,21 +135,21 @@ namespace CodeGen
                                         /// Deserialize both follow.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequestSerializer__Internal thiz);
+                                        internal delegate global::CodeGen.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(global::CodeGen.NetworkUploadRequestSerializer__Internal thiz);
 
                                         /// <summary>
                                         /// Instance returns the single serializer object and needs
                                         /// no receiver.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequestSerializer__Internal Func_Instance();
+                                        internal delegate global::CodeGen.NetworkUploadRequestSerializer__Internal Func_Instance();
 
                                         /// <summary>
                                         /// Serialize writes value through the Encoder handle and
                                         /// returns nothing, so the output stays with the encoder.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate void Func_Serialize(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequestSerializer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationEncodingEncoder__Internal encoder, global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequest__Internal value);
+                                        internal delegate void Func_Serialize(global::CodeGen.NetworkUploadRequestSerializer__Internal thiz, global::CodeGen.KotlinxSerializationEncodingEncoder__Internal encoder, global::CodeGen.NetworkUploadRequest__Internal value);
 
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         internal delegate System.IntPtr Func_Type();
@@ -192,7 +192,7 @@ namespace CodeGen
                                         /// Instance without a receiver.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequestCompanion__Internal Func_Instance();
+                                        internal delegate global::CodeGen.NetworkUploadRequestCompanion__Internal Func_Instance();
 
                                         /// <summary>
                                         /// Serializer returns the general KSerializer handle rather
@@ -200,7 +200,7 @@ namespace CodeGen
                                         /// handed to generic kotlinx.serialization calls.
                                         /// </summary>
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinxSerializationKSerializer__Internal Func_Serializer(global::CodeGen.GalbeVanExportedSymbols__Internal.NetworkUploadRequestCompanion__Internal thiz);
+                                        internal delegate global::CodeGen.KotlinxSerializationKSerializer__Internal Func_Serializer(global::CodeGen.NetworkUploadRequestCompanion__Internal thiz);
 
                                         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         internal delegate System.IntPtr Func_Type();

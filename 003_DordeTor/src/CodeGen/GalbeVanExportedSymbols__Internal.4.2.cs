@@ -108,11 +108,6 @@ namespace CodeGen
                                     /// </summary>
                                     private System.IntPtr updateBorderAlphaPtr;
                                     public Func_UpdateBorderAlpha UpdateBorderAlpha => Marshal.GetDelegateForFunctionPointer<Func_UpdateBorderAlpha>(updateBorderAlphaPtr);
-                                    private System.IntPtr updateBorderColorPtr;
-                                    private System.IntPtr updateBorderDashArrayPtr;
-                                    private System.IntPtr updateBorderWidthPtr;
-                                    private System.IntPtr updatePointsPtr;
-                                    private System.IntPtr updateWidthHeightPtr;
                                     /// <summary>
                                     /// The serializer and companion tables are embedded by value at
                                     /// the end of the table, in this order.

@@ -1,7 +1,6 @@
 #pragma warning disable 0105
 using System;
 using System.Runtime.InteropServices;
-using CodeGenHelpers;
 #pragma warning restore 0105
 
 namespace CodeGen
@@ -277,45 +276,6 @@ namespace CodeGen
                                     /// </summary>
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                     internal delegate Av2foundationAnnotationsStampMeta__Internal Func_StampMeta(int seen1, [MarshalAs(UnmanagedType.LPUTF8Str)] string shape, KotlinFloat__Internal rx, KotlinFloat__Internal ry, [MarshalAs(UnmanagedType.LPUTF8Str)] string description, Av2foundationAnnotationsAnnotationColorJson__Internal fill, [MarshalAs(UnmanagedType.LPUTF8Str)] string strokeLineCap, [MarshalAs(UnmanagedType.LPUTF8Str)] string strokeLineJoin, KotlinFloat__Internal strokeMiterLimit, KotlinCollectionsList__Internal strokeDashArray, float strokeWidth, Av2foundationAnnotationsAnnotationColorJson__Internal stroke, float width, float height, [MarshalAs(UnmanagedType.LPUTF8Str)] string content, Av2foundationAnnotationsAnnotationColorJson__Internal textFill, KotlinFloat__Internal fontSize, [MarshalAs(UnmanagedType.LPUTF8Str)] string verticalAlign, [MarshalAs(UnmanagedType.LPUTF8Str)] string horizontalAlign, KotlinBoolean__Internal wrap, KotlinFloat__Internal lineSpacing, KotlinCollectionsList__Internal textPadding, KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker);
-                                    /// <summary>
-                                    /// Like the text getters, ToJson and ToString hand back an
-                                    /// unconverted native pointer.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate nint Func_ToJson(Av2foundationAnnotationsStampMeta__Internal thiz);
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate nint Func_ToString(Av2foundationAnnotationsStampMeta__Internal thiz);
-                                    /// <summary>
-                                    /// Each Update delegate takes the current stamp and returns a
-                                    /// stamp value carrying the change. The call does not write
-                                    /// anything back into thiz on the managed side, so the caller
-                                    /// must keep the returned value or the edit is lost.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsStampMeta__Internal Func_UpdateBorderAlpha(Av2foundationAnnotationsStampMeta__Internal thiz, float borderAlpha);
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsStampMeta__Internal Func_UpdateBorderColor(Av2foundationAnnotationsStampMeta__Internal thiz, Av2foundationAnnotationsAnnotationColorJson__Internal color);
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsStampMeta__Internal Func_UpdateBorderDashArray(Av2foundationAnnotationsStampMeta__Internal thiz, KotlinCollectionsList__Internal dashArray);
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsStampMeta__Internal Func_UpdateBorderWidth(Av2foundationAnnotationsStampMeta__Internal thiz, float width);
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsStampMeta__Internal Func_UpdateFillAlpha(Av2foundationAnnotationsStampMeta__Internal thiz, float fillAlpha);
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsStampMeta__Internal Func_UpdateFillColor(Av2foundationAnnotationsStampMeta__Internal thiz, Av2foundationAnnotationsAnnotationColorJson__Internal color);
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsStampMeta__Internal Func_UpdateText(Av2foundationAnnotationsStampMeta__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string text);
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsStampMeta__Internal Func_UpdateTextColor(Av2foundationAnnotationsStampMeta__Internal thiz, Av2foundationAnnotationsAnnotationColorJson__Internal color);
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsStampMeta__Internal Func_UpdateTextSize(Av2foundationAnnotationsStampMeta__Internal thiz, float fontSize);
-                                    /// <summary>
-                                    /// Width and height travel as two separate floats in this
-                                    /// order; swapping them would not fail, it would silently
-                                    /// transpose the size.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsStampMeta__Internal Func_UpdateWidthHeight(Av2foundationAnnotationsStampMeta__Internal thiz, float width, float height);
                                     /// <summary>
                                     /// Holds the function pointers for the companion object. The
                                     /// order of the fields must match the table the native library

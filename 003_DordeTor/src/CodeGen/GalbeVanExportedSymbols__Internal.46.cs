@@ -3,7 +3,6 @@ using System.Reactive;
 using System.Runtime.InteropServices;
 using CodeGen;
 using System.Collections.Immutable;
-using SexyHttp;
 
 namespace CodeGen {
     internal partial struct GalbeVanExportedSymbols__Internal {

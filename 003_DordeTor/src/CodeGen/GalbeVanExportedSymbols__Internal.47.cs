@@ -190,16 +190,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// The parameters match the native constructor one to one and
-                                    /// in the same order. None has a default, so every property
-                                    /// must be supplied. Strings go over as temporary UTF-8,
-                                    /// zero-terminated buffers that last only for the call. Sizes,
-                                    /// widths, heights and spacing cross as 32-bit floats, while
-                                    /// alignment, line cap and line join cross as raw pointers.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsText__Internal Func_TextMeta([MarshalAs (UnmanagedType.LPUTF8Str)] string content, [MarshalAs (UnmanagedType.LPUTF8Str)] string description, Av2foundationAnnotationsAnnotationColorJson__Internal fill, System.Single fontSize, System.Single height, System.IntPtr horizontalAlign, System.Single lineSpacing, Av2foundationAnnotationsAnnotationColorJson__Internal stroke, Av2foundationHelpersStrokeDashArrayJson__Internal strokeDashArray, System.IntPtr strokeLineCap, System.IntPtr strokeLineJoin, System.Single strokeMiterLimit, System.Single strokeWidth, Av2foundationAnnotationsAnnotationColorJson__Internal textFill, KotlinCollectionsList__Internal textPadding, System.IntPtr verticalAlign, System.Single width, KotlinBoolean__Internal wrap);
                                     
                                     /// <summary>
                                     /// This slot comes directly after the plain constructor's slot,
@@ -215,14 +205,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// This has the plain constructor's argument list with one
-                                    /// extra leading argument and one extra trailing argument. Keep
-                                    /// both extras in these positions, because the native side
-                                    /// reads arguments by position, not by name.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsText__Internal Func_TextMeta_(KotlinUnit__Internal seen1, [MarshalAs (UnmanagedType.LPUTF8Str)] string content, [MarshalAs (UnmanagedType.LPUTF8Str)] string description, Av2foundationAnnotationsAnnotationColorJson__Internal fill, System.Single fontSize, System.Single height, System.IntPtr horizontalAlign, System.Single lineSpacing, Av2foundationAnnotationsAnnotationColorJson__Internal stroke, Av2foundationHelpersStrokeDashArrayJson__Internal strokeDashArray, System.IntPtr strokeLineCap, System.IntPtr strokeLineJoin, System.Single strokeMiterLimit, System.Single strokeWidth, Av2foundationAnnotationsAnnotationColorJson__Internal textFill, KotlinCollectionsList__Internal textPadding, System.IntPtr verticalAlign, System.Single width, KotlinBoolean__Internal wrap, Av2foundationAnnotationsText__Internal serializationConstructorMarker);
                                     
                                     /// <summary>
                                     /// Getters from here on take the annotation handle as their
@@ -238,14 +220,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// Text comes back as a raw pointer rather than a string. A
-                                    /// string return type would make the marshaller free the native
-                                    /// buffer after converting it, so the pointer must be converted
-                                    /// by hand.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate System.IntPtr Func_Get_Content(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_DescriptionPtr;
                                     
@@ -257,8 +231,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate System.IntPtr Func_Get_Description(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_FillPtr;
                                     
@@ -270,12 +242,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// Colours come back as a wrapped colour handle rather than a
-                                    /// managed colour value.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsAnnotationColorJson__Internal Func_Get_Fill(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_FontSizePtr;
                                     
@@ -287,13 +253,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// Numeric getters return a wrapped float handle rather than a
-                                    /// plain float, unlike the constructor, which takes plain
-                                    /// floats. The value must be unwrapped before use.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate KotlinFloat__Internal Func_Get_FontSize(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_HeightPtr;
                                     
@@ -305,8 +264,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate KotlinFloat__Internal Func_Get_Height(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_HorizontalAlignPtr;
                                     
@@ -318,13 +275,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// Alignment, line cap and line join are returned as raw
-                                    /// pointers. The caller must resolve them; they are not enum
-                                    /// values that can be cast.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate System.IntPtr Func_Get_HorizontalAlign(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_LineSpacingPtr;
                                     
@@ -336,8 +286,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate KotlinFloat__Internal Func_Get_LineSpacing(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_StrokePtr;
                                     
@@ -349,8 +297,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsAnnotationColorJson__Internal Func_Get_Stroke(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_StrokeDashArrayPtr;
                                     
@@ -362,8 +308,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationHelpersStrokeDashArrayJson__Internal Func_Get_StrokeDashArray(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_StrokeLineCapPtr;
                                     
@@ -375,8 +319,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate System.IntPtr Func_Get_StrokeLineCap(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_StrokeLineJoinPtr;
                                     
@@ -388,8 +330,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate System.IntPtr Func_Get_StrokeLineJoin(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_StrokeMiterLimitPtr;
                                     
@@ -401,8 +341,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate KotlinFloat__Internal Func_Get_StrokeMiterLimit(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_StrokeWidthPtr;
                                     
@@ -414,8 +352,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate KotlinFloat__Internal Func_Get_StrokeWidth(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_TextFillPtr;
                                     
@@ -427,8 +363,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsAnnotationColorJson__Internal Func_Get_TextFill(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_TextPaddingPtr;
                                     
@@ -440,13 +374,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// Padding comes back as a native list handle, not a managed
-                                    /// array, so the elements must be read through the list
-                                    /// interop.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate KotlinCollectionsList__Internal Func_Get_TextPadding(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_VerticalAlignPtr;
                                     
@@ -458,8 +385,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate System.IntPtr Func_Get_VerticalAlign(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_WidthPtr;
                                     
@@ -471,8 +396,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate KotlinFloat__Internal Func_Get_Width(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr get_WrapPtr;
                                     
@@ -484,13 +407,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// The wrap flag returns a wrapped boolean handle, not a
-                                    /// one-byte bool, so it is marshalled differently from the
-                                    /// equality result below.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate KotlinBoolean__Internal Func_Get_Wrap(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     /// <summary>
                                     /// These eighteen slots are kept only so the fields after them
@@ -547,13 +463,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// Copy takes the receiver followed by the same eighteen values
-                                    /// as the constructor, in the same order. No value can be left
-                                    /// out to keep the current one.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsText__Internal Func_Copy(Av2foundationAnnotationsText__Internal thiz, [MarshalAs (UnmanagedType.LPUTF8Str)] string content, [MarshalAs (UnmanagedType.LPUTF8Str)] string description, Av2foundationAnnotationsAnnotationColorJson__Internal fill, System.Single fontSize, System.Single height, System.IntPtr horizontalAlign, System.Single lineSpacing, Av2foundationAnnotationsAnnotationColorJson__Internal stroke, Av2foundationHelpersStrokeDashArrayJson__Internal strokeDashArray, System.IntPtr strokeLineCap, System.IntPtr strokeLineJoin, System.Single strokeMiterLimit, System.Single strokeWidth, Av2foundationAnnotationsAnnotationColorJson__Internal textFill, KotlinCollectionsList__Internal textPadding, System.IntPtr verticalAlign, System.Single width, KotlinBoolean__Internal wrap);
                                     
                                     private System.IntPtr equalsPtr;
                                     
@@ -565,14 +474,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// The native side returns a one-byte boolean. Without the I1
-                                    /// attribute the default bool marshalling reads four bytes, and
-                                    /// the extra bytes can turn false into true.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    [return: MarshalAs(UnmanagedType.I1)]
-                                    internal delegate System.Boolean Func_Equals(Av2foundationAnnotationsText__Internal thiz, System.IntPtr other);
                                     
                                     private System.IntPtr hashCodePtr;
                                     
@@ -584,12 +485,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// The hash comes back as a wrapped int handle, not a managed
-                                    /// int.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate KotlinInt__Internal Func_HashCode(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr toJsonPtr;
                                     
@@ -601,11 +496,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// JSON conversion returns a feature handle, not a JSON string.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationHelpersFeatureJson__Internal Func_ToJson(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr toStringPtr;
                                     
@@ -617,13 +507,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// As with the other text getters, this returns a raw pointer
-                                    /// that must be converted by hand and is not freed by the
-                                    /// marshaller.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate System.IntPtr Func_ToString(Av2foundationAnnotationsText__Internal thiz);
                                     
                                     private System.IntPtr updateBorderAlphaPtr;
                                     
@@ -635,13 +518,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// Alpha values are 64-bit doubles, while width and size
-                                    /// updates take 32-bit floats. Swapping these types corrupts
-                                    /// the argument passed to the native function.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsText__Internal Func_UpdateBorderAlpha(Av2foundationAnnotationsText__Internal thiz, System.Double alpha);
                                     
                                     private System.IntPtr updateBorderColorPtr;
                                     
@@ -653,12 +529,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// Each update entry returns a text annotation handle. Callers
-                                    /// should continue with the returned handle.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsText__Internal Func_UpdateBorderColor(Av2foundationAnnotationsText__Internal thiz, Av2foundationHelpersColor__Internal color);
                                     
                                     private System.IntPtr updateBorderDashArrayPtr;
                                     
@@ -670,12 +540,6 @@ namespace CodeGen
                                         }
                                     }
                                     
-                                    /// <summary>
-                                    /// Dash values are passed as a native int array handle, not as
-                                    /// a managed int array.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsText__Internal Func_UpdateBorderDashArray(Av2foundationAnnotationsText__Internal thiz, KotlinIntArray__Internal values);
                                     
                                     /// <summary>
                                     /// This slot and the fill slots that follow have no wrapper
@@ -683,18 +547,12 @@ namespace CodeGen
                                     /// </summary>
                                     private System.IntPtr updateBorderWidthPtr;
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsText__Internal Func_UpdateBorderWidth(Av2foundationAnnotationsText__Internal thiz, System.Single width);
                                     
                                     private System.IntPtr updateFillAlphaPtr;
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsText__Internal Func_UpdateFillAlpha(Av2foundationAnnotationsText__Internal thiz, System.Double alpha);
                                     
                                     private System.IntPtr updateFillColorPtr;
                                     
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsText__Internal Func_UpdateFillColor(Av2foundationAnnotationsText__Internal thiz, Av2foundationHelpersColor__Internal color);
                                     
                                     /// <summary>
                                     /// These three slots back the properties of the same names in
@@ -709,12 +567,6 @@ namespace CodeGen
                                     
                                     private System.IntPtr updateWidthHeightPtr;
                                     
-                                    /// <summary>
-                                    /// Width comes before height. Both are positional 32-bit
-                                    /// floats, so swapping them swaps the annotation's dimensions.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate Av2foundationAnnotationsText__Internal Func_UpdateWidthHeight(Av2foundationAnnotationsText__Internal thiz, System.Single width, System.Single height);
                                     
                                     /// <summary>
                                     /// The serializer and companion tables are embedded inline and

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Runtime.InteropServices;
-using SexyHttp;
 #pragma warning disable CS1591
 #pragma warning disable CS0108
 #pragma warning disable CS8981
@@ -140,8 +139,6 @@ namespace CodeGen {
                                         internal delegate KotlinxSerializationKSerializer__Internal Func_Serializer(Av2foundationAnnotationsTextMetaCompanion__Internal thiz);
                                     }
 
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate IntPtr Func_Type();
 
                                     /// <summary>
                                     /// The argument order here is the native call order, not a

@@ -61,7 +61,6 @@ namespace CodeGen
                                                 private IntPtr copyPtr;
                                                 private IntPtr equalsPtr;
                                                 private IntPtr hashCodePtr;
-                                                private IntPtr toStringPtr;
                                                 public Func_Type Type => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
                                                 public Func_Status Status => Marshal.GetDelegateForFunctionPointer<Func_Status>(statusPtr);
                                                 public Func_Get_Status Get_Status => Marshal.GetDelegateForFunctionPointer<Func_Get_Status>(get_StatusPtr);

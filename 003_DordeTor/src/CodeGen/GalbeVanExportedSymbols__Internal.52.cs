@@ -8,28 +8,21 @@ namespace CodeGen
         /// Nested structs only mirror the Kotlin package path
         /// com.dordetor.av2foundation.measurements; they hold no data of their own.
         /// </summary>
-        internal struct KotlinNamespace
+        internal partial struct KotlinNamespace
         {
-            internal struct RootNamespace
+            internal partial struct RootNamespace
             {
-                internal struct ComNamespace
+                internal partial struct ComNamespace
                 {
-                    internal struct DordetorNamespace
+                    internal partial struct DordetorNamespace
                     {
-                        internal struct Av2foundationNamespace
+                        internal partial struct Av2foundationNamespace
                         {
-                            internal struct MeasurementsNamespace
+                            internal partial struct MeasurementsNamespace
                             {
                                 [StructLayout(LayoutKind.Sequential)]
                                 internal partial struct MeasurementDistanceUnitVTable
                                 {
-                                    /// <summary>
-                                    /// Sequential layout means every nint field is one slot in the
-                                    /// native function table, read in declaration order.
-                                    /// Reordering, adding or removing a field here shifts every
-                                    /// later entry onto the wrong native routine.
-                                    /// </summary>
-                                    private nint typePtr;
 
                                     /// <summary>
                                     /// Cdecl must match how the native side exports these
@@ -38,11 +31,6 @@ namespace CodeGen
                                     /// </summary>
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                     internal delegate nint Func_Type();
-                                    /// <summary>
-                                    /// Embedded by value, so its own slots sit inline between
-                                    /// typePtr and get_ValuePtr in the table, not behind a pointer.
-                                    /// </summary>
-                                    public MetersNamespace meters;
                                     [StructLayout(LayoutKind.Sequential)]
                                     internal unsafe struct MetersNamespace
                                     {
@@ -61,25 +49,16 @@ namespace CodeGen
                                         /// </summary>
                                         public Func_Get Get => Marshal.GetDelegateForFunctionPointer<Func_Get>(getPtr);
                                     }
-                                    /// <summary>
-                                    /// Also embedded inline. Its size decides where get_ValuePtr
-                                    /// falls, so its field list must stay in step with the native
-                                    /// table.
-                                    /// </summary>
-                                    public CentimetersNamespace centimeters;
                                     [StructLayout(LayoutKind.Sequential)]
-                                    internal unsafe struct CentimetersNamespace
+                                    internal unsafe partial struct CentimetersNamespace
                                     {
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal delegate Av2foundationMeasurementsMeasurementDistanceUnit__Internal Func_Get();
                                     }
-                                    private nint get_ValuePtr;
 
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                     internal delegate nint Func_Get_Value(Av2foundationMeasurementsMeasurementDistanceUnit__Internal thiz);
-                                    public Func_Type Type => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
-                                    public Func_Get_Value Get_Value => Marshal.GetDelegateForFunctionPointer<Func_Get_Value>(get_ValuePtr);
                                     [StructLayout(LayoutKind.Sequential)]
                                     internal partial struct SerializerVTable
                                     {

@@ -21,7 +21,6 @@ namespace CodeGen {
                                     /// </summary>
                                     public RationalVTable.Func_ToString KotlinToString => Marshal.GetDelegateForFunctionPointer<RationalVTable.Func_ToString>(toStringPtr);
 
-                                    [StructLayout(LayoutKind.Sequential)]
                                     internal unsafe partial struct CompanionVTable {
                                         /// <summary>
                                         /// Sequential layout means these fields must stay in

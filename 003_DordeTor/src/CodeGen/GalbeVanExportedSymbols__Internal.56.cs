@@ -2,17 +2,17 @@ namespace CodeGen
 {
     internal unsafe partial struct GalbeVanExportedSymbols__Internal
     {
-        public unsafe partial struct KotlinNamespace
+        internal unsafe partial struct KotlinNamespace
         {
-            public unsafe partial struct RootNamespace
+            internal unsafe partial struct RootNamespace
             {
-                public unsafe partial struct ComNamespace
+                internal unsafe partial struct ComNamespace
                 {
-                    public unsafe partial struct DordetorNamespace
+                    internal unsafe partial struct DordetorNamespace
                     {
-                        public unsafe partial struct Av2foundationNamespace
+                        internal unsafe partial struct Av2foundationNamespace
                         {
-                            public unsafe partial struct SvgNamespace
+                            internal unsafe partial struct SvgNamespace
                             {
                                 /// <summary>
                                 /// <para>C Struct for VTable ArcVTable</para>

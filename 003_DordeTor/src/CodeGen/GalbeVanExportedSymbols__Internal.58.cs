@@ -8,19 +8,19 @@ namespace CodeGen
     /// Holds the function tables for the exported symbols, nested by namespace. Each table is a
     /// struct of raw pointers, so the fields are read by position and nothing else.
     /// </summary>
-    internal struct GalbeVanExportedSymbols__Internal
+    internal partial struct GalbeVanExportedSymbols__Internal
     {
-        internal struct KotlinNamespace
+        internal partial struct KotlinNamespace
         {
-            internal struct RootNamespace
+            internal partial struct RootNamespace
             {
-                internal struct ComNamespace
+                internal partial struct ComNamespace
                 {
-                    internal struct DordetorNamespace
+                    internal partial struct DordetorNamespace
                     {
-                        internal struct Av2foundationNamespace
+                        internal partial struct Av2foundationNamespace
                         {
-                            internal struct SvgNamespace
+                            internal partial struct SvgNamespace
                             {
                                 /// <summary>
                                 /// The field order must match the native table slot for slot.
@@ -28,46 +28,34 @@ namespace CodeGen
                                 /// pointer into the wrong slot, and the wrong function then gets
                                 /// called with mismatched arguments.
                                 /// </summary>
-                                internal struct MoveVTable
+                                internal partial struct MoveVTable
                                 {
-                                    /// <summary>
-                                    /// Each getter wraps the pointer in a new delegate on every
-                                    /// access. Callers that call in a loop should fetch the
-                                    /// delegate once and reuse it.
-                                    /// </summary>
-                                    private IntPtr get_ToPtr;
                                     /// <summary>
                                     /// The field order here differs from the order of the delegate
                                     /// types below. Only the field order counts for the layout.
                                     /// </summary>
                                     public Func_Get_To Get_To => Marshal.GetDelegateForFunctionPointer<Func_Get_To>(get_ToPtr);
 
-                                    private IntPtr copyPtr;
                                     public Func_Copy Copy => Marshal.GetDelegateForFunctionPointer<Func_Copy>(copyPtr);
 
-                                    private IntPtr equalsPtr;
                                     /// <summary>
                                     /// Named KotlinEquals rather than Equals so it does not clash
                                     /// with object.Equals on the struct.
                                     /// </summary>
                                     public Func_Equals KotlinEquals => Marshal.GetDelegateForFunctionPointer<Func_Equals>(equalsPtr);
 
-                                    private IntPtr getPointsPtr;
                                     public Func_GetPoints GetPoints => Marshal.GetDelegateForFunctionPointer<Func_GetPoints>(getPointsPtr);
 
-                                    private IntPtr hashCodePtr;
                                     /// <summary>
                                     /// Named KotlinHashCode so it does not hide object.GetHashCode.
                                     /// </summary>
                                     public Func_HashCode KotlinHashCode => Marshal.GetDelegateForFunctionPointer<Func_HashCode>(hashCodePtr);
 
-                                    private IntPtr toStringPtr;
                                     /// <summary>
                                     /// Named KotlinToString so it does not hide object.ToString.
                                     /// </summary>
                                     public Func_ToString KotlinToString => Marshal.GetDelegateForFunctionPointer<Func_ToString>(toStringPtr);
 
-                                    private IntPtr transformPtr;
                                     public Func_Transform Transform => Marshal.GetDelegateForFunctionPointer<Func_Transform>(transformPtr);
 
                                     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Kotlin.Collections;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.PgnotationlabelNamespace;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.PgnotationlabelNamespace.AnyPinUidNamespace;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.PgnotationlabelNamespace.AnyPinUidNamespace.AnyPinUidCompanionNamespace;
@@ -12,7 +11,6 @@ using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNames
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.AssetCategoryUidNamespace;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.AssetCustomAttributeCategoryUidNamespace;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.AssetCustomAttributeCategoryUidNamespace.AssetCustomAttributeCategoryUidCompanionNamespace;
-using static DordeTor.PGDroplet__Internal;
 #pragma warning disable CS0109
 namespace CodeGen {
     internal partial struct GalbeVanExportedSymbols__Internal {

@@ -217,7 +217,7 @@ namespace CodeGen
                                         /// the size of EllipseVTable.
                                         /// </summary>
                                         public LineVTable line;
-                                        internal struct LineVTable
+                                        internal partial struct LineVTable
                                         {
                                             private IntPtr typePtr;
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -260,7 +260,7 @@ namespace CodeGen
                                         /// common Type and Instance pair.
                                         /// </summary>
                                         public PolyVTable poly;
-                                        internal struct PolyVTable
+                                        internal partial struct PolyVTable
                                         {
                                             private IntPtr typePtr;
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -288,7 +288,7 @@ namespace CodeGen
                                         /// layout, not by sorting here.
                                         /// </summary>
                                         public PresentationVTable presentation;
-                                        internal struct PresentationVTable
+                                        internal partial struct PresentationVTable
                                         {
                                             private IntPtr typePtr;
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -584,7 +584,7 @@ namespace CodeGen
                                         /// attribute table layout.
                                         /// </summary>
                                         public StylingVTable styling;
-                                        internal struct StylingVTable
+                                        internal partial struct StylingVTable
                                         {
                                             private IntPtr typePtr;
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]

@@ -4,34 +4,27 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace CodeGen {
-    [StructLayout(LayoutKind.Sequential)]
     internal unsafe partial struct GalbeVanExportedSymbols__Internal {
-        [StructLayout(LayoutKind.Sequential)]
         internal unsafe partial struct KotlinNamespace {
             /// <summary>
             /// <para>package &lt;root&gt;</para>
             /// </summary>
-            [StructLayout(LayoutKind.Sequential)]
             internal unsafe partial struct RootNamespace {
                 /// <summary>
                 /// <para>package com</para>
                 /// </summary>
-                [StructLayout(LayoutKind.Sequential)]
                 internal unsafe partial struct ComNamespace {
                     /// <summary>
                     /// <para>package com.dordetor</para>
                     /// </summary>
-                    [StructLayout(LayoutKind.Sequential)]
                     internal unsafe partial struct DordetorNamespace {
                         /// <summary>
                         /// <para>package com.dordetor.av2foundation</para>
                         /// </summary>
-                        [StructLayout(LayoutKind.Sequential)]
                         internal unsafe partial struct Av2foundationNamespace {
                             /// <summary>
                             /// <para>package com.dordetor.av2foundation.svg</para>
                             /// </summary>
-                            [StructLayout(LayoutKind.Sequential)]
                             internal unsafe partial struct SvgNamespace {
                                 /// <summary>
                                 /// <para>package com.dordetor.av2foundation.svg.library</para>

@@ -4,31 +4,6 @@ namespace CodeGen
     using System.Runtime.InteropServices;
     using global::System.Collections.Generic;
 
-    using kotlin;
-    using kotlin.reflect;
-    using kotlin.native;
-    using kotlin.jvm;
-    using com.dordetor;
-    using kotlinx.serialization;
-    using kotlinx.datetime;
-    using kotlinx.coroutines.flow;
-    using kotlin.experimental;
-    using kotlin.collections;
-    using kotlin.@internal;
-    using kotlinx.coroutines;
-    using kotlinx.coroutines.selects;
-    using com.squareup.sqldelight.@internal;
-    using kotlinx.serialization.modules;
-    using kotlinx.coroutines.channels;
-    using kotlinx.serialization.json.annotations;
-    using kotlinx.coroutines.flow.@internal;
-    using kotlinx.coroutines.scheduling;
-    using kotlin.coroutines.experimental;
-    using kotlinx.coroutines.intrinsics;
-    using kotlinx.serialization.encoding;
-    using kotlinx.serialization.@internal;
-    using kotlin.coroutines.experimental.intrinsics;
-    using kotlinx.serialization.json.annotations.@internal;
 
     internal partial struct GalbeVanExportedSymbols__Internal
     {

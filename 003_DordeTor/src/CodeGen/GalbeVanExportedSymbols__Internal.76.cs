@@ -2,8 +2,6 @@
 namespace CodeGen
 {
     using global::CodeGen;
-    using global::CodeGen.InteropTypes;
-    using global::CodeGen.OffsetOf;
     using global::System.Collections;
     using global::System.Collections.Generic;
     using global::System.Runtime.InteropServices;

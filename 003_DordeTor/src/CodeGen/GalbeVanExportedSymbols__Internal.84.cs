@@ -3,48 +3,23 @@ namespace CodeGen
     using System;
     using System.Runtime.InteropServices;
 
-    [StructLayout(LayoutKind.Sequential)]
     internal unsafe partial struct GalbeVanExportedSymbols__Internal
     {
-        [StructLayout(LayoutKind.Sequential)]
         internal unsafe partial struct KotlinNamespace
         {
-            [StructLayout(LayoutKind.Sequential)]
             internal unsafe partial struct RootNamespace
             {
-                [StructLayout(LayoutKind.Sequential)]
                 internal unsafe partial struct ComNamespace
                 {
-                    [StructLayout(LayoutKind.Sequential)]
                     internal unsafe partial struct DordetorNamespace
                     {
-                        [StructLayout(LayoutKind.Sequential)]
                         internal unsafe partial struct Av2foundationNamespace
                         {
-                            [StructLayout(LayoutKind.Sequential)]
                             internal unsafe partial struct ToolsNamespace
                             {
                                 [StructLayout(LayoutKind.Sequential)]
                                 internal partial struct ToolStateVTable
                                 {
-                                    /// <summary>
-                                    /// Field order must match the native table slot for slot:
-                                    /// LayoutKind.Sequential maps each IntPtr by position, so
-                                    /// inserting, removing or reordering a field makes every later
-                                    /// property read a different native function.
-                                    /// </summary>
-                                    private IntPtr toolStatePtr;
-                                    private IntPtr get_BeforeExitPtr;
-                                    private IntPtr get_KeyDownPtr;
-                                    private IntPtr get_KeyUpPtr;
-                                    private IntPtr get_LoseFocusPtr;
-                                    private IntPtr get_MakeSceneNodesPtr;
-                                    private IntPtr get_PointerDownPtr;
-                                    private IntPtr get_PointerMovePtr;
-                                    private IntPtr get_PointerUpPtr;
-                                    private IntPtr get_TapPtr;
-                                    private IntPtr get_ToolPtr;
-                                    private IntPtr changeToolPtr;
                                     
                                     /// <summary>
                                     /// Each property read builds a fresh delegate from the stored
@@ -116,14 +91,6 @@ namespace CodeGen
                                     /// </summary>
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                     internal delegate Av2foundationToolsStateTransition__Internal Func_ChangeTool(Av2foundationToolsToolState__Internal thiz, Av2foundationToolsTool__Internal newTool, [MarshalAs (UnmanagedType.U1)] Boolean locked);
-                                    /// <summary>
-                                    /// Func_Type takes no arguments and returns a raw pointer;
-                                    /// ToolStateVTable has no slot that uses it, and it is the type
-                                    /// ToolStateContextVTable and its companion read their type
-                                    /// slots through.
-                                    /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate IntPtr Func_Type();
                                 }
                                 [StructLayout(LayoutKind.Sequential)]
                                 internal partial struct ToolStateContextVTable

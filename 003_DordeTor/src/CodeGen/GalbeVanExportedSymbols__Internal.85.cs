@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using DotNetHelper = Kotlin.Lib.Interop.DotNetHelper__Internal;
-using Kotlin.Lib.Interop;
 
 namespace CodeGen
 {

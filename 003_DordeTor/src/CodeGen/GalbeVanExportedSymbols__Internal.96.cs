@@ -19,37 +19,17 @@ namespace CodeGen
                             {
                                 internal partial struct FileSizeVTable
                                 {
-                                    /// <summary>
-                                    /// Fields are read straight from a native function table, so
-                                    /// their order and count must match it slot for slot.
-                                    /// Inserting, removing or reordering a field shifts every later
-                                    /// pointer onto the wrong function. A C# struct is sequential
-                                    /// by default, so this struct follows the same layout rule as
-                                    /// the ones that declare it.
-                                    /// </summary>
-                                    private IntPtr typePtr;
                                     
-                                    private IntPtr fileSizePtr;
                                     
-                                    private IntPtr get_BytesPtr;
                                     
-                                    private IntPtr get_GigabytesPtr;
                                     
-                                    private IntPtr set_GigabytesPtr;
                                     
-                                    private IntPtr get_KilobytesPtr;
                                     
-                                    private IntPtr get_MegabytesPtr;
                                     
-                                    private IntPtr copyPtr;
                                     
-                                    private IntPtr equalsPtr;
                                     
-                                    private IntPtr getReadableUnitPtr;
                                     
-                                    private IntPtr hashCodePtr;
                                     
-                                    private IntPtr toStringPtr;
                                     
                                     internal Func_Type Type
                                     {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Kotlin.Collections;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.PgnotationlabelNamespace;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.PgnotationlabelNamespace.AnyPinUidNamespace;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.PgnotationlabelNamespace.AnyPinUidNamespace.AnyPinUidCompanionNamespace;
@@ -9,7 +8,6 @@ using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNames
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.AppAnnotationTypeNamespace;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.AppAnnotationTypeNamespace.AppAnnotationTypeCompanionNamespace;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.AssetCategoryStatusStepSetUidNamespace;
-using static DordeTor.PGDroplet__Internal;
 #pragma warning disable CS0109
 namespace CodeGen {
     internal partial struct GalbeVanExportedSymbols__Internal {

@@ -4,7 +4,6 @@ namespace CodeGen {
     using System.Runtime.InteropServices;
     using System.Collections.Immutable;
 
-    [StructLayout(LayoutKind.Sequential)]
     unsafe internal partial struct GalbeVanExportedSymbols__Internal {
         /// <summary>
         /// The struct is Sequential, so only the private IntPtr fields set the layout. Their order

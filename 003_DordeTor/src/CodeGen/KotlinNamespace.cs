@@ -2,7 +2,6 @@ using CodeGen;
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using static CodeGen.GeneratedUtilities;
 
 namespace CodeGen
 {

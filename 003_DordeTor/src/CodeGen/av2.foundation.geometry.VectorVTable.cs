@@ -28,57 +28,12 @@ namespace CodeGen
                                     private System.IntPtr typePtr;
                                     private System.IntPtr vectorPtr;
                                     private System.IntPtr get_AnglePtr;
-                                    private System.IntPtr get_XPtr;
-                                    private System.IntPtr get_YPtr;
-                                    private System.IntPtr addPtr;
-                                    private System.IntPtr addXPtr;
-                                    private System.IntPtr addYPtr;
-                                    private System.IntPtr angleBetweenPtr;
                                     /// <summary>
                                     /// These two fields have no Ptr suffix, unlike the rest. The
                                     /// names are kept because they are part of the layout order.
                                     /// </summary>
                                     private System.IntPtr component1;
                                     private System.IntPtr component2;
-                                    private System.IntPtr copyPtr;
-                                    private System.IntPtr crossPtr;
-                                    private System.IntPtr degreeAngleBetweenPtr;
-                                    private System.IntPtr distanceToPtr;
-                                    private System.IntPtr divPtr;
-                                    private System.IntPtr dividePtr;
-                                    private System.IntPtr dotPtr;
-                                    private System.IntPtr equalsPtr;
-                                    private System.IntPtr flipXPtr;
-                                    private System.IntPtr flipYPtr;
-                                    private System.IntPtr hashCodePtr;
-                                    private System.IntPtr horizontalPtr;
-                                    private System.IntPtr isZeroPtr;
-                                    private System.IntPtr magnitudePtr;
-                                    private System.IntPtr minusPtr;
-                                    private System.IntPtr negatePtr;
-                                    private System.IntPtr negateXPtr;
-                                    private System.IntPtr negateYPtr;
-                                    private System.IntPtr perpendicularCounterClockwisePtr;
-                                    private System.IntPtr perpendicularLinePtr;
-                                    private System.IntPtr plusPtr;
-                                    private System.IntPtr projectOntoPtr;
-                                    private System.IntPtr quadrantPtr;
-                                    private System.IntPtr rotatePtr;
-                                    private System.IntPtr rotate180Ptr;
-                                    private System.IntPtr rotate270Ptr;
-                                    private System.IntPtr rotate90Ptr;
-                                    private System.IntPtr roundPtr;
-                                    private System.IntPtr scalePtr;
-                                    private System.IntPtr signPtr;
-                                    private System.IntPtr sqrDistanceToPtr;
-                                    private System.IntPtr sqrMagnitudePtr;
-                                    private System.IntPtr subtractPtr;
-                                    private System.IntPtr timesPtr;
-                                    private System.IntPtr toStringPtr;
-                                    private System.IntPtr transformPtr;
-                                    private System.IntPtr unaryMinusPtr;
-                                    private System.IntPtr unitPtr;
-                                    private System.IntPtr verticalPtr;
 
                                     /// <summary>
                                     /// The companion table is embedded by value after the last

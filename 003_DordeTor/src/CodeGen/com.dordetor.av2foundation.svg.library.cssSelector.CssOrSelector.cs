@@ -1,12 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Com.Dordetor.Av2foundation.Svg.Library;
-using Kotlin;
-using Kotlinx.Serialization;
-using Kotlinx.Serialization.Descriptors;
-using Kotlinx.Serialization.Encoding;
-using Kotlinx.Serialization.Internal;
 using System.Collections.Immutable;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.Av2foundationNamespace.SvgNamespace.LibraryNamespace.CssSelectorVTable.CssOrSelectorVTable;
 

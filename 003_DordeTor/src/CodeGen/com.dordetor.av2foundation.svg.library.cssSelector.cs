@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Com.Dordetor.Av2foundation.Svg.Library;
-using Kotlin;
 using System.Collections.Immutable;
 
 namespace CodeGen

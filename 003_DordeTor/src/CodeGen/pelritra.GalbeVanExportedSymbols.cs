@@ -1,6 +1,5 @@
 namespace CodeGen
 {
-    using pelritra;
     using System;
     using System.Runtime.InteropServices;
 

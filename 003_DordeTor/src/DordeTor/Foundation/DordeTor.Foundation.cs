@@ -1,5 +1,4 @@
 using System;
-using SexyHttp;
 using CodeGen;
 
 namespace DordeTor.Foundation
@@ -10,7 +9,7 @@ namespace DordeTor.Foundation
         /// Extension conversions from the native enum handles of the shared core into managed
         /// enums. Each conversion only compares pointers and never reads a numeric status value.
         /// </summary>
-        internal static class EnumConverters
+        internal static partial class EnumConverters
         {
             /// <summary>
             /// Converts a native status-code handle into the managed HttpStatusCode by pointer

@@ -1,8 +1,6 @@
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Comment;
-using DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace;
 using CodeGen;
-using DordeTor.Foundation.Util;
 
 namespace DordeTor.Foundation.Models
 {

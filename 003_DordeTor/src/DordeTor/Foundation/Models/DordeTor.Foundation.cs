@@ -1,6 +1,5 @@
 using CodeGen;
 using DordeTor.Foundation.Models;
-using DordeTor.Foundation.Services.Synchronization;
 using System;
 using System.Collections.Immutable;
 using System.Linq;

@@ -3,7 +3,7 @@ using System.Collections.Immutable;
 
 namespace DordeTor.Foundation.Models
 {
-    internal static class EnumConverters
+    internal static partial class EnumConverters
     {
         public static BinaryType ToManaged(this CodeGen.ModelsBinaryDataBinaryType__Internal type)
         {

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Immutable;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
-using SexyHttp;
 #pragma warning restore 0105
 namespace DordeTor.Foundation.Models
 {

@@ -7,8 +7,6 @@ namespace DordeTor.Foundation.Models
     using System.Reactive.Linq;
     using System.Runtime.InteropServices;
     using CodeGen;
-    using Borders;
-    using Borders.Serializers;
 
     internal static partial class EnumConverters
     {

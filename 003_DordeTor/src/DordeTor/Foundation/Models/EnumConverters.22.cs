@@ -8,7 +8,7 @@ namespace DordeTor.Foundation.Models
 	/// identity is decided by comparing that pointer with the pointer of each known singleton,
 	/// never by ordinal or name.
 	/// </summary>
-	internal static class EnumConverters
+	internal static partial class EnumConverters
 	{
 		public static RelationshipEntityType ToManaged(
 			this ModelsRelationshipRelationshipEntityType__Internal type)

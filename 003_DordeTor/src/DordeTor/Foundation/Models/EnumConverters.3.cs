@@ -3,7 +3,6 @@ namespace DordeTor.Foundation.Models
     using System;
     using System.Collections.Immutable;
     using System.Runtime.ConstrainedExecution;
-    using SexyHttp;
 
     internal static partial class EnumConverters
     {

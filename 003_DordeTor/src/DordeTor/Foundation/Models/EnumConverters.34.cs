@@ -1,8 +1,6 @@
 using System;
 using System.Net;
 using CodeGen;
-using DordeTor.Foundation.Models.Photos;
-using Method = SexyHttp.Method;
 
 namespace DordeTor.Foundation.Models {
     internal static partial class EnumConverters {

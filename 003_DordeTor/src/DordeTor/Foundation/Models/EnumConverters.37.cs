@@ -2,10 +2,9 @@ using System;
 using System.Collections.Immutable;
 using CodeGen;
 using Entities=DordeTor.Foundation.Models;
-using Requests=DordeTor.Foundation.Models.Requests;
 
 namespace DordeTor.Foundation.Models {
-    internal static class EnumConverters {
+    internal static partial class EnumConverters {
         /// <summary>
         /// Converts a native download-sync state key into the managed enum by comparing its pinned
         /// handle against the handle of each known key instance. Matching is by handle identity,

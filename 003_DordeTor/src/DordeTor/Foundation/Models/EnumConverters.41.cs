@@ -1,5 +1,4 @@
 using CodeGen;
-using CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.SyncNamespace.ProjectNamespace;
 using System;
 
 namespace DordeTor.Foundation.Models
@@ -8,7 +7,7 @@ namespace DordeTor.Foundation.Models
   /// Conversions from values produced by the shared native core into the app's managed enums. The
   /// class is internal, so only this assembly sees these extension methods.
   /// </summary>
-  internal static class EnumConverters
+  internal static partial class EnumConverters
   {
     /// <summary>
     /// Maps a native download-task value to the DownloadTask member with the matching name. The

@@ -4,7 +4,7 @@ using CodeGen;
 namespace DordeTor.Foundation.Models
 {
     // Converts enums between Kt-Codegen and C#
-    internal static class EnumConverters
+    internal static partial class EnumConverters
     {
         /// <summary>
         /// Each call fetches and wraps the native constant anew, so the caller owns the returned

@@ -1,7 +1,6 @@
 using System;
 using DordeTor.Foundation.ClientOperationDriver;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
-using DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace;
 using CodeGen;
 
 namespace DordeTor.Foundation.Models

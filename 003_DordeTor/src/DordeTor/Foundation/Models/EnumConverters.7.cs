@@ -3,7 +3,7 @@ using System;
 namespace DordeTor.Foundation.Models
 {
     using CodeGen;
-    internal static class EnumConverters
+    internal static partial class EnumConverters
     {
         /// <summary>
         /// Maps one project feature flag to its counterpart in the shared native core, so the core

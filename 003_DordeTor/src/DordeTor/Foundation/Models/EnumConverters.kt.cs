@@ -1,11 +1,10 @@
 using System;
 using System.Runtime;
 using CodeGen;
-using SexyHttp;
 
 namespace DordeTor.Foundation.Models
 {
-    internal static class EnumConverters
+    internal static partial class EnumConverters
     {
         /// <summary>
         /// Maps a managed LicenseCategory to a new native reference to the matching core-library

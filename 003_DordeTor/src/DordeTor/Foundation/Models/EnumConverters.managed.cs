@@ -1,6 +1,4 @@
 using CodeGen;
-using DordeTor.Foundation.Features;
-using DordeTor.Foundation.Features.Preferences;
 using System;
 
 namespace DordeTor.Foundation.Models

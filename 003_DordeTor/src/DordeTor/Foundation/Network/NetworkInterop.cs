@@ -8,7 +8,6 @@ using CodeGen;
 using DordeTor.Foundation.Interop;
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Network;
-using SexyHttp.Utils;
 
 namespace DordeTor.Foundation.Network
 {

@@ -14,13 +14,6 @@ using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg;
 
 // airtight ignore file
 #pragma warning disable CS8019
-using __PrimitiveTypes;
-using __KotlinInterop;
-using __KotlinClasses;
-using __KotlinInterfaces;
-using DordeTorAndroidFoundationModels;
-using DordeTorFoundation;
-using DordetorAndroidDataFoundation;
 using System.Reactive.Subjects;
 
 #pragma warning disable CS0114

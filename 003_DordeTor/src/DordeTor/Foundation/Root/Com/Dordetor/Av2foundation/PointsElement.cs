@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reactive.Linq;
 using System.Collections.Immutable;
-using SexyHttp;
 using CodeGen;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation {

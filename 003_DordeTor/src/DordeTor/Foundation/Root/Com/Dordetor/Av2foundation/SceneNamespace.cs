@@ -1,7 +1,6 @@
 using System;
 using System.Reactive.Linq;
 using System.Collections.Immutable;
-using SexyHttp;
 using CodeGen;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Reactive;
 using System.Collections.Immutable;
-using SexyHttp.Serialization;
 using CodeGen;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg;

@@ -1,6 +1,4 @@
 using System;
-using static DordeTor.Foundation.Root.platform.crossplatform.StreamSerializableAutomatic;
-using static DordeTor.Foundation.Models.KotlinSerializers;
 using CodeGen;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan {

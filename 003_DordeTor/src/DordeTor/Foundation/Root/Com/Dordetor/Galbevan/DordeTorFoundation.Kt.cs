@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using CodeGen;
-using CustomMarshaler;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using static CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace;

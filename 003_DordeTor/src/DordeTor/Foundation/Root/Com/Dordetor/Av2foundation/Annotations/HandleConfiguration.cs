@@ -1,4 +1,3 @@
-using CodeGen.Runtime;
 using System.Collections.Immutable;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Immutable;
 using System.Linq;
 using CodeGen;
-using CodeGen.Extern;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {

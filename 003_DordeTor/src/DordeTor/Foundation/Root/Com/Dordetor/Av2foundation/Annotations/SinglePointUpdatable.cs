@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 using System;
 using CodeGen;
-using static CodeGen.PInvokeRT;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Collections.Immutable;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using CodeGen;
-using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Foundation;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers;
 using static CodeGen.PinnedExtensions;

@@ -2,7 +2,6 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils {
     using System;
     using CodeGen;
     using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry;
-    using CollectionsGenerated;
     /**
      * @hide This module is not intended for use outside of pg-bs-core
      */

@@ -3,7 +3,6 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils {
     using CodeGen;
     using System.Collections.Immutable;
     using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers;
-    using CollectionsGenerated;
     /**
      * @hide
      */

@@ -1,7 +1,6 @@
 using CodeGen;
 using System;
 using DordeTor.Foundation.Models;
-using DordeTor.Foundation.Extensions;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools {
 /// <summary>

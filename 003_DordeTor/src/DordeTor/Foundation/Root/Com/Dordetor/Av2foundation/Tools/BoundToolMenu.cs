@@ -1,7 +1,6 @@
 using CodeGen;
 using System;
 using System.Collections.Generic;
-using DordeTor.Foundation.Extensions;
 using DordeTor.Foundation.Models;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools {

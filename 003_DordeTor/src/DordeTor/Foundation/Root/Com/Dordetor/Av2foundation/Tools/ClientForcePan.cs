@@ -1,6 +1,5 @@
 using CodeGen;
 using System;
-using DordeTor.Foundation.Extensions;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools {
 

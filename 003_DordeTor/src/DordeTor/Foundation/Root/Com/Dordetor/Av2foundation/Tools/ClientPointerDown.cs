@@ -1,5 +1,4 @@
 using CodeGen;
-using SexyHttp;
 using System;
 using System.Collections.Immutable;
 using DordeTor.Foundation;

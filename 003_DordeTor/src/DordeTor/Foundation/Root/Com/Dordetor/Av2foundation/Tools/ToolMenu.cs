@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DordeTor.Foundation.CodeGen;
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations;
 using System.Collections.Immutable;

@@ -1,5 +1,4 @@
 using System;
-using DordeTor.Foundation.CodeGen;
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations;
 using System.Collections.Immutable;

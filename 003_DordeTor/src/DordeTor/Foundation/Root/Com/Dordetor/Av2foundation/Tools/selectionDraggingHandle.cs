@@ -6,7 +6,6 @@ using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools;
-using DordeTor.Foundation.Root.Kotlin;
 
 // AUTO-GENERATED DO NOT MODIFY
 

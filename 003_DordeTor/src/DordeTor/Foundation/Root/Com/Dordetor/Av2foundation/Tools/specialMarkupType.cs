@@ -4,7 +4,6 @@ using CodeGen;
 using DordeTor.Foundation;
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools;
-using DordeTor.Foundation.Root.Kotlin;
 
 // AUTO-GENERATED DO NOT MODIFY
 

@@ -5,11 +5,9 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using static CodeGen.CollectionExtensions;
-using static CodeGen.KotlinExtensions;
 using static CodeGen.PinnedExtensions;
 using static CodeGen.PrimitiveExtensions;
 using static CodeGen.StringExtensions;
-using static CodeGen.TupleExtensions;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets {
     /// <summary>

@@ -2,7 +2,6 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Offlinetests
 {
     using CodeGen;
     using System.Reactive.Linq;
-    using CodeGen.Tasks;
     using System;
     using System.Linq;
     using DordeTor.Foundation.Models;

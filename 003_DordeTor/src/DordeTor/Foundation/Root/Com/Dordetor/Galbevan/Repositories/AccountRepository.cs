@@ -3,7 +3,6 @@ using System.Collections.Immutable;
 using CodeGen;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Network;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Apis;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 {

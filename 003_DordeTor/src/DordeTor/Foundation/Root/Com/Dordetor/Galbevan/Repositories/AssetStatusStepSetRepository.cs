@@ -1,20 +1,9 @@
 using CodeGen;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Exceptions;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Features;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Feed.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.FileEntity.GoldenGate;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Mapprint;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Mapprint.GoldenGate;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Preview;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Sheet;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories;
-using DordeTor.Foundation.Root.Kotlin;
-using DordeTor.Foundation.Root.Kotlin.Collections;
-using DordeTor.Foundation.Root.Kotlin.Sequences;
 using System;
 using System.Linq;
 

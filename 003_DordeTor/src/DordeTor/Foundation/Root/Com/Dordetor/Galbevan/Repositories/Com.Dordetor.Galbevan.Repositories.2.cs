@@ -2,7 +2,6 @@
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 {
 	using System;
-	using DordeTor.Foundation.CodeGen;
 	using Models.Schedule;
 
 	
@@ -149,9 +148,6 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 	using System.Linq;
 	using System.Collections.Generic;
 	using System.Collections.Immutable;
-	using DordeTor.Foundation.CodeGen;
-	using Base;
-	using Models.Tags;
 
 	
 	
@@ -264,8 +260,6 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 	using System.Runtime.CompilerServices;
 	using System.Collections.Generic;
 	using System.Collections.Immutable;
-	using DordeTor.Foundation.CodeGen;
-	using Base;
 	using Models.Schedule;
 
 	

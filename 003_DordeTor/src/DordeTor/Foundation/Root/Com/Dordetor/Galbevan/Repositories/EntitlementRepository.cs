@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Immutable;
 using System.Linq;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility.Sqldelight.Pagination;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Project;
 using CodeGen;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {

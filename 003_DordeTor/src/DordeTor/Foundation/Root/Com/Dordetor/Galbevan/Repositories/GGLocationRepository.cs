@@ -6,7 +6,6 @@ using System.Collections.Immutable;
 using System.Linq;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Shared;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility.Sqldelight.Pagination;
 using CodeGen;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
   public partial class GGLocationRepository : KotlinWrapper {

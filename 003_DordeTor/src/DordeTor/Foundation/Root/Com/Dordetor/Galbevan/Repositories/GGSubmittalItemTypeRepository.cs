@@ -6,7 +6,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using DordeTor.Foundation;
 using DordeTor.Foundation.Models;
-using DordeTor.Foundation.Support.Annotations;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories

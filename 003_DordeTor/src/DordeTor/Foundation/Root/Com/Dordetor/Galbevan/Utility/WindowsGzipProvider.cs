@@ -9,7 +9,6 @@ using System.Runtime.ExceptionServices;
 using CodeGen;
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Featureflags;
-using DordeTor.Foundation.Root.Dump.Share;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
     /// <summary>

@@ -9,7 +9,6 @@ using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Reactive.Disposables;
-using SexyHttp;
 using CodeGen;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library

@@ -5,10 +5,6 @@ using CodeGen;
 using static CodeGen.PinnedExtensions;
 using static CodeGen.StringExtensions;
 using static CodeGen.CollectionExtensions;
-using static CodeGen.RuleExtensions;
-using static CodeGen.UuidExtensions;
-using static CodeGen.DateTimeExtensions;
-using SexyHttp.Http;
 using System.Net.Http;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 {

@@ -5,7 +5,6 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::System.Runtime.InteropServices;
 using global::System.Collections.Immutable;
-using global::DordeTor.Foundation.CodeGen;
 public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.KotlinWrapper {
   // IKotlinPinned implementation: a reference to the actual instance.
   internal readonly global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal> pointer;

@@ -5,7 +5,6 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::System.Runtime.InteropServices;
 using global::System.Collections.Immutable;
-using global::DordeTor.Foundation.CodeGen;
 /// <summary>
 /// Base wrapper for elements that have children. It has no KotlinToString, so ToString always uses
 /// the managed form.

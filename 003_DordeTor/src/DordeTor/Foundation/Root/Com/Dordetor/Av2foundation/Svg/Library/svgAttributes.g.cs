@@ -1,4 +1,3 @@
-using CodeGen = global::DordeTor.Foundation.CodeGen;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 {

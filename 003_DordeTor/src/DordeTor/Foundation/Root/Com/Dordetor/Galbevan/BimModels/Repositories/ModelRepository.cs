@@ -5,7 +5,6 @@ using System.Linq;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Repositories
 {
     using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models;
-    using DordeTor.Foundation.Root.Com.Dordetor.Reactivemodels.Base;
 
     #nullable enable
     /// <summary>

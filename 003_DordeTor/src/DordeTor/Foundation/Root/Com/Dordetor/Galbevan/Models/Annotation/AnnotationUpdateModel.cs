@@ -3,7 +3,6 @@ using System.Reactive.Subjects;
 using System.Reactive.Linq;
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry;
-using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.MercatorExtensions;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
     public  partial class AnnotationUpdateModel: CodeGen.KotlinWrapper {

@@ -1,35 +1,10 @@
 using System;
 using CodeGen;
-using DordeTor.Foundation.Common;
-using DordeTor.Foundation.Machines;
 using DordeTor.Foundation.Models;
-using DordeTor.Foundation.Platform;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Brd;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Data.Dao;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.BinaryData;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Brd;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Client;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Enums;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Error;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ErrorEvents;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Invite;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Mapping;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Project;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Revision;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Service;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Sheet;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.SiteData;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Upload;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Serialization;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Util;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionControl.Adapter;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionControl.Data;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionControl.Service;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Web.Http;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Websocket;
-using DordeTor.Foundation.Root.Rx2;
-using DordeTor.Foundation.Root.Rx2.Subjects__Subject___;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.BinaryData
 {

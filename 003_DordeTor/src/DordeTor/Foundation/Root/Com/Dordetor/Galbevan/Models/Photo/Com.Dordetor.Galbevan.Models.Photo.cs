@@ -6,7 +6,6 @@ using System.Linq;
 
 using DordeTor.Foundation.Models;
 
-using SexyHttp;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
 {

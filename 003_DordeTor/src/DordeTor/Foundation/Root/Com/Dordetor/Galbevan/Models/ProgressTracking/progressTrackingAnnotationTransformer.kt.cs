@@ -3,16 +3,8 @@ using System.Reactive.Disposables;
 using System.Collections.Immutable;
 using System.Collections.Concurrent;
 using CodeGen;
-using static CodeGen.Global_Internal;
 using static CodeGen.Lib;
-using SexyHttp;
-using DordeTor.Foundation.Helpers;
-using DordeTor.Foundation.Services;
 using DordeTor.Foundation.Models;
-using DordeTor.Foundation.Json;
-using DordeTor.Foundation.Coroutines;
-using DordeTor.Foundation.AV2;
-using DordeTor.Foundation.Sync;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking {
     public partial class ProgressTrackingAnnotationTransformer : KotlinWrapper {

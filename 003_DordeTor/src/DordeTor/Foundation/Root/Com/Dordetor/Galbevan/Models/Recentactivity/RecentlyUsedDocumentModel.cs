@@ -1,8 +1,5 @@
 using System;
 using CodeGen;
-using CodeGen.ImmutableHelpers;
-using PG.Utility;
-using SexyHttp.Responses;
 using DordeTor.Foundation.Root;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 

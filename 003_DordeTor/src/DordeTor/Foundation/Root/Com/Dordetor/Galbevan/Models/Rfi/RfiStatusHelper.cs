@@ -2,7 +2,6 @@ using System;
 using System.Reactive;
 using System.Collections.Immutable;
 
-using Kotlin = CodeGen.Kotlin;
 using CodeGen;
 using DordeTor.Foundation.Models;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi

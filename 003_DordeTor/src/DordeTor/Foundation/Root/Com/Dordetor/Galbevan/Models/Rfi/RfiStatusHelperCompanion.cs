@@ -2,7 +2,6 @@ using System;
 using System.Reactive;
 using System.Collections.Immutable;
 
-using Kotlin = CodeGen.Kotlin;
 using CodeGen;
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root;
@@ -11,8 +10,6 @@ using DordeTor.Foundation.Root.Com.Dordetor;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi;
-using DordeTor.Foundation.Root.Kotlin;
-using DordeTor.Foundation.Root.Kotlin.Collections;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi
 {
     public partial class RfiStatusHelper : CodeGen.KotlinWrapper

@@ -1,8 +1,7 @@
-using DordeTor.Foundation.CodeGen;
 using System;
-using static DordeTor.Foundation.CodeGen.InteropExtensions;
-using static DordeTor.Foundation.CodeGen.KotlinObjectStore;
-using static DordeTor.Foundation.CodeGen.StringExtensions;
+using static CodeGen.InteropExtensions;
+using static CodeGen.KotlinObjectStore;
+using static CodeGen.StringExtensions;
 using static DordeTor.Foundation.Models.EnumConverters;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reactive.Subjects;
 using System.Reactive.Linq;
 using CodeGen;
-using static CodeGen.MarshalHelpers;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
     public class GGSubmittalCustomTypeModel : KotlinWrapper {

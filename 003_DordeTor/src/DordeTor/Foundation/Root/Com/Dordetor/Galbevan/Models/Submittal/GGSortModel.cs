@@ -3,8 +3,6 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
     using global::System.Reactive;
     using global::System.Collections.Generic;
     using global::CodeGen;
-    using global::CodeGen.LaunchPad;
-    using global::CodeGen.GenericTypeHelpers;
 
     /// <summary>
     /// Wraps a native submittal sort setting; Type and IsAscending are read once on first access

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Immutable;
 using System.Linq;
-using DordeTor.Foundation.Root.CodeGen;
 using r = DordeTor.Foundation.Root;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal

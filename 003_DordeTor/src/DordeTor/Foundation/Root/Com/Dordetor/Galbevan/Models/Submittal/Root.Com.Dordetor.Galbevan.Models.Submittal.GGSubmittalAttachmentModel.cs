@@ -3,7 +3,6 @@ using System.Collections.Immutable;
 using System.Reactive.Subjects;
 using System.Reactive.Linq;
 using CodeGen;
-using CodeGen.Interface;
 using DordeTor.Foundation.Models;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {

@@ -3,8 +3,6 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Task {
     using global::System.Reactive;
     using global::System.Collections.Generic;
     using global::CodeGen;
-    using global::CodeGen.LaunchPad;
-    using global::CodeGen.GenericTypeHelpers;
 
     /// <summary>
     /// Wraps a shared native task root cause; property values are read once on first access and

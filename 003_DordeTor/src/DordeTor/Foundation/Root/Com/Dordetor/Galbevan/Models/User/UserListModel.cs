@@ -1,6 +1,5 @@
 using System;
 using DordeTor.Foundation.Models;
-using SexyHttp;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.User
 {

@@ -5,7 +5,6 @@ using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Network;
 using System.Collections;
 using System.Collections.Generic;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models;
-using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Apis;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.ApiRequests
 {

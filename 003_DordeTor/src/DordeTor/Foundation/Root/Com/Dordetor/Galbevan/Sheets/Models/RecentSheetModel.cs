@@ -2,23 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Immutable;
 using System.Reactive;
-using DordeTor.Foundation.Kit.WebRest;
-using UncheckedExceptions = DordeTor.Foundation.Root.Root.Kotlin.Root.UncheckedExceptions;
-using Log = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.Log;
-using BlobCache = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.BlobCache;
-using Network = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.Network;
-using Storage = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.Storage;
-using Clock = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.Clock;
-using DataSource = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.DataSource;
-using DispatchQueue = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.DispatchQueue;
-using GalbeVan = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.GalbeVan;
-using TextCompare = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.TextCompare;
-using URL = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.URL;
-using PersistentValues = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.PersistentValues;
-using ObservableValue = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.ObservableValue;
-using ObservableValueImmutableList = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.ObservableValueImmutableList;
-using ObservableValueList = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.ObservableValueList;
-using ObservableValueProperty = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Root.ObservableValueProperty;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
   /// <summary>

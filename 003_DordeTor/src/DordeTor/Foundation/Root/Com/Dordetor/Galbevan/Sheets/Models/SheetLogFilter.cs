@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Reactive;
 using System.Reactive.Subjects;
-using DordeTor.Foundation.CodeGen;
 using System.Linq;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models

@@ -1,5 +1,4 @@
 using System;
-using static CodeGen.DelegateSupport;
 using System.Linq;
 using System.Reactive.Threading.Tasks;
 using CodeGen;

@@ -1,7 +1,5 @@
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.IssueStatus;
-using DordeTor.Foundation.Root.Kotlin.Collections;
-using DordeTor.Foundation.Root.Kotlin;
 using System;
 using System.Collections.Immutable;
 using System.Linq;

@@ -1,7 +1,5 @@
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.IssueTypes;
-using DordeTor.Foundation.Root.Kotlin.Collections;
-using DordeTor.Foundation.Root.Kotlin;
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;

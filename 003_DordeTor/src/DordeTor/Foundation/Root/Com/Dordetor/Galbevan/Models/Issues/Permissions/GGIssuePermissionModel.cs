@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using DordeTor.Foundation;
-using DordeTor.Foundation.MultiplatformSupport;
 using CodeGen;
 using static CodeGen.PrimitiveExtensions;
 using static CodeGen.CollectionExtensions;
 using static CodeGen.StringExtensions;
-using static CodeGen.BoxExtensions;
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Models;
 

@@ -10,7 +10,6 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Rf
     using DordeTor.Foundation;
     using System.Reactive;
     using System.Reactive.Linq;
-    using SexyHttp;
     using System.Reactive.Disposables;
     using System.Collections.Immutable;
     using System.Reactive.Subjects;
