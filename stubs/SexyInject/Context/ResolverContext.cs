@@ -1,0 +1,170 @@
+// Stands in for SexyInject's ResolverContext: one resolution through the registry (working replacement, written from its callers).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+
+namespace SexyInject.Context
+{
+    public class ResolverContext
+    {
+        private readonly HashSet<Type> resolving = new HashSet<Type>();
+        private readonly Dictionary<Type, object> resolved = new Dictionary<Type, object>();
+
+        public ResolverContext(Registry registry)
+        {
+            Registry = registry;
+        }
+
+        public Registry Registry { get; }
+
+        public T Resolve<T>() => (T)Resolve(typeof(T));
+
+        public object Resolve(Type type)
+        {
+            if (Registry.CachesPerResolution && resolved.TryGetValue(type, out var cached))
+                return cached;
+            if (!resolving.Add(type))
+                throw new ResolveException($"{type} depends on itself");
+            try
+            {
+                var result = ResolveCore(type);
+                if (Registry.CachesPerResolution)
+                    resolved[type] = result;
+                return result;
+            }
+            finally
+            {
+                resolving.Remove(type);
+            }
+        }
+
+        private object ResolveCore(Type type)
+        {
+            if (Registry.TryGetBinding(type, out var binding))
+                return binding(this);
+            foreach (var pattern in Registry.Patterns)
+            {
+                if (pattern(this, type, out var result))
+                    return result;
+            }
+            throw new ResolveException($"No binding or pattern resolves {type}");
+        }
+
+        /// <summary>
+        /// Builds type through the public constructor with the most parameters that the given
+        /// arguments fit; each parameter takes the first unused given argument of its type, else
+        /// is resolved, else (when optional) keeps its default.
+        /// </summary>
+        public object Construct(Type type, params object[] given)
+        {
+            if (type.IsAbstract || type.IsInterface)
+                throw new ResolveException($"{type} is not a class that can be built");
+            var constructors = type.GetConstructors()
+                .OrderByDescending(x => x.GetParameters().Length);
+            ResolveException failure = null;
+            foreach (var constructor in constructors)
+            {
+                var parameters = constructor.GetParameters();
+                var used = new bool[given.Length];
+                var arguments = new object[parameters.Length];
+                try
+                {
+                    FillArguments(parameters, arguments, given, used);
+                }
+                catch (ResolveException e)
+                {
+                    failure = e;
+                    continue;
+                }
+                if (used.All(x => x))
+                    return Invoke(constructor, arguments);
+            }
+            throw failure ?? new ResolveException($"No constructor of {type} takes the given arguments");
+        }
+
+        private void FillArguments(ParameterInfo[] parameters, object[] arguments, object[] given, bool[] used)
+        {
+            for (var i = 0; i < parameters.Length; i++)
+            {
+                var index = FindGiven(parameters[i].ParameterType, given, used);
+                if (index >= 0)
+                {
+                    used[index] = true;
+                    arguments[i] = given[index];
+                }
+                else if (parameters[i].IsOptional)
+                    arguments[i] = TryResolve(parameters[i].ParameterType, out var value) ? value : parameters[i].HasDefaultValue ? parameters[i].DefaultValue : null;
+                else
+                    arguments[i] = Resolve(parameters[i].ParameterType);
+            }
+        }
+
+        private static int FindGiven(Type parameterType, object[] given, bool[] used)
+        {
+            for (var i = 0; i < given.Length; i++)
+            {
+                if (!used[i] && given[i] != null && parameterType.IsInstanceOfType(given[i]))
+                    return i;
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// Resolves a type that an optional parameter may take from the registry: a bound type, or
+        /// one the patterns handle; plain values (strings, numbers, framework types) are left alone.
+        /// </summary>
+        internal bool TryResolve(Type type, out object value)
+        {
+            value = null;
+            if (!Registry.TryGetBinding(type, out _) && !IsResolvable(type))
+                return false;
+            try
+            {
+                value = Resolve(type);
+                return true;
+            }
+            catch (ResolveException)
+            {
+                return false;
+            }
+        }
+
+        private static bool IsResolvable(Type type)
+        {
+            if (type.IsValueType || type == typeof(string) || type.IsArray || type.IsPointer || type.IsByRef)
+                return false;
+            if (type.IsGenericType)
+            {
+                var definition = type.GetGenericTypeDefinition();
+                if (definition == typeof(Lazy<>) || definition == typeof(Constructor<>) || definition == typeof(Constructor<,>)
+                    || typeof(Delegate).IsAssignableFrom(type))
+                    return true;
+            }
+            if (typeof(Delegate).IsAssignableFrom(type))
+                return true;
+            return !IsFrameworkAssembly(type.Assembly);
+        }
+
+        internal static bool IsFrameworkAssembly(Assembly assembly)
+        {
+            var name = assembly.GetName().Name ?? "";
+            return name == "mscorlib" || name == "netstandard" || name.StartsWith("System") || name.StartsWith("Microsoft")
+                   || name.StartsWith("Presentation") || name == "WindowsBase";
+        }
+
+        private static object Invoke(ConstructorInfo constructor, object[] arguments)
+        {
+            try
+            {
+                return constructor.Invoke(arguments);
+            }
+            catch (TargetInvocationException e) when (e.InnerException != null)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+        }
+    }
+}
