@@ -8,5 +8,9 @@ namespace DordeTor.Utils
         Running,
         Succeeded,
         Failed,
+        /// <summary>
+        /// Nothing to show: no operation is tracked.
+        /// </summary>
+        Hidden,
     }
 }

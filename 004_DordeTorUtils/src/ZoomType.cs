@@ -11,6 +11,13 @@ namespace DordeTor.Utils
         In,
 
         [EnumMember(Value = "out")]
-        Out
+        Out,
+        /// <summary>
+        /// No zoom step was taken, e.g. the view opened at its default zoom.
+        /// </summary>
+        [EnumMember(Value = "default")]
+        Default,
+        [EnumMember(Value = "pinch_to_zoom")]
+        PinchToZoom,
     }
 }

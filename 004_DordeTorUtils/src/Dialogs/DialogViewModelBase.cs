@@ -47,6 +47,19 @@ namespace DordeTor.Utils.Dialogs
 		[Reactive] public DialogResult Result { get; set; }
 
 		/// <summary>
+		/// The button commands run the Process* actions below; subclasses may replace them.
+		/// </summary>
+		public DialogViewModelBase(string caption)
+		{
+			Caption = caption;
+			PrimaryCommand = ReactiveCommandEx.Create(ProcessPrimaryAction);
+			OptionalCommand = ReactiveCommandEx.Create(ProcessOptionalAction);
+			SecondaryCommand = ReactiveCommandEx.Create(ProcessSecondaryAction);
+			CloseCommand = ReactiveCommand.Create<DialogResult, DialogResult>(ProcessClose);
+			EscapeCommand = ReactiveCommandEx.Create(ProcessEscape);
+		}
+
+		/// <summary>
 		/// Result is set before CloseCommand runs, so anything reacting to the close already sees
 		/// the final result.
 		/// </summary>
