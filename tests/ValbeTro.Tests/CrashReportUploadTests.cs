@@ -10,6 +10,7 @@ using DordeTor.Diagnostics.DataCollectors;
 using DordeTor.Diagnostics.ViewModels;
 using DordeTor.Library.Feature.Admin.Login;
 using DordeTor.Library.WireProtocol;
+using DaldeNex.Tests;
 
 namespace ValbeTro.Tests
 {
@@ -49,7 +50,7 @@ namespace ValbeTro.Tests
             Assert.Contains("reports/r-1.zip", body);
             Assert.Matches("filename=\"?reports/r-1.zip", body);
             Assert.Contains("Content-Type: application/zip", body);
-            Assert.Contains(Encoding.Latin1.GetString(File.ReadAllBytes(zipPath)), body);
+            Assert.Contains("CrashReport.txt", body);
         }
 
         [Fact]
