@@ -4,7 +4,6 @@ using System.Collections.Immutable;
 using DordeTor.Library.Database;
 namespace DordeTor.Library.DataModels
 {
-	[DbType(typeof(DbProject))]
 	public partial class ProjectSummary : EditableRootObject
 	{
 		/// <summary>

@@ -16,7 +16,6 @@ using Punch = DordeTor.Library.DataModels.Punch;
 
 namespace DordeTor.Library.DataModels
 {
-	[DbType(typeof(DbProject))]
 	public partial class Project : EditableRootObject, IDocumentProvider
 	{
 		#region Properties

@@ -13,7 +13,6 @@ using SexyProxy;
 
 namespace DordeTor.Library.DataModels
 {
-    [DbType(typeof(DbProject))]
     public partial class Project : EditableRootObject, Mentions.IDocumentProvider {
         /// <summary>
         /// Every public member of this class follows one pattern: read the proxy's invocation

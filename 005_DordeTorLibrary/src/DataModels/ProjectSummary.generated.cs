@@ -3,7 +3,6 @@ using System.Collections.Immutable;
 using NgsData.S3Models;
 
 namespace DordeTor.Library.DataModels {
-[DordeTor.Library.Database.DbType(typeof(DordeTor.Library.Database.DbProject))]
 public partial class ProjectSummary: EditableRootObject {
 	/// <summary>
 	/// The backing fields are hidden from the debugger, so values are inspected through the

@@ -6,7 +6,7 @@ using DordeTor.Library.ViewModels;
 using DordeTor.Library.WireProtocol;
 
 namespace DordeTor.Library.DataModels {
-    [PublicAPI, WireType(typeof(WireWorkflowRfi)), DbType(typeof(DbWorkflowRfi))]
+    [PublicAPI]
     public partial class WorkflowRfi : ProjectObject, ILinkTarget, IComparable<WorkflowRfi>,
         IReloadableObject, IRelatedLink {
         /// <summary>

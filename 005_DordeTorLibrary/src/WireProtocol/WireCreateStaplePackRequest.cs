@@ -5,33 +5,6 @@ using DordeTor.Library.WireProtocol.FieldReportWires;
 namespace DordeTor.Library.WireProtocol
 {
     /// <summary>
-    /// No explicit values are given, so each member's number follows declaration order; inserting
-    /// or reordering members shifts them.
-    /// </summary>
-    public enum StaplePackTypes
-    {
-        Generic,
-        Pins,
-        Documents,
-        Sheets,
-        FieldReports,
-        InspectionReports,
-        FieldReportPackage,
-        Rfis,
-        Tasks
-    }
-    
-    /// <summary>
-    /// Same rule as above: numbers come from position, so append new file types at the end.
-    /// </summary>
-    public enum StaplePackFileTypes
-    {
-        Pdf,
-        Csv,
-        Json
-    }
-
-    /// <summary>
     /// Export pack request; which fields matter depends on Type, and unused arrays and uids may
     /// stay null.
     /// </summary>

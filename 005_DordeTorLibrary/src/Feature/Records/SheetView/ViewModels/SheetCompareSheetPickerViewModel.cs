@@ -234,9 +234,4 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
             return sheetItem.Sheet.FilterOnNameDescription(SearchTerms);
         }
     }
-
-    public enum SheetItemMode
-    {
-        NestedVersions = 0,
-    }
 }
