@@ -32,6 +32,7 @@ using DordeTor.Utils.Loggers;
 using DordeTor.Windows;
 using ReactiveUI;
 using SexyInject;
+using WindowState = System.Windows.WindowState;
 
 namespace DordeTor
 {

@@ -41,7 +41,7 @@ using DordeTor.Library.Resources;
 using DordeTor.Library.Sync;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.Mappers;
 using DordeTor.Ui;
@@ -54,6 +54,7 @@ using ReactiveUI.Fody.Helpers;
 using SexyInject;
 using SexyInject.Context;
 using Logger = DordeTor.Utils.Loggers.Logger;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
 namespace DordeTor {
     public class DordeTorApplication : ReactiveObject, IApplication {

@@ -25,7 +25,7 @@ using DordeTor.Library.Sync;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.ViewModels.Detail.StaplePacks;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Services;
 using DordeTor.Utils;

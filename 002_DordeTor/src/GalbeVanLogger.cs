@@ -1,7 +1,6 @@
 using System;
 using DordeTor.Foundation.Utils;
 using DordeTor.Utils.Loggers;
-using DordeTor.Utils.Utils;
 
 namespace DordeTor
 {
@@ -9,7 +8,7 @@ namespace DordeTor
     /// Forwards each level to the app's static Logger, so the core library logs into the same
     /// output as the desktop app.
     /// </summary>
-    public class GalbeVanLogger : ILogger
+    public class GalbeVanLogger : Foundation.Utils.ILogger
     {
         public void LogAnalytics(string message)
         {

@@ -17,7 +17,6 @@ using DordeTor.Library.Properties;
 using DordeTor.Library.Services;
 using DordeTor.Library.Utils;
 using DordeTor.Ui;
-using DordeTor.Ui.Extensions;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Toasts;

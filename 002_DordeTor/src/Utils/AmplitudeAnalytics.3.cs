@@ -12,7 +12,6 @@ using DordeTor.Library.Events;
 using DordeTor.Library.Events.WorkflowRfis;
 using DordeTor.Library.Feature.Controls.WorkflowRFIs;
 using DordeTor.Library.WireProtocol;
-using DordeTor.Utils.NamespaceExtensions;
 
 namespace DordeTor.Utils
 {

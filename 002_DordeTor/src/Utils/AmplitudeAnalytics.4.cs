@@ -1,18 +1,14 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using Autodesk.RALNONO.AnalyticsLib.AnalyticEvents;
+using static Autodesk.RALNONO.AnalyticsLib.AnalyticEvents;
 using JetBrains.Annotations;
 using DordeTor.Library;
 using DordeTor.Library.Analytics;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;
-using DordeTor.Library.DataModels.URMs;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Collaboration.FieldReports;
 using DordeTor.Library.Feature.Collaboration.FieldReports.Events;
-using DordeTor.Library.Feature.Data.FilterModels;
-using DordeTor.Library.Feature.Records.PgForm;
-using DordeTor.Library.Feature.Records.Sheets.SelectorModels;
 using DordeTor.Library.Utils;
 using DordeTor.Utils.Mentions;
 

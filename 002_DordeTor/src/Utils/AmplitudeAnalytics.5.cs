@@ -365,7 +365,7 @@ namespace DordeTor.Utils
         /// The search term is sent as entered, under the same container and type fields as the
         /// other reference events.
         /// </summary>
-        private void Reference_Add_Search(ReferenceContainerType source, string sourceUid, ReferenceType type, string searchTerm)
+        private void Reference_Add_Search(ReferenceContainerType source, string sourceUid, DordeTor.Library.DataModels.ReferenceType type, string searchTerm)
         {
             Track("reference.add.search",
                 new

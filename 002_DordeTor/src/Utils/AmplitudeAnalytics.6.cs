@@ -5,15 +5,11 @@ using System.Reactive.Linq;
 using DordeTor.Library;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
-using DordeTor.Library.Events.Analysis;
 using DordeTor.Library.Events.Dialogs;
 using DordeTor.Library.Events.Mentions;
-using DordeTor.Library.Images;
-using DordeTor.Library.Service;
 using DordeTor.Utils.Mentions;
 using DordeTor.Library.Feature.Collaboration.FieldReports.Events;
 using DordeTor.Library.Events.Toasts;
-using DordeTor.Library.DataModels.Analytics;
 using DordeTor.Library.Events.WorkflowRfis;
 using ReactiveUI;
 

@@ -1,16 +1,11 @@
 using System.Diagnostics.CodeAnalysis;
 
 using DordeTor.Library.Analytics;
-using DordeTor.Library.Analytics.Events;
-using DordeTor.Library.Analytics.Events.Document;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
-using DordeTor.Library.Events.ModelChanged;
 using DordeTor.Library.Loggers;
 using DordeTor.Library;
 using DordeTor.Utils.Analytics;
-using DordeTor.Library.Models;
-using DordeTor.Library.DataModels.Models;
 using Newtonsoft.Json.Linq;
 using DaldeNex;
 

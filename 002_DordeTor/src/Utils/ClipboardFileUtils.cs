@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using DordeTor.Library.Exceptions;
 using DordeTor.Library.Utils;
-using DordeTor.Ui.Contexts;
 using DordeTor.Utils.Extensions;
 using System.Windows;
 using System.Windows.Media.Imaging;

@@ -2,7 +2,6 @@ using EmbedIO;
 using EmbedIO.Actions;
 using EmbedIO.Authentication;
 using Newtonsoft.Json;
-using DordeTor.Library.Logging;
 using DordeTor.Library.Loggers;
 using System;
 using System.Diagnostics.CodeAnalysis;

@@ -1,5 +1,4 @@
 using DordeTor.Library.DataModels;
-using DordeTor.ViewController.Ux;
 
 namespace DordeTor.Windows
 {

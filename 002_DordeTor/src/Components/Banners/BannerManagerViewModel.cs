@@ -2,7 +2,6 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Admin.Login;
 using DordeTor.Library.Feature.Frameworks.ApplicationUpdate;
-using DordeTor.Library.Feature.Printing;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.WireProtocol;

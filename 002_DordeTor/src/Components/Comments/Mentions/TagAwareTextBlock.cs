@@ -11,7 +11,6 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Mentions;
 using DordeTor.Library.Feature.Comments.Mentions;
 using DordeTor.Library.Feature.Records.Documents;
-using DordeTor.Library.Services.Documents;
 using DordeTor.Ui;
 using DordeTor.Ui.AutomationPeers;
 using DordeTor.Utils;

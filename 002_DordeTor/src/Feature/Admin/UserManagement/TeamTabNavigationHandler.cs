@@ -8,7 +8,6 @@ using DordeTor.Library.Navigation;
 using DordeTor.Library.Utils;
 using DordeTor.NavigationHandlers;
 using DordeTor.Utils.Mentions;
-using DordeTor.Web.Screens;
 using DordeTor.Windows;
 using ReactiveUI;
 

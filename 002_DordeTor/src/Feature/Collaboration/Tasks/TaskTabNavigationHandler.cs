@@ -9,6 +9,7 @@ using DordeTor.Library.Exceptions;
 using DordeTor.Library.Navigation;
 using DordeTor.Ui;
 using DordeTor.Utils.Mentions;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
 namespace DordeTor.Feature.Collaboration.Tasks
 {

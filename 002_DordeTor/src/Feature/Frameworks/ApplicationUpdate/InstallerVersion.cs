@@ -10,7 +10,6 @@ using DordeTor.Library.Events;
 using DordeTor.Library.Events.Dialogs;
 using DordeTor.Library.Services;
 using DordeTor.Library.Sync;
-using DordeTor.Library.Telemetry;
 using DordeTor.Library.Utils;
 using DordeTor.Utils;
 using DordeTor.Library.Exceptions;

@@ -6,6 +6,7 @@ using System.Windows.Controls.Primitives;
 using DordeTor.Ui;
 using DordeTor.Utils.Extensions;
 using DordeTor.Windows;
+using TabItem = System.Windows.Controls.TabItem;
 
 namespace DordeTor.Feature.Frameworks.ProjectTabs
 {

@@ -8,57 +8,38 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using DordeTor.Attributes;
 using DordeTor.Components.Banners.Controls;
-using DordeTor.Components.Banners.ViewModels;
 using DordeTor.Controls;
 using DordeTor.Dialogs;
-using DordeTor.Extensions;
 using DordeTor.Feature.Admin.UserManagement.Screens;
 using DordeTor.Feature.Collaboration.FieldReports;
 using DordeTor.Feature.Collaboration.FieldReports.Screens;
 using DordeTor.Feature.Collaboration.Photos;
 using DordeTor.Feature.Collaboration.Photos.Screens;
-using DordeTor.Feature.Collaboration.Samples.Preview.Screens;
 using DordeTor.Feature.Collaboration.Tasks.Screens;
 using DordeTor.Feature.Controls.RFIs.Screens;
-using DordeTor.Feature.Controls.WorkflowRFIs.Models.Notifications;
 using DordeTor.Feature.Controls.WorkflowRFIs.Screens;
 using DordeTor.Feature.Frameworks.Feedback;
-using DordeTor.Feature.Frameworks.Feedback.Models;
-using DordeTor.Feature.Frameworks.Feedback.Screens;
-using DordeTor.Feature.Frameworks.Feedback.ViewModels;
 using DordeTor.Feature.Frameworks.ProjectHistory.Screens;
 using DordeTor.Feature.Frameworks.Settings.Dialogs;
 using DordeTor.Feature.Frameworks.Settings.Screens;
-using DordeTor.Feature.Frameworks.Settings.Services;
 using DordeTor.Feature.Frameworks.WhatsNew.Screens;
-using DordeTor.Feature.Frameworks.WhatsNew.ViewModels;
 using DordeTor.Feature.Lifecycle.ActionCener.DetailDrawers;
-using DordeTor.Feature.Lifecycle.ActionCenter.ViewModels;
-using DordeTor.Feature.Lifecycle.ActionCenter.ViewModels.DetailViewModels;
 using DordeTor.Feature.Lifecycle.ProjectHub.Screens;
-using DordeTor.Feature.Records.Documents.Models;
 using DordeTor.Feature.Records.Documents.Screens;
 using DordeTor.Feature.Records.Documents.Services;
 using DordeTor.Feature.Records.PublishLog.Screens;
 using DordeTor.Feature.Records.SheetFinder.Screens;
-using DordeTor.Feature.Records.SheetView.Models;
-using DordeTor.Feature.Records.SheetView.Resources;
 using DordeTor.Feature.Records.SheetView.Screens;
 using DordeTor.Feature.Records.SheetView.ViewModels;
 using DordeTor.Feature.Records.Snapshots.Screens;
-using DordeTor.Feature.Sync.SyncStateModels;
-using DordeTor.Feature.Sync.SyncStateModels.Resolution;
 using DordeTor.Library;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Records.Documents;
-using DordeTor.Library.Feature.Records.Project;
 using DordeTor.Library.Feature.Records.SheetView;
 using DordeTor.Library.Feature.Records.SheetView.Resources;
 using DordeTor.Library.Feature.Records.Sheets;
-using DordeTor.Library.Feature.Records.Sheets.Models;
 using DordeTor.Library.Navigation;
 using DordeTor.Library.Primitives;
 using DordeTor.Library.Properties;
@@ -80,6 +61,7 @@ using LibConstants = DordeTor.Library.Utils.Constants;
 using Constants = DordeTor.Utils.Constants;
 using Resources = DordeTor.Localization.Resources;
 using TabItem = DordeTor.Ui.TabItem;
+using IScreen = DordeTor.Windows.IScreen;
 
 namespace DordeTor.Feature.Frameworks.ProjectTabs
 {
@@ -220,7 +202,7 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
 
         private void SetupTasksTab(Project project)
         {
-            taskTab.HeaderText = Resources.Tasks;
+            taskTab.HeaderText = Localization.Resources.Tasks;
             TaskLog = navigationTabControl.SetTabContent(taskTab, taskLogFactory(_ => new SuspendableTaskLogScreen(project)), disposables);
             taskTab.Visibility = Visibility.Visible;
         }

@@ -10,7 +10,7 @@ using DordeTor.Feature.Records.SheetView.MouseTools;
 using DordeTor.Feature.Records.SheetView.Utils;
 using DordeTor.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Records.Sheets;
 using DordeTor.Library.Primitives;

@@ -12,15 +12,14 @@ namespace DordeTor.Feature.Records.SheetView
 
     using Library.DataModels;
 
-    using Primitives;
 
-    using Samples.Wrappers;
 
     using System;
     using System.Threading.Tasks;
 
     using DordeTor.Utils.Mentions;
     using DordeTor.Utils;
+    using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
     /// <summary>
     /// Routes followed links for sheets, sheet history sets, sheet annotations and task comments to

@@ -13,6 +13,7 @@ using DordeTor.Library;
 using DordeTor.Library.Utils;
 using DordeTor.Utils;
 using DordeTor.Utils.Loggers;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
 namespace DordeTor.Feature.Records.Viewables
 {

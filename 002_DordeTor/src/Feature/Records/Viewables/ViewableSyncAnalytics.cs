@@ -1,4 +1,4 @@
-using Autodesk.RALNONO.AnalyticsLib.AnalyticEvents;
+using static Autodesk.RALNONO.AnalyticsLib.AnalyticEvents;
 using DordeTor.Library.Analytics;
 using DordeTor.Library.Exceptions;
 using DordeTor.Library.Feature.Records.Viewables;

@@ -1,4 +1,3 @@
-using DordeTor.Feature.Admin.Login.Screens.Saml;
 using DordeTor.Library.DataModels;
 using DordeTor.Library;
 using DordeTor.Library.Events;

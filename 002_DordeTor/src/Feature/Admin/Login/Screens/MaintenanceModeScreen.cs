@@ -3,7 +3,6 @@ using System.Reactive.Subjects;
 using System.Threading.Tasks;
 using System.Windows;
 using DordeTor.Feature.Admin.Login.Utils;
-using DordeTor.Library.Feature.Admin.Login.Services;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Utils;

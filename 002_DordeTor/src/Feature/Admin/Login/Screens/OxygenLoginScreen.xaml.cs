@@ -7,7 +7,6 @@ using DordeTor.Feature.Admin.Login.Utils;
 using DordeTor.Feature.Frameworks.Browser.Screens;
 using DordeTor.Feature.Frameworks.Browser.Utils;
 using DordeTor.Library.Feature.Admin.Login;
-using DordeTor.Library.Feature.Admin.Login.Services;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Events.Dialogs;

@@ -4,7 +4,6 @@ using DordeTor.Feature.Admin.Login.Services;
 using DordeTor.Feature.Admin.Login.Utils;
 using DordeTor.Feature.Frameworks.Browser.Screens;
 using DordeTor.Feature.Frameworks.Browser.Utils;
-using DordeTor.Library.Feature.Admin.Login.Services;
 using DordeTor.Library.Feature.Frameworks.Browser;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
@@ -17,6 +16,7 @@ using ReactiveUI;
 using SexyHttp;
 using SexyInject;
 using System.Reactive.Subjects;
+using IScreen = DordeTor.Windows.IScreen;
 
 namespace DordeTor.Feature.Admin.Login.Screens
 {

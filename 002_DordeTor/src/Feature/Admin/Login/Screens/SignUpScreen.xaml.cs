@@ -235,7 +235,7 @@ namespace DordeTor.Feature.Admin.Login.Screens
                     }
                     else
                     {
-                        errorMessage = Resources.LoginFail;
+                        errorMessage = Localization.Resources.LoginFail;
                     }
                 }
             }
@@ -246,15 +246,15 @@ namespace DordeTor.Feature.Admin.Login.Screens
                 switch (e.ServerError?.ErrorId ?? WireErrorId.NoError)
                 {
                     case WireErrorId.AccountAlreadyExists:
-                        errorMessage = Resources.LoginErrorAccountAlreadyExists;
+                        errorMessage = Localization.Resources.LoginErrorAccountAlreadyExists;
                         this.application.Events.Dialogs.SignUp.Rejected.Fire(ApplicationArea.Login, "account_exists");
                         break;
                     case WireErrorId.EmailInvalidFormat:
-                        errorMessage = Resources.LoginErrorInvalidEmail;
+                        errorMessage = Localization.Resources.LoginErrorInvalidEmail;
                         this.application.Events.Dialogs.SignUp.Rejected.Fire(ApplicationArea.Login, "invalid_email");
                         break;
                     default:
-                        errorMessage = Resources.NetworkFail;
+                        errorMessage = Localization.Resources.NetworkFail;
                         this.application.Events.Dialogs.SignUp.Rejected.Fire(ApplicationArea.Login, "no_internet");
                         break;
                 }

@@ -1,6 +1,5 @@
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Admin.Login;
-using DordeTor.Library.Feature.Frameworks.Application.ViewModels;
 using DordeTor.Windows;
 
 namespace DordeTor.Feature.Admin.Login.Screens

@@ -11,7 +11,7 @@ using DordeTor.DetailDrawers;
 using DordeTor.Library;
 using DordeTor.Library.Feature.Admin;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;

@@ -1,11 +1,9 @@
 using DordeTor.DetailDrawers;
-using DordeTor.Feature.Admin.UserManagement.Controls;
-using DordeTor.Feature.Admin.UserManagement.Utils;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
 using DordeTor.Library.ViewModels.Detail;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

@@ -9,7 +9,7 @@ using DordeTor.DetailDrawers;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.ViewModels.Detail;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

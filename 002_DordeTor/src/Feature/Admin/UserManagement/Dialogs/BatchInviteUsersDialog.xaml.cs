@@ -10,7 +10,6 @@ namespace DordeTor.Feature.Admin.UserManagement.Dialogs
     using DordeTor.Localization;
     using DordeTor.Ui;
     using DordeTor.Ui.Dialogs;
-    using DordeTor.Ui.HelpTooltip.ExtensionHelpers;
     using DordeTor.Ui.Utils;
     using DordeTor.Utils.Dialogs;
     using ReactiveUI;

@@ -1,8 +1,6 @@
-using DordeTor.Library.Controller;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
-using DordeTor.Library.Feature.ProjectManagement;
 using SexyInject;
 using System.Windows;
 using static DordeTor.Utils.ReactiveCommandEx;

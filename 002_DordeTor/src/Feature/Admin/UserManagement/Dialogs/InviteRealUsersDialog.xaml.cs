@@ -6,7 +6,7 @@ namespace DordeTor.Feature.Admin.UserManagement.Dialogs
     using DordeTor.Library.DataModels;
     using DordeTor.Library.Events;
     using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
-    using DordeTor.Library.ViewModels.Dialog.DialogList;
+    using static DordeTor.Library.ViewModels.Dialog.DialogList;
     using DordeTor.Localization;
     using DordeTor.Ui;
     using DordeTor.Ui.Dialogs;

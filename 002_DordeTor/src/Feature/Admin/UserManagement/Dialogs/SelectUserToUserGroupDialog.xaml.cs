@@ -3,7 +3,6 @@ using System.Reactive.Linq;
 using System.Windows;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
-using DordeTor.Library.Services.WebApi.Documents.Models;
 using DordeTor.Ui;
 using DordeTor.Ui.Dialogs;
 using DordeTor.Utils.Extensions;

@@ -1,15 +1,10 @@
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
-using DordeTor.Library.Organizations;
-using DordeTor.Library.Users;
-using DordeTor.Navigation;
-using DordeTor.Roles;
-using DordeTor.Utils.Authentication;
 using DordeTor.Utils.Extensions;
-using DordeTor.Web.Screens;
 using DordeTor.Windows;
 using ReactiveUI;
 using SexyInject;
+using IScreen = DordeTor.Windows.IScreen;
 
 namespace DordeTor.Feature.Admin.UserManagement.Screens
 {

@@ -68,7 +68,7 @@ namespace DordeTor.Feature.Admin.UserManagement.Screens
       DataContext = null;
       InitializeComponent();
 
-      MenuBar.PlaceholderSearchText = Resources.PlaceholderTextTeamSearch;
+      MenuBar.PlaceholderSearchText = Localization.Resources.PlaceholderTextTeamSearch;
 
       DataContext = ViewModel = viewModelFactory!((_) => new TeamManagementViewModel(project)).AddTo(disposables);
 

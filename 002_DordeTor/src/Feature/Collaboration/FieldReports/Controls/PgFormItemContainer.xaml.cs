@@ -144,11 +144,11 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                                  
                         if(pgFormField.IsNumeric())
                         {
-                          textField.PlaceholderText=Resources.NumberControlPlaceholder;
+                          textField.PlaceholderText=Localization.Resources.NumberControlPlaceholder;
                         }
                         else
                         {
-                            textField.PlaceholderText = Resources.TextControlPlaceholder;
+                            textField.PlaceholderText = Localization.Resources.TextControlPlaceholder;
                         }
                         
                     }
@@ -429,10 +429,10 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
         {
             if (this.ViewModel.RequiredReferenceType != FormActionEffectReferenceType.NoRequirement)
             {
-                this.requiredOrSuggestedReferencesText.Text = String.Format(Resources.FormQuestionRequiredReference, 
+                this.requiredOrSuggestedReferencesText.Text = String.Format(Localization.Resources.FormQuestionRequiredReference, 
                     (this.ViewModel.RequiredReferenceType == FormActionEffectReferenceType.AtLeast1Image) 
-                        ? Resources.Photo 
-                        : Resources.IssueCapitalized
+                        ? Localization.Resources.Photo 
+                        : Localization.Resources.IssueCapitalized
                 );
                 this.requiredOrSuggestedReferencesText.Foreground = ResourceHelper.ErrorBrush;
                 this.requiredOrSuggestedReferencesText.Visibility = this.ReferenceSatisfied(this.ViewModel.RequiredReferenceType).ToVisibilityInverted();
@@ -440,10 +440,10 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
             else if (this.ViewModel.SuggestedReferenceType != FormActionEffectReferenceType.NoRequirement)
             {
                 this.requiredOrSuggestedReferencesText.Text = 
-                    String.Format(Resources.FormQuestionSuggestedReference, 
+                    String.Format(Localization.Resources.FormQuestionSuggestedReference, 
                     (this.ViewModel.SuggestedReferenceType == FormActionEffectReferenceType.AtLeast1Image) 
-                        ? Resources.Photo 
-                        : Resources.IssueCapitalized
+                        ? Localization.Resources.Photo 
+                        : Localization.Resources.IssueCapitalized
                 );
                 this.requiredOrSuggestedReferencesText.Foreground = ResourceHelper.Blue500Brush;
                 this.requiredOrSuggestedReferencesText.Visibility = this.ReferenceSatisfied(this.ViewModel.SuggestedReferenceType).ToVisibilityInverted();
@@ -500,7 +500,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
             {
                 requiredControl.TurnOnValidation();
 
-                this.ViewModel.ErrorMessage = Resources.RequiredErrorMessage;
+                this.ViewModel.ErrorMessage = Localization.Resources.RequiredErrorMessage;
 
                 isDataRequiredSatisfied = requiredControl.IsValid;
             }
@@ -637,13 +637,13 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
             switch (type)
             {
                 case RelationshipEntityType.Photo:
-                    return Resources.AddPhotoReferenceToForm;
+                    return Localization.Resources.AddPhotoReferenceToForm;
                 case RelationshipEntityType.File:
-                    return Resources.AddFileReferenceToForm;
+                    return Localization.Resources.AddFileReferenceToForm;
                 case RelationshipEntityType.Form:
-                    return Resources.AddFormReferenceToForm;
+                    return Localization.Resources.AddFormReferenceToForm;
                 case RelationshipEntityType.Task:
-                    return Resources.AddIssueReferenceToForm;
+                    return Localization.Resources.AddIssueReferenceToForm;
                 default:
                     Utils.Loggers.Logger.LogError("Trying to find a localized string for creating a field report reference, but the type does not have a string specified.");
                     return null;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Input;
 using JetBrains.Annotations;
-using DordeTor.Extensions;
 using DordeTor.Feature.Collaboration.FieldReports.Dialogs;
 using DordeTor.Library.DataModels.PgForms.Layout;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;

@@ -4,7 +4,7 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Text;
 using System.Threading.Tasks;
-using Autodesk.RALNONO.AnalyticsLib.AnalyticEvents;
+using static Autodesk.RALNONO.AnalyticsLib.AnalyticEvents;
 using DordeTor.Library.DataModels.PgForms.Layout;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
 using DordeTor.Library.Utils;

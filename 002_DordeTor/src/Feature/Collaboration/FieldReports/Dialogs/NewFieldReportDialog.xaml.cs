@@ -6,7 +6,7 @@ using DordeTor.Feature.Collaboration.FieldReports.Screens;
 using DordeTor.Feature.Frameworks.ProjectTabs;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Ui.Dialogs;
 using DordeTor.Ui.Utils;

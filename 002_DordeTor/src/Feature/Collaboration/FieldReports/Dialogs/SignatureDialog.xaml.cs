@@ -1,4 +1,3 @@
-using DordeTor.Library.Feature.Collaboration.FieldReports.Dialogs;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
 using DordeTor.Ui.Dialogs;
 

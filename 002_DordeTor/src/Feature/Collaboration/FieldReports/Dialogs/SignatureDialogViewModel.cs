@@ -4,7 +4,7 @@ using System.Linq;
 using System.Reactive;
 using System.Reactive.Linq;
 using System.Text;
-using Autodesk.RALNONO.AnalyticsLib.AnalyticEvents;
+using static Autodesk.RALNONO.AnalyticsLib.AnalyticEvents;
 using DordeTor.Library.Analytics;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;

@@ -1,7 +1,5 @@
 using DordeTor.Components.StaplePack;
-using DordeTor.Components.StaplePack.DataModels;
 using DordeTor.Components.StaplePack.DetailDrawers;
-using DordeTor.Constants;
 using DordeTor.Dialogs;
 using DordeTor.Feature.Collaboration.FieldReports.DetailDrawers;
 using DordeTor.Feature.Collaboration.FieldReports.Dialogs;

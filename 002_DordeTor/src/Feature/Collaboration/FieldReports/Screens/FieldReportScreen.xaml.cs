@@ -49,7 +49,7 @@ using DordeTor.Library.Properties;
 using DordeTor.Library.Services;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Ui.Converters;
 using DordeTor.Ui.Dialogs;
@@ -167,7 +167,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
 
             drawerManager = new BaseDrawerManager(DetailDrawerContainer, Window, project);
             viewModelLoading.Text = UnifiedResourceMapper.GetResource(
-                nameof(Resources.LoadingFieldReport),
+                nameof(Localization.Resources.LoadingFieldReport),
                 project.Summary.IsUnified
             );
 
@@ -390,11 +390,11 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 // Unified projects get their own wording for the add-reference tip.
                 if (project.Summary.IsUnified)
                 {
-                    addReferenceTipTextblock.Text = Resources.AddBuildReferenceTipText;
+                    addReferenceTipTextblock.Text = Localization.Resources.AddBuildReferenceTipText;
                 }
                 else
                 {
-                    addReferenceTipTextblock.Text = Resources.AddReferenceTipText;
+                    addReferenceTipTextblock.Text = Localization.Resources.AddReferenceTipText;
                 }
             }, priority: DispatcherPriority.Background);
 
@@ -436,7 +436,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                     new BasicDialog(
                         new DialogViewModelBase(string.Empty)
                         {
-                            Title = Resources.FieldReportContributors,
+                            Title = Localization.Resources.FieldReportContributors,
                             Caption = string.Join(
                                 CultureInfo.CurrentCulture.TextInfo.ListSeparator + " ",
                                 viewModel.ContributorsList
@@ -453,7 +453,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 string text;
                 if (viewModel.IsCoEditable)
                 {
-                    text = Resources.FieldReportEditableByMultiple;
+                    text = Localization.Resources.FieldReportEditableByMultiple;
                     InlineHyperlinkConverter.SetTextBlockHyperlink(
                         editableByTextBlock,
                         text,
@@ -463,7 +463,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 }
 
                 var editableName = viewModel.Assignee?.DisplayString ?? viewModel.CreatedBy.GetFullName();
-                var editableBy = Resources.FieldReportEditableBySingular;
+                var editableBy = Localization.Resources.FieldReportEditableBySingular;
                 editableByTextBlock.Text = string.Format(editableBy, editableName);
                 return;
             }
@@ -471,12 +471,12 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             // Reports that are not drafts describe who edited them, not who may edit them.
             if (viewModel.IsSingleContributor)
             {
-                var text = UnifiedResourceMapper.GetResource(nameof(Resources.FieldReportEditedBySingular));
+                var text = UnifiedResourceMapper.GetResource(nameof(Localization.Resources.FieldReportEditedBySingular));
                 editableByTextBlock.Text = string.Format(text, viewModel.CreatedBy.GetFullName());
             }
             else
             {
-                var text = UnifiedResourceMapper.GetResource(nameof(Resources.FieldReportEditedByMultiple));
+                var text = UnifiedResourceMapper.GetResource(nameof(Localization.Resources.FieldReportEditedByMultiple));
                 InlineHyperlinkConverter.SetTextBlockHyperlink(editableByTextBlock, text, contributorsButton);
             }
         }
@@ -492,7 +492,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                     new BasicDialog(
                         new DialogViewModelBase(string.Empty)
                         {
-                            Title = Resources.FieldReportReviewersTitle,
+                            Title = Localization.Resources.FieldReportReviewersTitle,
                             Caption = string.Join(", ", viewModel.ReviewersList),
                             ButtonMode = DialogButtonMode.Ok
                         }
@@ -505,7 +505,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                     new BasicDialog(
                         new DialogViewModelBase(string.Empty)
                         {
-                            Title = Resources.FieldReportContributors,
+                            Title = Localization.Resources.FieldReportContributors,
                             Caption = string.Join(
                                 CultureInfo.CurrentCulture.TextInfo.ListSeparator + " ",
                                 viewModel.ContributorsList
@@ -533,8 +533,8 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                     completedByHyperText.Inlines.Add(viewModel.NumberOfContributors.ToString());
 
                     var text = viewModel.AllowReviewerDraftVisibility
-                        ? Resources.FieldReportVisibleByAssigneeDraftVisibility
-                        : UnifiedResourceMapper.GetResource(nameof(Resources.FieldReportVisibleByAssigneeNoDraftVisibility));
+                        ? Localization.Resources.FieldReportVisibleByAssigneeDraftVisibility
+                        : UnifiedResourceMapper.GetResource(nameof(Localization.Resources.FieldReportVisibleByAssigneeNoDraftVisibility));
 
                     InlineHyperlinkConverter.SetTextBlockHyperlink(
                         visibleByTextBlock,
@@ -546,8 +546,8 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 else
                 {
                     var text = viewModel.AllowReviewerDraftVisibility
-                        ? Resources.FieldReportCurrentlyVisibleBy
-                        : UnifiedResourceMapper.GetResource(nameof(Resources.FieldReportReviewers));
+                        ? Localization.Resources.FieldReportCurrentlyVisibleBy
+                        : UnifiedResourceMapper.GetResource(nameof(Localization.Resources.FieldReportReviewers));
 
                     InlineHyperlinkConverter.SetTextBlockHyperlink(
                         visibleByTextBlock,
@@ -562,11 +562,11 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             // An archived report with one contributor shows fixed text with no reviewer link.
             if (viewModel.Status == FieldReportStatus.Archived && viewModel.IsSingleContributor)
             {
-                visibleByTextBlock.Text = Resources.FieldReportVisibleByDeleted;
+                visibleByTextBlock.Text = Localization.Resources.FieldReportVisibleByDeleted;
                 return;
             }
 
-            var submittedVisibleBy = Resources.FieldReportVisibleBy;
+            var submittedVisibleBy = Localization.Resources.FieldReportVisibleBy;
             InlineHyperlinkConverter.SetTextBlockHyperlink(
                 visibleByTextBlock,
                 submittedVisibleBy,
@@ -1072,7 +1072,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             {
                 if (!ViewModel.SuppressPdfSavedToasts)
                 {
-                    Window.ToastManager.ShowToast(Resources.PdfSaved);
+                    Window.ToastManager.ShowToast(Localization.Resources.PdfSaved);
                 }
             });
 
@@ -1091,7 +1091,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
         {
             return DordeTor.Utils.Extensions.SchedulerExtensions.InvokeBlocking(RxApp.MainThreadScheduler, () =>
             {
-                var pdfSuggestedName = Resources.DownloadPdf;
+                var pdfSuggestedName = Localization.Resources.DownloadPdf;
 
                 // The suggested name is the short report date with slashes changed to dashes, then
                 // the template name. Slashes cannot appear in file names.
@@ -1118,7 +1118,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                     Logger.LogWarning("Failed to download pdf from Field reports pspdfkit screen", ex);
                     MainThreadServices.RunOnMainThread(() =>
                     {
-                        Window.ToastManager.ShowToast(Resources.PdfFailedDownload);
+                        Window.ToastManager.ShowToast(Localization.Resources.PdfFailedDownload);
                     });
 
                     // 500 tells the page that writing the file failed; the user also gets a toast.
@@ -1132,8 +1132,8 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 {
                     var toast = new Toast
                     {
-                        Text = Resources.PdfDownloaded,
-                        HyperlinkText = Resources.ClickHereToOpenIt
+                        Text = Localization.Resources.PdfDownloaded,
+                        HyperlinkText = Localization.Resources.ClickHereToOpenIt
                     };
                     toast.HyperlinkCommand = ReactiveCommandEx.Create(() =>
                     {
@@ -1253,7 +1253,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             referencesList.MissingFormsReferences = ViewModel.MissingFormsReferences;
             referencesList.MissingAssetsReferences = ViewModel.MissingAssetsReferences;
             referencesList.MissingIssuesReferences = ViewModel.MissingIssuesReferences;
-            itemLevelReferenceText.Text = string.Format(Resources.FormItemLevelReferencesMessageFormat, ViewModel.ItemLevelReferences?.Count ?? 0);
+            itemLevelReferenceText.Text = string.Format(Localization.Resources.FormItemLevelReferencesMessageFormat, ViewModel.ItemLevelReferences?.Count ?? 0);
             // The separator and the text appear only when at least one item-level reference
             // exists.
             itemLevelReferenceText.Visibility = itemLevelReferenceSeperator.Visibility = ((ViewModel.ItemLevelReferences?.Count ?? 0) > 0).ToVisibility();

@@ -55,7 +55,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             browserContainer.Children.Add(Browser);
             Browser.Browser.FrameLoadEnd += Browser_FrameLoadEnd;
             Browser.Browser.LoadError += Browser_LoadError;
-            Browser.SetPageTitle(Resources.PdfViewerTitle);
+            Browser.SetPageTitle(Localization.Resources.PdfViewerTitle);
 
             // The PDF is loaded only once the main frame has finished loading the viewer page and
             // the URL is non-blank and differs from the one already loaded; both streams start

@@ -3,8 +3,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using DordeTor.Library;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Feature.Projects.Services;
-using DordeTor.Library.ServiceManagement;
 using DordeTor.Utils.Extensions;
 using DordeTor.Windows;
 using SexyInject;

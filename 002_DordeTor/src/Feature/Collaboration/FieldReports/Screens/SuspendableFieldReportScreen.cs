@@ -1,6 +1,4 @@
-using DordeTor.Library.Data;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Feature.Files.Services;
 using DordeTor.Windows;
 using SexyInject;
 

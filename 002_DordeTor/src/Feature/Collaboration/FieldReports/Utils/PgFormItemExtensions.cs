@@ -5,7 +5,6 @@ using DordeTor.Feature.Collaboration.FieldReports.Controls;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.PgForms;
 using DordeTor.Library.DataModels.PgForms.Layout;
-using DordeTor.Library.DataModels.PgForms.Values;
 using DordeTor.Localization;
 using DordeTor.Ui;
 using DordeTor.Utils.Extensions;

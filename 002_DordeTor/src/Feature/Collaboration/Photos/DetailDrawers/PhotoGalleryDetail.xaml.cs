@@ -142,7 +142,7 @@ namespace DordeTor.Feature.Collaboration.Photos.DetailDrawers {
 				.OneWayBind(ViewModel, vm => vm.IsEditAllowed, v => v.photoTitleTextBox.IsEnabled)
 				.AddTo(disposables);
 
-			photoLocationTitle.Text = Resources.Location + ": ";
+			photoLocationTitle.Text = Localization.Resources.Location + ": ";
 
 			this
 				.OneWayBind(ViewModel, vm => vm.LocationLabelText, v => v.photoLocationText.Text)

@@ -8,7 +8,6 @@ using SexyInject;
 using DordeTor.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Feature.Frameworks.ProjectTabs;
 using DordeTor.Library;
-using DordeTor.Library.Constants;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;

@@ -1,11 +1,8 @@
 using DynamicData.Binding;
-using DordeTor.Bim.Controls;
 using DordeTor.DetailDrawers;
-using DordeTor.Extensions;
 using DordeTor.Feature.Collaboration.Photos.Controls;
 using DordeTor.Feature.Records.ProjectList;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.DataModels.Detail.Filters;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;

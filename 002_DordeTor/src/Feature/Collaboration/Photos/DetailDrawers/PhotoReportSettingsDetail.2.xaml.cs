@@ -1,23 +1,16 @@
 using DordeTor.DetailDrawers;
-using DordeTor.Library.Collaboration;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Windows;
 using ReactiveUI;
 using System.Reactive.Linq;
 using System.Windows;
-using DordeTor.DynamicLayout;
-using DordeTor.Library.Feature.Collaboration.Photos.Models;
 using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
-using DordeTor.Library.Feature.Settings;
-using DordeTor.Library.Files;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Utils.Extensions;
-using DordeTor.Utils.Interactivity;
 using System.Linq.Expressions;
 using System.Reactive.Disposables;
 using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Controls;
-using DordeTor.Ui.Controllers.DynamicUi;
 using DordeTor.Ui;
 using DordeTor.Utils;
 

@@ -1,4 +1,3 @@
-using DordeTor.Bim.Controls;
 using DordeTor.DetailDrawers;
 using DordeTor.Feature.Collaboration.Photos.Controls;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;

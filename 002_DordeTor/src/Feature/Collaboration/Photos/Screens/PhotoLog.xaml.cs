@@ -18,7 +18,7 @@ using DordeTor.Library.Resources;
 using DordeTor.Library.Services;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Library.ViewModels.Detail.StaplePacks;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Localization;
 using DordeTor.Ui;
 using DordeTor.Utils;

@@ -1,5 +1,4 @@
 using System;
-using DordeTor.Library.MultiUserEditing;
 using DordeTor.Utils.Extensions;
 using System.Windows.Media;
 using DordeTor.Ui;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Data;
-using DordeTor.Library.MultiUserEditing;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.DataModels.Extensions;
 using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Ui;
 using DordeTor.Utils;

@@ -1,6 +1,5 @@
 using System;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.DataModels.Extensions;
 using DordeTor.Ui;
 using System.Windows.Media;
 

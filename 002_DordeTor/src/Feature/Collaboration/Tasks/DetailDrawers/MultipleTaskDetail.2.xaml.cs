@@ -10,7 +10,6 @@ using System.Reactive;
 using System.Linq;
 using DordeTor.Ui.Toasts;
 using DordeTor.Utils.Extensions;
-using DordeTor.Foundation.Analytics;
 using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.ViewModels.Detail;
@@ -22,9 +21,6 @@ using DordeTor.Utils;
 using DordeTor.Utils.Toasts;
 using System.Diagnostics.CodeAnalysis;
 using DordeTor.Utils.Collections;
-using DordeTor.Library.Feature.Records.RecordViewer.ViewModels;
-using DordeTor.Library.Managers.DataAbstractionLayer;
-using DordeTor.Library.Common;
 using static DordeTor.Utils.LinqUpgrades;
 using System.Windows.Data;
 
@@ -41,7 +37,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
             InitializeComponent();
 
             ViewModel = viewModel;
-            Drawer.ActionButtonText = Resources.SaveChanges;
+            Drawer.ActionButtonText = Localization.Resources.SaveChanges;
             Drawer.ActionButtonCommand = ViewModel.Save;
 
             // Read once at construction, so a change to the project flag is not reflected until
@@ -113,7 +109,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
                         tooMany => {
                             if (tooMany)
                             {
-                                Drawer.ShowFlag(new DrawerFlag(Resources.WarningEditManyIssues, DrawerFlag.FlagTypes.Warning));
+                                Drawer.ShowFlag(new DrawerFlag(Localization.Resources.WarningEditManyIssues, DrawerFlag.FlagTypes.Warning));
                             }
                             else
                             {
@@ -154,7 +150,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
                         // Guards against the named element not yet existing when the first value
                         // arrives.
                         if (sheetComboContent!=null)
-                            sheetComboContent.ToolTip = updateAllowed ? "" : Resources.UnableToModifyStamps;
+                            sheetComboContent.ToolTip = updateAllowed ? "" : Localization.Resources.UnableToModifyStamps;
                     })
                     .AddTo(disposables);
 

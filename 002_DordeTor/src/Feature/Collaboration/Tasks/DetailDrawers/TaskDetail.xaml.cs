@@ -19,7 +19,6 @@ using DordeTor.DetailDrawers.DetailEventArgs;
 using DordeTor.Dialogs;
 using DordeTor.Feature.Collaboration.Tasks;
 using DordeTor.Feature.Collaboration.Tasks.DetailDrawers;
-using DordeTor.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Feature.Frameworks.Feedback;
 using DordeTor.Feature.Frameworks.ProjectTabs;
 using DordeTor.Feature.Records.SheetView.Controls.Helpers;
@@ -28,7 +27,7 @@ using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Library.Utils;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Library.Properties;
 using DordeTor.Utils;
@@ -40,6 +39,7 @@ using SexyInject;
 using DordeTor.Localization;
 using DordeTor.Ui;
 using DordeTor.Foundation.Models;
+using ListSortDirection = System.ComponentModel.ListSortDirection;
 
 namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
 {

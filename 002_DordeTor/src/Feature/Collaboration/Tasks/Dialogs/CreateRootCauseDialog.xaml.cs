@@ -7,7 +7,6 @@ using DordeTor.Localization;
 using DordeTor.Ui;
 using DordeTor.Ui.Dialogs;
 using DordeTor.Utils.Extensions;
-using DordeTor.Utils.Extensions.WpfExtensions;
 using ReactiveUI;
 using SexyInject;
 

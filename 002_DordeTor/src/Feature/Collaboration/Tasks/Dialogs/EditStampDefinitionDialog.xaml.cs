@@ -8,7 +8,6 @@ using DordeTor.Ui;
 using DordeTor.Ui.Dialogs;
 using DordeTor.Ui.Utils;
 using DordeTor.Utils.Extensions;
-using DordeTor.Utils.Extensions.WpfExtensions;
 using ReactiveUI;
 
 namespace DordeTor.Feature.Collaboration.Tasks.Dialogs

@@ -14,7 +14,6 @@ using DordeTor.Ui;
 using DordeTor.Ui.DragDrop;
 using DordeTor.Ui.Dialogs;
 using DordeTor.Utils;
-using DordeTor.Utils.Converters;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
 

@@ -9,11 +9,7 @@ using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Localization;
 using DordeTor.Ui;
 using DordeTor.Ui.Dialogs;
-using DordeTor.Ui.Extensions;
-using DordeTor.Utils.AttachedProperties;
-using DordeTor.Utils.CollectionChanged;
 using DordeTor.Utils.Extensions;
-using DordeTor.Utils.Extensions.WpfExtensions;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 

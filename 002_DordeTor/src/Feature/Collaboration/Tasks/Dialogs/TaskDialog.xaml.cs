@@ -20,7 +20,6 @@ using DordeTor.Library.Services;
 using DordeTor.Library.Utils;
 using DordeTor.Ui.Dialogs;
 using DordeTor.Utils;
-using DordeTor.Utils.Converters;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
 using SexyInject;

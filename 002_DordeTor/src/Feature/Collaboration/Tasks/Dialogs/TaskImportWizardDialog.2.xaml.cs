@@ -33,7 +33,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Dialogs
             this.InitializeComponent();
             var pages = new Panel[] { this.pageOne, this.pageTwo, this.pageThree };
             viewModel.ButtonMode = DialogButtonMode.PlusCancel;
-            viewModel.PrimaryButtonText = Resources.SaveReport;
+            viewModel.PrimaryButtonText = Localization.Resources.SaveReport;
             viewModel.CanEscapeDialog = false;
             // The result and uploading page numbers come from this array's order, so reordering
             // the three panels in the array also changes where the view model sends the wizard.
@@ -42,7 +42,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Dialogs
             viewModel.VisiblePageIndex = 0;
             
             this.ViewModel = viewModel;
-            ViewModel.ShowFileDownloadedToast = () => toastManager.ShowToast(Resources.ToastFileDownloaded);
+            ViewModel.ShowFileDownloadedToast = () => toastManager.ShowToast(Localization.Resources.ToastFileDownloaded);
             this.WhenActivated(disposables =>
             {
                 //VM

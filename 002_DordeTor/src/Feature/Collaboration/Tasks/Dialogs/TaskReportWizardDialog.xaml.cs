@@ -1,4 +1,3 @@
-using DordeTor.Library.Constants.Templates;
 using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Ui;
 using DordeTor.Ui.Dialogs;
@@ -9,7 +8,6 @@ using ReactiveUI;
 using System.Reactive.Disposables;
 using System.Windows;
 using System.Windows.Controls;
-using DordeTor.Library.Documents;
 using System.IO;
 using DordeTor.Localization;
 using DordeTor.Utils.Dialogs;

@@ -1,7 +1,5 @@
 using DordeTor.Feature.Frameworks.ProjectTabs;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Extensions;
-using DordeTor.Library.Localization;
 using DordeTor.Windows;
 using SexyInject;
 

@@ -21,14 +21,12 @@ using DordeTor.Feature.Collaboration.Tasks.DetailDrawers;
 using DordeTor.Feature.Collaboration.Tasks.Dialogs;
 using DordeTor.Feature.Frameworks.Feedback;
 using DordeTor.Feature.Frameworks.ProjectTabs;
-using DordeTor.Feature.Maps;
 using DordeTor.Foundation.Models;
 using DordeTor.Library;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Reports;
 using DordeTor.Library.Events;
 using DordeTor.Library.Exceptions;
-using DordeTor.Library.Extensions;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Library.Feature.Records.SheetView.Resources;
@@ -54,7 +52,6 @@ using Button = DordeTor.Ui.Button;
 using ListSortDirection = System.ComponentModel.ListSortDirection;
 using TaskStatus = DordeTor.Library.Feature.Collaboration.Tasks.ViewModels.TaskStatus;
 using DordeTor.Dialogs;
-using DordeTor.Library.Utils.EventEmitters;
 
 namespace DordeTor.Feature.Collaboration.Tasks.Screens
 {

@@ -104,9 +104,9 @@ namespace DordeTor.Feature.Controls.RFIs.DetailDrawers
             this.Bind(ViewModel, vm => vm.Question, v => v.questionTextBox.Text).AddTo(disposables);
             // An empty or null question shows a placeholder text in the read-only view, so the
             // block is never blank. The answer below does the same.
-            this.OneWayBind(ViewModel, vm => vm.Question, v => v.questionTextBlock.Text, x => x?.NullIfEmpty() ?? Resources.NoRfiQuestion).AddTo(disposables);
+            this.OneWayBind(ViewModel, vm => vm.Question, v => v.questionTextBlock.Text, x => x?.NullIfEmpty() ?? Localization.Resources.NoRfiQuestion).AddTo(disposables);
             this.Bind(ViewModel, vm => vm.Answer, v => v.answerTextBox.Text).AddTo(disposables);
-            this.OneWayBind(ViewModel, vm => vm.Answer, v => v.answerTextBlock.Text, x => x?.NullIfEmpty() ?? Resources.NoRfiAnswer).AddTo(disposables);
+            this.OneWayBind(ViewModel, vm => vm.Answer, v => v.answerTextBlock.Text, x => x?.NullIfEmpty() ?? Localization.Resources.NoRfiAnswer).AddTo(disposables);
             this.OneWayBind(ViewModel, vm => vm.StatusList, v => v.statusComboBox.ItemsSource).AddTo(disposables);
             this.Bind(ViewModel, vm => vm.Status, v => v.statusComboBox.SelectedItem).AddTo(disposables);
             this.Bind(ViewModel, vm => vm.DueDate, v => v.dueDateDatePicker.SelectedDate).AddTo(disposables);

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using DordeTor.ImageControl;
 using DordeTor.Library;
-using DordeTor.Library.Feature.Controls.RFIs.Utils;
 using DordeTor.Library.Network;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;

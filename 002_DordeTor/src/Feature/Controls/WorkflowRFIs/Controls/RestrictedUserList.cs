@@ -1,4 +1,3 @@
-using DordeTor.Feature.Admin.UserManagement.ViewModels;
 using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
 using DordeTor.Ui;
 using DordeTor.Utils;

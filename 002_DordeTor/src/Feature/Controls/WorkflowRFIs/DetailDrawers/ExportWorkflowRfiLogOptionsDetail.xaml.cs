@@ -41,8 +41,8 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.DetailDrawers
 			// The link text is set once to match the current selection. After that,
 			// CheckOrUncheckAll keeps it in step.
 			this.checkAllHyperlinkText.Text = this.ViewModel.ColumnsExceptNumber.All(x => x.IsSelected)
-				? Resources.DeselectAll
-				: Resources.SelectAll;
+				? Localization.Resources.DeselectAll
+				: Localization.Resources.SelectAll;
 			this.resetDefaultHyperlink.Command = ReactiveCommandEx.Create(() => this.ViewModel.ResetToDefault());
 
 			this.WhenActivated(disposables =>
@@ -93,7 +93,7 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.DetailDrawers
 			if (this.ViewModel.ColumnsExceptNumber.All(x => x.IsSelected))
 			{
 				isChecked = false;
-				this.checkAllHyperlinkText.Text = Resources.SelectAll;
+				this.checkAllHyperlinkText.Text = Localization.Resources.SelectAll;
 				// Deselecting everything points the sort back at the number column, so the sort
 				// never refers to a column that is now unchecked.
 				this.ViewModel.SelectedSortByColumn = this.ViewModel.NumberColumn;
@@ -101,7 +101,7 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.DetailDrawers
 			else
 			{
 				isChecked = true;
-				this.checkAllHyperlinkText.Text = Resources.DeselectAll;
+				this.checkAllHyperlinkText.Text = Localization.Resources.DeselectAll;
 			}
 
 			foreach (CustomRfiExportColumnViewModel item in this.ViewModel.ColumnsExceptNumber)

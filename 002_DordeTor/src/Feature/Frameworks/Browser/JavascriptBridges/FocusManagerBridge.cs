@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using System.Windows.Input;
-using DordeTor.Library.Feature.Screen;
 using DordeTor.Library.Utils;
 
 

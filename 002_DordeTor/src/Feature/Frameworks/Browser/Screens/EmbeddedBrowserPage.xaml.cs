@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using CefSharp;
 using CefSharp.WinForms;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.Feature.Foundation.Navigation.ScreensToNavigate;
 using DordeTor.Library.Feature.Frameworks.Browser;
 using DordeTor.Utils;
 using DordeTor.Windows;

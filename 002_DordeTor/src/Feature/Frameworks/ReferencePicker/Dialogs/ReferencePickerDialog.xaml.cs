@@ -41,6 +41,8 @@ using DordeTor.Utils.Extensions;
 using DordeTor.Windows;
 using ReactiveUI;
 using SexyInject;
+using ListSortDirection = System.ComponentModel.ListSortDirection;
+using ReferenceType = DordeTor.Library.DataModels.ReferenceType;
 
 // @formatter:off
 
@@ -302,7 +304,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 
 					this.
 						OneWayBind(ViewModel, vm => vm.FilteredSnapshots.Count, v => v.snapshotsTabItem.Text, 
-							count => string.Format(Resources.SnapshotsWithCountFormat, count)).
+							count => string.Format(Localization.Resources.SnapshotsWithCountFormat, count)).
 						AddTo(disposables);
 					// No command buttons on snaps tab
 				}
@@ -320,7 +322,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 						AddTo(disposables);
 					this.
 						OneWayBind(ViewModel, vm => vm.FilteredPhotos.Count, v => v.photosTabItem.Text, 
-							count => string.Format(Resources.PhotosWithCount, count)).
+							count => string.Format(Localization.Resources.PhotosWithCount, count)).
 						AddTo(disposables);
 					this.OneWayBind(ViewModel, vm => vm.CanUploadPhotos, v => v.addPhotoButton.Visibility).AddTo(disposables);
 					AddPhoto = ReactiveCommandEx.CreateFromTask(AddPhotoImpl);
@@ -341,10 +343,10 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 						AddTo(disposables);
 					this.
 						OneWayBind(ViewModel, vm => vm.FilteredTasks.Count, v => v.tasksTabItem.Text, 
-							count => string.Format(Resources.TasksWithCountFormat, count)).
+							count => string.Format(Localization.Resources.TasksWithCountFormat, count)).
 						AddTo(disposables);
 					var createTaskOrIssue = new Func<Task>(AddTaskImpl);
-					addTaskOrIssueButton.Text = Resources.NewTask;
+					addTaskOrIssueButton.Text = Localization.Resources.NewTask;
 					this.OneWayBind(ViewModel, vm => vm.CanCreateTaskOrIssue, v => v.addTaskOrIssueButton.Visibility).AddTo(disposables);
 					addTaskOrIssueButton.Command = ReactiveCommandEx.CreateFromTask(createTaskOrIssue);
 
@@ -358,7 +360,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 					selectedTab = ViewModel.GetTab(ReferenceType.Forms);
 					formsTabItem.Visibility = Visibility.Visible;
 					this.OneWayBind(ViewModel, vm => vm.FilteredForms.Count, v => v.formsTabItem.Text, 
-						count => string.Format(Resources.FormsWithCountFormat, count)).AddTo(disposables);
+						count => string.Format(Localization.Resources.FormsWithCountFormat, count)).AddTo(disposables);
 					AddForm = ReactiveCommand.CreateFromTask(async () =>
 					{
 						using var templateDisposables = new CompositeDisposable();
@@ -399,7 +401,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 					visibleTabs++;
 					selectedTab = ViewModel.GetTab(ReferenceType.Sheets);
 					sheetsTabItem.Visibility = Visibility.Visible;
-					this.OneWayBind(ViewModel, vm => vm.FilteredSheets.Count, v => v.sheetsTabItem.Text, count => string.Format(Resources.SheetsWithCountFormat, count)).AddTo(disposables);
+					this.OneWayBind(ViewModel, vm => vm.FilteredSheets.Count, v => v.sheetsTabItem.Text, count => string.Format(Localization.Resources.SheetsWithCountFormat, count)).AddTo(disposables);
 				}
 
 				// Ctrl+F only focuses the search box; it does not toggle photos despite the name.

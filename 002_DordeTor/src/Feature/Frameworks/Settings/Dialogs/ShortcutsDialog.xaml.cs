@@ -1,6 +1,5 @@
 using System.Reactive;
 using System.Reactive.Disposables;
-using DordeTor.Library.DataModels.Photos;
 using DordeTor.Library.Feature.Frameworks.Settings;
 using DordeTor.Library.Feature.Frameworks.Settings.Shortcuts;
 using DordeTor.Ui.Dialogs;

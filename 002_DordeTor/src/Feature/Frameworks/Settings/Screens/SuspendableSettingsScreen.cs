@@ -2,6 +2,7 @@ using System.Reactive;
 using DordeTor.Windows;
 using ReactiveUI;
 using SexyInject;
+using IScreen = DordeTor.Windows.IScreen;
 
 namespace DordeTor.Feature.Frameworks.Settings.Screens
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using CefSharp;
 using DordeTor.Library;
 using DordeTor.Library.Navigation;
-using DordeTor.Library.Navigation.PlexWebViews.Types;
 using DordeTor.Utils;
 
 namespace DordeTor.Feature.Lifecycle.ProjectHub.Utils {

@@ -9,29 +9,17 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Threading;
 using DordeTor.Feature.Frameworks.ProjectTabs;
-using DordeTor.Feature.Records.BimModels.ViewModels;
 using DordeTor.Feature.Records.Viewables;
 using DordeTor.Feature.Records.Viewables.Screens;
 using DordeTor.Foundation;
 using DordeTor.Library.Analytics;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.DataStores;
-using DordeTor.Library.Feature.Global.Navigation;
 using DordeTor.Library.Feature.Records.BimModels.ViewModels;
-using DordeTor.Library.Feature.Records.BimModels.ViewModels.Factory;
-using DordeTor.Library.Feature.Records.BimModels.ViewModels.Types;
-using DordeTor.Library.Feature.Records.Viewables.FilterTypes;
-using DordeTor.Library.Localization;
 using DordeTor.Library.Navigation;
-using DordeTor.Library.Settings;
-using DordeTor.Library.Settings.Abstraction;
 using DordeTor.Library.UI;
-using DordeTor.Library.UI.UserDefined;
 using DordeTor.Library.Utils;
-using DordeTor.Library.Utils.Toast;
 using DordeTor.Localization;
 using DordeTor.Ui;
-using DordeTor.Understory.Common;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;
@@ -40,6 +28,7 @@ using DordeTor.Windows;
 using ReactiveUI;
 using SexyInject;
 using AnalyticsElement = DordeTor.Utils.AnalyticsElement;
+using IScreen = DordeTor.Windows.IScreen;
 
 namespace DordeTor.Feature.Records.BimModels.Screens {
     /// <summary>

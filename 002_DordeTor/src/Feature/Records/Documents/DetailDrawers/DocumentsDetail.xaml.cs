@@ -146,13 +146,13 @@ namespace DordeTor.Feature.Records.Documents.DetailDrawers
             bool result;
             if (ViewModel.Attachments.Count == 1)
             {
-                var confirmDelete = await Dialogs.DialogHelper.ConfirmDeleteAttachment(
+                var confirmDelete = await DordeTor.Dialogs.DialogHelper.ConfirmDeleteAttachment(
                     ViewModel.Attachments.Single().Name);
                 result = confirmDelete;
             }
             else
             {
-                var confirmDelete = await Dialogs.DialogHelper.ConfirmDeleteAttachments(
+                var confirmDelete = await DordeTor.Dialogs.DialogHelper.ConfirmDeleteAttachments(
                     ViewModel.Attachments.Select(t => t.Name));
                 result = confirmDelete;
             }

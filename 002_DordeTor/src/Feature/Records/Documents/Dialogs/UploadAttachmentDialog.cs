@@ -63,8 +63,8 @@ namespace DordeTor.Feature.Records.Documents.Dialogs
 			this.InitializeComponent();
 			this.ViewModel = new UploadAttachmentDialogViewModel
 			{
-				Title = Resources.UploadDocument,
-				PrimaryButtonText = Resources.Upload,
+				Title = Localization.Resources.UploadDocument,
+				PrimaryButtonText = Localization.Resources.Upload,
 				ButtonMode = DialogButtonMode.PrimaryCancel,
 				PrimaryCommand = ReactiveCommandEx.Create(() => { Task.Run(this.UploadFiles); }),
 			};

@@ -13,7 +13,6 @@ using DordeTor.Feature.Records.Documents.ViewModels;
 using DordeTor.Feature.Records.SheetView;
 using DordeTor.Feature.Records.SheetView.Controls;
 using DordeTor.Feature.Records.SheetView.Controls.Annotations;
-using DordeTor.Feature.Records.SheetView.Controls.Events;
 using DordeTor.Feature.Records.SheetView.Controls.Helpers;
 using DordeTor.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library;

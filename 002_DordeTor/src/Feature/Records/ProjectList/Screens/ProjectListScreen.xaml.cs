@@ -30,6 +30,7 @@ using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using DordeTor.Windows;
+using ListSortDirection = System.ComponentModel.ListSortDirection;
 
 namespace DordeTor.Feature.Records.ProjectList.Screens {
 	public partial class ProjectListScreen {
@@ -62,7 +63,7 @@ namespace DordeTor.Feature.Records.ProjectList.Screens {
 			this.dordeTorOverSheetLimitDialogFactory = dordeTorOverSheetLimitDialogFactory;
 			events = application.Events;
 			InitializeComponent();
-			Title = Resources.AppName;
+			Title = Localization.Resources.AppName;
 			DataContext = null;
 			ViewModel = viewModelFactory.Invoke(_ => new ProjectListViewModel(openAction, ShowTrialEndedDialog,
 				ShowDordeTorOverSheetLimitDialog)).AddTo(disposables);

@@ -3,7 +3,6 @@ using DordeTor.Library;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Records.SheetFinder;
 using DordeTor.Windows;
-using DordeTor.Utils.Diagnostics;
 
 namespace DordeTor.Feature.Records.SheetFinder.Screens
 {

@@ -13,27 +13,27 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens
     /// Hosts the sheet finder as a suspendable screen and forwards each picked sheet to the
     /// supplied callback along with the finder's view model.
     /// </summary>
-    public class SuspendableSheetFinderScreen : SuspendableScreen<DordeTor.Feature.Records.SheetFinder.SheetFinder>
+    public class SuspendableSheetFinderScreen : SuspendableScreen<DordeTor.Feature.Records.SheetFinder.Screens.SheetFinder>
     {
-        private readonly Constructor<DordeTor.Feature.Records.SheetFinder.SheetFinder> sheetFinderFactory;
+        private readonly Constructor<DordeTor.Feature.Records.SheetFinder.Screens.SheetFinder> sheetFinderFactory;
         private readonly Action<SheetFinderViewModel, SheetFoundEventArgs> sheetSelected;
         private readonly Project project;
 
-        public DordeTor.Feature.Records.SheetFinder.SheetFinder SheetFinder { get; private set; }
+        public DordeTor.Feature.Records.SheetFinder.Screens.SheetFinder SheetFinder { get; private set; }
 
-        public SuspendableSheetFinderScreen(Project project, Action<SheetFinderViewModel, SheetFoundEventArgs> sheetSelected, Constructor<DordeTor.Feature.Records.SheetFinder.SheetFinder> sheetFinderFactory = null)
+        public SuspendableSheetFinderScreen(Project project, Action<SheetFinderViewModel, SheetFoundEventArgs> sheetSelected, Constructor<DordeTor.Feature.Records.SheetFinder.Screens.SheetFinder> sheetFinderFactory = null)
         {
             this.project = project;
             this.sheetFinderFactory = sheetFinderFactory;
             this.sheetSelected = sheetSelected;
         }
 
-        public override DordeTor.Feature.Records.SheetFinder.SheetFinder Create(IContainerWindow window)
+        public override DordeTor.Feature.Records.SheetFinder.Screens.SheetFinder Create(IContainerWindow window)
         {
             // The factory is called with no null check even though the parameter defaults to null,
             // so a factory must always be passed. The window must be a ProjectTabs or the cast
             // throws.
-            SheetFinder = sheetFinderFactory(_ => new DordeTor.Feature.Records.SheetFinder.SheetFinder(
+            SheetFinder = sheetFinderFactory(_ => new DordeTor.Feature.Records.SheetFinder.Screens.SheetFinder(
                 (ProjectTabs)window,
                 project)
             );

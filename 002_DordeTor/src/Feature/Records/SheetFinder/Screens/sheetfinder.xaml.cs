@@ -13,7 +13,6 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Threading;
 using Enyim.Collections;
-using DordeTor.AnalyticsLib.Dependencies;
 using DordeTor.Dialogs;
 using DordeTor.Feature.Frameworks.ProjectTabs;
 using DordeTor.Feature.Records.Documents.Services;
@@ -23,7 +22,6 @@ using DordeTor.Feature.Records.SheetView.Controls.Helpers;
 using DordeTor.Feature.Records.SheetView.DetailDrawers;
 using DordeTor.Library;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.ExtensionMethods;
 using DordeTor.Library.Analytics;
 using DordeTor.Library.Events;
 using DordeTor.Library.Exceptions;
@@ -40,12 +38,8 @@ using DordeTor.Ui;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Components.StaplePack.DetailDrawers;
-using DordeTor.Feature.Records.SheetFinder.Events;
-using DordeTor.Library.Global;
-using DordeTor.Library.Global.Properties;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui.Utils;
-using DordeTor.Utils.ExtensionMethods;
 
 namespace DordeTor.Feature.Records.SheetFinder.Screens {
     public partial class SheetFinder : SheetFinderBase, ITab, IScreenContainer {

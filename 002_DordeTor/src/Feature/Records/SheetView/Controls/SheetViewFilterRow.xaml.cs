@@ -3,7 +3,6 @@ using DordeTor.Ui;
 using DordeTor.Utils.Extensions;
 using DordeTor.Windows;
 using ReactiveUI;
-using SearchTextBox;
 using System.Reactive.Disposables;
 using System.Windows;
 using System.Windows.Controls;

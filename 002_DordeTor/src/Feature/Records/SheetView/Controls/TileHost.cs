@@ -1,5 +1,4 @@
 using DordeTor.Feature.Records.SheetView.SheetCompare;
-using DordeTor.Library.Feature.Records.SheetView.VectorRenderer;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using System.Windows;
 using System.Windows.Media;

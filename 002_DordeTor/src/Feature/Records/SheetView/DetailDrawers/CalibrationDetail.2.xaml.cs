@@ -6,10 +6,9 @@ using DordeTor.Utils.Extensions;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
-using DordeTor.Library.Feature.Records.SheetView.Views.DetailDrawers;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Utils.Collections;
 using ReactiveUI;
@@ -32,7 +31,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
             DataContext = null;
             InitializeComponent();
             ViewModel = new CalibrationDetailViewModel(annotation, events, area,
-                Dialogs.DialogHelper.CreateLayer);
+                DordeTor.Dialogs.DialogHelper.CreateLayer);
 
             // The view model is disposed only once the drawer finishes closing, so it outlives the
             // close animation. The null check covers a view model that was never set.

@@ -5,10 +5,9 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
-using DordeTor.Library.Feature.Records.SheetView.Views.DetailDrawers;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
@@ -34,7 +33,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
             DataContext = null;
             InitializeComponent();
 
-            ViewModel = new GeneralAnnotationDetailViewModel(annotation, events, area, Dialogs.DialogHelper.CreateLayer);
+            ViewModel = new GeneralAnnotationDetailViewModel(annotation, events, area, DordeTor.Dialogs.DialogHelper.CreateLayer);
 
             // Disposal waits for the drawer's close to complete. The null check guards a cleared
             // view model.

@@ -17,7 +17,7 @@ using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

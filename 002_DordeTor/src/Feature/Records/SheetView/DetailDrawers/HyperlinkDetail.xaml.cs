@@ -1,6 +1,5 @@
 using DordeTor.DetailDrawers;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
-using DordeTor.Library.Feature.Records.SheetView.Views.DetailDrawers;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;
 using DordeTor.Windows;

@@ -2,7 +2,6 @@ using System.Collections.Immutable;
 using Autodesk.RALNONO.AnalyticsLib;
 using DordeTor.DetailDrawers;
 using DordeTor.DetailDrawers.DetailEventArgs;
-using DordeTor.Events;
 using DordeTor.Feature.Records.SheetView.Controls.Helpers;
 using DordeTor.Library;
 using DordeTor.Library.DataModels;
@@ -12,7 +11,6 @@ using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Localization;
-using DordeTor.Ui.Events;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Mentions;
@@ -101,7 +99,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
             ViewModel = photoAnnotationDetailConstructor(_ => new PhotoAnnotationDetailViewModel(
                 photos,
                 events,
-                Dialogs.DialogHelper.CreateLayer,
+                DordeTor.Dialogs.DialogHelper.CreateLayer,
                 area));
 
             // stopBubbling keeps the drop from also reaching drawers or the sheet underneath.
@@ -168,7 +166,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
             }
             else
             {
-                await Dialogs.DialogHelper.InsufficientPermissions(Dialogs.DialogHelper.PermissionWarningType.PhotoAnnotation);
+                await DordeTor.Dialogs.DialogHelper.InsufficientPermissions(DordeTor.Dialogs.DialogHelper.PermissionWarningType.PhotoAnnotation);
             }
         }
 

@@ -8,7 +8,7 @@ using DordeTor.Dialogs;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui.Dialogs;
 using DordeTor.Utils;
 using DordeTor.Utils.Dialogs;

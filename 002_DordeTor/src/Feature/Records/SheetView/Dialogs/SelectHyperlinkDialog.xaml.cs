@@ -15,7 +15,6 @@ using DordeTor.Feature.Records.SheetView.Controls;
 using DordeTor.Feature.Records.SheetView.Controls.Helpers;
 using DordeTor.Feature.Records.SheetView.DetailDrawers;
 using DordeTor.Library;
-using DordeTor.Library.Assets;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Events;
@@ -72,10 +71,10 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             {
                 DataContext = ViewModel = new HyperlinkPickerDialogViewModel(hyperlink.Project, sheetOnDemandImageDeployerContainer)
                 {
-                    Title = Resources.DialogHyperlinkPickerTitle,
+                    Title = Localization.Resources.DialogHyperlinkPickerTitle,
                     ButtonMode = DialogButtonMode.Both,
-                    PrimaryButtonText = Resources.Select,
-                    SecondaryButtonText = Resources.Cancel
+                    PrimaryButtonText = Localization.Resources.Select,
+                    SecondaryButtonText = Localization.Resources.Cancel
                 }.AddTo(disposables);
 
                 // Attachments are grouped by GroupInfo.Name through a new collection view over the
@@ -168,7 +167,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                         ViewModel,
                         vm => vm.FilteredSheets.Count,
                         v => v.sheetsTabItem.Text,
-                        x => string.Format(Resources.SheetsWithCountFormat, x))
+                        x => string.Format(Localization.Resources.SheetsWithCountFormat, x))
                     .AddTo(disposables);
 
                 this.Bind(ViewModel, vm => vm.SelectedAttachment, v => v.attachmentsListView.SelectedItem)
@@ -178,7 +177,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                         ViewModel,
                         vm => vm.FilteredAttachments.Count,
                         v => v.attachmentsTabItem.Text,
-                        x => string.Format(Resources.DocumentsWithCountFormat, x))
+                        x => string.Format(Localization.Resources.DocumentsWithCountFormat, x))
                     .AddTo(disposables);
 
                 this.OneWayBind(
@@ -212,7 +211,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                             ViewModel,
                             vm => vm.FilteredWorkflowRfis.Count,
                             v => v.rfisTabItem.Text,
-                            x => string.Format(Resources.RfisWithCountFormat, x))
+                            x => string.Format(Localization.Resources.RfisWithCountFormat, x))
                         .AddTo(disposables);
 
                     // These two bindings are inverses. Exactly one of the blocking state and the
@@ -247,7 +246,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                             ViewModel,
                             vm => vm.FilteredRfis.Count,
                             v => v.rfisTabItem.Text,
-                            x => string.Format(Resources.RfisWithCountFormat, x))
+                            x => string.Format(Localization.Resources.RfisWithCountFormat, x))
                         .AddTo(disposables);
                     createRfiButton.Command = ReactiveCommandEx.Create(CreateRfiImpl);
                 }

@@ -10,10 +10,7 @@ using DordeTor.Ui;
 using ReactiveUI;
 using DordeTor.Utils.Collections;
 using System.Windows.Data;
-using DordeTor.Library.Localization;
-using DordeTor.Library.Localization.Pricing;
 using DordeTor.Localization;
-using DordeTor.Ui.Extensions;
 using DordeTor.Ui.Utils;
 using DordeTor.Utils;
 using DordeTor.Utils.Dialogs;
@@ -43,10 +40,10 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
 
             ViewModel = new SheetCompareSheetPickerViewModel(baseSheet, application, sheetOnDemandImageDeployerContainer, openSheetCompare)
             {
-                Title = Resources.DialogSheetComparePickerTitle,
+                Title = Localization.Resources.DialogSheetComparePickerTitle,
                 ButtonMode = DialogButtonMode.Ok | DialogButtonMode.Cancel,
-                PrimaryButtonText = Resources.Compare,
-                SecondaryButtonText = Resources.Cancel,
+                PrimaryButtonText = Localization.Resources.Compare,
+                SecondaryButtonText = Localization.Resources.Cancel,
             };
 
             this.WhenActivated(disposables =>

@@ -10,7 +10,7 @@ using DordeTor.Library.Analytics;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 
 namespace DordeTor.Feature.Records.SheetView.MouseTools
 {

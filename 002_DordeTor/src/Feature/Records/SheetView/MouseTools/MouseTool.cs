@@ -1,6 +1,5 @@
 using DordeTor.Feature.Records.SheetView.Controls;
 using DordeTor.Feature.Records.SheetView.Screens;
-using DordeTor.Feature.Records.SheetView.Utils.Extensions;
 using DordeTor.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;

@@ -8,7 +8,6 @@ using System.Windows.Media;
 using DordeTor.Feature.Records.SheetView.Controls;
 using DordeTor.Feature.Records.SheetView.Controls.Annotations;
 using DordeTor.Feature.Records.SheetView.Controls.Helpers;
-using DordeTor.Feature.Records.SheetView.ViewModels.MouseTools;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 

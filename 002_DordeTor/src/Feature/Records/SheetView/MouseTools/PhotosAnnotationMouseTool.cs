@@ -1,5 +1,4 @@
 using System.Windows;
-using DordeTor.Feature.Records.SheetView.ViewModels.MouseTools;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.ProjectObjectGenerators;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;

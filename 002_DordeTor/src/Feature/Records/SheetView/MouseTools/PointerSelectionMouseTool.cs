@@ -2,7 +2,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using DordeTor.Feature.Records.SheetView.Controls;
-using DordeTor.Feature.Records.SheetView.ViewModels.MouseTools;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 
 namespace DordeTor.Feature.Records.SheetView.MouseTools

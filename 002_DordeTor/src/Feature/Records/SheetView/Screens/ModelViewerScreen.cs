@@ -7,8 +7,6 @@ using DordeTor.Library.Utils;
 using DordeTor.Windows;
 using SexyInject;
 using DordeTor.Utils.Loggers;
-using DordeTor.Library.Feature.Projects.Services;
-using DordeTor.Library.FeatureFlags;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
 

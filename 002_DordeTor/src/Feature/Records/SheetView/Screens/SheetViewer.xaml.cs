@@ -21,7 +21,7 @@ using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.ViewModels.Detail.StaplePacks;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;

@@ -2,7 +2,6 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Windows;
-using DordeTor.Feature.Records.SheetView.Resources;
 using DordeTor.Feature.Records.SheetView.ViewModels;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
@@ -13,9 +12,6 @@ using Sheet = DordeTor.Feature.Records.SheetView.Controls.Sheet;
 using DordeTor.Utils.Loggers;
 using Timer = DordeTor.Feature.Records.SheetView.Utils.Timer;
 using UIParent = DordeTor.Feature.Records.SheetView.Controls.UIParent;
-using DordeTor.Library.Feature.Projects.Services;
-using DordeTor.Library.Feature.Records.ViewModels;
-using DordeTor.Library.FeatureFlags;
 using ContextMenu = DordeTor.Library.Feature.Collections.ViewModels.ContextMenu;
 
 namespace DordeTor.Feature.Records.SheetView.Screens

@@ -5,7 +5,6 @@ using DordeTor.Feature.Records.SheetView.Controls.Helpers;
 using DordeTor.Feature.Records.SheetView.Utils;
 using DordeTor.Feature.Records.Snapshots;
 using DordeTor.Feature.Records.Snapshots.Screens;
-using DordeTor.Foundation.PresentationFramework;
 using DordeTor.Library;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
@@ -19,10 +18,9 @@ using DordeTor.Library.Properties;
 using DordeTor.Library.Resources;
 using DordeTor.Library.Sync;
 using DordeTor.Library.ViewModels.Detail;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Utils;
-using DordeTor.Utils.Windows.MouseMover;
 using DordeTor.Windows;
 using ReactiveUI;
 using SexyInject;
@@ -985,7 +983,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
         /// The preview screen is pushed only after the flash fades. The layout changes and the
         /// share drawer's open state are restored after that.
         /// </summary>
-        private async Task DoSnapshotFlash(ISuspendableScreen<IScreen> screen)
+        private async Task DoSnapshotFlash(ISuspendableScreen<DordeTor.Windows.IScreen> screen)
         {
             var fadeOutFlash = new DoubleAnimation(1, 0, TimeSpan.FromMilliseconds(575))
             {

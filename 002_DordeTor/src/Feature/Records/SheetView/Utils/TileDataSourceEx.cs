@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using DordeTor.Library.Feature.Records.SheetView.Raster;
 using DordeTor.Utils.Loggers;
-using DordeTor.Utils.IO;
 
 namespace DordeTor.Feature.Records.SheetView.Utils
 {

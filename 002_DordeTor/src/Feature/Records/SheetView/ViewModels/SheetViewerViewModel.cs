@@ -43,7 +43,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
     using DordeTor.Library.Utils;
     using DordeTor.Library.ViewModels;
     using DordeTor.Library.ViewModels.Detail.StaplePacks;
-    using DordeTor.Library.ViewModels.Dialog.DialogList;
+    using static DordeTor.Library.ViewModels.Dialog.DialogList;
     using DordeTor.Localization;
     using DordeTor.Utils;
     using DordeTor.Utils.Extensions;

@@ -9,7 +9,6 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Events.Dialogs;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
-using DordeTor.Library.Model;
 using DordeTor.Ui.Utils;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;

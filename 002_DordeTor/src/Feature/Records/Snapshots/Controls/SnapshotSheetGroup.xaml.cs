@@ -30,7 +30,7 @@ namespace DordeTor.Feature.Records.Snapshots.Controls
 					.AddTo(disposables);
 
 				this.WhenAnyValue(x => x.ViewModel)
-					.Select(vm => vm?.GetSheetNameAndVersion() ?? Resources.UnknownSheet)
+					.Select(vm => vm?.GetSheetNameAndVersion() ?? Localization.Resources.UnknownSheet)
 					.BindTo(this, v => v.sheetName.Text)
 					.AddTo(disposables);
 			});

@@ -2,8 +2,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Windows;
 using DordeTor.DetailDrawers;
-using DordeTor.Feature.Records.Sheets;
-using DordeTor.Library.Feature.Records.Attachments;
 using DordeTor.Library.Feature.Records.ProjectList;
 using DordeTor.Library.Feature.Records.Snapshots;
 using DordeTor.Library.ViewModels.Detail;

@@ -31,7 +31,7 @@ using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Feature.Records.Snapshots;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Dialog;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui.Converters;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

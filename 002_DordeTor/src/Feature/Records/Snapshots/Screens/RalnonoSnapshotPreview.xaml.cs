@@ -3,7 +3,7 @@ using DordeTor.Feature.Records.SheetView.Utils;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Records.Sheets;
 using DordeTor.Library.Feature.Records.Snapshots;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

@@ -22,7 +22,7 @@ using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Library.Feature.Records.Snapshots;
 using DordeTor.Library.Resources;
 using DordeTor.Library.Utils;
-using DordeTor.Library.ViewModels.Dialog.DialogList;
+using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

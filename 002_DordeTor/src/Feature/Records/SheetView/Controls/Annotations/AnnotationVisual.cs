@@ -164,7 +164,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             {
                 if (l.Target == null)
                 {
-                    ToolTip = Resources.EmptyLink;
+                    ToolTip = Localization.Resources.EmptyLink;
                     return;
                 }
                 switch (l.LinkType)
@@ -172,14 +172,14 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                     case LinkType.Attachment:
                         if (l.Target is Attachment a)
                         {
-                            ToolTip = $"{Resources.LinkToDocument}:\n{a.Name}";
+                            ToolTip = $"{Localization.Resources.LinkToDocument}:\n{a.Name}";
                             return;
                         }
                         break;
                     case LinkType.Sheet:
                         if (l.Target is Sheet s)
                         {
-                            ToolTip = $"{Resources.LinkToSheet}:\n{s.Name}";
+                            ToolTip = $"{Localization.Resources.LinkToSheet}:\n{s.Name}";
                             return;
                         }
                         break;
@@ -191,10 +191,10 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                             var assignedTo = rfi.AssignedToUids.Count switch
                             {
                                 0 => "",
-                                1 => $"{Resources.AssignedTo} {rfi.Assignees}",
-                                _ => $"{Resources.AssignedTo} {rfi.AssignedTo.First()?.FullName} {Resources.Plus}{PluralLists.UserPluralForms.ToCountAndObject(rfi.AssignedToUids.Count - 1)}"
+                                1 => $"{Localization.Resources.AssignedTo} {rfi.Assignees}",
+                                _ => $"{Localization.Resources.AssignedTo} {rfi.AssignedTo.First()?.FullName} {Localization.Resources.Plus}{PluralLists.UserPluralForms.ToCountAndObject(rfi.AssignedToUids.Count - 1)}"
                             };
-                            ToolTip = $"{Resources.LinkToRfi}:\n{$"{rfi.Title} (#{rfi.RfiNumber})\n"}{rfi.Status.EffectiveLabel}\n{assignedTo}";
+                            ToolTip = $"{Localization.Resources.LinkToRfi}:\n{$"{rfi.Title} (#{rfi.RfiNumber})\n"}{rfi.Status.EffectiveLabel}\n{assignedTo}";
                             return;
                         }
                         break;
@@ -203,12 +203,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                         {
                             // The number prefix appears only when Number is set.
                             var number = workflowRfi.Number is not null ? (workflowRfi.RfiNumber + " ") : "";
-                            ToolTip = $"{Resources.LinkToRfi}:\n{ number}{workflowRfi.Title}\n{Resources.Status}: {workflowRfi.Status.EffectiveLabel}\n{Resources.BallInCourt}: {workflowRfi.BallInCourtString}";
+                            ToolTip = $"{Localization.Resources.LinkToRfi}:\n{ number}{workflowRfi.Title}\n{Localization.Resources.Status}: {workflowRfi.Status.EffectiveLabel}\n{Localization.Resources.BallInCourt}: {workflowRfi.BallInCourtString}";
                             return;
                         }
                         break;
                 }
-                ToolTip = Resources.EmptyLink;
+                ToolTip = Localization.Resources.EmptyLink;
                 return;
             }
             else if (Annotation is MeasurementAnnotation annotation)
@@ -218,7 +218,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 {
                     // An Area shows the area label; any other derived size is labelled as a
                     // length.
-                    var modeName = annotation.DerivedSize is Area ? Resources.Area : Resources.Length;
+                    var modeName = annotation.DerivedSize is Area ? Localization.Resources.Area : Localization.Resources.Length;
                     ToolTip = modeName + ": " + annotation.DerivedSize.DisplayString().ToString(true);
                 }
                 else

@@ -12,7 +12,6 @@ using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Primitives;
 using DordeTor.Library.Utils;
 using DordeTor.Ui;
-using DordeTor.Ui.Controls.SheetView;
 using DordeTor.Ui.Utils;
 using DordeTor.Utils.Color;
 using DordeTor.Utils.Extensions;

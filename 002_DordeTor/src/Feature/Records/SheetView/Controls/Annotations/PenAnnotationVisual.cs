@@ -11,7 +11,6 @@ using PenType = DordeTor.Library.DataModels.Annotations.PenType;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Primitives;
 using DordeTor.Library.Utils;
-using DordeTor.Library.Utils.Extensions;
 using DordeTor.Ui;
 using DordeTor.Ui.Utils;
 using DordeTor.Utils.Color;

@@ -5,7 +5,6 @@ using System.Windows.Media;
 using Photo = DordeTor.Library.DataModels.Annotations.Photos;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Utils;
-using DordeTor.Library.Utils.Extensions;
 using DordeTor.Localization;
 using DordeTor.Utils.Extensions;
 using Size = System.Windows.Size;
@@ -95,7 +94,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         {
             ToolTip = photo.Items.Count > 0
                 ? PluralLists.PhotoPluralForms.ToCountAndObject(photo.Items.Count)
-                : Resources.NoPhotos;
+                : Localization.Resources.NoPhotos;
         }
 
         /// <summary>

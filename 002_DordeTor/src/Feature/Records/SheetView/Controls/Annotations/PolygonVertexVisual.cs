@@ -90,7 +90,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         {
             if (canClick())
             {
-                ToolTip = Resources.PolygonCreateButtonText;
+                ToolTip = Localization.Resources.PolygonCreateButtonText;
             }
             else
             {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reactive.Disposables;
 using System.Windows;
 using System.Windows.Media;
-using DordeTor.Feature.Records.SheetView.Controls.Utils.DrawingTools;
 using DordeTor.Feature.Records.SheetView.Controls.ZoomableCanvas;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;

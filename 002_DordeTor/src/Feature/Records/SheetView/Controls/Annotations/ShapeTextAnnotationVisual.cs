@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Reactive.Disposables;
 using System.Windows;
 using System.Windows.Media;
-using DordeTor.Feature.Records.SheetView.Controls.Utils;
 using DordeTor.Feature.Records.SheetView.Controls.ZoomableCanvas;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;

@@ -8,7 +8,6 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
     using DordeTor.Utils;
     using DordeTor.Utils.Collections;
     using DordeTor.Utils.Extensions;
-    using DordeTor.Utils.ExtensionsReactive;
     using DordeTor.Utils.Loggers;
     using ReactiveUI;
     using System;
