@@ -5,6 +5,14 @@ namespace DordeTor.Utils.Extensions
 {
     public static class DoubleExtensions
     {
+        public static double AtMost(this double value, double max) => Math.Min(value, max);
+
+        public static double Abs(this double value) => Math.Abs(value);
+
+        public static int Abs(this int value) => Math.Abs(value);
+
+        public static bool IsNaN(this double value) => double.IsNaN(value);
+
         /// <summary>
         /// Limits value to [min, max]; when max is below min, min wins.
         /// </summary>

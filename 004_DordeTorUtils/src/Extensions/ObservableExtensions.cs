@@ -16,6 +16,8 @@ namespace DordeTor.Utils.Extensions
 {
     public static class ObservableExtensions
     {
+        public static IObservable<T> ObserveOnUI<T>(this IObservable<T> observable) => observable.ObserveOn(RxApp.MainThreadScheduler);
+
         public static IObservable<Unit> ToUnit<T>(this IObservable<T> observable)
         {
             return observable.Select(x => Unit.Default);

@@ -38,6 +38,8 @@ namespace DordeTor.Utils.Extensions
             { '″', '"' },    // double prime replace to quotation mark
         };
 
+        public static bool IsNullOrWhitespace(this string? s) => string.IsNullOrWhiteSpace(s);
+
         public static string? NullIfEmpty(this string? s)
         {
             return s == String.Empty ? null : s;

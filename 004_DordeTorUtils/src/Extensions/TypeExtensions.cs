@@ -62,6 +62,38 @@ namespace DordeTor.Utils.Extensions
         }
 
         /// <summary>
+        /// The T of a Nullable&lt;T&gt;, or null for any other type.
+        /// </summary>
+        public static Type GetNullableType(this Type type) => Nullable.GetUnderlyingType(type);
+
+        public static bool IsNullableType(this Type type) => Nullable.GetUnderlyingType(type) != null;
+
+        /// <summary>
+        /// True for List&lt;T&gt; and other generic types that implement IList&lt;T&gt;.
+        /// </summary>
+        public static bool IsGenericList(this Type type) =>
+            type.IsGenericType && type.GetInterfaces().Any(x => x.IsGenericType && x.GetGenericTypeDefinition() == typeof(IList<>));
+
+        /// <summary>
+        /// The T of the IList&lt;T&gt; or IEnumerable&lt;T&gt; that type implements (an array's element type).
+        /// </summary>
+        public static Type GetListElementType(this Type type)
+        {
+            if (type.IsArray)
+                return type.GetElementType();
+            var sequence = new[] { type }.Concat(type.GetInterfaces())
+                .FirstOrDefault(x => x.IsGenericType && (x.GetGenericTypeDefinition() == typeof(IList<>) || x.GetGenericTypeDefinition() == typeof(IEnumerable<>)));
+            return sequence?.GetGenericArguments()[0];
+        }
+
+        /// <summary>
+        /// True when type is other or derives from it; other may be an open generic type such as
+        /// List&lt;&gt;.
+        /// </summary>
+        public static bool IsType(this Type type, Type other) =>
+            type.GetAncestry().Any(x => x == other || (other.IsGenericTypeDefinition && x.IsGenericType && x.GetGenericTypeDefinition() == other));
+
+        /// <summary>
         /// The type itself, then its base types up to object.
         /// </summary>
         public static IEnumerable<Type> GetAncestry(this Type type)
