@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Immutable;
-using NgsData.S3Models;
 
 namespace DordeTor.Library.DataModels {
 public partial class ProjectSummary: EditableRootObject {
 	/// <summary>
 	/// The backing fields are hidden from the debugger, so values are inspected through the
-	/// properties. While a handler is active, those property reads run through the handler too.
+	/// properties.
 	/// </summary>
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 	private readonly DordeTor.Library.DataModels.DataModel umd;
@@ -190,20 +189,10 @@ public partial class ProjectSummary: EditableRootObject {
 
 	/// <summary>
 	/// Read-only and without a DbProperty attribute, so it is not part of the stored project row.
-	/// Reads still pass through the handler when it is active.
 	/// </summary>
 	public DordeTor.Library.DataModels.DataModel DataModel {
-		[SexyProxy.OriginalMethod("get_DataModel$Original")]
 		get {
-				// When the handler for this accessor is inactive, uyl is called directly and no
-				// invocation object is allocated. The same shortcut opens every accessor below, so
-				// reads are cheap unless interception is switched on.
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, uom, uon))
-					return uyl();
-				// Otherwise the read is wrapped with cez.Proceed as the continuation, so the
-				// handler decides whether and when the stored value is reached. Getters pass an
-				// empty argument array because they take no parameters.
-				return ((SexyProxy.IProxy)this).InvocationHandler.InvokeT<DordeTor.Library.DataModels.DataModel>(new SexyProxy.InvocationT<DordeTor.Library.DataModels.DataModel>(this, ((SexyProxy.IProxy)this).InvocationHandler, uom, uon, new object[0], cez.Proceed));
+					return umd;
 			}
 	}
 
@@ -212,11 +201,8 @@ public partial class ProjectSummary: EditableRootObject {
 	/// handler and never mapped to a column.
 	/// </summary>
 	public DordeTor.Library.Events.DordeTorEvents Events {
-		[SexyProxy.OriginalMethod("get_Events$Original")]
 		get {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, uoo, uop))
-					return uym();
-				return ((SexyProxy.IProxy)this).InvocationHandler.InvokeT<DordeTor.Library.Events.DordeTorEvents>(new SexyProxy.InvocationT<DordeTor.Library.Events.DordeTorEvents>(this, ((SexyProxy.IProxy)this).InvocationHandler, uoo, uop, new object[0], cfa.Proceed));
+					return ume;
 			}
 	}
 
@@ -225,47 +211,23 @@ public partial class ProjectSummary: EditableRootObject {
 	/// </summary>
 	[DordeTor.Library.Database.DbProperty("Name")]
 	public string Name {
-		[SexyProxy.OriginalMethod("get_Name$Original")]
 		get {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, uoq, uor))
-					return uyn();
-				// The string result returned by the handler is passed back to the caller as-is.
-				return ((SexyProxy.IProxy)this).InvocationHandler.InvokeT<string>(new SexyProxy.InvocationT<string>(this, ((SexyProxy.IProxy)this).InvocationHandler, uoq, uor, new object[0], cfb.Proceed));
+					return umf;
 			}
 
-		[SexyProxy.OriginalMethod("set_Name$Original")]
 		set {
-				// Each setter checks its own field pair (uos, uot here), separate from the
-				// getter's pair. Copying a property block without renaming both pairs would tie
-				// one accessor's interception to another's.
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, uos, uot)) {
-						uyo(value);
-						// This return keeps the value from being written a second time through the
-						// handler path below.
-						return;
-					}
-				((SexyProxy.IProxy)this).InvocationHandler.VoidInvoke(new SexyProxy.VoidInvocation(this, ((SexyProxy.IProxy)this).InvocationHandler, uos, uot, new object[] { value }, cfc.Proceed));
+						umf = value;
 			}
 	}
 
 	[DordeTor.Library.Database.DbProperty("IsUnified")]
 	public bool IsUnified {
-		[SexyProxy.OriginalMethod("get_IsUnified$Original")]
 		get {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, uou, uov))
-					return uyp();
-				// The result comes back typed as bool through InvokeT, so no cast is needed on
-				// return.
-				return ((SexyProxy.IProxy)this).InvocationHandler.InvokeT<bool>(new SexyProxy.InvocationT<bool>(this, ((SexyProxy.IProxy)this).InvocationHandler, uou, uov, new object[0], cfd.Proceed));
+					return umg;
 			}
 
-		[SexyProxy.OriginalMethod("set_IsUnified$Original")]
 		set {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, uow, uox)) {
-						uyq(value);
-						return;
-					}
-				((SexyProxy.IProxy)this).InvocationHandler.VoidInvoke(new SexyProxy.VoidInvocation(this, ((SexyProxy.IProxy)this).InvocationHandler, uow, uox, new object[] { value }, cfe.Proceed));
+						umg = value;
 			}
 	}
 
@@ -275,20 +237,12 @@ public partial class ProjectSummary: EditableRootObject {
 	/// </summary>
 	[DordeTor.Library.Database.DbProperty("CreateTime")]
 	public System.DateTime CreatedDate {
-		[SexyProxy.OriginalMethod("get_CreatedDate$Original")]
 		get {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, uoy, uoz))
-					return uyr();
-				return ((SexyProxy.IProxy)this).InvocationHandler.InvokeT<System.DateTime>(new SexyProxy.InvocationT<System.DateTime>(this, ((SexyProxy.IProxy)this).InvocationHandler, uoy, uoz, new object[0], cff.Proceed));
+					return umh;
 			}
 
-		[SexyProxy.OriginalMethod("set_CreatedDate$Original")]
 		set {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upa, upb)) {
-						uys(value);
-						return;
-					}
-				((SexyProxy.IProxy)this).InvocationHandler.VoidInvoke(new SexyProxy.VoidInvocation(this, ((SexyProxy.IProxy)this).InvocationHandler, upa, upb, new object[] { value }, cfg.Proceed));
+						umh = value;
 			}
 	}
 
@@ -297,39 +251,23 @@ public partial class ProjectSummary: EditableRootObject {
 	/// </summary>
 	[DordeTor.Library.Database.DbProperty("UpdateTime")]
 	public System.DateTime UpdatedDate {
-		[SexyProxy.OriginalMethod("get_UpdatedDate$Original")]
 		get {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upc, upd))
-					return uyt();
-				return ((SexyProxy.IProxy)this).InvocationHandler.InvokeT<System.DateTime>(new SexyProxy.InvocationT<System.DateTime>(this, ((SexyProxy.IProxy)this).InvocationHandler, upc, upd, new object[0], cfh.Proceed));
+					return umi;
 			}
 
-		[SexyProxy.OriginalMethod("set_UpdatedDate$Original")]
 		set {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upe, upf)) {
-						uyu(value);
-						return;
-					}
-				((SexyProxy.IProxy)this).InvocationHandler.VoidInvoke(new SexyProxy.VoidInvocation(this, ((SexyProxy.IProxy)this).InvocationHandler, upe, upf, new object[] { value }, cfi.Proceed));
+						umi = value;
 			}
 	}
 
 	[DordeTor.Library.Database.DbProperty("PageCount")]
 	public int PageCount {
-		[SexyProxy.OriginalMethod("get_PageCount$Original")]
 		get {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upg, uph))
-					return uyv();
-				return ((SexyProxy.IProxy)this).InvocationHandler.InvokeT<int>(new SexyProxy.InvocationT<int>(this, ((SexyProxy.IProxy)this).InvocationHandler, upg, uph, new object[0], cfj.Proceed));
+					return umj;
 			}
 
-		[SexyProxy.OriginalMethod("set_PageCount$Original")]
 		set {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upi, upj)) {
-						uyw(value);
-						return;
-					}
-				((SexyProxy.IProxy)this).InvocationHandler.VoidInvoke(new SexyProxy.VoidInvocation(this, ((SexyProxy.IProxy)this).InvocationHandler, upi, upj, new object[] { value }, cfk.Proceed));
+						umj = value;
 			}
 	}
 
@@ -339,20 +277,12 @@ public partial class ProjectSummary: EditableRootObject {
 	/// </summary>
 	[DordeTor.Library.Database.DbProperty("Size")]
 	public long Bytes {
-		[SexyProxy.OriginalMethod("get_Bytes$Original")]
 		get {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upk, upl))
-					return uyx();
-				return ((SexyProxy.IProxy)this).InvocationHandler.InvokeT<long>(new SexyProxy.InvocationT<long>(this, ((SexyProxy.IProxy)this).InvocationHandler, upk, upl, new object[0], cfl.Proceed));
+					return umk;
 			}
 
-		[SexyProxy.OriginalMethod("set_Bytes$Original")]
 		set {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upm, upn)) {
-						uyy(value);
-						return;
-					}
-				((SexyProxy.IProxy)this).InvocationHandler.VoidInvoke(new SexyProxy.VoidInvocation(this, ((SexyProxy.IProxy)this).InvocationHandler, upm, upn, new object[] { value }, cfm.Proceed));
+						umk = value;
 			}
 	}
 
@@ -364,22 +294,12 @@ public partial class ProjectSummary: EditableRootObject {
 	[DordeTor.Library.Database.DbProperty("PersonalAnnotationsClientVersion", ModelInnerProperty = "Client")]
 	[DordeTor.Library.Database.DbProperty("PersonalAnnotationsServerVersion", ModelInnerProperty = "Server")]
 	public DordeTor.Library.DataModels.VersionNumber PersonalAnnotationsVersion {
-		[SexyProxy.OriginalMethod("get_PersonalAnnotationsVersion$Original")]
 		get {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upo, upp))
-					return uyz();
-				// The whole VersionNumber is returned here, and the column split happens only at
-				// the storage mapping above.
-				return ((SexyProxy.IProxy)this).InvocationHandler.InvokeT<DordeTor.Library.DataModels.VersionNumber>(new SexyProxy.InvocationT<DordeTor.Library.DataModels.VersionNumber>(this, ((SexyProxy.IProxy)this).InvocationHandler, upo, upp, new object[0], cfn.Proceed));
+					return uml;
 			}
 
-		[SexyProxy.OriginalMethod("set_PersonalAnnotationsVersion$Original")]
 		set {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upq, upr)) {
-						uza(value);
-						return;
-					}
-				((SexyProxy.IProxy)this).InvocationHandler.VoidInvoke(new SexyProxy.VoidInvocation(this, ((SexyProxy.IProxy)this).InvocationHandler, upq, upr, new object[] { value }, cfo.Proceed));
+						uml = value;
 			}
 	}
 
@@ -389,20 +309,12 @@ public partial class ProjectSummary: EditableRootObject {
 	/// </summary>
 	[DordeTor.Library.Database.DbProperty("CompanyName")]
 	public string CompanyName {
-		[SexyProxy.OriginalMethod("get_CompanyName$Original")]
 		get {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, ups, upt))
-					return uzb();
-				return ((SexyProxy.IProxy)this).InvocationHandler.InvokeT<string>(new SexyProxy.InvocationT<string>(this, ((SexyProxy.IProxy)this).InvocationHandler, ups, upt, new object[0], cfp.Proceed));
+					return umm;
 			}
 
-		[SexyProxy.OriginalMethod("set_CompanyName$Original")]
 		set {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upu, upv)) {
-						uzc(value);
-						return;
-					}
-				((SexyProxy.IProxy)this).InvocationHandler.VoidInvoke(new SexyProxy.VoidInvocation(this, ((SexyProxy.IProxy)this).InvocationHandler, upu, upv, new object[] { value }, cfq.Proceed));
+						umm = value;
 			}
 	}
 
@@ -412,21 +324,12 @@ public partial class ProjectSummary: EditableRootObject {
 	/// </summary>
 	[DordeTor.Library.Database.DbProperty("LastEventSyncDate")]
 	public System.DateTime? LastEventSyncDate {
-		[SexyProxy.OriginalMethod("get_LastEventSyncDate$Original")]
 		get {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upw, upx))
-					return uzd();
-				// A null result from the handler is returned unchanged to the caller.
-				return ((SexyProxy.IProxy)this).InvocationHandler.InvokeT<System.DateTime?>(new SexyProxy.InvocationT<System.DateTime?>(this, ((SexyProxy.IProxy)this).InvocationHandler, upw, upx, new object[0], cfr.Proceed));
+					return umn;
 			}
 
-		[SexyProxy.OriginalMethod("set_LastEventSyncDate$Original")]
 		set {
-				if (!((SexyProxy.IProxy)this).InvocationHandler.IsHandlerActive(this, upy, upz)) {
-						uze(value);
-						return;
-					}
-				((SexyProxy.IProxy)this).InvocationHandler.VoidInvoke(new SexyProxy.VoidInvocation(this, ((SexyProxy.IProxy)this).InvocationHandler, upy, upz, new object[] { value }, cfs.Proceed));
+						umn = value;
 			}
 	}
 }
