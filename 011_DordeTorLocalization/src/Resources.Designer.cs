@@ -63,6 +63,30 @@ namespace DordeTor.Localization {
             }
         }
         
+        public static string ActionCenterDetailsCleanFooter {
+            get {
+                return ResourceManager.GetString("ActionCenterDetailsCleanFooter", resourceCulture);
+            }
+        }
+        
+        public static string ActionCenterDetailsCleanHeader {
+            get {
+                return ResourceManager.GetString("ActionCenterDetailsCleanHeader", resourceCulture);
+            }
+        }
+        
+        public static string ActionCenterEmptyCta {
+            get {
+                return ResourceManager.GetString("ActionCenterEmptyCta", resourceCulture);
+            }
+        }
+        
+        public static string ActionCenterHeader {
+            get {
+                return ResourceManager.GetString("ActionCenterHeader", resourceCulture);
+            }
+        }
+        
         public static string RalnonoIssueAssignedToPlaceholder {
             get {
                 return ResourceManager.GetString("RalnonoIssueAssignedToPlaceholder", resourceCulture);
