@@ -178,14 +178,14 @@ namespace DordeTor.Library.Feature.Frameworks.Feedback
                 var diagCollector = new DordeTor.Diagnostics.DataCollectors.DiagnosticCollector(loggedInUser.Email);
                 diagCollector.SetOptionalDetails(currentProject?.LoggedInRole?.Label);
                 diagCollector.Collectors.Add(new FeedbackCollector(this));
-                diagCollector.Collectors.Add(new DordeTor.Diagnostics.DataCollectors.LogCollector(DordeTor.Diagnostics.DataCollectors.LogCollector.LogType.Info));
+                diagCollector.Collectors.Add(new DordeTor.Diagnostics.DataCollectors.LogCollector(DordeTor.Diagnostics.DataCollectors.LogCollector.LogType.Application));
                 diagCollector.Collectors.Add(new DordeTor.Diagnostics.DataCollectors.NetworkCollector());
                 diagCollector.Collectors.Add(new ThreadDataCollector());
                 diagCollector.Collectors.Add(new DordeTor.Diagnostics.DataCollectors.DatabaseCollector(false));
                 diagCollector.Collectors.Add(new DordeTor.Diagnostics.DataCollectors.EventLogCollector());
                 diagCollector.Collectors.Add(new DordeTor.Diagnostics.DataCollectors.FileVersionCollector());
                 diagCollector.Collectors.Add(new DordeTor.Diagnostics.DataCollectors.AppConfigCollector());
-                diagCollector.Collectors.Add(new DordeTor.Diagnostics.DataCollectors.SystemInfoCollector(DordeTor.Diagnostics.DataCollectors.SystemInfoCollector.SystemInfo.App));
+                diagCollector.Collectors.Add(new DordeTor.Diagnostics.DataCollectors.SystemInfoCollector(DordeTor.Diagnostics.DataCollectors.SystemInfoCollector.SystemInfo.Default));
 
                 string zipFile = null;
                 try
