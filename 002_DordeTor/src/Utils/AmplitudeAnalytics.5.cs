@@ -35,14 +35,6 @@ namespace DordeTor.Utils
 {
     public partial class AmplitudeAnalytics : IAnalytics
     {
-        private Client client;
-        
-        private readonly DataModel dataModel;
-        private readonly IMachineInfo machineInfo;
-        private bool identifyOnStart;
-
-        public Options AnalyticOptions { get; set; }
-
         /// <summary>
         /// Each form event sends the same six source, schema and assignee fields, so every form
         /// action can be grouped the same way.

@@ -20,7 +20,7 @@ namespace DordeTor.Feature.Frameworks.Settings.Screens
 	/// Non-generic base so the XAML root element can name a concrete type; XAML cannot declare a
 	/// generic base class directly.
 	/// </summary>
-	public class SettingsViewBase : ViewForScreen<SettingsPageViewModel>
+	public class SettingsViewBase : ViewForPage<SettingsPageViewModel, SettingsView>
 	{
 		public SettingsViewBase( IContainerWindow window, IApplication application = null )
 			: base( window, application )
