@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using System.Linq;
+using DordeTor.Utils;
+using DordeTor.Utils.Collections;
+using DordeTor.Utils.Extensions;
+
+namespace DordeTor.Utils.Tests
+{
+    public class CollectionTests
+    {
+        [Fact]
+        public void DerivedCollectionsFollowTheirSource()
+        {
+            var source = new ObservableCollection<int> { 5, 2, 8 };
+            var evens = source.DeriveFilter(x => x % 2 == 0);
+            var ordered = source.DeriveOrder();
+            var doubled = source.DeriveProjection(x => x * 2);
+
+            source.Add(4);
+            source.Remove(8);
+
+            Assert.Equal(new[] { 2, 4 }, evens.OrderBy(x => x));
+            Assert.Equal(new[] { 2, 4, 5 }, ordered);
+            Assert.Equal(new[] { 10, 4, 8 }, doubled);
+        }
+
+        [Fact]
+        public void BulkChangesRaiseOneNotificationAndCancelAddThenRemove()
+        {
+            var collection = new ObservableCollectionEx<string>(new[] { "a" });
+            var raised = new List<NotifyCollectionChangedEventArgs>();
+            collection.CollectionChanged += (_, e) => raised.Add(e);
+
+            collection.AddRange("b", "c", "d");
+            Assert.Single(raised);
+            Assert.Equal(new[] { "a", "b", "c", "d" }, collection);
+
+            raised.Clear();
+            collection.BeginUpdate();
+            collection.Add("e");
+            collection.Remove("e");
+            collection.EndUpdate();
+            Assert.Empty(raised);
+        }
+
+        [Fact]
+        public void CircularBufferDropsTheOldest()
+        {
+            var buffer = new CircularBuffer<string>(3);
+            foreach (var item in new[] { "a", "b", "c", "d" })
+                buffer.Put(item);
+
+            Assert.Equal(new[] { "b", "c", "d" }, buffer.ToArray());
+            Assert.False(buffer.Contains("a"));
+        }
+
+        [Fact]
+        public void DistinctStackMovesARepeatToTheTop()
+        {
+            var stack = new ObservableStack<string>(distinct: true);
+            var actions = new List<NotifyCollectionChangedAction>();
+            stack.CollectionChanged += (_, e) => actions.Add(e.Action);
+
+            stack.Push("a");
+            stack.Push("b");
+            stack.Push("a");
+
+            Assert.Equal("a", stack.Pop());
+            Assert.Equal("b", stack.Pop());
+            Assert.False(stack.TryPop(out _));
+            Assert.Equal(NotifyCollectionChangedAction.Move, actions[2]);
+
+            var plain = new ObservableStack<string>();
+            plain.Push("a");
+            plain.Push("a");
+            Assert.Equal(2, plain.Count());
+        }
+    }
+}
