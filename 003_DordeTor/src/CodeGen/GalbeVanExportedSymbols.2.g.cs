@@ -24,10 +24,10 @@ namespace CodeGen
                                         internal unsafe partial struct GGIssueCustomFieldMappingModelVTable
                                         {
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.OxygenUidNamespace.OxygenUid__Internal Func_Get_DeletedByUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.OxygenUid__Internal Func_Get_DeletedByUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.GGIssueCustomFieldDefinitionUidNamespace.GGIssueCustomFieldDefinitionUid__Internal Func_Get_FieldDefinitionUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.GGIssueCustomFieldDefinitionUid__Internal Func_Get_FieldDefinitionUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -37,19 +37,19 @@ namespace CodeGen
                                             internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Get_MappedItemType(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UIDStringConvertibleNamespace.UIDStringConvertible__Internal Func_Get_MappedItemUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.UIDStringConvertible__Internal Func_Get_MappedItemUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             internal delegate int Func_Get_MappedOrder(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.GGIssueCustomFieldMappingUidNamespace.GGIssueCustomFieldMappingUid__Internal Func_Get_Uid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.GGIssueCustomFieldMappingUid__Internal Func_Get_Uid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.DatetimeNamespace.AbsoluteDateTimeNamespace.DatetimeAbsoluteDateTime__Internal Func_Get_UpdatedAt(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.DatetimeAbsoluteDateTime__Internal Func_Get_UpdatedAt(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                            internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.OxygenUidNamespace.OxygenUid__Internal Func_Get_UpdatedByUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
+                                            internal delegate global::CodeGen.OxygenUid__Internal Func_Get_UpdatedByUid(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
 
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             internal delegate int Func_HashCode(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal thiz);
@@ -132,19 +132,19 @@ namespace CodeGen
                                                 public Func_Serialize Serialize => global::System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<Func_Serialize>(serializePtr);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__ArrayHelpers.KotlinArray__Internal Func_ChildSerializers(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz);
+                                                internal delegate global::CodeGen.KotlinArray__Internal Func_ChildSerializers(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Deserialize(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationEncodingDecoder__Internal decoder);
+                                                internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal Func_Deserialize(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz, global::CodeGen.KotlinxSerializationEncodingDecoder__Internal decoder);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz);
+                                                internal delegate global::CodeGen.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                                 internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal Func_Instance();
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate void Func_Serialize(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz, global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationEncodingEncoder__Internal encoder, global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal value);
+                                                internal delegate void Func_Serialize(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeSerializer__Internal thiz, global::CodeGen.KotlinxSerializationEncodingEncoder__Internal encoder, global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingType__Internal value);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                                 internal delegate global::System.IntPtr Func_Type();
@@ -170,7 +170,7 @@ namespace CodeGen
                                                 internal delegate global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeCompanion__Internal Func_Instance();
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                                internal delegate global::CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.IssuesNamespace.CustomFieldsNamespace.__KotlinxSerializationHelpers.KotlinxSerializationKSerializer__Internal Func_Serializer(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeCompanion__Internal thiz);
+                                                internal delegate global::CodeGen.KotlinxSerializationKSerializer__Internal Func_Serializer(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingTypeCompanion__Internal thiz);
 
                                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                                 internal delegate global::System.IntPtr Func_Type();

@@ -24,7 +24,7 @@ namespace CodeGen
                                 /// marshaller read one byte; the default bool marshalling reads a
                                 /// four-byte value and can see garbage in the upper bytes.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAsAttribute(UnmanagedType.U1)]
                                 internal delegate bool Func_DevDbRequiresClear(ProjectContext__Internal* thiz);
                             
@@ -33,19 +33,19 @@ namespace CodeGen
                                 /// return a native pointer. They are only valid while that context
                                 /// is alive.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate ApiRequestsProjectApiRequests__Internal* Func_Get_ApiRequests(ProjectContext__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate SyncProjectBim360Sync__Internal* Func_Get_Bim360Sync(ProjectContext__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate BrdBinaryResourceDownloader__Internal* Func_Get_BinaryResourceDownloader(ProjectContext__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate EntitlementsProvider__Internal* Func_Get_EntitlementsProvider(ProjectContext__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate RepositoriesProjectObjectRepository__Internal* Func_Get_ObjectRepository(ProjectContext__Internal* thiz);
                             
                                 /// <summary>
@@ -53,36 +53,36 @@ namespace CodeGen
                                 /// string, so the caller has to convert it. This declaration does
                                 /// not say who releases the memory.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Get_ProjectDbFileName(ProjectContext__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate FeatureflagsProjectFeatureFlagsStore__Internal* Func_Get_ProjectFeatureFlagsStore(ProjectContext__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate SyncProjectProjectSync__Internal* Func_Get_ProjectSync(ProjectContext__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate ProjectUid__Internal* Func_Get_ProjectUid(ProjectContext__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate SyncPushPushQueue__Internal* Func_Get_PushQueue(ProjectContext__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate ProjectSettings__Internal* Func_Get_Settings(ProjectContext__Internal* thiz);
                             
                                 /// <summary>
                                 /// The store pointer is handed to the native context. Both pointers
                                 /// have to refer to live native objects.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate void Func_SetProjectFeatureFlagsStoreMock(ProjectContext__Internal* thiz, FeatureflagsProjectFeatureFlagsStore__Internal* projectFeatureFlagsStore);
                             
                                 /// <summary>
                                 /// Takes no receiver pointer, so it is a table-level entry and not
                                 /// a per-instance call.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
                             
                                 /// <summary>
@@ -119,7 +119,7 @@ namespace CodeGen
                                 /// Marshalled as a single byte to match the native boolean.
                                 /// Dropping the attribute changes the width of the return value.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAsAttribute(UnmanagedType.U1)]
                                 internal delegate bool Func_Get_HasSubmittalsEntitlement(ProjectSettings__Internal* thiz);
                             
@@ -129,7 +129,7 @@ namespace CodeGen
                                 /// must match the native size exactly, or the returned value is
                                 /// misread.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate ProjectType__Internal Func_Get_ProjectType(ProjectSettings__Internal* thiz);
                             
                                 /// <summary>
@@ -137,10 +137,10 @@ namespace CodeGen
                                 /// getter. Both directions must use U1 so the getter returns what
                                 /// the setter wrote.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate void Func_Set_HasSubmittalsEntitlement(ProjectSettings__Internal* thiz, [MarshalAsAttribute(UnmanagedType.U1)] bool value);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
                             
                                 /// <summary>
@@ -170,7 +170,7 @@ namespace CodeGen
                             [StructLayout (LayoutKind.Sequential)]
                             internal unsafe partial struct ProjectTypeVTable
                             {
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
                             
                                 private IntPtr typePtr;
@@ -184,7 +184,7 @@ namespace CodeGen
                                     /// Takes no receiver and returns a pointer to a ProjectType, so
                                     /// it can be called without any ProjectType instance.
                                     /// </summary>
-                                    [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                     internal delegate ProjectType__Internal* Func_Get();
                                 
                                     private IntPtr getPtr;
@@ -194,7 +194,7 @@ namespace CodeGen
                                 [StructLayout (LayoutKind.Sequential)]
                                 internal unsafe partial struct Bim360Namespace
                                 {
-                                    [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                     internal delegate ProjectType__Internal* Func_Get();
                                 
                                     private IntPtr getPtr;
@@ -204,7 +204,7 @@ namespace CodeGen
                                 [StructLayout (LayoutKind.Sequential)]
                                 internal unsafe partial struct DordetorNamespace
                                 {
-                                    [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                     internal delegate ProjectType__Internal* Func_Get();
                                 
                                     private IntPtr getPtr;
@@ -230,7 +230,7 @@ namespace CodeGen
                                 /// buffer for the duration of the call. The native side must not
                                 /// keep that pointer after returning.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate ProjectUid__Internal* Func_Copy(ProjectUid__Internal* thiz, [MarshalAsAttribute(UnmanagedType.LPUTF8Str)] string projectUid);
                             
                                 /// <summary>
@@ -238,7 +238,7 @@ namespace CodeGen
                                 /// tables. other is typed as the root native object, so any native
                                 /// object can be compared, not only another ProjectUid.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAsAttribute(UnmanagedType.U1)]
                                 internal delegate bool Func_Equals(ProjectUid__Internal* thiz, KotlinAny__Internal* other);
                             
@@ -246,13 +246,13 @@ namespace CodeGen
                                 /// Returns a raw pointer like the other string-returning entries;
                                 /// converting it to a managed string is left to the caller.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Get_UidString(ProjectUid__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate int Func_HashCode(ProjectUid__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate ProjectUid__Internal* Func_ProjectUid();
                             
                                 /// <summary>
@@ -260,16 +260,16 @@ namespace CodeGen
                                 /// a string, from the parameterless one. Delegate types cannot be
                                 /// overloaded by name.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate ProjectUid__Internal* Func_ProjectUid_([MarshalAsAttribute(UnmanagedType.LPUTF8Str)] string projectUid);
                             
                                 /// <summary>
                                 /// Returns a native string pointer, not a managed string.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_ToString(ProjectUid__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
                             
                                 /// <summary>
@@ -322,10 +322,10 @@ namespace CodeGen
                                 /// Hooks are obtained per project. The projectUid pointer must
                                 /// refer to a live native ProjectUid for the whole call.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate SyncPushPushQueueClientHooks__Internal* Func_ClientHooksForProject(PushQueueClientHooksFactory__Internal* thiz, ProjectUid__Internal* projectUid);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
                             
                                 private IntPtr typePtr;
@@ -342,7 +342,7 @@ namespace CodeGen
                                 /// <summary>
                                 /// This table holds only the type entry.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
                             
                                 private IntPtr typePtr;
@@ -356,10 +356,10 @@ namespace CodeGen
                                 /// This releases the native observation. After the call, thiz must
                                 /// not be passed to any entry again.
                                 /// </summary>
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate void Func_Dispose(QueryObservation__Internal* thiz);
                             
-                                [UnmanagedFunctionPointer(CallingConvention = CallingConvention.Cdecl)]
+                                [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
                             
                                 private IntPtr typePtr;

@@ -31,14 +31,14 @@ namespace CodeGen
                                 /// a managed dictionary.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::WindowsDownloadTaskState__Internal Func_WindowsDownloadTaskState(global::KotlinCollectionsMap__Internal downloadTaskStateMap);
+                                internal delegate global::CodeGen.WindowsDownloadTaskState__Internal Func_WindowsDownloadTaskState(global::CodeGen.KotlinCollectionsMap__Internal downloadTaskStateMap);
 
                                 /// <summary>
                                 /// ToString returns a raw native pointer and not a managed string.
                                 /// Reading it and deciding who frees it are both up to the caller.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::System.IntPtr Func_ToString(global::WindowsDownloadTaskState__Internal thiz);
+                                internal delegate global::System.IntPtr Func_ToString(global::CodeGen.WindowsDownloadTaskState__Internal thiz);
                             }
 
                             /// <summary>
@@ -63,7 +63,7 @@ namespace CodeGen
                                 /// table.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::WindowsNetwork__Internal Func_WindowsNetwork();
+                                internal delegate global::CodeGen.WindowsNetwork__Internal Func_WindowsNetwork();
 
                                 /// <summary>
                                 /// The token comes back as a raw pointer. It is not marshalled as a
@@ -71,17 +71,17 @@ namespace CodeGen
                                 /// stays owned by the native side.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::System.IntPtr Func_Get_AuthToken(global::WindowsNetwork__Internal thiz);
+                                internal delegate global::System.IntPtr Func_Get_AuthToken(global::CodeGen.WindowsNetwork__Internal thiz);
 
                                 /// <summary>
                                 /// The environment and region are returned as the core's own handle
                                 /// types and are not converted to managed enums.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::NetworkForgeAPIEnvironment__Internal Func_Get_ForgeEnvironment(global::WindowsNetwork__Internal thiz);
+                                internal delegate global::CodeGen.NetworkForgeAPIEnvironment__Internal Func_Get_ForgeEnvironment(global::CodeGen.WindowsNetwork__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::NetworkForgeRegion__Internal Func_Get_ForgeRegion(global::WindowsNetwork__Internal thiz);
+                                internal delegate global::CodeGen.NetworkForgeRegion__Internal Func_Get_ForgeRegion(global::CodeGen.WindowsNetwork__Internal thiz);
 
                                 /// <summary>
                                 /// Native bool is a single byte here, hence U1. Without this
@@ -90,7 +90,7 @@ namespace CodeGen
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAs(UnmanagedType.U1)]
-                                internal delegate bool Func_Get_IsAvailable(global::WindowsNetwork__Internal thiz);
+                                internal delegate bool Func_Get_IsAvailable(global::CodeGen.WindowsNetwork__Internal thiz);
 
                                 /// <summary>
                                 /// The url is marshalled as a temporary null-terminated UTF-8
@@ -99,7 +99,7 @@ namespace CodeGen
                                 /// is the one that invokes them later.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::NetworkWebSocketClient__Internal Func_CreateWebsocketClient(global::WindowsNetwork__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string url, global::KotlinFunction2__Internal onReceiveString, global::KotlinFunction2__Internal onReceiveBytes, global::KotlinFunction1__Internal onConnected, global::KotlinFunction2__Internal onDisconnected);
+                                internal delegate global::CodeGen.NetworkWebSocketClient__Internal Func_CreateWebsocketClient(global::CodeGen.WindowsNetwork__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string url, global::CodeGen.KotlinFunction2__Internal onReceiveString, global::CodeGen.KotlinFunction2__Internal onReceiveBytes, global::CodeGen.KotlinFunction1__Internal onConnected, global::CodeGen.KotlinFunction2__Internal onDisconnected);
 
                                 /// <summary>
                                 /// The overwrite flag is passed as a one-byte bool for the same
@@ -107,7 +107,7 @@ namespace CodeGen
                                 /// handle is the only way to cancel the download from this side.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::NetworkNetworkDisposable__Internal Func_DownloadAsset(global::WindowsNetwork__Internal thiz, global::ModelsBinaryDataBinaryDataModel__Internal model, [MarshalAs(UnmanagedType.U1)] bool overwrite, global::KotlinFunction1__Internal completion);
+                                internal delegate global::CodeGen.NetworkNetworkDisposable__Internal Func_DownloadAsset(global::CodeGen.WindowsNetwork__Internal thiz, global::CodeGen.ModelsBinaryDataBinaryDataModel__Internal model, [MarshalAs(UnmanagedType.U1)] bool overwrite, global::CodeGen.KotlinFunction1__Internal completion);
 
                                 /// <summary>
                                 /// The request starts asynchronously and reports through the
@@ -115,7 +115,7 @@ namespace CodeGen
                                 /// cancellation point for this request.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::NetworkNetworkDisposable__Internal Func_MakeRequest(global::WindowsNetwork__Internal thiz, global::NetworkAPIHost__Internal host, global::NetworkRequest__Internal request, global::KotlinFunction1__Internal completion);
+                                internal delegate global::CodeGen.NetworkNetworkDisposable__Internal Func_MakeRequest(global::CodeGen.WindowsNetwork__Internal thiz, global::CodeGen.NetworkAPIHost__Internal host, global::CodeGen.NetworkRequest__Internal request, global::CodeGen.KotlinFunction1__Internal completion);
 
                                 /// <summary>
                                 /// The filePath is copied to a UTF-8 buffer for the call only. The
@@ -123,7 +123,7 @@ namespace CodeGen
                                 /// copy the path if it needs it later.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::NetworkNetworkDisposable__Internal Func_UploadRequest(global::WindowsNetwork__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string filePath, global::NetworkUploadRequest__Internal uploadRequest, global::NetworkFileUploadType__Internal uploadType, global::KotlinFunction1__Internal completion);
+                                internal delegate global::CodeGen.NetworkNetworkDisposable__Internal Func_UploadRequest(global::CodeGen.WindowsNetwork__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string filePath, global::CodeGen.NetworkUploadRequest__Internal uploadRequest, global::CodeGen.NetworkFileUploadType__Internal uploadType, global::CodeGen.KotlinFunction1__Internal completion);
 
                                 /// <summary>
                                 /// The private pointer fields are read as one block laid out by the
@@ -259,10 +259,10 @@ namespace CodeGen
                                 /// or the instance is gone.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::WindowsNetworkDisposable__Internal Func_WindowsNetworkDisposable(global::KotlinFunction0__Internal cancelImpl);
+                                internal delegate global::CodeGen.WindowsNetworkDisposable__Internal Func_WindowsNetworkDisposable(global::CodeGen.KotlinFunction0__Internal cancelImpl);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_Cancel(global::WindowsNetworkDisposable__Internal thiz);
+                                internal delegate void Func_Cancel(global::CodeGen.WindowsNetworkDisposable__Internal thiz);
 
                                 private global::System.IntPtr typePtr;
 
@@ -307,7 +307,7 @@ namespace CodeGen
                                 internal delegate global::System.IntPtr Func_Type();
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::WindowsPushQueueClientHooks__Internal Func_WindowsPushQueueClientHooks(global::ProjectUid__Internal projectUid);
+                                internal delegate global::CodeGen.WindowsPushQueueClientHooks__Internal Func_WindowsPushQueueClientHooks(global::CodeGen.ProjectUid__Internal projectUid);
 
                                 /// <summary>
                                 /// The amount is a 32-bit signed value passed as-is. Nothing on
@@ -315,7 +315,7 @@ namespace CodeGen
                                 /// core.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_IncrementProjectVersion(global::WindowsPushQueueClientHooks__Internal thiz, int amount);
+                                internal delegate void Func_IncrementProjectVersion(global::CodeGen.WindowsPushQueueClientHooks__Internal thiz, int amount);
 
                                 private global::System.IntPtr typePtr;
 
@@ -360,10 +360,10 @@ namespace CodeGen
                                 internal delegate global::System.IntPtr Func_Type();
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::WindowsPushQueueInterfaceFactory__Internal Func_WindowsPushQueueInterfaceFactory();
+                                internal delegate global::CodeGen.WindowsPushQueueInterfaceFactory__Internal Func_WindowsPushQueueInterfaceFactory();
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::SyncPushPushQueueClientHooks__Internal Func_ClientHooksForProject(global::WindowsPushQueueInterfaceFactory__Internal thiz, global::ProjectUid__Internal projectUid);
+                                internal delegate global::CodeGen.SyncPushPushQueueClientHooks__Internal Func_ClientHooksForProject(global::CodeGen.WindowsPushQueueInterfaceFactory__Internal thiz, global::CodeGen.ProjectUid__Internal projectUid);
 
                                 /// <summary>
                                 /// The validator comes back as a native zero-argument function
@@ -371,10 +371,10 @@ namespace CodeGen
                                 /// the core's function handle mechanism.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::KotlinFunction0__Internal Func_EntitlementsValidatorForProject(global::WindowsPushQueueInterfaceFactory__Internal thiz, global::ProjectUid__Internal projectUid);
+                                internal delegate global::CodeGen.KotlinFunction0__Internal Func_EntitlementsValidatorForProject(global::CodeGen.WindowsPushQueueInterfaceFactory__Internal thiz, global::CodeGen.ProjectUid__Internal projectUid);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::KotlinFunction1__Internal Func_EventListenerForProject(global::WindowsPushQueueInterfaceFactory__Internal thiz, global::ProjectUid__Internal projectUid);
+                                internal delegate global::CodeGen.KotlinFunction1__Internal Func_EventListenerForProject(global::CodeGen.WindowsPushQueueInterfaceFactory__Internal thiz, global::CodeGen.ProjectUid__Internal projectUid);
 
                                 private global::System.IntPtr typePtr;
 
@@ -445,20 +445,20 @@ namespace CodeGen
                                 /// only for the duration of this call.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate global::WindowsWebSocketClient__Internal Func_WindowsWebSocketClient([MarshalAs(UnmanagedType.LPUTF8Str)] string url, global::KotlinFunction2__Internal onReceiveString, global::KotlinFunction2__Internal onReceiveBytes, global::KotlinFunction1__Internal onConnected, global::KotlinFunction2__Internal onDisconnected);
+                                internal delegate global::CodeGen.WindowsWebSocketClient__Internal Func_WindowsWebSocketClient([MarshalAs(UnmanagedType.LPUTF8Str)] string url, global::CodeGen.KotlinFunction2__Internal onReceiveString, global::CodeGen.KotlinFunction2__Internal onReceiveBytes, global::CodeGen.KotlinFunction1__Internal onConnected, global::CodeGen.KotlinFunction2__Internal onDisconnected);
 
                                 /// <summary>
                                 /// Close, Connect and Destroy all take only the instance handle.
                                 /// After Destroy, the handle must not be passed to any slot again.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_Close(global::WindowsWebSocketClient__Internal thiz);
+                                internal delegate void Func_Close(global::CodeGen.WindowsWebSocketClient__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_Connect(global::WindowsWebSocketClient__Internal thiz);
+                                internal delegate void Func_Connect(global::CodeGen.WindowsWebSocketClient__Internal thiz);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_Destroy(global::WindowsWebSocketClient__Internal thiz);
+                                internal delegate void Func_Destroy(global::CodeGen.WindowsWebSocketClient__Internal thiz);
 
                                 /// <summary>
                                 /// The data pointer points at length bytes owned by the caller and
@@ -467,17 +467,17 @@ namespace CodeGen
                                 /// read.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_OnBinaryReceived(global::WindowsWebSocketClient__Internal thiz, global::System.IntPtr data, int length);
+                                internal delegate void Func_OnBinaryReceived(global::CodeGen.WindowsWebSocketClient__Internal thiz, global::System.IntPtr data, int length);
 
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_OnConnected(global::WindowsWebSocketClient__Internal thiz);
+                                internal delegate void Func_OnConnected(global::CodeGen.WindowsWebSocketClient__Internal thiz);
 
                                 /// <summary>
                                 /// The close reason is passed by value as the core's own handle
                                 /// type.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_OnDisconnected(global::WindowsWebSocketClient__Internal thiz, global::NetworkWebSocketCloseReason__Internal reason);
+                                internal delegate void Func_OnDisconnected(global::CodeGen.WindowsWebSocketClient__Internal thiz, global::CodeGen.NetworkWebSocketCloseReason__Internal reason);
 
                                 /// <summary>
                                 /// The incoming text is decoded from a null-terminated UTF-8 buffer
@@ -485,7 +485,7 @@ namespace CodeGen
                                 /// early.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_OnStringReceived(global::WindowsWebSocketClient__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string data);
+                                internal delegate void Func_OnStringReceived(global::CodeGen.WindowsWebSocketClient__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string data);
 
                                 /// <summary>
                                 /// This overload sends binary data as the core's own byte-array
@@ -493,7 +493,7 @@ namespace CodeGen
                                 /// array here.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_Send(global::WindowsWebSocketClient__Internal thiz, global::KotlinByteArray__Internal bytes);
+                                internal delegate void Func_Send(global::CodeGen.WindowsWebSocketClient__Internal thiz, global::CodeGen.KotlinByteArray__Internal bytes);
 
                                 /// <summary>
                                 /// The trailing underscore only separates this text overload from
@@ -501,7 +501,7 @@ namespace CodeGen
                                 /// name. The text goes out as a temporary UTF-8 buffer.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_Send_(global::WindowsWebSocketClient__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string text);
+                                internal delegate void Func_Send_(global::CodeGen.WindowsWebSocketClient__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string text);
 
                                 private global::System.IntPtr typePtr;
 

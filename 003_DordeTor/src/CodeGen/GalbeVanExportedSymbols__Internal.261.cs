@@ -75,7 +75,7 @@ namespace CodeGen {
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.RuntimeNamespace.KotlinCollectionsList__Internal Func_Get_Roles(CodeGen.ModelsUserUserModel__Internal thiz);
+                                        internal unsafe delegate CodeGen.KotlinCollectionsList__Internal Func_Get_Roles(CodeGen.ModelsUserUserModel__Internal thiz);
                                         
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
@@ -139,7 +139,7 @@ namespace CodeGen {
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                        internal unsafe delegate CodeGen.ModelsUserUserModel__Internal Func_UserModel(CodeGen.UserUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String email, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String name, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String firstName, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String lastName, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.RuntimeNamespace.OxygenUid__Internal autodeskId, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String analyticsId, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String relativeImagePath, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String addressLine1, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String addressLine2, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String city, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String stateOrProvince, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String postalCode, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String country, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String jobTitle, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String industry, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String aboutMe, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String imageUrl, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneNumber, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneType, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneExtension, CodeGen.ModelsUserUserStatus__Internal status, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.RuntimeNamespace.KotlinCollectionsList__Internal roles, [MarshalAs(UnmanagedType.U1)] System.Boolean accountAdmin, [MarshalAs(UnmanagedType.U1)] System.Boolean projectAdmin, [MarshalAs(UnmanagedType.U1)] System.Boolean executive, CodeGen.ModelsCompanyCompanyModel__Internal company);
+                                        internal unsafe delegate CodeGen.ModelsUserUserModel__Internal Func_UserModel(CodeGen.UserUid__Internal uid, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String email, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String name, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String firstName, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String lastName, CodeGen.OxygenUid__Internal autodeskId, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String analyticsId, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String relativeImagePath, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String addressLine1, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String addressLine2, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String city, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String stateOrProvince, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String postalCode, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String country, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String jobTitle, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String industry, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String aboutMe, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String imageUrl, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneNumber, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneType, [MarshalAs(UnmanagedType.LPUTF8Str)] System.String phoneExtension, CodeGen.ModelsUserUserStatus__Internal status, CodeGen.KotlinCollectionsList__Internal roles, [MarshalAs(UnmanagedType.U1)] System.Boolean accountAdmin, [MarshalAs(UnmanagedType.U1)] System.Boolean projectAdmin, [MarshalAs(UnmanagedType.U1)] System.Boolean executive, CodeGen.ModelsCompanyCompanyModel__Internal company);
                                     }
                                     
                                     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
@@ -425,7 +425,7 @@ namespace CodeGen {
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.RuntimeNamespace.KotlinArray__Internal Func_ChildSerializers(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingTypeSerializer__Internal thiz);
+                                            internal unsafe delegate CodeGen.KotlinArray__Internal Func_ChildSerializers(CodeGen.ModelsUserUserOfferingTypeSerializer__Internal thiz);
                                             
                                             /// <summary>
                                             /// Reads one offering value from the given decoder. The
@@ -434,7 +434,7 @@ namespace CodeGen {
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.ModelsUserUserOfferingType__Internal Func_Deserialize(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingTypeSerializer__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.KotlinxNamespace.SerializationNamespace.EncodingNamespace.KotlinxSerializationEncodingDecoder__Internal decoder);
+                                            internal unsafe delegate CodeGen.ModelsUserUserOfferingType__Internal Func_Deserialize(CodeGen.ModelsUserUserOfferingTypeSerializer__Internal thiz, CodeGen.KotlinxSerializationEncodingDecoder__Internal decoder);
                                             
                                             /// <summary>
                                             /// Exposes the serial descriptor that the native
@@ -443,7 +443,7 @@ namespace CodeGen {
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.KotlinxNamespace.SerializationNamespace.DescriptorsNamespace.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingTypeSerializer__Internal thiz);
+                                            internal unsafe delegate CodeGen.KotlinxSerializationDescriptorsSerialDescriptor__Internal Func_Get_Descriptor(CodeGen.ModelsUserUserOfferingTypeSerializer__Internal thiz);
                                             
                                             /// <summary>
                                             /// No receiver: this returns the shared serializer
@@ -451,7 +451,7 @@ namespace CodeGen {
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingTypeSerializer__Internal Func_Instance();
+                                            internal unsafe delegate CodeGen.ModelsUserUserOfferingTypeSerializer__Internal Func_Instance();
                                             
                                             /// <summary>
                                             /// Writes a value through the encoder and returns
@@ -460,7 +460,7 @@ namespace CodeGen {
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate void Func_Serialize(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingTypeSerializer__Internal thiz, CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.KotlinxNamespace.SerializationNamespace.EncodingNamespace.KotlinxSerializationEncodingEncoder__Internal encoder, CodeGen.ModelsUserUserOfferingType__Internal value);
+                                            internal unsafe delegate void Func_Serialize(CodeGen.ModelsUserUserOfferingTypeSerializer__Internal thiz, CodeGen.KotlinxSerializationEncodingEncoder__Internal encoder, CodeGen.ModelsUserUserOfferingType__Internal value);
                                             
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
@@ -518,7 +518,7 @@ namespace CodeGen {
                                             }
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingTypeCompanion__Internal Func_Instance();
+                                            internal unsafe delegate CodeGen.ModelsUserUserOfferingTypeCompanion__Internal Func_Instance();
                                             
                                             /// <summary>
                                             /// Takes the companion object as its receiver, so call
@@ -526,7 +526,7 @@ namespace CodeGen {
                                             /// </summary>
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
-                                            internal unsafe delegate CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.KotlinxNamespace.SerializationNamespace.KotlinxSerializationKSerializer__Internal Func_Serializer(CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.ModelsNamespace.UserNamespace.ModelsUserUserOfferingTypeCompanion__Internal thiz);
+                                            internal unsafe delegate CodeGen.KotlinxSerializationKSerializer__Internal Func_Serializer(CodeGen.ModelsUserUserOfferingTypeCompanion__Internal thiz);
                                             
                                             [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]

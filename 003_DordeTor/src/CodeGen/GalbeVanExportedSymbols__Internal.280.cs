@@ -99,19 +99,19 @@ internal partial struct GalbeVanExportedSymbols__Internal
                                 /// <param name="body">struct ReportsReportsServiceCreateReportBody*</param>
                                 /// <param name="completion">struct KotlinFunction1*</param>
                                 [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                internal unsafe delegate void Func_CreateReportCallback(global::com.dordetor.foundation.reports.ReportsReportsServiceImpl__Internal thiz, global::com.dordetor.foundation.reports.ReportsReportsServiceCreateReportBody__Internal body, global::kotlin.KotlinFunction1__Internal completion);
+                                internal unsafe delegate void Func_CreateReportCallback(global::CodeGen.ReportsReportsServiceImpl__Internal thiz, global::CodeGen.ReportsReportsServiceCreateReportBody__Internal body, global::CodeGen.KotlinFunction1__Internal completion);
                                 /// <returns>void</returns>
                                 /// <param name="thiz">void*</param>
                                 /// <param name="reportUid">const char*</param>
                                 /// <param name="completion">struct KotlinFunction1*</param>
                                 [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                internal unsafe delegate void Func_GetReportCallback(global::com.dordetor.foundation.reports.ReportsReportsServiceImpl__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string reportUid, global::kotlin.KotlinFunction1__Internal completion);
+                                internal unsafe delegate void Func_GetReportCallback(global::CodeGen.ReportsReportsServiceImpl__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string reportUid, global::CodeGen.KotlinFunction1__Internal completion);
                                 /// <returns>struct ReportsReportsServiceImpl*</returns>
                                 /// <param name="projectContext">struct ProjectContext*</param>
                                 /// <param name="apiEnvironment">struct NetworkForgeAPIEnvironment*</param>
                                 /// <param name="network">struct NetworkNetwork*</param>
                                 [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                internal unsafe delegate global::com.dordetor.foundation.reports.ReportsReportsServiceImpl__Internal Func_ReportsServiceImpl(global::com.dordetor.foundation.projectContext.ProjectContext__Internal projectContext, global::com.dordetor.foundation.network.NetworkForgeAPIEnvironment__Internal apiEnvironment, global::com.dordetor.foundation.network.NetworkNetwork__Internal network);
+                                internal unsafe delegate global::CodeGen.ReportsReportsServiceImpl__Internal Func_ReportsServiceImpl(global::CodeGen.ProjectContext__Internal projectContext, global::CodeGen.NetworkForgeAPIEnvironment__Internal apiEnvironment, global::CodeGen.NetworkNetwork__Internal network);
                                 /// <returns>const TypeInfo*</returns>
                                 [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                 internal unsafe delegate global::System.IntPtr Func_Type();
@@ -124,13 +124,13 @@ internal partial struct GalbeVanExportedSymbols__Internal
                                 /// <param name="body">struct ReportsReportsServiceCreateReportBody*</param>
                                 /// <param name="completion">struct KotlinFunction1*</param>
                                 [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                internal unsafe delegate void Func_CreateReportCallback(global::com.dordetor.foundation.reports.ReportsReportsService__Internal thiz, global::com.dordetor.foundation.reports.ReportsReportsServiceCreateReportBody__Internal body, global::kotlin.KotlinFunction1__Internal completion);
+                                internal unsafe delegate void Func_CreateReportCallback(global::CodeGen.ReportsReportsService__Internal thiz, global::CodeGen.ReportsReportsServiceCreateReportBody__Internal body, global::CodeGen.KotlinFunction1__Internal completion);
                                 /// <returns>void</returns>
                                 /// <param name="thiz">void*</param>
                                 /// <param name="reportUid">const char*</param>
                                 /// <param name="completion">struct KotlinFunction1*</param>
                                 [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                internal unsafe delegate void Func_GetReportCallback(global::com.dordetor.foundation.reports.ReportsReportsService__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string reportUid, global::kotlin.KotlinFunction1__Internal completion);
+                                internal unsafe delegate void Func_GetReportCallback(global::CodeGen.ReportsReportsService__Internal thiz, [MarshalAs(UnmanagedType.LPUTF8Str)] string reportUid, global::CodeGen.KotlinFunction1__Internal completion);
                                 /// <returns>const TypeInfo*</returns>
                                 [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                 internal unsafe delegate global::System.IntPtr Func_Type();
@@ -138,7 +138,7 @@ internal partial struct GalbeVanExportedSymbols__Internal
                                 {
                                     /// <returns>struct ReportsReportsServiceResult*</returns>
                                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                    internal unsafe delegate global::com.dordetor.foundation.reports.ReportsReportsServiceResult__Internal Func_Result();
+                                    internal unsafe delegate global::CodeGen.ReportsReportsServiceResult__Internal Func_Result();
                                     /// <returns>const TypeInfo*</returns>
                                     [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                     internal unsafe delegate global::System.IntPtr Func_Type();
@@ -205,29 +205,29 @@ internal partial struct GalbeVanExportedSymbols__Internal
                                         /// <param name="thiz">void*</param>
                                         /// <param name="response">struct ReportsReportsServiceResponse*</param>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal unsafe delegate global::com.dordetor.foundation.reports.ReportsReportsServiceResultSuccess__Internal Func_Copy(global::com.dordetor.foundation.reports.ReportsReportsServiceResultSuccess__Internal thiz, global::com.dordetor.foundation.reports.ReportsReportsServiceResponse__Internal response);
+                                        internal unsafe delegate global::CodeGen.ReportsReportsServiceResultSuccess__Internal Func_Copy(global::CodeGen.ReportsReportsServiceResultSuccess__Internal thiz, global::CodeGen.ReportsReportsServiceResponse__Internal response);
                                         /// <returns>bool</returns>
                                         /// <param name="thiz">void*</param>
                                         /// <param name="other">struct KotlinAny*</param>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         [return: MarshalAs(UnmanagedType.U1)]
-                                        internal unsafe delegate bool Func_Equals(global::com.dordetor.foundation.reports.ReportsReportsServiceResultSuccess__Internal thiz, global::kotlin.KotlinAny__Internal other);
+                                        internal unsafe delegate bool Func_Equals(global::CodeGen.ReportsReportsServiceResultSuccess__Internal thiz, global::CodeGen.KotlinAny__Internal other);
                                         /// <returns>struct ReportsReportsServiceResponse*</returns>
                                         /// <param name="thiz">void*</param>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal unsafe delegate global::com.dordetor.foundation.reports.ReportsReportsServiceResponse__Internal Func_Get_Response(global::com.dordetor.foundation.reports.ReportsReportsServiceResultSuccess__Internal thiz);
+                                        internal unsafe delegate global::CodeGen.ReportsReportsServiceResponse__Internal Func_Get_Response(global::CodeGen.ReportsReportsServiceResultSuccess__Internal thiz);
                                         /// <returns>int32_t</returns>
                                         /// <param name="thiz">void*</param>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal unsafe delegate int Func_HashCode(global::com.dordetor.foundation.reports.ReportsReportsServiceResultSuccess__Internal thiz);
+                                        internal unsafe delegate int Func_HashCode(global::CodeGen.ReportsReportsServiceResultSuccess__Internal thiz);
                                         /// <returns>struct ReportsReportsServiceResultSuccess*</returns>
                                         /// <param name="response">struct ReportsReportsServiceResponse*</param>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal unsafe delegate global::com.dordetor.foundation.reports.ReportsReportsServiceResultSuccess__Internal Func_Success(global::com.dordetor.foundation.reports.ReportsReportsServiceResponse__Internal response);
+                                        internal unsafe delegate global::CodeGen.ReportsReportsServiceResultSuccess__Internal Func_Success(global::CodeGen.ReportsReportsServiceResponse__Internal response);
                                         /// <returns>KotlinString*</returns>
                                         /// <param name="thiz">void*</param>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-                                        internal unsafe delegate System.IntPtr Func_ToString(global::com.dordetor.foundation.reports.ReportsReportsServiceResultSuccess__Internal thiz);
+                                        internal unsafe delegate System.IntPtr Func_ToString(global::CodeGen.ReportsReportsServiceResultSuccess__Internal thiz);
                                         /// <returns>const TypeInfo*</returns>
                                         [UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
                                         internal unsafe delegate global::System.IntPtr Func_Type();

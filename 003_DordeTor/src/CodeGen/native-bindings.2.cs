@@ -942,4 +942,9 @@ namespace CodeGen
 
     [StructLayout(LayoutKind.Sequential)]
     internal struct UtilitiesViewComponentUtility__Internal : IKotlinPinned { public nint pinned; public nint Pinned { get { return this.pinned; } } }
+    [StructLayout(LayoutKind.Sequential)]
+    internal struct ModelsUserUserOfferingTypeCompanion__Internal : IKotlinPinned { public nint pinned; public nint Pinned { get { return this.pinned; } } }
+
+    [StructLayout(LayoutKind.Sequential)]
+    internal struct ModelsUserUserOfferingTypeSerializer__Internal : IKotlinPinned { public nint pinned; public nint Pinned { get { return this.pinned; } } }
 }

@@ -9,7 +9,7 @@ namespace DordeTor.Foundation
     /// </summary>
     public static class GalbeVanContext
     {
-        public static GalbeVanContext Instance
+        public static Root.Com.Dordetor.Galbevan.GalbeVanContext Instance
         {
             get
             {

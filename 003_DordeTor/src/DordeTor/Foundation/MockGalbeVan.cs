@@ -47,7 +47,7 @@ namespace DordeTor.Foundation
             this.pushOperationDriver = pushOperationDriver ?? new MockClientPushOperationDriver();
         }
 
-        public GalbeVanContext GalbeVanContext
+        public Root.Com.Dordetor.Galbevan.GalbeVanContext GalbeVanContext
         {
             get { return Native.GalbeVanContext; }
         }

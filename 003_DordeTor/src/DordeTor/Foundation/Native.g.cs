@@ -23,6 +23,8 @@ using DordeTor.Foundation.Root.Com.Dordetor;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Test;
 using static DordeTor.Foundation.Interop.NativeMethods;
+using ClientResponseIOInterop = DordeTor.Foundation.Utils.ClientResponseIOInterop;
+using WebSocketClientInterop = DordeTor.Foundation.Network.WebSocketClientInterop;
 
 
 namespace DordeTor.Foundation
@@ -31,7 +33,7 @@ namespace DordeTor.Foundation
     {
         internal static GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace galbevan = Lib.instance.kotlin.root.com.dordetor.galbevan;
         public static CSharpInterop? Interop { get; private set; }
-        public static GalbeVanContext? GalbeVanContext { get; private set; }
+        public static Root.Com.Dordetor.Galbevan.GalbeVanContext? GalbeVanContext { get; private set; }
 
         private static readonly LoggerImpl logger = LoggerImpl;
         private static readonly CrashImpl onCrash = OnCrashImpl;

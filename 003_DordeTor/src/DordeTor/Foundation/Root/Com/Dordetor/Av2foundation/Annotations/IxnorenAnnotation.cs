@@ -33,7 +33,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
 		private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.CalibrationContext> lazyCalibrationContext;
 		private readonly Lazy<long> lazyCreatedAt;
 		private readonly Lazy<string> lazyCreatedBy;
-		private readonly Lazy<ImmutableList<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.IxnorenElement>> lazyElements;
+		private readonly Lazy<ImmutableList<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement>> lazyElements;
 		private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers.Color> lazyFillColor;
 		private readonly Lazy<ImmutableList<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Handle>> lazyHandles;
 		private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Handle> lazyInitialHandle;
@@ -42,7 +42,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
 		private readonly Lazy<bool> lazyIsPublished;
 		private readonly Lazy<bool> lazyIsSelected;
 		private readonly Lazy<string> lazyKey;
-		private readonly Lazy<ImmutableList<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.IxnorenLink>> lazyLinks;
+		private readonly Lazy<ImmutableList<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenLink>> lazyLinks;
 		private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Meta> lazyMeta;
 		private readonly Lazy<DordeTor.Foundation.Models.PlacementLock> lazyPlacementLock;
 		private readonly Lazy<bool> lazySupportsFill;

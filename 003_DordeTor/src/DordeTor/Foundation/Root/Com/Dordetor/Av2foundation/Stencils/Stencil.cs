@@ -472,7 +472,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 }
             }
 
-            public System.Collections.Immutable.ImmutableList<IxnorenElement> ScalePhotoStampGeometry(System.Collections.Generic.IList<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils.IxnorenElement> geometry, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.SurfaceContext surfaceContext, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.ScreenContext screenContext)
+            public System.Collections.Immutable.ImmutableList<IxnorenElement> ScalePhotoStampGeometry(System.Collections.Generic.IList<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement> geometry, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.SurfaceContext surfaceContext, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.ScreenContext screenContext)
             {
                 if (isDisposed) {
                     throw new ObjectDisposedException("Stencil", "Accessing disposed object");

@@ -18,7 +18,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ApiRequests {
         private readonly System.Lazy<ProjectUid> lazyProjectUid;
         private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.ApiRequests.SheetShareApi> lazySheetShareApi;
         
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ApiRequests.ProjectUid ProjectUid {
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid ProjectUid {
             get {
                 return this.lazyProjectUid.Value;
             }

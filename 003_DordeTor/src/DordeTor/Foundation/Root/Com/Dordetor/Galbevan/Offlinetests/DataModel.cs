@@ -579,10 +579,10 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Offlinetests
         private static OfflinetestsResponseRecord__Internal BuildNative(
             int seen1, 
             string host, 
-            Models.Method? method, 
+            DordeTor.Foundation.Models.Method? method, 
             string path, 
             KotlinCollectionsMap__Internal responseHeaders, 
-            Models.HttpStatusCode? responseCode, 
+            DordeTor.Foundation.Models.HttpStatusCode? responseCode, 
             string responseBody, 
             KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker)
         {
@@ -597,10 +597,10 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Offlinetests
         internal ResponseRecord(
             int seen1, 
             string host, 
-            Models.Method? method, 
+            DordeTor.Foundation.Models.Method? method, 
             string path, 
             KotlinCollectionsMap__Internal responseHeaders, 
-            Models.HttpStatusCode? responseCode, 
+            DordeTor.Foundation.Models.HttpStatusCode? responseCode, 
             string responseBody, 
             KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker)
             : this (BuildNative(seen1, host, method, path, responseHeaders, responseCode, responseBody, serializationConstructorMarker))
@@ -612,10 +612,10 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Offlinetests
         /// </summary>
         private static OfflinetestsResponseRecord__Internal BuildNative(
             string host, 
-            Models.Method method, 
+            DordeTor.Foundation.Models.Method method, 
             string path, 
             KotlinCollectionsMap__Internal responseHeaders, 
-            Models.HttpStatusCode responseCode, 
+            DordeTor.Foundation.Models.HttpStatusCode responseCode, 
             string responseBody)
         {
             using (KotlinRef<NetworkRequestMethod__Internal> refs_by_method = method.ToNative())
@@ -628,10 +628,10 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Offlinetests
 
         internal ResponseRecord(
             string host, 
-            Models.Method method, 
+            DordeTor.Foundation.Models.Method method, 
             string path, 
             KotlinCollectionsMap__Internal responseHeaders, 
-            Models.HttpStatusCode responseCode, 
+            DordeTor.Foundation.Models.HttpStatusCode responseCode, 
             string responseBody)
             : this (BuildNative(host, method, path, responseHeaders, responseCode, responseBody))
         {
@@ -642,10 +642,10 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Offlinetests
         /// </summary>
         internal ResponseRecord Copy(
             string host, 
-            Models.Method method, 
+            DordeTor.Foundation.Models.Method method, 
             string path, 
             KotlinCollectionsMap__Internal responseHeaders, 
-            Models.HttpStatusCode responseCode, 
+            DordeTor.Foundation.Models.HttpStatusCode responseCode, 
             string responseBody)
         {
             if (this.isDisposed)

@@ -89,7 +89,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Reports {
             return FromPinned(this);
         }
 
-        private static ReportsReportsServiceImpl__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Reports.ProjectContext projectContext, DordeTor.Foundation.Models.ForgeAPIEnvironment apiEnvironment, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Network.Network network) {
+        private static ReportsReportsServiceImpl__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectContext projectContext, DordeTor.Foundation.Models.ForgeAPIEnvironment apiEnvironment, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Network.Network network) {
             // The converted environment lives only for this call and is disposed when the using
             // block exits; projectContext and network are only borrowed and stay owned by the
             // caller.
@@ -102,7 +102,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Reports {
         /// The native object is built first and then handed to the wrapping constructor, which
         /// takes ownership of it.
         /// </summary>
-        public ReportsServiceImpl(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Reports.ProjectContext projectContext, DordeTor.Foundation.Models.ForgeAPIEnvironment apiEnvironment, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Network.Network network) : this(BuildNative(projectContext, apiEnvironment, network)) {
+        public ReportsServiceImpl(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectContext projectContext, DordeTor.Foundation.Models.ForgeAPIEnvironment apiEnvironment, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Network.Network network) : this(BuildNative(projectContext, apiEnvironment, network)) {
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Every query method checks disposal first, because the handle may already be released and
         /// must not reach the native call.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel> AllAssetStatuses() {
+        public global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel> AllAssetStatuses() {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusRepository), "Accessing disposed object");
             // Each item is wrapped with its own new reference, so the models outlive the query's
             // internal references and each one needs its own disposal.
@@ -79,7 +79,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Statuses limited to the given step set ids. Each id is marshalled as a nullable native
         /// string.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel> AllAssetStatusesForStepSetIds(global::System.Collections.Generic.IList<string> statusStepSetIds) {
+        public global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel> AllAssetStatusesForStepSetIds(global::System.Collections.Generic.IList<string> statusStepSetIds) {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusRepository), "Accessing disposed object");
             // The converted list is disposed when this method returns. The native query must
             // therefore keep its own copy or reference of the ids, because the list passed in is
@@ -93,7 +93,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Looks up one status by uid. The result may come back empty, and the uid is read through
         /// its native pointer, so the uid must not be disposed before this call.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel> ForUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusUid uid) {
+        public global::DordeTor.Foundation.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel> ForUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetStatusUid uid) {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.ForUid(this.pointer.Ref, uid.pointer.Ref).Wrap<global::CodeGen.OneQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel(new global::CodeGen.ModelsAssetAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
@@ -101,12 +101,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// <summary>
         /// Same lookup as AllAssetStatuses, but the items are wrapped as GGAssetStatusModel.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel> GgAllAssetStatuses() {
+        public global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel> GgAllAssetStatuses() {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.GgAllAssetStatuses(this.pointer.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel(new global::CodeGen.ModelsAssetGoldenGateGGAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
         
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel> GgAllAssetStatusesForStepSetIds(global::System.Collections.Generic.IList<string> statusStepSetIds) {
+        public global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel> GgAllAssetStatusesForStepSetIds(global::System.Collections.Generic.IList<string> statusStepSetIds) {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusRepository), "Accessing disposed object");
             // As in AllAssetStatusesForStepSetIds, the marshalled id list lives only until this
             // method returns.
@@ -118,7 +118,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// <summary>
         /// GGAssetStatusModel version of ForUid, taking the same AssetStatusUid type.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel> GgForUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusUid uid) {
+        public global::DordeTor.Foundation.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel> GgForUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetStatusUid uid) {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.GgForUid(this.pointer.Ref, uid.pointer.Ref).Wrap<global::CodeGen.OneQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel(new global::CodeGen.ModelsAssetGoldenGateGGAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }

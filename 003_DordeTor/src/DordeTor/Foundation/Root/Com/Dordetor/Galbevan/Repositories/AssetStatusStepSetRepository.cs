@@ -64,7 +64,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Every query method checks disposal first, so a released handle is never passed to the
         /// native core.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetModel> AllAssetStatusStepSets() {
+        public global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetModel> AllAssetStatusStepSets() {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusStepSetRepository), "Accessing disposed object");
             // Each item gets a new reference when it is wrapped, so the returned models must be
             // disposed on their own.
@@ -74,7 +74,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// <summary>
         /// Returns a list of step set models, even though the name says "steps".
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetModel> AllDefaultAssetStatusSteps() {
+        public global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetModel> AllDefaultAssetStatusSteps() {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusStepSetRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusStepSetRepository.AllDefaultAssetStatusSteps(this.pointer.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetModel(new global::CodeGen.ModelsAssetAssetStatusStepSetModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
@@ -84,7 +84,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Looks up one step set by uid. The result may be empty, and the uid's native pointer must
         /// still be alive when this method is called.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetModel> ForUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetUid uid) {
+        public global::DordeTor.Foundation.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetModel> ForUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetStatusStepSetUid uid) {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusStepSetRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusStepSetRepository.ForUid(this.pointer.Ref, uid.pointer.Ref).Wrap<global::CodeGen.OneQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetModel(new global::CodeGen.ModelsAssetAssetStatusStepSetModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
@@ -94,7 +94,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Looks up by asset uid rather than step set uid, and returns a CompleteAssetStatusSet
         /// instead of a step set model.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet> GetStatusSetByAssetUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetUid uid) {
+        public global::DordeTor.Foundation.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet> GetStatusSetByAssetUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetUid uid) {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusStepSetRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusStepSetRepository.GetStatusSetByAssetUid(this.pointer.Ref, uid.pointer.Ref).Wrap<global::CodeGen.OneQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet(new global::CodeGen.AssetsModelsCompleteAssetStatusSet__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
@@ -103,7 +103,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// GG version of AllAssetStatusStepSets. The native member name contains "Assets" in the
         /// plural, and that spelling must be kept so the call still resolves.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel> GgAllAssetsStatusStepSets() {
+        public global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel> GgAllAssetsStatusStepSets() {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusStepSetRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusStepSetRepository.GgAllAssetsStatusStepSets(this.pointer.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel(new global::CodeGen.ModelsAssetGoldenGateGGAssetStatusStepSetModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
@@ -112,7 +112,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Same query as AllDefaultAssetStatusSteps, but the items are wrapped as
         /// GGAssetStatusStepSetModel.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel> GgAllDefaultAssetStatusSteps() {
+        public global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel> GgAllDefaultAssetStatusSteps() {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusStepSetRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusStepSetRepository.GgAllDefaultAssetStatusSteps(this.pointer.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel(new global::CodeGen.ModelsAssetGoldenGateGGAssetStatusStepSetModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
@@ -121,7 +121,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// <summary>
         /// GGAssetStatusStepSetModel version of ForUid, taking the same AssetStatusStepSetUid type.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel> GgForUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusStepSetUid uid) {
+        public global::DordeTor.Foundation.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel> GgForUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetStatusStepSetUid uid) {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusStepSetRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusStepSetRepository.GgForUid(this.pointer.Ref, uid.pointer.Ref).Wrap<global::CodeGen.OneQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusStepSetModel(new global::CodeGen.ModelsAssetGoldenGateGGAssetStatusStepSetModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
@@ -130,7 +130,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Returns every complete status set as a list. Each item is wrapped with its own new
         /// reference.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet> GgGetAllStatusSet() {
+        public global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet> GgGetAllStatusSet() {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusStepSetRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusStepSetRepository.GgGetAllStatusSet(this.pointer.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet(new global::CodeGen.AssetsModelsCompleteAssetStatusSet__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
@@ -139,7 +139,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Takes no argument and yields at most one default complete status set through a
         /// single-result query.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet> GgGetDefaultStatusStepSet() {
+        public global::DordeTor.Foundation.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet> GgGetDefaultStatusStepSet() {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusStepSetRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusStepSetRepository.GgGetDefaultStatusStepSet(this.pointer.Ref).Wrap<global::CodeGen.OneQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet(new global::CodeGen.AssetsModelsCompleteAssetStatusSet__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
@@ -148,7 +148,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Looks up a complete status set by category uid. The category uid is read through its
         /// native pointer, so it must not be disposed before this call.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet> GgGetStatusSetByCategory(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryUid categoryUid) {
+        public global::DordeTor.Foundation.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet> GgGetStatusSetByCategory(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryUid categoryUid) {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusStepSetRepository), "Accessing disposed object");
             return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusStepSetRepository.GgGetStatusSetByCategory(this.pointer.Ref, categoryUid.pointer.Ref).Wrap<global::CodeGen.OneQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets.Models.CompleteAssetStatusSet(new global::CodeGen.AssetsModelsCompleteAssetStatusSet__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }

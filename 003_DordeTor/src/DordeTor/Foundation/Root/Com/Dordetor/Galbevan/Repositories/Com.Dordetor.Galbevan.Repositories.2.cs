@@ -21,11 +21,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// FromPinned(null) and returns null rather than failing. Any other wrapper is accepted
 		/// only if the native object is an instance of the scheduleActivityRepository type.
 		/// </summary>
-		public static bool IsCastableFrom(DordeTor.Foundation.CodeGen.KotlinWrapper other) => other == null || CodeGen.Lib.instance.IsInstance(other.GetPinned(), CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.Type());
+		public static bool IsCastableFrom(CodeGen.KotlinWrapper other) => other == null || CodeGen.Lib.instance.IsInstance(other.GetPinned(), CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.Type());
 		
-		public static ScheduleActivityRepository? TryCastFrom(DordeTor.Foundation.CodeGen.KotlinWrapper other) => IsCastableFrom(other) ? FromPinned(other) : null;
+		public static ScheduleActivityRepository? TryCastFrom(CodeGen.KotlinWrapper other) => IsCastableFrom(other) ? FromPinned(other) : null;
 		
-		public static ScheduleActivityRepository? CastFrom(DordeTor.Foundation.CodeGen.KotlinWrapper? other)
+		public static ScheduleActivityRepository? CastFrom(CodeGen.KotlinWrapper? other)
 		{
 			if (other == null) return null;
 			var result = TryCastFrom(other);
@@ -46,7 +46,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// reference from CreateNewRef rather than sharing the source's, so each wrapper disposes
 		/// its own.
 		/// </summary>
-		internal static ScheduleActivityRepository? FromPinned(DordeTor.Foundation.CodeGen.IKotlinPinned? kotlinPinned) => kotlinPinned == null || kotlinPinned.Pinned == System.IntPtr.Zero ? null : new ScheduleActivityRepository(new CodeGen.RepositoriesScheduleActivityRepository__Internal{pinned = kotlinPinned.CreateNewRef()});
+		internal static ScheduleActivityRepository? FromPinned(CodeGen.IKotlinPinned? kotlinPinned) => kotlinPinned == null || kotlinPinned.Pinned == System.IntPtr.Zero ? null : new ScheduleActivityRepository(new CodeGen.RepositoriesScheduleActivityRepository__Internal{pinned = kotlinPinned.CreateNewRef()});
 
 		public ScheduleActivityRepository CreateNewRef()
 		{
@@ -56,7 +56,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			return FromPinned(this)!;
 		}
 		
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<string> ActivitiesNamesByActivitiesUids(string scheduleId, System.Collections.Generic.IList<string> uniqueIds)
+		public DordeTor.Foundation.ListQueryWrapper<string> ActivitiesNamesByActivitiesUids(string scheduleId, System.Collections.Generic.IList<string> uniqueIds)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityRepository), $"Accessing disposed object");
 			// Each string is converted into a new native value, and that element is flagged true.
@@ -69,7 +69,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<string>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivitiesNamesByActivitiesUids(this.pointer.Ref, scheduleId, uniqueIds__.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => x.ToManagedString()!);
 		}
 		
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel> ActivitiesWithScheduleUid(ScheduleUid uid)
+		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel> ActivitiesWithScheduleUid(ScheduleUid uid)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityRepository), $"Accessing disposed object");
 			// Each row is wrapped through x.CreateNewRef(), so every model owns a separate
@@ -91,13 +91,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityLogModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivitiesWithUniqueId(this.pointer.Ref, scheduleId, uniqueIds__.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityLogModel(new CodeGen.ModelsScheduleScheduleActivityLogModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel> ActivityWithUid(ScheduleActivityUid uid)
+		public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel> ActivityWithUid(ScheduleActivityUid uid)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityRepository), $"Accessing disposed object");
 			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivityWithUid(this.pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel(new CodeGen.ModelsScheduleScheduleActivityModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel> ActivityWithUniqueId(string scheduleId, string uniqueId)
+		public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel> ActivityWithUniqueId(string scheduleId, string uniqueId)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityRepository), $"Accessing disposed object");
 			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivityWithUniqueId(this.pointer.Ref, scheduleId, uniqueId).Wrap<CodeGen.OneQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel(new CodeGen.ModelsScheduleScheduleActivityModel__Internal{pinned = x.CreateNewRef()}));
@@ -133,7 +133,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.DeleteAll(this.pointer.Ref);
 		}
 		
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel> SelectAll()
+		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel> SelectAll()
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityRepository), $"Accessing disposed object");
 			// The query object is returned unevaluated, and rows are mapped to models only when
@@ -174,11 +174,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// As in the other repositories, null is treated as castable, so TryCastFrom(null) yields
 		/// null.
 		/// </summary>
-		public static bool IsCastableFrom(DordeTor.Foundation.CodeGen.KotlinWrapper other) => other == null || CodeGen.Lib.instance.IsInstance(other.GetPinned(), CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.Type());
+		public static bool IsCastableFrom(CodeGen.KotlinWrapper other) => other == null || CodeGen.Lib.instance.IsInstance(other.GetPinned(), CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.Type());
 		
-		public static ScheduleDependenciesRepository? TryCastFrom(DordeTor.Foundation.CodeGen.KotlinWrapper other) => IsCastableFrom(other) ? FromPinned(other) : null;
+		public static ScheduleDependenciesRepository? TryCastFrom(CodeGen.KotlinWrapper other) => IsCastableFrom(other) ? FromPinned(other) : null;
 		
-		public static ScheduleDependenciesRepository? CastFrom(DordeTor.Foundation.CodeGen.KotlinWrapper? other)
+		public static ScheduleDependenciesRepository? CastFrom(CodeGen.KotlinWrapper? other)
 		{
 			if (other == null) return null;
 			var result = TryCastFrom(other);
@@ -195,7 +195,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// A zero pinned pointer yields null. Otherwise the new wrapper gets its own reference
 		/// through CreateNewRef.
 		/// </summary>
-		internal static ScheduleDependenciesRepository? FromPinned(DordeTor.Foundation.CodeGen.IKotlinPinned? kotlinPinned) => kotlinPinned == null || kotlinPinned.Pinned == System.IntPtr.Zero ? null : new ScheduleDependenciesRepository(new CodeGen.RepositoriesScheduleDependenciesRepository__Internal{pinned = kotlinPinned.CreateNewRef()});
+		internal static ScheduleDependenciesRepository? FromPinned(CodeGen.IKotlinPinned? kotlinPinned) => kotlinPinned == null || kotlinPinned.Pinned == System.IntPtr.Zero ? null : new ScheduleDependenciesRepository(new CodeGen.RepositoriesScheduleDependenciesRepository__Internal{pinned = kotlinPinned.CreateNewRef()});
 
 		public ScheduleDependenciesRepository CreateNewRef()
 		{
@@ -221,7 +221,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// Rows are matched on a source string within the given schedule id. A source that matches
 		/// no row gives an empty list query, not null.
 		/// </summary>
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> DependencyWithSource(string scheduleId, string source)
+		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> DependencyWithSource(string scheduleId, string source)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleDependenciesRepository), $"Accessing disposed object");
 			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.DependencyWithSource(this.pointer.Ref, scheduleId, source).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
@@ -230,7 +230,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// <summary>
 		/// This mirrors DependencyWithSource but matches on the target end of the dependency.
 		/// </summary>
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> DependencyWithTarget(string scheduleId, string target)
+		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> DependencyWithTarget(string scheduleId, string target)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleDependenciesRepository), $"Accessing disposed object");
 			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.DependencyWithTarget(this.pointer.Ref, scheduleId, target).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
@@ -240,13 +240,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// This returns a single-result query, and each mapped model holds its own reference
 		/// created from the row.
 		/// </summary>
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> DependencyWithUid(ScheduleDependenciesUid uid)
+		public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> DependencyWithUid(ScheduleDependenciesUid uid)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleDependenciesRepository), $"Accessing disposed object");
 			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.DependencyWithUid(this.pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> SelectAll()
+		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> SelectAll()
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleDependenciesRepository), $"Accessing disposed object");
 			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.SelectAll(this.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
@@ -281,11 +281,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// <summary>
 		/// A null argument is castable, so CastFrom handles null before reaching this check.
 		/// </summary>
-		public static bool IsCastableFrom(DordeTor.Foundation.CodeGen.KotlinWrapper other) => other == null || CodeGen.Lib.instance.IsInstance(other.GetPinned(), CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleRepository.Type());
+		public static bool IsCastableFrom(CodeGen.KotlinWrapper other) => other == null || CodeGen.Lib.instance.IsInstance(other.GetPinned(), CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleRepository.Type());
 		
-		public static ScheduleRepository? TryCastFrom(DordeTor.Foundation.CodeGen.KotlinWrapper other) => IsCastableFrom(other) ? FromPinned(other) : null;
+		public static ScheduleRepository? TryCastFrom(CodeGen.KotlinWrapper other) => IsCastableFrom(other) ? FromPinned(other) : null;
 		
-		public static ScheduleRepository? CastFrom(DordeTor.Foundation.CodeGen.KotlinWrapper? other)
+		public static ScheduleRepository? CastFrom(CodeGen.KotlinWrapper? other)
 		{
 			if (other == null) return null;
 			var result = TryCastFrom(other);
@@ -302,7 +302,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// A null source or zero pointer yields null. Otherwise a new reference is taken, so this
 		/// wrapper and the source are disposed independently.
 		/// </summary>
-		internal static ScheduleRepository? FromPinned(DordeTor.Foundation.CodeGen.IKotlinPinned? kotlinPinned) => kotlinPinned == null || kotlinPinned.Pinned == System.IntPtr.Zero ? null : new ScheduleRepository(new CodeGen.RepositoriesScheduleRepository__Internal{pinned = kotlinPinned.CreateNewRef()});
+		internal static ScheduleRepository? FromPinned(CodeGen.IKotlinPinned? kotlinPinned) => kotlinPinned == null || kotlinPinned.Pinned == System.IntPtr.Zero ? null : new ScheduleRepository(new CodeGen.RepositoriesScheduleRepository__Internal{pinned = kotlinPinned.CreateNewRef()});
 
 		public ScheduleRepository CreateNewRef()
 		{
@@ -326,7 +326,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleRepository.DeleteAll(this.pointer.Ref);
 		}
 		
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel> SelectAll()
+		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel> SelectAll()
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleRepository), $"Accessing disposed object");
 			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleRepository.SelectAll(this.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel(new CodeGen.ModelsScheduleScheduleModel__Internal{pinned = x.CreateNewRef()}));
@@ -336,7 +336,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// The same mapping as SelectAll is used. Which schedules count as valid is decided by the
 		/// native query.
 		/// </summary>
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel> SelectAllValid()
+		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel> SelectAllValid()
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleRepository), $"Accessing disposed object");
 			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleRepository.SelectAllValid(this.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel(new CodeGen.ModelsScheduleScheduleModel__Internal{pinned = x.CreateNewRef()}));

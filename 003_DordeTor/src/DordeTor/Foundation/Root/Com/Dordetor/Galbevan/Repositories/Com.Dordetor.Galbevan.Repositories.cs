@@ -83,7 +83,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// The query result is mapped lazily. Each row is wrapped in a model that takes its own
         /// reference, so a model stays usable after the row that produced it is released.
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.RfiUserMeModel> RfiUserMe()
+        public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.RfiUserMeModel> RfiUserMe()
         {
             // Every member checks disposal first, because pointer.Ref is invalid once OnDispose
             // has released the reference.
@@ -160,7 +160,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// A null groupId is not rejected. An empty KotlinRef is passed in its place, so the native
         /// query receives an empty id instead of the call failing here.
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel> ByMemberGroupId(DordeTor.Foundation.Root.OxygenUid groupId)
+        public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel> ByMemberGroupId(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid groupId)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(RoleRepository), "Accessing disposed object");
             var localgroupId = groupId?.pointer ?? new CodeGen.KotlinRef<CodeGen.OxygenUid__Internal>();
@@ -172,7 +172,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// uid is dereferenced without a null check, so a null uid throws NullReferenceException
         /// before any native call.
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel> ByRoleUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleUid uid)
+        public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel> ByRoleUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RoleUid uid)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(RoleRepository), "Accessing disposed object");
             return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.ByRoleUid(pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(),
@@ -183,14 +183,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// Each RoleMembersCount row is wrapped with its own reference, the same way as the role
         /// models.
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleMembersCount> MembersCount()
+        public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleMembersCount> MembersCount()
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(RoleRepository), "Accessing disposed object");
             return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleMembersCount>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.MembersCount(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleMembersCount(new CodeGen.ModelsRoleRoleMembersCount__Internal() { pinned = x.CreateNewRef() }));
         }
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel> SelectAll()
+        public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel> SelectAll()
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(RoleRepository), "Accessing disposed object");
             return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.SelectAll(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
@@ -200,7 +200,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// <summary>
         /// searchQuery goes to the native side unchanged. Empty or null text is not filtered here.
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel> SelectQueriesRoles(string searchQuery)
+        public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel> SelectQueriesRoles(string searchQuery)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(RoleRepository), "Accessing disposed object");
             return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.SelectQueriesRoles(pointer.Ref, searchQuery).Wrap<CodeGen.ListQuery__Internal>(),
@@ -275,14 +275,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// Both ids are dereferenced directly. A null scheduleUid or activityUid throws
         /// NullReferenceException here.
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> ActivityCodeWithActivityUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleUid scheduleUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityUid activityUid)
+        public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> ActivityCodeWithActivityUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ScheduleUid scheduleUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ScheduleActivityUid activityUid)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
             return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.ActivityCodeWithActivityUid(pointer.Ref, scheduleUid.pointer.Ref, activityUid.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel(new CodeGen.ModelsScheduleScheduleActivityCodeModel__Internal() { pinned = x.CreateNewRef() }));
         }
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> ActivityCodeWithScheduleUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleUid scheduleUid)
+        public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> ActivityCodeWithScheduleUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ScheduleUid scheduleUid)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
             return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.ActivityCodeWithScheduleUid(pointer.Ref, scheduleUid.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
@@ -293,7 +293,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// Unlike the public queries, this returns the native map reference with no query wrapper
         /// or model mapping around it. The caller receives that KotlinRef and must dispose it.
         /// </summary>
-        internal CodeGen.KotlinRef<CodeGen.KotlinCollectionsMap__Internal> ActivityCodeWithScheduleUidMapped(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleUid scheduleUid)
+        internal CodeGen.KotlinRef<CodeGen.KotlinCollectionsMap__Internal> ActivityCodeWithScheduleUidMapped(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ScheduleUid scheduleUid)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
             return instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.ActivityCodeWithScheduleUidMapped(pointer.Ref, scheduleUid.pointer.Ref).Wrap<CodeGen.KotlinCollectionsMap__Internal>();
@@ -303,7 +303,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// Returns a single-row query. uid must be non-null for the same reason as the other id
         /// parameters.
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> ActivityCodeWithUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeUid uid)
+        public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> ActivityCodeWithUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ScheduleActivityCodeUid uid)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
             return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.ActivityCodeWithUid(pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(),
@@ -314,7 +314,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// uids is converted to a native list before the call. The conversion holds each element's
         /// existing pointer rather than a new reference.
         /// </summary>
-        public void Delete_(IList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeUid> uids)
+        public void Delete_(IList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ScheduleActivityCodeUid> uids)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
             // The using block disposes the converted list only after Delete_ returns. The list
@@ -335,7 +335,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
             instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.DeleteAll(pointer.Ref);
         }
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> SelectAll()
+        public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> SelectAll()
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
             return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.SelectAll(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
@@ -346,7 +346,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// Same row mapping as SelectAll. Any difference in which rows come back is decided by the
         /// native query.
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> SelectAllUnique()
+        public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> SelectAllUnique()
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
             return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.SelectAllUnique(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),

@@ -189,7 +189,7 @@ public ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Ph
     /// <returns>
     /// a list of GGPhotoTagModels
     /// </returns>
-public ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.PhotoTag.GGPhotoTagModel> FetchPhotoTagsByPhotoUids(System.Collections.Generic.IList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.GGPhotoUid> photoUids, System.Collections.Generic.IList<DordeTor.Foundation.Models.PhotoTagType> types) {
+public ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.PhotoTag.GGPhotoTagModel> FetchPhotoTagsByPhotoUids(System.Collections.Generic.IList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGPhotoUid> photoUids, System.Collections.Generic.IList<DordeTor.Foundation.Models.PhotoTagType> types) {
     if (isDisposed) throw new System.ObjectDisposedException(nameof(GGPhotoTagRepository), "Accessing disposed object");
     // The false flag passes each uid's existing pointer without handing over ownership, so the
     // caller's GGPhotoUid objects stay valid after this list is disposed. A null entry in
@@ -205,7 +205,7 @@ public ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Ph
     /// <returns>
     /// The pushed operations uid.
     /// </returns>
-public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OperationUid PushCreatePhotoTag(string operationDescription, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.PhotoTag.GGPhotoTagModel model) {
+public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OperationUid PushCreatePhotoTag(string operationDescription, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.PhotoTag.GGPhotoTagModel model) {
     if (isDisposed) throw new System.ObjectDisposedException(nameof(GGPhotoTagRepository), "Accessing disposed object");
     // The returned OperationUid wraps the raw native result. It is the handle for tracking the
     // queued create operation.
@@ -218,7 +218,7 @@ public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OperationUid 
     /// <returns>
     /// The pushed operations uid.
     /// </returns>
-public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OperationUid PushDeletePhotoTag(string operationDescription, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.PhotoTag.GGPhotoTagModel model) {
+public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OperationUid PushDeletePhotoTag(string operationDescription, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.PhotoTag.GGPhotoTagModel model) {
     if (isDisposed) throw new System.ObjectDisposedException(nameof(GGPhotoTagRepository), "Accessing disposed object");
     // Only queues the server delete. The local removal is what Delete_ does.
     return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OperationUid(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoTagRepository.PushDeletePhotoTag(this.pointer.Ref, operationDescription, model.pointer.Ref));

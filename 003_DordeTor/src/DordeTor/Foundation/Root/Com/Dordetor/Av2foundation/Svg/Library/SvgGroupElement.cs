@@ -5,23 +5,23 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::System.Runtime.InteropServices;
 using global::System.Collections.Immutable;
-public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.KotlinWrapper {
+public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
   // IKotlinPinned implementation: a reference to the actual instance.
-  internal readonly global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal> pointer;
+  internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal> pointer;
   /// <summary>
   /// Returns the native handle that casts and new references are made from; it reads the field
   /// directly, so it works even after disposal.
   /// </summary>
   internal override nint GetPinned() => pointer.Pinned;
-  private readonly Lazy<global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal>> lazyAttributes;
-  internal global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal> Attributes => lazyAttributes.Value;
+  private readonly Lazy<global::CodeGen.KotlinRef<global::CodeGen.KotlinCollectionsMap__Internal>> lazyAttributes;
+  internal global::CodeGen.KotlinRef<global::CodeGen.KotlinCollectionsMap__Internal> Attributes => lazyAttributes.Value;
   private readonly Lazy<ImmutableList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement>> lazyChildren;
   public ImmutableList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> Children => lazyChildren.Value;
   /// <summary>
   /// Takes ownership of the given native reference. Attributes and children are fetched from the
   /// native object only on first access, then cached for this wrapper's lifetime.
   /// </summary>
-  internal SvgGroupElement(global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal item)
+  internal SvgGroupElement(global::CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal item)
   {
     this.pointer = item.Wrap();
     var model = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement;
@@ -76,13 +76,13 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
     return KotlinToString();
   }
   
-  public new static bool IsCastableFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+  public new static bool IsCastableFrom(global::CodeGen.KotlinWrapper other)
   {
     // A null source counts as castable, so TryCastFrom and CastFrom return null for null rather
     // than throwing.
     return other == null || global::DordeTor.Foundation.CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.Type());
   }
-  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement TryCastFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement TryCastFrom(global::CodeGen.KotlinWrapper other)
   {
     if (IsCastableFrom(other))
     {
@@ -92,7 +92,7 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
     }
     return null;
   }
-  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement CastFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement CastFrom(global::CodeGen.KotlinWrapper other)
   {
     // Null maps to null here, so the exception below is raised only for a non-null object of the
     // wrong native type.
@@ -110,7 +110,7 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
   {
       return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal { pinned = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
   }
-  internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement FromPinned(global::DordeTor.Foundation.CodeGen.IKotlinPinned kotlinPinned)
+  internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
   {
     // A null wrapper or a zero handle yields null instead of a wrapper around nothing.
     if (kotlinPinned == null || kotlinPinned.Pinned == IntPtr.Zero)
@@ -125,7 +125,7 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
   /// Serialization path. The seen1 flags and marker are passed through unchanged to the native
   /// constructor.
   /// </summary>
-  private static global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal BuildNative(int seen1, global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children, global::DordeTor.Foundation.CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker)
+  private static global::CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal BuildNative(int seen1, global::CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children, global::CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker)
   {
     // Children are lent with the false flag, so the temporary native list is released at the end
     // of the block while the callers keep ownership of their SvgElement wrappers.
@@ -134,25 +134,25 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
       return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.SvgGroupElement(seen1, attributes, children_.Ref, serializationConstructorMarker);
     }
   }
-  internal SvgGroupElement(int seen1, global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children, global::DordeTor.Foundation.CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker) : this(BuildNative(seen1, attributes, children, serializationConstructorMarker))
+  internal SvgGroupElement(int seen1, global::CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children, global::CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker) : this(BuildNative(seen1, attributes, children, serializationConstructorMarker))
   {
   }
 
-  private static global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal BuildNative(global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children)
+  private static global::CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal BuildNative(global::CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children)
   {
     using (var children_ = global::DordeTor.Foundation.CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
     {
       return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.SvgGroupElement_(attributes, children_.Ref);
     }
   }
-  internal SvgGroupElement(global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children) : this(BuildNative(attributes, children))
+  internal SvgGroupElement(global::CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children) : this(BuildNative(attributes, children))
   {
   }
   /// <summary>
   /// Returns a new wrapper around a new native object; this instance is left unchanged and both
   /// must be disposed separately.
   /// </summary>
-  internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement Copy(global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children)
+  internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement Copy(global::CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
     using (var children_ = global::DordeTor.Foundation.CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
@@ -162,7 +162,7 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
       return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.Copy(pointer.Ref, attributes, children_.Ref));
     }
   }
-  internal new bool KotlinEquals(global::DordeTor.Foundation.CodeGen.KotlinAny__Internal other)
+  internal new bool KotlinEquals(global::CodeGen.KotlinAny__Internal other)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
     return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.KotlinEquals(pointer.Ref, other);
@@ -178,7 +178,7 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
     // The native string handle is released once it has been turned into a managed string.
     return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.KotlinToString(pointer.Ref).UnwrapStringAndDispose();
   }
-  internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement UpdateAttributes(global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes)
+  internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement UpdateAttributes(global::CodeGen.KotlinCollectionsMap__Internal attributes)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
     // Updates are not done in place: the result is a new wrapper that the caller owns.
@@ -193,9 +193,9 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
     }
   }
 
-  public partial class SvgGroupElementCompanion : global::DordeTor.Foundation.CodeGen.KotlinWrapper {
+  public partial class SvgGroupElementCompanion : global::CodeGen.KotlinWrapper {
     // IKotlinPinned implementation: a reference to the actual instance.
-    internal readonly global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgGroupElementCompanion__Internal> pointer;
+    internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgGroupElementCompanion__Internal> pointer;
     internal override nint GetPinned() => pointer.Pinned;
     /// <summary>
     /// Wraps the shared native companion instance; each new wrapper holds its own reference to it.
@@ -214,11 +214,11 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
       return base.ToString();
     }
     
-    public new static bool IsCastableFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+    public new static bool IsCastableFrom(global::CodeGen.KotlinWrapper other)
     {
       return other == null || global::DordeTor.Foundation.CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.companion.Type());
     }
-    public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion TryCastFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+    public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion TryCastFrom(global::CodeGen.KotlinWrapper other)
     {
       if (IsCastableFrom(other))
       {
@@ -226,7 +226,7 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
       }
       return null;
     }
-    public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion CastFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+    public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion CastFrom(global::CodeGen.KotlinWrapper other)
     {
       if (other == null) return null;
       var result = TryCastFrom(other);
@@ -238,7 +238,7 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
     {
         return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgGroupElementCompanion__Internal { pinned = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
     }
-    internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion FromPinned(global::DordeTor.Foundation.CodeGen.IKotlinPinned kotlinPinned)
+    internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
     {
       if (kotlinPinned == null || kotlinPinned.Pinned == IntPtr.Zero)
       {
@@ -251,7 +251,7 @@ public partial class SvgGroupElement : global::DordeTor.Foundation.CodeGen.Kotli
     /// <summary>
     /// The returned serializer reference belongs to the caller, who must dispose it.
     /// </summary>
-    internal  global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinxSerializationKSerializer__Internal> Serializer()
+    internal  global::CodeGen.KotlinRef<global::CodeGen.KotlinxSerializationKSerializer__Internal> Serializer()
     {
       if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
       return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.companion.Serializer(pointer.Ref).Wrap();

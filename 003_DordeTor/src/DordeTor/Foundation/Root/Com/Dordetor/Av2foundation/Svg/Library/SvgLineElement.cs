@@ -5,12 +5,12 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::System.Runtime.InteropServices;
 using global::System.Collections.Immutable;
-public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.KotlinWrapper {
+public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
   // IKotlinPinned implementation: a reference to the actual instance.
-  internal readonly global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal> pointer;
+  internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal> pointer;
   internal override nint GetPinned() => pointer.Pinned;
-  private readonly Lazy<global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal>> lazyAttributes;
-  internal global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal> Attributes => lazyAttributes.Value;
+  private readonly Lazy<global::CodeGen.KotlinRef<global::CodeGen.KotlinCollectionsMap__Internal>> lazyAttributes;
+  internal global::CodeGen.KotlinRef<global::CodeGen.KotlinCollectionsMap__Internal> Attributes => lazyAttributes.Value;
   private readonly Lazy<float> lazyX1;
   public float X1 => lazyX1.Value;
   private readonly Lazy<float> lazyX2;
@@ -23,7 +23,7 @@ public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.Kotlin
   /// Coordinates are read from the native object once and cached, so a later native change is not
   /// seen by this wrapper.
   /// </summary>
-  internal SvgLineElement(global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal item)
+  internal SvgLineElement(global::CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal item)
   {
     this.pointer = item.Wrap();
     var model = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement;
@@ -74,12 +74,12 @@ public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.Kotlin
     return KotlinToString();
   }
   
-  public new static bool IsCastableFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+  public new static bool IsCastableFrom(global::CodeGen.KotlinWrapper other)
   {
     // Null is treated as castable, which makes CastFrom(null) return null.
     return other == null || global::DordeTor.Foundation.CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.Type());
   }
-  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement TryCastFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement TryCastFrom(global::CodeGen.KotlinWrapper other)
   {
     if (IsCastableFrom(other))
     {
@@ -87,7 +87,7 @@ public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.Kotlin
     }
     return null;
   }
-  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement CastFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement CastFrom(global::CodeGen.KotlinWrapper other)
   {
     if (other == null) return null;
     var result = TryCastFrom(other);
@@ -103,7 +103,7 @@ public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.Kotlin
   {
       return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal { pinned = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
   }
-  internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement FromPinned(global::DordeTor.Foundation.CodeGen.IKotlinPinned kotlinPinned)
+  internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
   {
     // Returns null instead of wrapping a zero handle.
     if (kotlinPinned == null || kotlinPinned.Pinned == IntPtr.Zero)
@@ -118,30 +118,30 @@ public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.Kotlin
   /// Serialization constructor. The seen1 flags and marker go to the native side unchanged; there
   /// are no coordinate parameters.
   /// </summary>
-  private static global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal BuildNative(int seen1, global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes, global::DordeTor.Foundation.CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker)
+  private static global::CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal BuildNative(int seen1, global::CodeGen.KotlinCollectionsMap__Internal attributes, global::CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker)
   {
       return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.SvgLineElement(seen1, attributes, serializationConstructorMarker);
   }
-  internal SvgLineElement(int seen1, global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes, global::DordeTor.Foundation.CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker) : this(BuildNative(seen1, attributes, serializationConstructorMarker))
+  internal SvgLineElement(int seen1, global::CodeGen.KotlinCollectionsMap__Internal attributes, global::CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker) : this(BuildNative(seen1, attributes, serializationConstructorMarker))
   {
   }
 
-  private static global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal BuildNative(global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes)
+  private static global::CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal BuildNative(global::CodeGen.KotlinCollectionsMap__Internal attributes)
   {
       return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.SvgLineElement_(attributes);
   }
-  internal SvgLineElement(global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes) : this(BuildNative(attributes))
+  internal SvgLineElement(global::CodeGen.KotlinCollectionsMap__Internal attributes) : this(BuildNative(attributes))
   {
   }
   /// <summary>
   /// Builds a separate native object and wrapper; the caller owns and disposes the result.
   /// </summary>
-  internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement Copy(global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes)
+  internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement Copy(global::CodeGen.KotlinCollectionsMap__Internal attributes)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgLineElement), "Accessing disposed object");
     return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.Copy(pointer.Ref, attributes));
   }
-  internal new bool KotlinEquals(global::DordeTor.Foundation.CodeGen.KotlinAny__Internal other)
+  internal new bool KotlinEquals(global::CodeGen.KotlinAny__Internal other)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgLineElement), "Accessing disposed object");
     return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.KotlinEquals(pointer.Ref, other);
@@ -157,16 +157,16 @@ public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.Kotlin
     // The native string is released after conversion.
     return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.KotlinToString(pointer.Ref).UnwrapStringAndDispose();
   }
-  internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement UpdateAttributes(global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal attributes)
+  internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement UpdateAttributes(global::CodeGen.KotlinCollectionsMap__Internal attributes)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgLineElement), "Accessing disposed object");
     // Returns a new line element; this one is left as it is.
     return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.UpdateAttributes(pointer.Ref, attributes));
   }
 
-  public partial class SvgLineElementCompanion : global::DordeTor.Foundation.CodeGen.KotlinWrapper {
+  public partial class SvgLineElementCompanion : global::CodeGen.KotlinWrapper {
     // IKotlinPinned implementation: a reference to the actual instance.
-    internal readonly global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElementCompanion__Internal> pointer;
+    internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgLineElementCompanion__Internal> pointer;
     internal override nint GetPinned() => pointer.Pinned;
     public SvgLineElementCompanion() : this(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.companion.Instance())
     {}
@@ -182,11 +182,11 @@ public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.Kotlin
       return base.ToString();
     }
     
-    public new static bool IsCastableFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+    public new static bool IsCastableFrom(global::CodeGen.KotlinWrapper other)
     {
       return other == null || global::DordeTor.Foundation.CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.companion.Type());
     }
-    public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion TryCastFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+    public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion TryCastFrom(global::CodeGen.KotlinWrapper other)
     {
       if (IsCastableFrom(other))
       {
@@ -194,7 +194,7 @@ public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.Kotlin
       }
       return null;
     }
-    public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion CastFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+    public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion CastFrom(global::CodeGen.KotlinWrapper other)
     {
       if (other == null) return null;
       var result = TryCastFrom(other);
@@ -206,7 +206,7 @@ public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.Kotlin
     {
         return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElementCompanion__Internal { pinned = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
     }
-    internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion FromPinned(global::DordeTor.Foundation.CodeGen.IKotlinPinned kotlinPinned)
+    internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
     {
       if (kotlinPinned == null || kotlinPinned.Pinned == IntPtr.Zero)
       {
@@ -219,7 +219,7 @@ public partial class SvgLineElement : global::DordeTor.Foundation.CodeGen.Kotlin
     /// <summary>
     /// The caller owns the returned serializer reference.
     /// </summary>
-    internal  global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinxSerializationKSerializer__Internal> Serializer()
+    internal  global::CodeGen.KotlinRef<global::CodeGen.KotlinxSerializationKSerializer__Internal> Serializer()
     {
       if (isDisposed) throw new ObjectDisposedException(nameof(SvgLineElement), "Accessing disposed object");
       return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.companion.Serializer(pointer.Ref).Wrap();

@@ -9,13 +9,13 @@ using global::System.Collections.Immutable;
 /// Base wrapper for elements that have children. It has no KotlinToString, so ToString always uses
 /// the managed form.
 /// </summary>
-public class SvgParentElement : global::DordeTor.Foundation.CodeGen.KotlinWrapper {
+public class SvgParentElement : global::CodeGen.KotlinWrapper {
   // IKotlinPinned implementation: a reference to the actual instance.
-  internal readonly global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgParentElement__Internal> pointer;
+  internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgParentElement__Internal> pointer;
   internal override nint GetPinned() => pointer.Pinned;
   private readonly Lazy<ImmutableList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement>> lazyChildren;
   public ImmutableList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> Children => lazyChildren.Value;
-  internal SvgParentElement(global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgParentElement__Internal item)
+  internal SvgParentElement(global::CodeGen.Av2foundationSvgLibrarySvgParentElement__Internal item)
   {
     this.pointer = item.Wrap();
     var model = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgParentElement;
@@ -57,11 +57,11 @@ public class SvgParentElement : global::DordeTor.Foundation.CodeGen.KotlinWrappe
     return base.ToString();
   }
   
-  public new static bool IsCastableFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+  public new static bool IsCastableFrom(global::CodeGen.KotlinWrapper other)
   {
     return other == null || global::DordeTor.Foundation.CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgParentElement.Type());
   }
-  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement TryCastFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement TryCastFrom(global::CodeGen.KotlinWrapper other)
   {
     if (IsCastableFrom(other))
     {
@@ -69,7 +69,7 @@ public class SvgParentElement : global::DordeTor.Foundation.CodeGen.KotlinWrappe
     }
     return null;
   }
-  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement CastFrom(global::DordeTor.Foundation.CodeGen.KotlinWrapper other)
+  public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement CastFrom(global::CodeGen.KotlinWrapper other)
   {
     if (other == null) return null;
     var result = TryCastFrom(other);
@@ -81,7 +81,7 @@ public class SvgParentElement : global::DordeTor.Foundation.CodeGen.KotlinWrappe
   {
       return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgParentElement__Internal { pinned = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
   }
-  internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement FromPinned(global::DordeTor.Foundation.CodeGen.IKotlinPinned kotlinPinned)
+  internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
   {
     if (kotlinPinned == null || kotlinPinned.Pinned == IntPtr.Zero)
     {

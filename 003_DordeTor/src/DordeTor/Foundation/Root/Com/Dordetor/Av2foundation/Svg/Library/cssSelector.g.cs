@@ -1,9 +1,9 @@
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 {
-    public partial class CssSelector : global::DordeTor.Foundation.CodeGen.KotlinWrapper
+    public partial class CssSelector : global::CodeGen.KotlinWrapper
     {
-        internal readonly global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibraryCssSelector__Internal> pointer;
+        internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibraryCssSelector__Internal> pointer;
 
         internal override global::System.IntPtr GetPinned() => pointer.Pinned;
 
@@ -57,7 +57,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
             });
         }
 
-        internal static CssSelector FromPinned(global::DordeTor.Foundation.CodeGen.IKotlinPinned kotlinPinned)
+        internal static CssSelector FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
         {
             if (kotlinPinned == null || kotlinPinned.Pinned == global::System.IntPtr.Zero)
                 return null;
@@ -91,9 +91,9 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
         #endregion
 
 
-        public partial class CssSelectorCompanion : global::DordeTor.Foundation.CodeGen.KotlinWrapper
+        public partial class CssSelectorCompanion : global::CodeGen.KotlinWrapper
         {
-            internal readonly global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibraryCssSelectorCompanion__Internal> pointer;
+            internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibraryCssSelectorCompanion__Internal> pointer;
 
             internal override global::System.IntPtr GetPinned() => pointer.Pinned;
 
@@ -149,7 +149,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
                 });
             }
 
-            internal static CssSelectorCompanion FromPinned(global::DordeTor.Foundation.CodeGen.IKotlinPinned kotlinPinned)
+            internal static CssSelectorCompanion FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
             {
                 if (kotlinPinned == null || kotlinPinned.Pinned == global::System.IntPtr.Zero)
                     return null;
@@ -163,7 +163,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 
             #region Native Members
 
-            internal global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinxSerializationKSerializer__Internal> Serializer()
+            internal global::CodeGen.KotlinRef<global::CodeGen.KotlinxSerializationKSerializer__Internal> Serializer()
             {
                 if (isDisposed) throw new global::System.ObjectDisposedException(nameof(CssSelector), "Accessing disposed object");
                 var __result0 = CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.cssSelector.companion.Serializer(pointer.Ref).Wrap<CodeGen.KotlinxSerializationKSerializer__Internal>();

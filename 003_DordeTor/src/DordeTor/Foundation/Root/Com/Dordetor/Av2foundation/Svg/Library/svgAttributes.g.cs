@@ -1,9 +1,9 @@
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 {
-    public class SvgAttributes : global::DordeTor.Foundation.CodeGen.KotlinWrapper
+    public class SvgAttributes : global::CodeGen.KotlinWrapper
     {
-        internal readonly global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgAttributes__Internal> pointer;
+        internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgAttributes__Internal> pointer;
 
         internal override global::System.IntPtr GetPinned() => pointer.Pinned;
 
@@ -82,7 +82,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
             });
         }
 
-        internal static SvgAttributes FromPinned(global::DordeTor.Foundation.CodeGen.IKotlinPinned kotlinPinned)
+        internal static SvgAttributes FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
         {
             if (kotlinPinned == null || kotlinPinned.Pinned == global::System.IntPtr.Zero)
                 return null;

@@ -1,15 +1,15 @@
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 {
-    public partial class SvgCircleElement : global::DordeTor.Foundation.CodeGen.KotlinWrapper
+    public partial class SvgCircleElement : global::CodeGen.KotlinWrapper
     {
-        internal readonly global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgCircleElement__Internal> pointer;
+        internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgCircleElement__Internal> pointer;
 
         internal override global::System.IntPtr GetPinned() => pointer.Pinned;
 
-        private readonly global::System.Lazy<global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal>> lazyAttributes;
+        private readonly global::System.Lazy<global::CodeGen.KotlinRef<global::CodeGen.KotlinCollectionsMap__Internal>> lazyAttributes;
 
-        internal global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal> Attributes => lazyAttributes.Value;
+        internal global::CodeGen.KotlinRef<global::CodeGen.KotlinCollectionsMap__Internal> Attributes => lazyAttributes.Value;
 
         private readonly global::System.Lazy<global::System.Single> lazyCx;
 
@@ -102,7 +102,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
             });
         }
 
-        internal static SvgCircleElement FromPinned(global::DordeTor.Foundation.CodeGen.IKotlinPinned kotlinPinned)
+        internal static SvgCircleElement FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
         {
             if (kotlinPinned == null || kotlinPinned.Pinned == global::System.IntPtr.Zero)
                 return null;
@@ -143,7 +143,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
             return __result0;
         }
 
-        internal global::System.Boolean KotlinEquals(global::DordeTor.Foundation.CodeGen.KotlinAny__Internal other)
+        internal global::System.Boolean KotlinEquals(global::CodeGen.KotlinAny__Internal other)
         {
             if (isDisposed) throw new global::System.ObjectDisposedException(nameof(SvgCircleElement), "Accessing disposed object");
             var __result0 = CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgCircleElement.KotlinEquals(pointer.Ref, other);
@@ -174,9 +174,9 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
         #endregion
 
 
-        public partial class SvgCircleElementCompanion : global::DordeTor.Foundation.CodeGen.KotlinWrapper
+        public partial class SvgCircleElementCompanion : global::CodeGen.KotlinWrapper
         {
-            internal readonly global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgCircleElementCompanion__Internal> pointer;
+            internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgCircleElementCompanion__Internal> pointer;
 
             internal override global::System.IntPtr GetPinned() => pointer.Pinned;
 
@@ -232,7 +232,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
                 });
             }
 
-            internal static SvgCircleElementCompanion FromPinned(global::DordeTor.Foundation.CodeGen.IKotlinPinned kotlinPinned)
+            internal static SvgCircleElementCompanion FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
             {
                 if (kotlinPinned == null || kotlinPinned.Pinned == global::System.IntPtr.Zero)
                     return null;
@@ -246,7 +246,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 
             #region Native Members
 
-            internal global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinxSerializationKSerializer__Internal> Serializer()
+            internal global::CodeGen.KotlinRef<global::CodeGen.KotlinxSerializationKSerializer__Internal> Serializer()
             {
                 if (isDisposed) throw new global::System.ObjectDisposedException(nameof(SvgCircleElement), "Accessing disposed object");
                 var __result0 = CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgCircleElement.companion.Serializer(pointer.Ref).Wrap<CodeGen.KotlinxSerializationKSerializer__Internal>();

@@ -24,9 +24,9 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models
 
         private readonly Lazy<string> lazyName;
 
-        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid> lazyParentUid;
+        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid> lazyParentUid;
 
-        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid> lazyUid;
+        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid> lazyUid;
 
         private readonly Lazy<string> lazyUidPath;
 
@@ -46,9 +46,9 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models
 
         public string Name => lazyName.Value;
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid ParentUid => lazyParentUid.Value;
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid ParentUid => lazyParentUid.Value;
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid Uid => lazyUid.Value;
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid Uid => lazyUid.Value;
 
         public string UidPath => lazyUidPath.Value;
 
@@ -199,15 +199,15 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models
         /// using blocks end. uid and parentUid must be non-null, because their pointer is
         /// dereferenced.
         /// </summary>
-        private static DocumentsModelsFolderModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid uid, string urn, string name, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid parentUid, bool hidden, bool isRoot, string uidPath, DateTime createdAt, string createdByName, DateTime updatedAt, string updatedByName) {
+        private static DocumentsModelsFolderModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid uid, string urn, string name, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid parentUid, bool hidden, bool isRoot, string uidPath, DateTime createdAt, string createdByName, DateTime updatedAt, string updatedByName) {
             using (var _p_createdAt = createdAt.ToNative())
             using (var _p_updatedAt = updatedAt.ToNative())
             return Lib.instance.kotlin.root.com.dordetor.galbevan.documents.models.folderModel.FolderModel(uid.pointer.Ref, urn, name, parentUid.pointer.Ref, hidden, isRoot, uidPath, _p_createdAt.Ref, createdByName, _p_updatedAt.Ref, updatedByName);
         }
         
-        public FolderModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid uid, string urn, string name, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid parentUid, bool hidden, bool isRoot, string uidPath, DateTime createdAt, string createdByName, DateTime updatedAt, string updatedByName) : this(BuildNative(uid, urn, name, parentUid, hidden, isRoot, uidPath, createdAt, createdByName, updatedAt, updatedByName)) {}
+        public FolderModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid uid, string urn, string name, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid parentUid, bool hidden, bool isRoot, string uidPath, DateTime createdAt, string createdByName, DateTime updatedAt, string updatedByName) : this(BuildNative(uid, urn, name, parentUid, hidden, isRoot, uidPath, createdAt, createdByName, updatedAt, updatedByName)) {}
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid uid, string urn, string name, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid parentUid, bool hidden, bool isRoot, string uidPath, DateTime createdAt, string createdByName, DateTime updatedAt, string updatedByName) {
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid uid, string urn, string name, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid parentUid, bool hidden, bool isRoot, string uidPath, DateTime createdAt, string createdByName, DateTime updatedAt, string updatedByName) {
             // Copy builds a fresh native object from this one, and every field is passed
             // explicitly. Disposed instances are rejected up front because pointer.Ref would no
             // longer be valid.

@@ -171,7 +171,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
         /// A null meta or transform is sent as an empty reference, which the native side reads as
         /// null. uid is dereferenced directly, so a null uid throws NullReferenceException.
         /// </summary>
-        private static CodeGen.ModelsAnnotationAnnotationUpdateModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.AnnotationUid /* ModelsAnnotation.AnnotationUid */ uid, DordeTor.Foundation.Models.IxnorenType? /* Av2foundation.IxnorenType? */ type, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Meta /* Av2foundation.Meta */ meta, double? /* Double? */ z, bool? /* Boolean? */ isPublished, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Matrix /* Av2foundation.Geometry.Matrix */ transform, string? /* String? */ @lock) {
+        private static CodeGen.ModelsAnnotationAnnotationUpdateModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid /* ModelsAnnotation.AnnotationUid */ uid, DordeTor.Foundation.Models.IxnorenType? /* Av2foundation.IxnorenType? */ type, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Meta /* Av2foundation.Meta */ meta, double? /* Double? */ z, bool? /* Boolean? */ isPublished, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Matrix /* Av2foundation.Geometry.Matrix */ transform, string? /* String? */ @lock) {
         // The temporary native boxes for type, z and isPublished are released when the native call
         // returns, so the native constructor must copy what it keeps.
         using (var type1 = EnumConverters.ToNative(type)) {
@@ -181,7 +181,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
         var transform1 = transform?.pointer ?? new CodeGen.KotlinRef<CodeGen.Av2foundationGeometryMatrix__Internal>();
         return CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.annotation.annotationUpdateModel.AnnotationUpdateModel(uid.pointer.Ref, type1.Ref, metaAsNative.Ref, zAsNative.Ref, isPublishedAsNative.Ref, transform1.Ref, @lock);
         }}}}
-        public AnnotationUpdateModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.AnnotationUid /* ModelsAnnotation.AnnotationUid */ uid, DordeTor.Foundation.Models.IxnorenType? /* Av2foundation.IxnorenType? */ type, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Meta /* Av2foundation.Meta */ meta, double? /* Double? */ z, bool? /* Boolean? */ isPublished, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Matrix /* Av2foundation.Geometry.Matrix */ transform, string? /* String? */ @lock): this(BuildNative(uid, type, meta, z, isPublished, transform, @lock)) { }
+        public AnnotationUpdateModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid /* ModelsAnnotation.AnnotationUid */ uid, DordeTor.Foundation.Models.IxnorenType? /* Av2foundation.IxnorenType? */ type, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Meta /* Av2foundation.Meta */ meta, double? /* Double? */ z, bool? /* Boolean? */ isPublished, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Matrix /* Av2foundation.Geometry.Matrix */ transform, string? /* String? */ @lock): this(BuildNative(uid, type, meta, z, isPublished, transform, @lock)) { }
         /// <summary>
         /// Delegates entirely to the native IsEmpty; what counts as empty is decided there.
         /// </summary>
@@ -238,7 +238,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
             /// Builds an update with only uid, meta and transform set. The result is always
             /// non-null despite the nullable return type, and it owns a new native object.
             /// </summary>
-            public AnnotationUpdateModel? /* ModelsAnnotation.AnnotationUpdateModel? */ Create(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.AnnotationUid /* ModelsAnnotation.AnnotationUid */ uid, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Meta /* Av2foundation.Meta */ meta, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Matrix /* Av2foundation.Geometry.Matrix */ transform) { if(this.isDisposed) throw new System.ObjectDisposedException(nameof(AnnotationUpdateModel), "Accessing disposed object");
+            public AnnotationUpdateModel? /* ModelsAnnotation.AnnotationUpdateModel? */ Create(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid /* ModelsAnnotation.AnnotationUid */ uid, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Meta /* Av2foundation.Meta */ meta, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Matrix /* Av2foundation.Geometry.Matrix */ transform) { if(this.isDisposed) throw new System.ObjectDisposedException(nameof(AnnotationUpdateModel), "Accessing disposed object");
             // A null meta or transform is passed as an empty reference, meaning null to the native
             // side.
             var metaAsNative = meta?.pointer ?? new CodeGen.KotlinRef<CodeGen.Av2foundationAnnotationsMeta__Internal>();

@@ -193,7 +193,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
         {
             return FromPinned(this);
         }
-        static ModelsAnnotationCalibrationUpdateModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.CalibrationUid uid, DordeTor.Foundation.Models.MeasurementDisplayUnitType displayUnits, System.Boolean published, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational distance, DordeTor.Foundation.Models.MeasurementDistanceUnit? distanceUnits, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational precision, System.String scale, DordeTor.Foundation.Models.MeasurementUnitSystem? scaleUnits, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.SurfaceUid surfaceUid)
+        static ModelsAnnotationCalibrationUpdateModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CalibrationUid uid, DordeTor.Foundation.Models.MeasurementDisplayUnitType displayUnits, System.Boolean published, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational distance, DordeTor.Foundation.Models.MeasurementDistanceUnit? distanceUnits, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational precision, System.String scale, DordeTor.Foundation.Models.MeasurementUnitSystem? scaleUnits, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SurfaceUid surfaceUid)
         {
             // The enum handles are native objects scoped to this call by using; they are released
             // once the native constructor returns.
@@ -256,7 +256,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
         /// <param name="surfaceUid">
         /// surfaceUid
         /// </param>
-        public CalibrationUpdateModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.CalibrationUid uid, DordeTor.Foundation.Models.MeasurementDisplayUnitType displayUnits, System.Boolean published, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational distance, DordeTor.Foundation.Models.MeasurementDistanceUnit? distanceUnits, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational precision, System.String scale, DordeTor.Foundation.Models.MeasurementUnitSystem? scaleUnits, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.SurfaceUid surfaceUid) : this(BuildNative(uid, displayUnits, published, distance, distanceUnits, precision, scale, scaleUnits, surfaceUid))
+        public CalibrationUpdateModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CalibrationUid uid, DordeTor.Foundation.Models.MeasurementDisplayUnitType displayUnits, System.Boolean published, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational distance, DordeTor.Foundation.Models.MeasurementDistanceUnit? distanceUnits, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational precision, System.String scale, DordeTor.Foundation.Models.MeasurementUnitSystem? scaleUnits, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SurfaceUid surfaceUid) : this(BuildNative(uid, displayUnits, published, distance, distanceUnits, precision, scale, scaleUnits, surfaceUid))
         {
         }
         /// <summary>
@@ -310,7 +310,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
         /// <param name="surfaceUid">
         /// surfaceUid
         /// </param>
-        public CalibrationUpdateModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.CalibrationUid uid, DordeTor.Foundation.Models.MeasurementDisplayUnitType displayUnits, System.Boolean published, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational distance, DordeTor.Foundation.Models.MeasurementDistanceUnit? distanceUnits, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational precision, System.String scale, DordeTor.Foundation.Models.MeasurementUnitSystem? scaleUnits, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.SurfaceUid surfaceUid)
+        public CalibrationUpdateModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CalibrationUid uid, DordeTor.Foundation.Models.MeasurementDisplayUnitType displayUnits, System.Boolean published, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational distance, DordeTor.Foundation.Models.MeasurementDistanceUnit? distanceUnits, DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.Rational precision, System.String scale, DordeTor.Foundation.Models.MeasurementUnitSystem? scaleUnits, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SurfaceUid surfaceUid)
         {
             // Copy builds a new native object from the given arguments; this instance is left
             // unchanged and both must be disposed separately.

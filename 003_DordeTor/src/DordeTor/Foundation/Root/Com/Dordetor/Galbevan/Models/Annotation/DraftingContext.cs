@@ -153,7 +153,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
         {
             return FromPinned(this);
         }
-        static ModelsAnnotationDraftingContext__Internal BuildNative(System.String userId, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.ProjectUid projectUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.SurfaceUid surfaceUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LayerUid? layerId, DordeTor.Foundation.Models.SurfaceType surfaceType, System.Double surfaceWidth, System.Double surfaceHeight, System.Double layerWidth, System.Double layerHeight)
+        static ModelsAnnotationDraftingContext__Internal BuildNative(System.String userId, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid projectUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SurfaceUid surfaceUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LayerUid? layerId, DordeTor.Foundation.Models.SurfaceType surfaceType, System.Double surfaceWidth, System.Double surfaceHeight, System.Double layerWidth, System.Double layerHeight)
         {
             using var __surfaceType = DordeTor.Foundation.Models.EnumConverters.ToNative(surfaceType);
             // A missing layerId is sent as an empty reference; userId is passed through as a plain
@@ -191,7 +191,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
         /// <param name="layerHeight">
         /// Height of drafting layer
         /// </param>
-        public DraftingContext(System.String userId, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.ProjectUid projectUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.SurfaceUid surfaceUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LayerUid? layerId, DordeTor.Foundation.Models.SurfaceType surfaceType, System.Double surfaceWidth, System.Double surfaceHeight, System.Double layerWidth, System.Double layerHeight) : this(BuildNative(userId, projectUid, surfaceUid, layerId, surfaceType, surfaceWidth, surfaceHeight, layerWidth, layerHeight))
+        public DraftingContext(System.String userId, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid projectUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SurfaceUid surfaceUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LayerUid? layerId, DordeTor.Foundation.Models.SurfaceType surfaceType, System.Double surfaceWidth, System.Double surfaceHeight, System.Double layerWidth, System.Double layerHeight) : this(BuildNative(userId, projectUid, surfaceUid, layerId, surfaceType, surfaceWidth, surfaceHeight, layerWidth, layerHeight))
         {
         }
     }

@@ -10,15 +10,15 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
         internal readonly KotlinRef<ModelsAnnotationLinkModel__Internal> pointer;
 
         internal override IntPtr GetPinned() => pointer.Pinned;
-        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.AnnotationUid > lazyAnnotationUid;
+        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid > lazyAnnotationUid;
         private readonly System.Lazy<string> lazyDestinationId;
         private readonly System.Lazy<DordeTor.Foundation.Models.IxnorenLinkType> lazyType;
-        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LinkUid > lazyUid;
+        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LinkUid > lazyUid;
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.AnnotationUid  AnnotationUid => lazyAnnotationUid.Value;    
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid  AnnotationUid => lazyAnnotationUid.Value;    
         public string DestinationId => lazyDestinationId.Value;    
         public DordeTor.Foundation.Models.IxnorenLinkType Type => lazyType.Value;    
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LinkUid  Uid => lazyUid.Value;    
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LinkUid  Uid => lazyUid.Value;    
 
         internal LinkModel(ModelsAnnotationLinkModel__Internal item)
         {
@@ -128,7 +128,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
         {
         }
 
-        private static ModelsAnnotationLinkModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LinkUid uid, string destinationId, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.AnnotationUid  annotationUid, DordeTor.Foundation.Models.IxnorenLinkType type)
+        private static ModelsAnnotationLinkModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LinkUid uid, string destinationId, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid  annotationUid, DordeTor.Foundation.Models.IxnorenLinkType type)
         {
             // The native link-type reference only has to live for the duration of the constructor
             // call, so it is released right after.
@@ -137,11 +137,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
                 return Lib.instance.kotlin.root.com.dordetor.galbevan.models.annotation.linkModel.LinkModel_(uid.pointer.Ref, destinationId, annotationUid.pointer.Ref, __refType.Ref);
             }
         }
-        public LinkModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LinkUid uid, string destinationId, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.AnnotationUid  annotationUid, DordeTor.Foundation.Models.IxnorenLinkType type): this(BuildNative(uid, destinationId, annotationUid, type))
+        public LinkModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LinkUid uid, string destinationId, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid  annotationUid, DordeTor.Foundation.Models.IxnorenLinkType type): this(BuildNative(uid, destinationId, annotationUid, type))
         {
         }
 
-        public LinkModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LinkUid uid, string destinationId, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.AnnotationUid  annotationUid, DordeTor.Foundation.Models.IxnorenLinkType type)
+        public LinkModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LinkUid uid, string destinationId, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid  annotationUid, DordeTor.Foundation.Models.IxnorenLinkType type)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(LinkModel), "Accessing disposed object");
             // The temporary native type reference is disposed after Copy returns; the copied model

@@ -22,7 +22,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
 
         private readonly System.Lazy<string> lazyParentId;
 
-        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryUid> lazyUid;
+        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryUid> lazyUid;
 
         /// <summary>
         /// Returns the native handle that cast checks and new references are built from.
@@ -64,7 +64,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
             get => this.lazyParentId.Value;
         }
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryUid Uid
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryUid Uid
         {
             get => this.lazyUid.Value;
         }
@@ -217,7 +217,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
 
         public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryModel CreateNewRef() => DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryModel.FromPinned(this);
 
-        private static CodeGen.ModelsAssetAssetCategoryModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryUid uid, System.DateTime? createdAt, string createdBy, string assetCategoryName, string assetCategoryDescription, string parentId, bool isRoot, bool isActive)
+        private static CodeGen.ModelsAssetAssetCategoryModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryUid uid, System.DateTime? createdAt, string createdBy, string assetCategoryName, string assetCategoryDescription, string parentId, bool isRoot, bool isActive)
         {
             // The native date holder only needs to live for the call, so it is released as soon as
             // the native model is built.
@@ -229,7 +229,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
             }
         }
 
-        public AssetCategoryModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryUid uid, System.DateTime? createdAt, string createdBy, string assetCategoryName, string assetCategoryDescription, string parentId, bool isRoot, bool isActive)
+        public AssetCategoryModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryUid uid, System.DateTime? createdAt, string createdBy, string assetCategoryName, string assetCategoryDescription, string parentId, bool isRoot, bool isActive)
         : this(BuildNative(uid, createdAt, createdBy, assetCategoryName, assetCategoryDescription, parentId, isRoot, isActive))
         {
         }
@@ -238,7 +238,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
         /// Builds a new model from all the given values; the current object's handle is passed
         /// along but is not changed or released.
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryUid uid, System.DateTime? createdAt, string createdBy, string assetCategoryName, string assetCategoryDescription, string parentId, bool isRoot, bool isActive)
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryUid uid, System.DateTime? createdAt, string createdBy, string assetCategoryName, string assetCategoryDescription, string parentId, bool isRoot, bool isActive)
         {
             if (this.isDisposed)
             {

@@ -14,7 +14,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
 
         private readonly System.Lazy<string> lazyStatusStepSetId;
 
-        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryStatusStepSetUid> lazyUid;
+        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryStatusStepSetUid> lazyUid;
 
         private readonly System.Lazy<long?> lazyVersion;
 
@@ -35,7 +35,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
             get => this.lazyStatusStepSetId.Value;
         }
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryStatusStepSetUid Uid
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryStatusStepSetUid Uid
         {
             get => this.lazyUid.Value;
         }
@@ -159,7 +159,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
 
         public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryStatusStepSetModel CreateNewRef() => DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryStatusStepSetModel.FromPinned(this);
 
-        private static CodeGen.ModelsAssetAssetCategoryStatusStepSetModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryStatusStepSetUid uid, long? version, bool? isActive, string categoryId, string statusStepSetId)
+        private static CodeGen.ModelsAssetAssetCategoryStatusStepSetModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryStatusStepSetUid uid, long? version, bool? isActive, string categoryId, string statusStepSetId)
         {
             // Nullable values are boxed into native holders that are released right after the
             // native constructor returns; nesting keeps both alive during the call.
@@ -174,7 +174,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
             }
         }
 
-        public AssetCategoryStatusStepSetModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryStatusStepSetUid uid, long? version, bool? isActive, string categoryId, string statusStepSetId)
+        public AssetCategoryStatusStepSetModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryStatusStepSetUid uid, long? version, bool? isActive, string categoryId, string statusStepSetId)
         : this(BuildNative(uid, version, isActive, categoryId, statusStepSetId))
         {
         }
@@ -183,7 +183,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
         /// Returns a separate model built from the given values; the source model stays valid and
         /// must still be disposed by its owner.
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryStatusStepSetModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryStatusStepSetUid uid, long? version, bool? isActive, string categoryId, string statusStepSetId)
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryStatusStepSetModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryStatusStepSetUid uid, long? version, bool? isActive, string categoryId, string statusStepSetId)
         {
             if (this.isDisposed)
             {

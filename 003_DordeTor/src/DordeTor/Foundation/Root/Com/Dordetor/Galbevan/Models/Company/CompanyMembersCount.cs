@@ -17,9 +17,9 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company {
 
         public long MemberCount => this.lazyMemberCount.Value;
 
-        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company.CompanyUid> lazyUid;
+        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CompanyUid> lazyUid;
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company.CompanyUid Uid => this.lazyUid.Value;
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CompanyUid Uid => this.lazyUid.Value;
 
         /// <summary>
         /// Takes ownership of item. Lazy reads after Dispose that have not yet run throw
@@ -100,7 +100,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company {
         /// </summary>
         public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company.CompanyMembersCount CreateNewRef() => FromPinned(this)!;
 
-        private static CodeGen.ModelsCompanyCompanyMembersCount__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company.CompanyUid uid, long memberCount) {
+        private static CodeGen.ModelsCompanyCompanyMembersCount__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CompanyUid uid, long memberCount) {
             // A null uid throws here. The caller keeps ownership of uid, because only its
             // reference is passed.
             var result = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.company.companyMembersCount.CompanyMembersCount(uid.pointer.Ref, memberCount);
@@ -108,13 +108,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company {
         }
 
         /// <param name="memberCount">the number of members in the company</param>
-        public CompanyMembersCount(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company.CompanyUid uid, long memberCount) : this(BuildNative(uid, memberCount)) { }
+        public CompanyMembersCount(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CompanyUid uid, long memberCount) : this(BuildNative(uid, memberCount)) { }
 
         /// <summary>
         /// Copy this kotlin instance into a new kotlin instance
         /// </summary>
         /// <param name="memberCount">the number of members in the company</param>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company.CompanyMembersCount Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company.CompanyUid uid, long memberCount) {
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company.CompanyMembersCount Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CompanyUid uid, long memberCount) {
             if (this.isDisposed) {
                 throw new System.ObjectDisposedException("CompanyMembersCount", "Accessing disposed object");
             }

@@ -13,9 +13,9 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement {
 
         internal override nint GetPinned() => this.pointer.Pinned;
 
-        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement.ProjectUid> lazyProjectUid;
+        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid> lazyProjectUid;
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement.ProjectUid ProjectUid => this.lazyProjectUid.Value;
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid ProjectUid => this.lazyProjectUid.Value;
 
         private readonly System.Lazy<string> lazyServiceType;
 
@@ -101,19 +101,19 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement {
         /// </summary>
         public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement.EntitlementModel CreateNewRef() => FromPinned(this)!;
 
-        private static CodeGen.ModelsEntitlementEntitlementModel__Internal BuildNative(string serviceType, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement.ProjectUid projectUid) {
+        private static CodeGen.ModelsEntitlementEntitlementModel__Internal BuildNative(string serviceType, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid projectUid) {
             // A null projectUid throws NullReferenceException here. Only its reference is passed,
             // so the caller still owns and disposes projectUid.
             var result = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.entitlement.entitlementModel.EntitlementModel(serviceType, projectUid.pointer.Ref);
             return result;
         }
 
-        public EntitlementModel(string serviceType, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement.ProjectUid projectUid) : this(BuildNative(serviceType, projectUid)) { }
+        public EntitlementModel(string serviceType, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid projectUid) : this(BuildNative(serviceType, projectUid)) { }
 
         /// <summary>
         /// Copy this kotlin instance into a new kotlin instance
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement.EntitlementModel Copy(string serviceType, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement.ProjectUid projectUid) {
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement.EntitlementModel Copy(string serviceType, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid projectUid) {
             if (this.isDisposed) {
                 throw new System.ObjectDisposedException("EntitlementModel", "Accessing disposed object");
             }

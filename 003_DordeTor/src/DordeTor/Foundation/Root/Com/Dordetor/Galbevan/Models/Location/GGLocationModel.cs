@@ -16,7 +16,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location
         private readonly Lazy<string?> lazyParentId;
         private readonly Lazy<string?> lazyParentName;
         private readonly Lazy<string?> lazyType;
-        private readonly Lazy<Root.Com.Dordetor.Galbevan.Models.Location.GGLocationUid> lazyUid;
+        private readonly Lazy<Root.Com.Dordetor.Galbevan.GGLocationUid> lazyUid;
 
         internal override System.IntPtr GetPinned() => pointer.Pinned;
 
@@ -30,7 +30,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location
         public string? ParentId => lazyParentId.Value;
         public string? ParentName => lazyParentName.Value;
         public string? Type => lazyType.Value;
-        public Root.Com.Dordetor.Galbevan.Models.Location.GGLocationUid Uid => lazyUid.Value;
+        public Root.Com.Dordetor.Galbevan.GGLocationUid Uid => lazyUid.Value;
 
         internal GGLocationModel(ModelsLocationGGLocationModel__Internal item)
         {
@@ -141,7 +141,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location
 
                 return model.Get_Type(item).UnwrapStringAndDispose();
             });
-            this.lazyUid = new Lazy<Root.Com.Dordetor.Galbevan.Models.Location.GGLocationUid>(() =>
+            this.lazyUid = new Lazy<Root.Com.Dordetor.Galbevan.GGLocationUid>(() =>
             {
                 if (isDisposed)
                 {
@@ -150,7 +150,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location
 
                 // Each model builds its own Uid wrapper around the returned reference. That
                 // wrapper is released in OnDispose.
-                return new Root.Com.Dordetor.Galbevan.Models.Location.GGLocationUid(model.Get_Uid(item));
+                return new Root.Com.Dordetor.Galbevan.GGLocationUid(model.Get_Uid(item));
             });
         }
 
@@ -204,7 +204,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location
         /// </summary>
         public GGLocationModel CreateNewRef() => FromPinned(this);
 
-        private static ModelsLocationGGLocationModel__Internal BuildNative(System.Int32 seen1, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location.GGLocationUid uid, string? parentId, string? type, string? name, string? description, string? barcode, long? locationOrder, long? documentCount, bool? areaDefined, string? parentName, bool? hasChildren, KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker)
+        private static ModelsLocationGGLocationModel__Internal BuildNative(System.Int32 seen1, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGLocationUid uid, string? parentId, string? type, string? name, string? description, string? barcode, long? locationOrder, long? documentCount, bool? areaDefined, string? parentName, bool? hasChildren, KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker)
         {
             // These Kotlin nullable boxes are disposed when BuildNative returns. That is after the
             // native constructor has already consumed them, so they must not be passed anywhere
@@ -219,11 +219,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location
             return Lib.instance.kotlin.root.com.dordetor.galbevan.models.location.gGLocationModel.GGLocationModel(seen1, (uid?.pointer ?? new KotlinRef<CodeGen.GGLocationUid__Internal>()).Ref, parentId, type, name, description, barcode, locationOrder_.Ref, documentCount_.Ref, areaDefined_.Ref, parentName, hasChildren_.Ref, serializationConstructorMarker);
         }
 
-        internal GGLocationModel(System.Int32 seen1, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location.GGLocationUid uid, string? parentId, string? type, string? name, string? description, string? barcode, long? locationOrder, long? documentCount, bool? areaDefined, string? parentName, bool? hasChildren, KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker) : this(BuildNative(seen1, uid, parentId, type, name, description, barcode, locationOrder, documentCount, areaDefined, parentName, hasChildren, serializationConstructorMarker))
+        internal GGLocationModel(System.Int32 seen1, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGLocationUid uid, string? parentId, string? type, string? name, string? description, string? barcode, long? locationOrder, long? documentCount, bool? areaDefined, string? parentName, bool? hasChildren, KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker) : this(BuildNative(seen1, uid, parentId, type, name, description, barcode, locationOrder, documentCount, areaDefined, parentName, hasChildren, serializationConstructorMarker))
         {
         }
 
-        private static ModelsLocationGGLocationModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location.GGLocationUid uid, string? parentId, string? type, string? name, string? description, string? barcode, long? locationOrder, long? documentCount, bool? areaDefined, string? parentName, bool? hasChildren)
+        private static ModelsLocationGGLocationModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGLocationUid uid, string? parentId, string? type, string? name, string? description, string? barcode, long? locationOrder, long? documentCount, bool? areaDefined, string? parentName, bool? hasChildren)
         {
             using var locationOrder_ = locationOrder.ToKotlinNullable();
             using var documentCount_ = documentCount.ToKotlinNullable();
@@ -233,11 +233,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location
             return Lib.instance.kotlin.root.com.dordetor.galbevan.models.location.gGLocationModel.GGLocationModel_(uid.pointer.Ref, parentId, type, name, description, barcode, locationOrder_.Ref, documentCount_.Ref, areaDefined_.Ref, parentName, hasChildren_.Ref);
         }
 
-        public GGLocationModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location.GGLocationUid uid, string? parentId, string? type, string? name, string? description, string? barcode, long? locationOrder, long? documentCount, bool? areaDefined, string? parentName, bool? hasChildren) : this(BuildNative(uid, parentId, type, name, description, barcode, locationOrder, documentCount, areaDefined, parentName, hasChildren))
+        public GGLocationModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGLocationUid uid, string? parentId, string? type, string? name, string? description, string? barcode, long? locationOrder, long? documentCount, bool? areaDefined, string? parentName, bool? hasChildren) : this(BuildNative(uid, parentId, type, name, description, barcode, locationOrder, documentCount, areaDefined, parentName, hasChildren))
         {
         }
 
-        public GGLocationModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location.GGLocationUid uid, string? parentId, string? type, string? name, string? description, string? barcode, long? locationOrder, long? documentCount, bool? areaDefined, string? parentName, bool? hasChildren)
+        public GGLocationModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGLocationUid uid, string? parentId, string? type, string? name, string? description, string? barcode, long? locationOrder, long? documentCount, bool? areaDefined, string? parentName, bool? hasChildren)
         {
             if (isDisposed)
             {

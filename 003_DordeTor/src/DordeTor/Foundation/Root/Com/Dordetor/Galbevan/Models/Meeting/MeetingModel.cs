@@ -29,8 +29,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
         readonly global::System.Lazy<global::System.Collections.Immutable.ImmutableList<global::DordeTor.Foundation.Models.MeetingPermittedActions>> lazyPermittedActions;
         public global::System.Collections.Immutable.ImmutableList<global::DordeTor.Foundation.Models.MeetingPermittedActions> PermittedActions => this.lazyPermittedActions.Value;
         
-        readonly global::System.Lazy<global::DordeTor.Foundation.ProjectUid> lazyProjectId;
-        public global::DordeTor.Foundation.ProjectUid ProjectId => this.lazyProjectId.Value;
+        readonly global::System.Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid> lazyProjectId;
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid ProjectId => this.lazyProjectId.Value;
         
         readonly global::System.Lazy<string?> lazySeriesId;
         public string? SeriesId => this.lazySeriesId.Value;
@@ -47,8 +47,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
         readonly global::System.Lazy<string?> lazyTitle;
         public string? Title => this.lazyTitle.Value;
         
-        readonly global::System.Lazy<global::DordeTor.Foundation.MeetingUid> lazyUid;
-        public global::DordeTor.Foundation.MeetingUid Uid => this.lazyUid.Value;
+        readonly global::System.Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid> lazyUid;
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid Uid => this.lazyUid.Value;
         
         readonly global::System.Lazy<global::System.DateTime?> lazyUpdatedAt;
         public global::System.DateTime? UpdatedAt => this.lazyUpdatedAt.Value;
@@ -245,7 +245,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
         public MeetingModel CreateNewRef() {
             return FromPinned(this)!;
         }
-        static global::CodeGen.ModelsMeetingMeetingModel__Internal BuildNative(global::DordeTor.Foundation.MeetingUid uid, global::DordeTor.Foundation.ProjectUid projectId, string? seriesId, long? numInSeries, string? title, string? description, string? summary, string? meetingLocation, global::DordeTor.Foundation.Models.MeetingStatus? status, global::System.DateTime? startsAt, long? duration, bool? archived, global::System.DateTime createdAt, string? createdBy, global::System.DateTime? updatedAt, string? updatedBy, string? videoConferenceLink, global::System.Collections.Generic.IList<global::DordeTor.Foundation.Models.MeetingPermittedActions> permittedActions) {
+        static global::CodeGen.ModelsMeetingMeetingModel__Internal BuildNative(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid uid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid projectId, string? seriesId, long? numInSeries, string? title, string? description, string? summary, string? meetingLocation, global::DordeTor.Foundation.Models.MeetingStatus? status, global::System.DateTime? startsAt, long? duration, bool? archived, global::System.DateTime createdAt, string? createdBy, global::System.DateTime? updatedAt, string? updatedBy, string? videoConferenceLink, global::System.Collections.Generic.IList<global::DordeTor.Foundation.Models.MeetingPermittedActions> permittedActions) {
             // The nested using blocks keep every converted temporary alive until the core call
             // returns. They are disposed in reverse order after the call. Strings are passed
             // directly and need no temporary.
@@ -260,7 +260,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
         /// Every field must be supplied. The native object is built before this wrapper exists, and
         /// only then are the lazy readers set up over it.
         /// </summary>
-        public MeetingModel(global::DordeTor.Foundation.MeetingUid uid, global::DordeTor.Foundation.ProjectUid projectId, string? seriesId, long? numInSeries, string? title, string? description, string? summary, string? meetingLocation, global::DordeTor.Foundation.Models.MeetingStatus? status, global::System.DateTime? startsAt, long? duration, bool? archived, global::System.DateTime createdAt, string? createdBy, global::System.DateTime? updatedAt, string? updatedBy, string? videoConferenceLink, global::System.Collections.Generic.IList<global::DordeTor.Foundation.Models.MeetingPermittedActions> permittedActions)
+        public MeetingModel(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid uid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid projectId, string? seriesId, long? numInSeries, string? title, string? description, string? summary, string? meetingLocation, global::DordeTor.Foundation.Models.MeetingStatus? status, global::System.DateTime? startsAt, long? duration, bool? archived, global::System.DateTime createdAt, string? createdBy, global::System.DateTime? updatedAt, string? updatedBy, string? videoConferenceLink, global::System.Collections.Generic.IList<global::DordeTor.Foundation.Models.MeetingPermittedActions> permittedActions)
         : this(BuildNative(uid, projectId, seriesId, numInSeries, title, description, summary, meetingLocation, status, startsAt, duration, archived, createdAt, createdBy, updatedAt, updatedBy, videoConferenceLink, permittedActions)) { }
         
         public bool CanEdit() {
@@ -270,7 +270,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
             return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.meeting.meetingModel.CanEdit(this.pointer.Ref);
         }
         
-        public MeetingModel Copy(global::DordeTor.Foundation.MeetingUid uid, global::DordeTor.Foundation.ProjectUid projectId, string? seriesId, long? numInSeries, string? title, string? description, string? summary, string? meetingLocation, global::DordeTor.Foundation.Models.MeetingStatus? status, global::System.DateTime? startsAt, long? duration, bool? archived, global::System.DateTime createdAt, string? createdBy, global::System.DateTime? updatedAt, string? updatedBy, string? videoConferenceLink, global::System.Collections.Generic.IList<global::DordeTor.Foundation.Models.MeetingPermittedActions> permittedActions) {
+        public MeetingModel Copy(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid uid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid projectId, string? seriesId, long? numInSeries, string? title, string? description, string? summary, string? meetingLocation, global::DordeTor.Foundation.Models.MeetingStatus? status, global::System.DateTime? startsAt, long? duration, bool? archived, global::System.DateTime createdAt, string? createdBy, global::System.DateTime? updatedAt, string? updatedBy, string? videoConferenceLink, global::System.Collections.Generic.IList<global::DordeTor.Foundation.Models.MeetingPermittedActions> permittedActions) {
             if (this.isDisposed) throw new global::System.ObjectDisposedException(nameof(MeetingModel), $"Accessing disposed object");
             // This uses the same conversion and disposal pattern as BuildNative, applied to this
             // instance's pointer.

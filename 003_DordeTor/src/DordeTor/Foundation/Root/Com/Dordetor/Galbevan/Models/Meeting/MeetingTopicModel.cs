@@ -19,18 +19,18 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
         internal override nint GetPinned() => pointer.Pinned;
         public System.DateTime CreatedAt => lazyCreatedAt.Value;
         public string CreatedBy => lazyCreatedBy.Value;
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingUid MeetingId => lazyMeetingId.Value;
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid MeetingId => lazyMeetingId.Value;
         public string Name => lazyName.Value;
         public long OrderIndex => lazyOrderIndex.Value;
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingTopicUid Uid => lazyUid.Value;
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingTopicUid Uid => lazyUid.Value;
         public System.DateTime? UpdatedAt => lazyUpdatedAt.Value;
         public string UpdatedBy => lazyUpdatedBy.Value;
         private readonly Lazy<System.DateTime> lazyCreatedAt;
         private readonly Lazy<string> lazyCreatedBy;
-        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingUid> lazyMeetingId;
+        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid> lazyMeetingId;
         private readonly Lazy<string> lazyName;
         private readonly Lazy<long> lazyOrderIndex;
-        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingTopicUid> lazyUid;
+        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingTopicUid> lazyUid;
         private readonly Lazy<System.DateTime?> lazyUpdatedAt;
         private readonly Lazy<string> lazyUpdatedBy;
         /// <summary>
@@ -145,12 +145,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
         /// using. The native constructor must therefore not need them afterwards. uid and meetingId
         /// are borrowed, not consumed, and stay owned by the caller.
         /// </summary>
-        private static ModelsMeetingMeetingTopicModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingTopicUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingUid meetingId, long orderIndex, string name, System.DateTime createdAt, string createdBy, System.DateTime? updatedAt, string updatedBy) {
+        private static ModelsMeetingMeetingTopicModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingTopicUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid meetingId, long orderIndex, string name, System.DateTime createdAt, string createdBy, System.DateTime? updatedAt, string updatedBy) {
             using var kotlinCreatedAt = createdAt.ToNative();
             using var kotlinUpdatedAt = updatedAt.ToNative();
             return Lib.instance.kotlin.root.com.dordetor.galbevan.models.meeting.meetingTopicModel.MeetingTopicModel(uid.pointer.Ref, meetingId.pointer.Ref, orderIndex, name, kotlinCreatedAt.Ref, createdBy, kotlinUpdatedAt.Ref, updatedBy);
         }
-        public MeetingTopicModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingTopicUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingUid meetingId, long orderIndex, string name, System.DateTime createdAt, string createdBy, System.DateTime? updatedAt, string updatedBy)
+        public MeetingTopicModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingTopicUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid meetingId, long orderIndex, string name, System.DateTime createdAt, string createdBy, System.DateTime? updatedAt, string updatedBy)
             : this(BuildNative(uid,meetingId,orderIndex,name,createdAt,createdBy,updatedAt,updatedBy))
         { }
 
@@ -158,7 +158,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
         /// Builds a new native topic from the values given. This object is left unchanged, and the
         /// caller owns the returned wrapper.
         /// </summary>
-        public MeetingTopicModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingTopicUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingUid meetingId, long orderIndex, string name, System.DateTime createdAt, string createdBy, System.DateTime? updatedAt, string updatedBy) {
+        public MeetingTopicModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingTopicUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid meetingId, long orderIndex, string name, System.DateTime createdAt, string createdBy, System.DateTime? updatedAt, string updatedBy) {
             if(isDisposed) throw new ObjectDisposedException(nameof(MeetingTopicModel), "Accessing disposed object");
             using var kotlinCreatedAt = createdAt.ToNative();
             using var kotlinUpdatedAt = updatedAt.ToNative();

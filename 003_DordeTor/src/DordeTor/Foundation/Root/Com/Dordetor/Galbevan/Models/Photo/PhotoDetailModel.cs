@@ -18,11 +18,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
             return pointer.Pinned;
         }
         
-        public global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.AnnotationUid? AnnotationUid => lazyAnnotationUid.Value;
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid? AnnotationUid => lazyAnnotationUid.Value;
         
         public global::System.DateTime? CreatedAt => lazyCreatedAt.Value;
         
-        public global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid? CreatorId => lazyCreatorId.Value;
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid? CreatorId => lazyCreatorId.Value;
         
         public string? FileUrl => lazyFileUrl.Value;
 
@@ -34,11 +34,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
         
         public double? Longitude => lazyLongitude.Value;
         
-        public global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.SheetUid? SheetUid => lazySheetUid.Value;
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid? SheetUid => lazySheetUid.Value;
         
         public global::System.DateTime? TakenOn => lazyTakenOn.Value;
         
-        public global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.TaskUid? TaskUid => lazyTaskUid.Value;
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.TaskUid? TaskUid => lazyTaskUid.Value;
         
         public string? ThumbUrl => lazyThumbUrl.Value;
         
@@ -46,7 +46,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
         
         public global::DordeTor.Foundation.Models.PhotoType? Type => lazyType.Value;
         
-        public global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.PhotoUid Uid => lazyUid.Value;
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PhotoUid Uid => lazyUid.Value;
         
         public global::System.DateTime UserCreatedAt => lazyUserCreatedAt.Value;
         
@@ -212,21 +212,21 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
             });
         }
         
-        private readonly Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.AnnotationUid?> lazyAnnotationUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid?> lazyAnnotationUid;
         private readonly Lazy<global::System.DateTime?> lazyCreatedAt;
-        private readonly Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid?> lazyCreatorId;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid?> lazyCreatorId;
         private readonly Lazy<string?> lazyFileUrl;
         private readonly Lazy<global::DordeTor.Foundation.Models.PhotoImageType?> lazyImageType;
         private readonly Lazy<bool> lazyIsHidden;
         private readonly Lazy<double?> lazyLatitude;
         private readonly Lazy<double?> lazyLongitude;
-        private readonly Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.SheetUid?> lazySheetUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid?> lazySheetUid;
         private readonly Lazy<global::System.DateTime?> lazyTakenOn;
-        private readonly Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.TaskUid?> lazyTaskUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.TaskUid?> lazyTaskUid;
         private readonly Lazy<string?> lazyThumbUrl;
         private readonly Lazy<string?> lazyTitle;
         private readonly Lazy<global::DordeTor.Foundation.Models.PhotoType?> lazyType;
-        private readonly Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.PhotoUid> lazyUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PhotoUid> lazyUid;
         private readonly Lazy<global::System.DateTime> lazyUserCreatedAt;
         private readonly Lazy<string> lazyUserEmail;
         
@@ -320,7 +320,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
             return FromPinned(this);
         }
         
-        private static CodeGen.ModelsPhotoPhotoDetailModel__Internal BuildNative(global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.PhotoUid uid, string title, string userEmail, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.SheetUid? sheetUid, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.AnnotationUid? annotationUid, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.TaskUid? taskUid, global::System.DateTime userCreatedAt, global::System.DateTime? createdAt, global::System.DateTime? takenOn, bool isHidden, string? fileUrl, string? thumbUrl, double? latitude, double? longitude, global::DordeTor.Foundation.Models.PhotoType? type, global::DordeTor.Foundation.Models.PhotoImageType? imageType, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid? creatorId)
+        private static CodeGen.ModelsPhotoPhotoDetailModel__Internal BuildNative(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PhotoUid uid, string title, string userEmail, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid? sheetUid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid? annotationUid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.TaskUid? taskUid, global::System.DateTime userCreatedAt, global::System.DateTime? createdAt, global::System.DateTime? takenOn, bool isHidden, string? fileUrl, string? thumbUrl, double? latitude, double? longitude, global::DordeTor.Foundation.Models.PhotoType? type, global::DordeTor.Foundation.Models.PhotoImageType? imageType, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid? creatorId)
         {
             // Converted native arguments are held in using declarations so their temporary
             // references are released once the native constructor has returned.
@@ -338,13 +338,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
 
         /// <summary>Instantiates a new instance of <see cref="Models.Photo.PhotoDetailModel"/>.</summary>
         /// <remarks>This constructor calls the Kotlin constructor of <see cref="Models.Photo.PhotoDetailModel"/>.</remarks>
-        public PhotoDetailModel(global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.PhotoUid uid, string title, string userEmail, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.SheetUid? sheetUid, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.AnnotationUid? annotationUid, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.TaskUid? taskUid, global::System.DateTime userCreatedAt, global::System.DateTime? createdAt, global::System.DateTime? takenOn, bool isHidden, string? fileUrl, string? thumbUrl, double? latitude, double? longitude, global::DordeTor.Foundation.Models.PhotoType? type, global::DordeTor.Foundation.Models.PhotoImageType? imageType, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid? creatorId) : this(BuildNative(uid: uid, title: title, userEmail: userEmail, sheetUid: sheetUid, annotationUid: annotationUid, taskUid: taskUid, userCreatedAt: userCreatedAt, createdAt: createdAt, takenOn: takenOn, isHidden: isHidden, fileUrl: fileUrl, thumbUrl: thumbUrl, latitude: latitude, longitude: longitude, type: type, imageType: imageType, creatorId: creatorId))
+        public PhotoDetailModel(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PhotoUid uid, string title, string userEmail, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid? sheetUid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid? annotationUid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.TaskUid? taskUid, global::System.DateTime userCreatedAt, global::System.DateTime? createdAt, global::System.DateTime? takenOn, bool isHidden, string? fileUrl, string? thumbUrl, double? latitude, double? longitude, global::DordeTor.Foundation.Models.PhotoType? type, global::DordeTor.Foundation.Models.PhotoImageType? imageType, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid? creatorId) : this(BuildNative(uid: uid, title: title, userEmail: userEmail, sheetUid: sheetUid, annotationUid: annotationUid, taskUid: taskUid, userCreatedAt: userCreatedAt, createdAt: createdAt, takenOn: takenOn, isHidden: isHidden, fileUrl: fileUrl, thumbUrl: thumbUrl, latitude: latitude, longitude: longitude, type: type, imageType: imageType, creatorId: creatorId))
         {
         }
         
         /// <summary>Creates a duplicate K/N object and wraps the new K/N object in a new <see cref="Models.Photo.PhotoDetailModel"/> instance.<br/>Similar to a "deep copy" operation.</summary>
         /// <remarks>Calls the Kotlin <c>copy(...)</c> function of <see cref="Models.Photo.PhotoDetailModel"/>.</remarks>
-        public PhotoDetailModel Copy(global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.PhotoUid uid, string title, string userEmail, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.SheetUid? sheetUid, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.AnnotationUid? annotationUid, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.TaskUid? taskUid, global::System.DateTime userCreatedAt, global::System.DateTime? createdAt, global::System.DateTime? takenOn, bool isHidden, string? fileUrl, string? thumbUrl, double? latitude, double? longitude, global::DordeTor.Foundation.Models.PhotoType? type, global::DordeTor.Foundation.Models.PhotoImageType? imageType, global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid? creatorId)
+        public PhotoDetailModel Copy(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PhotoUid uid, string title, string userEmail, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid? sheetUid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid? annotationUid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.TaskUid? taskUid, global::System.DateTime userCreatedAt, global::System.DateTime? createdAt, global::System.DateTime? takenOn, bool isHidden, string? fileUrl, string? thumbUrl, double? latitude, double? longitude, global::DordeTor.Foundation.Models.PhotoType? type, global::DordeTor.Foundation.Models.PhotoImageType? imageType, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid? creatorId)
         {
             // The dispose check comes before any conversion, so a call on a disposed instance
             // allocates no native temporaries.

@@ -18,7 +18,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
             return pointer.Pinned;
         }
         
-        public global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid AutodeskId => lazyAutodeskId.Value;
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid AutodeskId => lazyAutodeskId.Value;
         
         public string Name => lazyName.Value;
         
@@ -49,7 +49,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
             });
         }
         
-        private readonly Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid> lazyAutodeskId;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid> lazyAutodeskId;
         private readonly Lazy<string> lazyName;
         
         protected override void OnDispose()
@@ -132,7 +132,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
             return FromPinned(this);
         }
         
-        private static CodeGen.ModelsPhotoPhotoDetailsUserModel__Internal BuildNative(global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid autodeskId, string name)
+        private static CodeGen.ModelsPhotoPhotoDetailsUserModel__Internal BuildNative(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid autodeskId, string name)
         {
             // The autodeskId wrapper only lends its reference for this call; the caller still owns
             // and disposes it.
@@ -141,13 +141,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
 
         /// <summary>Instantiates a new instance of <see cref="Models.Photo.PhotoDetailsUserModel"/>.</summary>
         /// <remarks>This constructor calls the Kotlin constructor of <see cref="Models.Photo.PhotoDetailsUserModel"/>.</remarks>
-        public PhotoDetailsUserModel(global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid autodeskId, string name) : this(BuildNative(autodeskId: autodeskId, name: name))
+        public PhotoDetailsUserModel(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid autodeskId, string name) : this(BuildNative(autodeskId: autodeskId, name: name))
         {
         }
         
         /// <summary>Creates a duplicate K/N object and wraps the new K/N object in a new <see cref="Models.Photo.PhotoDetailsUserModel"/> instance.<br/>Similar to a "deep copy" operation.</summary>
         /// <remarks>Calls the Kotlin <c>copy(...)</c> function of <see cref="Models.Photo.PhotoDetailsUserModel"/>.</remarks>
-        public PhotoDetailsUserModel Copy(global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid autodeskId, string name)
+        public PhotoDetailsUserModel Copy(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid autodeskId, string name)
         {
             if (isDisposed)
                 throw new ObjectDisposedException(nameof(PhotoDetailsUserModel), "Accessing disposed object");

@@ -19,14 +19,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// Each Lazy value is computed once; the disposal check inside runs only on that first
 		/// read, so later reads return the cached value even after disposal.
 		/// </summary>
-		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid> lazyActivityTypeUid;
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid ActivityTypeUid => lazyActivityTypeUid.Value;
+		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid> lazyActivityTypeUid;
+		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid ActivityTypeUid => lazyActivityTypeUid.Value;
 		private readonly System.Lazy<float> lazyMaxValue;
 		public float MaxValue => lazyMaxValue.Value;
-		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid> lazyObjectUid;
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid ObjectUid => lazyObjectUid.Value;
-		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid> lazyUid;
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid Uid => lazyUid.Value;
+		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid> lazyObjectUid;
+		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid ObjectUid => lazyObjectUid.Value;
+		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid> lazyUid;
+		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid Uid => lazyUid.Value;
 		/// <summary>
 		/// The lambdas capture item and the model accessor, so reads go to the native object given
 		/// at construction.
@@ -141,7 +141,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// The native constructor takes uid, activity type, object and then max value, matching the
 		/// public constructor.
 		/// </summary>
-		private static CodeGen.ModelsProgressTrackingPTActivityModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid activityTypeUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid objectUid, System.Single maxValue)
+		private static CodeGen.ModelsProgressTrackingPTActivityModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid activityTypeUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid objectUid, System.Single maxValue)
 		{
 			
 			var res = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.progressTracking.pTActivityModel.PTActivityModel(uid.pointer.Ref, activityTypeUid.pointer.Ref, objectUid.pointer.Ref, maxValue);
@@ -152,13 +152,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// The argument uids are passed by reference and are not disposed by this model; the caller
 		/// keeps ownership of them.
 		/// </summary>
-		public PTActivityModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid activityTypeUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid objectUid, System.Single maxValue) : this(BuildNative(uid, activityTypeUid, objectUid, maxValue))
+		public PTActivityModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid activityTypeUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid objectUid, System.Single maxValue) : this(BuildNative(uid, activityTypeUid, objectUid, maxValue))
 		{
 		}
 		/// <summary>
 		/// All fields must be given; the result is a separate model that needs its own disposal.
 		/// </summary>
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid activityTypeUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid objectUid, System.Single maxValue)
+		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid activityTypeUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid objectUid, System.Single maxValue)
 		{
 			if (isDisposed)
 			{

@@ -15,8 +15,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 			var res =  pointer.Pinned;
 			return res;
 		}
-		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid> lazyActivityTypeUid;
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid ActivityTypeUid => lazyActivityTypeUid.Value;
+		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid> lazyActivityTypeUid;
+		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid ActivityTypeUid => lazyActivityTypeUid.Value;
 		/// <summary>
 		/// Colour and name are converted to managed strings once, and their native strings are
 		/// released at that point.
@@ -33,15 +33,15 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		public float MaxValue => lazyMaxValue.Value;
 		private readonly System.Lazy<string> lazyName;
 		public string Name => lazyName.Value;
-		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid> lazyObjectUid;
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid ObjectUid => lazyObjectUid.Value;
+		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid> lazyObjectUid;
+		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid ObjectUid => lazyObjectUid.Value;
 		/// <summary>
 		/// Sort order is read from the native model and returned as given.
 		/// </summary>
 		private readonly System.Lazy<int> lazySort;
 		public int Sort => lazySort.Value;
-		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid> lazyUid;
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid Uid => lazyUid.Value;
+		private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid> lazyUid;
+		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid Uid => lazyUid.Value;
 		private readonly System.Lazy<float> lazyValue;
 		public float Value => lazyValue.Value;
 		internal PTActivityProgressModel(CodeGen.ModelsProgressTrackingPTActivityProgressModel__Internal item)
@@ -188,7 +188,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// The argument order is uid, object, activity type, which differs from PTActivityModel,
 		/// where the activity type comes before the object.
 		/// </summary>
-		private static CodeGen.ModelsProgressTrackingPTActivityProgressModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid objectUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid activityTypeUid, string name, System.Int32 sort, string color, System.Single maxValue, System.Single value)
+		private static CodeGen.ModelsProgressTrackingPTActivityProgressModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid objectUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid activityTypeUid, string name, System.Int32 sort, string color, System.Single maxValue, System.Single value)
 		{
 			
 			var res = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.progressTracking.pTActivityProgressModel.PTActivityProgressModel(uid.pointer.Ref, objectUid.pointer.Ref, activityTypeUid.pointer.Ref, name, sort, color, maxValue, value);
@@ -198,14 +198,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// <summary>
 		/// The uid arguments stay owned by the caller, and the strings are passed through as given.
 		/// </summary>
-		public PTActivityProgressModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid objectUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid activityTypeUid, string name, System.Int32 sort, string color, System.Single maxValue, System.Single value) : this(BuildNative(uid, objectUid, activityTypeUid, name, sort, color, maxValue, value))
+		public PTActivityProgressModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid objectUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid activityTypeUid, string name, System.Int32 sort, string color, System.Single maxValue, System.Single value) : this(BuildNative(uid, objectUid, activityTypeUid, name, sort, color, maxValue, value))
 		{
 		}
 		/// <summary>
 		/// Uses the same argument order as the constructor; the result is a separate model with its
 		/// own reference.
 		/// </summary>
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityProgressModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid objectUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid activityTypeUid, string name, System.Int32 sort, string color, System.Single maxValue, System.Single value)
+		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityProgressModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid uid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid objectUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid activityTypeUid, string name, System.Int32 sort, string color, System.Single maxValue, System.Single value)
 		{
 			if (isDisposed)
 			{

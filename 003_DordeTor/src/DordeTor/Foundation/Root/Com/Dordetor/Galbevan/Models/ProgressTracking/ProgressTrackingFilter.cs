@@ -118,7 +118,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// The element type is the activity type uid, and the lookup key is an object type uid that
 		/// must not be disposed.
 		/// </summary>
-		public System.Collections.Immutable.ImmutableList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid> ActivityTypeFilters(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectTypeUid objectTypeUid)
+		public System.Collections.Immutable.ImmutableList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid> ActivityTypeFilters(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectTypeUid objectTypeUid)
 		{
 			if (isDisposed)
 			{
@@ -167,7 +167,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// <summary>
 		/// Determines whether an activity should show in either list view or day-to-day progress view based on filters selected by the user.
 		/// </summary>
-		public bool IsActivityTypeEnabled(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectTypeUid objectTypeUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid activityTypeUid)
+		public bool IsActivityTypeEnabled(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectTypeUid objectTypeUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid activityTypeUid)
 		{
 			// Throws instead of answering once disposed, so a stale filter is never read as
 			// "disabled".
@@ -180,7 +180,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// <summary>
 		/// Determines whether an object should show either list view or day-to-day progress view based on filters selected by the user
 		/// </summary>
-		public bool IsObjectTypeEnabled(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectTypeUid objectTypeUid)
+		public bool IsObjectTypeEnabled(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectTypeUid objectTypeUid)
 		{
 			// Both uid arguments of these checks must still be live, because their references are
 			// passed straight through.
@@ -194,7 +194,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// Uses the same ownership rule as ActivityTypeFilters: each returned uid is a new
 		/// reference that the caller must dispose.
 		/// </summary>
-		public System.Collections.Immutable.ImmutableList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectTypeUid> ObjectTypeFilters()
+		public System.Collections.Immutable.ImmutableList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectTypeUid> ObjectTypeFilters()
 		{
 			if (isDisposed)
 			{
@@ -219,7 +219,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// Returns a new filter wrapper; the argument order here is activity type first, then
 		/// object type, unlike IsActivityTypeEnabled.
 		/// </summary>
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.ProgressTrackingFilter TogglingActivityTypeFilter(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid activityTypeUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectTypeUid objectTypeUid)
+		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.ProgressTrackingFilter TogglingActivityTypeFilter(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid activityTypeUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectTypeUid objectTypeUid)
 		{
 			if (isDisposed)
 			{
@@ -231,7 +231,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// <summary>
 		/// Like the activity toggle, the result is a new wrapper that needs its own disposal.
 		/// </summary>
-		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.ProgressTrackingFilter TogglingObjectTypeFilter(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectTypeUid objectTypeUid)
+		public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.ProgressTrackingFilter TogglingObjectTypeFilter(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectTypeUid objectTypeUid)
 		{
 			if (isDisposed)
 			{

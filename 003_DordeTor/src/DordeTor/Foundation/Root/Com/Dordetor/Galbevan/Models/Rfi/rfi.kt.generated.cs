@@ -34,7 +34,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi
         {
             get => lazyPermittedStatusesFullList.Value;
         }
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.UserUid UserId
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.UserUid UserId
         {
             get => lazyUserId.Value;
         }
@@ -193,7 +193,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi
         /// here; each temporary native container is released once the native constructor has
         /// returned.
         /// </summary>
-        private static ModelsRfiRfiUserMeModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.UserUid userId, Boolean canCreateRfi, IList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.PermittedStatuses> permittedStatusesFullList, IList<DordeTor.Foundation.Models.RfiWorkflowRole> workflowRole, System.Nullable<DordeTor.Foundation.Models.RfiWorkflowType> workflowType, String userName, System.Nullable<DordeTor.Foundation.Models.RfiUserRole> userRole)
+        private static ModelsRfiRfiUserMeModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.UserUid userId, Boolean canCreateRfi, IList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.PermittedStatuses> permittedStatusesFullList, IList<DordeTor.Foundation.Models.RfiWorkflowRole> workflowRole, System.Nullable<DordeTor.Foundation.Models.RfiWorkflowType> workflowType, String userName, System.Nullable<DordeTor.Foundation.Models.RfiUserRole> userRole)
         {
             using (var permittedStatusesFullListItem = permittedStatusesFullList.ToKotlin(x => (x.pointer, false)))
             using (var workflowRoleItem = workflowRole.ToKotlin(x => (DordeTor.Foundation.Models.EnumConverters.ToNative(x), true)))
@@ -205,7 +205,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi
         /// The caller keeps ownership of userId and the PermittedStatuses items passed in and must
         /// still dispose them.
         /// </summary>
-        public RfiUserMeModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.UserUid userId, Boolean canCreateRfi, IList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.PermittedStatuses> permittedStatusesFullList, IList<DordeTor.Foundation.Models.RfiWorkflowRole> workflowRole, System.Nullable<DordeTor.Foundation.Models.RfiWorkflowType> workflowType, String userName, System.Nullable<DordeTor.Foundation.Models.RfiUserRole> userRole) : this(BuildNative(userId, canCreateRfi, permittedStatusesFullList, workflowRole, workflowType, userName, userRole))
+        public RfiUserMeModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.UserUid userId, Boolean canCreateRfi, IList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.PermittedStatuses> permittedStatusesFullList, IList<DordeTor.Foundation.Models.RfiWorkflowRole> workflowRole, System.Nullable<DordeTor.Foundation.Models.RfiWorkflowType> workflowType, String userName, System.Nullable<DordeTor.Foundation.Models.RfiUserRole> userRole) : this(BuildNative(userId, canCreateRfi, permittedStatusesFullList, workflowRole, workflowType, userName, userRole))
         {
         }
 
@@ -213,7 +213,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi
         /// Builds a new native object from this one with every field replaced by the given
         /// arguments; this instance is left as it was and both must be disposed separately.
         /// </summary>
-        public RfiUserMeModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.UserUid userId, Boolean canCreateRfi, IList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.PermittedStatuses> permittedStatusesFullList, IList<DordeTor.Foundation.Models.RfiWorkflowRole> workflowRole, System.Nullable<DordeTor.Foundation.Models.RfiWorkflowType> workflowType, String userName, System.Nullable<DordeTor.Foundation.Models.RfiUserRole> userRole)
+        public RfiUserMeModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.UserUid userId, Boolean canCreateRfi, IList<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.PermittedStatuses> permittedStatusesFullList, IList<DordeTor.Foundation.Models.RfiWorkflowRole> workflowRole, System.Nullable<DordeTor.Foundation.Models.RfiWorkflowType> workflowType, String userName, System.Nullable<DordeTor.Foundation.Models.RfiUserRole> userRole)
         {
             if (isDisposed)
                 throw new ObjectDisposedException("RfiUserMeModel", "Accessing disposed object");

@@ -60,12 +60,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         /// A null argument counts as castable, so TryCastFrom(null) and CastFrom(null) both return
         /// null rather than throwing.
         /// </summary>
-        public static bool IsCastableFrom(r.CodeGen.KotlinWrapper other) => other == null || r.CodeGen.Lib.instance.IsInstance(other.GetPinned(), r.CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.submittal.gGSubmittalResponseModel.Type());
-        public static GGSubmittalResponseModel TryCastFrom(r.CodeGen.KotlinWrapper other) => IsCastableFrom(other) ? FromPinned(other) : null;
+        public static bool IsCastableFrom(CodeGen.KotlinWrapper other) => other == null || CodeGen.Lib.instance.IsInstance(other.GetPinned(), CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.submittal.gGSubmittalResponseModel.Type());
+        public static GGSubmittalResponseModel TryCastFrom(CodeGen.KotlinWrapper other) => IsCastableFrom(other) ? FromPinned(other) : null;
         /// <summary>
         /// Throws only when a non-null wrapper holds a native object of another type.
         /// </summary>
-        public static GGSubmittalResponseModel CastFrom(r.CodeGen.KotlinWrapper other) => other == null ? null : TryCastFrom(other) ?? throw new InvalidCastException($"Cannot cast from {other.GetType()} to GGSubmittalResponseModel");
+        public static GGSubmittalResponseModel CastFrom(CodeGen.KotlinWrapper other) => other == null ? null : TryCastFrom(other) ?? throw new InvalidCastException($"Cannot cast from {other.GetType()} to GGSubmittalResponseModel");
         internal static GGSubmittalResponseModel FromStableRef(IntPtr stableRef) => new GGSubmittalResponseModel(new DordeTor.Foundation.Root.CodeGen.ModelsSubmittalGGSubmittalResponseModel__Internal{ pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
         /// <summary>
         /// Returns null for a missing wrapper or a zero handle; otherwise takes a fresh native
@@ -103,7 +103,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         /// <summary>
         /// Equality and hashing come from the native object, not from the cached C# values.
         /// </summary>
-        internal bool KotlinEquals(DordeTor.Foundation.Root.CodeGen.KotlinAny__Internal other)
+        internal bool KotlinEquals(CodeGen.KotlinAny__Internal other)
         {
             if (isDisposed)
                 throw new ObjectDisposedException(nameof(GGSubmittalResponseModel), "Accessing disposed object");

@@ -57,12 +57,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         /// A null argument counts as castable, so TryCastFrom(null) and CastFrom(null) both return
         /// null rather than throwing.
         /// </summary>
-        public static bool IsCastableFrom(r.CodeGen.KotlinWrapper other) => other == null || r.CodeGen.Lib.instance.IsInstance(other.GetPinned(), r.CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.submittal.gGSubmittalSectionModel.Type());
-        public static GGSubmittalSectionModel TryCastFrom(r.CodeGen.KotlinWrapper other) => IsCastableFrom(other) ? FromPinned(other) : null;
+        public static bool IsCastableFrom(CodeGen.KotlinWrapper other) => other == null || CodeGen.Lib.instance.IsInstance(other.GetPinned(), CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.submittal.gGSubmittalSectionModel.Type());
+        public static GGSubmittalSectionModel TryCastFrom(CodeGen.KotlinWrapper other) => IsCastableFrom(other) ? FromPinned(other) : null;
         /// <summary>
         /// Throws only when a non-null wrapper holds a native object of another type.
         /// </summary>
-        public static GGSubmittalSectionModel CastFrom(r.CodeGen.KotlinWrapper other) => other == null ? null : TryCastFrom(other) ?? throw new InvalidCastException($"Cannot cast from {other.GetType()} to GGSubmittalSectionModel");
+        public static GGSubmittalSectionModel CastFrom(CodeGen.KotlinWrapper other) => other == null ? null : TryCastFrom(other) ?? throw new InvalidCastException($"Cannot cast from {other.GetType()} to GGSubmittalSectionModel");
         internal static GGSubmittalSectionModel FromStableRef(IntPtr stableRef) => new GGSubmittalSectionModel(new DordeTor.Foundation.Root.CodeGen.ModelsSubmittalGGSubmittalSectionModel__Internal{ pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
         /// <summary>
         /// Returns null for a missing wrapper or a zero handle; otherwise takes a fresh native
@@ -111,7 +111,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         /// <summary>
         /// Equality and hashing come from the native object, not from the cached C# values.
         /// </summary>
-        internal bool KotlinEquals(DordeTor.Foundation.Root.CodeGen.KotlinAny__Internal other)
+        internal bool KotlinEquals(CodeGen.KotlinAny__Internal other)
         {
             if (isDisposed)
                 throw new ObjectDisposedException(nameof(GGSubmittalSectionModel), "Accessing disposed object");

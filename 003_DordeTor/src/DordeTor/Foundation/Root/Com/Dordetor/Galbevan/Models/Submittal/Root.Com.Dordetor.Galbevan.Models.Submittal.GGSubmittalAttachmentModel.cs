@@ -68,8 +68,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
         /// <summary>
         /// Generated from Kotlin attribute `readonly`
         /// </summary>
-        public Root.Com.Dordetor.Galbevan.Models.Submittal.GGSubmittalItemUid ItemId { get { return lazyItemId.Value; } }
-        private readonly Lazy<Root.Com.Dordetor.Galbevan.Models.Submittal.GGSubmittalItemUid?> lazyItemId;
+        public Root.Com.Dordetor.Galbevan.GGSubmittalItemUid ItemId { get { return lazyItemId.Value; } }
+        private readonly Lazy<Root.Com.Dordetor.Galbevan.GGSubmittalItemUid?> lazyItemId;
         /// <summary>
         /// Generated from Kotlin attribute `readonly`
         /// </summary>
@@ -192,12 +192,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
                 if (isDisposed) throw new ObjectDisposedException("GGSubmittalAttachmentModel", "Accessing disposed object");
                 return model.Get_IsReview(item);
             });
-            lazyItemId = new Lazy<Root.Com.Dordetor.Galbevan.Models.Submittal.GGSubmittalItemUid?>(() => {
+            lazyItemId = new Lazy<Root.Com.Dordetor.Galbevan.GGSubmittalItemUid?>(() => {
                 if (isDisposed) throw new ObjectDisposedException("GGSubmittalAttachmentModel", "Accessing disposed object");
                 var _tmpRet = model.Get_ItemId(item);
                 // A zero pinned pointer from the native getter means there is no item id, so the
                 // property gives null instead of a wrapper around nothing.
-                return _tmpRet.pinned == IntPtr.Zero ? null : new Root.Com.Dordetor.Galbevan.Models.Submittal.GGSubmittalItemUid(_tmpRet);
+                return _tmpRet.pinned == IntPtr.Zero ? null : new Root.Com.Dordetor.Galbevan.GGSubmittalItemUid(_tmpRet);
             });
             lazyName = new Lazy<string>(() => {
                 if (isDisposed) throw new ObjectDisposedException("GGSubmittalAttachmentModel", "Accessing disposed object");

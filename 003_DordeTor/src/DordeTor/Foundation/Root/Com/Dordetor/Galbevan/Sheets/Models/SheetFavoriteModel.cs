@@ -13,14 +13,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
       return this.pointer.Pinned;
     }
     private readonly Lazy<DateTime> lazyCreatedAt;
-    private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetHistoryUid> lazySheetHistoryUid;
+    private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetHistoryUid> lazySheetHistoryUid;
     private readonly Lazy<DateTime> lazyUpdatedAt;
     public DateTime CreatedAt {
       get {
         return lazyCreatedAt.Value;
       }
     }
-    public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetHistoryUid SheetHistoryUid {
+    public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetHistoryUid SheetHistoryUid {
       get {
         return lazySheetHistoryUid.Value;
       }
@@ -118,15 +118,15 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
     /// Both native dates live only for this call; sheetHistoryUid must be non-null and live, and
     /// stays owned by the caller.
     /// </summary>
-    private static CodeGen.SheetsModelsSheetFavoriteModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetHistoryUid sheetHistoryUid, DateTime createdAt, DateTime updatedAt) {
+    private static CodeGen.SheetsModelsSheetFavoriteModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetHistoryUid sheetHistoryUid, DateTime createdAt, DateTime updatedAt) {
       using var __ref0 = createdAt.ToNative();
       using var __ref1 = updatedAt.ToNative();
       return CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.sheets.models.sheetFavoriteModel.SheetFavoriteModel(sheetHistoryUid.pointer.Ref, __ref0.Ref, __ref1.Ref);
     }
-    public SheetFavoriteModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetHistoryUid sheetHistoryUid, DateTime createdAt, DateTime updatedAt) : this(BuildNative(sheetHistoryUid, createdAt, updatedAt)) {
+    public SheetFavoriteModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetHistoryUid sheetHistoryUid, DateTime createdAt, DateTime updatedAt) : this(BuildNative(sheetHistoryUid, createdAt, updatedAt)) {
     }
     /// <exception cref="ObjectDisposedException">when accessing a disposed object</exception>
-    public SheetFavoriteModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetHistoryUid sheetHistoryUid, DateTime createdAt, DateTime updatedAt) {
+    public SheetFavoriteModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetHistoryUid sheetHistoryUid, DateTime createdAt, DateTime updatedAt) {
       if (this.isDisposed) {
         throw new ObjectDisposedException("SheetFavoriteModel", "Accessing disposed object");
       }

@@ -13,11 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
     internal override nint GetPinned() {
       return this.pointer.Pinned;
     }
-    private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetUid> lazySheetUid;
+    private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid> lazySheetUid;
     private readonly Lazy<DateTime> lazyVersionIssuanceDate;
     private readonly Lazy<string> lazyVersionName;
-    private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid> lazyVersionUid;
-    public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetUid SheetUid {
+    private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid> lazyVersionUid;
+    public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid SheetUid {
       get {
         return lazySheetUid.Value;
       }
@@ -32,7 +32,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
         return lazyVersionName.Value;
       }
     }
-    public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid VersionUid {
+    public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid VersionUid {
       get {
         return lazyVersionUid.Value;
       }
@@ -133,14 +133,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
     /// Both uid wrappers must be non-null and live; they stay owned by the caller. The native date
     /// is released when the call returns.
     /// </summary>
-    private static CodeGen.SheetsModelsSheetHistoryItemModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetUid sheetUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid versionUid, string versionName, DateTime versionIssuanceDate) {
+    private static CodeGen.SheetsModelsSheetHistoryItemModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid sheetUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid versionUid, string versionName, DateTime versionIssuanceDate) {
       using var __ref0 = versionIssuanceDate.ToNative();
       return CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.sheets.models.sheetHistoryItemModel.SheetHistoryItemModel(sheetUid.pointer.Ref, versionUid.pointer.Ref, versionName, __ref0.Ref);
     }
-    public SheetHistoryItemModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetUid sheetUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid versionUid, string versionName, DateTime versionIssuanceDate) : this(BuildNative(sheetUid, versionUid, versionName, versionIssuanceDate)) {
+    public SheetHistoryItemModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid sheetUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid versionUid, string versionName, DateTime versionIssuanceDate) : this(BuildNative(sheetUid, versionUid, versionName, versionIssuanceDate)) {
     }
     /// <exception cref="ObjectDisposedException">when accessing a disposed object</exception>
-    public SheetHistoryItemModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetUid sheetUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid versionUid, string versionName, DateTime versionIssuanceDate) {
+    public SheetHistoryItemModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid sheetUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid versionUid, string versionName, DateTime versionIssuanceDate) {
       if (this.isDisposed) {
         throw new ObjectDisposedException("SheetHistoryItemModel", "Accessing disposed object");
       }

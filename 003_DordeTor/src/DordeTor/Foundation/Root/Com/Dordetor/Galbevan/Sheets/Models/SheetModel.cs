@@ -34,18 +34,18 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
         private readonly Lazy<string> lazyPugAssetPath;
         private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Graphics.Size> lazyPugSize;
         private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Urn> lazyPugUrn;
-        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetHistoryUid> lazySheetHistoryUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetHistoryUid> lazySheetHistoryUid;
         private readonly Lazy<string> lazyThumbnailAssetPath;
         private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Graphics.Size> lazyThumbnailSize;
         private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Urn> lazyThumbnailUrn;
         private readonly Lazy<string> lazyTitle;
-        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetUid> lazyUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid> lazyUid;
         private readonly Lazy<System.DateTime> lazyUpdatedAt;
         private readonly Lazy<string> lazyUpdatedBy;
         private readonly Lazy<string> lazyUpdatedByName;
         private readonly Lazy<System.DateTime> lazyVersionSetIssuanceDate;
         private readonly Lazy<string> lazyVersionSetName;
-        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid> lazyVersionSetUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid> lazyVersionSetUid;
 
         /// <summary>
         /// Hands the raw native handle to the base class. IsCastableFrom and FromPinned both rely
@@ -100,7 +100,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
         /// <summary>
         /// Sheet history id.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetHistoryUid SheetHistoryUid => lazySheetHistoryUid.Value;
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetHistoryUid SheetHistoryUid => lazySheetHistoryUid.Value;
         /// <summary>
         /// Sheet thumbnail asset path on S3.
         /// </summary>
@@ -120,7 +120,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
         /// <summary>
         /// Sheet id.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetUid Uid => lazyUid.Value;
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid Uid => lazyUid.Value;
         /// <summary>
         /// Updated at datetime.
         /// </summary>
@@ -144,7 +144,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
         /// <summary>
         /// VersionSet id.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid VersionSetUid => lazyVersionSetUid.Value;
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid VersionSetUid => lazyVersionSetUid.Value;
         /// <summary>
         /// Wraps the item before any loader is built, so pointer is set even if nothing is ever
         /// read. The loaders capture the raw item, not pointer, and each one checks isDisposed

@@ -83,7 +83,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Repositories {
       }));
     }
     /// <exception cref="ObjectDisposedException">when accessing a disposed object</exception>
-    public OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetModel> GetByUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid uid) {
+    public OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetModel> GetByUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid uid) {
       if (this.isDisposed) {
         throw new ObjectDisposedException("VersionSetRepository", "Accessing disposed object");
       }

@@ -16,34 +16,34 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
         /// keeps returning its cached value afterwards.
         /// </summary>
         private readonly Lazy<global::System.DateTime> lazyCreatedAt;
-        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid> lazyCreatedByUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid> lazyCreatedByUid;
         private readonly Lazy<global::System.Nullable<global::System.DateTime>> lazyDeletedAt;
-        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid> lazyDeletedByUid;
-        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid> lazyFieldDefinitionUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid> lazyDeletedByUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid> lazyFieldDefinitionUid;
         private readonly Lazy<bool> lazyIsRequired;
         private readonly Lazy<global::DordeTor.Foundation.Models.GGIssueCustomFieldMappingType> lazyMappedItemType;
-        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.UIDStringConvertible> lazyMappedItemUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.UIDStringConvertible> lazyMappedItemUid;
         private readonly Lazy<int> lazyMappedOrder;
-        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldMappingUid> lazyUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldMappingUid> lazyUid;
         private readonly Lazy<global::System.Nullable<global::System.DateTime>> lazyUpdatedAt;
-        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid> lazyUpdatedByUid;
+        private readonly Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid> lazyUpdatedByUid;
 
         internal override nint GetPinned() {
             return this.pointer.Pinned;
         }
 
         public global::System.DateTime CreatedAt { get => this.lazyCreatedAt.Value; }
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid CreatedByUid { get => this.lazyCreatedByUid.Value; }
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid CreatedByUid { get => this.lazyCreatedByUid.Value; }
         public global::System.Nullable<global::System.DateTime> DeletedAt { get => this.lazyDeletedAt.Value; }
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid DeletedByUid { get => this.lazyDeletedByUid.Value; }
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid FieldDefinitionUid { get => this.lazyFieldDefinitionUid.Value; }
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid DeletedByUid { get => this.lazyDeletedByUid.Value; }
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid FieldDefinitionUid { get => this.lazyFieldDefinitionUid.Value; }
         public bool IsRequired { get => this.lazyIsRequired.Value; }
         public global::DordeTor.Foundation.Models.GGIssueCustomFieldMappingType MappedItemType { get => this.lazyMappedItemType.Value; }
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.UIDStringConvertible MappedItemUid { get => this.lazyMappedItemUid.Value; }
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.UIDStringConvertible MappedItemUid { get => this.lazyMappedItemUid.Value; }
         public int MappedOrder { get => this.lazyMappedOrder.Value; }
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldMappingUid Uid { get => this.lazyUid.Value; }
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldMappingUid Uid { get => this.lazyUid.Value; }
         public global::System.Nullable<global::System.DateTime> UpdatedAt { get => this.lazyUpdatedAt.Value; }
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid UpdatedByUid { get => this.lazyUpdatedByUid.Value; }
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid UpdatedByUid { get => this.lazyUpdatedByUid.Value; }
 
 
         internal GGIssueCustomFieldMappingModel(global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal item) {
@@ -174,7 +174,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
         /// deletedByUid may be null and are sent as an empty reference. The other identifier
         /// arguments are dereferenced through .pointer and must not be null.
         /// </summary>
-        private static global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal BuildNative(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldMappingUid uid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid fieldDefinitionUid, global::DordeTor.Foundation.Models.GGIssueCustomFieldMappingType mappedItemType, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.UIDStringConvertible mappedItemUid, int mappedOrder, bool isRequired, global::System.DateTime createdAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid createdByUid, global::System.Nullable<global::System.DateTime> updatedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid updatedByUid, global::System.Nullable<global::System.DateTime> deletedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid deletedByUid) {
+        private static global::CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldMappingModel__Internal BuildNative(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldMappingUid uid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid fieldDefinitionUid, global::DordeTor.Foundation.Models.GGIssueCustomFieldMappingType mappedItemType, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.UIDStringConvertible mappedItemUid, int mappedOrder, bool isRequired, global::System.DateTime createdAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid createdByUid, global::System.Nullable<global::System.DateTime> updatedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid updatedByUid, global::System.Nullable<global::System.DateTime> deletedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid deletedByUid) {
             using var my_mappedItemType = global::DordeTor.Foundation.Models.EnumConverters.ToNative(mappedItemType);
             using var my_createdAt = global::CodeGen.InteropExtensions.ToNative(createdAt);
             using var my_updatedAt = global::CodeGen.InteropExtensions.ToNative(updatedAt);
@@ -188,7 +188,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
         /// This builds a new native record from managed values. The wrapper takes ownership of the
         /// handle returned by BuildNative, and the argument objects stay owned by the caller.
         /// </summary>
-        public GGIssueCustomFieldMappingModel(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldMappingUid uid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid fieldDefinitionUid, global::DordeTor.Foundation.Models.GGIssueCustomFieldMappingType mappedItemType, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.UIDStringConvertible mappedItemUid, int mappedOrder, bool isRequired, global::System.DateTime createdAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid createdByUid, global::System.Nullable<global::System.DateTime> updatedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid updatedByUid, global::System.Nullable<global::System.DateTime> deletedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid deletedByUid) : this (BuildNative(uid, fieldDefinitionUid, mappedItemType, mappedItemUid, mappedOrder, isRequired, createdAt, createdByUid, updatedAt, updatedByUid, deletedAt, deletedByUid)) {
+        public GGIssueCustomFieldMappingModel(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldMappingUid uid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid fieldDefinitionUid, global::DordeTor.Foundation.Models.GGIssueCustomFieldMappingType mappedItemType, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.UIDStringConvertible mappedItemUid, int mappedOrder, bool isRequired, global::System.DateTime createdAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid createdByUid, global::System.Nullable<global::System.DateTime> updatedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid updatedByUid, global::System.Nullable<global::System.DateTime> deletedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid deletedByUid) : this (BuildNative(uid, fieldDefinitionUid, mappedItemType, mappedItemUid, mappedOrder, isRequired, createdAt, createdByUid, updatedAt, updatedByUid, deletedAt, deletedByUid)) {
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
         /// is a separate wrapper that the caller must dispose. The same null rules as the public
         /// constructor apply: only updatedByUid and deletedByUid may be null.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldMappingModel Copy(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldMappingUid uid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid fieldDefinitionUid, global::DordeTor.Foundation.Models.GGIssueCustomFieldMappingType mappedItemType, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.UIDStringConvertible mappedItemUid, int mappedOrder, bool isRequired, global::System.DateTime createdAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid createdByUid, global::System.Nullable<global::System.DateTime> updatedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid updatedByUid, global::System.Nullable<global::System.DateTime> deletedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.OxygenUid deletedByUid) {
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldMappingModel Copy(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldMappingUid uid, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid fieldDefinitionUid, global::DordeTor.Foundation.Models.GGIssueCustomFieldMappingType mappedItemType, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.UIDStringConvertible mappedItemUid, int mappedOrder, bool isRequired, global::System.DateTime createdAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid createdByUid, global::System.Nullable<global::System.DateTime> updatedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid updatedByUid, global::System.Nullable<global::System.DateTime> deletedAt, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid deletedByUid) {
             if (this.isDisposed)
                 throw new ObjectDisposedException(nameof(GGIssueCustomFieldMappingModel), "Accessing disposed object");
             using var my_mappedItemType = global::DordeTor.Foundation.Models.EnumConverters.ToNative(mappedItemType);

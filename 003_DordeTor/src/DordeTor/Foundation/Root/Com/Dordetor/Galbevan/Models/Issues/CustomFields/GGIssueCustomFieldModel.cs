@@ -22,9 +22,9 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
         /// Each property is read from the native side once, on first access, and then cached. After
         /// that first read, the value stays readable even once this wrapper is disposed.
         /// </summary>
-        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid> lazyFieldDefinitionUid;
+        private readonly System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid> lazyFieldDefinitionUid;
 
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid FieldDefinitionUid => this.lazyFieldDefinitionUid.Value;
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid FieldDefinitionUid => this.lazyFieldDefinitionUid.Value;
 
         private readonly System.Lazy<string> lazyTitle;
 
@@ -147,7 +147,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
         /// Serialization constructor. seen1 and the marker are passed through unchanged. A null
         /// fieldDefinitionUid is sent as an empty reference instead of throwing.
         /// </summary>
-        private static CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldModel__Internal BuildNative(int seen1, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid? fieldDefinitionUid, string? value, DordeTor.Foundation.Models.GGIssueCustomFieldDataType? type, string title, CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal? serializationConstructorMarker) {
+        private static CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldModel__Internal BuildNative(int seen1, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid? fieldDefinitionUid, string? value, DordeTor.Foundation.Models.GGIssueCustomFieldDataType? type, string title, CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal? serializationConstructorMarker) {
             // The native enum handle only has to live for the duration of the constructor call.
             // The using declaration releases it when BuildNative returns.
             using var typeRef = DordeTor.Foundation.Models.EnumConverters.ToNative(type);
@@ -155,13 +155,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
             return result;
         }
 
-        internal GGIssueCustomFieldModel(int seen1, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid? fieldDefinitionUid, string? value, DordeTor.Foundation.Models.GGIssueCustomFieldDataType? type, string title, CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal? serializationConstructorMarker) : this(BuildNative(seen1, fieldDefinitionUid, value, type, title, serializationConstructorMarker)) { }
+        internal GGIssueCustomFieldModel(int seen1, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid? fieldDefinitionUid, string? value, DordeTor.Foundation.Models.GGIssueCustomFieldDataType? type, string title, CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal? serializationConstructorMarker) : this(BuildNative(seen1, fieldDefinitionUid, value, type, title, serializationConstructorMarker)) { }
 
         /// <summary>
         /// Public construction path. Unlike the seen1 overload, fieldDefinitionUid is dereferenced
         /// with !, so passing null throws here despite the nullable parameter.
         /// </summary>
-        private static CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid? fieldDefinitionUid, string? value, DordeTor.Foundation.Models.GGIssueCustomFieldDataType? type, string title) {
+        private static CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldModel__Internal BuildNative(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid? fieldDefinitionUid, string? value, DordeTor.Foundation.Models.GGIssueCustomFieldDataType? type, string title) {
             using var typeRef = DordeTor.Foundation.Models.EnumConverters.ToNative(type);
             // Only the uid's reference is passed. The caller keeps ownership of fieldDefinitionUid
             // and remains responsible for disposing it.
@@ -178,12 +178,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
         ///  DATE: ISO 8601
         ///</para></param>
         /// <param name="type">Defines type of data to which GGIssueCustomFieldModel.</param>
-        public GGIssueCustomFieldModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid? fieldDefinitionUid, string? value, DordeTor.Foundation.Models.GGIssueCustomFieldDataType? type, string title) : this(BuildNative(fieldDefinitionUid, value, type, title)) { }
+        public GGIssueCustomFieldModel(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid? fieldDefinitionUid, string? value, DordeTor.Foundation.Models.GGIssueCustomFieldDataType? type, string title) : this(BuildNative(fieldDefinitionUid, value, type, title)) { }
 
         /// <summary>
         /// Copy this kotlin instance into a new kotlin instance
         /// </summary>
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid? fieldDefinitionUid, string? value, DordeTor.Foundation.Models.GGIssueCustomFieldDataType? type, string title) {
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldModel Copy(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid? fieldDefinitionUid, string? value, DordeTor.Foundation.Models.GGIssueCustomFieldDataType? type, string title) {
             // The check runs before any argument is touched, so a disposed source fails with
             // ObjectDisposedException even when the arguments are valid.
             if (this.isDisposed) {

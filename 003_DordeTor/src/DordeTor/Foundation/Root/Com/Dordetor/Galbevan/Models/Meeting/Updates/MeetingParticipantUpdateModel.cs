@@ -12,8 +12,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.Updates 
         internal readonly KotlinRef<ModelsMeetingUpdatesMeetingParticipantUpdateModel__Internal> pointer;
 
         internal override nint GetPinned() => pointer.Pinned;
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingParticipantUid Uid => lazyUid.Value;
-        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingParticipantUid> lazyUid;
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingParticipantUid Uid => lazyUid.Value;
+        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingParticipantUid> lazyUid;
         internal MeetingParticipantUpdateModel(ModelsMeetingUpdatesMeetingParticipantUpdateModel__Internal item) {
             pointer = item.Wrap();
             var model = Lib.instance.kotlin.root.com.dordetor.galbevan.models.meeting.updates.meetingParticipantUpdateModel;

@@ -12,8 +12,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.Updates 
         internal readonly KotlinRef<ModelsMeetingUpdatesMeetingUpdateModel__Internal> pointer;
 
         internal override nint GetPinned() => pointer.Pinned;
-        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingUid Uid => lazyUid.Value;
-        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting.MeetingUid> lazyUid;
+        public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid Uid => lazyUid.Value;
+        private readonly Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid> lazyUid;
         internal MeetingUpdateModel(ModelsMeetingUpdatesMeetingUpdateModel__Internal item) {
             pointer = item.Wrap();
             var model = Lib.instance.kotlin.root.com.dordetor.galbevan.models.meeting.updates.meetingUpdateModel;

@@ -150,12 +150,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Ba
         /// Passes only the native reference of uid. The native call gets that handle, and the
         /// caller still owns and disposes its uid wrapper.
         /// </summary>
-        private static SyncPushOperationsBasePushOperation__Internal BuildNative(string localizedDescription, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Base.OperationUid uid, string targetIdentifier) => Lib.instance.kotlin.root.com.dordetor.galbevan.sync.push.operations.@base.pushOperation.PushOperation(localizedDescription, uid.pointer.Ref, targetIdentifier);
+        private static SyncPushOperationsBasePushOperation__Internal BuildNative(string localizedDescription, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OperationUid uid, string targetIdentifier) => Lib.instance.kotlin.root.com.dordetor.galbevan.sync.push.operations.@base.pushOperation.PushOperation(localizedDescription, uid.pointer.Ref, targetIdentifier);
         /// <summary>
         /// uid must be non-null; a null uid throws NullReferenceException while uid.pointer is
         /// read.
         /// </summary>
-        public PushOperation(string localizedDescription, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Base.OperationUid uid, string targetIdentifier) : this(BuildNative(localizedDescription, uid, targetIdentifier))  { }
+        public PushOperation(string localizedDescription, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OperationUid uid, string targetIdentifier) : this(BuildNative(localizedDescription, uid, targetIdentifier))  { }
         #endregion Secondary constructors
     }
 }

@@ -160,7 +160,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
         /// Serialization path: seen1 and the marker are forwarded untouched, and a null id is
         /// passed as an empty reference instead of failing.
         /// </summary>
-        static SyncPushOperationsRelationshipsRfiLink__Internal BuildNative(int @seen1, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RelationshipUid id, DateTime? createdOn, bool isReadOnly, bool isDeleted, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity> entities, bool isService, KotlinxSerializationInternalSerializationConstructorMarker__Internal @serializationConstructorMarker)
+        static SyncPushOperationsRelationshipsRfiLink__Internal BuildNative(int @seen1, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RelationshipUid id, DateTime? createdOn, bool isReadOnly, bool isDeleted, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity> entities, bool isService, KotlinxSerializationInternalSerializationConstructorMarker__Internal @serializationConstructorMarker)
         {
             // The temporary native date and entity list are released when this method returns; the
             // native constructor is expected to keep what it needs.
@@ -172,7 +172,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
             return Lib.instance.kotlin.root.com.dordetor.galbevan.sync.push.operations.relationships.rfiLink.RfiLink(@seen1, (id?.pointer ?? new KotlinRef<RelationshipUid__Internal>()).Ref, createdOnKotlin.Ref, isReadOnly, isDeleted, entitiesKotlin.Ref, isService, @serializationConstructorMarker);
         }
         
-        internal RfiLink(int seen1, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RelationshipUid id, DateTime? createdOn, bool isReadOnly, bool isDeleted, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity> entities, bool isService, KotlinxSerializationInternalSerializationConstructorMarker__Internal @serializationConstructorMarker) : this(BuildNative(@seen1, id, createdOn, isReadOnly, isDeleted, entities, isService, @serializationConstructorMarker))
+        internal RfiLink(int seen1, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RelationshipUid id, DateTime? createdOn, bool isReadOnly, bool isDeleted, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity> entities, bool isService, KotlinxSerializationInternalSerializationConstructorMarker__Internal @serializationConstructorMarker) : this(BuildNative(@seen1, id, createdOn, isReadOnly, isDeleted, entities, isService, @serializationConstructorMarker))
         {
         }
         
@@ -180,7 +180,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
         /// Public construction path: unlike the serialization overload, id must not be null here,
         /// because id.pointer is dereferenced directly.
         /// </summary>
-        static SyncPushOperationsRelationshipsRfiLink__Internal BuildNative(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RelationshipUid id, DateTime createdOn, bool isReadOnly, bool isDeleted, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity> entities, bool isService)
+        static SyncPushOperationsRelationshipsRfiLink__Internal BuildNative(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RelationshipUid id, DateTime createdOn, bool isReadOnly, bool isDeleted, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity> entities, bool isService)
         {
             using var createdOnKotlin = createdOn.ToNative();
             using var entitiesKotlin = entities.ToKotlin(x => (x.pointer, false));
@@ -188,7 +188,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
             return Lib.instance.kotlin.root.com.dordetor.galbevan.sync.push.operations.relationships.rfiLink.RfiLink_(id.pointer.Ref, createdOnKotlin.Ref, isReadOnly, isDeleted, entitiesKotlin.Ref, isService);
         }
         
-        public RfiLink(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RelationshipUid id, DateTime createdOn, bool isReadOnly, bool isDeleted, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity> entities, bool isService) : this(BuildNative(id, createdOn, isReadOnly, isDeleted, entities, isService))
+        public RfiLink(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RelationshipUid id, DateTime createdOn, bool isReadOnly, bool isDeleted, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity> entities, bool isService) : this(BuildNative(id, createdOn, isReadOnly, isDeleted, entities, isService))
         {
         }
         
@@ -196,7 +196,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
         /// Produces a new RfiLink with every field taken from the arguments; the receiver is only
         /// passed as the source object and is left unchanged.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLink Copy(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RelationshipUid id, DateTime createdOn, bool isReadOnly, bool isDeleted, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity> entities, bool isService)
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLink Copy(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RelationshipUid id, DateTime createdOn, bool isReadOnly, bool isDeleted, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity> entities, bool isService)
         {
             if (isDisposed) throw new ObjectDisposedException(nameof(RfiLink), "Accessing disposed object");
             using var createdOnKotlin = createdOn.ToNative();

@@ -109,7 +109,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
         /// Serialization path: a null domain or type is converted as a nullable value, and a null
         /// id becomes an empty reference, so partially filled input is passed on unchanged.
         /// </summary>
-        static SyncPushOperationsRelationshipsRfiLinkedEntity__Internal BuildNative(int @seen1, global::DordeTor.Foundation.Models.RelationshipDomain? domain, global::DordeTor.Foundation.Models.RelationshipEntityType? type, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RelationshipEntityUid id, KotlinxSerializationInternalSerializationConstructorMarker__Internal @serializationConstructorMarker)
+        static SyncPushOperationsRelationshipsRfiLinkedEntity__Internal BuildNative(int @seen1, global::DordeTor.Foundation.Models.RelationshipDomain? domain, global::DordeTor.Foundation.Models.RelationshipEntityType? type, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RelationshipEntityUid id, KotlinxSerializationInternalSerializationConstructorMarker__Internal @serializationConstructorMarker)
         {
             // The temporary native domain and type are released when this method returns.
             using var domainKotlin = domain.ToNative();
@@ -118,7 +118,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
             return Lib.instance.kotlin.root.com.dordetor.galbevan.sync.push.operations.relationships.rfiLinkedEntity.RfiLinkedEntity(@seen1, domainKotlin.Ref, typeKotlin.Ref, (id?.pointer ?? new KotlinRef<RelationshipEntityUid__Internal>()).Ref, @serializationConstructorMarker);
         }
         
-        internal RfiLinkedEntity(int seen1, global::DordeTor.Foundation.Models.RelationshipDomain? domain, global::DordeTor.Foundation.Models.RelationshipEntityType? type, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RelationshipEntityUid id, KotlinxSerializationInternalSerializationConstructorMarker__Internal @serializationConstructorMarker) : this(BuildNative(@seen1, domain, type, id, @serializationConstructorMarker))
+        internal RfiLinkedEntity(int seen1, global::DordeTor.Foundation.Models.RelationshipDomain? domain, global::DordeTor.Foundation.Models.RelationshipEntityType? type, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RelationshipEntityUid id, KotlinxSerializationInternalSerializationConstructorMarker__Internal @serializationConstructorMarker) : this(BuildNative(@seen1, domain, type, id, @serializationConstructorMarker))
         {
         }
         
@@ -126,7 +126,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
         /// Public construction path: id must not be null, because id.pointer is dereferenced
         /// directly.
         /// </summary>
-        static SyncPushOperationsRelationshipsRfiLinkedEntity__Internal BuildNative(global::DordeTor.Foundation.Models.RelationshipDomain domain, global::DordeTor.Foundation.Models.RelationshipEntityType type, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RelationshipEntityUid id)
+        static SyncPushOperationsRelationshipsRfiLinkedEntity__Internal BuildNative(global::DordeTor.Foundation.Models.RelationshipDomain domain, global::DordeTor.Foundation.Models.RelationshipEntityType type, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RelationshipEntityUid id)
         {
             using var domainKotlin = domain.ToNative();
             using var typeKotlin = type.ToNative();
@@ -134,7 +134,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
             return Lib.instance.kotlin.root.com.dordetor.galbevan.sync.push.operations.relationships.rfiLinkedEntity.RfiLinkedEntity_(domainKotlin.Ref, typeKotlin.Ref, id.pointer.Ref);
         }
         
-        public RfiLinkedEntity(global::DordeTor.Foundation.Models.RelationshipDomain domain, global::DordeTor.Foundation.Models.RelationshipEntityType type, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RelationshipEntityUid id) : this(BuildNative(domain, type, id))
+        public RfiLinkedEntity(global::DordeTor.Foundation.Models.RelationshipDomain domain, global::DordeTor.Foundation.Models.RelationshipEntityType type, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RelationshipEntityUid id) : this(BuildNative(domain, type, id))
         {
         }
         
@@ -142,7 +142,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
         /// Returns a new entity built from the arguments; this instance is only the source object
         /// and is not modified.
         /// </summary>
-        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity Copy(global::DordeTor.Foundation.Models.RelationshipDomain domain, global::DordeTor.Foundation.Models.RelationshipEntityType type, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RelationshipEntityUid id)
+        public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Relationships.RfiLinkedEntity Copy(global::DordeTor.Foundation.Models.RelationshipDomain domain, global::DordeTor.Foundation.Models.RelationshipEntityType type, global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RelationshipEntityUid id)
         {
             if (isDisposed) throw new ObjectDisposedException(nameof(RfiLinkedEntity), "Accessing disposed object");
             using var domainKotlin = domain.ToNative();

@@ -1,0 +1,11 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum AccountStatus
+    {
+        Active,
+        Inactive,
+        Disabled,
+        Deleted,
+        Unknown
+    }
+}

@@ -1,0 +1,13 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum AssetCustomAttributeType
+    {
+        Text,
+        Date,
+        MultiSelect,
+        NumericLowerThan,
+        NumericGreaterThan,
+        NumericBetween,
+        General
+    }
+}

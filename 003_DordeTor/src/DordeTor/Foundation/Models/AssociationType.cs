@@ -1,0 +1,12 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum AssociationType
+    {
+        Watcher,
+        Manager,
+        Reviewer,
+        Submitter,
+        Creator,
+        Updater
+    }
+}

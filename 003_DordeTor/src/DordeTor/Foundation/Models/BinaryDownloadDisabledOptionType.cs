@@ -1,0 +1,13 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum BinaryDownloadDisabledOptionType
+    {
+        SheetsCurrent,
+        SheetsNotCurrent,
+        Documents,
+        Photos,
+        Snapshots,
+        DocumentsViewableData,
+        ModelsViewableData
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum BinaryStatusClass
+    {
+        Canceled,
+        InProgress,
+        Success,
+        Error
+    }
+}

@@ -1,0 +1,11 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum BoundEntityType
+    {
+        Issue,
+        ProgressTracking,
+        Rfi,
+        Photo,
+        Calibration
+    }
+}

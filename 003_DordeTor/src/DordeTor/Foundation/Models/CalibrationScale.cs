@@ -1,0 +1,31 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum CalibrationScale
+    {
+        OneToOne,
+        OneToTwo,
+        OneToFive,
+        OneToTen,
+        OneToTwenty,
+        OneToThirty,
+        OneToForty,
+        OneToFifty,
+        OneToSixty,
+        OneToOneHundred,
+        OneToTwoHundred,
+        OneToThreeHundred,
+        OneToFiveHundred,
+        ThreeInch,
+        OneAndHalfInch,
+        OneInch,
+        ThreeQuartersInch,
+        HalfInch,
+        ThreeEighthInch,
+        OneQuarterInch,
+        ThreeSixteenthInch,
+        OneEighthInch,
+        ThreeThirtysecondInch,
+        OnceSixteenthInch,
+        OneThirtysecondInch
+    }
+}

@@ -1,0 +1,12 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum CommentType
+    {
+        Project,
+        Task,
+        Sheet,
+        Rfi,
+        Unknown,
+        GgIssue
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum ConnectorPosition
+    {
+        Top,
+        Bottom,
+        Left,
+        Right
+    }
+}

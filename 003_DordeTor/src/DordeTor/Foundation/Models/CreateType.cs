@@ -1,0 +1,11 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum CreateType
+    {
+        Click,
+        Drag,
+        Duplicate,
+        MultiTap,
+        Unknown
+    }
+}

@@ -1,0 +1,7 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum FilterOperator
+    {
+        In
+    }
+}

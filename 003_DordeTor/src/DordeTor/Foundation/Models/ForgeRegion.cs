@@ -1,0 +1,8 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum ForgeRegion
+    {
+        Americas,
+        Emea
+    }
+}

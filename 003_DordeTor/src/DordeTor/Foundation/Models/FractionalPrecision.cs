@@ -1,0 +1,11 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum FractionalPrecision
+    {
+        One,
+        OneHalf,
+        OneFourth,
+        OneEighth,
+        OneSixteenth
+    }
+}

@@ -1,0 +1,11 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum GGIssueCustomFieldDataType
+    {
+        Unknown,
+        List,
+        Text,
+        Paragraph,
+        Numeric
+    }
+}

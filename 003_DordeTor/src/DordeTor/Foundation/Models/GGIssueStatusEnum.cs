@@ -1,0 +1,11 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum GGIssueStatusEnum
+    {
+        Unknown,
+        Open,
+        InReview,
+        Pending,
+        Closed
+    }
+}

@@ -1,0 +1,13 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum GGSubmittalCommentModelField
+    {
+        Uid,
+        ItemId,
+        Body,
+        CreatedBy,
+        CreatedAt,
+        UpdatedAt,
+        UpdatedBy
+    }
+}

@@ -1,0 +1,14 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum GGSubmittalCustomTypeModelField
+    {
+        Uid,
+        Value,
+        PlatformId,
+        IsActive,
+        CreatedBy,
+        CreatedAt,
+        UpdatedAt,
+        UpdatedBy
+    }
+}

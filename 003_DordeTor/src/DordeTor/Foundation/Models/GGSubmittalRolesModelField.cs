@@ -1,0 +1,9 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum GGSubmittalRolesModelField
+    {
+        Uid,
+        Key,
+        Value
+    }
+}

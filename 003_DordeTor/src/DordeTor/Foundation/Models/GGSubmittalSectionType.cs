@@ -1,0 +1,9 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum GGSubmittalSectionType
+    {
+        None,
+        SpecIdentifier,
+        PackageIdentifier
+    }
+}

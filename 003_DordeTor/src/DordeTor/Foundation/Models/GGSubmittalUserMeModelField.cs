@@ -1,0 +1,8 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum GGSubmittalUserMeModelField
+    {
+        Uid,
+        Roles
+    }
+}

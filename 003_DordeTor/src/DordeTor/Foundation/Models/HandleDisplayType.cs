@@ -1,0 +1,9 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum HandleDisplayType
+    {
+        RectangularPolygon,
+        Square,
+        Circle
+    }
+}

@@ -1,0 +1,32 @@
+namespace DordeTor.Foundation.Models
+{
+    public enum IconType
+    {
+        None,
+        Camera,
+        ChartLine,
+        CheckmarkCircle,
+        CursorByPlatform,
+        CursorHand,
+        CursorPointer,
+        Highlighter,
+        FreeformSelection,
+        Pen,
+        Ruler,
+        RulerSlide,
+        RectangularSelection,
+        ShapeArrow,
+        ShapeCallout,
+        ShapeCircle,
+        ShapeCloud,
+        ShapeLine,
+        ShapeLineLoose,
+        ShapeMultiple,
+        ShapePolygon,
+        ShapePolyline,
+        ShapeRectangle,
+        ShapeRectangleArea,
+        ShapeX,
+        Text
+    }
+}
