@@ -12,5 +12,9 @@ namespace DordeTor.Utils
         Spreadsheet,
         Document,
         Video,
+        /// <summary>
+        /// A folder rather than a file, e.g. one dropped on a drop target that takes folders.
+        /// </summary>
+        Folder,
     }
 }
