@@ -148,7 +148,7 @@ namespace DordeTor.Ui {
         private void PhotoMap_TargetViewChanged ( object sender, MapEventArgs args ) {
             if ( IsMapZooming==false && TargetZoomLevel!=ZoomLevel ) {
                 IsMapZooming=true;
-                ZoomType=TargetZoomLevel>ZoomLevel ? ZoomType.zoomIn : ZoomType.zoomOut;
+                ZoomType=TargetZoomLevel>ZoomLevel ? ZoomType.In : ZoomType.Out;
             }
         }
 
@@ -174,14 +174,14 @@ namespace DordeTor.Ui {
         /// again through ViewChangeEnd.
         /// </summary>
         private void ZoomIn_Click ( object sender, RoutedEventArgs args ) {
-            MapZoomChanged?.Invoke ( null, ZoomType.zoomIn );
+            MapZoomChanged?.Invoke ( null, ZoomType.In );
             SetView ( Center, ZoomLevel+1 );
             UpdateLayout ();
         }
 
         private void ZoomOut_Click ( object sender, RoutedEventArgs args ) {
             SetView ( Center, ZoomLevel-1 );
-            MapZoomChanged?.Invoke ( null, ZoomType.zoomOut );
+            MapZoomChanged?.Invoke ( null, ZoomType.Out );
             UpdateLayout ();
         }
 

@@ -27,7 +27,7 @@ namespace DordeTor.Ui
         /// Keyed by ItemContainerGenerator because ItemsChanged reports the generator as its
         /// sender, not the ItemsControl. Setup adds an entry and Unsetup removes it.
         /// </summary>
-        private static readonly Dictionary<object, ItemsControl> itemsControls = new Dictionary<object, ItemsControl>();
+        private static readonly Dictionary<object, System.Windows.Controls.ItemsControl> itemsControls = new Dictionary<object, System.Windows.Controls.ItemsControl>();
 
         public static object GetPlaceholder(Control control)
         {
@@ -89,7 +89,7 @@ namespace DordeTor.Ui
             {
                 passwordBox.PasswordChanged -= PasswordChanged;
             }
-            else if (d is ItemsControl itemsControl)
+            else if (d is System.Windows.Controls.ItemsControl itemsControl)
             {
                 itemsControl.ItemContainerGenerator.ItemsChanged -= ItemsChanged;
                 itemsControls.Remove(itemsControl.ItemContainerGenerator);
@@ -132,7 +132,7 @@ namespace DordeTor.Ui
             {
                 passwordBox.PasswordChanged += PasswordChanged;
             }
-            else if (d is ItemsControl itemsControl)
+            else if (d is System.Windows.Controls.ItemsControl itemsControl)
             {
                 itemsControl.ItemContainerGenerator.ItemsChanged += ItemsChanged;
                 // Throws if this generator is already registered, which is why UnsetupPlaceholder
@@ -222,7 +222,7 @@ namespace DordeTor.Ui
 
         private static void ItemsSourceChanged(object sender, System.EventArgs e)
         {
-            var itemsControl = (ItemsControl)sender;
+            var itemsControl = (System.Windows.Controls.ItemsControl)sender;
             // Any non-null ItemsSource hides the hint, even one that holds no items.
             if (itemsControl.ItemsSource != null)
             {

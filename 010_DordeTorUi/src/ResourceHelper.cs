@@ -30,6 +30,11 @@ namespace DordeTor.Ui
 		}
 
 		/// <summary>
+		/// The same lookup with no fallback: the designer gets the type's default.
+		/// </summary>
+		public static T FindResource<T>(string resourceKey) => FindResource(resourceKey, default(T));
+
+		/// <summary>
 		/// Declared before the fields that call FindResource because static initializers run in
 		/// text order; moved below them, every lookup would read false and throw in the designer
 		/// too.

@@ -675,7 +675,7 @@ namespace DordeTor.Ui
             BorderBrush = state.BorderBrush;
             Foreground = state.Foreground;
             PlaceholderTextBlock.Foreground = state.PlaceholderForeground;
-            ActionButton.Theme = ClearButton.Theme = state.ButtonTheme;
+            ActionButton.Theme = ClearButton.Theme = state.ButtonTheme ?? ActionButton.Theme;
             PlaceholderService.UpdatePlaceholderText(this);
         }
         

@@ -126,7 +126,7 @@ namespace DordeTor.Ui
                 "Result",
                 typeof(ToastResult),
                 typeof(Toast),
-                new FrameworkPropertyMetadata(ToastResult.None));
+                new FrameworkPropertyMetadata(ToastResult.TimedOut));
 
         // Events
         public event EventHandler OpenCompleted;
@@ -225,12 +225,12 @@ namespace DordeTor.Ui
         
         private void ThumbsUpButtonOnClick(object sender, RoutedEventArgs e)
         {
-            Close(ToastResult.ThumbsUp);
+            Close(ToastResult.PositiveFeedback);
         }
 
         private void ThumbsDownButtonOnClick(object sender, RoutedEventArgs e)
         {
-            Close(ToastResult.ThumbsDown);
+            Close(ToastResult.NegativeFeedback);
         }
 
         private void OpenAnimationOnCompleted(object sender, EventArgs eventArgs)
@@ -336,7 +336,7 @@ namespace DordeTor.Ui
 
             // Within the same priority, High toasts order newest first by reversing the time
             // comparison; all other priorities order oldest first.
-            if (Priority == ToastPriority.High)
+            if (Priority == ToastPriority.HighPriority)
                 return other.creationTime.CompareTo(creationTime);
 
             return creationTime.CompareTo(other.creationTime);
@@ -367,7 +367,7 @@ namespace DordeTor.Ui
             // CloseCompleted event will be raised on CloseAnimationOnCompleted, but
             // IsOpen gets set to false for other reasons as well, such as for the dashboard toast.
             // In that case, raise the close completed event immediately.
-            if (toast.Result == ToastResult.None)
+            if (toast.Result == ToastResult.TimedOut)
             {
                 toast.BeginAnimation(OpacityProperty, null);
                 toast.Opacity = 1;
@@ -417,7 +417,7 @@ namespace DordeTor.Ui
                 if (toast.currentTicks >= toast.maxNumberOfTicks)
                 {
                     toast.timer.Stop();
-                    toast.Close(ToastResult.None);
+                    toast.Close(ToastResult.TimedOut);
                 }
                 else
                 {

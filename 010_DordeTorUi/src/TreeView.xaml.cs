@@ -115,7 +115,7 @@ namespace DordeTor.Ui
         /// expanding items whose containers are not generated yet and recording the path of parents.
         /// </summary>
         private static TreeViewItem FindTreeViewItem(
-            ItemsControl parentItemsControl,
+            System.Windows.Controls.ItemsControl parentItemsControl,
             object target,
             List<TreeViewItem> parentPath,
             List<TreeViewItem> expandedTreeViewItems)

@@ -76,7 +76,7 @@ namespace DordeTor.Ui
         private readonly Queue<FrameworkElement> unusedSectionHeaders = new Queue<FrameworkElement>();
         private Size extentSize;
         private bool isInMeasure;
-        private ItemsControl itemsControl;
+        private System.Windows.Controls.ItemsControl itemsControl;
         private IRecyclingItemContainerGenerator itemsGenerator;
         private Point offset;
         private Size viewportSize;

@@ -101,7 +101,7 @@ public static class VisualTreeEx
     /// <summary>
     /// Finds a visual descendent of a specific type
     /// </summary>
-    public static T? FirstVisualChildOfType<T>(Visual parent) where T : Visual
+    public static T? FirstVisualChildOfType<T>(this Visual parent) where T : Visual
     {
         // SingleOrDefault throws if more than one descendant of T exists, so this suits only a
         // unique match.
@@ -192,7 +192,7 @@ public static class VisualTreeEx
                 }
                 break;
 
-            case ItemsControl itemsControl:
+            case System.Windows.Controls.ItemsControl itemsControl:
                 itemsControl.Items.Remove(child);
                 break;
 

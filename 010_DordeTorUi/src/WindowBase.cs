@@ -11,6 +11,7 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using DordeTor.Utils;
 using ReactiveUI;
+using WindowState = System.Windows.WindowState;
 
 /// <summary>
 /// Window with F11 full screen and layered key bindings. Only the top stack of each stack-of-stacks
@@ -23,16 +24,16 @@ public class WindowBase : Window
     /// <summary>
     /// Base-level shortcuts; always the bottom entry of KeyBindingStacks.
     /// </summary>
-    public ObservableStack<InputBindingCollection> KeyBindings { get; } = new ObservableStack<InputBindingCollection>( useLocking: true );
+    public ObservableStack<InputBindingCollection> KeyBindings { get; } = new ObservableStack<InputBindingCollection>( distinct: true );
 
-    public ObservableStack<CommandBindingCollection> CommandKeyBindings { get; } = new ObservableStack<CommandBindingCollection>( useLocking: true );
+    public ObservableStack<CommandBindingCollection> CommandKeyBindings { get; } = new ObservableStack<CommandBindingCollection>( distinct: true );
 
     /// <summary>
     /// Pushing a stack here hides every stack below it until it is removed.
     /// </summary>
-    public ObservableStack<ObservableStack<InputBindingCollection>> KeyBindingStacks { get; } = new ObservableStack<ObservableStack<InputBindingCollection>>( useLocking: false );
+    public ObservableStack<ObservableStack<InputBindingCollection>> KeyBindingStacks { get; } = new ObservableStack<ObservableStack<InputBindingCollection>>( distinct: false );
 
-    public ObservableStack<ObservableStack<CommandBindingCollection>> CommandKeyBindingStacks { get; } = new ObservableStack<ObservableStack<CommandBindingCollection>>( useLocking: false );
+    public ObservableStack<ObservableStack<CommandBindingCollection>> CommandKeyBindingStacks { get; } = new ObservableStack<ObservableStack<CommandBindingCollection>>( distinct: false );
 
     public bool IsFullScreen { get; private set; }
 
@@ -224,13 +225,13 @@ public class WindowBase : Window
 
     public IDisposable SupersedeKeybindings( out ObservableStack<InputBindingCollection> stack )
     {
-        stack = new ObservableStack<InputBindingCollection>( useLocking: false );
+        stack = new ObservableStack<InputBindingCollection>( distinct: false );
         return SupersedeKeybindings( stack );
     }
 
     public IDisposable SupersedeCommandBindings( out ObservableStack<CommandBindingCollection> stack )
     {
-        stack = new ObservableStack<CommandBindingCollection>( useLocking: false );
+        stack = new ObservableStack<CommandBindingCollection>( distinct: false );
         return SupersedeCommandBindings( stack );
     }
 
@@ -271,7 +272,7 @@ public class WindowBase : Window
     /// </summary>
     public IDisposable DisableKeyBindings()
     {
-        ObservableStack<InputBindingCollection> emptyKeyBindings = new ObservableStack<InputBindingCollection>( useLocking: false );
+        ObservableStack<InputBindingCollection> emptyKeyBindings = new ObservableStack<InputBindingCollection>( distinct: false );
         KeyBindingStacks.Push( emptyKeyBindings );
 
         return new ActionDisposable( () =>

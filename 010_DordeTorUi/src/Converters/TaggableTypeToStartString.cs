@@ -21,23 +21,16 @@ namespace DordeTor.Ui.Converters
 
             switch (type)
             {
-                // Self and User share the user trigger prefix.
-                case TaggableObjectType.Self:
                 case TaggableObjectType.User:
                     return Resources.MentionTriggerTypeUser;
                 // Authorized users and groups share the other prefix, distinct from the
                 // single-user one.
-                case TaggableObjectType.AuthorizedUsers:
-                case TaggableObjectType.UserGroup:
+                case TaggableObjectType.Group:
                     return Resources.MentionTriggerTypeOther;
                 // These types and any future value fall through to the default and get no prefix.
-                case TaggableObjectType.Issue:
-                case TaggableObjectType.Invalid:
-                case TaggableObjectType.Timestamp:
-                case TaggableObjectType.Location:
-                case TaggableObjectType.File:
-                case TaggableObjectType.Event:
-                case TaggableObjectType.Attachment:
+                case TaggableObjectType.Task:
+                case TaggableObjectType.Unknown:
+                case TaggableObjectType.Document:
                 default:
                     return "";
             }

@@ -8,7 +8,7 @@ using System.Windows.Input;
 using DordeTor.Utils;
 using DordeTor.Utils.Dialogs;
 using DordeTor.Utils.Extensions;
-using DordeTor.Utils.Images;
+using ReactiveUI;
 
 namespace DordeTor.Ui.Dialogs
 {
@@ -31,7 +31,7 @@ namespace DordeTor.Ui.Dialogs
                 // on deactivation, so signals fired outside that window are ignored.
                 this.WhenActivated(
                     disposables => close
-                        .Select(_ => DialogResult.Cancel)
+                        .Select(_ => DialogResult.Secondary)
                         .SafeInvokeCommand(viewModel.CloseCommand)
                         .AddTo(disposables));
             }

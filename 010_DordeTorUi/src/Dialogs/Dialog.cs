@@ -83,7 +83,7 @@ namespace DordeTor.Ui.Dialogs
         public static readonly DependencyProperty TitleProperty = DependencyProperty.Register("Title", typeof(string), typeof(Dialog), new PropertyMetadata(null, TitleChanged));
         public static readonly DependencyProperty CaptionProperty = DependencyProperty.Register("Caption", typeof(string), typeof(Dialog), new PropertyMetadata(null, CaptionChanged));
         public static readonly DependencyProperty StatusProperty = DependencyProperty.Register("Status", typeof(string), typeof(Dialog), new PropertyMetadata(null, StatusChanged));
-        public static readonly DependencyProperty ButtonModeProperty = DependencyProperty.Register("ButtonMode", typeof(DialogButtonMode), typeof(Dialog), new PropertyMetadata(DialogButtonMode.OK, ButtonModeChanged));
+        public static readonly DependencyProperty ButtonModeProperty = DependencyProperty.Register("ButtonMode", typeof(DialogButtonMode), typeof(Dialog), new PropertyMetadata(DialogButtonMode.OneButton, ButtonModeChanged));
         public static readonly DependencyProperty PrimaryCommandProperty = DependencyProperty.Register("PrimaryCommand", typeof(ReactiveCommand<Unit, Unit>), typeof(Dialog), new PropertyMetadata(null));
         public static readonly DependencyProperty OptionalCommandProperty = DependencyProperty.Register("OptionalCommand", typeof(ReactiveCommand<Unit, Unit>), typeof(Dialog), new PropertyMetadata(null));
         public static readonly DependencyProperty SecondaryCommandProperty = DependencyProperty.Register("SecondaryCommand", typeof(ReactiveCommand<Unit, Unit>), typeof(Dialog), new PropertyMetadata(null));
@@ -99,7 +99,7 @@ namespace DordeTor.Ui.Dialogs
         // This binds two-way by default, so closing from inside the dialog writes false back to
         // the bound view model.
         public static readonly DependencyProperty IsOpenProperty = DependencyProperty.Register("IsOpen", typeof(bool), typeof(Dialog), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, IsOpenedChanged));
-        public static readonly DependencyProperty ResultProperty = DependencyProperty.Register("Result", typeof(DialogResult), typeof(Dialog), new FrameworkPropertyMetadata(DialogResult.Cancel));
+        public static readonly DependencyProperty ResultProperty = DependencyProperty.Register("Result", typeof(DialogResult), typeof(Dialog), new FrameworkPropertyMetadata(DialogResult.Secondary));
         public static readonly DependencyProperty CanEscapeDialogProperty = DependencyProperty.Register("CanEscapeDialog", typeof(bool), typeof(Dialog), new PropertyMetadata(true));
         public static readonly DependencyProperty ButtonsAutomaticallyCloseDialogProperty = DependencyProperty.Register("ButtonsAutomaticallyCloseDialog", typeof(bool), typeof(Dialog), new PropertyMetadata(true));
         public static readonly DependencyProperty ShowMaskProperty = DependencyProperty.Register("ShowMask", typeof(bool), typeof(Dialog), new FrameworkPropertyMetadata(true, FrameworkPropertyMetadataOptions.AffectsRender));
@@ -422,11 +422,11 @@ namespace DordeTor.Ui.Dialogs
                 double actualWidth = dialogWidth - this.Padding.Left - this.Padding.Right;
                 switch (this.ButtonMode)
                 {
-                    case DialogButtonMode.OKCancel:
+                    case DialogButtonMode.TwoButtons:
                         // For example, MinWidth 364 with padding 24 on each side gives a 316
                         // content width, so each of two buttons gets 158.
                         return actualWidth / 2;
-                    case DialogButtonMode.YesNoCancel:
+                    case DialogButtonMode.ThreeButtons:
                         return actualWidth / 3;
                     default:
                         return actualWidth;
@@ -544,7 +544,7 @@ namespace DordeTor.Ui.Dialogs
                 // 120 and 60 with padding 24 on each side give 120 * 3 + 48 = 408.
                 double defaultWidth = buttonWidths.Max() * 3 + this.Padding.Left + this.Padding.Right;
 
-                if (this.ButtonMode == DialogButtonMode.OKCancel)
+                if (this.ButtonMode == DialogButtonMode.TwoButtons)
                 {
                     // When one of the two buttons is more than twice as wide as the other, equal
                     // slots would waste space, so the width becomes the plain sum of the widths.
@@ -583,7 +583,7 @@ namespace DordeTor.Ui.Dialogs
             // closes the dialog, and only when escaping is allowed.
             if (ReferenceEquals(e.OriginalSource, this.partOverlay) && this.CanEscapeDialog)
             {
-                this.Close(DialogResult.Cancel);
+                this.Close(DialogResult.Secondary);
                 e.Handled = true;
             }
         }
@@ -597,7 +597,7 @@ namespace DordeTor.Ui.Dialogs
                 return;
             }
 
-            if (this.ButtonMode == DialogButtonMode.OKCancel)
+            if (this.ButtonMode == DialogButtonMode.TwoButtons)
             {
                 // A button wider than its equal share gets its own stretch state. Primary is
                 // checked first, so when both overflow only the primary state is applied. When
@@ -622,22 +622,22 @@ namespace DordeTor.Ui.Dialogs
 
             switch (this.ButtonMode)
             {
-                case DialogButtonMode.No:
+                case DialogButtonMode.NoButtons:
                     VisualStateManager.GoToState(this, NoButtonState, false);
                     break;
-                case DialogButtonMode.OK:
+                case DialogButtonMode.OneButton:
                     VisualStateManager.GoToState(this, OneButtonState, false);
                     break;
-                case DialogButtonMode.OKCancel:
-                case DialogButtonMode.WizardBackNext:
+                case DialogButtonMode.TwoButtons:
+                case DialogButtonMode.WizardTwoButtons:
                     VisualStateManager.GoToState(this, TwoButtonState, false);
                     break;
-                case DialogButtonMode.YesNoCancel:
+                case DialogButtonMode.ThreeButtons:
                     VisualStateManager.GoToState(this, ThreeButtonState, false);
                     break;
                 // This targets a state that is not declared in the TemplateVisualState attributes,
                 // so the template must still define it for the transition to take effect.
-                case DialogButtonMode.YesNoYesAllNo:
+                case DialogButtonMode.ThreeVerticalButtons:
                     VisualStateManager.GoToState(this, ThreeVerticalButtonState, false);
                     break;
             }
@@ -647,14 +647,14 @@ namespace DordeTor.Ui.Dialogs
 
         private void SetDefaultButtonText()
         {
-            if (this.ButtonMode != DialogButtonMode.No)
+            if (this.ButtonMode != DialogButtonMode.NoButtons)
             {
                 // Defaults are filled in only when the caller set neither text nor content. The
                 // primary check treats whitespace text as unset, while the secondary check treats
                 // only null or empty text as unset.
                 if (string.IsNullOrWhiteSpace(this.PrimaryButtonText) && this.PrimaryButtonContent == null)
                 {
-                    this.PrimaryButtonText = this.ButtonMode == DialogButtonMode.OK ? DordeTor.Localization.Resources.OK : DordeTor.Localization.Resources.Yes;
+                    this.PrimaryButtonText = this.ButtonMode == DialogButtonMode.OneButton ? DordeTor.Localization.Resources.OK : DordeTor.Localization.Resources.Yes;
                 }
 
                 if (string.IsNullOrEmpty(this.SecondaryButtonText) && this.SecondaryButtonContent == null)
@@ -770,7 +770,7 @@ namespace DordeTor.Ui.Dialogs
 
         protected virtual void PartCloseButtonOnClick(object sender, RoutedEventArgs routedEventArgs)
         {
-            this.Close(DialogResult.Cancel);
+            this.Close(DialogResult.Secondary);
         }
 
         protected virtual void SetFocus()

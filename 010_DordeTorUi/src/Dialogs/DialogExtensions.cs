@@ -17,42 +17,42 @@ namespace DordeTor.Ui.Dialogs
 
             // Only the two modes that include an optional button create one; other modes leave it
             // null.
-            if (dialogViewModelBase.ButtonMode == DialogButtonMode.PrimarySecondaryAndOptionalButtons || dialogViewModelBase.ButtonMode == DialogButtonMode.SecondaryAndOptionalButtons)
+            if (dialogViewModelBase.ButtonMode == DialogButtonMode.ThreeButtons)
             {
                 optionalButton = new MessageBoxExButton(dialogViewModelBase.OptionalButtonText);
             }
 
-            if (dialogViewModelBase.ButtonMode == DialogButtonMode.Secondary || dialogViewModelBase.ButtonMode == DialogButtonMode.PrimarySecondaryAndOptionalButtons || dialogViewModelBase.ButtonMode == DialogButtonMode.SecondaryAndOptionalButtons)
+            if (dialogViewModelBase.ButtonMode == DialogButtonMode.TwoButtons || dialogViewModelBase.ButtonMode == DialogButtonMode.ThreeButtons)
             {
                 secondaryButton = new MessageBoxExButton(dialogViewModelBase.SecondaryButtonText);
             }
 
-            if (dialogViewModelBase.ButtonMode == DialogButtonMode.PrimarySecondaryAndOptionalButtons || dialogViewModelBase.ButtonMode == DialogButtonMode.Secondary || dialogViewModelBase.ButtonMode == DialogButtonMode.Primary || dialogViewModelBase.ButtonMode == DialogButtonMode.SecondaryAndOptionalButtons)
+            if (dialogViewModelBase.ButtonMode == DialogButtonMode.ThreeButtons || dialogViewModelBase.ButtonMode == DialogButtonMode.TwoButtons || dialogViewModelBase.ButtonMode == DialogButtonMode.OneButton)
             {
                 // The primary button is marked as the default, so it is the one chosen by the
                 // Enter key.
                 primaryButton = new MessageBoxExButton(dialogViewModelBase.PrimaryButtonText).Default;
             }
 
-            var result  = MessageBoxEx.Show(dialogViewModelBase.Title, dialogViewModelBase.Caption, MessageBoxType.YesNoCancel, primaryButton, secondaryButton, optionalButton);
+            var result  = MessageBoxEx.Show(dialogViewModelBase.Title, dialogViewModelBase.Caption, MessageBoxType.Question, primaryButton, secondaryButton, optionalButton);
             // Results are compared by reference, so each check is only meaningful when that button
-            // was created; a mode that creates none of them ends in None.
+            // was created; a mode that creates none of them ends in Escaped.
             if (result == primaryButton)
             {
-                return DialogResult.OK;
+                return DialogResult.Primary;
             }
 
             if (result == secondaryButton)
             {
-                return DialogResult.Cancel;
+                return DialogResult.Secondary;
             }
 
             if (result == optionalButton)
             {
-                return DialogResult.Option;
+                return DialogResult.Optional;
             }
 
-            return DialogResult.None;
+            return DialogResult.Escaped;
         }
     }
 }

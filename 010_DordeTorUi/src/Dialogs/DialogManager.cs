@@ -167,8 +167,8 @@ namespace DordeTor.Ui.Dialogs
         {
             foreach (var dialog in VisualTreeEx.FindVisualDescendants<Dialog>(window))
             {
-                // Each dialog completes its pending task with DialogResult.None.
-                dialog.Close(DialogResult.None);
+                // Each dialog completes its pending task with DialogResult.Escaped.
+                dialog.Close(DialogResult.Escaped);
             }
         }
 

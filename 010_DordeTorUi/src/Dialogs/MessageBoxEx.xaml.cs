@@ -1,4 +1,4 @@
-using DordeTor.Localization.Resources;
+using DordeTor.Localization;
 using DordeTor.Utils.Dialogs;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
@@ -94,7 +94,7 @@ namespace DordeTor.Ui.Dialogs
             {
                 case MessageBoxType.Error: SystemSounds.Hand.Play(); break;
                 case MessageBoxType.Warning: SystemSounds.Exclamation.Play(); break;
-                case MessageBoxType.Confirmation: SystemSounds.Question.Play(); break;
+                case MessageBoxType.Question: SystemSounds.Question.Play(); break;
                 case MessageBoxType.Information: SystemSounds.Asterisk.Play(); break;
                 default:
                     SystemSounds.Beep.Play();

@@ -15,7 +15,7 @@ namespace DordeTor.Ui.DragDrop
         /// <param name="itemsControl">The ItemsControl.</param>
         /// <param name="point">A point relative to the ItemsControl.</param>
         /// <returns>The item container at the specified point, or null if no item container is found.</returns>
-        public static UIElement GetItemContainerFromPoint(ItemsControl itemsControl, Point point)
+        public static UIElement GetItemContainerFromPoint(System.Windows.Controls.ItemsControl itemsControl, Point point)
         {
             // Hit testing returns the deepest element under the point, so the loop walks up the
             // visual tree until it reaches an element the generator knows as an item container.
@@ -52,7 +52,7 @@ namespace DordeTor.Ui.DragDrop
         /// <param name="e">A DragEventArgs that provides data about the drag event.</param>
         /// <param name="canInsertInside">A boolean that determines whether the item can be inserted inside the item container.</param>
         /// <returns>The insertion position.</returns>
-        public static InsertionPosition GetInsertionPosition(ItemsControl itemsControl, DragEventArgs e, bool canInsertInside = false)
+        public static InsertionPosition GetInsertionPosition(System.Windows.Controls.ItemsControl itemsControl, DragEventArgs e, bool canInsertInside = false)
         {
             var element = GetItemContainerFromPoint(itemsControl, e.GetPosition(itemsControl));
 
@@ -115,7 +115,7 @@ namespace DordeTor.Ui.DragDrop
         /// </summary>
         /// <param name="itemsControl">The ItemsControl.</param>
         /// <returns>false if itemsControl is a HorizontalTileView; otherwise true.</returns>
-        public static bool IsItemsControlOrientationVertical(ItemsControl itemsControl)
+        public static bool IsItemsControlOrientationVertical(System.Windows.Controls.ItemsControl itemsControl)
         {
             // Only HorizontalTileView counts as horizontal. Every other control, grids included,
             // is treated as vertical.

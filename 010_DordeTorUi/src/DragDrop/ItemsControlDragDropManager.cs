@@ -34,7 +34,7 @@ namespace DordeTor.Ui.DragDrop
         /// </summary>
         private readonly Pen insertAdornerPen = new Pen(ResourceHelper.FindResource<SolidColorBrush>("Blue700Brush", Brushes.Black), 3);
 
-        public ItemsControlDragDropManager(ItemsControl itemsControl, double offset = 10, bool showDragAdorner = true, bool supportsInternalItemDrop = false)
+        public ItemsControlDragDropManager(System.Windows.Controls.ItemsControl itemsControl, double offset = 10, bool showDragAdorner = true, bool supportsInternalItemDrop = false)
         {
             // Goes through the setter, which turns on AllowDrop and attaches the handlers.
             ItemsControl = itemsControl;
@@ -67,7 +67,7 @@ namespace DordeTor.Ui.DragDrop
         /// <exception cref="InvalidOperationException">
         /// Thrown if this property is set during a drag operation.
         /// </exception>
-        public ItemsControl ItemsControl
+        public System.Windows.Controls.ItemsControl ItemsControl
         {
             get => itemsControl;
             set
@@ -157,7 +157,7 @@ namespace DordeTor.Ui.DragDrop
         private InsertAdorner insertAdorner;
         private int indexToSelect = -1;
         private ItemType itemUnderDragCursor;
-        private ItemsControl itemsControl;
+        private System.Windows.Controls.ItemsControl itemsControl;
         private Point ptMouseDown;
         private bool showDragAdorner;
         private DateTime lastPreviewDragOverEvent = DateTime.MinValue;
@@ -261,7 +261,7 @@ namespace DordeTor.Ui.DragDrop
             }
         }
 
-        private int FindInsertionIndex(ItemsControl itemsControl, DragEventArgs e)
+        private int FindInsertionIndex(System.Windows.Controls.ItemsControl itemsControl, DragEventArgs e)
         {
             var itemUnderDragCursor = DragDropUtils.GetItemContainerFromPoint(itemsControl, e.GetPosition(itemsControl));
 

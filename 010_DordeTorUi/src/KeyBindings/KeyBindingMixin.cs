@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Windows.Input;
-using DordeTor.Ui.Extensions;
 using DordeTor.Ui.Windows;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;

@@ -19,7 +19,7 @@ namespace DordeTor.Ui.Mentions
         }
 
         public static readonly DependencyProperty TagTypeProperty =
-            DependencyProperty.Register("TagType", typeof(PartialTagType), typeof(MentionHeader), new UIPropertyMetadata(new PartialTagType(TaggableObjectType.TaggableUser), OnObjectTypeChanged));
+            DependencyProperty.Register("TagType", typeof(PartialTagType), typeof(MentionHeader), new UIPropertyMetadata(new PartialTagType(TaggableObjectType.User), OnObjectTypeChanged));
 
         /// <summary>
         /// Text always follows TagType's trigger string. A Text set directly is overwritten on the

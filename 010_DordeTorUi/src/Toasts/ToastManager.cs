@@ -63,7 +63,7 @@ namespace DordeTor.Ui.Toasts
             toast.CloseCompleted += closeCompleted;
 
             // test to see if the current toast is a critical toast
-            if (toast.Priority == ToastPriority.Critical)
+            if (toast.Priority == ToastPriority.Immediate)
             {
                 // attempt to close whichever is the first toast
                 var firstToast = toasts.FirstOrDefault();
