@@ -22,7 +22,7 @@ namespace DordeTor.Foundation
         private readonly OneQueryWrapper<T> queryWrapper;
         private readonly Func<KotlinAny__Internal, T> converter;
         private readonly KotlinRef<QueryObservation__Internal> watcher;
-        private readonly Native.QueryResultsUpdated onResultsUpdated;
+        private readonly Interop.NativeMethods.QueryResultsUpdated onResultsUpdated;
         private bool isDisposed = false;
 
         private readonly bool queryOnThreadPool;

@@ -13,7 +13,6 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
     using Av2foundationMeasurementsMeasurementUnitSystem__Internal = global::CodeGen.Av2foundationMeasurementsMeasurementUnitSystem__Internal;
 
     using KotlinWrapper = global::CodeGen.KotlinWrapper;
-    using KotlinRef = global::CodeGen.KotlinRef;
     using Lib = global::CodeGen.Lib;
     using GalbeVanExportedSymbols__Internal = global::CodeGen.GalbeVanExportedSymbols__Internal;
     using PinnedExtensions = global::CodeGen.PinnedExtensions;

@@ -1,6 +1,5 @@
 using System;
 using static CodeGen.InteropExtensions;
-using static CodeGen.KotlinObjectStore;
 using static CodeGen.StringExtensions;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi
