@@ -389,6 +389,11 @@ namespace DordeTor.Ui
                     if (ReferenceEquals(null, obj)) return false;
                     return obj is PenInfo && Equals((PenInfo)obj);
                 }
+
+                public override int GetHashCode()
+                {
+                    return HashCode.Combine(brush, thickness, style, start, end, join);
+                }
             }
 
             /// <summary>
