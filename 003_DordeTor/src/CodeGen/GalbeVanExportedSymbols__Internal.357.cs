@@ -46,6 +46,9 @@ namespace CodeGen
 
                     internal partial struct DordetorNamespace
                     {
+                        public Av2foundationNamespace av2foundation;
+                        public GalbevanNamespace galbevan;
+
                         internal partial struct Av2foundationNamespace
                         {
                             internal partial struct ToolsNamespace
