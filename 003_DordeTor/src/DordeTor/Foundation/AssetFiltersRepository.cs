@@ -18,6 +18,11 @@ namespace DordeTor.Foundation
             /// so it must not be used after OnDispose releases it.
             /// </summary>
             internal readonly KotlinRef<RepositoriesAssetFiltersRepository__Internal> pointer;
+
+            internal AssetFiltersRepository(RepositoriesAssetFiltersRepository__Internal item)
+            {
+                pointer = new KotlinRef<RepositoriesAssetFiltersRepository__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

@@ -18,6 +18,11 @@ namespace DordeTor.Foundation
             /// throws ObjectDisposedException after disposal.
             /// </summary>
             internal readonly KotlinRef<RepositoriesAssetPermissionsRepository__Internal> pointer;
+
+            internal AssetPermissionsRepository(RepositoriesAssetPermissionsRepository__Internal item)
+            {
+                pointer = new KotlinRef<RepositoriesAssetPermissionsRepository__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

@@ -20,6 +20,11 @@ namespace DordeTor.Foundation
             /// fail once the wrapper is disposed.
             /// </summary>
             internal readonly KotlinRef<RepositoriesAssetRepository__Internal> pointer;
+
+            internal AssetRepository(RepositoriesAssetRepository__Internal item)
+            {
+                pointer = new KotlinRef<RepositoriesAssetRepository__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

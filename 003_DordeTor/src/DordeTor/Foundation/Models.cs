@@ -213,6 +213,11 @@ namespace DordeTor.Foundation
                 {
                     internal readonly CodeGen.KotlinRef<CodeGen.ModelsPhotoTagGGPhotoTagModelCompanion__Internal> pointer;
 
+                    internal GGPhotoTagModelCompanion(CodeGen.ModelsPhotoTagGGPhotoTagModelCompanion__Internal item)
+                    {
+                        pointer = new CodeGen.KotlinRef<CodeGen.ModelsPhotoTagGGPhotoTagModelCompanion__Internal>(item);
+                    }
+
                     internal override System.IntPtr GetPinned()
                     {
                         return pointer.Pinned;

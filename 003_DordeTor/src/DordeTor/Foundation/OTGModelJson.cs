@@ -165,6 +165,11 @@ namespace Root.Com.Dordetor.Galbevan.Viewables.Models {
         
         public partial class OTGModelJsonCompanion : KotlinWrapper {
             internal readonly KotlinRef<ViewablesModelsOTGModelJsonCompanion__Internal> pointer;
+
+            internal OTGModelJsonCompanion(ViewablesModelsOTGModelJsonCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ViewablesModelsOTGModelJsonCompanion__Internal>(item);
+            }
             internal override nint GetPinned() => pointer.Pinned;
             public OTGModelJsonCompanion() : this(
                 Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.oTGModelJson.companion.Instance()

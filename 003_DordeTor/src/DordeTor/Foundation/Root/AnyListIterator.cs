@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root {
         /// </summary>
         internal readonly KotlinRef<AnyListIterator__Internal> pointer;
 
+        internal AnyListIterator(AnyListIterator__Internal item)
+        {
+            pointer = new KotlinRef<AnyListIterator__Internal>(item);
+        }
+
         internal override nint GetPinned() {
             return pointer.Pinned;
         }

@@ -8,6 +8,11 @@ namespace DordeTor.Foundation.Root
     {
         internal readonly KotlinRef<MutableAnyListIterator__Internal> pointer;
 
+        internal MutableAnyListIterator(MutableAnyListIterator__Internal item)
+        {
+            pointer = new KotlinRef<MutableAnyListIterator__Internal>(item);
+        }
+
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -212,6 +212,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation
 /// reference to it.
 /// </summary>
 internal readonly KotlinRef<Av2foundationIxnorenLinkCompanion__Internal> pointer;
+
+internal IxnorenLinkCompanion(Av2foundationIxnorenLinkCompanion__Internal item)
+{
+    pointer = new KotlinRef<Av2foundationIxnorenLinkCompanion__Internal>(item);
+}
         internal override System.IntPtr GetPinned() { return pointer.Pinned; }
     
         

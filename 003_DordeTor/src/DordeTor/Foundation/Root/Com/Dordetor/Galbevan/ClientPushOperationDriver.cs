@@ -8,6 +8,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan {
     /// </summary>
     public class ClientPushOperationDriver : CodeGen.KotlinWrapper {
         internal readonly CodeGen.KotlinRef<CodeGen.ClientPushOperationDriver__Internal> pointer;
+
+        internal ClientPushOperationDriver(CodeGen.ClientPushOperationDriver__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.ClientPushOperationDriver__Internal>(item);
+        }
         internal override System.IntPtr GetPinned() {
             return pointer.Pinned;
         }

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
 		/// reference to it.
 		/// </summary>
 		internal readonly KotlinRef<EntitlementsProvider__Internal> pointer;
+
+		internal EntitlementsProvider(EntitlementsProvider__Internal item)
+		{
+		    pointer = new KotlinRef<EntitlementsProvider__Internal>(item);
+		}
 		internal override nint GetPinned() => pointer.Pinned;
 		protected override void OnDispose()
 		{

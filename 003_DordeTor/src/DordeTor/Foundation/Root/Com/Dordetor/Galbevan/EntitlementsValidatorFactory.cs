@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
 		/// validators.
 		/// </summary>
 		internal readonly KotlinRef<EntitlementsValidatorFactory__Internal> pointer;
+
+		internal EntitlementsValidatorFactory(EntitlementsValidatorFactory__Internal item)
+		{
+		    pointer = new KotlinRef<EntitlementsValidatorFactory__Internal>(item);
+		}
 		internal override nint GetPinned() => pointer.Pinned;
 		protected override void OnDispose()
 		{

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
 		/// listeners.
 		/// </summary>
 		internal readonly KotlinRef<EventListenerFactory__Internal> pointer;
+
+		internal EventListenerFactory(EventListenerFactory__Internal item)
+		{
+		    pointer = new KotlinRef<EventListenerFactory__Internal>(item);
+		}
 		internal override nint GetPinned() => pointer.Pinned;
 		protected override void OnDispose()
 		{

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
 		/// Partial class holding one native reference to a localizer object.
 		/// </summary>
 		internal readonly KotlinRef<FakeLocalizer__Internal> pointer;
+
+		internal FakeLocalizer(FakeLocalizer__Internal item)
+		{
+		    pointer = new KotlinRef<FakeLocalizer__Internal>(item);
+		}
 		internal override nint GetPinned() => pointer.Pinned;
 		protected override void OnDispose()
 		{

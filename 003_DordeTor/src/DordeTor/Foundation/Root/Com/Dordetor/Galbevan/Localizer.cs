@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
         /// call or cast check.
         /// </summary>
         internal readonly KotlinRef<Localizer__Internal> pointer;
+
+        internal Localizer(Localizer__Internal item)
+        {
+            pointer = new KotlinRef<Localizer__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose() => pointer?.Dispose();

@@ -7,6 +7,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
     public partial class Logger : KotlinWrapper
     {   
         internal readonly KotlinRef<Logger__Internal> pointer;
+
+        internal Logger(Logger__Internal item)
+        {
+            pointer = new KotlinRef<Logger__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose() => pointer?.Dispose();

@@ -5,6 +5,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan {
 public partial class PushQueueClientHooksFactory : KotlinWrapper {
 
     internal readonly KotlinRef<PushQueueClientHooksFactory__Internal> pointer;
+
+    internal PushQueueClientHooksFactory(PushQueueClientHooksFactory__Internal item)
+    {
+        pointer = new KotlinRef<PushQueueClientHooksFactory__Internal>(item);
+    }
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose() => pointer?.Dispose();

@@ -9,6 +9,11 @@ public partial class QueryObservation : KotlinWrapper {
     /// ended separately by KotlinDispose.
     /// </summary>
     internal readonly KotlinRef<QueryObservation__Internal> pointer;
+
+    internal QueryObservation(QueryObservation__Internal item)
+    {
+        pointer = new KotlinRef<QueryObservation__Internal>(item);
+    }
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose() => pointer?.Dispose();

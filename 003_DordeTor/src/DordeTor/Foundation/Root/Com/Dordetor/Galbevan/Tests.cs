@@ -218,6 +218,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
         {
             internal readonly KotlinRef<NetworkNetworkDisposable__Internal> pointer;
 
+            internal NetworkDisposable(NetworkNetworkDisposable__Internal item)
+            {
+                pointer = new KotlinRef<NetworkNetworkDisposable__Internal>(item);
+            }
+
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             protected override void OnDispose() => pointer?.Dispose();

@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
 	    /// Owns the native reference that OnDispose releases.
 	    /// </summary>
 	    internal readonly KotlinRef<ThreadInfo__Internal> pointer;
+
+	    internal ThreadInfo(ThreadInfo__Internal item)
+	    {
+	        pointer = new KotlinRef<ThreadInfo__Internal>(item);
+	    }
         override internal NativePointer GetPinned() { return pointer.Pinned; }
         
 

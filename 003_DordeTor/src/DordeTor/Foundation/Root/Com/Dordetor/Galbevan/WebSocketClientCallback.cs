@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan {
     /// </summary>
     internal readonly KotlinRef<WebSocketClientCallback__Internal> pointer;
 
+    internal WebSocketClientCallback(WebSocketClientCallback__Internal item)
+    {
+        pointer = new KotlinRef<WebSocketClientCallback__Internal>(item);
+    }
+
     internal override nint GetPinned() { return pointer.Pinned; }
 
     protected override void OnDispose() { pointer?.Dispose(); }

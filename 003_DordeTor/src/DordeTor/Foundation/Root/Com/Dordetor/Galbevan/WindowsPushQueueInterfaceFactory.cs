@@ -12,6 +12,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
         /// </summary>
         internal readonly KotlinRef<WindowsPushQueueInterfaceFactory__Internal> pointer;
 
+        internal WindowsPushQueueInterfaceFactory(WindowsPushQueueInterfaceFactory__Internal item)
+        {
+            pointer = new KotlinRef<WindowsPushQueueInterfaceFactory__Internal>(item);
+        }
+
         internal override IntPtr GetPinned()
         {
             return this.pointer.Pinned;

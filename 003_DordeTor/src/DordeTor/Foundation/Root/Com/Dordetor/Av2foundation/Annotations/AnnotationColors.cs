@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
         /// through it.
         /// </summary>
         internal readonly KotlinRef<Av2foundationAnnotationsAnnotationColors__Internal> pointer;
+
+        internal AnnotationColors(Av2foundationAnnotationsAnnotationColors__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationAnnotationsAnnotationColors__Internal>(item);
+        }
         internal override nint GetPinned() {
             return pointer.Pinned;
         }

@@ -486,6 +486,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             internal readonly KotlinRef<Av2foundationAnnotationsAnnotationSetCompanion__Internal> pointer;
 
+            internal AnnotationSetCompanion(Av2foundationAnnotationsAnnotationSetCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsAnnotationSetCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned()
             {
                 return this.pointer.Pinned;

@@ -366,6 +366,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             internal readonly KotlinRef<Av2foundationAnnotationsArrowMetaCompanion__Internal> pointer;
 
+            internal ArrowMetaCompanion(Av2foundationAnnotationsArrowMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsArrowMetaCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

@@ -11,6 +11,11 @@ public partial class CalibrationMeta {
   /// </summary>
   internal readonly KotlinRef<Av2foundationAnnotationsCalibrationMetaCompanion__Internal> pointer;
 
+  internal CalibrationMetaCompanion(Av2foundationAnnotationsCalibrationMetaCompanion__Internal item)
+  {
+      pointer = new KotlinRef<Av2foundationAnnotationsCalibrationMetaCompanion__Internal>(item);
+  }
+
   internal override nint GetPinned() {
     return pointer.Pinned;
   }

@@ -420,6 +420,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         public partial class CloudMetaCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<Av2foundationAnnotationsCloudMetaCompanion__Internal> pointer;
+
+            internal CloudMetaCompanion(Av2foundationAnnotationsCloudMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsCloudMetaCompanion__Internal>(item);
+            }
             internal override nint GetPinned() { return pointer.Pinned; }
             /// <summary>
             /// Each parameterless construction fetches the native singleton instance again; each

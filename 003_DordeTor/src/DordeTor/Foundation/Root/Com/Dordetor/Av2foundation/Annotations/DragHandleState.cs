@@ -248,6 +248,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
 
 			internal readonly KotlinRef<Av2foundationAnnotationsDragHandleStateCompanion__Internal> pointer;
 
+			internal DragHandleStateCompanion(Av2foundationAnnotationsDragHandleStateCompanion__Internal item)
+			{
+			    pointer = new KotlinRef<Av2foundationAnnotationsDragHandleStateCompanion__Internal>(item);
+			}
+
 			internal override IntPtr GetPinned() {
 				return pointer.Pinned;
 			}

@@ -392,6 +392,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
         public partial class EllipseMetaCompanion : KotlinWrapper {
             internal override System.IntPtr GetPinned() => pointer.Pinned;
             internal readonly KotlinRef<Av2foundationAnnotationsEllipseMetaCompanion__Internal> pointer;
+
+            internal EllipseMetaCompanion(Av2foundationAnnotationsEllipseMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsEllipseMetaCompanion__Internal>(item);
+            }
             /// <summary>
             /// This wraps the shared companion instance returned by the native side. Each wrapper
             /// made here holds its own reference and releases it on disposal.

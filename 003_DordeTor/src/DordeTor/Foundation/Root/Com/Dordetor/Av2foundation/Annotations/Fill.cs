@@ -7,6 +7,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
     {
         internal readonly KotlinRef<Av2foundationAnnotationsFill__Internal> pointer;
 
+        internal Fill(Av2foundationAnnotationsFill__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationAnnotationsFill__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose()

@@ -410,6 +410,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
 
         public partial class FreeFormLineMeasureMetaCompanion : KotlinWrapper {
             internal readonly KotlinRef<Av2foundationAnnotationsFreeFormLineMeasureMetaCompanion__Internal> pointer;
+
+            internal FreeFormLineMeasureMetaCompanion(Av2foundationAnnotationsFreeFormLineMeasureMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsFreeFormLineMeasureMetaCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             /// <summary>

@@ -185,6 +185,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
         public partial class ImageMetaCompanion : CodeGen.KotlinWrapper {
             internal readonly KotlinRef<Av2foundationAnnotationsImageMetaCompanion__Internal> pointer;
 
+            internal ImageMetaCompanion(Av2foundationAnnotationsImageMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsImageMetaCompanion__Internal>(item);
+            }
+
             internal override nint GetPinned() { return pointer.Pinned; }
             /// <summary>
             /// Wraps the shared native companion instance. Disposing this wrapper releases only its

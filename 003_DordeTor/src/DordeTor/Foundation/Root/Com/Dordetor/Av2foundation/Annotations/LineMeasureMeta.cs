@@ -360,6 +360,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
         }
         public partial class LineMeasureMetaCompanion : KotlinWrapper {
             internal readonly KotlinRef<KotlinTop.Av2foundationAnnotationsLineMeasureMetaCompanion__Internal> pointer;
+
+            internal LineMeasureMetaCompanion(KotlinTop.Av2foundationAnnotationsLineMeasureMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<KotlinTop.Av2foundationAnnotationsLineMeasureMetaCompanion__Internal>(item);
+            }
             internal override nint GetPinned() {
                 return this.pointer.Pinned;
             }

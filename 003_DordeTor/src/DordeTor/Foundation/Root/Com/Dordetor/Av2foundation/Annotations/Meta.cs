@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
     {
         internal readonly CodeGen.KotlinRef<CodeGen.Av2foundationAnnotationsMeta__Internal> pointer;
 
+        internal Meta(CodeGen.Av2foundationAnnotationsMeta__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.Av2foundationAnnotationsMeta__Internal>(item);
+        }
+
         internal override IntPtr GetPinned()
         {
             return this.pointer.Pinned;
@@ -111,6 +116,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         public partial class MetaCompanion : CodeGen.KotlinWrapper
         {
             internal readonly CodeGen.KotlinRef<CodeGen.Av2foundationAnnotationsMetaCompanion__Internal> pointer;
+
+            internal MetaCompanion(CodeGen.Av2foundationAnnotationsMetaCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.Av2foundationAnnotationsMetaCompanion__Internal>(item);
+            }
 
             internal override IntPtr GetPinned()
             {

@@ -492,6 +492,11 @@ internal PenMeta(int seen1, string description, string strokeLineCap, string str
         public partial class PenMetaCompanion : CodeGen.KotlinWrapper
         {
             internal readonly KotlinRef<Av2foundationAnnotationsPenMetaCompanion__Internal> pointer;
+
+            internal PenMetaCompanion(Av2foundationAnnotationsPenMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsPenMetaCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() => pointer.Pinned;
             /// <summary>
             /// Wraps the shared companion instance obtained from the native library; each wrapper

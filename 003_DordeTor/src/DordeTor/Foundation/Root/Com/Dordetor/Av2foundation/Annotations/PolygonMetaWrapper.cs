@@ -397,6 +397,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             internal readonly KotlinRef<Av2foundationAnnotationsPolygonMetaCompanion__Internal> pointer;
 
+            internal PolygonMetaCompanion(Av2foundationAnnotationsPolygonMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsPolygonMetaCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned() => this.pointer.Pinned;
 
             /// <summary>

@@ -391,6 +391,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             internal readonly KotlinRef<Av2foundationAnnotationsPolylineMetaCompanion__Internal> pointer;
 
+            internal PolylineMetaCompanion(Av2foundationAnnotationsPolylineMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsPolylineMetaCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             /// <summary>

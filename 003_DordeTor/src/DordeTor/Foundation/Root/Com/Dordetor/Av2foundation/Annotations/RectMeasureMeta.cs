@@ -442,6 +442,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
             /// reference and releases it in OnDispose.
             /// </summary>
             internal readonly CodeGen.KotlinRef<CodeGen.Av2foundationAnnotationsRectMeasureMetaCompanion__Internal> pointer;
+
+            internal RectMeasureMetaCompanion(CodeGen.Av2foundationAnnotationsRectMeasureMetaCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.Av2foundationAnnotationsRectMeasureMetaCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

@@ -684,6 +684,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
         {
             internal readonly KotlinRef< Av2foundationAnnotationsRectMetaCompanion__Internal> pointer;
 
+            internal RectMetaCompanion(Av2foundationAnnotationsRectMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef< Av2foundationAnnotationsRectMetaCompanion__Internal>(item);
+            }
+
             internal override System.IntPtr GetPinned () {
                 return pointer.Pinned;
             }

@@ -21,6 +21,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
         public partial class ReviewStampMetaCompanion: KotlinWrapper {
             
             internal readonly KotlinRef<Av2foundationAnnotationsReviewStampMetaCompanion__Internal> pointer;
+
+            internal ReviewStampMetaCompanion(Av2foundationAnnotationsReviewStampMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsReviewStampMetaCompanion__Internal>(item);
+            }
             
             override internal IntPtr GetPinned() {
                 return this.pointer.Pinned;

@@ -349,6 +349,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             
             internal readonly CodeGen.KotlinRef<CodeGen.Av2foundationAnnotationsLineMetaCompanion__Internal> pointer;
+
+            internal LineMetaCompanion(CodeGen.Av2foundationAnnotationsLineMetaCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.Av2foundationAnnotationsLineMetaCompanion__Internal>(item);
+            }
             internal override nint GetPinned() => pointer.Pinned;
     
             /// <summary>

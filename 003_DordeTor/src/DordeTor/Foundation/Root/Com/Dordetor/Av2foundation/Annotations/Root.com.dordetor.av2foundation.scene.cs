@@ -262,6 +262,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Scene
         /// </summary>
         internal readonly KotlinRef<Av2foundationSceneSceneBuilder__Internal> pointer;
 
+        internal SceneBuilder(Av2foundationSceneSceneBuilder__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationSceneSceneBuilder__Internal>(item);
+        }
+
         /// <summary>
         /// Returns the native handle for casts and new references. It is valid only until disposal.
         /// </summary>
@@ -381,6 +386,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Scene
         /// Use tryCastFrom to access safely.
         /// </summary>
         internal readonly KotlinRef<Av2foundationSceneSceneGroup__Internal> pointer;
+
+        internal SceneGroup(Av2foundationSceneSceneGroup__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationSceneSceneGroup__Internal>(item);
+        }
 
         /// <summary>
         /// Returns the native handle for casts and new references. It is valid only until disposal.

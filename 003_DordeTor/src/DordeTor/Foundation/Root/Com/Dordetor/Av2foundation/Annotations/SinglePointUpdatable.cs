@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
     public partial class SinglePointUpdatable : KotlinWrapper {
         internal readonly KotlinRef<Av2foundationAnnotationsSinglePointUpdatable__Internal> pointer;
 
+        internal SinglePointUpdatable(Av2foundationAnnotationsSinglePointUpdatable__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationAnnotationsSinglePointUpdatable__Internal>(item);
+        }
+
         internal override nint GetPinned() {
             return pointer.Pinned;
         }

@@ -834,6 +834,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
 			internal readonly KotlinRef<Av2foundationAnnotationsStampMetaCompanion__Internal> pointer;
 
+			internal StampMetaCompanion(Av2foundationAnnotationsStampMetaCompanion__Internal item)
+			{
+			    pointer = new KotlinRef<Av2foundationAnnotationsStampMetaCompanion__Internal>(item);
+			}
+
 			internal override nint GetPinned() { return pointer.Pinned; }
 
 			/// <summary>

@@ -9,6 +9,11 @@ public partial class Stroke : KotlinWrapper
     /// </summary>
     internal readonly KotlinRef<Av2foundationAnnotationsStroke__Internal> pointer;
 
+    internal Stroke(Av2foundationAnnotationsStroke__Internal item)
+    {
+        pointer = new KotlinRef<Av2foundationAnnotationsStroke__Internal>(item);
+    }
+
     internal override nint GetPinned() => pointer.Pinned;
 
     protected override void OnDispose()

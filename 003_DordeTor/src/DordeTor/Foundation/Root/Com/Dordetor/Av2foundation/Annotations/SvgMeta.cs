@@ -328,6 +328,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             internal readonly KotlinRef<Av2foundationAnnotationsSvgMetaCompanion__Internal> pointer;
 
+            internal SvgMetaCompanion(Av2foundationAnnotationsSvgMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsSvgMetaCompanion__Internal>(item);
+            }
+
             internal override nint GetPinned() => pointer.Pinned;
 
             /// <summary>

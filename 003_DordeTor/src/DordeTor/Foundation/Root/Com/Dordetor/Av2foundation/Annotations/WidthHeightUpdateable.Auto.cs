@@ -8,6 +8,11 @@ using System.Reactive.Linq;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
 public partial class WidthHeightUpdateable : KotlinWrapper {
     internal readonly KotlinRef<Av2foundationAnnotationsWidthHeightUpdateable__Internal> pointer;
+
+    internal WidthHeightUpdateable(Av2foundationAnnotationsWidthHeightUpdateable__Internal item)
+    {
+        pointer = new KotlinRef<Av2foundationAnnotationsWidthHeightUpdateable__Internal>(item);
+    }
     internal override System.IntPtr GetPinned() { return pointer.Pinned; }
     protected override void OnDispose() {
         this.pointer?.Dispose();

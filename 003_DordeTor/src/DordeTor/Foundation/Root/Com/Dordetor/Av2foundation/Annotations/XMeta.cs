@@ -130,6 +130,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations {
             /// </summary>
             internal readonly KotlinRef<Av2foundationAnnotationsXMetaCompanion__Internal> pointer;
 
+            internal XMetaCompanion(Av2foundationAnnotationsXMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsXMetaCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             /// <summary>

@@ -607,6 +607,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
             /// disposal.
             /// </summary>
             internal readonly KotlinRef<Av2foundationAnnotationsTextMetaCompanion__Internal> pointer;
+
+            internal TextMetaCompanion(Av2foundationAnnotationsTextMetaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationAnnotationsTextMetaCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             /// <summary>

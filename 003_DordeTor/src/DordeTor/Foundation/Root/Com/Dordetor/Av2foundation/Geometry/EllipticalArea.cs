@@ -106,6 +106,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry
         public partial class EllipticalAreaCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<Av2foundationGeometryEllipticalAreaCompanion__Internal> pointer;
+
+            internal EllipticalAreaCompanion(Av2foundationGeometryEllipticalAreaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationGeometryEllipticalAreaCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() => pointer.Pinned;
 
 

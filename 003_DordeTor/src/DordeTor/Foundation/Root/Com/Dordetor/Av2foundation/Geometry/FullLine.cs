@@ -365,6 +365,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry
         public partial class FullLineCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<Av2foundationGeometryFullLineCompanion__Internal> pointer;
+
+            internal FullLineCompanion(Av2foundationGeometryFullLineCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationGeometryFullLineCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

@@ -265,6 +265,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry {
 
         public partial class MatrixCompanion : global::CodeGen.KotlinWrapper {
             internal readonly CodeGen.KotlinRef<CodeGen.Av2foundationGeometryMatrixCompanion__Internal> pointer;
+
+            internal MatrixCompanion(CodeGen.Av2foundationGeometryMatrixCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.Av2foundationGeometryMatrixCompanion__Internal>(item);
+            }
             internal override nint GetPinned() {
                 return pointer.Pinned;
             }

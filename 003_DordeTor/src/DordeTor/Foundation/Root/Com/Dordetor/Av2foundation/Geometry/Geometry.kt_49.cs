@@ -179,6 +179,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry {
 
         public partial class PolygonalAreaCompanion : global::CodeGen.KotlinWrapper {
             internal readonly CodeGen.KotlinRef<CodeGen.Av2foundationGeometryPolygonalAreaCompanion__Internal> pointer;
+
+            internal PolygonalAreaCompanion(CodeGen.Av2foundationGeometryPolygonalAreaCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.Av2foundationGeometryPolygonalAreaCompanion__Internal>(item);
+            }
             internal override nint GetPinned() {
                 return pointer.Pinned;
             }

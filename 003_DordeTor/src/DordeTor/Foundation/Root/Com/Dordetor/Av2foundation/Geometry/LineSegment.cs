@@ -296,6 +296,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry
         public partial class LineSegmentCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<Av2foundationGeometryLineSegmentCompanion__Internal> pointer;
+
+            internal LineSegmentCompanion(Av2foundationGeometryLineSegmentCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationGeometryLineSegmentCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

@@ -227,6 +227,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry
             /// </summary>
             internal readonly KotlinRef<Av2foundationGeometryPolylineCompanion__Internal> pointer;
 
+            internal PolylineCompanion(Av2foundationGeometryPolylineCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationGeometryPolylineCompanion__Internal>(item);
+            }
+
             // ~~~~~ MEMBER PROPERTIES ~~~~~
 
             internal override nint GetPinned() => pointer.Pinned;

@@ -320,6 +320,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry
             /// </summary>
             internal readonly KotlinRef<Av2foundationGeometryRectangularAreaCompanion__Internal> pointer;
 
+            internal RectangularAreaCompanion(Av2foundationGeometryRectangularAreaCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationGeometryRectangularAreaCompanion__Internal>(item);
+            }
+
             // ~~~~~ MEMBER PROPERTIES ~~~~~
 
             internal override nint GetPinned() => pointer.Pinned;

@@ -31,6 +31,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
         /// </summary>
         internal readonly KotlinRef<Av2foundationStencilsSvgGeometry__Internal> pointer;
 
+        internal SvgGeometry(Av2foundationStencilsSvgGeometry__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationStencilsSvgGeometry__Internal>(item);
+        }
+
         /// <summary>
         /// Returns the native handle that casts and new references are built from. It is only
         /// meaningful while this wrapper is not disposed.

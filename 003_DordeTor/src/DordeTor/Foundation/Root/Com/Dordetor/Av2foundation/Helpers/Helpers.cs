@@ -129,6 +129,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers
         public partial class ColorCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<Av2foundationHelpersColorCompanion__Internal> pointer;
+
+            internal ColorCompanion(Av2foundationHelpersColorCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationHelpersColorCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() => pointer.Pinned;
 
 
@@ -254,6 +259,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers
     public partial class PolyHelper : KotlinWrapper
     {
         internal readonly KotlinRef<Av2foundationHelpersPolyHelper__Internal> pointer;
+
+        internal PolyHelper(Av2foundationHelpersPolyHelper__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationHelpersPolyHelper__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose() => pointer?.Dispose();
@@ -290,6 +300,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers
         public partial class PolyHelperCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<Av2foundationHelpersPolyHelperCompanion__Internal> pointer;
+
+            internal PolyHelperCompanion(Av2foundationHelpersPolyHelperCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationHelpersPolyHelperCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() => pointer.Pinned;
 
 

@@ -226,6 +226,11 @@ public partial class CalibratedContext : KotlinWrapper {
     public partial class CalibratedContextCompanion : KotlinWrapper {
         internal readonly KotlinRef<CodeGen.Av2foundationMeasurementsCalibratedContextCompanion__Internal> pointer;
 
+        internal CalibratedContextCompanion(CodeGen.Av2foundationMeasurementsCalibratedContextCompanion__Internal item)
+        {
+            pointer = new KotlinRef<CodeGen.Av2foundationMeasurementsCalibratedContextCompanion__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         /// <summary>

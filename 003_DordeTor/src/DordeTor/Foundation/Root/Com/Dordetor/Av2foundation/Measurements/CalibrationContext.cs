@@ -12,6 +12,11 @@ public partial class CalibrationContext : KotlinWrapper {
     /// </summary>
     internal readonly KotlinRef<CodeGen.Av2foundationMeasurementsCalibrationContext__Internal> pointer;
 
+    internal CalibrationContext(CodeGen.Av2foundationMeasurementsCalibrationContext__Internal item)
+    {
+        pointer = new KotlinRef<CodeGen.Av2foundationMeasurementsCalibrationContext__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose() {

@@ -24,6 +24,11 @@ public partial class UncalibratedContext : CodeGen.KotlinWrapper
 	/// </summary>
 	internal readonly CodeGen.KotlinRef<CodeGen.Av2foundationMeasurementsUncalibratedContext__Internal> pointer;
 
+	internal UncalibratedContext(CodeGen.Av2foundationMeasurementsUncalibratedContext__Internal item)
+	{
+	    pointer = new CodeGen.KotlinRef<CodeGen.Av2foundationMeasurementsUncalibratedContext__Internal>(item);
+	}
+
 	internal override IntPtr GetPinned()
 	{
 		return pointer.Pinned;

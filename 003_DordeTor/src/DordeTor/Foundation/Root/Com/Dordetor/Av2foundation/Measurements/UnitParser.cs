@@ -21,6 +21,11 @@ public partial class UnitParser : CodeGen.KotlinWrapper
 	/// </summary>
 	internal readonly CodeGen.KotlinRef<CodeGen.Av2foundationMeasurementsUnitParser__Internal> pointer;
 
+	internal UnitParser(CodeGen.Av2foundationMeasurementsUnitParser__Internal item)
+	{
+	    pointer = new CodeGen.KotlinRef<CodeGen.Av2foundationMeasurementsUnitParser__Internal>(item);
+	}
+
 	internal override IntPtr GetPinned()
 	{
 		return pointer.Pinned;

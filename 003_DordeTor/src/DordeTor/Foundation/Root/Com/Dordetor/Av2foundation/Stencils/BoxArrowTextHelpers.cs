@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
         /// not here.
         /// </summary>
         internal readonly KotlinRef<Av2foundationStencilsBoxArrowTextHelpers__Internal> pointer;
+
+        internal BoxArrowTextHelpers(Av2foundationStencilsBoxArrowTextHelpers__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationStencilsBoxArrowTextHelpers__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return this.pointer.Pinned;
@@ -72,6 +77,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
 
         public partial class BoxArrowTextHelpersCompanion : KotlinWrapper {
             internal readonly KotlinRef<Av2foundationStencilsBoxArrowTextHelpersCompanion__Internal> pointer;
+
+            internal BoxArrowTextHelpersCompanion(Av2foundationStencilsBoxArrowTextHelpersCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationStencilsBoxArrowTextHelpersCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return this.pointer.Pinned;

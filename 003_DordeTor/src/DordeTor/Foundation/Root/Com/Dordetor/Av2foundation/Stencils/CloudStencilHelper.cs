@@ -12,6 +12,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils {
         /// Native reference owned by this wrapper and released in OnDispose.
         /// </summary>
         internal readonly KotlinRef<Av2foundationStencilsCloudStencilHelper__Internal> pointer;
+
+        internal CloudStencilHelper(Av2foundationStencilsCloudStencilHelper__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationStencilsCloudStencilHelper__Internal>(item);
+        }
         internal override nint GetPinned() {
             return pointer.Pinned;
         }

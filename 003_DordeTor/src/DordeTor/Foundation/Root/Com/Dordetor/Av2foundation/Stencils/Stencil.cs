@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
     public partial class Stencil : KotlinWrapper
     {
         internal readonly CodeGen.KotlinRef<CodeGen.Av2foundationStencilsStencil__Internal> pointer;
+
+        internal Stencil(CodeGen.Av2foundationStencilsStencil__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.Av2foundationStencilsStencil__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

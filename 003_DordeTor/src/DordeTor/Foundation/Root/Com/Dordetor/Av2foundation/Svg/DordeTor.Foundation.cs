@@ -274,6 +274,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg
     public partial class Command : KotlinWrapper
     {
         internal readonly KotlinRef<Av2foundationSvgCommand__Internal> pointer;
+
+        internal Command(Av2foundationSvgCommand__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationSvgCommand__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose()

@@ -11,6 +11,11 @@ public partial class PathBoundingBox: CodeGen.KotlinWrapper {
   /// AsRect reads out the collected extent.
   /// </summary>
   internal readonly KotlinRef<Av2foundationSvgPathBoundingBox__Internal> pointer;
+
+  internal PathBoundingBox(Av2foundationSvgPathBoundingBox__Internal item)
+  {
+      pointer = new KotlinRef<Av2foundationSvgPathBoundingBox__Internal>(item);
+  }
   internal override nint GetPinned() {
     return this.pointer.Pinned;
   }

@@ -237,6 +237,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg {
     }
     public partial class EllipseCurveCompanion : KotlinWrapper {
       internal readonly KotlinRef<Av2foundationSvgEllipseCurveCompanion__Internal> pointer;
+
+      internal EllipseCurveCompanion(Av2foundationSvgEllipseCurveCompanion__Internal item)
+      {
+          pointer = new KotlinRef<Av2foundationSvgEllipseCurveCompanion__Internal>(item);
+      }
       
       internal override System.IntPtr GetPinned() {
         return pointer.Pinned;

@@ -7,6 +7,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools
     {
         internal readonly KotlinRef<Av2foundationToolsMenuItem__Internal> pointer;
 
+        internal MenuItem(Av2foundationToolsMenuItem__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationToolsMenuItem__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => this.pointer.Pinned;
 
 

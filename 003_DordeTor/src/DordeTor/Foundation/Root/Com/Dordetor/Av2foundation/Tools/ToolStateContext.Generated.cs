@@ -485,6 +485,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools {
         public partial class ToolStateContextCompanion : CodeGen.KotlinWrapper {
             
             internal readonly CodeGen.KotlinRef<CodeGen.Av2foundationToolsToolStateContextCompanion__Internal> pointer;
+
+            internal ToolStateContextCompanion(CodeGen.Av2foundationToolsToolStateContextCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.Av2foundationToolsToolStateContextCompanion__Internal>(item);
+            }
             
             internal override nint GetPinned() {
                 return this.pointer.Pinned;

@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools {
 	    /// owns exactly one reference.
 	    /// </summary>
 	    internal readonly KotlinRef<Av2foundationToolsRectangularSelectionIdle__Internal> pointer;
+
+	    internal RectangularSelectionIdle(Av2foundationToolsRectangularSelectionIdle__Internal item)
+	    {
+	        pointer = new KotlinRef<Av2foundationToolsRectangularSelectionIdle__Internal>(item);
+	    }
 	    
 	    internal override nint GetPinned() {
 	      return pointer.Pinned;

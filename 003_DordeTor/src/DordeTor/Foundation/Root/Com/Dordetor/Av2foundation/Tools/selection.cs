@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools {
 	    /// Holds this wrapper's own native reference, released in OnDispose.
 	    /// </summary>
 	    internal readonly KotlinRef<Av2foundationToolsSelection__Internal> pointer;
+
+	    internal Selection(Av2foundationToolsSelection__Internal item)
+	    {
+	        pointer = new KotlinRef<Av2foundationToolsSelection__Internal>(item);
+	    }
 	    
 	    internal override nint GetPinned() {
 	      return pointer.Pinned;

@@ -18,6 +18,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets {
         /// must stay alive until OnDispose.
         /// </summary>
         internal readonly KotlinRef<AssetsCustomAttributeHelperImpl__Internal> pointer;
+
+        internal CustomAttributeHelperImpl(AssetsCustomAttributeHelperImpl__Internal item)
+        {
+            pointer = new KotlinRef<AssetsCustomAttributeHelperImpl__Internal>(item);
+        }
     
         internal override nint GetPinned() => pointer.Pinned;
     

@@ -119,6 +119,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets {
     
         public partial class CustomAttributeValueWrapperCompanion :  KotlinWrapper {
             internal readonly KotlinRef<AssetsCustomAttributeValueWrapperCompanion__Internal> pointer;
+
+            internal CustomAttributeValueWrapperCompanion(AssetsCustomAttributeValueWrapperCompanion__Internal item)
+            {
+                pointer = new KotlinRef<AssetsCustomAttributeValueWrapperCompanion__Internal>(item);
+            }
     
             internal override nint GetPinned() => pointer.Pinned;
     

@@ -18,6 +18,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets {
         /// Owning handle to the native helper; released only in OnDispose.
         /// </summary>
         internal readonly KotlinRef<AssetsCustomAttributesHelper__Internal> pointer;
+
+        internal CustomAttributesHelper(AssetsCustomAttributesHelper__Internal item)
+        {
+            pointer = new KotlinRef<AssetsCustomAttributesHelper__Internal>(item);
+        }
     
         internal override nint GetPinned() => pointer.Pinned;
     

@@ -356,6 +356,11 @@ public partial class BinaryResourceDownloader : KotlinWrapper {
 	public void CancelDownloadsNonBlocking() => DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Brd.GalbevanNamespace.CancelDownloadsNonBlocking(this);
 	public partial class BinaryResourceDownloaderCompanion : KotlinWrapper {
 		internal readonly KotlinRef<BrdBinaryResourceDownloaderCompanion__Internal> pointer;
+
+		internal BinaryResourceDownloaderCompanion(BrdBinaryResourceDownloaderCompanion__Internal item)
+		{
+		    pointer = new KotlinRef<BrdBinaryResourceDownloaderCompanion__Internal>(item);
+		}
 		internal override IntPtr GetPinned() {
 			return pointer.Pinned;
 		}

@@ -17,6 +17,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Brd
         /// alive until this wrapper is disposed.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.BrdBinaryResourceDownloaderDelegate__Internal> pointer;
+
+        internal BinaryResourceDownloaderDelegate(CodeGen.BrdBinaryResourceDownloaderDelegate__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.BrdBinaryResourceDownloaderDelegate__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -17,6 +17,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Brd
         /// reference, not other references made with CreateNewRef.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.BrdBrdManager__Internal> pointer;
+
+        internal BrdManager(CodeGen.BrdBrdManager__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.BrdBrdManager__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Datetime {
             /// The companion keeps its own native reference, which OnDispose releases.
             /// </summary>
             internal readonly KotlinRef<DatetimeAbsoluteDateTimeCompanion__Internal> pointer;
+
+            internal AbsoluteDateTimeCompanion(DatetimeAbsoluteDateTimeCompanion__Internal item)
+            {
+                pointer = new KotlinRef<DatetimeAbsoluteDateTimeCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             /// <summary>

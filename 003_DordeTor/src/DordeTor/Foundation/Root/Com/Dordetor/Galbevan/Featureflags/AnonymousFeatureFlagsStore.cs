@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Featureflags {
 		/// Holds the native reference this wrapper owns; OnDispose releases it.
 		/// </summary>
 		internal readonly KotlinRef<FeatureflagsAnonymousFeatureFlagsStore__Internal> pointer;
+
+		internal AnonymousFeatureFlagsStore(FeatureflagsAnonymousFeatureFlagsStore__Internal item)
+		{
+		    pointer = new KotlinRef<FeatureflagsAnonymousFeatureFlagsStore__Internal>(item);
+		}
 		internal override nint GetPinned() {
 			return this.pointer.Pinned;
 		}

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Featureflags {
 		/// Holds the native reference this wrapper owns; OnDispose releases it.
 		/// </summary>
 		internal readonly KotlinRef<FeatureflagsProjectFeatureFlagsStore__Internal> pointer;
+
+		internal ProjectFeatureFlagsStore(FeatureflagsProjectFeatureFlagsStore__Internal item)
+		{
+		    pointer = new KotlinRef<FeatureflagsProjectFeatureFlagsStore__Internal>(item);
+		}
 		internal override nint GetPinned() {
 			return this.pointer.Pinned;
 		}

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Featureflags {
 		/// Holds the native reference this wrapper owns; OnDispose releases it.
 		/// </summary>
 		internal readonly KotlinRef<FeatureflagsUserFeatureFlagsStore__Internal> pointer;
+
+		internal UserFeatureFlagsStore(FeatureflagsUserFeatureFlagsStore__Internal item)
+		{
+		    pointer = new KotlinRef<FeatureflagsUserFeatureFlagsStore__Internal>(item);
+		}
 		internal override nint GetPinned() {
 			return this.pointer.Pinned;
 		}

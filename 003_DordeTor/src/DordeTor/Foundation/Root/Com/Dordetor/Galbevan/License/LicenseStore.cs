@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.License
         /// </summary>
         internal readonly KotlinRef<LicenseLicenseStore__Internal> pointer;
 
+        internal LicenseStore(LicenseLicenseStore__Internal item)
+        {
+            pointer = new KotlinRef<LicenseLicenseStore__Internal>(item);
+        }
+
         internal override System.IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -187,6 +187,11 @@ public partial class UploadRequest : KotlinWrapper {
     /// </summary>
     internal readonly KotlinRef<NetworkUploadRequestCompanion__Internal> pointer;
 
+    internal UploadRequestCompanion(NetworkUploadRequestCompanion__Internal item)
+    {
+        pointer = new KotlinRef<NetworkUploadRequestCompanion__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => this.pointer.Pinned;
 
     public UploadRequestCompanion() : this(Lib.instance.kotlin.root.com.dordetor.galbevan.network.uploadRequest.companion.Instance()) {}

@@ -10,6 +10,11 @@ public partial class WebSocketClient : KotlinWrapper {
   /// </summary>
   internal readonly KotlinRef<NetworkWebSocketClient__Internal> pointer;
 
+  internal WebSocketClient(NetworkWebSocketClient__Internal item)
+  {
+      pointer = new KotlinRef<NetworkWebSocketClient__Internal>(item);
+  }
+
   internal override IntPtr GetPinned() => this.pointer.Pinned;
 
   protected override void OnDispose() {

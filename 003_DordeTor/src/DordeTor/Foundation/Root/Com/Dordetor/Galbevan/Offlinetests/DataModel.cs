@@ -282,6 +282,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Offlinetests
         {
             internal readonly KotlinRef<OfflinetestsRequestRecordCompanion__Internal> pointer;
 
+            internal RequestRecordCompanion(OfflinetestsRequestRecordCompanion__Internal item)
+            {
+                pointer = new KotlinRef<OfflinetestsRequestRecordCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;
@@ -697,6 +702,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Offlinetests
         public partial class ResponseRecordCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<OfflinetestsResponseRecordCompanion__Internal> pointer;
+
+            internal ResponseRecordCompanion(OfflinetestsResponseRecordCompanion__Internal item)
+            {
+                pointer = new KotlinRef<OfflinetestsResponseRecordCompanion__Internal>(item);
+            }
 
             internal override IntPtr GetPinned()
             {

@@ -157,6 +157,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectVersion {
         /// The repository caches no values, so disposing it only releases this reference.
         /// </summary>
         internal readonly KotlinRef<ProjectVersionProjectVersionRepository__Internal> pointer;
+
+        internal ProjectVersionRepository(ProjectVersionProjectVersionRepository__Internal item)
+        {
+            pointer = new KotlinRef<ProjectVersionProjectVersionRepository__Internal>(item);
+        }
         internal override nint GetPinned() => this.pointer.Pinned;
 
         protected override void OnDispose() {

@@ -17,6 +17,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Reports {
         /// One owned reference to the shared service, released by OnDispose.
         /// </summary>
         internal readonly KotlinRef<ReportsReportsService__Internal> pointer;
+
+        internal ReportsService(ReportsReportsService__Internal item)
+        {
+            pointer = new KotlinRef<ReportsReportsService__Internal>(item);
+        }
         internal override System.IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose() {
             pointer?.Dispose();

@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// reference.
         /// </summary>
         internal readonly KotlinRef<RepositoriesAccountRepository__Internal> pointer;
+
+        internal AccountRepository(RepositoriesAccountRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesAccountRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose()

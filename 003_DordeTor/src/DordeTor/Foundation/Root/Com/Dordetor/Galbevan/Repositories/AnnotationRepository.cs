@@ -17,6 +17,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// OnDispose releases it.
         /// </summary>
         internal readonly KotlinRef<RepositoriesAnnotationRepository__Internal> pointer;
+
+        internal AnnotationRepository(RepositoriesAnnotationRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesAnnotationRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

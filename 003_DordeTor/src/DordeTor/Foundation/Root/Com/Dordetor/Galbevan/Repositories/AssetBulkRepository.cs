@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
     /// and OnDispose releases it.
     /// </summary>
     internal readonly KotlinRef<RepositoriesAssetBulkRepository__Internal> pointer;
+
+    internal AssetBulkRepository(RepositoriesAssetBulkRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesAssetBulkRepository__Internal>(item);
+    }
     
     internal override IntPtr GetPinned() => this.pointer.Pinned;
     

@@ -15,6 +15,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
     /// and passed by Ref to every native call.
     /// </summary>
     internal readonly KotlinRef<RepositoriesAssetCategoryRepository__Internal> pointer;
+
+    internal AssetCategoryRepository(RepositoriesAssetCategoryRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesAssetCategoryRepository__Internal>(item);
+    }
     
     internal override IntPtr GetPinned() => this.pointer.Pinned;
     

@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
 		/// stay live until this wrapper is disposed.
 		/// </summary>
 		internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesAssetCategoryStatusStepSetRepository__Internal> pointer;
+
+		internal AssetCategoryStatusStepSetRepository(CodeGen.RepositoriesAssetCategoryStatusStepSetRepository__Internal item)
+		{
+		    pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesAssetCategoryStatusStepSetRepository__Internal>(item);
+		}
 		
 		/// <summary>
 		/// The base wrapper reads the native pointer through this; it is not guarded by isDisposed,

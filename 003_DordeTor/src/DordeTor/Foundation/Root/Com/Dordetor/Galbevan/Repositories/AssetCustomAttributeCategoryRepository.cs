@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
 		/// this wrapper's use.
 		/// </summary>
 		internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesAssetCustomAttributeCategoryRepository__Internal> pointer;
+
+		internal AssetCustomAttributeCategoryRepository(CodeGen.RepositoriesAssetCustomAttributeCategoryRepository__Internal item)
+		{
+		    pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesAssetCustomAttributeCategoryRepository__Internal>(item);
+		}
 		
 		internal override System.IntPtr GetPinned() {
 			return pointer.Pinned;

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
 		/// their use.
 		/// </summary>
 		internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesAssetCustomAttributeRepository__Internal> pointer;
+
+		internal AssetCustomAttributeRepository(CodeGen.RepositoriesAssetCustomAttributeRepository__Internal item)
+		{
+		    pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesAssetCustomAttributeRepository__Internal>(item);
+		}
 		
 		internal override System.IntPtr GetPinned() {
 			return pointer.Pinned;

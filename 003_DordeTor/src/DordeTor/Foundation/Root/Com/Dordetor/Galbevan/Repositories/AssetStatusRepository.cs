@@ -17,6 +17,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// reference, so disposing one wrapper leaves other wrappers over the same object usable.
         /// </summary>
         internal readonly global::CodeGen.KotlinRef<global::CodeGen.RepositoriesAssetStatusRepository__Internal> pointer;
+
+        internal AssetStatusRepository(global::CodeGen.RepositoriesAssetStatusRepository__Internal item)
+        {
+            pointer = new global::CodeGen.KotlinRef<global::CodeGen.RepositoriesAssetStatusRepository__Internal>(item);
+        }
         internal override nint GetPinned() => this.pointer.Pinned;
         /// <summary>
         /// The null check guards disposal while the constructor is still running, before the field

@@ -15,6 +15,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// reference is released in OnDispose.
         /// </summary>
         internal readonly global::CodeGen.KotlinRef<global::CodeGen.RepositoriesAssetStatusStepSetRepository__Internal> pointer;
+
+        internal AssetStatusStepSetRepository(global::CodeGen.RepositoriesAssetStatusStepSetRepository__Internal item)
+        {
+            pointer = new global::CodeGen.KotlinRef<global::CodeGen.RepositoriesAssetStatusStepSetRepository__Internal>(item);
+        }
         internal override nint GetPinned() => this.pointer.Pinned;
         /// <summary>
         /// The null check allows disposal even if the constructor failed before the field was

@@ -8,6 +8,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// interop boundary, so it must stay valid until OnDispose releases it.
         /// </summary>
         internal readonly KotlinRef<RepositoriesCalibrationRepository__Internal> pointer;
+
+        internal CalibrationRepository(RepositoriesCalibrationRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesCalibrationRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() {
             return pointer.Pinned;
         }

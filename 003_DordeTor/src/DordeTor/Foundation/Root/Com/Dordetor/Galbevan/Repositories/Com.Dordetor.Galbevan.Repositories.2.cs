@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 	public partial class ScheduleActivityRepository : CodeGen.KotlinWrapper
 	{
 		internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesScheduleActivityRepository__Internal> pointer;
+
+		internal ScheduleActivityRepository(CodeGen.RepositoriesScheduleActivityRepository__Internal item)
+		{
+		    pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesScheduleActivityRepository__Internal>(item);
+		}
 		
 		internal override System.IntPtr GetPinned() => pointer.Pinned;
 	
@@ -160,6 +165,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// before reading it.
 		/// </summary>
 		internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesScheduleDependenciesRepository__Internal> pointer;
+
+		internal ScheduleDependenciesRepository(CodeGen.RepositoriesScheduleDependenciesRepository__Internal item)
+		{
+		    pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesScheduleDependenciesRepository__Internal>(item);
+		}
 		
 		internal override System.IntPtr GetPinned() => pointer.Pinned;
 	
@@ -271,6 +281,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// OnDispose.
 		/// </summary>
 		internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesScheduleRepository__Internal> pointer;
+
+		internal ScheduleRepository(CodeGen.RepositoriesScheduleRepository__Internal item)
+		{
+		    pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesScheduleRepository__Internal>(item);
+		}
 		
 		internal override System.IntPtr GetPinned() => pointer.Pinned;
 	

@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
     public partial class RfiUserMeRepository : CodeGen.KotlinWrapper
     {
         internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesRfiUserMeRepository__Internal> pointer;
+
+        internal RfiUserMeRepository(CodeGen.RepositoriesRfiUserMeRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesRfiUserMeRepository__Internal>(item);
+        }
         internal override System.IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose()
@@ -99,6 +104,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
     public partial class RoleRepository : CodeGen.KotlinWrapper
     {
         internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesRoleRepository__Internal> pointer;
+
+        internal RoleRepository(CodeGen.RepositoriesRoleRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesRoleRepository__Internal>(item);
+        }
         internal override System.IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose()
@@ -214,6 +224,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
     public partial class ScheduleActivityCodesRepository : CodeGen.KotlinWrapper
     {
         internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesScheduleActivityCodesRepository__Internal> pointer;
+
+        internal ScheduleActivityCodesRepository(CodeGen.RepositoriesScheduleActivityCodesRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesScheduleActivityCodesRepository__Internal>(item);
+        }
         internal override System.IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose()

@@ -4,6 +4,11 @@ using System;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
     public partial class CommentRepository : KotlinWrapper {
         internal readonly KotlinRef<RepositoriesCommentRepository__Internal> pointer;
+
+        internal CommentRepository(RepositoriesCommentRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesCommentRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() {
             return pointer.Pinned;
         }

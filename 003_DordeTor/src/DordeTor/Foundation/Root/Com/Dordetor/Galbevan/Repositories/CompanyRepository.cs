@@ -4,6 +4,11 @@ using System;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
     public partial class CompanyRepository : KotlinWrapper {
         internal readonly KotlinRef<RepositoriesCompanyRepository__Internal> pointer;
+
+        internal CompanyRepository(RepositoriesCompanyRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesCompanyRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() {
             return pointer.Pinned;
         }

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
     /// disposed instance must not reach native code.
     /// </summary>
     internal readonly KotlinRef<RepositoriesCurrentUserRepository__Internal> pointer;
+
+    internal CurrentUserRepository(RepositoriesCurrentUserRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesCurrentUserRepository__Internal>(item);
+    }
     internal override IntPtr GetPinned() {
       return this.pointer.Pinned;
     }

@@ -8,6 +8,11 @@ using CodeGen;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
   public partial class EntitlementRepository : KotlinWrapper {
     internal readonly KotlinRef<RepositoriesEntitlementRepository__Internal> pointer;
+
+    internal EntitlementRepository(RepositoriesEntitlementRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesEntitlementRepository__Internal>(item);
+    }
     internal override IntPtr GetPinned() {
       return this.pointer.Pinned;
     }

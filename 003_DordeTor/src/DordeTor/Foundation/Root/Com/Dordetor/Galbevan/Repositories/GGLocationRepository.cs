@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
     /// once it has been released.
     /// </summary>
     internal readonly KotlinRef<RepositoriesGGLocationRepository__Internal> pointer;
+
+    internal GGLocationRepository(RepositoriesGGLocationRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesGGLocationRepository__Internal>(item);
+    }
     internal override IntPtr GetPinned() {
       return this.pointer.Pinned;
     }

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 	public partial class GGPhotoRepository : CodeGen.KotlinWrapper
 	{
 		internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesGGPhotoRepository__Internal> pointer;
+
+		internal GGPhotoRepository(CodeGen.RepositoriesGGPhotoRepository__Internal item)
+		{
+		    pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesGGPhotoRepository__Internal>(item);
+		}
 		internal override nint GetPinned()
 		{
 			return pointer.Pinned;

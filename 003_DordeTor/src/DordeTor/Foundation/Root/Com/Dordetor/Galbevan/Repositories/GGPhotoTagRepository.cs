@@ -11,6 +11,11 @@ public partial class GGPhotoTagRepository : CodeGen.KotlinWrapper {
 /// </summary>
 internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesGGPhotoTagRepository__Internal> pointer;
 
+internal GGPhotoTagRepository(CodeGen.RepositoriesGGPhotoTagRepository__Internal item)
+{
+    pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesGGPhotoTagRepository__Internal>(item);
+}
+
 internal override nint GetPinned() => pointer.Pinned;
 
 /// <summary>

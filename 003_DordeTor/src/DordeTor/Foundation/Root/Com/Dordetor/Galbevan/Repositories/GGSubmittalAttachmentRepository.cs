@@ -10,6 +10,11 @@ public partial class GGSubmittalAttachmentRepository : CodeGen.KotlinWrapper {
 /// </summary>
 internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesGGSubmittalAttachmentRepository__Internal> pointer;
 
+internal GGSubmittalAttachmentRepository(CodeGen.RepositoriesGGSubmittalAttachmentRepository__Internal item)
+{
+    pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesGGSubmittalAttachmentRepository__Internal>(item);
+}
+
 internal override nint GetPinned() => pointer.Pinned;
 
 /// <summary>

@@ -10,6 +10,11 @@ public partial class GGSubmittalCommentRepository : CodeGen.KotlinWrapper {
 /// </summary>
 internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesGGSubmittalCommentRepository__Internal> pointer;
 
+internal GGSubmittalCommentRepository(CodeGen.RepositoriesGGSubmittalCommentRepository__Internal item)
+{
+    pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesGGSubmittalCommentRepository__Internal>(item);
+}
+
 internal override nint GetPinned() => pointer.Pinned;
 
 /// <summary>

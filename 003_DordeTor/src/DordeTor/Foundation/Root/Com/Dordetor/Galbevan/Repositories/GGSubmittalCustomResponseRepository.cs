@@ -18,6 +18,11 @@ public partial class GGSubmittalCustomResponseRepository : KotlinWrapper
     /// </summary>
     internal readonly KotlinRef<RepositoriesGGSubmittalCustomResponseRepository__Internal> pointer;
 
+    internal GGSubmittalCustomResponseRepository(RepositoriesGGSubmittalCustomResponseRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesGGSubmittalCustomResponseRepository__Internal>(item);
+    }
+
 #region Internals
     internal override IntPtr GetPinned()
     {

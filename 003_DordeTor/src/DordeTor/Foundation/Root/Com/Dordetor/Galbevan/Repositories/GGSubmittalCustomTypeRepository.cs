@@ -14,6 +14,11 @@ public partial class GGSubmittalCustomTypeRepository : KotlinWrapper
 {
     internal readonly KotlinRef<RepositoriesGGSubmittalCustomTypeRepository__Internal> pointer;
 
+    internal GGSubmittalCustomTypeRepository(RepositoriesGGSubmittalCustomTypeRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesGGSubmittalCustomTypeRepository__Internal>(item);
+    }
+
 #region Internals
     internal override IntPtr GetPinned()
     {

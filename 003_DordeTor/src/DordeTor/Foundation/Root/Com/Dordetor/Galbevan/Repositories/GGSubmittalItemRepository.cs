@@ -17,6 +17,11 @@ public partial class GGSubmittalItemRepository : KotlinWrapper
     /// </summary>
     internal readonly KotlinRef<RepositoriesGGSubmittalItemRepository__Internal> pointer;
 
+    internal GGSubmittalItemRepository(RepositoriesGGSubmittalItemRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesGGSubmittalItemRepository__Internal>(item);
+    }
+
 #region Internals
     internal override IntPtr GetPinned()
     {

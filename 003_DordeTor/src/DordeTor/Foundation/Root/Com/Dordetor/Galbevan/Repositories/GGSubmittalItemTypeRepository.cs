@@ -17,6 +17,11 @@ public partial class GGSubmittalItemTypeRepository : KotlinWrapper
     /// </summary>
     internal readonly KotlinRef<RepositoriesGGSubmittalItemTypeRepository__Internal> pointer;
 
+    internal GGSubmittalItemTypeRepository(RepositoriesGGSubmittalItemTypeRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesGGSubmittalItemTypeRepository__Internal>(item);
+    }
+
 #region Internals
     internal override IntPtr GetPinned()
     {

@@ -17,6 +17,11 @@ public partial class GGSubmittalResponseRepository : KotlinWrapper
     /// </summary>
     internal readonly KotlinRef<RepositoriesGGSubmittalResponseRepository__Internal> pointer;
 
+    internal GGSubmittalResponseRepository(RepositoriesGGSubmittalResponseRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesGGSubmittalResponseRepository__Internal>(item);
+    }
+
 #region Internals
     internal override IntPtr GetPinned()
     {

@@ -12,6 +12,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// releases the native reference this wrapper holds.
         /// </summary>
         internal readonly KotlinRef<RepositoriesGGSubmittalRolesRepository__Internal> pointer;
+
+        internal GGSubmittalRolesRepository(RepositoriesGGSubmittalRolesRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesGGSubmittalRolesRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// releases the native reference this wrapper holds.
         /// </summary>
         internal readonly KotlinRef<RepositoriesGGSubmittalSpecRepository__Internal> pointer;
+
+        internal GGSubmittalSpecRepository(RepositoriesGGSubmittalSpecRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesGGSubmittalSpecRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// wrapper holds.
         /// </summary>
         internal readonly KotlinRef<RepositoriesGGSubmittalStatusRepository__Internal> pointer;
+
+        internal GGSubmittalStatusRepository(RepositoriesGGSubmittalStatusRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesGGSubmittalStatusRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// wrapper holds.
         /// </summary>
         internal readonly KotlinRef<RepositoriesGGSubmittalUserMeRepository__Internal> pointer;
+
+        internal GGSubmittalUserMeRepository(RepositoriesGGSubmittalUserMeRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesGGSubmittalUserMeRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
     /// member checks isDisposed before using it.
     /// </summary>
     internal readonly KotlinRef<RepositoriesLicenseRepository__Internal> pointer;
+
+    internal LicenseRepository(RepositoriesLicenseRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesLicenseRepository__Internal>(item);
+    }
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose()

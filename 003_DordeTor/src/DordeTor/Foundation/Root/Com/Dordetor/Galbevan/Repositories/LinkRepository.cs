@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
     public partial class LinkRepository : KotlinWrapper
 {
     internal readonly KotlinRef<RepositoriesLinkRepository__Internal> pointer;
+
+    internal LinkRepository(RepositoriesLinkRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesLinkRepository__Internal>(item);
+    }
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose()

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
     public partial class MeetingAssigneeRepository : KotlinWrapper
 {
     internal readonly KotlinRef<RepositoriesMeetingAssigneeRepository__Internal> pointer;
+
+    internal MeetingAssigneeRepository(RepositoriesMeetingAssigneeRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesMeetingAssigneeRepository__Internal>(item);
+    }
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose()

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
     public partial class MeetingItemRepository : KotlinWrapper
 {
     internal readonly KotlinRef<RepositoriesMeetingItemRepository__Internal> pointer;
+
+    internal MeetingItemRepository(RepositoriesMeetingItemRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesMeetingItemRepository__Internal>(item);
+    }
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose()

@@ -17,6 +17,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// only while this handle is alive.
         /// </summary>
         internal readonly KotlinRef<RepositoriesPGPhotoTagRepository__Internal> pointer;
+
+        internal PGPhotoTagRepository(RepositoriesPGPhotoTagRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesPGPhotoTagRepository__Internal>(item);
+        }
         internal override nint GetPinned()
         {
             return pointer.Pinned;

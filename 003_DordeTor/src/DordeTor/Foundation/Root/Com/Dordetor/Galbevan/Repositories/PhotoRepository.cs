@@ -17,6 +17,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// only while this handle is alive.
         /// </summary>
         internal readonly KotlinRef<RepositoriesPhotoRepository__Internal> pointer;
+
+        internal PhotoRepository(RepositoriesPhotoRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesPhotoRepository__Internal>(item);
+        }
         internal override nint GetPinned()
         {
             return pointer.Pinned;

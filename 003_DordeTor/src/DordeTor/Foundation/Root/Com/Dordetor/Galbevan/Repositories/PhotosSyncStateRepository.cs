@@ -15,6 +15,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// only while this handle is alive.
         /// </summary>
         internal readonly KotlinRef<RepositoriesPhotosSyncStateRepository__Internal> pointer;
+
+        internal PhotosSyncStateRepository(RepositoriesPhotosSyncStateRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesPhotosSyncStateRepository__Internal>(item);
+        }
         internal override nint GetPinned()
         {
             return pointer.Pinned;

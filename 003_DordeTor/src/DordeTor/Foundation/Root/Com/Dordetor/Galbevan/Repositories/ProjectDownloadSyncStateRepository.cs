@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         /// holds its own reference, released in OnDispose.
         /// </summary>
         internal readonly KotlinRef<RepositoriesProjectDownloadSyncStateRepository__Internal> pointer;
+
+        internal ProjectDownloadSyncStateRepository(RepositoriesProjectDownloadSyncStateRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesProjectDownloadSyncStateRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose()

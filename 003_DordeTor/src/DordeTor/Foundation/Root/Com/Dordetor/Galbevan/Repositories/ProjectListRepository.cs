@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
     {
         
         internal readonly KotlinRef<RepositoriesProjectListRepository__Internal> pointer;
+
+        internal ProjectListRepository(RepositoriesProjectListRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesProjectListRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose()

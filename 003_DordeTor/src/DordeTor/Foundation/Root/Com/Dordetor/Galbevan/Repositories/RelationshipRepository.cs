@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
     public partial class RelationshipRepository : CodeGen.KotlinWrapper
     {
         internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesRelationshipRepository__Internal> pointer;
+
+        internal RelationshipRepository(CodeGen.RepositoriesRelationshipRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesRelationshipRepository__Internal>(item);
+        }
         internal override System.IntPtr GetPinned() => pointer.Pinned;
         /// <summary>
         /// The null-conditional guard keeps disposal from throwing when the pointer was never

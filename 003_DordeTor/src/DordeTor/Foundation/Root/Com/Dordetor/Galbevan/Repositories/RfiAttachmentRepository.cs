@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// its Ref, so it must stay live until OnDispose.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesRfiAttachmentRepository__Internal> pointer;
+
+        internal RfiAttachmentRepository(CodeGen.RepositoriesRfiAttachmentRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesRfiAttachmentRepository__Internal>(item);
+        }
         internal override nint GetPinned() { return this.pointer.Pinned; }
         protected override void OnDispose() {
             // Null-conditional, so disposing still works if construction failed before the

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// every member below throws.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesRfiCategoryRepository__Internal> pointer;
+
+        internal RfiCategoryRepository(CodeGen.RepositoriesRfiCategoryRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesRfiCategoryRepository__Internal>(item);
+        }
         internal override nint GetPinned() { return this.pointer.Pinned; }
         protected override void OnDispose() {
             // Null-conditional so disposing a partly built instance does not throw.

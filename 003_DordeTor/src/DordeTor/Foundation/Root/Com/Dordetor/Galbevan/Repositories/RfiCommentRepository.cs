@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Owned native reference; all calls use its Ref, so disposal must come after the last use.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesRfiCommentRepository__Internal> pointer;
+
+        internal RfiCommentRepository(CodeGen.RepositoriesRfiCommentRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesRfiCommentRepository__Internal>(item);
+        }
         internal override nint GetPinned() { return this.pointer.Pinned; }
         protected override void OnDispose() {
             // Null-conditional so OnDispose is safe even if the field was never set.

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// disposed.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesRfiCustomAttributeRepository__Internal> pointer;
+
+        internal RfiCustomAttributeRepository(CodeGen.RepositoriesRfiCustomAttributeRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesRfiCustomAttributeRepository__Internal>(item);
+        }
         internal override nint GetPinned() { return this.pointer.Pinned; }
         protected override void OnDispose() {
             // Null-conditional so a half-built instance can still be disposed.

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// Owned native reference; disposing it invalidates every call below.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.RepositoriesRfiDisciplineRepository__Internal> pointer;
+
+        internal RfiDisciplineRepository(CodeGen.RepositoriesRfiDisciplineRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.RepositoriesRfiDisciplineRepository__Internal>(item);
+        }
         internal override nint GetPinned() { return this.pointer.Pinned; }
         protected override void OnDispose() {
             // Null-conditional so disposal works even if construction did not finish.

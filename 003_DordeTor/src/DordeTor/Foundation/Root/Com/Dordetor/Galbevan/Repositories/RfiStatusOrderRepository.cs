@@ -12,6 +12,11 @@ public partial class RfiStatusOrderRepository: KotlinWrapper {
     /// using the reference.
     /// </summary>
     internal readonly KotlinRef<RepositoriesRfiStatusOrderRepository__Internal> pointer;
+
+    internal RfiStatusOrderRepository(RepositoriesRfiStatusOrderRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesRfiStatusOrderRepository__Internal>(item);
+    }
     internal override IntPtr GetPinned() {
         return pointer.Pinned;
     }

@@ -14,6 +14,11 @@ public partial class SearchTextRepository : KotlinWrapper
 {
     internal readonly KotlinRef<RepositoriesSearchTextRepository__Internal> pointer;
 
+    internal SearchTextRepository(RepositoriesSearchTextRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesSearchTextRepository__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     /// <summary>

@@ -14,6 +14,11 @@ public partial class SubmittalFileGroupRepository : KotlinWrapper
 {
     internal readonly KotlinRef<RepositoriesSubmittalFileGroupRepository__Internal> pointer;
 
+    internal SubmittalFileGroupRepository(RepositoriesSubmittalFileGroupRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesSubmittalFileGroupRepository__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose()

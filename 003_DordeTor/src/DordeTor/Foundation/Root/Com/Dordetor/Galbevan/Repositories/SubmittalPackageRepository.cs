@@ -14,6 +14,11 @@ public partial class SubmittalPackageRepository : KotlinWrapper
 {
     internal readonly KotlinRef<RepositoriesSubmittalPackageRepository__Internal> pointer;
 
+    internal SubmittalPackageRepository(RepositoriesSubmittalPackageRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesSubmittalPackageRepository__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose()

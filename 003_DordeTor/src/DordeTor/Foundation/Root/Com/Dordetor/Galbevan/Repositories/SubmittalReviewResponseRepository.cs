@@ -14,6 +14,11 @@ public partial class SubmittalReviewResponseRepository : KotlinWrapper
 {
     internal readonly KotlinRef<RepositoriesSubmittalReviewResponseRepository__Internal> pointer;
 
+    internal SubmittalReviewResponseRepository(RepositoriesSubmittalReviewResponseRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesSubmittalReviewResponseRepository__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose()

@@ -14,6 +14,11 @@ public partial class TaskRootCauseCategoryRepository : KotlinWrapper
 {
     internal readonly KotlinRef<RepositoriesTaskRootCauseCategoryRepository__Internal> pointer;
 
+    internal TaskRootCauseCategoryRepository(RepositoriesTaskRootCauseCategoryRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesTaskRootCauseCategoryRepository__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose()

@@ -14,6 +14,11 @@ public partial class TaskRootCauseRepository : KotlinWrapper
 {
     internal readonly KotlinRef<RepositoriesTaskRootCauseRepository__Internal> pointer;
 
+    internal TaskRootCauseRepository(RepositoriesTaskRootCauseRepository__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesTaskRootCauseRepository__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose()

@@ -14,6 +14,11 @@ public partial class ThreeLOAuthentication : KotlinWrapper
 {
     internal readonly KotlinRef<RepositoriesThreeLOAuthentication__Internal> pointer;
 
+    internal ThreeLOAuthentication(RepositoriesThreeLOAuthentication__Internal item)
+    {
+        pointer = new KotlinRef<RepositoriesThreeLOAuthentication__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => pointer.Pinned;
 
     protected override void OnDispose()

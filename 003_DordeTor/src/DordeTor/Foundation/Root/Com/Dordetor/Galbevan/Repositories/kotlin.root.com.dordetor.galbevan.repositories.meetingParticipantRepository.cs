@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// releases it.
         /// </summary>
         internal readonly KotlinRef<RepositoriesMeetingParticipantRepository__Internal> pointer;
+
+        internal MeetingParticipantRepository(RepositoriesMeetingParticipantRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesMeetingParticipantRepository__Internal>(item);
+        }
     
         internal override IntPtr GetPinned() => pointer.Pinned;
     

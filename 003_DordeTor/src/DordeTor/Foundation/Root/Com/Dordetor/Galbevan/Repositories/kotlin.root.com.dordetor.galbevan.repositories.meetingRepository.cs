@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// its Ref.
         /// </summary>
         internal readonly KotlinRef<RepositoriesMeetingRepository__Internal> pointer;
+
+        internal MeetingRepository(RepositoriesMeetingRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesMeetingRepository__Internal>(item);
+        }
     
         internal override IntPtr GetPinned() => pointer.Pinned;
     

@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// The single native reference this wrapper owns and releases on disposal.
         /// </summary>
         internal readonly KotlinRef<RepositoriesMeetingTopicRepository__Internal> pointer;
+
+        internal MeetingTopicRepository(RepositoriesMeetingTopicRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesMeetingTopicRepository__Internal>(item);
+        }
     
         internal override IntPtr GetPinned() => pointer.Pinned;
     

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sqldelight {
     /// </summary>
     internal readonly KotlinRef<SqldelightAppDBContext__Internal> pointer;
 
+    internal AppDBContext(SqldelightAppDBContext__Internal item)
+    {
+        pointer = new KotlinRef<SqldelightAppDBContext__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() {
       return this.pointer.Pinned;
     }

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Test
         /// replays them in tests.
         /// </summary>
         internal readonly KotlinRef<TestWindowsTestRouter__Internal> pointer;
+
+        internal WindowsTestRouter(TestWindowsTestRouter__Internal item)
+        {
+            pointer = new KotlinRef<TestWindowsTestRouter__Internal>(item);
+        }
         internal override nint GetPinned() => pointer.Pinned;
         protected override void OnDispose() {
             this.pointer?.Dispose();

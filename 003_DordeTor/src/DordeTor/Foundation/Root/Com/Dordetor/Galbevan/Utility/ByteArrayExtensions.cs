@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility
 		/// Has no lazy values, so disposal only releases this reference.
 		/// </summary>
 		internal readonly KotlinRef<Kotlin.UtilityByteArrayExtensions__Internal> pointer;
+
+		internal ByteArrayExtensions(Kotlin.UtilityByteArrayExtensions__Internal item)
+		{
+		    pointer = new KotlinRef<Kotlin.UtilityByteArrayExtensions__Internal>(item);
+		}
 		internal override System.IntPtr GetPinned() => pointer.Pinned;
 		protected override void OnDispose()
 		{

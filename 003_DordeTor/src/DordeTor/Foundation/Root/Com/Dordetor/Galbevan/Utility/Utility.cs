@@ -16,6 +16,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
         /// one passed to every core call below.
         /// </summary>
         internal readonly KotlinRef<UtilityWindowsUserFeatureFlagStoreMock__Internal> pointer;
+
+        internal WindowsUserFeatureFlagStoreMock(UtilityWindowsUserFeatureFlagStoreMock__Internal item)
+        {
+            pointer = new KotlinRef<UtilityWindowsUserFeatureFlagStoreMock__Internal>(item);
+        }
     
         internal override IntPtr GetPinned()
         {

@@ -19,6 +19,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
     {
         internal readonly KotlinRef<UtilityWindowsProjectFeatureFlagStoreMock__Internal> pointer;
 
+        internal WindowsProjectFeatureFlagStoreMock(UtilityWindowsProjectFeatureFlagStoreMock__Internal item)
+        {
+            pointer = new KotlinRef<UtilityWindowsProjectFeatureFlagStoreMock__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {

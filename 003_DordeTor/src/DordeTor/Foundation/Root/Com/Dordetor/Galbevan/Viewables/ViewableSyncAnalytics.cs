@@ -12,6 +12,11 @@ public partial class ViewableSyncAnalytics : KotlinWrapper
     /// </summary>
     internal readonly KotlinRef<ViewablesViewableSyncAnalytics__Internal> pointer;
 
+    internal ViewableSyncAnalytics(ViewablesViewableSyncAnalytics__Internal item)
+    {
+        pointer = new KotlinRef<ViewablesViewableSyncAnalytics__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => this.pointer.Pinned;
     protected override void OnDispose() => pointer?.Dispose();
 

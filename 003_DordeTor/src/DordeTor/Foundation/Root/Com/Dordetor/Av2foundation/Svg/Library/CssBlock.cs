@@ -158,6 +158,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 		{
 			internal readonly KotlinRef<Av2foundationSvgLibraryCssBlockCompanion__Internal> pointer;
 
+			internal CssBlockCompanion(Av2foundationSvgLibraryCssBlockCompanion__Internal item)
+			{
+			    pointer = new KotlinRef<Av2foundationSvgLibraryCssBlockCompanion__Internal>(item);
+			}
+
 			internal override IntPtr GetPinned() => pointer.Pinned;
 
 			/// <summary>

@@ -246,6 +246,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
         public partial class SvgDefsElementCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<CodeGen.Av2foundationSvgLibrarySvgDefsElementCompanion__Internal> pointer;
+
+            internal SvgDefsElementCompanion(CodeGen.Av2foundationSvgLibrarySvgDefsElementCompanion__Internal item)
+            {
+                pointer = new KotlinRef<CodeGen.Av2foundationSvgLibrarySvgDefsElementCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

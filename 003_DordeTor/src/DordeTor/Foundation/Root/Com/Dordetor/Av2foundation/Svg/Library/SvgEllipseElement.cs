@@ -238,6 +238,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
         public partial class SvgEllipseElementCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<CodeGen.Av2foundationSvgLibrarySvgEllipseElementCompanion__Internal> pointer;
+
+            internal SvgEllipseElementCompanion(CodeGen.Av2foundationSvgLibrarySvgEllipseElementCompanion__Internal item)
+            {
+                pointer = new KotlinRef<CodeGen.Av2foundationSvgLibrarySvgEllipseElementCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

@@ -196,6 +196,11 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
   public partial class SvgGroupElementCompanion : global::CodeGen.KotlinWrapper {
     // IKotlinPinned implementation: a reference to the actual instance.
     internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgGroupElementCompanion__Internal> pointer;
+
+    internal SvgGroupElementCompanion(global::CodeGen.Av2foundationSvgLibrarySvgGroupElementCompanion__Internal item)
+    {
+        pointer = new global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgGroupElementCompanion__Internal>(item);
+    }
     internal override nint GetPinned() => pointer.Pinned;
     /// <summary>
     /// Wraps the shared native companion instance; each new wrapper holds its own reference to it.

@@ -167,6 +167,11 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
   public partial class SvgLineElementCompanion : global::CodeGen.KotlinWrapper {
     // IKotlinPinned implementation: a reference to the actual instance.
     internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgLineElementCompanion__Internal> pointer;
+
+    internal SvgLineElementCompanion(global::CodeGen.Av2foundationSvgLibrarySvgLineElementCompanion__Internal item)
+    {
+        pointer = new global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgLineElementCompanion__Internal>(item);
+    }
     internal override nint GetPinned() => pointer.Pinned;
     public SvgLineElementCompanion() : this(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.companion.Instance())
     {}

@@ -234,6 +234,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
         {
             internal readonly KotlinRef<Av2foundationSvgLibrarySvgPathElementCompanion__Internal> pointer;
 
+            internal SvgPathElementCompanion(Av2foundationSvgLibrarySvgPathElementCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationSvgLibrarySvgPathElementCompanion__Internal>(item);
+            }
+
             internal override nint GetPinned()
             {
                 return pointer.Pinned;

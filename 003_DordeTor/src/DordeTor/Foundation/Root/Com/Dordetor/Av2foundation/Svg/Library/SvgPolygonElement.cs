@@ -193,6 +193,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
         {
             internal readonly KotlinRef<Av2foundationSvgLibrarySvgPolygonElementCompanion__Internal> pointer;
 
+            internal SvgPolygonElementCompanion(Av2foundationSvgLibrarySvgPolygonElementCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationSvgLibrarySvgPolygonElementCompanion__Internal>(item);
+            }
+
             internal override nint GetPinned()
             {
                 return pointer.Pinned;

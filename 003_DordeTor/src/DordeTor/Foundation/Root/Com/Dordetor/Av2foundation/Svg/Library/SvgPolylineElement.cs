@@ -110,6 +110,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library {
 
         public partial class SvgPolylineElementCompanion : KotlinWrapper {
             internal readonly KotlinRef<Av2foundationSvgLibrarySvgPolylineElementCompanion__Internal> pointer;
+
+            internal SvgPolylineElementCompanion(Av2foundationSvgLibrarySvgPolylineElementCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationSvgLibrarySvgPolylineElementCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() { return pointer.Pinned; }
 
             /// <summary>

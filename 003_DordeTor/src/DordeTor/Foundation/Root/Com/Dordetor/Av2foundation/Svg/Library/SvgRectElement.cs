@@ -124,6 +124,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library {
 
         public partial class SvgRectElementCompanion : KotlinWrapper {
             internal readonly KotlinRef<Av2foundationSvgLibrarySvgRectElementCompanion__Internal> pointer;
+
+            internal SvgRectElementCompanion(Av2foundationSvgLibrarySvgRectElementCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationSvgLibrarySvgRectElementCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() { return pointer.Pinned; }
 
             /// <summary>

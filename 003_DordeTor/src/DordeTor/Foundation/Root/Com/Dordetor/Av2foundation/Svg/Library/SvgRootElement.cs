@@ -210,6 +210,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
             /// </summary>
             internal readonly KotlinRef<Av2foundationSvgLibrarySvgRootElementCompanion__Internal> pointer;
 
+            internal SvgRootElementCompanion(Av2foundationSvgLibrarySvgRootElementCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationSvgLibrarySvgRootElementCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             public SvgRootElementCompanion() : this(Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgRootElement.companion.Instance()) { }

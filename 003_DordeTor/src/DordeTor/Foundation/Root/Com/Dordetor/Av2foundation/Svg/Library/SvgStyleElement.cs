@@ -162,6 +162,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
             /// </summary>
             internal readonly KotlinRef<Av2foundationSvgLibrarySvgStyleElementCompanion__Internal> pointer;
 
+            internal SvgStyleElementCompanion(Av2foundationSvgLibrarySvgStyleElementCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationSvgLibrarySvgStyleElementCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             public SvgStyleElementCompanion() : this(Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgStyleElement.companion.Instance()) { }

@@ -166,6 +166,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
             /// type.
             /// </summary>
             internal readonly KotlinRef<Av2foundationSvgLibrarySvgUnknownElementCompanion__Internal> pointer;
+
+            internal SvgUnknownElementCompanion(Av2foundationSvgLibrarySvgUnknownElementCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationSvgLibrarySvgUnknownElementCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return this.pointer.Pinned;

@@ -160,6 +160,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 
         public partial class SvgUseElementCompanion : KotlinWrapper {
             internal readonly KotlinRef<Av2foundationSvgLibrarySvgUseElementCompanion__Internal> pointer;
+
+            internal SvgUseElementCompanion(Av2foundationSvgLibrarySvgUseElementCompanion__Internal item)
+            {
+                pointer = new KotlinRef<Av2foundationSvgLibrarySvgUseElementCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return this.pointer.Pinned;

@@ -95,6 +95,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
         {
             internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibraryCssSelectorCompanion__Internal> pointer;
 
+            internal CssSelectorCompanion(global::CodeGen.Av2foundationSvgLibraryCssSelectorCompanion__Internal item)
+            {
+                pointer = new global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibraryCssSelectorCompanion__Internal>(item);
+            }
+
             internal override global::System.IntPtr GetPinned() => pointer.Pinned;
 
             public CssSelectorCompanion() : this(CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.cssSelector.companion.Instance()) { }

@@ -178,6 +178,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
         {
             internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgCircleElementCompanion__Internal> pointer;
 
+            internal SvgCircleElementCompanion(global::CodeGen.Av2foundationSvgLibrarySvgCircleElementCompanion__Internal item)
+            {
+                pointer = new global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgCircleElementCompanion__Internal>(item);
+            }
+
             internal override global::System.IntPtr GetPinned() => pointer.Pinned;
 
             public SvgCircleElementCompanion() : this(CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgCircleElement.companion.Instance()) { }

@@ -15,6 +15,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Repositories
         /// Owned reference to the native repository; every query below depends on it staying alive.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.BimModelsRepositoriesModelRepository__Internal> pointer;
+
+        internal ModelRepository(CodeGen.BimModelsRepositoriesModelRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.BimModelsRepositoriesModelRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Repositories 
 		/// Holds the native reference this wrapper owns; OnDispose releases it.
 		/// </summary>
 		internal readonly KotlinRef<DocumentsRepositoriesDocumentRepository__Internal> pointer;
+
+		internal DocumentRepository(DocumentsRepositoriesDocumentRepository__Internal item)
+		{
+		    pointer = new KotlinRef<DocumentsRepositoriesDocumentRepository__Internal>(item);
+		}
 		internal override nint GetPinned() {
 			return this.pointer.Pinned;
 		}

@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Repositories 
         /// passes it, and OnDispose releases it.
         /// </summary>
         internal readonly KotlinRef<DocumentsRepositoriesFolderRepository__Internal>  pointer;
+
+        internal FolderRepository(DocumentsRepositoriesFolderRepository__Internal item)
+        {
+            pointer = new KotlinRef<DocumentsRepositoriesFolderRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
         
         /// <summary>
@@ -75,6 +80,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Repositories 
         /// Same ownership rule as FolderRepository: one native reference, released in OnDispose.
         /// </summary>
         internal readonly KotlinRef<DocumentsRepositoriesProjectDocumentsSettingsRepository__Internal>  pointer;
+
+        internal ProjectDocumentsSettingsRepository(DocumentsRepositoriesProjectDocumentsSettingsRepository__Internal item)
+        {
+            pointer = new KotlinRef<DocumentsRepositoriesProjectDocumentsSettingsRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
         
         protected override void OnDispose() { pointer?.Dispose(); }

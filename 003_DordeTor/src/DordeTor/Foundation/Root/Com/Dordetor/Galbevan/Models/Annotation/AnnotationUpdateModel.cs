@@ -191,6 +191,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
         }
         public  partial class AnnotationUpdateModelCompanion: CodeGen.KotlinWrapper {
             internal  new readonly CodeGen.KotlinRef<CodeGen.ModelsAnnotationAnnotationUpdateModelCompanion__Internal> pointer;
+
+            internal AnnotationUpdateModelCompanion(CodeGen.ModelsAnnotationAnnotationUpdateModelCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.ModelsAnnotationAnnotationUpdateModelCompanion__Internal>(item);
+            }
             internal   override System.IntPtr GetPinned() => this.pointer.Pinned;
 
             public AnnotationUpdateModelCompanion(): this(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.annotation.annotationUpdateModel.companion.Instance()) { }

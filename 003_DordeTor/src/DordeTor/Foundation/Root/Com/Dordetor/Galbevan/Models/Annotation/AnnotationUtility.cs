@@ -7,6 +7,11 @@ using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
     public  partial class AnnotationUtility: CodeGen.KotlinWrapper {
         internal  new readonly CodeGen.KotlinRef<CodeGen.ModelsAnnotationAnnotationUtility__Internal> pointer;
+
+        internal AnnotationUtility(CodeGen.ModelsAnnotationAnnotationUtility__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.ModelsAnnotationAnnotationUtility__Internal>(item);
+        }
         internal   override System.IntPtr GetPinned() => this.pointer.Pinned;
 
         #region Dispose pattern
@@ -59,6 +64,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
         public AnnotationUtility(): this(BuildNative()) { }
         public  partial class AnnotationUtilityCompanion: CodeGen.KotlinWrapper {
             internal  new readonly CodeGen.KotlinRef<CodeGen.ModelsAnnotationAnnotationUtilityCompanion__Internal> pointer;
+
+            internal AnnotationUtilityCompanion(CodeGen.ModelsAnnotationAnnotationUtilityCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.ModelsAnnotationAnnotationUtilityCompanion__Internal>(item);
+            }
             internal   override System.IntPtr GetPinned() => this.pointer.Pinned;
 
             /// <summary>

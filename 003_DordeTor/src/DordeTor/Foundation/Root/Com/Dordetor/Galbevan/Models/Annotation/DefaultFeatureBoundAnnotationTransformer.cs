@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
     public partial class DefaultFeatureBoundAnnotationTransformer : KotlinWrapper
     {
         internal readonly KotlinRef<ModelsAnnotationDefaultFeatureBoundAnnotationTransformer__Internal> pointer;
+
+        internal DefaultFeatureBoundAnnotationTransformer(ModelsAnnotationDefaultFeatureBoundAnnotationTransformer__Internal item)
+        {
+            pointer = new KotlinRef<ModelsAnnotationDefaultFeatureBoundAnnotationTransformer__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {

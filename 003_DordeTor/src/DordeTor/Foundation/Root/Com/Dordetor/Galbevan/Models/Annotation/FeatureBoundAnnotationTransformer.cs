@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
 		/// pointer.Ref, so it must stay alive until OnDispose.
 		/// </summary>
 		internal readonly CodeGen.KotlinRef<CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal> pointer;
+
+		internal FeatureBoundAnnotationTransformer(CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal item)
+		{
+		    pointer = new CodeGen.KotlinRef<CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformer__Internal>(item);
+		}
 		internal override global::System.IntPtr GetPinned() => this.pointer.Pinned;
 
 		protected override void OnDispose() => this.pointer?.Dispose();

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
 		/// releases it through OnDispose.
 		/// </summary>
 		internal readonly CodeGen.KotlinRef<CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformerProvider__Internal> pointer;
+
+		internal FeatureBoundAnnotationTransformerProvider(CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformerProvider__Internal item)
+		{
+		    pointer = new CodeGen.KotlinRef<CodeGen.ModelsAnnotationFeatureBoundAnnotationTransformerProvider__Internal>(item);
+		}
 		internal override global::System.IntPtr GetPinned() => this.pointer.Pinned;
 
 		protected override void OnDispose() => this.pointer?.Dispose();

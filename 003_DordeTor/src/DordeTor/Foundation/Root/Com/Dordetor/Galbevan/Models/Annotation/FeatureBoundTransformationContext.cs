@@ -134,6 +134,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
 		public partial class FeatureBoundTransformationContextCompanion : CodeGen.KotlinWrapper
 		{
 			internal readonly CodeGen.KotlinRef<CodeGen.ModelsAnnotationFeatureBoundTransformationContextCompanion__Internal> pointer;
+
+			internal FeatureBoundTransformationContextCompanion(CodeGen.ModelsAnnotationFeatureBoundTransformationContextCompanion__Internal item)
+			{
+			    pointer = new CodeGen.KotlinRef<CodeGen.ModelsAnnotationFeatureBoundTransformationContextCompanion__Internal>(item);
+			}
 			internal override global::System.IntPtr GetPinned() => this.pointer.Pinned;
 
 			/// <summary>

@@ -15,6 +15,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
             /// </summary>
             internal readonly CodeGen.KotlinRef<CodeGen.ModelsAnnotationMetaJsonCompanion__Internal> pointer;
 
+            internal MetaJsonCompanion(CodeGen.ModelsAnnotationMetaJsonCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.ModelsAnnotationMetaJsonCompanion__Internal>(item);
+            }
+
             /// <summary>
             /// Each instance takes its own reference to the same companion, so disposing one
             /// instance does not affect the others.

@@ -257,6 +257,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
         {
             internal readonly KotlinRef<ModelsAssetAssetSortModelCompanion__Internal> pointer;
 
+            internal AssetSortModelCompanion(ModelsAssetAssetSortModelCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsAssetAssetSortModelCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

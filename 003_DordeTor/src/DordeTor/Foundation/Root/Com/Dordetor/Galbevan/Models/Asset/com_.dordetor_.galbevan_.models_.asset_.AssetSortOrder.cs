@@ -187,6 +187,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
         {
             internal readonly KotlinRef<ModelsAssetAssetSortOrderCompanion__Internal> pointer;
 
+            internal AssetSortOrderCompanion(ModelsAssetAssetSortOrderCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsAssetAssetSortOrderCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

@@ -185,6 +185,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
         {
             internal readonly KotlinRef<ModelsAssetAssetSortTypeCompanion__Internal> pointer;
 
+            internal AssetSortTypeCompanion(ModelsAssetAssetSortTypeCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsAssetAssetSortTypeCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

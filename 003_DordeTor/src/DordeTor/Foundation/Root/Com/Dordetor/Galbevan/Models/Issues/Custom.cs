@@ -131,6 +131,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues {
         public partial class CustomCompanion : KotlinWrapper {
             internal readonly KotlinRef<ModelsIssuesCustomCompanion__Internal> pointer;
 
+            internal CustomCompanion(ModelsIssuesCustomCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsIssuesCustomCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned() {
                 return pointer.Pinned;
             }

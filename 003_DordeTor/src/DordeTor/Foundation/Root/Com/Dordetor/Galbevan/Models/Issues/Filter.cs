@@ -119,6 +119,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues {
         public partial class FilterCompanion : KotlinWrapper {
             internal readonly KotlinRef<ModelsIssuesFilterCompanion__Internal> pointer;
 
+            internal FilterCompanion(ModelsIssuesFilterCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsIssuesFilterCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned() {
                 return pointer.Pinned;
             }

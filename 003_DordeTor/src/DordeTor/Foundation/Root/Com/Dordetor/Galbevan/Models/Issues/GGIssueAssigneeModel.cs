@@ -152,6 +152,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues {
 		}
 		public partial class GGIssueAssigneeModelCompanion: KotlinWrapper {
 			internal readonly KotlinRef<ModelsIssuesGGIssueAssigneeModelCompanion__Internal> pointer;
+
+			internal GGIssueAssigneeModelCompanion(ModelsIssuesGGIssueAssigneeModelCompanion__Internal item)
+			{
+			    pointer = new KotlinRef<ModelsIssuesGGIssueAssigneeModelCompanion__Internal>(item);
+			}
 			internal override IntPtr GetPinned() => pointer.Pinned;
 			/// <summary>
 			/// The companion wraps the model's single native companion instance, and each managed

@@ -162,6 +162,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues
             {
                 #region PrivateMembers
                     internal readonly KotlinRef<ModelsIssuesGGIssueReportRequestBodyCompanion__Internal> pointer;
+
+                    internal GGIssueReportRequestBodyCompanion(ModelsIssuesGGIssueReportRequestBodyCompanion__Internal item)
+                    {
+                        pointer = new KotlinRef<ModelsIssuesGGIssueReportRequestBodyCompanion__Internal>(item);
+                    }
                 #endregion
                 #region LifecycleMethods
                     internal override IntPtr GetPinned() {

@@ -87,6 +87,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues
             {
                 #region PrivateMembers
                     internal readonly KotlinRef<ModelsIssuesGGIssueUpdateModelCompanion__Internal> pointer;
+
+                    internal GGIssueUpdateModelCompanion(ModelsIssuesGGIssueUpdateModelCompanion__Internal item)
+                    {
+                        pointer = new KotlinRef<ModelsIssuesGGIssueUpdateModelCompanion__Internal>(item);
+                    }
                 #endregion
                 #region LifecycleMethods
                     internal override IntPtr GetPinned() {

@@ -294,6 +294,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues
         {
             internal readonly KotlinRef<ModelsIssuesOptionsCompanion__Internal> pointer;
 
+            internal OptionsCompanion(ModelsIssuesOptionsCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsIssuesOptionsCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             /// <summary>

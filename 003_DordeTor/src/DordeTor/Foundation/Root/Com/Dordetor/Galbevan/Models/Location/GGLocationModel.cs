@@ -293,6 +293,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Location
         {
             internal readonly KotlinRef<ModelsLocationGGLocationModelCompanion__Internal> pointer;
 
+            internal GGLocationModelCompanion(ModelsLocationGGLocationModelCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsLocationGGLocationModelCompanion__Internal>(item);
+            }
+
             internal override System.IntPtr GetPinned() => pointer.Pinned;
 
             /// <summary>

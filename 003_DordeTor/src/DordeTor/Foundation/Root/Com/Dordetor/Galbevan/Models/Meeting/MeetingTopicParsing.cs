@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
         /// </summary>
         internal readonly KotlinRef<ModelsMeetingMeetingTopicParsing__Internal> pointer;
 
+        internal MeetingTopicParsing(ModelsMeetingMeetingTopicParsing__Internal item)
+        {
+            pointer = new KotlinRef<ModelsMeetingMeetingTopicParsing__Internal>(item);
+        }
+
         internal override nint GetPinned() => pointer.Pinned;
         protected override void OnDispose() { pointer?.Dispose(); }
         public override string ToString()

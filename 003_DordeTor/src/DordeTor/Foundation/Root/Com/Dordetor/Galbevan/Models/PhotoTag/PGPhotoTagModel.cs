@@ -167,6 +167,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.PhotoTag {
         #nullable enable
         public partial class PGPhotoTagModelCompanion : KotlinWrapper {
             internal readonly KotlinRef<ModelsPhotoTagPGPhotoTagModelCompanion__Internal> pointer;
+
+            internal PGPhotoTagModelCompanion(ModelsPhotoTagPGPhotoTagModelCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsPhotoTagPGPhotoTagModelCompanion__Internal>(item);
+            }
             internal override System.IntPtr GetPinned() { return this.pointer.Pinned; }
             /// <summary>
             /// Each call wraps the native companion instance in a new wrapper that holds its own

@@ -242,6 +242,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		public partial class ProgressTrackingFilterCompanion : CodeGen.KotlinWrapper
 		{
 			internal readonly CodeGen.KotlinRef<CodeGen.ModelsProgressTrackingProgressTrackingFilterCompanion__Internal> pointer;
+
+			internal ProgressTrackingFilterCompanion(CodeGen.ModelsProgressTrackingProgressTrackingFilterCompanion__Internal item)
+			{
+			    pointer = new CodeGen.KotlinRef<CodeGen.ModelsProgressTrackingProgressTrackingFilterCompanion__Internal>(item);
+			}
 			internal override System.IntPtr GetPinned()
 			{
 				var res =  pointer.Pinned;

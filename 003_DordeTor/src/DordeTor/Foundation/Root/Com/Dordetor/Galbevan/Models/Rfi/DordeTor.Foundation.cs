@@ -326,6 +326,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi {
         }
         public partial class RfiAttributeValueCompanion : KotlinWrapper {
             internal readonly CodeGen.KotlinRef<CodeGen.ModelsRfiRfiAttributeValueCompanion__Internal> pointer;
+
+            internal RfiAttributeValueCompanion(CodeGen.ModelsRfiRfiAttributeValueCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.ModelsRfiRfiAttributeValueCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() {
                 return pointer.Pinned;
             }

@@ -137,6 +137,11 @@ public string KotlinToString() {
 }
 public partial class LocationCompanion : KotlinWrapper {
 internal readonly KotlinRef<ModelsRfiLocationCompanion__Internal> pointer;
+
+internal LocationCompanion(ModelsRfiLocationCompanion__Internal item)
+{
+    pointer = new KotlinRef<ModelsRfiLocationCompanion__Internal>(item);
+}
 internal override IntPtr GetPinned() {
 	return pointer.Pinned;
 }
@@ -326,6 +331,11 @@ public string KotlinToString() {
 }
 public partial class PermittedAttributesCompanion : KotlinWrapper {
 internal readonly KotlinRef<ModelsRfiPermittedAttributesCompanion__Internal> pointer;
+
+internal PermittedAttributesCompanion(ModelsRfiPermittedAttributesCompanion__Internal item)
+{
+    pointer = new KotlinRef<ModelsRfiPermittedAttributesCompanion__Internal>(item);
+}
 internal override IntPtr GetPinned() {
 	return pointer.Pinned;
 }

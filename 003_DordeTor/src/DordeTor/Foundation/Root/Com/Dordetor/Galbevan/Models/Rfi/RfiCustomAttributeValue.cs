@@ -187,6 +187,11 @@ public partial class RfiCustomAttributeValue: KotlinWrapper
 		{
 				internal readonly KotlinRef<ModelsRfiRfiCustomAttributeValueCompanion__Internal> pointer;
 
+				internal RfiCustomAttributeValueCompanion(ModelsRfiRfiCustomAttributeValueCompanion__Internal item)
+				{
+				    pointer = new KotlinRef<ModelsRfiRfiCustomAttributeValueCompanion__Internal>(item);
+				}
+
 				internal override IntPtr GetPinned()
 				{
 					return this.pointer.Pinned;

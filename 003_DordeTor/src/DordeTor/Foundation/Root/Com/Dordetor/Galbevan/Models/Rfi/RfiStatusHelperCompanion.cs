@@ -28,6 +28,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi
             /// </summary>
             internal readonly CodeGen.KotlinRef<CodeGen.ModelsRfiRfiStatusHelperCompanion__Internal> pointer;
 
+            internal RfiStatusHelperCompanion(CodeGen.ModelsRfiRfiStatusHelperCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.ModelsRfiRfiStatusHelperCompanion__Internal>(item);
+            }
+
             internal override System.IntPtr GetPinned() => pointer.Pinned;
             /// <summary>
             /// Every new companion wrapper points at the single native companion instance rather

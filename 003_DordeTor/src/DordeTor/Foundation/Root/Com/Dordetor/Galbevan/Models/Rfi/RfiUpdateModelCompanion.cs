@@ -29,6 +29,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi
             /// </summary>
             internal readonly CodeGen.KotlinRef<CodeGen.ModelsRfiRfiUpdateModelCompanion__Internal> pointer;
 
+            internal RfiUpdateModelCompanion(CodeGen.ModelsRfiRfiUpdateModelCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.ModelsRfiRfiUpdateModelCompanion__Internal>(item);
+            }
+
             internal override System.IntPtr GetPinned() => pointer.Pinned;
             /// <summary>
             /// All instances wrap the same native companion object.

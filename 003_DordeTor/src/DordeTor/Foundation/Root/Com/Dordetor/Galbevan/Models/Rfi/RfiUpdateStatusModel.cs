@@ -171,6 +171,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi
         {
             internal readonly KotlinRef<ModelsRfiRfiUpdateStatusModelCompanion__Internal> pointer;
 
+            internal RfiUpdateStatusModelCompanion(ModelsRfiRfiUpdateStatusModelCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsRfiRfiUpdateStatusModelCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

@@ -199,6 +199,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi
             /// </summary>
             internal readonly KotlinRef<ModelsRfiSheetMetadataCompanion__Internal> pointer;
 
+            internal SheetMetadataCompanion(ModelsRfiSheetMetadataCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsRfiSheetMetadataCompanion__Internal>(item);
+            }
+
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             #region Constructors

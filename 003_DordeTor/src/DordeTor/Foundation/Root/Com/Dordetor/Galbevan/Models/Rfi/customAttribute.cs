@@ -222,6 +222,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi {
 
 			internal readonly KotlinRef<ModelsRfiCustomAttributeCompanion__Internal> pointer;
 
+			internal CustomAttributeCompanion(ModelsRfiCustomAttributeCompanion__Internal item)
+			{
+			    pointer = new KotlinRef<ModelsRfiCustomAttributeCompanion__Internal>(item);
+			}
+
 			/// <summary>
 			/// Each call wraps the companion instance returned by the native side. The new wrapper
 			/// owns its reference and must be disposed.

@@ -164,6 +164,11 @@ public partial class NestedElementFilterModel : KotlinWrapper {
 		/// and releases only that reference on dispose.
 		/// </summary>
 		internal readonly KotlinRef<ModelsSharedNestedElementFilterModelCompanion__Internal> pointer;
+
+		internal NestedElementFilterModelCompanion(ModelsSharedNestedElementFilterModelCompanion__Internal item)
+		{
+		    pointer = new KotlinRef<ModelsSharedNestedElementFilterModelCompanion__Internal>(item);
+		}
 		internal override unsafe IntPtr GetPinned() => pointer.Pinned;
 		
 		public NestedElementFilterModelCompanion(): this(Lib.instance.kotlin.root.com.dordetor.galbevan.models.shared.nestedElementFilterModel.companion.Instance()) {}

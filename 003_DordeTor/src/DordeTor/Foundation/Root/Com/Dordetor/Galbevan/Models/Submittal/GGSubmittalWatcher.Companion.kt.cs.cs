@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
             /// to allow higher performance wrappers.
             /// </summary>
             internal readonly KotlinRef<ModelsSubmittalGGSubmittalWatcherCompanion__Internal> pointer;
+
+            internal GGSubmittalWatcherCompanion(ModelsSubmittalGGSubmittalWatcherCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsSubmittalGGSubmittalWatcherCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() {
                 return pointer.Pinned;
             }

@@ -249,6 +249,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
 		// Generated for Companion class
 		public partial class SubmittalFileCompanion : KotlinWrapper {
 			internal readonly KotlinRef<ModelsSubmittalSubmittalFileCompanion__Internal> pointer;
+
+			internal SubmittalFileCompanion(ModelsSubmittalSubmittalFileCompanion__Internal item)
+			{
+			    pointer = new KotlinRef<ModelsSubmittalSubmittalFileCompanion__Internal>(item);
+			}
 			internal override nint GetPinned() {
 				return pointer.Pinned;
 			}

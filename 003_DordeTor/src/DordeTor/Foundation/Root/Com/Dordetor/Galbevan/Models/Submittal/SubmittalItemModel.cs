@@ -217,6 +217,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         public partial class SubmittalItemModelCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<ModelsSubmittalSubmittalItemModelCompanion__Internal> pointer;
+
+            internal SubmittalItemModelCompanion(ModelsSubmittalSubmittalItemModelCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsSubmittalSubmittalItemModelCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             public SubmittalItemModelCompanion() : this(Lib.instance.kotlin.root.com.dordetor.galbevan.models.submittal.submittalItemModel.companion.Instance()) { }

@@ -172,6 +172,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         {
             internal readonly KotlinRef<ModelsSubmittalSubmittalReviewerCompanion__Internal> pointer;
 
+            internal SubmittalReviewerCompanion(ModelsSubmittalSubmittalReviewerCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsSubmittalSubmittalReviewerCompanion__Internal>(item);
+            }
+
             internal override nint GetPinned()
             {
                 return pointer.Pinned;

@@ -161,6 +161,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         public partial class SubmittalSpecSectionCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<ModelsSubmittalSubmittalSpecSectionCompanion__Internal> pointer;
+
+            internal SubmittalSpecSectionCompanion(ModelsSubmittalSubmittalSpecSectionCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsSubmittalSubmittalSpecSectionCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

@@ -180,6 +180,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         public partial class SubmittalStatusCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<ModelsSubmittalSubmittalStatusCompanion__Internal> pointer;
+
+            internal SubmittalStatusCompanion(ModelsSubmittalSubmittalStatusCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsSubmittalSubmittalStatusCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

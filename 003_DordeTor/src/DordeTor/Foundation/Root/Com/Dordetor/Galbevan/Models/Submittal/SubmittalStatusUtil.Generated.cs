@@ -12,6 +12,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         /// FromPinned or FromStableRef.
         /// </summary>
         internal readonly KotlinRef<ModelsSubmittalSubmittalStatusUtil__Internal> pointer;
+
+        internal SubmittalStatusUtil(ModelsSubmittalSubmittalStatusUtil__Internal item)
+        {
+            pointer = new KotlinRef<ModelsSubmittalSubmittalStatusUtil__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Offlinetests.Core
     {
         internal readonly KotlinRef<OfflinetestsCoreTestRouter__Internal> pointer;
 
+        internal TestRouter(OfflinetestsCoreTestRouter__Internal item)
+        {
+            pointer = new KotlinRef<OfflinetestsCoreTestRouter__Internal>(item);
+        }
+
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

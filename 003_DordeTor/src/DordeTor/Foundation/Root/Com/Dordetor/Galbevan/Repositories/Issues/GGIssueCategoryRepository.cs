@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Issues
         /// </summary>
         internal readonly KotlinRef<RepositoriesIssuesGGIssueCategoryRepository__Internal> pointer;
 
+        internal GGIssueCategoryRepository(RepositoriesIssuesGGIssueCategoryRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesIssuesGGIssueCategoryRepository__Internal>(item);
+        }
+
         internal override nint GetPinned() => pointer.Pinned;
 
         protected override void OnDispose() => pointer?.Dispose();

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Issues
         /// stay live until OnDispose.
         /// </summary>
         internal readonly KotlinRef<RepositoriesIssuesGGIssueCustomFieldDefinitionRepository__Internal> pointer;
+
+        internal GGIssueCustomFieldDefinitionRepository(RepositoriesIssuesGGIssueCustomFieldDefinitionRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesIssuesGGIssueCustomFieldDefinitionRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Issues
         /// ObjectDisposedException.
         /// </summary>
         internal readonly KotlinRef<RepositoriesIssuesGGIssueCustomFieldMappingRepository__Internal> pointer;
+
+        internal GGIssueCustomFieldMappingRepository(RepositoriesIssuesGGIssueCustomFieldMappingRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesIssuesGGIssueCustomFieldMappingRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Issues
         /// Native reference owned by this wrapper; disposing it ends every query on this instance.
         /// </summary>
         internal readonly KotlinRef<RepositoriesIssuesGGIssuePermissionRepository__Internal> pointer;
+
+        internal GGIssuePermissionRepository(RepositoriesIssuesGGIssuePermissionRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesIssuesGGIssuePermissionRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned()
         {
             return pointer.Pinned;

@@ -17,6 +17,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Issues
         /// </summary>
         internal readonly KotlinRef<RepositoriesIssuesGGIssueRepository__Internal> pointer;
 
+        internal GGIssueRepository(RepositoriesIssuesGGIssueRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesIssuesGGIssueRepository__Internal>(item);
+        }
+
         /// <summary>
         /// Exposes the raw native handle so other wrappers can test its type or take their own
         /// reference to it.

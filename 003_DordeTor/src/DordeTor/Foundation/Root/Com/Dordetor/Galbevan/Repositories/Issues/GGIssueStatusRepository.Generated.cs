@@ -17,6 +17,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Issues
         /// </summary>
         internal readonly KotlinRef<RepositoriesIssuesGGIssueStatusRepository__Internal> pointer;
 
+        internal GGIssueStatusRepository(RepositoriesIssuesGGIssueStatusRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesIssuesGGIssueStatusRepository__Internal>(item);
+        }
+
         internal override nint GetPinned()
         {
             return pointer.Pinned;

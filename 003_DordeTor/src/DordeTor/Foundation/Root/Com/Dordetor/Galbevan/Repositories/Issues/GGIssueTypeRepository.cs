@@ -15,6 +15,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Issues {
         /// and no other.
         /// </summary>
         internal readonly KotlinRef<RepositoriesIssuesGGIssueTypeRepository__Internal> pointer;
+
+        internal GGIssueTypeRepository(RepositoriesIssuesGGIssueTypeRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesIssuesGGIssueTypeRepository__Internal>(item);
+        }
         internal override System.IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose() {
             pointer?.Dispose();

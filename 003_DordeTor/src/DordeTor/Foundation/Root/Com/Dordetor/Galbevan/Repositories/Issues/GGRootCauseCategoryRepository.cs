@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Issues {
         /// Holds exactly one reference to the shared repository, released in OnDispose.
         /// </summary>
         internal readonly KotlinRef<RepositoriesIssuesGGRootCauseCategoryRepository__Internal> pointer;
+
+        internal GGRootCauseCategoryRepository(RepositoriesIssuesGGRootCauseCategoryRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesIssuesGGRootCauseCategoryRepository__Internal>(item);
+        }
         internal override System.IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose() {
             pointer?.Dispose();

@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Issues {
         /// Single owned reference to the shared repository; Dispose releases it via OnDispose.
         /// </summary>
         internal readonly KotlinRef<RepositoriesIssuesGGRootCauseRepository__Internal> pointer;
+
+        internal GGRootCauseRepository(RepositoriesIssuesGGRootCauseRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesIssuesGGRootCauseRepository__Internal>(item);
+        }
         internal override System.IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose() {
             pointer?.Dispose();

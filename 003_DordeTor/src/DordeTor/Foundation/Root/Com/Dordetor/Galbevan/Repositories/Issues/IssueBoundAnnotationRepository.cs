@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Issues {
         /// One owned reference to the shared repository, released on dispose.
         /// </summary>
         internal readonly KotlinRef<RepositoriesIssuesIssueBoundAnnotationRepository__Internal> pointer;
+
+        internal IssueBoundAnnotationRepository(RepositoriesIssuesIssueBoundAnnotationRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesIssuesIssueBoundAnnotationRepository__Internal>(item);
+        }
         internal override System.IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose() {
             pointer?.Dispose();

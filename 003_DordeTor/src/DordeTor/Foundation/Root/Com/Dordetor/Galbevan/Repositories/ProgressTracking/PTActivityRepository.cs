@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ProgressTr
         /// member reads through it.
         /// </summary>
         internal readonly KotlinRef<RepositoriesProgressTrackingPTActivityRepository__Internal> pointer;
+
+        internal PTActivityRepository(RepositoriesProgressTrackingPTActivityRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesProgressTrackingPTActivityRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {

@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ProgressTr
         /// Owned native handle; released in OnDispose and read by every query below.
         /// </summary>
         internal readonly KotlinRef<RepositoriesProgressTrackingPTActivityTypeRepository__Internal> pointer;
+
+        internal PTActivityTypeRepository(RepositoriesProgressTrackingPTActivityTypeRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesProgressTrackingPTActivityTypeRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {

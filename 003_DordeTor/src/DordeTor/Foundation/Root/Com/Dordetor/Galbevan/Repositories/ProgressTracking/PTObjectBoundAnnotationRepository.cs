@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ProgressTr
         /// Owned native handle, released in OnDispose; all calls below go through it.
         /// </summary>
         internal readonly KotlinRef<RepositoriesProgressTrackingPTObjectBoundAnnotationRepository__Internal> pointer;
+
+        internal PTObjectBoundAnnotationRepository(RepositoriesProgressTrackingPTObjectBoundAnnotationRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesProgressTrackingPTObjectBoundAnnotationRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {

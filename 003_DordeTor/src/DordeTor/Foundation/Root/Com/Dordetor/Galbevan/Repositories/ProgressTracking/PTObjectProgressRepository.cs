@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ProgressTr
         /// Owned native handle, released in OnDispose and read by every call below.
         /// </summary>
         internal readonly KotlinRef<RepositoriesProgressTrackingPTObjectProgressRepository__Internal> pointer;
+
+        internal PTObjectProgressRepository(RepositoriesProgressTrackingPTObjectProgressRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesProgressTrackingPTObjectProgressRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {

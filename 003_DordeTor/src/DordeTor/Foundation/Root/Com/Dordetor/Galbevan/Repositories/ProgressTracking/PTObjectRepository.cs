@@ -15,6 +15,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ProgressTr
         /// </summary>
         internal readonly KotlinRef<RepositoriesProgressTrackingPTObjectRepository__Internal> pointer;
 
+        internal PTObjectRepository(RepositoriesProgressTrackingPTObjectRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesProgressTrackingPTObjectRepository__Internal>(item);
+        }
+
         internal override nint GetPinned() => pointer.Pinned;
 
         /// <summary>

@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ProgressTr
         /// </summary>
         internal readonly KotlinRef<RepositoriesProgressTrackingPTObjectTypeRepository__Internal> pointer;
 
+        internal PTObjectTypeRepository(RepositoriesProgressTrackingPTObjectTypeRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesProgressTrackingPTObjectTypeRepository__Internal>(item);
+        }
+
         internal override nint GetPinned() => pointer.Pinned;
 
         protected override void OnDispose() => pointer?.Dispose();

@@ -16,6 +16,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ProgressTr
         /// </summary>
         internal readonly KotlinRef<RepositoriesProgressTrackingPTProgressLogRepository__Internal> pointer;
 
+        internal PTProgressLogRepository(RepositoriesProgressTrackingPTProgressLogRepository__Internal item)
+        {
+            pointer = new KotlinRef<RepositoriesProgressTrackingPTProgressLogRepository__Internal>(item);
+        }
+
         internal override nint GetPinned() => pointer.Pinned;
 
         protected override void OnDispose() => pointer?.Dispose();

@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Recentacti
 	{
 		internal readonly KotlinRef<RepositoriesRecentactivityRecentlyUsedDocumentModelRepository__Internal> pointer;
 
+		internal RecentlyUsedDocumentModelRepository(RepositoriesRecentactivityRecentlyUsedDocumentModelRepository__Internal item)
+		{
+		    pointer = new KotlinRef<RepositoriesRecentactivityRecentlyUsedDocumentModelRepository__Internal>(item);
+		}
+
 		internal override IntPtr GetPinned() => pointer.Pinned;
 
 		protected override void OnDispose()

@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Recentacti
 	{
 		internal readonly KotlinRef<RepositoriesRecentactivityRecentlyUsedSheetSearchModelRepository__Internal> pointer;
 
+		internal RecentlyUsedSheetSearchModelRepository(RepositoriesRecentactivityRecentlyUsedSheetSearchModelRepository__Internal item)
+		{
+		    pointer = new KotlinRef<RepositoriesRecentactivityRecentlyUsedSheetSearchModelRepository__Internal>(item);
+		}
+
 		internal override IntPtr GetPinned() => pointer.Pinned;
 
 		protected override void OnDispose()

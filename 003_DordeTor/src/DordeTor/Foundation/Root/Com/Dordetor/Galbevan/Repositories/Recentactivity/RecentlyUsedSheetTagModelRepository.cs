@@ -12,6 +12,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Recentacti
 	{
 		internal readonly KotlinRef<RepositoriesRecentactivityRecentlyUsedSheetTagModelRepository__Internal> pointer;
 
+		internal RecentlyUsedSheetTagModelRepository(RepositoriesRecentactivityRecentlyUsedSheetTagModelRepository__Internal item)
+		{
+		    pointer = new KotlinRef<RepositoriesRecentactivityRecentlyUsedSheetTagModelRepository__Internal>(item);
+		}
+
 		internal override IntPtr GetPinned() => pointer.Pinned;
 
 		protected override void OnDispose()

@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.Recentacti
 	{
 		internal readonly KotlinRef<RepositoriesRecentactivityRecentlyViewedSheetModelRepository__Internal> pointer;
 
+		internal RecentlyViewedSheetModelRepository(RepositoriesRecentactivityRecentlyViewedSheetModelRepository__Internal item)
+		{
+		    pointer = new KotlinRef<RepositoriesRecentactivityRecentlyViewedSheetModelRepository__Internal>(item);
+		}
+
 		internal override IntPtr GetPinned() => pointer.Pinned;
 
 		protected override void OnDispose()

@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Repositories {
         /// it must stay live until OnDispose releases it.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.SheetsRepositoriesSheetFavoriteRepository__Internal> pointer;
+
+        internal SheetFavoriteRepository(CodeGen.SheetsRepositoriesSheetFavoriteRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.SheetsRepositoriesSheetFavoriteRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() {
             return pointer.Pinned;
         }

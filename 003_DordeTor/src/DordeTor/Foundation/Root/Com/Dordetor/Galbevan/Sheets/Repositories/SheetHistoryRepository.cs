@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Repositories {
         /// used afterwards.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.SheetsRepositoriesSheetHistoryRepository__Internal> pointer;
+
+        internal SheetHistoryRepository(CodeGen.SheetsRepositoriesSheetHistoryRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.SheetsRepositoriesSheetHistoryRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() {
             return pointer.Pinned;
         }

@@ -8,6 +8,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Repositories {
         /// Native handle shared by all queries below; OnDispose releases it.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.SheetsRepositoriesSheetPermissionRepository__Internal> pointer;
+
+        internal SheetPermissionRepository(CodeGen.SheetsRepositoriesSheetPermissionRepository__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.SheetsRepositoriesSheetPermissionRepository__Internal>(item);
+        }
         internal override IntPtr GetPinned() {
             return pointer.Pinned;
         }

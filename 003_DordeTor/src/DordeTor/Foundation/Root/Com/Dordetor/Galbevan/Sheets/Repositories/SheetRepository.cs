@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Repositories
         /// </summary>
         internal readonly KotlinRef<SheetsRepositoriesSheetRepository__Internal> pointer;
 
+        internal SheetRepository(SheetsRepositoriesSheetRepository__Internal item)
+        {
+            pointer = new KotlinRef<SheetsRepositoriesSheetRepository__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose() => pointer?.Dispose();

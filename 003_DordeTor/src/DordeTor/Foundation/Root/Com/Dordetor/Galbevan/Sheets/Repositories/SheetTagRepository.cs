@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Repositories
         /// </summary>
         internal readonly KotlinRef<SheetsRepositoriesSheetTagRepository__Internal> pointer;
 
+        internal SheetTagRepository(SheetsRepositoriesSheetTagRepository__Internal item)
+        {
+            pointer = new KotlinRef<SheetsRepositoriesSheetTagRepository__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose() => pointer?.Dispose();

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Repositories {
     /// this reference, not other wrappers made by CreateNewRef.
     /// </summary>
     internal readonly CodeGen.KotlinRef<CodeGen.SheetsRepositoriesSheetTextRepository__Internal> pointer;
+
+    internal SheetTextRepository(CodeGen.SheetsRepositoriesSheetTextRepository__Internal item)
+    {
+        pointer = new CodeGen.KotlinRef<CodeGen.SheetsRepositoriesSheetTextRepository__Internal>(item);
+    }
     internal override nint GetPinned() {
       return this.pointer.Pinned;
     }

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Repositories {
     /// reference.
     /// </summary>
     internal readonly CodeGen.KotlinRef<CodeGen.SheetsRepositoriesVersionSetRepository__Internal> pointer;
+
+    internal VersionSetRepository(CodeGen.SheetsRepositoriesVersionSetRepository__Internal item)
+    {
+        pointer = new CodeGen.KotlinRef<CodeGen.SheetsRepositoriesVersionSetRepository__Internal>(item);
+    }
     internal override nint GetPinned() {
       return this.pointer.Pinned;
     }

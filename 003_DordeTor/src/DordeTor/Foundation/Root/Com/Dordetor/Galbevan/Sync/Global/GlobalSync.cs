@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Global {
     /// </summary>
     internal readonly KotlinRef<SyncGlobalGlobalSync__Internal> pointer;
 
+    internal GlobalSync(SyncGlobalGlobalSync__Internal item)
+    {
+        pointer = new KotlinRef<SyncGlobalGlobalSync__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() {
       return this.pointer.Pinned;
     }

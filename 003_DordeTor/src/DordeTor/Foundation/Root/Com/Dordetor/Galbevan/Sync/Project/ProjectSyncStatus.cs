@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Project {
     /// </summary>
     internal readonly KotlinRef<SyncProjectProjectSyncStatus__Internal> pointer;
 
+    internal ProjectSyncStatus(SyncProjectProjectSyncStatus__Internal item)
+    {
+        pointer = new KotlinRef<SyncProjectProjectSyncStatus__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() {
       return this.pointer.Pinned;
     }

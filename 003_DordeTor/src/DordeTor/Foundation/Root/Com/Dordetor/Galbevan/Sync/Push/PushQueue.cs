@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push
         /// service. It exposes retry, rollback and progress counts.
         /// </summary>
         internal readonly KotlinRef<SyncPushPushQueue__Internal> pointer;
+
+        internal PushQueue(SyncPushPushQueue__Internal item)
+        {
+            pointer = new KotlinRef<SyncPushPushQueue__Internal>(item);
+        }
         internal override nint GetPinned() => pointer.Pinned;
         protected override void OnDispose() {
             this.pointer?.Dispose();

@@ -8,6 +8,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push
         /// bumping its project version.
         /// </summary>
         internal readonly KotlinRef<SyncPushPushQueueClientHooks__Internal> pointer;
+
+        internal PushQueueClientHooks(SyncPushPushQueueClientHooks__Internal item)
+        {
+            pointer = new KotlinRef<SyncPushPushQueueClientHooks__Internal>(item);
+        }
         internal override nint GetPinned() => pointer.Pinned;
         protected override void OnDispose() {
             this.pointer?.Dispose();

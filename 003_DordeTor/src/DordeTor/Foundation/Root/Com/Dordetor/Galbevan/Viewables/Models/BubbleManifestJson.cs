@@ -172,6 +172,11 @@ public partial class BubbleManifestJson : KotlinWrapper
         /// </summary>
         internal readonly KotlinRef<ViewablesModelsBubbleManifestJsonCompanion__Internal> pointer;
 
+        internal BubbleManifestJsonCompanion(ViewablesModelsBubbleManifestJsonCompanion__Internal item)
+        {
+            pointer = new KotlinRef<ViewablesModelsBubbleManifestJsonCompanion__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => this.pointer.Pinned;
 
         /// <summary>

@@ -171,6 +171,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Viewables.Models
             /// from any record wrapper.
             /// </summary>
             internal readonly KotlinRef<ViewablesModelsF2DManifestJsonCompanion__Internal> pointer;
+
+            internal F2DManifestJsonCompanion(ViewablesModelsF2DManifestJsonCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ViewablesModelsF2DManifestJsonCompanion__Internal>(item);
+            }
         
             internal override nint GetPinned() => pointer.Pinned;
         

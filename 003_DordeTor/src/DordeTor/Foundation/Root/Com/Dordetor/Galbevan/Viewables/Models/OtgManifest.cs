@@ -202,6 +202,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Viewables.Models
         public partial class OtgManifestCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<ViewablesModelsOtgManifestCompanion__Internal> pointer;
+
+            internal OtgManifestCompanion(ViewablesModelsOtgManifestCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ViewablesModelsOtgManifestCompanion__Internal>(item);
+            }
         
             internal override nint GetPinned() => pointer.Pinned;
         

@@ -14,6 +14,11 @@ public partial class ViewableRepository : KotlinWrapper
     /// </summary>
     internal readonly KotlinRef<ViewablesRepositoriesViewableRepository__Internal> pointer;
 
+    internal ViewableRepository(ViewablesRepositoriesViewableRepository__Internal item)
+    {
+        pointer = new KotlinRef<ViewablesRepositoriesViewableRepository__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => this.pointer.Pinned;
     protected override void OnDispose() => pointer?.Dispose();
 

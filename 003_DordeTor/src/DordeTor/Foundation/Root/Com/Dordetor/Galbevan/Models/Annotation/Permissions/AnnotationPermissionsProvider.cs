@@ -12,6 +12,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.Permi
         /// </summary>
         internal readonly KotlinRef<ModelsAnnotationPermissionsAnnotationPermissionsProvider__Internal> pointer;
 
+        internal AnnotationPermissionsProvider(ModelsAnnotationPermissionsAnnotationPermissionsProvider__Internal item)
+        {
+            pointer = new KotlinRef<ModelsAnnotationPermissionsAnnotationPermissionsProvider__Internal>(item);
+        }
+
         internal override System.IntPtr GetPinned()
         {
             return pointer.Pinned;

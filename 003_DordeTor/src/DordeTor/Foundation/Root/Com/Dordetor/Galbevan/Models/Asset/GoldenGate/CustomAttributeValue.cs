@@ -165,6 +165,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate
         public class CustomAttributeValueCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<ModelsAssetGoldenGateCustomAttributeValueCompanion__Internal> pointer;
+
+            internal CustomAttributeValueCompanion(ModelsAssetGoldenGateCustomAttributeValueCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsAssetGoldenGateCustomAttributeValueCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

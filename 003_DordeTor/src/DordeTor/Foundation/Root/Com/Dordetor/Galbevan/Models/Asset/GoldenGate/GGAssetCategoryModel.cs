@@ -274,6 +274,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate
         public class GGAssetCategoryModelCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<ModelsAssetGoldenGateGGAssetCategoryModelCompanion__Internal> pointer;
+
+            internal GGAssetCategoryModelCompanion(ModelsAssetGoldenGateGGAssetCategoryModelCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsAssetGoldenGateGGAssetCategoryModelCompanion__Internal>(item);
+            }
             internal override IntPtr GetPinned()
             {
                 return pointer.Pinned;

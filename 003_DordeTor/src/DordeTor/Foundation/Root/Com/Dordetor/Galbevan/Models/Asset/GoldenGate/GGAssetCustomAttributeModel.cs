@@ -493,6 +493,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate
     
         public partial class GGAssetCustomAttributeModelCompanion : KotlinWrapper {
             internal readonly KotlinRef<ModelsAssetGoldenGateGGAssetCustomAttributeModelCompanion__Internal> pointer;
+
+            internal GGAssetCustomAttributeModelCompanion(ModelsAssetGoldenGateGGAssetCustomAttributeModelCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsAssetGoldenGateGGAssetCustomAttributeModelCompanion__Internal>(item);
+            }
             internal override nint GetPinned() {
                 return pointer.Pinned;
             }

@@ -37,6 +37,11 @@ public class GGAssetStatusModel: KotlinWrapper {
     /// Internal data
 
     internal readonly KotlinRef<ModelsAssetGoldenGateGGAssetStatusModelCompanion__Internal> pointer;
+
+    internal GGAssetStatusModelCompanion(ModelsAssetGoldenGateGGAssetStatusModelCompanion__Internal item)
+    {
+        pointer = new KotlinRef<ModelsAssetGoldenGateGGAssetStatusModelCompanion__Internal>(item);
+    }
     /// <summary>
     /// Hands out the pinned native handle without a new reference; callers that keep it beyond this
     /// wrapper's lifetime must take their own with CreateNewRef.

@@ -184,6 +184,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate
         {
             internal readonly KotlinRef<ModelsAssetGoldenGateGGAssetCustomAttributeFilterCompanion__Internal> pointer;
 
+            internal GGAssetCustomAttributeFilterCompanion(ModelsAssetGoldenGateGGAssetCustomAttributeFilterCompanion__Internal item)
+            {
+                pointer = new KotlinRef<ModelsAssetGoldenGateGGAssetCustomAttributeFilterCompanion__Internal>(item);
+            }
+
             internal override nint GetPinned() => pointer.Pinned;
             
             /// <summary>

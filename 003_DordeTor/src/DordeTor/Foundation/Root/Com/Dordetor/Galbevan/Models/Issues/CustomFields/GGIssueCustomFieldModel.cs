@@ -227,6 +227,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
         public partial class GGIssueCustomFieldModelCompanion : CodeGen.KotlinWrapper {
             internal readonly CodeGen.KotlinRef<CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldModelCompanion__Internal> pointer;
 
+            internal GGIssueCustomFieldModelCompanion(CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldModelCompanion__Internal item)
+            {
+                pointer = new CodeGen.KotlinRef<CodeGen.ModelsIssuesCustomFieldsGGIssueCustomFieldModelCompanion__Internal>(item);
+            }
+
             internal override nint GetPinned() => this.pointer.Pinned;
 
             /// <summary>

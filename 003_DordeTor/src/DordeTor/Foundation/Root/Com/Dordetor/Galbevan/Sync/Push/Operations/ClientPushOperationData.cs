@@ -177,6 +177,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations {
 		{
 			internal readonly KotlinRef<SyncPushOperationsClientPushOperationDataCompanion__Internal> pointer;
 
+			internal ClientPushOperationDataCompanion(SyncPushOperationsClientPushOperationDataCompanion__Internal item)
+			{
+			    pointer = new KotlinRef<SyncPushOperationsClientPushOperationDataCompanion__Internal>(item);
+			}
+
 			internal override void_ptr GetPinned() {
 				return pointer.Pinned;
 			}

@@ -202,6 +202,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.As
         public partial class AssetFieldValueCompanion : KotlinWrapper   
         {
             internal readonly KotlinRef<SyncPushOperationsAssetsAssetFieldValueCompanion__Internal> pointer;
+
+            internal AssetFieldValueCompanion(SyncPushOperationsAssetsAssetFieldValueCompanion__Internal item)
+            {
+                pointer = new KotlinRef<SyncPushOperationsAssetsAssetFieldValueCompanion__Internal>(item);
+            }
             #region Delegates
             #endregion Delegates
             
@@ -433,6 +438,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Project
     public  partial class DownloadTaskRunState : KotlinWrapper   
     {
         internal readonly KotlinRef<SyncProjectDownloadTaskRunState__Internal> pointer;
+
+        internal DownloadTaskRunState(SyncProjectDownloadTaskRunState__Internal item)
+        {
+            pointer = new KotlinRef<SyncProjectDownloadTaskRunState__Internal>(item);
+        }
         #region Delegates
         #endregion Delegates
         
@@ -494,6 +504,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Project
     public  partial class ExternalDownloadTaskCancellable : KotlinWrapper   
     {
         internal readonly KotlinRef<SyncProjectExternalDownloadTaskCancellable__Internal> pointer;
+
+        internal ExternalDownloadTaskCancellable(SyncProjectExternalDownloadTaskCancellable__Internal item)
+        {
+            pointer = new KotlinRef<SyncProjectExternalDownloadTaskCancellable__Internal>(item);
+        }
         #region Delegates
         #endregion Delegates
         

@@ -233,6 +233,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
         public partial class RfiLinkCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<SyncPushOperationsRelationshipsRfiLinkCompanion__Internal> pointer;
+
+            internal RfiLinkCompanion(SyncPushOperationsRelationshipsRfiLinkCompanion__Internal item)
+            {
+                pointer = new KotlinRef<SyncPushOperationsRelationshipsRfiLinkCompanion__Internal>(item);
+            }
             
             internal override IntPtr GetPinned() => pointer.Pinned;
             

@@ -179,6 +179,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.Re
         public partial class RfiLinkedEntityCompanion : KotlinWrapper
         {
             internal readonly KotlinRef<SyncPushOperationsRelationshipsRfiLinkedEntityCompanion__Internal> pointer;
+
+            internal RfiLinkedEntityCompanion(SyncPushOperationsRelationshipsRfiLinkedEntityCompanion__Internal item)
+            {
+                pointer = new KotlinRef<SyncPushOperationsRelationshipsRfiLinkedEntityCompanion__Internal>(item);
+            }
             
             internal override IntPtr GetPinned() => pointer.Pinned;
             
