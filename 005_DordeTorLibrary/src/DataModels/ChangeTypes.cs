@@ -12,7 +12,7 @@ namespace DordeTor.Library.DataModels
         /// Create and Delete together cancel out to None; otherwise a Create or a Delete wins, and
         /// any other change counts as an Update. No changes at all give <paramref name="noChanges"/>.
         /// </summary>
-        public static ChangeType DeriveChangeType(IEnumerable<RootObjectChange> changes, ChangeType noChanges = ChangeType.None)
+        public static ChangeType DeriveChangeType(this IEnumerable<RootObjectChange> changes, ChangeType noChanges = ChangeType.None)
         {
             return Derive(changes.Select(x => x.ChangeType), noChanges);
         }
