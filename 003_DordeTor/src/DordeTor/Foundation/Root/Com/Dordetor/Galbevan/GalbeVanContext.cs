@@ -106,11 +106,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan {
         /// returned depends on that helper, not on this class.
         /// </summary>
         public global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Brd.BrdManager BrdManager() {
-            return global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.BrdManager(this);
+            return global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.BrdManager(this);
         }
 
         public void CrashIfDevDbEnabled() {
-            global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.CrashIfDevDbEnabled(this);
+            global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.CrashIfDevDbEnabled(this);
         }
 
         /// <summary>
@@ -118,28 +118,28 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan {
         /// reject a disposed context.
         /// </summary>
         public bool DeleteAllProjectContexts() {
-            return global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.DeleteAllProjectContexts(this);
+            return global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.DeleteAllProjectContexts(this);
         }
 
         /// <summary>
         /// The bool result is returned to the caller as-is; nothing here throws when it is false.
         /// </summary>
         public bool DeleteGlobalDatabase() {
-            return global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.DeleteGlobalDatabase(this);
+            return global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.DeleteGlobalDatabase(this);
         }
 
         /// <param name="projectUid">
         /// Created by calling ProjectUid(string)
         /// </param>
         public void DeleteGlobalProjectData(ProjectUid projectUid) {
-            global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.DeleteGlobalProjectData(this, projectUid);
+            global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.DeleteGlobalProjectData(this, projectUid);
         }
 
         /// <param name="projectUid">
         /// Created by calling ProjectUid(string)
         /// </param>
         public bool DeleteProjectContext(ProjectUid projectUid) {
-            return global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.DeleteProjectContext(this, projectUid);
+            return global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.DeleteProjectContext(this, projectUid);
         }
 
         /// <param name="projectUid">
@@ -148,7 +148,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan {
         public ProjectContext ProjectContext(ProjectUid projectUid) {
             // The returned ProjectContext is a separate wrapper, and the caller is responsible for
             // disposing it.
-            return global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.ProjectContext(this, projectUid);
+            return global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.ProjectContext(this, projectUid);
         }
 
         /// <param name="logger">
@@ -157,29 +157,29 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan {
         public void RegisterLogger(Logger logger) {
             // A logger should be removed with UnregisterLogger, passing the same instance, before
             // this context is disposed.
-            global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.RegisterLogger(this, logger);
+            global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.RegisterLogger(this, logger);
         }
 
         /// <param name="threadInfo">
         /// Created by calling it/ThreadInfo.instance or a subclass of it/ThreadInfo
         /// </param>
         public void SetThreadInfo(ThreadInfo threadInfo) {
-            global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.SetThreadInfo(this, threadInfo);
+            global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.SetThreadInfo(this, threadInfo);
         }
 
         public bool SyncUserFeatureFlags() {
-            return global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.SyncUserFeatureFlags(this);
+            return global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.SyncUserFeatureFlags(this);
         }
 
         /// <param name="logger">
         /// Created by implementing the interface
         /// </param>
         public void UnregisterLogger(Logger logger) {
-            global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.UnregisterLogger(this, logger);
+            global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.UnregisterLogger(this, logger);
         }
 
         public void UnregisterWindowsLogger() {
-            global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GalbevanNamespace.UnregisterWindowsLogger(this);
+            global::DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.UnregisterWindowsLogger(this);
         }
 
 

@@ -53,7 +53,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils {
                 return model.Get_EndAngle(item);
                 
             });
-            lazyStrokeParams = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils.StrokeParams>(() =>
+            lazyStrokeParams = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.StrokeParams>(() =>
             {
                 if (isDisposed) throw new System.ObjectDisposedException(nameof(CloudArc), "Accessing disposed object");
                 // The wrapped StrokeParams is created once and owned by this arc, which disposes

@@ -32,13 +32,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ApiRequests {
         internal ProjectApiRequests(CodeGen.ApiRequestsProjectApiRequests__Internal item) {
             this.pointer = item.Wrap();
             var model = Lib.instance.kotlin.root.com.dordetor.galbevan.apiRequests.projectApiRequests;
-            this.lazyProjectUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ApiRequests.ProjectUid>(() => {
+            this.lazyProjectUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid>(() => {
                 // Checked inside the factory because the Lazy may first run after Dispose; once
                 // created, the cached value is returned even after disposal.
                 if (this.isDisposed) {
                     throw new System.ObjectDisposedException("ProjectApiRequests", "Accessing disposed object");
                 }
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ApiRequests.ProjectUid(model.Get_ProjectUid(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid(model.Get_ProjectUid(item));
             });
             this.lazySheetShareApi = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.ApiRequests.SheetShareApi>(() => {
                 if (this.isDisposed) {

@@ -349,11 +349,11 @@ public partial class BinaryResourceDownloader : KotlinWrapper {
 	/**
 	 * @noswift
 	 */
-	public void CancelDownloadsBlocking() => DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Brd.GalbevanNamespace.CancelDownloadsBlocking(this);
+	public void CancelDownloadsBlocking() => DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.CancelDownloadsBlocking(this);
 	/**
 	 * @swift
 	 */
-	public void CancelDownloadsNonBlocking() => DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Brd.GalbevanNamespace.CancelDownloadsNonBlocking(this);
+	public void CancelDownloadsNonBlocking() => DordeTor.Foundation.Root.Com.Dordetor.GalbevanNamespace.CancelDownloadsNonBlocking(this);
 	public partial class BinaryResourceDownloaderCompanion : KotlinWrapper {
 		internal readonly KotlinRef<BrdBinaryResourceDownloaderCompanion__Internal> pointer;
 

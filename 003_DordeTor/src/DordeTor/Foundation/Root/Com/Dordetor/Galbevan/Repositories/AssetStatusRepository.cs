@@ -77,7 +77,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusRepository), "Accessing disposed object");
             // Each item is wrapped with its own new reference, so the models outlive the query's
             // internal references and each one needs its own disposal.
-            return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.AllAssetStatuses(this.pointer.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel(new global::CodeGen.ModelsAssetAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
+            return new global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.AllAssetStatuses(this.pointer.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel(new global::CodeGen.ModelsAssetAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
         
         /// <summary>
@@ -90,7 +90,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
             // therefore keep its own copy or reference of the ids, because the list passed in is
             // released right after the call.
             using var _statusStepSetIds = statusStepSetIds.ToKotlin<string, global::CodeGen.KotlinAny__Internal>(genericParam => (genericParam.ToKotlinNullable(), true));
-            return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.AllAssetStatusesForStepSetIds(this.pointer.Ref, _statusStepSetIds.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel(new global::CodeGen.ModelsAssetAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
+            return new global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.AllAssetStatusesForStepSetIds(this.pointer.Ref, _statusStepSetIds.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel(new global::CodeGen.ModelsAssetAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
         
         
@@ -100,7 +100,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// </summary>
         public global::DordeTor.Foundation.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel> ForUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetStatusUid uid) {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusRepository), "Accessing disposed object");
-            return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.ForUid(this.pointer.Ref, uid.pointer.Ref).Wrap<global::CodeGen.OneQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel(new global::CodeGen.ModelsAssetAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
+            return new global::DordeTor.Foundation.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.ForUid(this.pointer.Ref, uid.pointer.Ref).Wrap<global::CodeGen.OneQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetStatusModel(new global::CodeGen.ModelsAssetAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
         
         /// <summary>
@@ -108,7 +108,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// </summary>
         public global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel> GgAllAssetStatuses() {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusRepository), "Accessing disposed object");
-            return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.GgAllAssetStatuses(this.pointer.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel(new global::CodeGen.ModelsAssetGoldenGateGGAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
+            return new global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.GgAllAssetStatuses(this.pointer.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel(new global::CodeGen.ModelsAssetGoldenGateGGAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
         
         public global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel> GgAllAssetStatusesForStepSetIds(global::System.Collections.Generic.IList<string> statusStepSetIds) {
@@ -116,7 +116,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
             // As in AllAssetStatusesForStepSetIds, the marshalled id list lives only until this
             // method returns.
             using var _statusStepSetIds = statusStepSetIds.ToKotlin<string, global::CodeGen.KotlinAny__Internal>(genericParam => (genericParam.ToKotlinNullable(), true));
-            return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.GgAllAssetStatusesForStepSetIds(this.pointer.Ref, _statusStepSetIds.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel(new global::CodeGen.ModelsAssetGoldenGateGGAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
+            return new global::DordeTor.Foundation.ListQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.GgAllAssetStatusesForStepSetIds(this.pointer.Ref, _statusStepSetIds.Ref).Wrap<global::CodeGen.ListQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel(new global::CodeGen.ModelsAssetGoldenGateGGAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
         
         
@@ -125,7 +125,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories {
         /// </summary>
         public global::DordeTor.Foundation.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel> GgForUid(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetStatusUid uid) {
             if (this.isDisposed) throw new System.ObjectDisposedException(nameof(global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.AssetStatusRepository), "Accessing disposed object");
-            return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.GgForUid(this.pointer.Ref, uid.pointer.Ref).Wrap<global::CodeGen.OneQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel(new global::CodeGen.ModelsAssetGoldenGateGGAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
+            return new global::DordeTor.Foundation.OneQueryWrapper<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel>(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.assetStatusRepository.GgForUid(this.pointer.Ref, uid.pointer.Ref).Wrap<global::CodeGen.OneQuery__Internal>(), x => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.GoldenGate.GGAssetStatusModel(new global::CodeGen.ModelsAssetGoldenGateGGAssetStatusModel__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
         }
         
     }

@@ -44,7 +44,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// The stable ref is not checked for IntPtr.Zero, unlike in FromPinned, so callers must
 		/// pass a live stable ref.
 		/// </summary>
-		internal static ScheduleActivityRepository? FromStableRef(System.IntPtr stableRef) => new ScheduleActivityRepository(new CodeGen.RepositoriesScheduleActivityRepository__Internal{pinned = DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned});
+		internal static ScheduleActivityRepository? FromStableRef(System.IntPtr stableRef) => new ScheduleActivityRepository(new CodeGen.RepositoriesScheduleActivityRepository__Internal{pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned});
 	
 		/// <summary>
 		/// A null source or a zero pinned pointer gives null. Otherwise the wrapper holds a fresh
@@ -68,10 +68,10 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			// The uid lists in the Delete_ methods pass the caller's existing pointers flagged
 			// false instead. The temporary native list is disposed at method exit, after the
 			// native call has taken it.
-			using var uniqueIds__ = uniqueIds.ToKotlin(it => new System.ValueTuple<DordeTor.Foundation.CodeGen.KotlinRef<CodeGen.KotlinAny__Internal>, bool>(it.ToKotlinNullable(), true));
+			using var uniqueIds__ = uniqueIds.ToKotlin(it => new System.ValueTuple<CodeGen.KotlinRef<CodeGen.KotlinAny__Internal>, bool>(it.ToKotlinNullable(), true));
 			// The mapper is applied per element, and each native string becomes a managed string.
 			// The null-forgiving operator means a null element is not expected from this query.
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<string>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivitiesNamesByActivitiesUids(this.pointer.Ref, scheduleId, uniqueIds__.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => x.ToManagedString()!);
+			return new DordeTor.Foundation.ListQueryWrapper<string>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivitiesNamesByActivitiesUids(this.pointer.Ref, scheduleId, uniqueIds__.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => x.ToManagedString()!);
 		}
 		
 		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel> ActivitiesWithScheduleUid(ScheduleUid uid)
@@ -80,7 +80,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			// Each row is wrapped through x.CreateNewRef(), so every model owns a separate
 			// reference and can be disposed apart from the query. The uid must not be disposed
 			// before this call, because its pointer is passed directly.
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivitiesWithScheduleUid(this.pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel(new CodeGen.ModelsScheduleScheduleActivityModel__Internal{pinned = x.CreateNewRef()}));
+			return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivitiesWithScheduleUid(this.pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel(new CodeGen.ModelsScheduleScheduleActivityModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
 		/// <summary>
@@ -92,20 +92,20 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityRepository), $"Accessing disposed object");
 			// This is the same conversion as in ActivitiesNamesByActivitiesUids: fresh native
 			// strings flagged true, in a list released when the method returns.
-			using var uniqueIds__ = uniqueIds.ToKotlin(it => new System.ValueTuple<DordeTor.Foundation.CodeGen.KotlinRef<CodeGen.KotlinAny__Internal>, bool>(it.ToKotlinNullable(), true));
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityLogModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivitiesWithUniqueId(this.pointer.Ref, scheduleId, uniqueIds__.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityLogModel(new CodeGen.ModelsScheduleScheduleActivityLogModel__Internal{pinned = x.CreateNewRef()}));
+			using var uniqueIds__ = uniqueIds.ToKotlin(it => new System.ValueTuple<CodeGen.KotlinRef<CodeGen.KotlinAny__Internal>, bool>(it.ToKotlinNullable(), true));
+			return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityLogModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivitiesWithUniqueId(this.pointer.Ref, scheduleId, uniqueIds__.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityLogModel(new CodeGen.ModelsScheduleScheduleActivityLogModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
 		public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel> ActivityWithUid(ScheduleActivityUid uid)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityRepository), $"Accessing disposed object");
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivityWithUid(this.pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel(new CodeGen.ModelsScheduleScheduleActivityModel__Internal{pinned = x.CreateNewRef()}));
+			return new DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivityWithUid(this.pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel(new CodeGen.ModelsScheduleScheduleActivityModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
 		public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel> ActivityWithUniqueId(string scheduleId, string uniqueId)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityRepository), $"Accessing disposed object");
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivityWithUniqueId(this.pointer.Ref, scheduleId, uniqueId).Wrap<CodeGen.OneQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel(new CodeGen.ModelsScheduleScheduleActivityModel__Internal{pinned = x.CreateNewRef()}));
+			return new DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.ActivityWithUniqueId(this.pointer.Ref, scheduleId, uniqueId).Wrap<CodeGen.OneQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel(new CodeGen.ModelsScheduleScheduleActivityModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
 		/// <summary>
@@ -126,7 +126,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			// The list carries the caller's own uid pointers, flagged false and not copied, so
 			// those uid objects must stay undisposed until the call returns. Only the list itself
 			// is disposed by the using.
-			using var uids__ = uids.ToKotlin(it => new System.ValueTuple<DordeTor.Foundation.CodeGen.KotlinRef<CodeGen.ScheduleActivityUid__Internal>, bool>(it.pointer, false));
+			using var uids__ = uids.ToKotlin(it => new System.ValueTuple<CodeGen.KotlinRef<CodeGen.ScheduleActivityUid__Internal>, bool>(it.pointer, false));
 			CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.Delete_(this.pointer.Ref, uids__.Ref);
 		}
 		
@@ -143,7 +143,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityRepository), $"Accessing disposed object");
 			// The query object is returned unevaluated, and rows are mapped to models only when
 			// the wrapper yields them.
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.SelectAll(this.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel(new CodeGen.ModelsScheduleScheduleActivityModel__Internal{pinned = x.CreateNewRef()}));
+			return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityRepository.SelectAll(this.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityModel(new CodeGen.ModelsScheduleScheduleActivityModel__Internal{pinned = x.CreateNewRef()}));
 		}
 	}
 }
@@ -199,7 +199,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// <summary>
 		/// There is no zero check here, unlike FromPinned.
 		/// </summary>
-		internal static ScheduleDependenciesRepository? FromStableRef(System.IntPtr stableRef) => new ScheduleDependenciesRepository(new CodeGen.RepositoriesScheduleDependenciesRepository__Internal{pinned = DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned});
+		internal static ScheduleDependenciesRepository? FromStableRef(System.IntPtr stableRef) => new ScheduleDependenciesRepository(new CodeGen.RepositoriesScheduleDependenciesRepository__Internal{pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned});
 	
 		/// <summary>
 		/// A zero pinned pointer yields null. Otherwise the new wrapper gets its own reference
@@ -217,7 +217,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleDependenciesRepository), $"Accessing disposed object");
 			// The dependency uid pointers are passed as borrowed (flag false). Keep those uid
 			// objects alive until the delete returns.
-			using var uids__ = uids.ToKotlin(it => new System.ValueTuple<DordeTor.Foundation.CodeGen.KotlinRef<CodeGen.ScheduleDependenciesUid__Internal>, bool>(it.pointer, false));
+			using var uids__ = uids.ToKotlin(it => new System.ValueTuple<CodeGen.KotlinRef<CodeGen.ScheduleDependenciesUid__Internal>, bool>(it.pointer, false));
 			CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.Delete_(this.pointer.Ref, uids__.Ref);
 		}
 		
@@ -234,7 +234,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> DependencyWithSource(string scheduleId, string source)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleDependenciesRepository), $"Accessing disposed object");
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.DependencyWithSource(this.pointer.Ref, scheduleId, source).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
+			return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.DependencyWithSource(this.pointer.Ref, scheduleId, source).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
 		/// <summary>
@@ -243,7 +243,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> DependencyWithTarget(string scheduleId, string target)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleDependenciesRepository), $"Accessing disposed object");
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.DependencyWithTarget(this.pointer.Ref, scheduleId, target).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
+			return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.DependencyWithTarget(this.pointer.Ref, scheduleId, target).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
 		/// <summary>
@@ -253,13 +253,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> DependencyWithUid(ScheduleDependenciesUid uid)
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleDependenciesRepository), $"Accessing disposed object");
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.DependencyWithUid(this.pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
+			return new DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.DependencyWithUid(this.pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
 		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel> SelectAll()
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleDependenciesRepository), $"Accessing disposed object");
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.SelectAll(this.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
+			return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleDependenciesRepository.SelectAll(this.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleDependencyModel(new CodeGen.ModelsScheduleScheduleDependencyModel__Internal{pinned = x.CreateNewRef()}));
 		}
 	}
 }
@@ -311,7 +311,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		/// <summary>
 		/// The stable ref is used as given, and a zero value is not filtered out.
 		/// </summary>
-		internal static ScheduleRepository? FromStableRef(System.IntPtr stableRef) => new ScheduleRepository(new CodeGen.RepositoriesScheduleRepository__Internal{pinned = DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned});
+		internal static ScheduleRepository? FromStableRef(System.IntPtr stableRef) => new ScheduleRepository(new CodeGen.RepositoriesScheduleRepository__Internal{pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned});
 	
 		/// <summary>
 		/// A null source or zero pointer yields null. Otherwise a new reference is taken, so this
@@ -329,7 +329,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleRepository), $"Accessing disposed object");
 			// The schedule uid pointers are borrowed (flag false), so do not dispose the uids
 			// before this returns.
-			using var uids__ = uids.ToKotlin(it => new System.ValueTuple<DordeTor.Foundation.CodeGen.KotlinRef<CodeGen.ScheduleUid__Internal>, bool>(it.pointer, false));
+			using var uids__ = uids.ToKotlin(it => new System.ValueTuple<CodeGen.KotlinRef<CodeGen.ScheduleUid__Internal>, bool>(it.pointer, false));
 			CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleRepository.Delete_(this.pointer.Ref, uids__.Ref);
 		}
 		
@@ -344,7 +344,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel> SelectAll()
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleRepository), $"Accessing disposed object");
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleRepository.SelectAll(this.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel(new CodeGen.ModelsScheduleScheduleModel__Internal{pinned = x.CreateNewRef()}));
+			return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleRepository.SelectAll(this.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel(new CodeGen.ModelsScheduleScheduleModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
 		/// <summary>
@@ -354,7 +354,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 		public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel> SelectAllValid()
 		{
 			if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleRepository), $"Accessing disposed object");
-			return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleRepository.SelectAllValid(this.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel(new CodeGen.ModelsScheduleScheduleModel__Internal{pinned = x.CreateNewRef()}));
+			return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleRepository.SelectAllValid(this.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(), x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleModel(new CodeGen.ModelsScheduleScheduleModel__Internal{pinned = x.CreateNewRef()}));
 		}
 		
 		/// <summary>

@@ -93,7 +93,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
             // Every member checks disposal first, because pointer.Ref is invalid once OnDispose
             // has released the reference.
             if (isDisposed) throw new System.ObjectDisposedException(nameof(RfiUserMeRepository), "Accessing disposed object");
-            return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.RfiUserMeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.rfiUserMeRepository.RfiUserMe(pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(),
+            return new DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.RfiUserMeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.rfiUserMeRepository.RfiUserMe(pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.RfiUserMeModel(new CodeGen.ModelsRfiRfiUserMeModel__Internal() { pinned = x.CreateNewRef() }));
         }
     }
@@ -174,7 +174,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(RoleRepository), "Accessing disposed object");
             var localgroupId = groupId?.pointer ?? new CodeGen.KotlinRef<CodeGen.OxygenUid__Internal>();
-            return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.ByMemberGroupId(pointer.Ref, localgroupId.Ref).Wrap<CodeGen.OneQuery__Internal>(),
+            return new DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.ByMemberGroupId(pointer.Ref, localgroupId.Ref).Wrap<CodeGen.OneQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel(new CodeGen.ModelsRoleRoleModel__Internal() { pinned = x.CreateNewRef() }));
         }
 
@@ -185,7 +185,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel> ByRoleUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.RoleUid uid)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(RoleRepository), "Accessing disposed object");
-            return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.ByRoleUid(pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(),
+            return new DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.ByRoleUid(pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel(new CodeGen.ModelsRoleRoleModel__Internal() { pinned = x.CreateNewRef() }));
         }
 
@@ -196,14 +196,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleMembersCount> MembersCount()
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(RoleRepository), "Accessing disposed object");
-            return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleMembersCount>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.MembersCount(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
+            return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleMembersCount>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.MembersCount(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleMembersCount(new CodeGen.ModelsRoleRoleMembersCount__Internal() { pinned = x.CreateNewRef() }));
         }
 
         public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel> SelectAll()
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(RoleRepository), "Accessing disposed object");
-            return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.SelectAll(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
+            return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.SelectAll(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel(new CodeGen.ModelsRoleRoleModel__Internal() { pinned = x.CreateNewRef() }));
         }
 
@@ -213,7 +213,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel> SelectQueriesRoles(string searchQuery)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(RoleRepository), "Accessing disposed object");
-            return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.SelectQueriesRoles(pointer.Ref, searchQuery).Wrap<CodeGen.ListQuery__Internal>(),
+            return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.roleRepository.SelectQueriesRoles(pointer.Ref, searchQuery).Wrap<CodeGen.ListQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role.RoleModel(new CodeGen.ModelsRoleRoleModel__Internal() { pinned = x.CreateNewRef() }));
         }
     }
@@ -293,14 +293,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> ActivityCodeWithActivityUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ScheduleUid scheduleUid, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ScheduleActivityUid activityUid)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
-            return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.ActivityCodeWithActivityUid(pointer.Ref, scheduleUid.pointer.Ref, activityUid.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
+            return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.ActivityCodeWithActivityUid(pointer.Ref, scheduleUid.pointer.Ref, activityUid.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel(new CodeGen.ModelsScheduleScheduleActivityCodeModel__Internal() { pinned = x.CreateNewRef() }));
         }
 
         public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> ActivityCodeWithScheduleUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ScheduleUid scheduleUid)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
-            return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.ActivityCodeWithScheduleUid(pointer.Ref, scheduleUid.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
+            return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.ActivityCodeWithScheduleUid(pointer.Ref, scheduleUid.pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel(new CodeGen.ModelsScheduleScheduleActivityCodeModel__Internal() { pinned = x.CreateNewRef() }));
         }
 
@@ -321,7 +321,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         public DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> ActivityCodeWithUid(DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ScheduleActivityCodeUid uid)
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
-            return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.ActivityCodeWithUid(pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(),
+            return new DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.ActivityCodeWithUid(pointer.Ref, uid.pointer.Ref).Wrap<CodeGen.OneQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel(new CodeGen.ModelsScheduleScheduleActivityCodeModel__Internal() { pinned = x.CreateNewRef() }));
         }
 
@@ -353,7 +353,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> SelectAll()
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
-            return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.SelectAll(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
+            return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.SelectAll(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel(new CodeGen.ModelsScheduleScheduleActivityCodeModel__Internal() { pinned = x.CreateNewRef() }));
         }
 
@@ -364,7 +364,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
         public DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel> SelectAllUnique()
         {
             if (isDisposed) throw new System.ObjectDisposedException(nameof(ScheduleActivityCodesRepository), "Accessing disposed object");
-            return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.SelectAllUnique(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
+            return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel>(instance.kotlin.root.com.dordetor.galbevan.repositories.scheduleActivityCodesRepository.SelectAllUnique(pointer.Ref).Wrap<CodeGen.ListQuery__Internal>(),
                                 x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule.ScheduleActivityCodeModel(new CodeGen.ModelsScheduleScheduleActivityCodeModel__Internal() { pinned = x.CreateNewRef() }));
         }
     }

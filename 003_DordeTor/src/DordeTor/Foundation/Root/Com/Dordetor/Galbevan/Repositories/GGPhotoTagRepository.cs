@@ -214,7 +214,7 @@ public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OperationUid PushCreatePho
     if (isDisposed) throw new System.ObjectDisposedException(nameof(GGPhotoTagRepository), "Accessing disposed object");
     // The returned OperationUid wraps the raw native result. It is the handle for tracking the
     // queued create operation.
-    return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OperationUid(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoTagRepository.PushCreatePhotoTag(this.pointer.Ref, operationDescription, model.pointer.Ref));
+    return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OperationUid(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoTagRepository.PushCreatePhotoTag(this.pointer.Ref, operationDescription, model.pointer.Ref));
 }
 
     /// <summary>
@@ -226,7 +226,7 @@ public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OperationUid PushCreatePho
 public DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OperationUid PushDeletePhotoTag(string operationDescription, DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.PhotoTag.GGPhotoTagModel model) {
     if (isDisposed) throw new System.ObjectDisposedException(nameof(GGPhotoTagRepository), "Accessing disposed object");
     // Only queues the server delete. The local removal is what Delete_ does.
-    return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories.OperationUid(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoTagRepository.PushDeletePhotoTag(this.pointer.Ref, operationDescription, model.pointer.Ref));
+    return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OperationUid(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoTagRepository.PushDeletePhotoTag(this.pointer.Ref, operationDescription, model.pointer.Ref));
 }
 
 }

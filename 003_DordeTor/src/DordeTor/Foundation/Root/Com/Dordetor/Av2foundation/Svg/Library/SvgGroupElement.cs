@@ -24,22 +24,22 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
   internal SvgGroupElement(global::CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal item)
   {
     this.pointer = item.Wrap();
-    var model = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement;
-    lazyAttributes = new Lazy<global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal>>(() =>
+    var model = global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement;
+    lazyAttributes = new Lazy<global::CodeGen.KotlinRef<global::CodeGen.KotlinCollectionsMap__Internal>>(() =>
     {
       // The lazy value is created on first read, so the disposed check must live inside the
       // factory; once a value is cached, later reads return it even after disposal.
       if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
-      return global::DordeTor.Foundation.CodeGen.PinnedExtensions.Wrap(model.Get_Attributes(item));
+      return global::CodeGen.PinnedExtensions.Wrap(model.Get_Attributes(item));
     });
     lazyChildren = new Lazy<ImmutableList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement>>(() =>
     {
       if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
       // The native list handle is released when the block ends, so each child must hold its own
       // reference made by CreateNewRef, not borrow the list's entry.
-      using (var wrapped = global::DordeTor.Foundation.CodeGen.PinnedExtensions.Wrap(model.Get_Children(item)))
+      using (var wrapped = global::CodeGen.PinnedExtensions.Wrap(model.Get_Children(item)))
       {
-        return wrapped.ToList(x => new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgElement__Internal { pinned = ((global::DordeTor.Foundation.CodeGen.IKotlinPinned)x).CreateNewRef() }));
+        return wrapped.ToList(x => new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement(new global::CodeGen.Av2foundationSvgLibrarySvgElement__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
       }
     });
   }
@@ -80,7 +80,7 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
   {
     // A null source counts as castable, so TryCastFrom and CastFrom return null for null rather
     // than throwing.
-    return other == null || global::DordeTor.Foundation.CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.Type());
+    return other == null || global::CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.Type());
   }
   public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement TryCastFrom(global::CodeGen.KotlinWrapper other)
   {
@@ -108,7 +108,7 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
   /// </summary>
   internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement FromStableRef(nint stableRef)
   {
-      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal { pinned = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
+      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(new global::CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal { pinned = global::CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
   }
   internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
   {
@@ -117,7 +117,7 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
     {
       return null;
     }
-    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal { pinned = kotlinPinned.CreateNewRef() });
+    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(new global::CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal { pinned = kotlinPinned.CreateNewRef() });
   }
   public global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement CreateNewRef() => FromPinned(this);
   
@@ -129,9 +129,9 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
   {
     // Children are lent with the false flag, so the temporary native list is released at the end
     // of the block while the callers keep ownership of their SvgElement wrappers.
-    using (var children_ = global::DordeTor.Foundation.CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
+    using (var children_ = global::CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
     {
-      return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.SvgGroupElement(seen1, attributes, children_.Ref, serializationConstructorMarker);
+      return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.SvgGroupElement(seen1, attributes, children_.Ref, serializationConstructorMarker);
     }
   }
   internal SvgGroupElement(int seen1, global::CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children, global::CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker) : this(BuildNative(seen1, attributes, children, serializationConstructorMarker))
@@ -140,9 +140,9 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
 
   private static global::CodeGen.Av2foundationSvgLibrarySvgGroupElement__Internal BuildNative(global::CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children)
   {
-    using (var children_ = global::DordeTor.Foundation.CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
+    using (var children_ = global::CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
     {
-      return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.SvgGroupElement_(attributes, children_.Ref);
+      return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.SvgGroupElement_(attributes, children_.Ref);
     }
   }
   internal SvgGroupElement(global::CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children) : this(BuildNative(attributes, children))
@@ -155,41 +155,41 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
   internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement Copy(global::CodeGen.KotlinCollectionsMap__Internal attributes, System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
-    using (var children_ = global::DordeTor.Foundation.CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
+    using (var children_ = global::CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
     {
       // The native call runs inside the using block because children_ is released as soon as the
       // block exits.
-      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.Copy(pointer.Ref, attributes, children_.Ref));
+      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.Copy(pointer.Ref, attributes, children_.Ref));
     }
   }
   internal new bool KotlinEquals(global::CodeGen.KotlinAny__Internal other)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
-    return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.KotlinEquals(pointer.Ref, other);
+    return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.KotlinEquals(pointer.Ref, other);
   }
   public new int KotlinHashCode()
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
-    return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.KotlinHashCode(pointer.Ref);
+    return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.KotlinHashCode(pointer.Ref);
   }
   public new string KotlinToString()
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
     // The native string handle is released once it has been turned into a managed string.
-    return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.KotlinToString(pointer.Ref).UnwrapStringAndDispose();
+    return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.KotlinToString(pointer.Ref).UnwrapStringAndDispose();
   }
   internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement UpdateAttributes(global::CodeGen.KotlinCollectionsMap__Internal attributes)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
     // Updates are not done in place: the result is a new wrapper that the caller owns.
-    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.UpdateAttributes(pointer.Ref, attributes));
+    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.UpdateAttributes(pointer.Ref, attributes));
   }
   public global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement UpdateChildren(System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
-    using (var children_ = global::DordeTor.Foundation.CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
+    using (var children_ = global::CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
     {
-      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.UpdateChildren(pointer.Ref, children_.Ref));
+      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.UpdateChildren(pointer.Ref, children_.Ref));
     }
   }
 
@@ -205,7 +205,7 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
     /// <summary>
     /// Wraps the shared native companion instance; each new wrapper holds its own reference to it.
     /// </summary>
-    public SvgGroupElementCompanion() : this(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.companion.Instance())
+    public SvgGroupElementCompanion() : this(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.companion.Instance())
     {}
 
     protected override void OnDispose()
@@ -221,7 +221,7 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
     
     public new static bool IsCastableFrom(global::CodeGen.KotlinWrapper other)
     {
-      return other == null || global::DordeTor.Foundation.CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.companion.Type());
+      return other == null || global::CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.companion.Type());
     }
     public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion TryCastFrom(global::CodeGen.KotlinWrapper other)
     {
@@ -241,7 +241,7 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
     
     internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion FromStableRef(nint stableRef)
     {
-        return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgGroupElementCompanion__Internal { pinned = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
+        return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion(new global::CodeGen.Av2foundationSvgLibrarySvgGroupElementCompanion__Internal { pinned = global::CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
     }
     internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
     {
@@ -249,7 +249,7 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
       {
         return null;
       }
-      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgGroupElementCompanion__Internal { pinned = kotlinPinned.CreateNewRef() });
+      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion(new global::CodeGen.Av2foundationSvgLibrarySvgGroupElementCompanion__Internal { pinned = kotlinPinned.CreateNewRef() });
     }
     public global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgGroupElement.SvgGroupElementCompanion CreateNewRef() => FromPinned(this);
     
@@ -259,7 +259,7 @@ public partial class SvgGroupElement : global::CodeGen.KotlinWrapper {
     internal  global::CodeGen.KotlinRef<global::CodeGen.KotlinxSerializationKSerializer__Internal> Serializer()
     {
       if (isDisposed) throw new ObjectDisposedException(nameof(SvgGroupElement), "Accessing disposed object");
-      return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.companion.Serializer(pointer.Ref).Wrap();
+      return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgGroupElement.companion.Serializer(pointer.Ref).Wrap();
     }
   }
 

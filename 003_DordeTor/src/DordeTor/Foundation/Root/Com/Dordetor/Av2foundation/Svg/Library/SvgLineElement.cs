@@ -26,11 +26,11 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
   internal SvgLineElement(global::CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal item)
   {
     this.pointer = item.Wrap();
-    var model = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement;
-    lazyAttributes = new Lazy<global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal>>(() =>
+    var model = global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement;
+    lazyAttributes = new Lazy<global::CodeGen.KotlinRef<global::CodeGen.KotlinCollectionsMap__Internal>>(() =>
     {
       if (isDisposed) throw new ObjectDisposedException(nameof(SvgLineElement), "Accessing disposed object");
-      return global::DordeTor.Foundation.CodeGen.PinnedExtensions.Wrap(model.Get_Attributes(item));
+      return global::CodeGen.PinnedExtensions.Wrap(model.Get_Attributes(item));
     });
     lazyX1 = new Lazy<float>(() =>
     {
@@ -77,7 +77,7 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
   public new static bool IsCastableFrom(global::CodeGen.KotlinWrapper other)
   {
     // Null is treated as castable, which makes CastFrom(null) return null.
-    return other == null || global::DordeTor.Foundation.CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.Type());
+    return other == null || global::CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.Type());
   }
   public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement TryCastFrom(global::CodeGen.KotlinWrapper other)
   {
@@ -101,7 +101,7 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
   /// </summary>
   internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement FromStableRef(nint stableRef)
   {
-      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal { pinned = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
+      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement(new global::CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal { pinned = global::CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
   }
   internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
   {
@@ -110,7 +110,7 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
     {
       return null;
     }
-    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal { pinned = kotlinPinned.CreateNewRef() });
+    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement(new global::CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal { pinned = kotlinPinned.CreateNewRef() });
   }
   public global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement CreateNewRef() => FromPinned(this);
   
@@ -120,7 +120,7 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
   /// </summary>
   private static global::CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal BuildNative(int seen1, global::CodeGen.KotlinCollectionsMap__Internal attributes, global::CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker)
   {
-      return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.SvgLineElement(seen1, attributes, serializationConstructorMarker);
+      return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.SvgLineElement(seen1, attributes, serializationConstructorMarker);
   }
   internal SvgLineElement(int seen1, global::CodeGen.KotlinCollectionsMap__Internal attributes, global::CodeGen.KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker) : this(BuildNative(seen1, attributes, serializationConstructorMarker))
   {
@@ -128,7 +128,7 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
 
   private static global::CodeGen.Av2foundationSvgLibrarySvgLineElement__Internal BuildNative(global::CodeGen.KotlinCollectionsMap__Internal attributes)
   {
-      return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.SvgLineElement_(attributes);
+      return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.SvgLineElement_(attributes);
   }
   internal SvgLineElement(global::CodeGen.KotlinCollectionsMap__Internal attributes) : this(BuildNative(attributes))
   {
@@ -139,29 +139,29 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
   internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement Copy(global::CodeGen.KotlinCollectionsMap__Internal attributes)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgLineElement), "Accessing disposed object");
-    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.Copy(pointer.Ref, attributes));
+    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.Copy(pointer.Ref, attributes));
   }
   internal new bool KotlinEquals(global::CodeGen.KotlinAny__Internal other)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgLineElement), "Accessing disposed object");
-    return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.KotlinEquals(pointer.Ref, other);
+    return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.KotlinEquals(pointer.Ref, other);
   }
   public new int KotlinHashCode()
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgLineElement), "Accessing disposed object");
-    return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.KotlinHashCode(pointer.Ref);
+    return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.KotlinHashCode(pointer.Ref);
   }
   public new string KotlinToString()
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgLineElement), "Accessing disposed object");
     // The native string is released after conversion.
-    return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.KotlinToString(pointer.Ref).UnwrapStringAndDispose();
+    return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.KotlinToString(pointer.Ref).UnwrapStringAndDispose();
   }
   internal global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement UpdateAttributes(global::CodeGen.KotlinCollectionsMap__Internal attributes)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgLineElement), "Accessing disposed object");
     // Returns a new line element; this one is left as it is.
-    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.UpdateAttributes(pointer.Ref, attributes));
+    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.UpdateAttributes(pointer.Ref, attributes));
   }
 
   public partial class SvgLineElementCompanion : global::CodeGen.KotlinWrapper {
@@ -173,7 +173,7 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
         pointer = new global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibrarySvgLineElementCompanion__Internal>(item);
     }
     internal override nint GetPinned() => pointer.Pinned;
-    public SvgLineElementCompanion() : this(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.companion.Instance())
+    public SvgLineElementCompanion() : this(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.companion.Instance())
     {}
 
     protected override void OnDispose()
@@ -189,7 +189,7 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
     
     public new static bool IsCastableFrom(global::CodeGen.KotlinWrapper other)
     {
-      return other == null || global::DordeTor.Foundation.CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.companion.Type());
+      return other == null || global::CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.companion.Type());
     }
     public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion TryCastFrom(global::CodeGen.KotlinWrapper other)
     {
@@ -209,7 +209,7 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
     
     internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion FromStableRef(nint stableRef)
     {
-        return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElementCompanion__Internal { pinned = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
+        return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion(new global::CodeGen.Av2foundationSvgLibrarySvgLineElementCompanion__Internal { pinned = global::CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
     }
     internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
     {
@@ -217,7 +217,7 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
       {
         return null;
       }
-      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgLineElementCompanion__Internal { pinned = kotlinPinned.CreateNewRef() });
+      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion(new global::CodeGen.Av2foundationSvgLibrarySvgLineElementCompanion__Internal { pinned = kotlinPinned.CreateNewRef() });
     }
     public global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgLineElement.SvgLineElementCompanion CreateNewRef() => FromPinned(this);
     
@@ -227,7 +227,7 @@ public partial class SvgLineElement : global::CodeGen.KotlinWrapper {
     internal  global::CodeGen.KotlinRef<global::CodeGen.KotlinxSerializationKSerializer__Internal> Serializer()
     {
       if (isDisposed) throw new ObjectDisposedException(nameof(SvgLineElement), "Accessing disposed object");
-      return global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.companion.Serializer(pointer.Ref).Wrap();
+      return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgLineElement.companion.Serializer(pointer.Ref).Wrap();
     }
   }
 

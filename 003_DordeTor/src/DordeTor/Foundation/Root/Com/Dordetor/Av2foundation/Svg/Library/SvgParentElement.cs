@@ -18,17 +18,17 @@ public class SvgParentElement : global::CodeGen.KotlinWrapper {
   internal SvgParentElement(global::CodeGen.Av2foundationSvgLibrarySvgParentElement__Internal item)
   {
     this.pointer = item.Wrap();
-    var model = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgParentElement;
+    var model = global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgParentElement;
     // Children are read once; after that the list is cached and does not change even if the native
     // side does.
     lazyChildren = new Lazy<ImmutableList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement>>(() =>
     {
       if (isDisposed) throw new ObjectDisposedException(nameof(SvgParentElement), "Accessing disposed object");
-      using (var wrapped = global::DordeTor.Foundation.CodeGen.PinnedExtensions.Wrap(model.Get_Children(item)))
+      using (var wrapped = global::CodeGen.PinnedExtensions.Wrap(model.Get_Children(item)))
       {
         // Each child gets its own reference because the native list is released when the using
         // block ends.
-        return wrapped.ToList(x => new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgElement__Internal { pinned = ((global::DordeTor.Foundation.CodeGen.IKotlinPinned)x).CreateNewRef() }));
+        return wrapped.ToList(x => new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement(new global::CodeGen.Av2foundationSvgLibrarySvgElement__Internal { pinned = ((global::CodeGen.IKotlinPinned)x).CreateNewRef() }));
       }
     });
   }
@@ -59,7 +59,7 @@ public class SvgParentElement : global::CodeGen.KotlinWrapper {
   
   public new static bool IsCastableFrom(global::CodeGen.KotlinWrapper other)
   {
-    return other == null || global::DordeTor.Foundation.CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgParentElement.Type());
+    return other == null || global::CodeGen.Lib.instance.IsInstance(other.GetPinned(), global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgParentElement.Type());
   }
   public new static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement TryCastFrom(global::CodeGen.KotlinWrapper other)
   {
@@ -79,7 +79,7 @@ public class SvgParentElement : global::CodeGen.KotlinWrapper {
   
   internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement FromStableRef(nint stableRef)
   {
-      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgParentElement__Internal { pinned = global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
+      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement(new global::CodeGen.Av2foundationSvgLibrarySvgParentElement__Internal { pinned = global::CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
   }
   internal static global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement FromPinned(global::CodeGen.IKotlinPinned kotlinPinned)
   {
@@ -87,7 +87,7 @@ public class SvgParentElement : global::CodeGen.KotlinWrapper {
     {
       return null;
     }
-    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgParentElement__Internal { pinned = kotlinPinned.CreateNewRef() });
+    return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement(new global::CodeGen.Av2foundationSvgLibrarySvgParentElement__Internal { pinned = kotlinPinned.CreateNewRef() });
   }
   public global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement CreateNewRef() => FromPinned(this);
   
@@ -98,9 +98,9 @@ public class SvgParentElement : global::CodeGen.KotlinWrapper {
   public global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement UpdateChildren(System.Collections.Generic.IList<global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgElement> children)
   {
     if (isDisposed) throw new ObjectDisposedException(nameof(SvgParentElement), "Accessing disposed object");
-    using (var children_ = global::DordeTor.Foundation.CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
+    using (var children_ = global::CodeGen.CollectionExtensions.ToKotlin(children, genericParam => (genericParam.pointer, false)))
     {
-      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement(global::DordeTor.Foundation.CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgParentElement.UpdateChildren(pointer.Ref, children_.Ref));
+      return new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library.SvgParentElement(global::CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgParentElement.UpdateChildren(pointer.Ref, children_.Ref));
     }
   }
 

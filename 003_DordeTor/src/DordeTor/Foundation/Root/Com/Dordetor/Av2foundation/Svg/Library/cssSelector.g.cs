@@ -51,7 +51,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 
         internal static CssSelector FromStableRef(global::System.IntPtr stableRef)
         {
-            return new CssSelector(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibraryCssSelector__Internal
+            return new CssSelector(new global::CodeGen.Av2foundationSvgLibraryCssSelector__Internal
             {
                 pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
             });
@@ -148,7 +148,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 
             internal static CssSelectorCompanion FromStableRef(global::System.IntPtr stableRef)
             {
-                return new CssSelectorCompanion(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibraryCssSelectorCompanion__Internal
+                return new CssSelectorCompanion(new global::CodeGen.Av2foundationSvgLibraryCssSelectorCompanion__Internal
                 {
                     pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
                 });

@@ -76,7 +76,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 
         internal static SvgAttributes FromStableRef(global::System.IntPtr stableRef)
         {
-            return new SvgAttributes(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgAttributes__Internal
+            return new SvgAttributes(new global::CodeGen.Av2foundationSvgLibrarySvgAttributes__Internal
             {
                 pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
             });

@@ -28,7 +28,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
             pointer = item.Wrap<CodeGen.Av2foundationSvgLibrarySvgCircleElement__Internal>();
 
             var model = CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.svg.library.svgCircleElement;
-            this.lazyAttributes = new global::System.Lazy<global::DordeTor.Foundation.CodeGen.KotlinRef<global::DordeTor.Foundation.CodeGen.KotlinCollectionsMap__Internal>>(() =>
+            this.lazyAttributes = new global::System.Lazy<global::CodeGen.KotlinRef<global::CodeGen.KotlinCollectionsMap__Internal>>(() =>
                 {
                     if (isDisposed) throw new global::System.ObjectDisposedException(nameof(SvgCircleElement), "Accessing disposed object");
                     return model.Get_Attributes(item).Wrap<CodeGen.KotlinCollectionsMap__Internal>();
@@ -96,7 +96,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 
         internal static SvgCircleElement FromStableRef(global::System.IntPtr stableRef)
         {
-            return new SvgCircleElement(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgCircleElement__Internal
+            return new SvgCircleElement(new global::CodeGen.Av2foundationSvgLibrarySvgCircleElement__Internal
             {
                 pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
             });
@@ -231,7 +231,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 
             internal static SvgCircleElementCompanion FromStableRef(global::System.IntPtr stableRef)
             {
-                return new SvgCircleElementCompanion(new global::DordeTor.Foundation.CodeGen.Av2foundationSvgLibrarySvgCircleElementCompanion__Internal
+                return new SvgCircleElementCompanion(new global::CodeGen.Av2foundationSvgLibrarySvgCircleElementCompanion__Internal
                 {
                     pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
                 });

@@ -90,7 +90,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Repositories
                 .Invoke(this.pointer.Ref);
             // The converter creates a new reference per element, so items outlive the query
             // wrapper and must be disposed separately.
-            return new DordeTor.Foundation.Root.Com.Dordetor.Reactivemodels.Base.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelLineageModel>(
+            return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelLineageModel>(
                 resultNativeValue.Wrap(),
                 (CodeGen.KotlinAny__Internal x) => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelLineageModel(new CodeGen.BimModelsModelsModelLineageModel__Internal {
                     pinned = ((CodeGen.IKotlinPinned)x).CreateNewRef()
@@ -104,7 +104,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Repositories
             if (isDisposed) { throw new ObjectDisposedException(nameof(ModelRepository), "Accessing disposed object"); }
             var resultNativeValue = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.bimModels.repositories.modelRepository.DistinctTags
                 .Invoke(this.pointer.Ref);
-            return new DordeTor.Foundation.Root.Com.Dordetor.Reactivemodels.Base.ListQueryWrapper<String>(
+            return new DordeTor.Foundation.ListQueryWrapper<String>(
                 resultNativeValue.Wrap(),
                 (CodeGen.KotlinAny__Internal x) => x.ToManagedString()
             );
@@ -113,7 +113,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Repositories
             if (isDisposed) { throw new ObjectDisposedException(nameof(ModelRepository), "Accessing disposed object"); }
             var resultNativeValue = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.bimModels.repositories.modelRepository.LatestModelVersions
                 .Invoke(this.pointer.Ref);
-            return new DordeTor.Foundation.Root.Com.Dordetor.Reactivemodels.Base.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelVersionModel>(
+            return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelVersionModel>(
                 resultNativeValue.Wrap(),
                 (CodeGen.KotlinAny__Internal x) => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelVersionModel(new CodeGen.BimModelsModelsModelVersionModel__Internal {
                     pinned = ((CodeGen.IKotlinPinned)x).CreateNewRef()
@@ -128,7 +128,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Repositories
             var resultNativeValue = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.bimModels.repositories.modelRepository.ModelVersionByUid
                 .Invoke(this.pointer.Ref, 
                     uid.pointer.Ref);
-            return new DordeTor.Foundation.Root.Com.Dordetor.Reactivemodels.Base.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelVersionModel>(
+            return new DordeTor.Foundation.OneQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelVersionModel>(
                 resultNativeValue.Wrap(),
                 (CodeGen.KotlinAny__Internal x) => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelVersionModel(new CodeGen.BimModelsModelsModelVersionModel__Internal {
                     pinned = ((CodeGen.IKotlinPinned)x).CreateNewRef()
@@ -144,7 +144,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Repositories
             var resultNativeValue = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.bimModels.repositories.modelRepository.SearchLatestModelVersions
                 .Invoke(this.pointer.Ref, 
                     query);
-            return new DordeTor.Foundation.Root.Com.Dordetor.Reactivemodels.Base.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelVersionModel>(
+            return new DordeTor.Foundation.ListQueryWrapper<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelVersionModel>(
                 resultNativeValue.Wrap(),
                 (CodeGen.KotlinAny__Internal x) => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Models.ModelVersionModel(new CodeGen.BimModelsModelsModelVersionModel__Internal {
                     pinned = ((CodeGen.IKotlinPinned)x).CreateNewRef()
@@ -160,7 +160,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.BimModels.Repositories
             var resultNativeValue = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.bimModels.repositories.modelRepository.TagsByModelVersionUid
                 .Invoke(this.pointer.Ref, 
                     uid.pointer.Ref);
-            return new DordeTor.Foundation.Root.Com.Dordetor.Reactivemodels.Base.ListQueryWrapper<String>(
+            return new DordeTor.Foundation.ListQueryWrapper<String>(
                 resultNativeValue.Wrap(),
                 (CodeGen.KotlinAny__Internal x) => x.ToManagedString()
             );

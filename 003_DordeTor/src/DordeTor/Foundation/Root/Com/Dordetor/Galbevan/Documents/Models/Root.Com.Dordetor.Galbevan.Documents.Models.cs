@@ -96,17 +96,17 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models
                 var _result = model.Get_Name(item);
                 return (_result).UnwrapStringAndDispose();
             });
-            lazyParentUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid>(() => {
+            lazyParentUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid>(() => {
                 if (isDisposed) throw new ObjectDisposedException(nameof(FolderModel), "Accessing disposed object");
                 var _result = model.Get_ParentUid(item);
                 // Each FolderUid is a wrapper that owns its own native reference. It is cached
                 // here and released in OnDispose, so callers should not dispose it themselves.
-                return new Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid(_result);
+                return new Root.Com.Dordetor.Galbevan.FolderUid(_result);
             });
-            lazyUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid>(() => {
+            lazyUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.FolderUid>(() => {
                 if (isDisposed) throw new ObjectDisposedException(nameof(FolderModel), "Accessing disposed object");
                 var _result = model.Get_Uid(item);
-                return new Root.Com.Dordetor.Galbevan.Documents.Models.FolderUid(_result);
+                return new Root.Com.Dordetor.Galbevan.FolderUid(_result);
             });
             lazyUidPath = new Lazy<string>(() => {
                 if (isDisposed) throw new ObjectDisposedException(nameof(FolderModel), "Accessing disposed object");

@@ -66,13 +66,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
                 if (isDisposed) throw new ObjectDisposedException(nameof(DraftingContext), "Accessing disposed object");
                 return model.Get_LayerHeight(item);
             });
-            lazyLayerId = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LayerUid>(() =>
+            lazyLayerId = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LayerUid>(() =>
             {
                 if (isDisposed) throw new ObjectDisposedException(nameof(DraftingContext), "Accessing disposed object");
                 // LayerId may be null: the native side returns a zero handle when the context was
                 // built without a layer, matching the nullable layerId argument of the
                 // constructor.
-                DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LayerUid _result; DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LayerUid__Internal _resultPointer = model.Get_LayerId(item); if (_resultPointer.pinned != IntPtr.Zero) { _result = new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LayerUid(_resultPointer); } else { _result = null; }
+                DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LayerUid _result; CodeGen.LayerUid__Internal _resultPointer = model.Get_LayerId(item); if (_resultPointer.pinned != IntPtr.Zero) { _result = new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LayerUid(_resultPointer); } else { _result = null; }
                 return _result;
             });
             lazyLayerWidth = new Lazy<System.Double>(() =>
@@ -80,12 +80,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
                 if (isDisposed) throw new ObjectDisposedException(nameof(DraftingContext), "Accessing disposed object");
                 return model.Get_LayerWidth(item);
             });
-            lazyProjectUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.ProjectUid>(() =>
+            lazyProjectUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid>(() =>
             {
                 if (isDisposed) throw new ObjectDisposedException(nameof(DraftingContext), "Accessing disposed object");
                 // ProjectUid and SurfaceUid are wrapped without a zero-handle check, unlike
                 // LayerId, so they are never null here.
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.ProjectUid(model.Get_ProjectUid(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid(model.Get_ProjectUid(item));
             });
             lazySurfaceHeight = new Lazy<System.Double>(() =>
             {
@@ -97,10 +97,10 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
                 if (isDisposed) throw new ObjectDisposedException(nameof(DraftingContext), "Accessing disposed object");
                 return (model.Get_SurfaceType(item)).ToManagedAndDispose();
             });
-            lazySurfaceUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.SurfaceUid>(() =>
+            lazySurfaceUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SurfaceUid>(() =>
             {
                 if (isDisposed) throw new ObjectDisposedException(nameof(DraftingContext), "Accessing disposed object");
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.SurfaceUid(model.Get_SurfaceUid(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SurfaceUid(model.Get_SurfaceUid(item));
             });
             lazySurfaceWidth = new Lazy<System.Double>(() =>
             {
@@ -159,7 +159,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
             // A missing layerId is sent as an empty reference; userId is passed through as a plain
             // string and the surface sizes as raw doubles, with no range checks on the managed
             // side.
-            return Lib.instance.kotlin.root.com.dordetor.galbevan.models.annotation.draftingContext.DraftingContext(userId, projectUid.pointer.Ref, surfaceUid.pointer.Ref, layerId?.pointer.Ref ?? new KotlinRef<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LayerUid__Internal>().Ref, __surfaceType.Ref, surfaceWidth, surfaceHeight, layerWidth, layerHeight);
+            return Lib.instance.kotlin.root.com.dordetor.galbevan.models.annotation.draftingContext.DraftingContext(userId, projectUid.pointer.Ref, surfaceUid.pointer.Ref, layerId?.pointer.Ref ?? new KotlinRef<CodeGen.LayerUid__Internal>().Ref, __surfaceType.Ref, surfaceWidth, surfaceHeight, layerWidth, layerHeight);
         }
         /// <summary>
         /// Context for drafting of new PDF annotations and moving of existing annotations.

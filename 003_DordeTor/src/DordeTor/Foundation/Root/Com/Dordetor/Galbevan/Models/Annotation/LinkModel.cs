@@ -26,10 +26,10 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
             var model = Lib.instance.kotlin.root.com.dordetor.galbevan.models.annotation.linkModel;
             // Each property reads from the native object at most once and caches the result, so
             // later reads never cross the native boundary again and stay valid until disposal.
-            lazyAnnotationUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.AnnotationUid >(() =>
+            lazyAnnotationUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid >(() =>
             {
                 if (isDisposed) throw new System.ObjectDisposedException(nameof(LinkModel), "Accessing disposed object");
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.AnnotationUid (model.Get_AnnotationUid(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid (model.Get_AnnotationUid(item));
             });
             lazyDestinationId = new System.Lazy<string>(() =>
             {
@@ -43,10 +43,10 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation
                 if (isDisposed) throw new System.ObjectDisposedException(nameof(LinkModel), "Accessing disposed object");
                 return (model.Get_Type(item)).ToManagedAndDispose();
             });
-            lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LinkUid >(() =>
+            lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LinkUid >(() =>
             {
                 if (isDisposed) throw new System.ObjectDisposedException(nameof(LinkModel), "Accessing disposed object");
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.LinkUid (model.Get_Uid(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.LinkUid (model.Get_Uid(item));
             });
         }
 

@@ -150,7 +150,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
                 return model.Get_ParentId(item).UnwrapStringAndDispose();
             });
 
-            this.lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryUid>(() =>
+            this.lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryUid>(() =>
             {
                 if (this.isDisposed)
                 {
@@ -159,7 +159,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
 
                 // The uid wrapper is created here and owned by this model, so OnDispose must
                 // release it.
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryUid(model.Get_Uid(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryUid(model.Get_Uid(item));
             });
         }
 

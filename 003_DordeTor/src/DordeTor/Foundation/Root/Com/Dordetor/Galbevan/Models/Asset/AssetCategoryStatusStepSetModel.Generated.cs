@@ -88,7 +88,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
                 return model.Get_StatusStepSetId(item).UnwrapStringAndDispose();
             });
 
-            this.lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryStatusStepSetUid>(() =>
+            this.lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryStatusStepSetUid>(() =>
             {
                 if (this.isDisposed)
                 {
@@ -96,7 +96,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
                 }
 
                 // This uid wrapper is owned by the model and disposed in OnDispose.
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset.AssetCategoryStatusStepSetUid(model.Get_Uid(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AssetCategoryStatusStepSetUid(model.Get_Uid(item));
             });
 
             this.lazyVersion = new System.Lazy<long?>(() =>

@@ -35,13 +35,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company {
                 // The count is copied as a long, so it stays valid after Dispose once read.
                 return model.Get_MemberCount(item);
             });
-            this.lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company.CompanyUid>(() => {
+            this.lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CompanyUid>(() => {
                 if (this.isDisposed) {
                     throw new System.ObjectDisposedException("CompanyMembersCount", "Accessing disposed object");
                 }
                 // This nested wrapper is created once and disposed together with this model.
                 // Callers should use CreateNewRef to keep the uid longer.
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company.CompanyUid(model.Get_Uid(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CompanyUid(model.Get_Uid(item));
             });
         }
 

@@ -28,13 +28,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement {
         internal EntitlementModel(CodeGen.ModelsEntitlementEntitlementModel__Internal item) {
             this.pointer = CodeGen.PinnedExtensions.Wrap<CodeGen.ModelsEntitlementEntitlementModel__Internal>(item);
             var model = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.entitlement.entitlementModel;
-            this.lazyProjectUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement.ProjectUid>(() => {
+            this.lazyProjectUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid>(() => {
                 if (this.isDisposed) {
                     throw new System.ObjectDisposedException("EntitlementModel", "Accessing disposed object");
                 }
                 // Each instance creates this nested wrapper at most once. OnDispose disposes it,
                 // so callers should use CreateNewRef to keep the uid beyond this model's lifetime.
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement.ProjectUid(model.Get_ProjectUid(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid(model.Get_ProjectUid(item));
             });
             this.lazyServiceType = new System.Lazy<string>(() => {
                 if (this.isDisposed) {

@@ -119,12 +119,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
                     return __res.ToList(x => global::DordeTor.Foundation.Models.EnumConverters.ToManaged(new global::CodeGen.ModelsMeetingMeetingPermittedActions__Internal() {pinned = x.pinned}));
                 }
             });
-            this.lazyProjectId = new global::System.Lazy<global::DordeTor.Foundation.ProjectUid>(() => {
+            this.lazyProjectId = new global::System.Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid>(() => {
                 if (this.isDisposed) throw new global::System.ObjectDisposedException(nameof(MeetingModel), $"Accessing disposed object");
                 
                 // The ProjectUid wrapper takes ownership of the core handle and is released in
                 // OnDispose.
-                return new global::DordeTor.Foundation.ProjectUid(model.Get_ProjectId(item));
+                return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid(model.Get_ProjectId(item));
             });
             this.lazySeriesId = new global::System.Lazy<string?>(() => {
                 if (this.isDisposed) throw new global::System.ObjectDisposedException(nameof(MeetingModel), $"Accessing disposed object");
@@ -154,11 +154,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
                 
                 return model.Get_Title(item).UnwrapStringAndDispose();
             });
-            this.lazyUid = new global::System.Lazy<global::DordeTor.Foundation.MeetingUid>(() => {
+            this.lazyUid = new global::System.Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid>(() => {
                 if (this.isDisposed) throw new global::System.ObjectDisposedException(nameof(MeetingModel), $"Accessing disposed object");
                 
                 // The MeetingUid wrapper owns its core handle, which is released in OnDispose.
-                return new global::DordeTor.Foundation.MeetingUid(model.Get_Uid(item));
+                return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.MeetingUid(model.Get_Uid(item));
             });
             this.lazyUpdatedAt = new global::System.Lazy<global::System.DateTime?>(() => {
                 if (this.isDisposed) throw new global::System.ObjectDisposedException(nameof(MeetingModel), $"Accessing disposed object");

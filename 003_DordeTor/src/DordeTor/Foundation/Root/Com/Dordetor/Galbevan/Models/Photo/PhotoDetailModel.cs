@@ -59,14 +59,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
             // Every getter checks isDisposed inside the Lazy, so a property read first after
             // dispose throws instead of touching a freed handle; a value read before dispose stays
             // cached and is still returned afterwards.
-            this.lazyAnnotationUid = new Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.AnnotationUid?>(() =>
+            this.lazyAnnotationUid = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid?>(() =>
             {
                 if (isDisposed)
                     throw new ObjectDisposedException(nameof(PhotoDetailModel), "Accessing disposed object");
                 
                 // A zero pinned pointer from native code means the Kotlin value was null, so it
                 // maps to a null wrapper rather than a wrapper around an empty handle.
-                return model.Get_AnnotationUid(item) switch { var __item when __item.pinned == System.IntPtr.Zero => (global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.AnnotationUid?)null, var __item => new global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.AnnotationUid(__item) };
+                return model.Get_AnnotationUid(item) switch { var __item when __item.pinned == System.IntPtr.Zero => (global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid?)null, var __item => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.AnnotationUid(__item) };
             });
             
             this.lazyCreatedAt = new Lazy<global::System.DateTime?>(() =>
@@ -79,12 +79,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
                 return model.Get_CreatedAt(item).ToNullableDateTimeAndDispose();
             });
             
-            this.lazyCreatorId = new Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid?>(() =>
+            this.lazyCreatorId = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid?>(() =>
             {
                 if (isDisposed)
                     throw new ObjectDisposedException(nameof(PhotoDetailModel), "Accessing disposed object");
                 
-                return model.Get_CreatorId(item) switch { var __item when __item.pinned == System.IntPtr.Zero => (global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid?)null, var __item => new global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid(__item) };
+                return model.Get_CreatorId(item) switch { var __item when __item.pinned == System.IntPtr.Zero => (global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid?)null, var __item => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid(__item) };
             });
             
             this.lazyFileUrl = new Lazy<string?>(() =>
@@ -133,12 +133,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
                 return __tmp.AsAny().ToNullableDouble();
             });
             
-            this.lazySheetUid = new Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.SheetUid?>(() =>
+            this.lazySheetUid = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid?>(() =>
             {
                 if (isDisposed)
                     throw new ObjectDisposedException(nameof(PhotoDetailModel), "Accessing disposed object");
                 
-                return model.Get_SheetUid(item) switch { var __item when __item.pinned == System.IntPtr.Zero => (global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.SheetUid?)null, var __item => new global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.SheetUid(__item) };
+                return model.Get_SheetUid(item) switch { var __item when __item.pinned == System.IntPtr.Zero => (global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid?)null, var __item => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid(__item) };
             });
             
             this.lazyTakenOn = new Lazy<global::System.DateTime?>(() =>
@@ -149,12 +149,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
                 return model.Get_TakenOn(item).ToNullableDateTimeAndDispose();
             });
             
-            this.lazyTaskUid = new Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.TaskUid?>(() =>
+            this.lazyTaskUid = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.TaskUid?>(() =>
             {
                 if (isDisposed)
                     throw new ObjectDisposedException(nameof(PhotoDetailModel), "Accessing disposed object");
                 
-                return model.Get_TaskUid(item) switch { var __item when __item.pinned == System.IntPtr.Zero => (global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.TaskUid?)null, var __item => new global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.TaskUid(__item) };
+                return model.Get_TaskUid(item) switch { var __item when __item.pinned == System.IntPtr.Zero => (global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.TaskUid?)null, var __item => new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.TaskUid(__item) };
             });
             
             this.lazyThumbUrl = new Lazy<string?>(() =>
@@ -181,14 +181,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
                 return global::DordeTor.Foundation.Models.EnumConverters.ToManagedNullableAndDispose(model.Get_Type(item));
             });
             
-            this.lazyUid = new Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.PhotoUid>(() =>
+            this.lazyUid = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PhotoUid>(() =>
             {
                 if (isDisposed)
                     throw new ObjectDisposedException(nameof(PhotoDetailModel), "Accessing disposed object");
                 
                 // Uid is non-nullable in the model, so there is no zero-pointer check; the native
                 // getter is expected always to return a value.
-                return new global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.PhotoUid(model.Get_Uid(item));
+                return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PhotoUid(model.Get_Uid(item));
             });
             
             this.lazyUserCreatedAt = new Lazy<global::System.DateTime>(() =>

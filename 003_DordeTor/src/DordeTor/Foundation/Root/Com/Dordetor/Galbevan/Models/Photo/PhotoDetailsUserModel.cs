@@ -28,14 +28,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
             var model = Lib.instance.kotlin.root.com.dordetor.galbevan.models.photo.photoDetailsUserModel;
             // The isDisposed check sits inside the Lazy, so a first read after dispose throws; a
             // value read before dispose remains cached.
-            this.lazyAutodeskId = new Lazy<global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid>(() =>
+            this.lazyAutodeskId = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid>(() =>
             {
                 if (isDisposed)
                     throw new ObjectDisposedException(nameof(PhotoDetailsUserModel), "Accessing disposed object");
                 
                 // AutodeskId is non-nullable, so the native result is wrapped without a
                 // zero-pointer check.
-                return new global::DordeTor.Foundation.Com.Dordetor.Galbevan.Uids.OxygenUid(model.Get_AutodeskId(item));
+                return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.OxygenUid(model.Get_AutodeskId(item));
             });
             
             this.lazyName = new Lazy<string>(() =>

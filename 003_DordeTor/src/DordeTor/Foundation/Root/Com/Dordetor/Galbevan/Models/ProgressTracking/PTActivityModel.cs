@@ -37,7 +37,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 			// disposal work straight away.
 			pointer = item.Wrap();
 		var model = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.progressTracking.pTActivityModel;
-		lazyActivityTypeUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid>(() =>
+		lazyActivityTypeUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid>(() =>
 		{
 		if (isDisposed)
 		{
@@ -45,7 +45,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		}
 				// Every read wraps a new uid, which this model then owns and disposes in
 				// OnDispose.
-				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid(model.Get_ActivityTypeUid(item));
+				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid(model.Get_ActivityTypeUid(item));
 			});
 		lazyMaxValue = new System.Lazy<float>(() =>
 		{
@@ -57,21 +57,21 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 				// would need disposing.
 				return model.Get_MaxValue(item);
 			});
-		lazyObjectUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid>(() =>
+		lazyObjectUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid>(() =>
 		{
 		if (isDisposed)
 		{
 			throw new System.ObjectDisposedException("PTActivityModel", "Accessing disposed object");
 		}
-				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid(model.Get_ObjectUid(item));
+				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid(model.Get_ObjectUid(item));
 			});
-		lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid>(() =>
+		lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid>(() =>
 		{
 		if (isDisposed)
 		{
 			throw new System.ObjectDisposedException("PTActivityModel", "Accessing disposed object");
 		}
-				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid(model.Get_Uid(item));
+				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid(model.Get_Uid(item));
 			});
 		}
 		/// <summary>

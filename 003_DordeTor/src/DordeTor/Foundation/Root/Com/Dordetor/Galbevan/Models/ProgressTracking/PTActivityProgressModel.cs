@@ -48,13 +48,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		{
 			pointer = item.Wrap();
 		var model = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.progressTracking.pTActivityProgressModel;
-		lazyActivityTypeUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid>(() =>
+		lazyActivityTypeUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid>(() =>
 		{
 		if (isDisposed)
 		{
 			throw new System.ObjectDisposedException("PTActivityProgressModel", "Accessing disposed object");
 		}
-				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid(model.Get_ActivityTypeUid(item));
+				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid(model.Get_ActivityTypeUid(item));
 			});
 		lazyColor = new System.Lazy<string>(() =>
 		{
@@ -92,13 +92,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		}
 				return model.Get_Name(item).UnwrapStringAndDispose();
 			});
-		lazyObjectUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid>(() =>
+		lazyObjectUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid>(() =>
 		{
 		if (isDisposed)
 		{
 			throw new System.ObjectDisposedException("PTActivityProgressModel", "Accessing disposed object");
 		}
-				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectUid(model.Get_ObjectUid(item));
+				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectUid(model.Get_ObjectUid(item));
 			});
 		lazySort = new System.Lazy<int>(() =>
 		{
@@ -108,13 +108,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		}
 				return model.Get_Sort(item);
 			});
-		lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid>(() =>
+		lazyUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid>(() =>
 		{
 		if (isDisposed)
 		{
 			throw new System.ObjectDisposedException("PTActivityProgressModel", "Accessing disposed object");
 		}
-				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityUid(model.Get_Uid(item));
+				return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityUid(model.Get_Uid(item));
 			});
 		lazyValue = new System.Lazy<float>(() =>
 		{

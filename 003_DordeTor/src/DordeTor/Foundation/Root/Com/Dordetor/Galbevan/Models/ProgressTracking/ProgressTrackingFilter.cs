@@ -130,7 +130,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 			{
 				// Each returned uid owns its own reference and stays valid after the list is
 				// released; the caller is responsible for disposing them.
-				return _res.ToList(it => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTActivityTypeUid(new CodeGen.PTActivityTypeUid__Internal { pinned = ((CodeGen.IKotlinPinned)it).CreateNewRef() }));
+				return _res.ToList(it => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTActivityTypeUid(new CodeGen.PTActivityTypeUid__Internal { pinned = ((CodeGen.IKotlinPinned)it).CreateNewRef() }));
 			}
 		}
 		/// <summary>
@@ -202,7 +202,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 			}
 			using (var _res = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.progressTracking.progressTrackingFilter.ObjectTypeFilters(this.pointer.Ref).Wrap<CodeGen.KotlinCollectionsList__Internal>())
 			{
-				return _res.ToList(it => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking.PTObjectTypeUid(new CodeGen.PTObjectTypeUid__Internal { pinned = ((CodeGen.IKotlinPinned)it).CreateNewRef() }));
+				return _res.ToList(it => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.PTObjectTypeUid(new CodeGen.PTObjectTypeUid__Internal { pinned = ((CodeGen.IKotlinPinned)it).CreateNewRef() }));
 			}
 		}
 		public string KotlinToString()

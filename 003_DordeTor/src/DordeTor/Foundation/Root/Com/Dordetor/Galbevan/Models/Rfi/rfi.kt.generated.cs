@@ -81,11 +81,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi
                 using (var collectionItem = model.Get_PermittedStatusesFullList(item).Wrap())
                     return collectionItem.ToList(x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.PermittedStatuses(new ModelsRfiPermittedStatuses__Internal { pinned = ((IKotlinPinned)x).CreateNewRef() }));
             });
-            lazyUserId = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.UserUid>(() =>
+            lazyUserId = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.UserUid>(() =>
             {
                 if (isDisposed)
                     throw new ObjectDisposedException("RfiUserMeModel", "Accessing disposed object");
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi.UserUid(model.Get_UserId(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.UserUid(model.Get_UserId(item));
             });
             lazyUserName = new Lazy<String>(() =>
             {

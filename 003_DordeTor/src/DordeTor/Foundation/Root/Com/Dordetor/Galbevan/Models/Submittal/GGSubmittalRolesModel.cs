@@ -30,14 +30,14 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
                 // after Dispose.
                 if (isDisposed)
                 throw new ObjectDisposedException(nameof(GGSubmittalRolesModel), "Accessing disposed object");
-                return DordeTor.Foundation.Root.CodeGen.StringExtensions.UnwrapStringAndDispose(model.Get_Key(item));
+                return CodeGen.StringExtensions.UnwrapStringAndDispose(model.Get_Key(item));
             });
             lazyUid = new Lazy<GGSubmittalRolesUid>(() => {
                 if (isDisposed)
                 throw new ObjectDisposedException(nameof(GGSubmittalRolesModel), "Accessing disposed object");
                 // Each first read of Uid builds a new wrapper that this model owns and releases in
                 // OnDispose.
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal.GGSubmittalRolesUid(model.Get_Uid(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGSubmittalRolesUid(model.Get_Uid(item));
             });
             lazyValue = new Lazy<string>(() => {
                 if (isDisposed)
@@ -66,7 +66,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         /// Throws only when a non-null wrapper holds a native object of another type.
         /// </summary>
         public static GGSubmittalRolesModel CastFrom(CodeGen.KotlinWrapper other) => other == null ? null : TryCastFrom(other) ?? throw new InvalidCastException($"Cannot cast from {other.GetType()} to GGSubmittalRolesModel");
-        internal static GGSubmittalRolesModel FromStableRef(IntPtr stableRef) => new GGSubmittalRolesModel(new DordeTor.Foundation.Root.CodeGen.ModelsSubmittalGGSubmittalRolesModel__Internal{ pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
+        internal static GGSubmittalRolesModel FromStableRef(IntPtr stableRef) => new GGSubmittalRolesModel(new CodeGen.ModelsSubmittalGGSubmittalRolesModel__Internal{ pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
         /// <summary>
         /// Returns null for a missing wrapper or a zero handle; otherwise takes a fresh native
         /// reference, so the result must be disposed independently of the source.
@@ -78,7 +78,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
             } else if (kotlinPinned.Pinned == IntPtr.Zero) {
                 return null;
             } else {
-                return new GGSubmittalRolesModel(new DordeTor.Foundation.Root.CodeGen.ModelsSubmittalGGSubmittalRolesModel__Internal{ pinned = CodeGen.PinnedExtensions.CreateNewRef(kotlinPinned) });
+                return new GGSubmittalRolesModel(new CodeGen.ModelsSubmittalGGSubmittalRolesModel__Internal{ pinned = CodeGen.PinnedExtensions.CreateNewRef(kotlinPinned) });
             }
         }
         /// <summary>
@@ -119,7 +119,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         {
             if (isDisposed)
                 throw new ObjectDisposedException(nameof(GGSubmittalRolesModel), "Accessing disposed object");
-            return DordeTor.Foundation.Root.CodeGen.StringExtensions.UnwrapStringAndDispose(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.submittal.gGSubmittalRolesModel.KotlinToString(pointer.Ref));
+            return CodeGen.StringExtensions.UnwrapStringAndDispose(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.submittal.gGSubmittalRolesModel.KotlinToString(pointer.Ref));
         }
         
     }

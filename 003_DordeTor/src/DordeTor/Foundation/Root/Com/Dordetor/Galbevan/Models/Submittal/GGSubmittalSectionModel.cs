@@ -29,8 +29,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
                 throw new ObjectDisposedException(nameof(GGSubmittalSectionModel), "Accessing disposed object");
                 // The native list wrapper is temporary and released once the items are copied out;
                 // each item takes its own new reference, so items outlive the list.
-                using (var genericParam0 = DordeTor.Foundation.Root.CodeGen.PinnedExtensions.Wrap<DordeTor.Foundation.Root.CodeGen.KotlinCollectionsList__Internal>(model.Get_Items(item))) {
-                    return genericParam0.ToList(x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal.GGSubmittalListItemModel(new DordeTor.Foundation.Root.CodeGen.ModelsSubmittalGGSubmittalListItemModel__Internal{ pinned = CodeGen.PinnedExtensions.CreateNewRef(x) }));
+                using (var genericParam0 = CodeGen.PinnedExtensions.Wrap<CodeGen.KotlinCollectionsList__Internal>(model.Get_Items(item))) {
+                    return genericParam0.ToList(x => new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal.GGSubmittalListItemModel(new CodeGen.ModelsSubmittalGGSubmittalListItemModel__Internal{ pinned = CodeGen.PinnedExtensions.CreateNewRef(x) }));
                 }
             });
             lazySectionName = new Lazy<string>(() => {
@@ -63,7 +63,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         /// Throws only when a non-null wrapper holds a native object of another type.
         /// </summary>
         public static GGSubmittalSectionModel CastFrom(CodeGen.KotlinWrapper other) => other == null ? null : TryCastFrom(other) ?? throw new InvalidCastException($"Cannot cast from {other.GetType()} to GGSubmittalSectionModel");
-        internal static GGSubmittalSectionModel FromStableRef(IntPtr stableRef) => new GGSubmittalSectionModel(new DordeTor.Foundation.Root.CodeGen.ModelsSubmittalGGSubmittalSectionModel__Internal{ pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
+        internal static GGSubmittalSectionModel FromStableRef(IntPtr stableRef) => new GGSubmittalSectionModel(new CodeGen.ModelsSubmittalGGSubmittalSectionModel__Internal{ pinned = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
         /// <summary>
         /// Returns null for a missing wrapper or a zero handle; otherwise takes a fresh native
         /// reference, so the result must be disposed independently of the source.
@@ -75,7 +75,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
             } else if (kotlinPinned.Pinned == IntPtr.Zero) {
                 return null;
             } else {
-                return new GGSubmittalSectionModel(new DordeTor.Foundation.Root.CodeGen.ModelsSubmittalGGSubmittalSectionModel__Internal{ pinned = CodeGen.PinnedExtensions.CreateNewRef(kotlinPinned) });
+                return new GGSubmittalSectionModel(new CodeGen.ModelsSubmittalGGSubmittalSectionModel__Internal{ pinned = CodeGen.PinnedExtensions.CreateNewRef(kotlinPinned) });
             }
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal
         {
             if (isDisposed)
                 throw new ObjectDisposedException(nameof(GGSubmittalSectionModel), "Accessing disposed object");
-            return DordeTor.Foundation.Root.CodeGen.StringExtensions.UnwrapStringAndDispose(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.submittal.gGSubmittalSectionModel.KotlinToString(pointer.Ref));
+            return CodeGen.StringExtensions.UnwrapStringAndDispose(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.submittal.gGSubmittalSectionModel.KotlinToString(pointer.Ref));
         }
         
     }

@@ -44,12 +44,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
         // Converting also releases the native date handle; only the managed DateTime is kept.
         return model.Get_CreatedAt(item).ToDateTimeAndDispose();
       });
-      lazySheetHistoryUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetHistoryUid>(()=> {
+      lazySheetHistoryUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetHistoryUid>(()=> {
         if (isDisposed) {
           throw new ObjectDisposedException("SheetFavoriteModel", "Accessing disposed object");
         }
         // The uid wrapper made here is owned by this model and released in OnDispose.
-        return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetHistoryUid(model.Get_SheetHistoryUid(item));
+        return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetHistoryUid(model.Get_SheetHistoryUid(item));
       });
       lazyUpdatedAt = new Lazy<DateTime>(()=> {
         if (isDisposed) {

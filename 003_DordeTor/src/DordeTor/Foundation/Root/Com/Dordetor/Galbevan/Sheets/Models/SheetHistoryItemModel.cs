@@ -44,11 +44,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
     internal SheetHistoryItemModel(CodeGen.SheetsModelsSheetHistoryItemModel__Internal item) : base() {
       pointer = item.Wrap<CodeGen.SheetsModelsSheetHistoryItemModel__Internal>();
       var model = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.sheets.models.sheetHistoryItemModel;
-      lazySheetUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetUid>(()=> {
+      lazySheetUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid>(()=> {
         if (isDisposed) {
           throw new ObjectDisposedException("SheetHistoryItemModel", "Accessing disposed object");
         }
-        return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetUid(model.Get_SheetUid(item));
+        return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid(model.Get_SheetUid(item));
       });
       lazyVersionIssuanceDate = new Lazy<DateTime>(()=> {
         if (isDisposed) {
@@ -64,11 +64,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
         // then cached.
         return model.Get_VersionName(item).UnwrapStringAndDispose();
       });
-      lazyVersionUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid>(()=> {
+      lazyVersionUid = new Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid>(()=> {
         if (isDisposed) {
           throw new ObjectDisposedException("SheetHistoryItemModel", "Accessing disposed object");
         }
-        return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid(model.Get_VersionUid(item));
+        return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid(model.Get_VersionUid(item));
       });
     }
     /// <summary>

@@ -217,9 +217,9 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
                 if (isDisposed) { throw new ObjectDisposedException(nameof(SheetModel), "Accessing disposed object"); }
                 return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Urn(model.Get_PugUrn(item));
             });
-            lazySheetHistoryUid = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetHistoryUid>(() => {
+            lazySheetHistoryUid = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetHistoryUid>(() => {
                 if (isDisposed) { throw new ObjectDisposedException(nameof(SheetModel), "Accessing disposed object"); }
-                return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetHistoryUid(model.Get_SheetHistoryUid(item));
+                return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetHistoryUid(model.Get_SheetHistoryUid(item));
             });
             lazyThumbnailAssetPath = new Lazy<string>(() => {
                 if (isDisposed) { throw new ObjectDisposedException(nameof(SheetModel), "Accessing disposed object"); }
@@ -237,9 +237,9 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
                 if (isDisposed) { throw new ObjectDisposedException(nameof(SheetModel), "Accessing disposed object"); }
                 return model.Get_Title(item).UnwrapStringAndDispose();
             });
-            lazyUid = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetUid>(() => {
+            lazyUid = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid>(() => {
                 if (isDisposed) { throw new ObjectDisposedException(nameof(SheetModel), "Accessing disposed object"); }
-                return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.SheetUid(model.Get_Uid(item));
+                return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.SheetUid(model.Get_Uid(item));
             });
             lazyUpdatedAt = new Lazy<System.DateTime>(() => {
                 if (isDisposed) { throw new ObjectDisposedException(nameof(SheetModel), "Accessing disposed object"); }
@@ -261,9 +261,9 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models {
                 if (isDisposed) { throw new ObjectDisposedException(nameof(SheetModel), "Accessing disposed object"); }
                 return model.Get_VersionSetName(item).UnwrapStringAndDispose();
             });
-            lazyVersionSetUid = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid>(() => {
+            lazyVersionSetUid = new Lazy<global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid>(() => {
                 if (isDisposed) { throw new ObjectDisposedException(nameof(SheetModel), "Accessing disposed object"); }
-                return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.Models.VersionSetUid(model.Get_VersionSetUid(item));
+                return new global::DordeTor.Foundation.Root.Com.Dordetor.Galbevan.VersionSetUid(model.Get_VersionSetUid(item));
             });
         }
         /// <summary>

@@ -49,11 +49,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
             // Builds a nested wrapper that owns its own native handle. OnDispose releases it, so
             // callers must not dispose the returned value themselves while this model is still in
             // use.
-            this.lazyFieldDefinitionUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid>(() => {
+            this.lazyFieldDefinitionUid = new System.Lazy<DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid>(() => {
                 if (this.isDisposed) {
                     throw new System.ObjectDisposedException("GGIssueCustomFieldModel", "Accessing disposed object");
                 }
-                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFields.GGIssueCustomFieldDefinitionUid(model.Get_FieldDefinitionUid(item));
+                return new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.GGIssueCustomFieldDefinitionUid(model.Get_FieldDefinitionUid(item));
             });
             this.lazyTitle = new System.Lazy<string>(() => {
                 if (this.isDisposed) {
