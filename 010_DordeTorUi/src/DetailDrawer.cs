@@ -23,6 +23,38 @@ namespace DordeTor.Ui
     [DefaultProperty("Content")]
     public class DetailDrawer : ContentControl
     {
+        /// <summary>
+        /// Header shows above the content; Titlebar, when set, stands in place of the title row.
+        /// HideStatus hides the flag, and IsBackdropVisible shades what lies behind the drawer.
+        /// </summary>
+        public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register("Header", typeof(object), typeof(DetailDrawer));
+        public static readonly DependencyProperty TitlebarProperty = DependencyProperty.Register("Titlebar", typeof(object), typeof(DetailDrawer));
+        public static readonly DependencyProperty HideStatusProperty = DependencyProperty.Register("HideStatus", typeof(bool), typeof(DetailDrawer), new FrameworkPropertyMetadata(false));
+        public static readonly DependencyProperty IsBackdropVisibleProperty = DependencyProperty.Register("IsBackdropVisible", typeof(bool), typeof(DetailDrawer), new FrameworkPropertyMetadata(true));
+
+        public object Header
+        {
+            get => GetValue(HeaderProperty);
+            set => SetValue(HeaderProperty, value);
+        }
+
+        public object Titlebar
+        {
+            get => GetValue(TitlebarProperty);
+            set => SetValue(TitlebarProperty, value);
+        }
+
+        public bool HideStatus
+        {
+            get => (bool)GetValue(HideStatusProperty);
+            set => SetValue(HideStatusProperty, value);
+        }
+
+        public bool IsBackdropVisible
+        {
+            get => (bool)GetValue(IsBackdropVisibleProperty);
+            set => SetValue(IsBackdropVisibleProperty, value);
+        }
 
 
         #region IsOpen Dependency Property

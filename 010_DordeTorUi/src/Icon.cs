@@ -22,6 +22,17 @@ namespace DordeTor.Ui
         public static readonly DependencyProperty IconSizeProperty = DependencyProperty.Register("IconSize", typeof(double), typeof(Icon),
             new FrameworkPropertyMetadata(DefaultSize, FrameworkPropertyMetadataOptions.Inherits));
 
+        /// <summary>
+        /// IconWidth and IconHeight fix the icon's box; left unset, it follows IconSize. Query
+        /// picks the icon: a DataTemplate becomes the IconTemplate.
+        /// </summary>
+        public static readonly DependencyProperty IconWidthProperty = DependencyProperty.Register("IconWidth", typeof(double), typeof(Icon), new FrameworkPropertyMetadata(double.NaN));
+
+        public static readonly DependencyProperty IconHeightProperty = DependencyProperty.Register("IconHeight", typeof(double), typeof(Icon), new FrameworkPropertyMetadata(double.NaN));
+
+        public static readonly DependencyProperty QueryProperty = DependencyProperty.Register("Query", typeof(object), typeof(Icon),
+            new FrameworkPropertyMetadata(null, (d, e) => { if (e.NewValue is DataTemplate template) ((Icon)d).IconTemplate = template; }));
+
         public static readonly DependencyProperty IconBrushProperty = DependencyProperty.Register("IconBrush", typeof(Brush), typeof(Icon),
             new FrameworkPropertyMetadata(Brushes.Black, FrameworkPropertyMetadataOptions.Inherits));
 
@@ -72,6 +83,24 @@ namespace DordeTor.Ui
         {
             get => (DataTemplate)GetValue(IconTemplateProperty);
             set => SetValue(IconTemplateProperty, value);
+        }
+
+        public double IconWidth
+        {
+            get => (double)GetValue(IconWidthProperty);
+            set => SetValue(IconWidthProperty, value);
+        }
+
+        public double IconHeight
+        {
+            get => (double)GetValue(IconHeightProperty);
+            set => SetValue(IconHeightProperty, value);
+        }
+
+        public object Query
+        {
+            get => GetValue(QueryProperty);
+            set => SetValue(QueryProperty, value);
         }
 
         public double IconSize

@@ -25,6 +25,18 @@ namespace DordeTor.Ui
             );
 
         /// <summary>
+        /// Query picks the illustration: an IllustrationMetadata becomes the IllustrationMetadata.
+        /// </summary>
+        public static readonly DependencyProperty QueryProperty = DependencyProperty.Register("Query", typeof(object), typeof(Illustration),
+            new UIPropertyMetadata(null, (d, e) => { if (e.NewValue is IllustrationMetadata metadata) ((Illustration)d).IllustrationMetadata = metadata; }));
+
+        public object Query
+        {
+            get => GetValue(QueryProperty);
+            set => SetValue(QueryProperty, value);
+        }
+
+        /// <summary>
         /// Both callbacks share this method. Source is only set when metadata is present, so
         /// switching IsColor before the metadata is set has no visible effect until the metadata
         /// arrives.

@@ -17,6 +17,12 @@ namespace DordeTor.Ui
         public static readonly DependencyProperty ItemTypeProperty = DependencyProperty.Register("ItemType", typeof(Type), typeof(ListView), new UIPropertyMetadata(null, ItemTypeChanged));
         public static readonly DependencyProperty ConfirmItemOnClickProperty = DependencyProperty.Register("ConfirmItemOnClick", typeof(bool), typeof(ListView), new UIPropertyMetadata(false));
         public static readonly DependencyProperty SuppressConfirmItemOnTouchProperty = DependencyProperty.Register("SuppressConfirmItemOnTouch", typeof(bool), typeof(ListView), new UIPropertyMetadata(false));
+        /// <summary>
+        /// ThemeVariant picks the list's style variant ("Minimal" takes the ListViewMinimal style).
+        /// UseWindowsScroll records whether the list keeps the system's scrolling.
+        /// </summary>
+        public static readonly DependencyProperty ThemeVariantProperty = DependencyProperty.Register("ThemeVariant", typeof(string), typeof(ListView), new UIPropertyMetadata(null, (d, e) => ((FrameworkElement)d).SetResourceReference(StyleProperty, "ListView" + e.NewValue)));
+        public static readonly DependencyProperty UseWindowsScrollProperty = DependencyProperty.Register("UseWindowsScroll", typeof(bool), typeof(ListView), new UIPropertyMetadata(true));
         public event EventHandler<ListViewItem> ItemConfirmed;
 
         [NotNull]
@@ -32,6 +38,18 @@ namespace DordeTor.Ui
             set => SetValue(ConfirmItemOnClickProperty, value);
         }
         
+        public string ThemeVariant
+        {
+            get => (string)GetValue(ThemeVariantProperty);
+            set => SetValue(ThemeVariantProperty, value);
+        }
+
+        public bool UseWindowsScroll
+        {
+            get => (bool)GetValue(UseWindowsScrollProperty);
+            set => SetValue(UseWindowsScrollProperty, value);
+        }
+
         public bool SuppressConfirmItemOnTouch
         {
             get => (bool)GetValue(SuppressConfirmItemOnTouchProperty);
