@@ -12,6 +12,7 @@ using DordeTor.Foundation.Network;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility;
 using DordeTor.Foundation.Utils;
+using Logger = DordeTor.Foundation.Utils.Logger;
 
 namespace DordeTor.Foundation
 {

@@ -25,6 +25,7 @@ using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Test;
 using static DordeTor.Foundation.Interop.NativeMethods;
 using ClientResponseIOInterop = DordeTor.Foundation.Utils.ClientResponseIOInterop;
 using WebSocketClientInterop = DordeTor.Foundation.Network.WebSocketClientInterop;
+using Logger = DordeTor.Foundation.Utils.Logger;
 
 
 namespace DordeTor.Foundation

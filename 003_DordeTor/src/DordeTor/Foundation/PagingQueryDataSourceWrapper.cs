@@ -6,6 +6,7 @@ using DordeTor.Foundation.Interop;
 using DordeTor.Foundation.QueryHelpers;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Utils;
+using Logger = DordeTor.Foundation.Utils.Logger;
 
 namespace DordeTor.Foundation
 {

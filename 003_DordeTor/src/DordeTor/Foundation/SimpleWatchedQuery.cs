@@ -7,6 +7,7 @@ using CodeGen;
 using DordeTor.Foundation.QueryHelpers;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Utils;
+using Logger = DordeTor.Foundation.Utils.Logger;
 
 namespace DordeTor.Foundation
 {

@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan {
         /// </summary>
         internal readonly KotlinRef<CSharpInterop__Internal> pointer;
 
+        internal CSharpInterop(CSharpInterop__Internal item)
+        {
+            pointer = new KotlinRef<CSharpInterop__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() {
             return pointer.Pinned;
         }

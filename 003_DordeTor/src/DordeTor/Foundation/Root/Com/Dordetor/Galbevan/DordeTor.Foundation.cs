@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
         /// checks isDisposed first so a released reference is never used.
         /// </summary>
         internal readonly CodeGen.KotlinRef<CodeGen.AppBuildFlags__Internal> pointer;
+
+        internal AppBuildFlags(CodeGen.AppBuildFlags__Internal item)
+        {
+            pointer = new CodeGen.KotlinRef<CodeGen.AppBuildFlags__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {

@@ -8,6 +8,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan {
         /// </summary>
         internal readonly KotlinRef<global::CodeGen.SyncTaskCancellable__Internal> pointer;
 
+        internal SyncTaskCancellable(global::CodeGen.SyncTaskCancellable__Internal item)
+        {
+            pointer = new KotlinRef<global::CodeGen.SyncTaskCancellable__Internal>(item);
+        }
+
         internal override nint GetPinned() {
             return this.pointer.Pinned;
         }

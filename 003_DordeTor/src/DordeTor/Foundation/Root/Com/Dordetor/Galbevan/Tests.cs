@@ -15,6 +15,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
         {
             internal readonly KotlinRef<OfflinetestsClientClientResponseIOFactoryPayload__Internal> pointer;
 
+            internal ClientResponseIOFactoryPayload(OfflinetestsClientClientResponseIOFactoryPayload__Internal item)
+            {
+                pointer = new KotlinRef<OfflinetestsClientClientResponseIOFactoryPayload__Internal>(item);
+            }
+
             internal override IntPtr GetPinned() => pointer.Pinned;
 
             protected override void OnDispose() => pointer?.Dispose();
@@ -70,6 +75,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
         public partial class HTTPResponseData : KotlinWrapper
         {
             internal readonly KotlinRef<NetworkHTTPResponseData__Internal> pointer;
+
+            internal HTTPResponseData(NetworkHTTPResponseData__Internal item)
+            {
+                pointer = new KotlinRef<NetworkHTTPResponseData__Internal>(item);
+            }
 
             internal override IntPtr GetPinned() => pointer.Pinned;
 

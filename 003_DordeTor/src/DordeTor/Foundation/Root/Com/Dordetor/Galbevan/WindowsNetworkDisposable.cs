@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
         /// </summary>
         internal readonly KotlinRef<WindowsNetworkDisposable__Internal> pointer;
 
+        internal WindowsNetworkDisposable(WindowsNetworkDisposable__Internal item)
+        {
+            pointer = new KotlinRef<WindowsNetworkDisposable__Internal>(item);
+        }
+
         internal override IntPtr GetPinned()
         {
             return this.pointer.Pinned;

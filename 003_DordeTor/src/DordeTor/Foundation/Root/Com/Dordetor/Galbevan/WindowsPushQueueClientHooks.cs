@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
         /// </summary>
         internal readonly KotlinRef<WindowsPushQueueClientHooks__Internal> pointer;
 
+        internal WindowsPushQueueClientHooks(WindowsPushQueueClientHooks__Internal item)
+        {
+            pointer = new KotlinRef<WindowsPushQueueClientHooks__Internal>(item);
+        }
+
         internal override IntPtr GetPinned()
         {
             return this.pointer.Pinned;

@@ -13,6 +13,11 @@ public partial class WindowsWebSocketClient : KotlinWrapper
     /// </summary>
     internal readonly KotlinRef<WindowsWebSocketClient__Internal> pointer;
 
+    internal WindowsWebSocketClient(WindowsWebSocketClient__Internal item)
+    {
+        pointer = new KotlinRef<WindowsWebSocketClient__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() => this.pointer.Pinned;
     protected override void OnDispose() => pointer?.Dispose();
 

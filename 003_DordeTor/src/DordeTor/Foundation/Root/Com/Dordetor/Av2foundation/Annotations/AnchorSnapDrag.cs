@@ -28,7 +28,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
             // below capture the raw item, so they rely on this reference staying alive until
             // disposal.
             pointer = item.Wrap();
-            var model = KotlinLibInstance
+            var model = Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.anchorSnapDrag;
             // Each native list entry gets a new reference before it is wrapped. Every element
             // wrapper therefore owns its own reference and can be disposed apart from the list it
@@ -83,7 +83,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             // A null wrapper counts as castable, so TryCastFrom then goes on to return null rather
             // than throw.
-            return other == null || KotlinLibInstance.IsInstance(other.GetPinned(), KotlinLibInstance.kotlin.root.com.dordetor.av2foundation.annotations.anchorSnapDrag.Type());
+            return other == null || Lib.instance.IsInstance(other.GetPinned(), Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.anchorSnapDrag.Type());
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             return new AnchorSnapDrag(new Av2foundationAnnotationsAnchorSnapDrag__Internal
             {
-                pinned = KotlinLibInstance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
+                pinned = Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
             });
         }
 
@@ -153,7 +153,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         /// <returns> A new lowered class pointer </returns>
         static Av2foundationAnnotationsAnchorSnapDrag__Internal BuildNative()
         {
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.anchorSnapDrag.AnchorSnapDrag();
         }
 
@@ -170,7 +170,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         public ImmutableList<IxnorenElement> Children(DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Measurements.ScreenContext screenContext)
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnchorSnapDrag), "Accessing disposed object"); }
-            using ( var __res = KotlinLibInstance
+            using ( var __res = Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.anchorSnapDrag.Children(this.pointer.Ref, screenContext.pointer.Ref)
                 .Wrap<KotlinCollectionsList__Internal>())
             return __res.ToList<IxnorenElement>(x => new IxnorenElement(new Av2foundationIxnorenElement__Internal{ pinned = ((IKotlinPinned)x).CreateNewRef()}));

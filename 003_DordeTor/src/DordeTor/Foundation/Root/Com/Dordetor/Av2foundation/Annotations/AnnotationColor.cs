@@ -36,7 +36,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         internal AnnotationColor(Av2foundationAnnotationsAnnotationColor__Internal item)
         {
             pointer = item.Wrap();
-            var model = KotlinLibInstance
+            var model = Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColor;
             lazyLocalizationKey = new Lazy<string>(() =>
             {
@@ -107,7 +107,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         /// <returns> True if the passed value can be cast to type AnnotationColor, else false. </returns>
         public static bool IsCastableFrom(KotlinWrapper other)
         {
-            return other == null || KotlinLibInstance.IsInstance(other.GetPinned(), KotlinLibInstance.kotlin.root.com.dordetor.av2foundation.annotations.annotationColor.Type());
+            return other == null || Lib.instance.IsInstance(other.GetPinned(), Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.annotationColor.Type());
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             return new AnnotationColor(new Av2foundationAnnotationsAnnotationColor__Internal
             {
-                pinned = KotlinLibInstance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
+                pinned = Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
             });
         }
 
@@ -178,7 +178,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
             // returns. The colour arguments are passed by reference and stay owned by the caller.
             using (var __type_ = type.ToNative())
             {
-                return KotlinLibInstance
+                return Lib.instance
                     .kotlin.root.com.dordetor.av2foundation.annotations.annotationColor.AnnotationColor(unpublishedColor.pointer.Ref, publishedColor.pointer.Ref, __type_.Ref, name, localizationKey);
             }
         }
@@ -203,7 +203,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
             using (var __type_ = type.ToNative())
             {
                 return new AnnotationColor
-                    (KotlinLibInstance
+                    (Lib.instance
                         .kotlin.root.com.dordetor.av2foundation.annotations.annotationColor.Copy(this.pointer.Ref, unpublishedColor.pointer.Ref, publishedColor.pointer.Ref, __type_.Ref, name, localizationKey));
             }
         }
@@ -214,13 +214,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         internal bool KotlinEquals(KotlinAny__Internal other)
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnnotationColor), "Accessing disposed object"); }
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColor.KotlinEquals(this.pointer.Ref, other);
         }
         public int KotlinHashCode()
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnnotationColor), "Accessing disposed object"); }
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColor.KotlinHashCode(this.pointer.Ref);
         }
         /// <summary>
@@ -230,13 +230,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         public DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers.Color ToColor(bool isPublished)
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnnotationColor), "Accessing disposed object"); }
-            return new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers.Color(KotlinLibInstance
+            return new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers.Color(Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColor.ToColor(this.pointer.Ref, isPublished));
         }
         public string KotlinToString()
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnnotationColor), "Accessing disposed object"); }
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColor.KotlinToString(this.pointer.Ref)
                 .UnwrapStringAndDispose();
         }
@@ -247,7 +247,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         public AnnotationColor UpdateAlpha(float alpha)
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnnotationColor), "Accessing disposed object"); }
-            return new AnnotationColor(KotlinLibInstance
+            return new AnnotationColor(Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColor.UpdateAlpha(this.pointer.Ref, alpha));
         }
         

@@ -31,7 +31,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         internal AnnotationColorJson(Av2foundationAnnotationsAnnotationColorJson__Internal item)
         {
             pointer = item.Wrap();
-            var model = KotlinLibInstance
+            var model = Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson;
             lazyAlpha = new Lazy<float>(() =>
             {
@@ -84,7 +84,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             // A null wrapper counts as castable, so TryCastFrom then goes on to return null rather
             // than throw.
-            return other == null || KotlinLibInstance.IsInstance(other.GetPinned(), KotlinLibInstance.kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.Type());
+            return other == null || Lib.instance.IsInstance(other.GetPinned(), Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.Type());
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             return new AnnotationColorJson(new Av2foundationAnnotationsAnnotationColorJson__Internal
             {
-                pinned = KotlinLibInstance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
+                pinned = Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
             });
         }
 
@@ -154,7 +154,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         /// <returns> A new lowered class pointer </returns>
         static Av2foundationAnnotationsAnnotationColorJson__Internal BuildNative()
         {
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.AnnotationColorJson();
         }
 
@@ -173,7 +173,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             // The colour argument must not be null, because its native reference is read without a
             // check. The caller keeps ownership of that colour.
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.AnnotationColorJson_(color.pointer.Ref);
         }
 
@@ -198,7 +198,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             // This form is for the serialisation runtime. seen1 is passed through unchanged to the
             // native constructor, which is why the matching constructor is internal.
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.AnnotationColorJson__(seen1, alpha, blue, green, red, serializationConstructorMarker);
         }
 
@@ -226,7 +226,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             // Argument order is alpha, blue, green, red, not the usual red-green-blue order, so
             // positional callers need care.
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.AnnotationColorJson___(alpha, blue, green, red);
         }
 
@@ -246,7 +246,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         public AnnotationColorJson Copy(float alpha, int blue, int green, int red)
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnnotationColorJson), "Accessing disposed object"); }
-            return new AnnotationColorJson(KotlinLibInstance
+            return new AnnotationColorJson(Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.Copy(this.pointer.Ref, alpha, blue, green, red));
         }
         /// <summary>
@@ -256,13 +256,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         internal bool KotlinEquals(KotlinAny__Internal other)
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnnotationColorJson), "Accessing disposed object"); }
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.KotlinEquals(this.pointer.Ref, other);
         }
         public int KotlinHashCode()
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnnotationColorJson), "Accessing disposed object"); }
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.KotlinHashCode(this.pointer.Ref);
         }
         /// <summary>
@@ -272,13 +272,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         public DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers.Color ToFoundationColor()
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnnotationColorJson), "Accessing disposed object"); }
-            return new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers.Color(KotlinLibInstance
+            return new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers.Color(Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.ToFoundationColor(this.pointer.Ref));
         }
         public string KotlinToString()
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnnotationColorJson), "Accessing disposed object"); }
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.KotlinToString(this.pointer.Ref)
                 .UnwrapStringAndDispose();
         }
@@ -301,7 +301,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         /// The public constructor fetches the companion instance from the native side on every
         /// call.
         /// </summary>
-        public AnnotationColorJsonCompanion() : this(KotlinLibInstance
+        public AnnotationColorJsonCompanion() : this(Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.companion.Instance())
         { }
 
@@ -311,7 +311,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         internal AnnotationColorJsonCompanion(Av2foundationAnnotationsAnnotationColorJsonCompanion__Internal item)
         {
             pointer = item.Wrap();
-            var model = KotlinLibInstance
+            var model = Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.companion;
             // The Transparent value is wrapped once and cached, and this companion owns it.
             // Callers must not dispose it while they still use the companion.
@@ -352,7 +352,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         /// <returns> True if the passed value can be cast to type AnnotationColorJsonCompanion, else false. </returns>
         public static bool IsCastableFrom(KotlinWrapper other)
         {
-            return other == null || KotlinLibInstance.IsInstance(other.GetPinned(), KotlinLibInstance.kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.companion.Type());
+            return other == null || Lib.instance.IsInstance(other.GetPinned(), Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.companion.Type());
         }
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         {
             return new AnnotationColorJson.AnnotationColorJsonCompanion(new Av2foundationAnnotationsAnnotationColorJsonCompanion__Internal
             {
-                pinned = KotlinLibInstance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
+                pinned = Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned
             });
         }
 
@@ -413,7 +413,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
         internal KotlinRef<KotlinxSerializationKSerializer__Internal> Serializer()
         {
             if (isDisposed) { throw new ObjectDisposedException(nameof(AnnotationColorJson), "Accessing disposed object"); }
-            return KotlinLibInstance
+            return Lib.instance
                 .kotlin.root.com.dordetor.av2foundation.annotations.annotationColorJson.companion.Serializer(this.pointer.Ref)
                 .Wrap<KotlinxSerializationKSerializer__Internal>();
         }

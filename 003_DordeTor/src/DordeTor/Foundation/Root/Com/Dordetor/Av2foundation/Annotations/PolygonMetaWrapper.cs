@@ -5,6 +5,7 @@ using System.Linq;
 using CodeGen;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry;
 using DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Helpers;
+using CollectionExtensions = CodeGen.CollectionExtensions;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
 {

@@ -230,6 +230,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg
     public partial class ArcBoundingBoxNotImplemented : KotlinWrapper
     {
         internal readonly KotlinRef<Av2foundationSvgArcBoundingBoxNotImplemented__Internal> pointer;
+
+        internal ArcBoundingBoxNotImplemented(Av2foundationSvgArcBoundingBoxNotImplemented__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationSvgArcBoundingBoxNotImplemented__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose()

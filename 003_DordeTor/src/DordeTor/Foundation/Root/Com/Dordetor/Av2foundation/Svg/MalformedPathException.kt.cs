@@ -10,6 +10,11 @@ public partial class MalformedPathException: CodeGen.KotlinWrapper {
   /// System.Exception, so it cannot be thrown or caught directly.
   /// </summary>
   internal readonly KotlinRef<Av2foundationSvgMalformedPathException__Internal> pointer;
+
+  internal MalformedPathException(Av2foundationSvgMalformedPathException__Internal item)
+  {
+      pointer = new KotlinRef<Av2foundationSvgMalformedPathException__Internal>(item);
+  }
   internal override nint GetPinned() {
     return this.pointer.Pinned;
   }

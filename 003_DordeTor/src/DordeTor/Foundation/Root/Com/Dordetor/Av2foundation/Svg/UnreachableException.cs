@@ -21,6 +21,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg
 		/// </summary>
 		internal readonly KotlinRef<Av2foundationSvgUnreachableException__Internal> pointer;
 
+		internal UnreachableException(Av2foundationSvgUnreachableException__Internal item)
+		{
+		    pointer = new KotlinRef<Av2foundationSvgUnreachableException__Internal>(item);
+		}
+
 		internal override IntPtr GetPinned() => pointer.Pinned;
 
 		protected override void OnDispose()

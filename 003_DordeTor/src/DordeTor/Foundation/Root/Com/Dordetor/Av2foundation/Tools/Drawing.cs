@@ -9,6 +9,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools {
     /// Holds no cached properties, so disposing it only releases its own native reference.
     /// </summary>
     internal readonly KotlinRef<Av2foundationToolsDrawing__Internal> pointer;
+
+    internal Drawing(Av2foundationToolsDrawing__Internal item)
+    {
+        pointer = new KotlinRef<Av2foundationToolsDrawing__Internal>(item);
+    }
     internal override IntPtr GetPinned() { return pointer.Pinned; }
 
     protected override void OnDispose() {

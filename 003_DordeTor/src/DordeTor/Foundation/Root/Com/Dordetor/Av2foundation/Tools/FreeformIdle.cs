@@ -7,6 +7,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools
     {
         internal readonly KotlinRef<Av2foundationToolsFreeformIdle__Internal> pointer;
 
+        internal FreeformIdle(Av2foundationToolsFreeformIdle__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationToolsFreeformIdle__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => this.pointer.Pinned;
 
 

@@ -8,6 +8,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools
     {
         internal readonly KotlinRef<Av2foundationToolsFreeformSelectionDrawing__Internal> pointer;
 
+        internal FreeformSelectionDrawing(Av2foundationToolsFreeformSelectionDrawing__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationToolsFreeformSelectionDrawing__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => this.pointer.Pinned;
 
 

@@ -6,6 +6,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Tools {
     public partial class RectangularSelectionDrawing : KotlinWrapper {
         internal readonly KotlinRef<Av2foundationToolsRectangularSelectionDrawing__Internal> pointer;
 
+        internal RectangularSelectionDrawing(Av2foundationToolsRectangularSelectionDrawing__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationToolsRectangularSelectionDrawing__Internal>(item);
+        }
+
         internal override nint GetPinned() {
             return pointer.Pinned;
         }

@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Assets {
         /// </summary>
         internal readonly KotlinRef<AssetsAssetsFoundationDataSource__Internal> pointer;
 
+        internal AssetsFoundationDataSource(AssetsAssetsFoundationDataSource__Internal item)
+        {
+            pointer = new KotlinRef<AssetsAssetsFoundationDataSource__Internal>(item);
+        }
+
         internal override nint GetPinned() {
             return pointer.Pinned;
         }

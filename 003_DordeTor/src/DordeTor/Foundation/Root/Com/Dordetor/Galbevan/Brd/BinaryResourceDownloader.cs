@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using CodeGen;
+using CollectionExtensions = CodeGen.CollectionExtensions;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Brd {
 public partial class BinaryResourceDownloader : KotlinWrapper {
 	internal readonly KotlinRef<BrdBinaryResourceDownloader__Internal> pointer;

@@ -97,6 +97,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Datetime {
         /// below.
         /// </summary>
         internal readonly KotlinRef<DatetimeAbsoluteDateTime__Internal> pointer;
+
+        internal AbsoluteDateTime(DatetimeAbsoluteDateTime__Internal item)
+        {
+            pointer = new KotlinRef<DatetimeAbsoluteDateTime__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose()

@@ -9,6 +9,11 @@ public partial class WebSocketProtocolError : KotlinWrapper {
   /// </summary>
   internal readonly KotlinRef<NetworkWebSocketProtocolError__Internal> pointer;
 
+  internal WebSocketProtocolError(NetworkWebSocketProtocolError__Internal item)
+  {
+      pointer = new KotlinRef<NetworkWebSocketProtocolError__Internal>(item);
+  }
+
   internal override IntPtr GetPinned() => this.pointer.Pinned;
 
   protected override void OnDispose() {

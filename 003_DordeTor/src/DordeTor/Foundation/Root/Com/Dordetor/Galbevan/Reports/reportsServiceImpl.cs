@@ -14,6 +14,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Reports {
         /// One owned reference to the shared implementation, released on dispose.
         /// </summary>
         internal readonly KotlinRef<ReportsReportsServiceImpl__Internal> pointer;
+
+        internal ReportsServiceImpl(ReportsReportsServiceImpl__Internal item)
+        {
+            pointer = new KotlinRef<ReportsReportsServiceImpl__Internal>(item);
+        }
         internal override System.IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose() {
             pointer?.Dispose();

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sqldelight {
     /// </summary>
     internal readonly KotlinRef<SqldelightAnonymousDBContext__Internal> pointer;
 
+    internal AnonymousDBContext(SqldelightAnonymousDBContext__Internal item)
+    {
+        pointer = new KotlinRef<SqldelightAnonymousDBContext__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() {
       return this.pointer.Pinned;
     }

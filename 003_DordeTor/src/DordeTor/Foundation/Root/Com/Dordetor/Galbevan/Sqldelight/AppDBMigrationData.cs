@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sqldelight {
     /// </summary>
     internal readonly KotlinRef<SqldelightAppDBMigrationData__Internal> pointer;
 
+    internal AppDBMigrationData(SqldelightAppDBMigrationData__Internal item)
+    {
+        pointer = new KotlinRef<SqldelightAppDBMigrationData__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() {
       return this.pointer.Pinned;
     }

@@ -10,6 +10,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sqldelight {
     /// </summary>
     internal readonly KotlinRef<SqldelightDBContext__Internal> pointer;
 
+    internal DBContext(SqldelightDBContext__Internal item)
+    {
+        pointer = new KotlinRef<SqldelightDBContext__Internal>(item);
+    }
+
     internal override IntPtr GetPinned() {
       return this.pointer.Pinned;
     }

@@ -5,6 +5,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Test
     using System.Collections.Generic;
     using System.Collections.Immutable;
     using System.Linq;
+    using CollectionExtensions = CodeGen.CollectionExtensions;
 
     /// <summary>
     /// Wraps a native response record used by the test router. Each property is read from the

@@ -15,6 +15,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility
 		/// cannot be thrown or caught as a .NET exception.
 		/// </summary>
 		internal readonly KotlinRef<Kotlin.UtilityDecompressionFailedException__Internal> pointer;
+
+		internal DecompressionFailedException(Kotlin.UtilityDecompressionFailedException__Internal item)
+		{
+		    pointer = new KotlinRef<Kotlin.UtilityDecompressionFailedException__Internal>(item);
+		}
 		internal override System.IntPtr GetPinned() => pointer.Pinned;
 		protected override void OnDispose()
 		{

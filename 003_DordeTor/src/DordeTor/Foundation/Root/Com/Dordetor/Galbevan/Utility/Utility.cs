@@ -207,6 +207,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
         /// Holds the native reference for this flag; it is released in OnDispose.
         /// </summary>
         internal readonly KotlinRef<UtilityWindowsUserFeatureNumberFlag__Internal> pointer;
+
+        internal WindowsUserFeatureNumberFlag(UtilityWindowsUserFeatureNumberFlag__Internal item)
+        {
+            pointer = new KotlinRef<UtilityWindowsUserFeatureNumberFlag__Internal>(item);
+        }
     
         internal override IntPtr GetPinned()
         {
@@ -324,6 +329,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
         /// Holds the native reference for this flag; it is released in OnDispose.
         /// </summary>
         internal readonly KotlinRef<UtilityWindowsUserFeatureStringFlag__Internal> pointer;
+
+        internal WindowsUserFeatureStringFlag(UtilityWindowsUserFeatureStringFlag__Internal item)
+        {
+            pointer = new KotlinRef<UtilityWindowsUserFeatureStringFlag__Internal>(item);
+        }
     
         internal override IntPtr GetPinned()
         {

@@ -21,6 +21,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
         /// </summary>
         internal readonly KotlinRef<UtilityWindowsProjectFeatureFlag__Internal> pointer;
 
+        internal WindowsProjectFeatureFlag(UtilityWindowsProjectFeatureFlag__Internal item)
+        {
+            pointer = new KotlinRef<UtilityWindowsProjectFeatureFlag__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {

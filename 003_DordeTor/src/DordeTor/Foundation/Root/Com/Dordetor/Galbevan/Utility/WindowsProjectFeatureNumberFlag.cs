@@ -21,6 +21,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
         /// </summary>
         internal readonly KotlinRef<UtilityWindowsProjectFeatureNumberFlag__Internal> pointer;
 
+        internal WindowsProjectFeatureNumberFlag(UtilityWindowsProjectFeatureNumberFlag__Internal item)
+        {
+            pointer = new KotlinRef<UtilityWindowsProjectFeatureNumberFlag__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {

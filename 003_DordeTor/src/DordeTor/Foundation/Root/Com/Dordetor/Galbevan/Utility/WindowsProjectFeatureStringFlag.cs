@@ -21,6 +21,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
         /// </summary>
         internal readonly KotlinRef<UtilityWindowsProjectFeatureStringFlag__Internal> pointer;
 
+        internal WindowsProjectFeatureStringFlag(UtilityWindowsProjectFeatureStringFlag__Internal item)
+        {
+            pointer = new KotlinRef<UtilityWindowsProjectFeatureStringFlag__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {

@@ -21,6 +21,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
         /// </summary>
         internal readonly KotlinRef<UtilityWindowsUserFeatureFlag__Internal> pointer;
 
+        internal WindowsUserFeatureFlag(UtilityWindowsUserFeatureFlag__Internal item)
+        {
+            pointer = new KotlinRef<UtilityWindowsUserFeatureFlag__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {

@@ -20,6 +20,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
 		/// </summary>
 		internal readonly KotlinRef<Av2foundationSvgLibraryCssParser__Internal> pointer;
 
+		internal CssParser(Av2foundationSvgLibraryCssParser__Internal item)
+		{
+		    pointer = new KotlinRef<Av2foundationSvgLibraryCssParser__Internal>(item);
+		}
+
 		internal override IntPtr GetPinned() => pointer.Pinned;
 
 		protected override void OnDispose()

@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
         /// </summary>
         internal readonly KotlinRef<Av2foundationSvgLibrarySvgParser__Internal> pointer;
 
+        internal SvgParser(Av2foundationSvgLibrarySvgParser__Internal item)
+        {
+            pointer = new KotlinRef<Av2foundationSvgLibrarySvgParser__Internal>(item);
+        }
+
         internal override nint GetPinned()
         {
             return pointer.Pinned;

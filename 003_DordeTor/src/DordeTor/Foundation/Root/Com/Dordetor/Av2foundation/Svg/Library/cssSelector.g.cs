@@ -5,6 +5,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Svg.Library
     {
         internal readonly global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibraryCssSelector__Internal> pointer;
 
+        internal CssSelector(global::CodeGen.Av2foundationSvgLibraryCssSelector__Internal item)
+        {
+            pointer = new global::CodeGen.KotlinRef<global::CodeGen.Av2foundationSvgLibraryCssSelector__Internal>(item);
+        }
+
         internal override global::System.IntPtr GetPinned() => pointer.Pinned;
 
         #region Wrapper

@@ -13,6 +13,11 @@ public partial class IssueAnnotationTransformer : KotlinWrapper {
     /// other wrappers made by CreateNewRef over the same object.
     /// </summary>
     internal readonly KotlinRef<ModelsIssuesIssueAnnotationTransformer__Internal> pointer;
+
+    internal IssueAnnotationTransformer(ModelsIssuesIssueAnnotationTransformer__Internal item)
+    {
+        pointer = new KotlinRef<ModelsIssuesIssueAnnotationTransformer__Internal>(item);
+    }
     internal override nint GetPinned() => pointer.Pinned;
 
     protected override void OnDispose() {

@@ -12,6 +12,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
 		/// stay undisposed while the wrapper is in use.
 		/// </summary>
 		internal readonly CodeGen.KotlinRef<CodeGen.ModelsProgressTrackingProgressTrackingFilter__Internal> pointer;
+
+		internal ProgressTrackingFilter(CodeGen.ModelsProgressTrackingProgressTrackingFilter__Internal item)
+		{
+		    pointer = new CodeGen.KotlinRef<CodeGen.ModelsProgressTrackingProgressTrackingFilter__Internal>(item);
+		}
 		/// <summary>
 		/// Returns the raw pinned handle without a disposal check; the cast helpers pass it to the
 		/// native type test.

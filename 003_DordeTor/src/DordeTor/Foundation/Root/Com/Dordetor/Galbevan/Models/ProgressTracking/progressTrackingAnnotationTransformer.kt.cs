@@ -13,6 +13,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.ProgressTracking
         /// reference is owned here, and disposing it leaves the repository wrapper alone.
         /// </summary>
         internal readonly KotlinRef<ModelsProgressTrackingProgressTrackingAnnotationTransformer__Internal> pointer;
+
+        internal ProgressTrackingAnnotationTransformer(ModelsProgressTrackingProgressTrackingAnnotationTransformer__Internal item)
+        {
+            pointer = new KotlinRef<ModelsProgressTrackingProgressTrackingAnnotationTransformer__Internal>(item);
+        }
         internal override nint GetPinned() {
             return pointer.Pinned;
         }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using CodeGen;
+using CollectionExtensions = CodeGen.CollectionExtensions;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Rfi {
 	/// <summary>

@@ -15,6 +15,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sheets.ApiRequests
         /// Share client bound to one project and network, both fixed at construction.
         /// </summary>
         internal readonly KotlinRef<SheetsApiRequestsSheetShareApi__Internal> pointer;
+
+        internal SheetShareApi(SheetsApiRequestsSheetShareApi__Internal item)
+        {
+            pointer = new KotlinRef<SheetsApiRequestsSheetShareApi__Internal>(item);
+        }
         internal override IntPtr GetPinned() => pointer.Pinned;
 
         protected override void OnDispose()

@@ -12,6 +12,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.Permi
         /// </summary>
         internal readonly KotlinRef<ModelsAnnotationPermissionsBasicAnnotationPermissionsProvider__Internal> pointer;
 
+        internal BasicAnnotationPermissionsProvider(ModelsAnnotationPermissionsBasicAnnotationPermissionsProvider__Internal item)
+        {
+            pointer = new KotlinRef<ModelsAnnotationPermissionsBasicAnnotationPermissionsProvider__Internal>(item);
+        }
+
         /// <summary>
         /// The native object is built before this wrapper exists; the two repositories and the user
         /// id are passed straight to it, and both repositories must be non-null since their pointer

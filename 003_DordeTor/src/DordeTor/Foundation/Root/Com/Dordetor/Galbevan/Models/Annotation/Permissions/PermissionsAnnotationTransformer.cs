@@ -11,6 +11,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation.Permi
         /// </summary>
         internal readonly KotlinRef<ModelsAnnotationPermissionsPermissionsAnnotationTransformer__Internal> pointer;
 
+        internal PermissionsAnnotationTransformer(ModelsAnnotationPermissionsPermissionsAnnotationTransformer__Internal item)
+        {
+            pointer = new KotlinRef<ModelsAnnotationPermissionsPermissionsAnnotationTransformer__Internal>(item);
+        }
+
         /// <summary>
         /// The provider's native reference is passed to the core at construction; the provider must
         /// be non-null, as its pointer field is read.

@@ -168,6 +168,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations.As
     public  partial class AssetFieldValue : KotlinWrapper   
     {
         internal readonly KotlinRef<SyncPushOperationsAssetsAssetFieldValue__Internal> pointer;
+
+        internal AssetFieldValue(SyncPushOperationsAssetsAssetFieldValue__Internal item)
+        {
+            pointer = new KotlinRef<SyncPushOperationsAssetsAssetFieldValue__Internal>(item);
+        }
         #region Delegates
         #endregion Delegates
         
