@@ -146,22 +146,22 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
                     if (isDisposed) throw new ObjectDisposedException(nameof(Network), "Accessing disposed object");
                     // The native string is unwrapped into a managed string and its native handle
                     // released at once, so nothing is left to dispose later.
-                    return model.Get_AuthToken(item: item).UnwrapStringAndDispose();
+                    return model.Get_AuthToken(item).UnwrapStringAndDispose();
                 });
                 this.lazyForgeEnvironment = new Lazy<ForgeAPIEnvironment>(() =>
                 {
                     if (isDisposed) throw new ObjectDisposedException(nameof(Network), "Accessing disposed object");
-                    return model.Get_ForgeEnvironment(item: item).ToManagedAndDispose();
+                    return model.Get_ForgeEnvironment(item).ToManagedAndDispose();
                 });
                 this.lazyForgeRegion = new Lazy<ForgeRegion>(() =>
                 {
                     if (isDisposed) throw new ObjectDisposedException(nameof(Network), "Accessing disposed object");
-                    return model.Get_ForgeRegion(item: item).ToManagedAndDispose();
+                    return model.Get_ForgeRegion(item).ToManagedAndDispose();
                 });
                 this.lazyIsAvailable = new Lazy<bool>(() =>
                 {
                     if (isDisposed) throw new ObjectDisposedException(nameof(Network), "Accessing disposed object");
-                    return model.Get_IsAvailable(item: item);
+                    return model.Get_IsAvailable(item);
                 });
             }
             protected override void OnDispose() => pointer?.Dispose();
@@ -287,27 +287,27 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
                 this.lazyBody = new Lazy<string>(() =>
                 {
                     if (isDisposed) throw new ObjectDisposedException(nameof(Request), "Accessing disposed object");
-                    return model.Get_Body(item: item).UnwrapStringAndDispose();
+                    return model.Get_Body(item).UnwrapStringAndDispose();
                 });
                 this.lazyHeaders = new Lazy<KotlinRef<NetworkRequestHeaders__Internal>>(() =>
                 {
                     if (isDisposed) throw new ObjectDisposedException(nameof(Request), "Accessing disposed object");
-                    return model.Get_Headers(item: item).Wrap();
+                    return model.Get_Headers(item).Wrap();
                 });
                 this.lazyMethod = new Lazy<Method>(() =>
                 {
                     if (isDisposed) throw new ObjectDisposedException(nameof(Request), "Accessing disposed object");
-                    return model.Get_Method(item: item).ToManagedAndDispose();
+                    return model.Get_Method(item).ToManagedAndDispose();
                 });
                 this.lazyPath = new Lazy<string>(() =>
                 {
                     if (isDisposed) throw new ObjectDisposedException(nameof(Request), "Accessing disposed object");
-                    return model.Get_Path(item: item).UnwrapStringAndDispose();
+                    return model.Get_Path(item).UnwrapStringAndDispose();
                 });
                 this.lazyQueryParameters = new Lazy<KotlinRef<KotlinCollectionsMap__Internal>>(() =>
                 {
                     if (isDisposed) throw new ObjectDisposedException(nameof(Request), "Accessing disposed object");
-                    return model.Get_QueryParameters(item: item).Wrap();
+                    return model.Get_QueryParameters(item).Wrap();
                 });
             }
             protected override void OnDispose()

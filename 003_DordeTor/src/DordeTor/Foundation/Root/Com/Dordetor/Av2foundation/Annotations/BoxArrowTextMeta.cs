@@ -161,7 +161,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 {
                     throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
                 }
-                return Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.companion.Serializer(pointer: this.pointer.Ref).Wrap();
+                return Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.companion.Serializer(this.pointer.Ref).Wrap();
             }
         }
 
@@ -967,7 +967,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 item => (PrimitiveExtensions.ToKotlinNullable(item), true));
 
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.Copy(
-                    pointer: this.pointer.Ref,
+                    this.pointer.Ref,
                     markerSize:
                         markerSize,
                     boxOrigin:
@@ -1028,7 +1028,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
             {
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
-            return Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.KotlinEquals(pointer: this.pointer.Ref, other: other);
+            return Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.KotlinEquals(this.pointer.Ref, other);
         }
 
         /// <summary>
@@ -1041,7 +1041,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
             {
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
-            return Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.KotlinHashCode(pointer: this.pointer.Ref);
+            return Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.KotlinHashCode(this.pointer.Ref);
         }
 
 
@@ -1054,7 +1054,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
             {
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
-            return Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.ToJson(pointer: this.pointer.Ref).UnwrapStringAndDispose();
+            return Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.ToJson(this.pointer.Ref).UnwrapStringAndDispose();
         }
 
         public string KotlinToString()
@@ -1063,7 +1063,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
             {
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
-            return Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.KotlinToString(pointer: this.pointer.Ref).UnwrapStringAndDispose();
+            return Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.KotlinToString(this.pointer.Ref).UnwrapStringAndDispose();
         }
 
         /// <summary>
@@ -1079,8 +1079,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateArrowEnd(
-                                            pointer: this.pointer.Ref,
-                                            span: span.pointer.Ref
+                                            this.pointer.Ref,
+                                            span.pointer.Ref
                                         )
                                        );
         }
@@ -1098,8 +1098,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateBorderAlpha(
-                                            pointer: this.pointer.Ref,
-                                            alpha: alpha
+                                            this.pointer.Ref,
+                                            alpha
                                         )
                                        );
         }
@@ -1113,8 +1113,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateBorderColor(
-                                            pointer: this.pointer.Ref,
-                                            color: color.pointer.Ref
+                                            this.pointer.Ref,
+                                            color.pointer.Ref
                                         )
                                        );
         }
@@ -1135,8 +1135,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 item => (PrimitiveExtensions.ToKotlinNullable(item), true));
 
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateBorderDashArray(
-                                            pointer: this.pointer.Ref,
-                                            dashArray: kotlinRefdashArray_.Ref
+                                            this.pointer.Ref,
+                                            kotlinRefdashArray_.Ref
                                         )
                                        );
         }
@@ -1150,8 +1150,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateBorderWidth(
-                                            pointer: this.pointer.Ref,
-                                            width: width
+                                            this.pointer.Ref,
+                                            width
                                         )
                                        );
         }
@@ -1169,9 +1169,9 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateBox(
-                                            pointer: this.pointer.Ref,
-                                            span: span.pointer.Ref,
-                                            originOffset: originOffset.pointer.Ref
+                                            this.pointer.Ref,
+                                            span.pointer.Ref,
+                                            originOffset.pointer.Ref
                                         )
                                        );
         }
@@ -1185,8 +1185,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateBoxOrigin(
-                                            pointer: this.pointer.Ref,
-                                            span: span.pointer.Ref
+                                            this.pointer.Ref,
+                                            span.pointer.Ref
                                         )
                                        );
         }
@@ -1203,8 +1203,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateConnectorConfiguration(
-                                            pointer: this.pointer.Ref,
-                                            configuration: configuration.pointer.Ref
+                                            this.pointer.Ref,
+                                            configuration.pointer.Ref
                                         )
                                        );
         }
@@ -1218,8 +1218,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateFillAlpha(
-                                            pointer: this.pointer.Ref,
-                                            alpha: alpha
+                                            this.pointer.Ref,
+                                            alpha
                                         )
                                        );
         }
@@ -1233,8 +1233,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateFillColor(
-                                            pointer: this.pointer.Ref,
-                                            color: color.pointer.Ref
+                                            this.pointer.Ref,
+                                            color.pointer.Ref
                                         )
                                        );
         }
@@ -1252,8 +1252,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateText(
-                                            pointer: this.pointer.Ref,
-                                            text: text
+                                            this.pointer.Ref,
+                                            text
                                         )
                                        );
         }
@@ -1267,8 +1267,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateTextColor(
-                                            pointer: this.pointer.Ref,
-                                            color: color.pointer.Ref
+                                            this.pointer.Ref,
+                                            color.pointer.Ref
                                         )
                                        );
         }
@@ -1285,8 +1285,8 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
                 throw new ObjectDisposedException(nameof(BoxArrowTextMeta),"Accessing disposed object");
             }
             return new BoxArrowTextMeta(Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.boxArrowTextMeta.UpdateTextSize(
-                                            pointer: this.pointer.Ref,
-                                            size: size
+                                            this.pointer.Ref,
+                                            size
                                         )
                                        );
         }

@@ -249,7 +249,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Photo
             using (var _longitude = longitude.ToKotlinNullable())
             using (var _imageType = imageType.ToNative())
                 return new GGPhotoModel(Lib.instance.kotlin.root.com.dordetor.galbevan.models.photo.gGPhotoModel.Copy(
-                    __reciever: this.pointer.Ref, uid: uid.pointer.Ref, creatorId: creatorId.pointer.Ref, title: title, userCreatedAt: _userCreatedAt.Ref, takenOn: _takenOn.Ref, latitude: _latitude.Ref, longitude: _longitude.Ref, imageType: _imageType.Ref, isLocked: isLocked, photoPath: photoPath, thumbnailPath: thumbnailPath));
+                    this.pointer.Ref, uid.pointer.Ref, creatorId.pointer.Ref, title, _userCreatedAt.Ref, _takenOn.Ref, _latitude.Ref, _longitude.Ref, _imageType.Ref, isLocked, photoPath, thumbnailPath));
         }
 
         /// <summary>

@@ -209,22 +209,22 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule
 			using (var nativeType = type.ToNative())
 			{
 				return Lib.instance.kotlin.root.com.dordetor.galbevan.models.schedule.scheduleActivityLogModel.ScheduleActivityLogModel(
-					__uid: uid.pointer.Ref,
-					__name: name,
-					__isCriticalPath: isCriticalPath,
-					__completionPercentage: completionPercentage,
-					__start: nativeStart.Ref,
-					__finish: nativeFinish.Ref,
-					__sequentialId: nativeSequentialId.Ref,
-					__plannedStart: nativePlannedStart.Ref,
-					__plannedFinish: nativePlannedFinish.Ref,
-					__actualStart: nativeActualStart.Ref,
-					__actualFinish: nativeActualFinish.Ref,
-					__wbsPath: nativeWbsPath.Ref,
-					__uniqueId: uniqueId,
-					__startDate: nativeStartDate.Ref,
-					__endDate: nativeEndDate.Ref,
-					__type: nativeType.Ref
+					uid.pointer.Ref,
+					name,
+					isCriticalPath,
+					completionPercentage,
+					nativeStart.Ref,
+					nativeFinish.Ref,
+					nativeSequentialId.Ref,
+					nativePlannedStart.Ref,
+					nativePlannedFinish.Ref,
+					nativeActualStart.Ref,
+					nativeActualFinish.Ref,
+					nativeWbsPath.Ref,
+					uniqueId,
+					nativeStartDate.Ref,
+					nativeEndDate.Ref,
+					nativeType.Ref
 				);
 			}
 		}
@@ -255,23 +255,23 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule
 			using (var nativeType = type.ToNative())
 			{
 				return new ScheduleActivityLogModel(Lib.instance.kotlin.root.com.dordetor.galbevan.models.schedule.scheduleActivityLogModel.Copy(
-					_this__: pointer.Ref,
-					uid: uid.pointer.Ref,
-					name: name,
-					isCriticalPath: isCriticalPath,
-					completionPercentage: completionPercentage,
-					start: nativeStart.Ref,
-					finish: nativeFinish.Ref,
-					sequentialId: nativeSequentialId.Ref,
-					plannedStart: nativePlannedStart.Ref,
-					plannedFinish: nativePlannedFinish.Ref,
-					actualStart: nativeActualStart.Ref,
-					actualFinish: nativeActualFinish.Ref,
-					wbsPath: nativeWbsPath.Ref,
-					uniqueId: uniqueId,
-					startDate: nativeStartDate.Ref,
-					endDate: nativeEndDate.Ref,
-					type: nativeType.Ref
+					pointer.Ref,
+					uid.pointer.Ref,
+					name,
+					isCriticalPath,
+					completionPercentage,
+					nativeStart.Ref,
+					nativeFinish.Ref,
+					nativeSequentialId.Ref,
+					nativePlannedStart.Ref,
+					nativePlannedFinish.Ref,
+					nativeActualStart.Ref,
+					nativeActualFinish.Ref,
+					nativeWbsPath.Ref,
+					uniqueId,
+					nativeStartDate.Ref,
+					nativeEndDate.Ref,
+					nativeType.Ref
 				));
 			}
 		}
@@ -283,19 +283,19 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule
 		{
 			if (this.isDisposed)
 				throw new ObjectDisposedException(nameof(ScheduleActivityLogModel), "Accessing disposed object");
-			return Lib.instance.kotlin.root.com.dordetor.galbevan.models.schedule.scheduleActivityLogModel.KotlinEquals(_this__: this.pointer.Ref, other: other);
+			return Lib.instance.kotlin.root.com.dordetor.galbevan.models.schedule.scheduleActivityLogModel.KotlinEquals(this.pointer.Ref, other);
 		}
 		public int KotlinHashCode()
 		{
 			if (this.isDisposed)
 				throw new ObjectDisposedException(nameof(ScheduleActivityLogModel), "Accessing disposed object");
-			return Lib.instance.kotlin.root.com.dordetor.galbevan.models.schedule.scheduleActivityLogModel.KotlinHashCode(_this__: this.pointer.Ref);
+			return Lib.instance.kotlin.root.com.dordetor.galbevan.models.schedule.scheduleActivityLogModel.KotlinHashCode(this.pointer.Ref);
 		}
 		public string KotlinToString()
 		{
 			if (this.isDisposed)
 				throw new ObjectDisposedException(nameof(ScheduleActivityLogModel), "Accessing disposed object");
-			return Lib.instance.kotlin.root.com.dordetor.galbevan.models.schedule.scheduleActivityLogModel.KotlinToString(_this__: this.pointer.Ref).UnwrapStringAndDispose();
+			return Lib.instance.kotlin.root.com.dordetor.galbevan.models.schedule.scheduleActivityLogModel.KotlinToString(this.pointer.Ref).UnwrapStringAndDispose();
 		}
 	
 		// Properties and functions
