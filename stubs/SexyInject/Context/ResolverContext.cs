@@ -112,13 +112,15 @@ namespace SexyInject.Context
         }
 
         /// <summary>
-        /// Resolves a type that an optional parameter may take from the registry: a bound type, or
-        /// one the patterns handle; plain values (strings, numbers, framework types) are left alone.
+        /// Resolves a type that an optional parameter may take from the registry: a bound type, a
+        /// constructor or factory delegate, a Lazy of those, or a service class (one whose public
+        /// constructor takes only interfaces and delegates). Values and model objects (strings,
+        /// numbers, a Punch built on a Project) keep the parameter's default.
         /// </summary>
         internal bool TryResolve(Type type, out object value)
         {
             value = null;
-            if (!Registry.TryGetBinding(type, out _) && !IsResolvable(type))
+            if (!IsFillable(type))
                 return false;
             try
             {
@@ -131,20 +133,30 @@ namespace SexyInject.Context
             }
         }
 
-        private static bool IsResolvable(Type type)
+        private bool IsFillable(Type type)
         {
+            if (Registry.TryGetBinding(type, out _))
+                return true;
             if (type.IsValueType || type == typeof(string) || type.IsArray || type.IsPointer || type.IsByRef)
                 return false;
             if (type.IsGenericType)
             {
                 var definition = type.GetGenericTypeDefinition();
-                if (definition == typeof(Lazy<>) || definition == typeof(Constructor<>) || definition == typeof(Constructor<,>)
-                    || typeof(Delegate).IsAssignableFrom(type))
+                if (definition == typeof(Constructor<>) || definition == typeof(Constructor<,>))
                     return true;
+                if (definition == typeof(Lazy<>))
+                    return IsFillable(type.GetGenericArguments()[0]);
             }
             if (typeof(Delegate).IsAssignableFrom(type))
-                return true;
-            return !IsFrameworkAssembly(type.Assembly);
+            {
+                var returnType = type.GetMethod("Invoke")?.ReturnType;
+                return returnType != null && returnType != typeof(void)
+                       && (IsFillable(returnType) || returnType.IsClass && !returnType.IsAbstract && !IsFrameworkAssembly(returnType.Assembly));
+            }
+            if (type.IsAbstract || type.IsInterface || IsFrameworkAssembly(type.Assembly))
+                return false;
+            return type.GetConstructors().Any(constructor => constructor.GetParameters()
+                .All(x => x.ParameterType.IsInterface || typeof(Delegate).IsAssignableFrom(x.ParameterType)));
         }
 
         internal static bool IsFrameworkAssembly(Assembly assembly)
