@@ -36,30 +36,10 @@ namespace DordeTor.Library.DataModels
 				tagNames.Add(photoTagModel.TagName);
 			}
 
-			// AutoTags keeps each tag name once, while the tag lists in both dictionaries keep
+			// The tag name set keeps each name once, while the tag lists in both dictionaries keep
 			// duplicates, in input order.
 			return (tagsByPhotoUid, photoUidsByTag, tagNames.ToImmutableHashSet());
 		}
-
-		private void PopulatePhotoTags((Dictionary<string, List<IPhotoTagModel>>, Dictionary<string, List<string>>, ImmutableHashSet<string>) x)
-		{
-			TagsByPhotoUid = x.Item1;
-			PhotoUidsByTag = x.Item2;
-			AutoTags = x.Item3;
-		}
-
-		/// <summary>
-		/// When no contact matches, this returns a default tuple with both names null.
-		/// </summary>
-		private (string DisplayName, string OxygenId) GetUsersDisplayNameAndOxygenId(string key) =>
-			UserContacts.Where(user => user.UserUid == key)
-				.Select(user => (user.DisplayName, user.UserUid)).FirstOrDefault();
-
-		private string GetRoleNameByUid(string roleUid) => RoleSummaries
-			.Where(role => role.RoleUid == roleUid).Select(role => role.RoleType).FirstOrDefault();
-
-		private string GetCompanyNameByUid(string companyUid) => CompanySummaries
-			.Where(company => company.CompanyUid == companyUid).Select(company => company.CompanyName).FirstOrDefault();
 
 		private static bool SetReadOnly(string path)
 		{
@@ -74,36 +54,5 @@ namespace DordeTor.Library.DataModels
 				return false;
 			}
 		}
-
-		private string GetUserNamesByUids(string x)
-		{
-			// Null or empty input gives null, not an empty string.
-			if (string.IsNullOrEmpty(x))
-			{
-				return null;
-			}
-
-			var names = new List<string>();
-			var arr = x.Split(MentionUtils.MentionSaveFormat.ToCharArray());
-			// Step 3 visits indexes 1, 4, 7 and so on, taking every third piece after the split;
-			// for "a:b:c:d:e" split on ':', it keeps "b" and "e". Empty pieces are skipped, so a
-			// lone separator adds no "@".
-			for (var i = 1; i < arr.Length; i += 3)
-			{
-				if (!string.IsNullOrEmpty(arr[i]))
-				{
-					names.Add($@"@{arr[i]}");
-				}
-			}
-
-			return names.Combine();
-		}
-
-		/// <summary>
-		/// This is true only when a membership equal to the active project user has a role that is
-		/// admin. When there is no match, FirstOrDefault gives false.
-		/// </summary>
-		public bool LoggedInRole => GetActiveProjectUserNoFetch() is var u && UserMembership.Where(x => u == x)
-			.Select(x => x.Role.HasValue && x.Role.Value.IsAdmin()).FirstOrDefault();
 	}
 }

@@ -185,11 +185,7 @@ namespace DordeTor.Library.DataModels
             Summary.WorkflowRfiDefaultManagers.Select(x => x.Uid).Contains(LoggedInProjectUser.Uid)
             || LoggedInProjectUser.Role.LabelId == Constants.AdminLocalizationString;
 
-        private ISheetRepository sheetRepository() => sheetRepositoryInternal;
-        private IVersionSetRepository versionSetRepository() => versionSetRepositoryInternal;
-        private IAttachmentRepository attachmentRepository() => attachmentRepositoryInternal;
-
-        private IObservable<Unit> _GetOnDemandReload() => onDemandReloadInternal;
+        private IObservable<Unit> _GetOnDemandReload() => changeSignal;
 
         private IDisposable _ReviveContextPhotoCommentCountCalculation()
         {
@@ -212,7 +208,7 @@ namespace DordeTor.Library.DataModels
                                 .GroupBy(x => x.DestinationUid)
                                 .Select(group => new Tuple<string, int>(group.Key, group.Count()))
                                 .ToList()).ObserveOn(RxApp.MainThreadScheduler).Subscribe(
-                            x => WorkThreadPhotoIdAndCommentCounts = x);
+                            ApplyCommentCounts);
                 }
             }
         }
@@ -232,17 +228,8 @@ namespace DordeTor.Library.DataModels
                         .Select(
                             x => x.Select(a => new PhotoTagModel(a.PhotoUid, a.TagName, a.TagType)))
                         .Select(x => x.ToArray())
-                        .Select(x => CalculatePhotoTagStructures(x))
-                        .ObserveOn(RxApp.MainThreadScheduler).Subscribe(x =>
-                                                                        {
-                                                                            // The three lookups are replaced together on the
-                                                                            // main thread so readers there never see a
-                                                                            // photo-to-tags map that disagrees with the
-                                                                            // tag-to-photos map or the tag name set.
-                                                                            _SetPhotoTagLookup(x.photoTagLookup);
-                                                                            _SetTagPhotoLookup(x.tagPhotoLookup);
-                                                                            _SetPhotoTagNames(x.photoTagNames);
-                                                                        });
+                        .Select(x => GetPhotoTagDictionaries(x))
+                        .ObserveOn(RxApp.MainThreadScheduler).Subscribe(ApplyPhotoTags);
                 }
             }
         }
@@ -320,7 +307,7 @@ namespace DordeTor.Library.DataModels
             // Takes the label from the first project user whose company has this uid; an unknown
             // uid is cached as an empty string.
             return companyCache.GetOrAdd(companyUid,
-                x => ProjectUsers.Where(y => y.Company.Uid == x)
+                x => Users.Where(y => y.Company.Uid == x)
                     .Select(y => y.Company.Label)
                     .FirstOrDefault() ?? "");
         }

@@ -29,18 +29,13 @@ namespace DordeTor.Library.DataModels
 	using Resources = DordeTor.Localization.Resources;
 	public partial class Project : EditableRootObject, IDocumentProvider
 	{
-		public IAttachmentRepository AttachmentRepository { [OriginalMethod("get_AttachmentRepository$Original")]get
+		public IAttachmentRepository AttachmentRepository { get
 			{
-				// When no handler is active for this getter, the plain implementation runs and no
-				// invocation object is built. Otherwise the handler receives the call and can
-				// reach that same implementation through Proceed.
-				if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, attachmentRepositoryGetMethod, attachmentRepositoryProperty)) return GetAttachmentRepositoryOriginal();
-				return ((IProxy)this).InvocationHandler.InvokeT<IAttachmentRepository>(new InvocationT<IAttachmentRepository>(this, ((IProxy)this).InvocationHandler, attachmentRepositoryGetMethod, attachmentRepositoryProperty, new object[0], new Func<Invocation, IAttachmentRepository>(AttachmentRepositoryGetInvocation.Proceed)));
+				return attachmentRepository;
 			} }
-		public IObservable<Unit> AggregateStatusChanged { [OriginalMethod("get_AggregateStatusChanged$Original")]get
+		public IObservable<Unit> AggregateStatusChanged { get
 			{
-				if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, aggregateStatusChangedGetMethod, aggregateStatusChangedProperty)) return GetAggregateStatusChangedOriginal();
-				return ((IProxy)this).InvocationHandler.InvokeT<IObservable<Unit>>(new InvocationT<IObservable<Unit>>(this, ((IProxy)this).InvocationHandler, aggregateStatusChangedGetMethod, aggregateStatusChangedProperty, new object[0], new Func<Invocation, IObservable<Unit>>(AggregateStatusChangedGetInvocation.Proceed)));
+				return _GetOnDemandReload();
 			} }
 
 		/// <summary>
@@ -124,7 +119,7 @@ namespace DordeTor.Library.DataModels
 			// Only history sets with at least one viewed version are kept. They are ordered by
 			// their latest view time, newest first, and cut to RecentSheetLimit. A null maximum
 			// becomes DateTime.MinValue, which places that set last.
-			recentHistorySets = HistorySets.DeriveFilter(x => x.Versions.Any(y => y.LastViewed != null), ObserveHistorySetChanged).ChainOrderDescending(x => x.Versions.Max(y => y.LastViewed) ?? DateTime.MinValue, ObserveHistorySetChanged).ChainCap(RecentSheetLimit);
+			recentHistorySets = HistorySets.DeriveFilter(x => x.Versions.Any(y => y.LastViewed != null), ObserveSheetsLastViewed).ChainOrderDescending(x => x.Versions.Max(y => y.LastViewed) ?? DateTime.MinValue, ObserveSheetsLastViewed).ChainCap(RecentSheetLimit);
 			// Users and groups are sorted together by display string, so one list mixes both kinds
 			// in natural order.
 			var comparer = new NaturalSortComparer<IAssignableObject>(x => ((IRichTextString)x).DisplayString);
@@ -155,114 +150,91 @@ namespace DordeTor.Library.DataModels
 					args.Removed.Permissions.Clear();
 				}
 			};
-			VersionSets.ChildObjectListCollectionChanged += OnVersionSetsCollectionChanged;
+			VersionSets.ChildObjectListCollectionChanged += OnVersionSetsChanged;
 			// The repositories are created last and receive this project.
 			sheetRepository = new PgSheetRepository(this);
 			versionSetRepository = new PgVersionSetRepository(this);
 			attachmentRepository = new PgAttachmentRepository(this);
 		}
 
-		/// <summary>
-		/// This follows the same proxy pattern as the property getters. With no active handler,
-		/// PopulateCommentCountsOriginal runs directly. The returned IDisposable comes from
-		/// whichever path ran.
-		/// </summary>
-		[OriginalMethod("PopulateCommentCounts$Original")]public IDisposable PopulateCommentCounts()
+		public IDisposable PopulateCommentCounts()
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, populateCommentCountsMethod, null)) return PopulateCommentCountsOriginal();
-			return ((IProxy)this).InvocationHandler.InvokeT<IDisposable>(new InvocationT<IDisposable>(this, ((IProxy)this).InvocationHandler, populateCommentCountsMethod, null, new object[0], new Func<Invocation, IDisposable>(PopulateCommentCountsInvocation.Proceed)));
+			return _ReviveContextPhotoCommentCountCalculation();
 		}
 
-		[OriginalMethod("PopulatePhotoTags$Original")]public IDisposable PopulatePhotoTags()
+		public IDisposable PopulatePhotoTags()
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, populatePhotoTagsMethod, null)) return PopulatePhotoTagsOriginal();
-			return ((IProxy)this).InvocationHandler.InvokeT<IDisposable>(new InvocationT<IDisposable>(this, ((IProxy)this).InvocationHandler, populatePhotoTagsMethod, null, new object[0], new Func<Invocation, IDisposable>(PopulatePhotoTagsInvocation.Proceed)));
+			return _ReviveContextPhotoTagsAndTagPhotosCalculation();
 		}
 
-		public Role DefaultRole { [OriginalMethod("get_DefaultRole$Original")]get
+		public Role DefaultRole { get
 			{
-				if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, defaultRoleGetMethod, defaultRoleGetProperty)) return GetDefaultRoleOriginal();
-				return ((IProxy)this).InvocationHandler.InvokeT<Role>(new InvocationT<Role>(this, ((IProxy)this).InvocationHandler, defaultRoleGetMethod, defaultRoleGetProperty, new object[0], new Func<Invocation, Role>(DefaultRoleGetInvocation.Proceed)));
-			} [OriginalMethod("set_DefaultRole$Original")]set
+				return _GetDefaultRole();
+			} set
 			{
-				// The setter's new value is passed to the handler as the only element of the
-				// argument array.
-				if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, defaultRoleSetMethod, defaultRoleSetProperty)) { SetDefaultRoleOriginal(value); return; }
-				((IProxy)this).InvocationHandler.VoidInvoke(new VoidInvocation(this, ((IProxy)this).InvocationHandler, defaultRoleSetMethod, defaultRoleSetProperty, new object[] { value }, new Action<Invocation>(DefaultRoleSetInvocation.Proceed)));
+				_SetDefaultRole(value);
 			} }
 
-		[OriginalMethod("ResetLoggedInRole$Original")]public void ResetLoggedInRole()
+		public void ResetLoggedInRole()
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, resetLoggedInRoleMethod, null)) { ResetLoggedInRoleOriginal(); return; }
-			((IProxy)this).InvocationHandler.VoidInvoke(new VoidInvocation(this, ((IProxy)this).InvocationHandler, resetLoggedInRoleMethod, null, new object[0], new Action<Invocation>(ResetLoggedInRoleInvocation.Proceed)));
+			_ResetLoggedInRole();
 		}
 
-		[OriginalMethod("GetDisplayNameOxygenIdTupleList$Original")]public IEnumerable<ValueTuple<string, string>> GetDisplayNameOxygenIdTupleList()
+		public IEnumerable<ValueTuple<string, string>> GetDisplayNameOxygenIdTupleList()
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, getDisplayNameOxygenIdTupleListMethod, null)) return GetDisplayNameOxygenIdTupleListOriginal();
-			return ((IProxy)this).InvocationHandler.InvokeT<IEnumerable<ValueTuple<string, string>>>(new InvocationT<IEnumerable<ValueTuple<string, string>>>(this, ((IProxy)this).InvocationHandler, getDisplayNameOxygenIdTupleListMethod, null, new object[0], new Func<Invocation, IEnumerable<ValueTuple<string, string>>>(GetDisplayNameOxygenIdTupleListInvocation.Proceed)));
+			return _GetOxygenIdNameKeyValues();
 		}
 
 		/// <summary>
 		/// oxygenId is annotated as possibly null, and a null value is passed through unchanged to
 		/// either path.
 		/// </summary>
-		[OriginalMethod("GetDisplayNameByOxygenId$Original")]public string GetDisplayNameByOxygenId([CanBeNull] string oxygenId)
+		public string GetDisplayNameByOxygenId([CanBeNull] string oxygenId)
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, getDisplayNameByOxygenIdMethod, null)) return GetDisplayNameByOxygenIdOriginal(oxygenId);
-			return ((IProxy)this).InvocationHandler.InvokeT<string>(new InvocationT<string>(this, ((IProxy)this).InvocationHandler, getDisplayNameByOxygenIdMethod, null, new object[] { oxygenId }, new Func<Invocation, string>(GetDisplayNameByOxygenIdInvocation.Proceed)));
+			return _GetDisplayNameByOxygenId(oxygenId);
 		}
 
-		[OriginalMethod("GetRoleNameByUid$Original")]public string GetRoleNameByUid(string roleUid)
+		public string GetRoleNameByUid(string roleUid)
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, getRoleNameByUidMethod, null)) return GetRoleNameByUidOriginal(roleUid);
-			return ((IProxy)this).InvocationHandler.InvokeT<string>(new InvocationT<string>(this, ((IProxy)this).InvocationHandler, getRoleNameByUidMethod, null, new object[] { roleUid }, new Func<Invocation, string>(GetRoleNameByUidInvocation.Proceed)));
+			return _GetRoleNameByUid(roleUid);
 		}
 
-		[OriginalMethod("GetCompanyNameByUid$Original")]public string GetCompanyNameByUid(string companyUid)
+		public string GetCompanyNameByUid(string companyUid)
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, getCompanyNameByUidMethod, null)) return GetCompanyNameByUidOriginal(companyUid);
-			return ((IProxy)this).InvocationHandler.InvokeT<string>(new InvocationT<string>(this, ((IProxy)this).InvocationHandler, getCompanyNameByUidMethod, null, new object[] { companyUid }, new Func<Invocation, string>(GetCompanyNameByUidInvocation.Proceed)));
+			return _GetCompanyNameByUid(companyUid);
 		}
 
 		/// <summary>
-		/// This lookup and the ones after it pass a single uid argument and return whatever the
-		/// original method or the handler produces.
+		/// This lookup and the ones after it take a single uid; an unknown uid gives null.
 		/// </summary>
-		[OriginalMethod("GetSheetByUid$Original")]public Sheet GetSheetByUid(string sheetUid)
+		public Sheet GetSheetByUid(string sheetUid)
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, getSheetByUidMethod, null)) return GetSheetByUidOriginal(sheetUid);
-			return ((IProxy)this).InvocationHandler.InvokeT<Sheet>(new InvocationT<Sheet>(this, ((IProxy)this).InvocationHandler, getSheetByUidMethod, null, new object[] { sheetUid }, new Func<Invocation, Sheet>(GetSheetByUidInvocation.Proceed)));
+			return _FindSheetByUid(sheetUid);
 		}
 
-		[OriginalMethod("GetTaskByUid$Original")]public Punch GetTaskByUid(string uid)
+		public Punch GetTaskByUid(string uid)
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, getTaskByUidMethod, null)) return GetTaskByUidOriginal(uid);
-			return ((IProxy)this).InvocationHandler.InvokeT<Punch>(new InvocationT<Punch>(this, ((IProxy)this).InvocationHandler, getTaskByUidMethod, null, new object[] { uid }, new Func<Invocation, Punch>(GetTaskByUidInvocation.Proceed)));
+			return _FindPunchByUid(uid);
 		}
 
-		[OriginalMethod("GetTaskListByUid$Original")]public IssueList GetTaskListByUid(string uid)
+		public IssueList GetTaskListByUid(string uid)
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, getTaskListByUidMethod, null)) return GetTaskListByUidOriginal(uid);
-			return ((IProxy)this).InvocationHandler.InvokeT<IssueList>(new InvocationT<IssueList>(this, ((IProxy)this).InvocationHandler, getTaskListByUidMethod, null, new object[] { uid }, new Func<Invocation, IssueList>(GetTaskListByUidInvocation.Proceed)));
+			return _FindIssueListByUid(uid);
 		}
 
-		[OriginalMethod("GetStampDefinitionByUid$Original")]public PunchDefinition GetStampDefinitionByUid(string uid)
+		public PunchDefinition GetStampDefinitionByUid(string uid)
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, getStampDefinitionByUidMethod, null)) return GetStampDefinitionByUidOriginal(uid);
-			return ((IProxy)this).InvocationHandler.InvokeT<PunchDefinition>(new InvocationT<PunchDefinition>(this, ((IProxy)this).InvocationHandler, getStampDefinitionByUidMethod, null, new object[] { uid }, new Func<Invocation, PunchDefinition>(GetStampDefinitionByUidInvocation.Proceed)));
+			return _FindPunchDefinitionByUid(uid);
 		}
 
-		[OriginalMethod("GetPhotoByUid$Original")]public Photo GetPhotoByUid(string uid)
+		public Photo GetPhotoByUid(string uid)
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, getPhotoByUidMethod, null)) return GetPhotoByUidOriginal(uid);
-			return ((IProxy)this).InvocationHandler.InvokeT<Photo>(new InvocationT<Photo>(this, ((IProxy)this).InvocationHandler, getPhotoByUidMethod, null, new object[] { uid }, new Func<Invocation, Photo>(GetPhotoByUidInvocation.Proceed)));
+			return _FindPhotoByUid(uid);
 		}
 
-		[OriginalMethod("GetAttachmentByUid$Original")]public Attachment GetAttachmentByUid(string uid)
+		public Attachment GetAttachmentByUid(string uid)
 		{
-			if (!((IProxy)this).InvocationHandler.IsHandlerActive(this, getAttachmentByUidMethod, null)) return GetAttachmentByUidOriginal(uid);
-			return ((IProxy)this).InvocationHandler.InvokeT<Attachment>(new InvocationT<Attachment>(this, ((IProxy)this).InvocationHandler, getAttachmentByUidMethod, null, new object[] { uid }, new Func<Invocation, Attachment>(GetAttachmentByUidInvocation.Proceed)));
+			return _FindAttachmentByUid(uid);
 		}
 	}
 }
