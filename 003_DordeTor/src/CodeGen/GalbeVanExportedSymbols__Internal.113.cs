@@ -26,7 +26,7 @@ namespace CodeGen
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAsAttribute(UnmanagedType.U1)]
-                                internal delegate bool Func_DevDbRequiresClear(ProjectContext__Internal* thiz);
+                                internal delegate bool Func_DevDbRequiresClear(ProjectContext__Internal thiz);
                             
                                 /// <summary>
                                 /// All getters in this table take the context pointer as thiz and
@@ -34,19 +34,19 @@ namespace CodeGen
                                 /// is alive.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate ApiRequestsProjectApiRequests__Internal* Func_Get_ApiRequests(ProjectContext__Internal* thiz);
+                                internal delegate ApiRequestsProjectApiRequests__Internal Func_Get_ApiRequests(ProjectContext__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate SyncProjectBim360Sync__Internal* Func_Get_Bim360Sync(ProjectContext__Internal* thiz);
+                                internal delegate SyncProjectBim360Sync__Internal Func_Get_Bim360Sync(ProjectContext__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate BrdBinaryResourceDownloader__Internal* Func_Get_BinaryResourceDownloader(ProjectContext__Internal* thiz);
+                                internal delegate BrdBinaryResourceDownloader__Internal Func_Get_BinaryResourceDownloader(ProjectContext__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate EntitlementsProvider__Internal* Func_Get_EntitlementsProvider(ProjectContext__Internal* thiz);
+                                internal delegate EntitlementsProvider__Internal Func_Get_EntitlementsProvider(ProjectContext__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate RepositoriesProjectObjectRepository__Internal* Func_Get_ObjectRepository(ProjectContext__Internal* thiz);
+                                internal delegate RepositoriesProjectObjectRepository__Internal Func_Get_ObjectRepository(ProjectContext__Internal thiz);
                             
                                 /// <summary>
                                 /// Returns a raw native string pointer rather than a managed
@@ -54,29 +54,29 @@ namespace CodeGen
                                 /// not say who releases the memory.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate IntPtr Func_Get_ProjectDbFileName(ProjectContext__Internal* thiz);
+                                internal delegate IntPtr Func_Get_ProjectDbFileName(ProjectContext__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate FeatureflagsProjectFeatureFlagsStore__Internal* Func_Get_ProjectFeatureFlagsStore(ProjectContext__Internal* thiz);
+                                internal delegate FeatureflagsProjectFeatureFlagsStore__Internal Func_Get_ProjectFeatureFlagsStore(ProjectContext__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate SyncProjectProjectSync__Internal* Func_Get_ProjectSync(ProjectContext__Internal* thiz);
+                                internal delegate SyncProjectProjectSync__Internal Func_Get_ProjectSync(ProjectContext__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate ProjectUid__Internal* Func_Get_ProjectUid(ProjectContext__Internal* thiz);
+                                internal delegate ProjectUid__Internal Func_Get_ProjectUid(ProjectContext__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate SyncPushPushQueue__Internal* Func_Get_PushQueue(ProjectContext__Internal* thiz);
+                                internal delegate SyncPushPushQueue__Internal Func_Get_PushQueue(ProjectContext__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate ProjectSettings__Internal* Func_Get_Settings(ProjectContext__Internal* thiz);
+                                internal delegate ProjectSettings__Internal Func_Get_Settings(ProjectContext__Internal thiz);
                             
                                 /// <summary>
                                 /// The store pointer is handed to the native context. Both pointers
                                 /// have to refer to live native objects.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_SetProjectFeatureFlagsStoreMock(ProjectContext__Internal* thiz, FeatureflagsProjectFeatureFlagsStore__Internal* projectFeatureFlagsStore);
+                                internal delegate void Func_SetProjectFeatureFlagsStoreMock(ProjectContext__Internal thiz, FeatureflagsProjectFeatureFlagsStore__Internal projectFeatureFlagsStore);
                             
                                 /// <summary>
                                 /// Takes no receiver pointer, so it is a table-level entry and not
@@ -121,7 +121,7 @@ namespace CodeGen
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAsAttribute(UnmanagedType.U1)]
-                                internal delegate bool Func_Get_HasSubmittalsEntitlement(ProjectSettings__Internal* thiz);
+                                internal delegate bool Func_Get_HasSubmittalsEntitlement(ProjectSettings__Internal thiz);
                             
                                 /// <summary>
                                 /// Unlike the other getters, which return pointers, this one
@@ -130,7 +130,7 @@ namespace CodeGen
                                 /// misread.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate ProjectType__Internal Func_Get_ProjectType(ProjectSettings__Internal* thiz);
+                                internal delegate ProjectType__Internal Func_Get_ProjectType(ProjectSettings__Internal thiz);
                             
                                 /// <summary>
                                 /// The value is passed as one byte for the same reason as the
@@ -138,7 +138,7 @@ namespace CodeGen
                                 /// the setter wrote.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_Set_HasSubmittalsEntitlement(ProjectSettings__Internal* thiz, [MarshalAsAttribute(UnmanagedType.U1)] bool value);
+                                internal delegate void Func_Set_HasSubmittalsEntitlement(ProjectSettings__Internal thiz, [MarshalAsAttribute(UnmanagedType.U1)] bool value);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
@@ -185,7 +185,7 @@ namespace CodeGen
                                     /// it can be called without any ProjectType instance.
                                     /// </summary>
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate ProjectType__Internal* Func_Get();
+                                    internal delegate ProjectType__Internal Func_Get();
                                 
                                     private IntPtr getPtr;
                                 
@@ -195,7 +195,7 @@ namespace CodeGen
                                 internal unsafe partial struct Bim360Namespace
                                 {
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate ProjectType__Internal* Func_Get();
+                                    internal delegate ProjectType__Internal Func_Get();
                                 
                                     private IntPtr getPtr;
                                 
@@ -205,7 +205,7 @@ namespace CodeGen
                                 internal unsafe partial struct DordetorNamespace
                                 {
                                     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                    internal delegate ProjectType__Internal* Func_Get();
+                                    internal delegate ProjectType__Internal Func_Get();
                                 
                                     private IntPtr getPtr;
                                 
@@ -231,7 +231,7 @@ namespace CodeGen
                                 /// keep that pointer after returning.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate ProjectUid__Internal* Func_Copy(ProjectUid__Internal* thiz, [MarshalAsAttribute(UnmanagedType.LPUTF8Str)] string projectUid);
+                                internal delegate ProjectUid__Internal Func_Copy(ProjectUid__Internal thiz, [MarshalAsAttribute(UnmanagedType.LPUTF8Str)] string projectUid);
                             
                                 /// <summary>
                                 /// Returns a one-byte boolean like the other predicates in these
@@ -240,20 +240,20 @@ namespace CodeGen
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 [return: MarshalAsAttribute(UnmanagedType.U1)]
-                                internal delegate bool Func_Equals(ProjectUid__Internal* thiz, KotlinAny__Internal* other);
+                                internal delegate bool Func_Equals(ProjectUid__Internal thiz, KotlinAny__Internal other);
                             
                                 /// <summary>
                                 /// Returns a raw pointer like the other string-returning entries;
                                 /// converting it to a managed string is left to the caller.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate IntPtr Func_Get_UidString(ProjectUid__Internal* thiz);
+                                internal delegate IntPtr Func_Get_UidString(ProjectUid__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate int Func_HashCode(ProjectUid__Internal* thiz);
+                                internal delegate int Func_HashCode(ProjectUid__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate ProjectUid__Internal* Func_ProjectUid();
+                                internal delegate ProjectUid__Internal Func_ProjectUid();
                             
                                 /// <summary>
                                 /// The trailing underscore separates this constructor, which takes
@@ -261,13 +261,13 @@ namespace CodeGen
                                 /// overloaded by name.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate ProjectUid__Internal* Func_ProjectUid_([MarshalAsAttribute(UnmanagedType.LPUTF8Str)] string projectUid);
+                                internal delegate ProjectUid__Internal Func_ProjectUid_([MarshalAsAttribute(UnmanagedType.LPUTF8Str)] string projectUid);
                             
                                 /// <summary>
                                 /// Returns a native string pointer, not a managed string.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate IntPtr Func_ToString(ProjectUid__Internal* thiz);
+                                internal delegate IntPtr Func_ToString(ProjectUid__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
@@ -323,7 +323,7 @@ namespace CodeGen
                                 /// refer to a live native ProjectUid for the whole call.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate SyncPushPushQueueClientHooks__Internal* Func_ClientHooksForProject(PushQueueClientHooksFactory__Internal* thiz, ProjectUid__Internal* projectUid);
+                                internal delegate SyncPushPushQueueClientHooks__Internal Func_ClientHooksForProject(PushQueueClientHooksFactory__Internal thiz, ProjectUid__Internal projectUid);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();
@@ -357,7 +357,7 @@ namespace CodeGen
                                 /// not be passed to any entry again.
                                 /// </summary>
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                internal delegate void Func_Dispose(QueryObservation__Internal* thiz);
+                                internal delegate void Func_Dispose(QueryObservation__Internal thiz);
                             
                                 [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                 internal delegate IntPtr Func_Type();

@@ -147,7 +147,7 @@ namespace Root.Com.Dordetor.Galbevan.Viewables.Models {
             if (this.isDisposed) throw new ObjectDisposedException("OTGModelJson", "Accessing disposed object");
             return Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.oTGModelJson.KotlinEquals(
                 this.pointer.Ref,
-                other
+                other.GetValueOrDefault()
             );
         }
         public int KotlinHashCode() {

@@ -123,7 +123,7 @@ namespace DordeTor.Foundation {
             if (this.isDisposed) throw new ObjectDisposedException("OTGResourceHash", "Accessing disposed object");
             return Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.oTGResourceHash.KotlinEquals(
                 this.pointer.Ref,
-                other
+                other.GetValueOrDefault()
             );
         }
         public int KotlinHashCode() {

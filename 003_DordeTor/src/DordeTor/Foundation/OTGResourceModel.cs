@@ -138,7 +138,7 @@ namespace DordeTor.Foundation {
             if (this.isDisposed) throw new ObjectDisposedException("OTGResourceModel", "Accessing disposed object");
             return Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.oTGResourceModel.KotlinEquals(
                 this.pointer.Ref,
-                other
+                other.GetValueOrDefault()
             );
         }
         public int KotlinHashCode() {

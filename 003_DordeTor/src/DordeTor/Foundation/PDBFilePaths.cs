@@ -179,7 +179,7 @@ namespace DordeTor.Foundation {
             if (this.isDisposed) throw new ObjectDisposedException("PDBFilePaths", "Accessing disposed object");
             return Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.pDBFilePaths.KotlinEquals(
                 this.pointer.Ref,
-                other
+                other.GetValueOrDefault()
             );
         }
         public int KotlinHashCode() {

@@ -213,7 +213,7 @@ public class ScheduleActivityCodeUid : KotlinWrapper {
         if (this.isDisposed)
             throw new ObjectDisposedException(nameof(ScheduleActivityCodeUid), "Accessing disposed object");
 
-        return Lib.instance.kotlin.root.com.dordetor.galbevan.scheduleActivityCodeUid.KotlinEquals(this.pointer.Ref, other);
+        return Lib.instance.kotlin.root.com.dordetor.galbevan.scheduleActivityCodeUid.KotlinEquals(this.pointer.Ref, other.GetValueOrDefault());
     }
 
     /// <summary>
@@ -425,7 +425,7 @@ public class ScheduleActivityUid : KotlinWrapper {
             throw new ObjectDisposedException(nameof(ScheduleActivityUid), "Accessing disposed object");
 
         // Equality is evaluated by the native implementation on the raw handle.
-        return Lib.instance.kotlin.root.com.dordetor.galbevan.scheduleActivityUid.KotlinEquals(this.pointer.Ref, other);
+        return Lib.instance.kotlin.root.com.dordetor.galbevan.scheduleActivityUid.KotlinEquals(this.pointer.Ref, other.GetValueOrDefault());
     }
 
     /// <summary>
@@ -631,7 +631,7 @@ public class ScheduleDependenciesUid : KotlinWrapper {
             throw new ObjectDisposedException(nameof(ScheduleDependenciesUid), "Accessing disposed object");
 
         // Native equality on the raw handle.
-        return Lib.instance.kotlin.root.com.dordetor.galbevan.scheduleDependenciesUid.KotlinEquals(this.pointer.Ref, other);
+        return Lib.instance.kotlin.root.com.dordetor.galbevan.scheduleDependenciesUid.KotlinEquals(this.pointer.Ref, other.GetValueOrDefault());
     }
 
     /// <summary>
@@ -832,7 +832,7 @@ public class ScheduleUid : KotlinWrapper {
         if (this.isDisposed)
             throw new ObjectDisposedException(nameof(ScheduleUid), "Accessing disposed object");
 
-        return Lib.instance.kotlin.root.com.dordetor.galbevan.scheduleUid.KotlinEquals(this.pointer.Ref, other);
+        return Lib.instance.kotlin.root.com.dordetor.galbevan.scheduleUid.KotlinEquals(this.pointer.Ref, other.GetValueOrDefault());
     }
 
     /// <summary>
@@ -1030,7 +1030,7 @@ public class SearchReferredItemUid : KotlinWrapper {
         if (this.isDisposed)
             throw new ObjectDisposedException(nameof(SearchReferredItemUid), "Accessing disposed object");
 
-        return Lib.instance.kotlin.root.com.dordetor.galbevan.searchReferredItemUid.KotlinEquals(this.pointer.Ref, other);
+        return Lib.instance.kotlin.root.com.dordetor.galbevan.searchReferredItemUid.KotlinEquals(this.pointer.Ref, other.GetValueOrDefault());
     }
 
     /// <summary>
@@ -1230,7 +1230,7 @@ public class SearchSourceUid : KotlinWrapper {
         if (this.isDisposed)
             throw new ObjectDisposedException(nameof(SearchSourceUid), "Accessing disposed object");
 
-        return Lib.instance.kotlin.root.com.dordetor.galbevan.searchSourceUid.KotlinEquals(this.pointer.Ref, other);
+        return Lib.instance.kotlin.root.com.dordetor.galbevan.searchSourceUid.KotlinEquals(this.pointer.Ref, other.GetValueOrDefault());
     }
 
     /// <summary>

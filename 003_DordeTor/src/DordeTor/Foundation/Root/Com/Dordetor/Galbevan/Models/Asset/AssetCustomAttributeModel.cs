@@ -456,7 +456,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Asset
             {
                 throw new System.ObjectDisposedException("AssetCustomAttributeModel", "Accessing disposed object");
             }
-            return Lib.instance!.kotlin!.root!.com!.dordetor!.galbevan!.models!.asset!.assetCustomAttributeModel!.KotlinEquals(pointer.Ref, other);
+            return Lib.instance!.kotlin!.root!.com!.dordetor!.galbevan!.models!.asset!.assetCustomAttributeModel!.KotlinEquals(pointer.Ref, other.GetValueOrDefault());
         }
 
         /// <summary>

@@ -132,7 +132,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company {
             if (this.isDisposed) {
                 throw new System.ObjectDisposedException("CompanyMembersCount", "Accessing disposed object");
             }
-            return CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.company.companyMembersCount.KotlinEquals(this.pointer.Ref, other);
+            return CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.company.companyMembersCount.KotlinEquals(this.pointer.Ref, other.GetValueOrDefault());
         }
 
         public int KotlinHashCode() {

@@ -131,7 +131,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Entitlement {
             if (this.isDisposed) {
                 throw new System.ObjectDisposedException("EntitlementModel", "Accessing disposed object");
             }
-            return CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.entitlement.entitlementModel.KotlinEquals(this.pointer.Ref, other);
+            return CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.entitlement.entitlementModel.KotlinEquals(this.pointer.Ref, other.GetValueOrDefault());
         }
 
         public int KotlinHashCode() {

@@ -114,7 +114,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Graphics {
             if (this.isDisposed) {
                 throw new System.ObjectDisposedException("Size", "Accessing disposed object");
             }
-            return CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.graphics.size.KotlinEquals(this.pointer.Ref, other);
+            return CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.graphics.size.KotlinEquals(this.pointer.Ref, other.GetValueOrDefault());
         }
 
         public int KotlinHashCode() {

@@ -285,7 +285,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
             if (this.isDisposed) throw new global::System.ObjectDisposedException(nameof(MeetingModel), $"Accessing disposed object");
             // Equality is decided by the core against the given native object, not by comparing
             // the cached managed values.
-            return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.meeting.meetingModel.KotlinEquals(this.pointer.Ref, other);
+            return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.meeting.meetingModel.KotlinEquals(this.pointer.Ref, other.GetValueOrDefault());
         }
         
         public int KotlinHashCode() {

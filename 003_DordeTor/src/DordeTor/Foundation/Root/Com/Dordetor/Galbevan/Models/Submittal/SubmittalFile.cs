@@ -232,7 +232,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
 			if (isDisposed) {
 				throw new ObjectDisposedException ("SubmittalFile", "Accessing disposed object");
 			}
-			return Lib.instance.kotlin.root.com.dordetor.galbevan.models.submittal.submittalFile.KotlinEquals.Invoke (pointer.Ref, other);
+			return Lib.instance.kotlin.root.com.dordetor.galbevan.models.submittal.submittalFile.KotlinEquals.Invoke (pointer.Ref, other.GetValueOrDefault());
 		}
 		public int KotlinHashCode () {
 			if (isDisposed) {

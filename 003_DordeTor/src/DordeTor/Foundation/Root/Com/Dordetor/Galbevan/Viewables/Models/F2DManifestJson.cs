@@ -110,7 +110,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Viewables.Models
         /// </summary>
         private static ViewablesModelsF2DManifestJson__Internal BuildNative(int seen1, KotlinCollectionsList__Internal? assets, KotlinxSerializationInternalSerializationConstructorMarker__Internal? serializationConstructorMarker)
         {
-            var item = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.f2DManifestJson.F2DManifestJson(seen1, assets, serializationConstructorMarker);
+            var item = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.f2DManifestJson.F2DManifestJson(seen1, assets.GetValueOrDefault(), serializationConstructorMarker.GetValueOrDefault());
             return item;
         }
     
@@ -119,7 +119,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Viewables.Models
     
         private static ViewablesModelsF2DManifestJson__Internal BuildNative(KotlinCollectionsList__Internal? assets)
         {
-            var item = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.f2DManifestJson.F2DManifestJson_(assets);
+            var item = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.f2DManifestJson.F2DManifestJson_(assets.GetValueOrDefault());
             return item;
         }
     
@@ -133,7 +133,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Viewables.Models
         internal F2DManifestJson Copy(KotlinCollectionsList__Internal? assets)
         {
             if (this.isDisposed) throw new ObjectDisposedException("F2DManifestJson", "Accessing disposed object");
-            var result = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.f2DManifestJson.Copy(pointer.Ref, assets);
+            var result = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.f2DManifestJson.Copy(pointer.Ref, assets.GetValueOrDefault());
             return new F2DManifestJson(result);
         }
     
@@ -144,7 +144,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Viewables.Models
         internal bool KotlinEquals(KotlinAny__Internal? other)
         {
             if (this.isDisposed) throw new ObjectDisposedException("F2DManifestJson", "Accessing disposed object");
-            return Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.f2DManifestJson.KotlinEquals(pointer.Ref, other);
+            return Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.f2DManifestJson.KotlinEquals(pointer.Ref, other.GetValueOrDefault());
         }
     
         public int KotlinHashCode()

@@ -141,7 +141,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Viewables.Models
         /// </summary>
         private static ViewablesModelsOtgManifest__Internal BuildNative(int seen1, int version, ViewablesModelsOtgManifestPropertyDatabaseManifest__Internal? propertyDatabaseManifest, ViewablesModelsOtgManifestPaths__Internal? paths, KotlinCollectionsMap__Internal? views, string urn, KotlinxSerializationInternalSerializationConstructorMarker__Internal? serializationConstructorMarker)
         {
-            var item = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.otgManifest.OtgManifest(seen1, version, propertyDatabaseManifest, paths, views, urn, serializationConstructorMarker);
+            var item = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.otgManifest.OtgManifest(seen1, version, propertyDatabaseManifest.GetValueOrDefault(), paths.GetValueOrDefault(), views.GetValueOrDefault(), urn, serializationConstructorMarker.GetValueOrDefault());
             return item;
         }
     
@@ -154,7 +154,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Viewables.Models
     
         private static ViewablesModelsOtgManifest__Internal BuildNative(int version, ViewablesModelsOtgManifestPropertyDatabaseManifest__Internal? propertyDatabaseManifest, ViewablesModelsOtgManifestPaths__Internal? paths, KotlinCollectionsMap__Internal? views, string urn)
         {
-            var item = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.otgManifest.OtgManifest_(version, propertyDatabaseManifest, paths, views, urn);
+            var item = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.otgManifest.OtgManifest_(version, propertyDatabaseManifest.GetValueOrDefault(), paths.GetValueOrDefault(), views.GetValueOrDefault(), urn);
             return item;
         }
     
@@ -168,7 +168,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Viewables.Models
         internal OtgManifest Copy(int version, ViewablesModelsOtgManifestPropertyDatabaseManifest__Internal? propertyDatabaseManifest, ViewablesModelsOtgManifestPaths__Internal? paths, KotlinCollectionsMap__Internal? views, string urn)
         {
             if (this.isDisposed) throw new ObjectDisposedException("OtgManifest", "Accessing disposed object");
-            var result = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.otgManifest.Copy(pointer.Ref, version, propertyDatabaseManifest, paths, views, urn);
+            var result = Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.otgManifest.Copy(pointer.Ref, version, propertyDatabaseManifest.GetValueOrDefault(), paths.GetValueOrDefault(), views.GetValueOrDefault(), urn);
             return new OtgManifest(result);
         }
     
@@ -178,7 +178,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Viewables.Models
         internal bool KotlinEquals(KotlinAny__Internal? other)
         {
             if (this.isDisposed) throw new ObjectDisposedException("OtgManifest", "Accessing disposed object");
-            return Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.otgManifest.KotlinEquals(pointer.Ref, other);
+            return Lib.instance.kotlin.root.com.dordetor.galbevan.viewables.models.otgManifest.KotlinEquals(pointer.Ref, other.GetValueOrDefault());
         }
     
         /// <summary>

@@ -151,7 +151,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
             // The native enum handle only has to live for the duration of the constructor call.
             // The using declaration releases it when BuildNative returns.
             using var typeRef = DordeTor.Foundation.Models.EnumConverters.ToNative(type);
-            var result = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.issues.customFields.gGIssueCustomFieldModel.GGIssueCustomFieldModel(seen1, (fieldDefinitionUid?.pointer ?? new CodeGen.KotlinRef<CodeGen.GGIssueCustomFieldDefinitionUid__Internal>()).Ref, value, typeRef.Ref, title, serializationConstructorMarker);
+            var result = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.issues.customFields.gGIssueCustomFieldModel.GGIssueCustomFieldModel(seen1, (fieldDefinitionUid?.pointer ?? new CodeGen.KotlinRef<CodeGen.GGIssueCustomFieldDefinitionUid__Internal>()).Ref, value, typeRef.Ref, title, serializationConstructorMarker.GetValueOrDefault());
             return result;
         }
 
@@ -207,7 +207,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues.CustomFie
             if (this.isDisposed) {
                 throw new System.ObjectDisposedException("GGIssueCustomFieldModel", "Accessing disposed object");
             }
-            return CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.issues.customFields.gGIssueCustomFieldModel.KotlinEquals(this.pointer.Ref, other);
+            return CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.issues.customFields.gGIssueCustomFieldModel.KotlinEquals(this.pointer.Ref, other.GetValueOrDefault());
         }
 
         public int KotlinHashCode() {
