@@ -98,16 +98,17 @@ namespace SexyInject
             var parameters = invoke.GetParameters().Select(x => Expression.Parameter(x.ParameterType, x.Name)).ToArray();
             var build = typeof(RegistryPatterns).GetMethod(nameof(Build), BindingFlags.NonPublic | BindingFlags.Static);
             var call = Expression.Call(build, Expression.Constant(registry), Expression.Constant(invoke.ReturnType, typeof(Type)),
-                Expression.NewArrayInit(typeof(object), parameters.Select(x => (Expression)Expression.Convert(x, typeof(object)))));
+                Expression.NewArrayInit(typeof(object), parameters.Select(x => (Expression)Expression.Convert(x, typeof(object)))),
+                Expression.Constant(parameters.Select(x => x.Type).ToArray()));
             return Expression.Lambda(delegateType, Expression.Convert(call, invoke.ReturnType), parameters).Compile();
         }
 
-        private static object Build(Registry registry, Type type, object[] arguments)
+        private static object Build(Registry registry, Type type, object[] arguments, Type[] argumentTypes)
         {
             var context = new ResolverContext(registry);
             if (arguments.Length == 0 || type.IsAbstract || type.IsInterface)
                 return context.Resolve(type);
-            return context.Construct(type, arguments);
+            return context.Construct(type, arguments, argumentTypes);
         }
     }
 }

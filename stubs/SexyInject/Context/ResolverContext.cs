@@ -54,10 +54,13 @@ namespace SexyInject.Context
 
         /// <summary>
         /// Builds type through the public constructor with the most parameters that the given
-        /// arguments fit; each parameter takes the first unused given argument of its type, else
-        /// is resolved, else (when optional) keeps its default.
+        /// arguments fit; each parameter takes the first unused given argument of its type (the
+        /// declared givenTypes when known, so a null argument still finds its parameter), else is
+        /// resolved, else (when optional) keeps its default.
         /// </summary>
-        public object Construct(Type type, params object[] given)
+        public object Construct(Type type, params object[] given) => Construct(type, given, null);
+
+        public object Construct(Type type, object[] given, Type[] givenTypes)
         {
             if (type.IsAbstract || type.IsInterface)
                 throw new ResolveException($"{type} is not a class that can be built");
@@ -71,7 +74,7 @@ namespace SexyInject.Context
                 var arguments = new object[parameters.Length];
                 try
                 {
-                    FillArguments(parameters, arguments, given, used);
+                    FillArguments(parameters, arguments, given, givenTypes, used);
                 }
                 catch (ResolveException e)
                 {
@@ -84,11 +87,11 @@ namespace SexyInject.Context
             throw failure ?? new ResolveException($"No constructor of {type} takes the given arguments");
         }
 
-        private void FillArguments(ParameterInfo[] parameters, object[] arguments, object[] given, bool[] used)
+        private void FillArguments(ParameterInfo[] parameters, object[] arguments, object[] given, Type[] givenTypes, bool[] used)
         {
             for (var i = 0; i < parameters.Length; i++)
             {
-                var index = FindGiven(parameters[i].ParameterType, given, used);
+                var index = FindGiven(parameters[i].ParameterType, given, givenTypes, used);
                 if (index >= 0)
                 {
                     used[index] = true;
@@ -101,11 +104,12 @@ namespace SexyInject.Context
             }
         }
 
-        private static int FindGiven(Type parameterType, object[] given, bool[] used)
+        private static int FindGiven(Type parameterType, object[] given, Type[] givenTypes, bool[] used)
         {
             for (var i = 0; i < given.Length; i++)
             {
-                if (!used[i] && given[i] != null && parameterType.IsInstanceOfType(given[i]))
+                var fits = givenTypes != null ? parameterType.IsAssignableFrom(givenTypes[i]) : given[i] != null && parameterType.IsInstanceOfType(given[i]);
+                if (!used[i] && fits)
                     return i;
             }
             return -1;
