@@ -4,6 +4,7 @@
 
 using System;
 using CodeGen;
+using DordeTor.Foundation.Models;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan
 {

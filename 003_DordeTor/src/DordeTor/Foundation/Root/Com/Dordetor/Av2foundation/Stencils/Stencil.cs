@@ -84,7 +84,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
             }
             // Takes a fresh reference through CreateNewRef instead of sharing the caller's. The
             // new wrapper and its source can then each be disposed on their own.
-            return new Stencil(new CodeGen.Av2foundationStencilsStencil__Internal() { pinned = kotlinPinned.CreateNewRef() as IKotlinPinned });
+            return new Stencil(new CodeGen.Av2foundationStencilsStencil__Internal() { pinned = kotlinPinned.CreateNewRef() });
         }
         public Stencil CreateNewRef()
         {
@@ -240,7 +240,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 }
                 // Takes a fresh reference so this wrapper's lifetime is separate from the one it
                 // was built from.
-                return new Stencil.StencilCompanion(new CodeGen.Av2foundationStencilsStencilCompanion__Internal() { pinned = kotlinPinned.CreateNewRef() as IKotlinPinned });
+                return new Stencil.StencilCompanion(new CodeGen.Av2foundationStencilsStencilCompanion__Internal() { pinned = kotlinPinned.CreateNewRef() });
             }
             public Stencil.StencilCompanion CreateNewRef()
             {
@@ -271,7 +271,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                         // Every IxnorenElement takes a new reference, so the resulting immutable list
                         // is independent of the native list that is about to be freed. The caller
                         // owns each element.
-                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                     }
                 }
             }
@@ -286,7 +286,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                     // All reference arguments are read through their pointers. A null parameter
                     // object fails here with a NullReferenceException before any native call.
                     using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.BoxArrowTextGeometry(pointer.Ref, markerSize, boxOrigin.pointer.Ref, boxWidth, boxHeight, arrowEnd.pointer.Ref, connectorLength, __pointer_connectorPosition.Ref, fill.pointer.Ref, textParams.pointer.Ref, strokeParams.pointer.Ref, surfaceContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                     }
                 }
             }
@@ -298,7 +298,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 }
                 using (var __pointer_points = points.ToKotlin<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector, Av2foundationGeometryVector__Internal>(__it1 => (__it1.pointer, false))) {
                     using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.CalibrationGeometry(pointer.Ref, __pointer_points.Ref, strokeParams.pointer.Ref, content, surfaceContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                     }
                 }
             }
@@ -311,7 +311,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 // The result list is copied into owned IxnorenElement wrappers before the native list
                 // is released.
                 using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.CloudGeometry(pointer.Ref, width, height, arcSize, fill.pointer.Ref, textParams.pointer.Ref, strokeParams.pointer.Ref, surfaceContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                 }
             }
 
@@ -322,7 +322,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 }
                 // The key is passed straight through to the native builder.
                 using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.EllipseGeometry(pointer.Ref, width, height, fill.pointer.Ref, textParams.pointer.Ref, strokeParams.pointer.Ref, surfaceContext.pointer.Ref, key).Wrap<KotlinCollectionsList__Internal>()) {
-                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                 }
             }
 
@@ -333,7 +333,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 }
                 using (var __pointer_points = points.ToKotlin<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector, Av2foundationGeometryVector__Internal>(__it1 => (__it1.pointer, false))) {
                     using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.FreeFormMeasureGeometry(pointer.Ref, __pointer_points.Ref, strokeParams.pointer.Ref, content, surfaceContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                     }
                 }
             }
@@ -349,7 +349,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 }
                 // Unlike most builders, this one takes no SurfaceContext.
                 using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.ImageGeometry(pointer.Ref, width, height, imageBytes, contentType, alpha, strokeParams.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                 }
             }
 
@@ -369,7 +369,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 }
                 using (var __pointer_points = points.ToKotlin<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector, Av2foundationGeometryVector__Internal>(__it1 => (__it1.pointer, false))) {
                     using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.LineGeometry(pointer.Ref, __pointer_points.Ref, strokeParams.pointer.Ref, key).Wrap<KotlinCollectionsList__Internal>()) {
-                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                     }
                 }
             }
@@ -381,7 +381,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 }
                 using (var __pointer_points = points.ToKotlin<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector, Av2foundationGeometryVector__Internal>(__it1 => (__it1.pointer, false))) {
                     using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.LineMeasureGeometry(pointer.Ref, __pointer_points.Ref, strokeParams.pointer.Ref, content, surfaceContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                     }
                 }
             }
@@ -393,7 +393,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 }
                 using (var __pointer_points = points.ToKotlin<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector, Av2foundationGeometryVector__Internal>(__it1 => (__it1.pointer, false))) {
                     using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.PenGeometry(pointer.Ref, __pointer_points.Ref, strokeParams.pointer.Ref, surfaceContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                     }
                 }
             }
@@ -406,7 +406,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 // This builder takes only colours and stroke. Size is not a parameter here, and
                 // PhotoStampSize supplies it for a given ScreenContext.
                 using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.PhotoStampGeometry(pointer.Ref, fill.pointer.Ref, strokeParams.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                 }
             }
 
@@ -428,7 +428,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 // references.
                 using (var __pointer_points = points.ToKotlin<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector, Av2foundationGeometryVector__Internal>(__it1 => (__it1.pointer, false))) {
                     using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.PolygonGeometry(pointer.Ref, __pointer_points.Ref, fill.pointer.Ref, strokeParams.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                     }
                 }
             }
@@ -440,7 +440,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 }
                 using (var __pointer_points = points.ToKotlin<DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector, Av2foundationGeometryVector__Internal>(__it1 => (__it1.pointer, false))) {
                     using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.PolylineGeometry(pointer.Ref, __pointer_points.Ref, strokeParams.pointer.Ref, surfaceContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                     }
                 }
             }
@@ -457,7 +457,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                         // The nested using blocks keep both nullable conversions alive until the
                         // native call returns. They are released in reverse order.
                         using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.RectGeometry(pointer.Ref, width, height, __pointer_rx.Ref, __pointer_ry.Ref, fill.pointer.Ref, textParams.pointer.Ref, strokeParams.pointer.Ref, surfaceContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                            return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                            return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                         }
                     }
                 }
@@ -473,7 +473,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                     throw new ObjectDisposedException("Stencil", "Accessing disposed object");
                 }
                 using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.RectMeasureGeometry(pointer.Ref, origin.pointer.Ref, width, height, fill.pointer.Ref, strokeParams.pointer.Ref, content, surfaceContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                 }
             }
 
@@ -488,7 +488,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                     using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.ScalePhotoStampGeometry(pointer.Ref, __pointer_geometry.Ref, surfaceContext.pointer.Ref, screenContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
                         // The result holds new element wrappers, separate from the input list,
                         // even where they refer to the same native elements.
-                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                     }
                 }
             }
@@ -503,7 +503,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                     throw new ObjectDisposedException("Stencil", "Accessing disposed object");
                 }
                 using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.SlantedLineGeometry(pointer.Ref, center.pointer.Ref, line.pointer.Ref, width, strokeParams.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                 }
             }
 
@@ -513,7 +513,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                     throw new ObjectDisposedException("Stencil", "Accessing disposed object");
                 }
                 using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.SlantedXGeometry(pointer.Ref, center.pointer.Ref, width, height, strokeParams.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                 }
             }
 
@@ -529,7 +529,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                         using (var __pointer_ry = ry.ToKotlinNullable()) {
                             // A null rx or ry reaches the native call as null rather than as zero.
                             using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.StampGeometry(pointer.Ref, width, height, fill.pointer.Ref, __pointer_shape.Ref, __pointer_rx.Ref, __pointer_ry.Ref, textParams.pointer.Ref, strokeParams.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                                return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                                return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                             }
                         }
                     }
@@ -547,7 +547,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                 }
                 using (var __pointer_shape = DordeTor.Foundation.Models.EnumConverters.ToNative(shape)) {
                     using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.StampGeometryFixedSize(pointer.Ref, fill.pointer.Ref, textColor.pointer.Ref, content, __pointer_shape.Ref, screenContext.pointer.Ref, surfaceContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                        return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                     }
                 }
             }
@@ -558,7 +558,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                     throw new ObjectDisposedException("Stencil", "Accessing disposed object");
                 }
                 using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.TextGeometry(pointer.Ref, width, height, fill.pointer.Ref, textParams.pointer.Ref, strokeParams.pointer.Ref, surfaceContext.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                 }
             }
 
@@ -572,7 +572,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                     throw new ObjectDisposedException("Stencil", "Accessing disposed object");
                 }
                 using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.XGeometry(pointer.Ref, width, height, strokeParams.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                 }
             }
 
@@ -586,7 +586,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Stencils
                     throw new ObjectDisposedException("Stencil", "Accessing disposed object");
                 }
                 using (var __ret = Lib.instance.kotlin.root.com.dordetor.av2foundation.stencils.stencil.companion.XGeometry_(pointer.Ref, topLeftPoint.pointer.Ref, width, height, strokeParams.pointer.Ref).Wrap<KotlinCollectionsList__Internal>()) {
-                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() as IKotlinPinned }));
+                    return __ret.ToList(__it1 => new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.IxnorenElement(new Av2foundationIxnorenElement__Internal() { pinned = __it1.CreateNewRef() }));
                 }
             }
         }

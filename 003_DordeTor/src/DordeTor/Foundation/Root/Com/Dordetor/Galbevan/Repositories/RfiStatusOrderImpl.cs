@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Immutable;
 using CodeGen;
+using DordeTor.Foundation.Models;
 
 
 #nullable enable

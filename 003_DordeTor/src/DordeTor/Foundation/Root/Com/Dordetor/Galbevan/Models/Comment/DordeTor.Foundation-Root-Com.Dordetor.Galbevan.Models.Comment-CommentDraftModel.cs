@@ -1,3 +1,4 @@
+using DordeTor.Foundation.Models;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Comment
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using DordeTor.Foundation.Models;
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Meeting {
     /// <summary>
     /// Wraps a native meeting item; fields are read from the core on first access and then cached

@@ -1,5 +1,6 @@
 using System;
 using CodeGen;
+using DordeTor.Foundation.Models;
 using void_ptr = System.IntPtr;
 
 namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Sync.Push.Operations {
