@@ -23,19 +23,19 @@ namespace DordeTor.Library.DataModels
         /// Ordered list of available rfi statuses
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<RfiStatus> RfiStatuses { get; }
+        public ChildObjectList<RfiStatus> RfiStatuses => rfiStatuses;
 
         /// <summary>
         /// Collection of WorkflowRfi objects
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<WorkflowRfi> WorkflowRfis { get; }
+        public ChildObjectList<WorkflowRfi> WorkflowRfis => workflowRfis;
 
         /// <summary>
         /// Collection of custom workflow rfi statuses
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<WorkflowRfiStatus> WorkflowRfiStatuses { get; }
+        public ChildObjectList<WorkflowRfiStatus> WorkflowRfiStatuses => workflowRfiStatuses;
 
 
 #pragma warning disable 618
@@ -44,27 +44,27 @@ namespace DordeTor.Library.DataModels
         /// from a previous version of the app
         /// </summary>
         [Obsolete("This is no longer used, it must remain in case there are any outstanding changes in the database from a previous version of the app", true)]
-        public ChildObjectList<UserInitiatedFeedback> Feedbacks { get; }
+        public ChildObjectList<UserInitiatedFeedback> Feedbacks => userInitiatedFeedbacks;
 #pragma warning restore 618
 
         /// <summary>
         /// Collection of user invitation objects
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<UserInvitation> UserInvitations { get; }
+        public ChildObjectList<UserInvitation> UserInvitations => userInvitations;
 
         /// <summary>
         /// Collection of HistorySet objects
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<HistorySet> HistorySets { get; }
+        public ChildObjectList<HistorySet> HistorySets => historySets;
 
 
         /// <summary>
         /// Collection of VersionSet objects
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<VersionSet> VersionSets { get; }
+        public ChildObjectList<VersionSet> VersionSets => versionSets;
 
         /// <summary>
         /// Project layers
@@ -75,7 +75,7 @@ namespace DordeTor.Library.DataModels
         /// Collection of UploadGroup objects
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<UploadGroup> UploadGroups { get; }
+        public ChildObjectList<UploadGroup> UploadGroups => uploadGroups;
 
         /// <summary>
         /// Global database container of user events for this project. Like the other collections
@@ -83,37 +83,37 @@ namespace DordeTor.Library.DataModels
         /// constructed and changes are made through the list itself.
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<UserEvent> UserEvents { get; }
+        public ChildObjectList<UserEvent> UserEvents => userEvents;
 
         /// <summary>
         /// Collection of field report objects
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<FieldReport> FieldReports { get; }
+        public ChildObjectList<FieldReport> FieldReports => fieldReports;
 
         /// <summary>
         /// Collection of field report type objects
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<FieldReportType> FieldReportTypes { get; }
+        public ChildObjectList<FieldReportType> FieldReportTypes => fieldReportTypes;
 
         /// <summary>
         /// Collection of field reports folders
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<Folder> FieldReportFolders { get; }
+        public ChildObjectList<Folder> FieldReportFolders => folders;
 
         /// <summary>
         /// Collection of bim location objects
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<BimLocation> BimLocations { get; }
+        public ChildObjectList<BimLocation> BimLocations => bimLocations;
 
         /// <summary>
         /// Collection of bim model objects
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<BimModel> BimModels { get; }
+        public ChildObjectList<BimModel> BimModels => bimModels;
 
         /// <summary>
         /// Collection of project history events, this list includes all project history events for the project
@@ -122,19 +122,19 @@ namespace DordeTor.Library.DataModels
         /// back to a specific sheet.
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<ProjectHistoryEvent> ProjectHistoryEvents { get; }
+        public ChildObjectList<ProjectHistoryEvent> ProjectHistoryEvents => projectHistoryEvents;
 
         /// <summary>
         /// Collection of root cause objects
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<RootCause> RootCauses { get; }
+        public ChildObjectList<RootCause> RootCauses => rootCauses;
 
         /// <summary>
         /// Collection of root cause category objects
         /// </summary>
         [DbContainerProperty(DbContainerPropertyType.Global)]
-        public ChildObjectList<RootCauseCategory> RootCauseCategories { get; }
+        public ChildObjectList<RootCauseCategory> RootCauseCategories => rootCauseCategories;
 
         /// <summary>
         /// List of photo tag objects
@@ -157,13 +157,13 @@ namespace DordeTor.Library.DataModels
         /// <summary>
         /// List of all punch rooms
         /// </summary>
-        public DerivedCollection<string> PunchRooms { get; }
+        public DerivedCollection<string> PunchRooms => rooms;
 
         /// <summary>
         /// Gets the containing data model.
         /// </summary>
         /// <value>The data model.</value>
-        public DataModel DataModel { get; }
+        public DataModel DataModel => _GetDataModel();
 
         /// <summary>
         /// Read-only sequence of sheets exposed as the project's current set. It has no setter, so
@@ -171,6 +171,6 @@ namespace DordeTor.Library.DataModels
         /// re-evaluated on each enumeration or holds a fixed snapshot depends on what is assigned
         /// to it at construction.
         /// </summary>
-        public IEnumerable<Sheet> CurrentSet { get; }
+        public IEnumerable<Sheet> CurrentSet => _GetSheetHistoryItems();
     }
 }

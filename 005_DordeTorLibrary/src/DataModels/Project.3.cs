@@ -25,23 +25,23 @@ namespace DordeTor.Library.DataModels
 		/// whatever those fields hold at the time of the call.
 		/// </summary>
 		public DerivedCollection<HistorySet> RecentHistorySets =>
-			_recentHistorySets.Value;
+			recentHistorySets;
 
-		public ITaskList TaskListAll => _all.Value;
-		public ITaskList TaskListUnlisted => _unlisted.Value;
+		public ITaskList TaskListAll => taskListAll;
+		public ITaskList TaskListUnlisted => taskListUnlisted;
 
 		/// <summary>
 		/// Sits beside the real lists TaskListAll and TaskListUnlisted as a third ITaskList.
 		/// </summary>
-		public ITaskList CreateNewTaskList => _createNew.Value;
+		public ITaskList CreateNewTaskList => taskListCreateNew;
 
-		public DerivedCollection<ITaskList> AllTaskLists => _allTaskLists.Value;
+		public DerivedCollection<ITaskList> AllTaskLists => allTaskLists;
 
 		public VersionSet CurrentVersionSet
 		{
-			get => _currentVersionSet;
+			get => currentVersionSet;
 			// The setter is private, so only Project can change which version set is current.
-			private set => _currentVersionSet = value;
+			private set => currentVersionSet = value;
 		}
 
 		/// <summary>
@@ -49,75 +49,75 @@ namespace DordeTor.Library.DataModels
 		/// </summary>
 		[DbContainerProperty(DbContainerPropertyType.Global)]
 		[Obsolete]
-		public ChildObjectList<Comment> Comments { get; }
+		public ChildObjectList<Comment> Comments => comments;
 
 		/// <summary>
 		/// Returns the Data of Comments itself, so both obsolete members expose the same comment
 		/// collection rather than two separate ones.
 		/// </summary>
 		[Obsolete]
-		public ObservableCollection<Comment> ProjectComments => Comments.Data;
+		public ObservableCollection<Comment> ProjectComments => observableComments;
 
 		[DbContainerProperty(DbContainerPropertyType.Global)]
-		public ChildObjectList<Snapshot> Snapshots { get; }
+		public ChildObjectList<Snapshot> Snapshots => snapshots;
 
 		/// <summary>
 		/// Holds every user group, deleted ones included; UserGroups is the derived view of this
 		/// list.
 		/// </summary>
 		[DbContainerProperty(DbContainerPropertyType.Global)]
-		public ChildObjectList<UserGroup> UserGroupsIncludingDeleted { get; }
+		public ChildObjectList<UserGroup> UserGroupsIncludingDeleted => userGroupsIncludingDeleted;
 
 		public DerivedCollection<UserGroup> UserGroups =>
-			_userGroups.Value;
+			userGroups;
 
 		/// <summary>
 		/// This holds all Punches that are relevant to normal operations.
 		/// </summary>
 		public DerivedCollection<Punch> TasksWithoutPendingOrArchived =>
-			_tasksWithoutPendingOrArchived.Value;
+			openPunches;
 
 		public DerivedCollection<PunchDefinition> PunchDefinitions =>
-			_punchDefinitions.Value;
+			punchDefinitions;
 
 		public DerivedCollection<IProjectUser> ActiveUsersWithPendingInvitees =>
-			_activeUsersWithPendingInvitees.Value;
+			activeUsersWithPendingInvitees;
 
 		public DerivedCollection<IProjectUser> AllProjectAssociatedUsers =>
-			_allProjectAssociatedUsers.Value;
+			allProjectUsers;
 
 		public DerivedCollection<ProjectUser> ActiveUsers =>
-			_activeUsers.Value;
+			activeUsers;
 
 		public DerivedCollection<IAssignableObject> Assignables =>
-			_assignables.Value;
+			allAssignables;
 
 		public DerivedCollection<IAssignableObject> ActiveAssignables =>
-			_activeAssignables.Value;
+			allActiveAssignables;
 
 		/// <summary>
 		/// Exposed as a read-only list, so callers cannot add or remove attachments through it.
 		/// </summary>
-		public IReadOnlyList<IAttachment> ValidAttachments => _validAttachments.Value;
+		public IReadOnlyList<IAttachment> ValidAttachments => visibleAttachments;
 
-		public DerivedCollection<IRootCauseItem> RootCauseItems => _rootCauseItems.Value;
+		public DerivedCollection<IRootCauseItem> RootCauseItems => rootCauseItems;
 
 		/// <summary>
 		/// The dictionary itself is handed out, so callers share one instance keyed by sheet uid;
 		/// changes made through it are visible to every other reader.
 		/// </summary>
 		public Dictionary<string, List<BimLocation>> BimLocationsBySheetUid =>
-			_bimLocationsBySheetUid.Value;
+			bimLocationsByKey;
 
-		public IEnumerable<Annotation> Annotations => _annotations.Value;
+		public IEnumerable<Annotation> Annotations => CollectAnnotationsFromSheets();
 
-		public long MaxAnnotationSequence => _maxAnnotationSequence.Value;
+		public long MaxAnnotationSequence => _FindHighestAnnotationSequenceNumber();
 
-		public bool UserCanManageRfis => _userCanManageRfis.Value;
+		public bool UserCanManageRfis => _UserIsAuthorizedToManageAndDeleteRfis();
 
-		public ISheetRepository SheetRepository => _sheetRepository.Value;
+		public ISheetRepository SheetRepository => sheetRepository;
 
-		public IVersionSetRepository VersionSetRepository => _versionSetRepository.Value;
+		public IVersionSetRepository VersionSetRepository => versionSetRepository;
 
 		#endregion
 	}

@@ -40,25 +40,15 @@ namespace DordeTor.Library.DataModels
     {
         private ProjectSummary _GetSummary() => projectSummary;
 
-        private UserModel _GetLoggedInUserAuthorization() => loggedInUserAuthorizationInternal;
-
-        private void _SetLoggedInUserAuthorization(UserModel value) => loggedInUserAuthorizationInternal = value;
-
         private ChildObjectList<Sheet> _GetSheets() => sheets;
 
         private ChildObjectList<Punch> _GetPunches() => punches;
 
         private ChildObjectList<IssueList> _GetIssueLists() => issueLists;
 
-        private ChildObjectList<PunchDefinition> _GetPunchDefinitions() => punchDefinitions;
-
         private ChildObjectList<TaskTypeDefinition> _GetTaskTypeDefinitions() => taskTypeDefinitions;
 
         private ChildObjectList<Role> _GetRoles() => roles;
-
-        private ChildObjectList<ProjectUser> _GetProjectUsers() => projectUsers;
-
-        private ChildObjectList<ProjectUser> _GetDerivedProjectUsersInternal() => derivedProjectUsersInternal;
 
         private ChildObjectList<Photo> _GetPhotos() => photos;
 
@@ -72,21 +62,9 @@ namespace DordeTor.Library.DataModels
 
         private ChildObjectList<WorkflowRfiStatus> _GetWorkflowRfiStatuses() => workflowRfiStatuses;
 
-        private ChildObjectList<UserInitiatedFeedback> _GetUserInitiatedFeedbackCollection() => userInitiatedFeedbackCollection;
-
         private ChildObjectList<UserInvitation> _GetUserInvitations() => userInvitations;
 
-        private ChildObjectList<HistorySet> _GetHistorySets() => _historySets;
-
-        private ChildObjectList<VersionSet> _GetVersionSets() => _versionSets;
-
-        private ImmutableHashSet<string> _GetDownloadedVersionSetUids() => downloadedVersionSetUidsInternal;
-
-        private void _SetDownloadedVersionSetUids(ImmutableHashSet<string> value) => downloadedVersionSetUidsInternal = value;
-
         private ChildObjectList<UploadGroup> _GetUploadGroups() => uploadGroups;
-
-        private ChildObjectList<UserEvent> _GetUserEvents() => _userEvents;
 
         private ChildObjectList<FieldReport> _GetFieldReports() => fieldReports;
 
@@ -104,20 +82,6 @@ namespace DordeTor.Library.DataModels
 
         private ChildObjectList<RootCauseCategory> _GetRootCauseCategories() => rootCauseCategories;
 
-        private Dictionary<string, List<IPhotoTagModel>> _GetPhotoTagLookup() => photoTagLookupInternal;
-
-        private void _SetPhotoTagLookup(Dictionary<string, List<IPhotoTagModel>> value) => photoTagLookupInternal = value;
-
-        private Dictionary<string, List<string>> _GetTagPhotoLookup() => tagPhotoLookupInternal;
-
-        private void _SetTagPhotoLookup(Dictionary<string, List<string>> value) => tagPhotoLookupInternal = value;
-
-        private ImmutableHashSet<string> _GetPhotoTagNames() => photoTagNames__Internal;
-
-        private void _SetPhotoTagNames(ImmutableHashSet<string> value) => photoTagNames__Internal = value;
-
-        private DerivedCollection<string> _GetPhotoTagNamesDerivedCollection() => photoTagNamesDerivedCollectionInternal;
-
         private DataModel _GetDataModel() => Summary.DataModel;
 
         /// <summary>
@@ -126,48 +90,9 @@ namespace DordeTor.Library.DataModels
         /// </summary>
         private IEnumerable<Sheet> _GetSheetHistoryItems() => HistorySets.Select(x => x.Current).Where(x => x != null).OrderBy(x => x, sheetComparer);
 
-        private DerivedCollection<HistorySet> _GetHistorySetListItems() => _historySetListItemsInternal;
-
-        private ITaskList _GetMyDownloadsTaskList() => myDownloadsTaskListInternal;
-
-        private ITaskList _GetOpenOutOfDateTaskList() => openOutOfDateTaskListInternal;
-
-        private ITaskList _GetOpenToDateTaskList() => openToDateTaskListInternal;
-
-        private DerivedCollection<ITaskList> _GetMyDownloadsOrProjectTaskLists() => _myDownloadsOrProjectTaskListsInternal;
-
-        private VersionSet _GetS3ResourceVersionSet() => s3ResourceVersionSetInternal;
-
-        private void _SetS3ResourceVersionSet(VersionSet value) => s3ResourceVersionSetInternal = value;
-
         private ChildObjectList<Comment> _GetComments() => comments;
 
-        private ObservableCollection<Comment> _GetRecentlyModifiedComments() => recentlyModifiedCommentsInternal;
-
         private ChildObjectList<Snapshot> _GetSnapshots() => snapshots;
-
-        private ChildObjectList<UserGroup> _GetUserGroups() => userGroups;
-
-        private DerivedCollection<UserGroup> _GetSortedUserGroups() => _sortedUserGroupsInternal;
-
-        private DerivedCollection<Punch> _GetSortedPunches() => _sortedPunchesInternal;
-
-        private DerivedCollection<PunchDefinition> _GetSortedPunchDefinitions() => _sortedPunchDefinitionsInternal;
-
-        private DerivedCollection<IProjectUser> _GetSortedCollaborators() => _sortedCollaboratorsInternal;
-
-        private DerivedCollection<IProjectUser> _GetSortedSearchableCollaborators() => _sortedSearchableCollaboratorsInternal;
-
-        private DerivedCollection<ProjectUser> _GetSortedProjectUsers() => _sortedProjectUsersInternal;
-
-        private DerivedCollection<IAssignableObject> _GetSortedAssignableUsers() => _sortedAssignableUsersInternal;
-
-        private DerivedCollection<IAssignableObject> _GetSortedAssignableObjects() => _sortedAssignableObjectsInternal;
-
-        private IReadOnlyList<IAttachment> _GetAllProjectParatureItems() => allProjectParatureItemsInternal;
-
-        private DerivedCollection<IRootCauseItem> _GetRootCategoriesAndRootCauses() => rootCategoriesAndRootCausesInternal;
-        private Dictionary<string, List<BimLocation>> _GetBimLocationsBySheetUid() => bimLocationsBySheetUidInternal;
 
         private IEnumerable<Annotation> CollectAnnotationsFromSheets() => Sheets.SelectMany(x => x.Annotations);
 

@@ -35,33 +35,33 @@ namespace DordeTor.Library.DataModels
         /// Assigned once and never replaced, so every sort done by this project uses the same
         /// comparer instance.
         /// </summary>
-        private readonly SheetComparer sheetComparer;
+        private readonly SheetComparer sheetComparer = new SheetComparer();
         private Role loggedInRole;
         /// <summary>
         /// These lookup dictionaries are not readonly and can be swapped for new instances, so code
         /// should read the field each time rather than keep its own reference to an earlier
         /// dictionary.
         /// </summary>
-        private Dictionary<string, ProjectUser> projectUsersByEmail;
-        private Dictionary<string, ProjectUser> projectUsersByUserUid;
-        private Dictionary<string, UploadGroup> uploadGroupByUid;
-        private Dictionary<string, IssueList> issueListByUid;
+        private Dictionary<string, ProjectUser> projectUsersByEmail = new Dictionary<string, ProjectUser>();
+        private Dictionary<string, ProjectUser> projectUsersByUserUid = new Dictionary<string, ProjectUser>();
+        private Dictionary<string, UploadGroup> uploadGroupByUid = new Dictionary<string, UploadGroup>();
+        private Dictionary<string, IssueList> issueListByUid = new Dictionary<string, IssueList>();
         private Dictionary<string, string> oxygenIdToDisplayName;
         /// <summary>
         /// Concurrent dictionaries allow these caches to be read and filled from more than one
         /// thread without outside locking.
         /// </summary>
-        private ConcurrentDictionary<string, string> roleCache;
-        private ConcurrentDictionary<string, string> companyCache;
+        private ConcurrentDictionary<string, string> roleCache = new ConcurrentDictionary<string, string>();
+        private ConcurrentDictionary<string, string> companyCache = new ConcurrentDictionary<string, string>();
 
         /// <summary>
         /// Hidden from the debugger so only the public Summary property shows up when inspecting a
         /// project.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly ProjectSummary summary;
+        private readonly ProjectSummary projectSummary;
 
-        public ProjectSummary Summary => summary;
+        public ProjectSummary Summary => projectSummary;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private UserModel currentUserModel;
@@ -181,26 +181,26 @@ namespace DordeTor.Library.DataModels
         /// instance for the project's lifetime.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly DordeTor.Utils.Collections.DerivedCollection<string> derivedUids;
+        private readonly DordeTor.Utils.Collections.DerivedCollection<string> rooms;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private readonly ChildObjectList<VersionSet> versionSets;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly DordeTor.Utils.Collections.DerivedCollection<HistorySet> derivedHistorySets;
+        private readonly DordeTor.Utils.Collections.DerivedCollection<HistorySet> recentHistorySets;
 
         /// <summary>
         /// The three task list fields are readonly, so each keeps the instance it was given at
         /// construction.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly ITaskList firstTaskList;
+        private readonly ITaskList taskListAll;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly ITaskList secondTaskList;
+        private readonly ITaskList taskListUnlisted;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly ITaskList thirdTaskList;
+        private readonly ITaskList taskListCreateNew;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private readonly DordeTor.Utils.Collections.DerivedCollection<ITaskList> allTaskLists;
@@ -232,25 +232,25 @@ namespace DordeTor.Library.DataModels
         private readonly ChildObjectList<UserEvent> userEvents;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly ChildObjectList<UserGroup> userGroups;
+        private readonly ChildObjectList<UserGroup> userGroupsIncludingDeleted;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly DordeTor.Utils.Collections.DerivedCollection<UserGroup> derivedUserGroups;
+        private readonly DordeTor.Utils.Collections.DerivedCollection<UserGroup> userGroups;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly DordeTor.Utils.Collections.DerivedCollection<Punch> derivedPunches;
+        private readonly DordeTor.Utils.Collections.DerivedCollection<Punch> openPunches;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly DordeTor.Utils.Collections.DerivedCollection<PunchDefinition> derivedPunchDefinitions;
+        private readonly DordeTor.Utils.Collections.DerivedCollection<PunchDefinition> punchDefinitions;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private readonly DordeTor.Utils.Collections.DerivedCollection<IProjectUser> allProjectUsers;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly DordeTor.Utils.Collections.DerivedCollection<IProjectUser> allActiveProjectUsers;
+        private readonly DordeTor.Utils.Collections.DerivedCollection<IProjectUser> activeUsersWithPendingInvitees;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly DordeTor.Utils.Collections.DerivedCollection<ProjectUser> derivedUsers;
+        private readonly DordeTor.Utils.Collections.DerivedCollection<ProjectUser> activeUsers;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private readonly DordeTor.Utils.Collections.DerivedCollection<IAssignableObject> allAssignables;
@@ -259,7 +259,7 @@ namespace DordeTor.Library.DataModels
         private readonly DordeTor.Utils.Collections.DerivedCollection<IAssignableObject> allActiveAssignables;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private readonly IReadOnlyList<IAttachment> allAttachments;
+        private readonly IReadOnlyList<IAttachment> visibleAttachments;
 
         /// <summary>
         /// Like the primary set, this immutable set is only ever changed by assigning a whole new

@@ -73,6 +73,11 @@ namespace DordeTor.Library.DataModels
 			projectHistoryEvents = new ChildObjectList<ProjectHistoryEvent>(null);
 			rootCauses = new ChildObjectList<RootCause>(null);
 			rootCauseCategories = new ChildObjectList<RootCauseCategory>(null);
+			historySets = new ChildObjectList<HistorySet>(null);
+			versionSets = new ChildObjectList<VersionSet>(null);
+			uploadGroups = new ChildObjectList<UploadGroup>(null);
+			bimModels = new ChildObjectList<BimModel>(null);
+			userInitiatedFeedbacks = new ChildObjectList<UserInitiatedFeedback>(null);
 			// Open tasks are those that are neither pending nor archived. Both filters follow
 			// their property, so a task leaves or rejoins this view when either flag changes.
 			openPunches = Punches.DeriveFilterByProperty(x => x.Pending, x => !x).DeriveFilterByProperty(x => x.IsArchived, x => !x);
