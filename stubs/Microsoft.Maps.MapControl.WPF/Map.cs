@@ -103,8 +103,11 @@ namespace Microsoft.Maps.MapControl.WPF {
 
 namespace Microsoft.Maps.MapControl.WPF.Core {
     public class MapConfiguration {
-        // Looked up by reflection in DordeTor.Ui.Map's leak cleanup; this stand-in queues no requests.
-        private static object configuration;
+        // Looked up by reflection in DordeTor.Ui.Map's leak cleanup: the shared configuration and its
+        // queue of pending requests by section. This stand-in queues none.
+        private static readonly MapConfiguration configuration = new MapConfiguration ();
+
+        private readonly Dictionary<string, List<object>> requestQueue = new Dictionary<string, List<object>> ();
     }
 }
 
