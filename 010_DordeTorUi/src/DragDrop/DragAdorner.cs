@@ -36,7 +36,7 @@ namespace DordeTor.Ui.DragDrop
         {
             offsetLeft = left;
             offsetTop = top;
-            (Parent as AdornerLayer)?.Update(AdornedElement);
+            (VisualTreeHelper.GetParent(this) as AdornerLayer)?.Update(AdornedElement);
         }
 
         protected override int VisualChildrenCount => 1;
