@@ -51,6 +51,25 @@ namespace CodeGen
 
                         internal partial struct Av2foundationNamespace
                         {
+                                internal partial struct BoundEntityTypeVTable
+                                {
+                                    internal partial struct IssueNamespace
+                                    {
+                                        private IntPtr getPtr;
+                                        public Func_Get Get => Marshal.GetDelegateForFunctionPointer<Func_Get>(getPtr);
+                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                        internal delegate Av2foundationBoundEntityType__Internal Func_Get();
+                                    }
+
+                                    internal partial struct ProgressTrackingNamespace
+                                    {
+                                        private IntPtr getPtr;
+                                        public Func_Get Get => Marshal.GetDelegateForFunctionPointer<Func_Get>(getPtr);
+                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                        internal delegate Av2foundationBoundEntityType__Internal Func_Get();
+                                    }
+                                }
+
                             internal partial struct ToolsNamespace
                             {
                                 internal partial struct ToolStateContextVTable
@@ -119,6 +138,57 @@ namespace CodeGen
 
                                 internal partial struct ToolbarColorsVTable
                                 {
+                                    private IntPtr typePtr;
+                                    private IntPtr toolbarColorsPtr;
+                                    private IntPtr get_FillAlphaPtr;
+                                    private IntPtr get_FillColorPtr;
+                                    private IntPtr get_StrokeAlphaPtr;
+                                    private IntPtr get_StrokeColorPtr;
+                                    private IntPtr copyPtr;
+                                    private IntPtr equalsPtr;
+                                    private IntPtr hashCodePtr;
+                                    private IntPtr toStringPtr;
+
+                                    public Func_Type Type => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate IntPtr Func_Type();
+
+                                    public Func_ToolbarColors ToolbarColors => Marshal.GetDelegateForFunctionPointer<Func_ToolbarColors>(toolbarColorsPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate Av2foundationToolsToolbarColors__Internal Func_ToolbarColors(Av2foundationAnnotationsAnnotationColor__Internal strokeColor, float strokeAlpha, Av2foundationAnnotationsAnnotationColor__Internal fillColor, float fillAlpha);
+
+                                    public Func_Get_FillAlpha Get_FillAlpha => Marshal.GetDelegateForFunctionPointer<Func_Get_FillAlpha>(get_FillAlphaPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate float Func_Get_FillAlpha(Av2foundationToolsToolbarColors__Internal thiz);
+
+                                    public Func_Get_FillColor Get_FillColor => Marshal.GetDelegateForFunctionPointer<Func_Get_FillColor>(get_FillColorPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate Av2foundationAnnotationsAnnotationColor__Internal Func_Get_FillColor(Av2foundationToolsToolbarColors__Internal thiz);
+
+                                    public Func_Get_StrokeAlpha Get_StrokeAlpha => Marshal.GetDelegateForFunctionPointer<Func_Get_StrokeAlpha>(get_StrokeAlphaPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate float Func_Get_StrokeAlpha(Av2foundationToolsToolbarColors__Internal thiz);
+
+                                    public Func_Get_StrokeColor Get_StrokeColor => Marshal.GetDelegateForFunctionPointer<Func_Get_StrokeColor>(get_StrokeColorPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate Av2foundationAnnotationsAnnotationColor__Internal Func_Get_StrokeColor(Av2foundationToolsToolbarColors__Internal thiz);
+
+                                    public Func_Copy Copy => Marshal.GetDelegateForFunctionPointer<Func_Copy>(copyPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate Av2foundationToolsToolbarColors__Internal Func_Copy(Av2foundationToolsToolbarColors__Internal thiz, Av2foundationAnnotationsAnnotationColor__Internal strokeColor, float strokeAlpha, Av2foundationAnnotationsAnnotationColor__Internal fillColor, float fillAlpha);
+
+                                    public Func_Equals KotlinEquals => Marshal.GetDelegateForFunctionPointer<Func_Equals>(equalsPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    [return: MarshalAs(UnmanagedType.U1)]
+                                    internal delegate bool Func_Equals(Av2foundationToolsToolbarColors__Internal thiz, KotlinAny__Internal other);
+
+                                    public Func_HashCode KotlinHashCode => Marshal.GetDelegateForFunctionPointer<Func_HashCode>(hashCodePtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate int Func_HashCode(Av2foundationToolsToolbarColors__Internal thiz);
+
+                                    public Func_ToString KotlinToString => Marshal.GetDelegateForFunctionPointer<Func_ToString>(toStringPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate IntPtr Func_ToString(Av2foundationToolsToolbarColors__Internal thiz);
                                 }
                             }
                         }
@@ -131,16 +201,133 @@ namespace CodeGen
                                 {
                                     internal partial struct SheetTextRepositoryVTable
                                     {
+                                        private IntPtr typePtr;
+                                        private IntPtr allPtr;
+                                        private IntPtr doesAnySheetTextExistPtr;
+
+                                        public Func_Type Type => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
+                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                        internal delegate IntPtr Func_Type();
+
+                                        public Func_All All => Marshal.GetDelegateForFunctionPointer<Func_All>(allPtr);
+                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                        internal delegate ListQuery__Internal Func_All(SheetsRepositoriesSheetTextRepository__Internal thiz);
+
+                                        public Func_DoesAnySheetTextExist DoesAnySheetTextExist => Marshal.GetDelegateForFunctionPointer<Func_DoesAnySheetTextExist>(doesAnySheetTextExistPtr);
+                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                        internal delegate OneQuery__Internal Func_DoesAnySheetTextExist(SheetsRepositoriesSheetTextRepository__Internal thiz);
                                     }
 
                                     internal partial struct VersionSetRepositoryVTable
                                     {
+                                        private IntPtr typePtr;
+                                        private IntPtr allPtr;
+                                        private IntPtr getByUidPtr;
+                                        private IntPtr getVersionSetAggregatesPtr;
+
+                                        public Func_Type Type => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
+                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                        internal delegate IntPtr Func_Type();
+
+                                        public Func_All All => Marshal.GetDelegateForFunctionPointer<Func_All>(allPtr);
+                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                        internal delegate ListQuery__Internal Func_All(SheetsRepositoriesVersionSetRepository__Internal thiz);
+
+                                        public Func_GetByUid GetByUid => Marshal.GetDelegateForFunctionPointer<Func_GetByUid>(getByUidPtr);
+                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                        internal delegate OneQuery__Internal Func_GetByUid(SheetsRepositoriesVersionSetRepository__Internal thiz, VersionSetUid__Internal uid);
+
+                                        public Func_GetVersionSetAggregates GetVersionSetAggregates => Marshal.GetDelegateForFunctionPointer<Func_GetVersionSetAggregates>(getVersionSetAggregatesPtr);
+                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                        internal delegate ListQuery__Internal Func_GetVersionSetAggregates(SheetsRepositoriesVersionSetRepository__Internal thiz);
+                                    }
+                                }
+                            }
+
+                            internal partial struct SyncNamespace
+                            {
+                                internal partial struct BuildBESyncServiceVTable
+                                {
+                                    internal partial struct AdminNamespace
+                                    {
+                                        private IntPtr getPtr;
+                                        public Func_Get Get => Marshal.GetDelegateForFunctionPointer<Func_Get>(getPtr);
+                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                        internal delegate SyncBuildBESyncService__Internal Func_Get();
+                                    }
+
+                                    internal partial struct Av2Namespace
+                                    {
+                                        private IntPtr getPtr;
+                                        public Func_Get Get => Marshal.GetDelegateForFunctionPointer<Func_Get>(getPtr);
+                                        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                        internal delegate SyncBuildBESyncService__Internal Func_Get();
                                     }
                                 }
                             }
 
                             internal partial struct SqldelightNamespace
                             {
+                                public AnonymousDBContextVTable anonymousDBContext;
+                                public AppDBContextVTable appDBContext;
+                                public AppDBMigrationDataVTable appDBMigrationData;
+                                public DBContextVTable dBContext;
+
+                                internal partial struct AnonymousDBContextVTable
+                                {
+                                    private IntPtr typePtr;
+                                    private IntPtr anonymousDBContextPtr;
+
+                                    public Func_Type Type => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate IntPtr Func_Type();
+
+                                    public Func_AnonymousDBContext AnonymousDBContext => Marshal.GetDelegateForFunctionPointer<Func_AnonymousDBContext>(anonymousDBContextPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate SqldelightAnonymousDBContext__Internal Func_AnonymousDBContext([MarshalAs(UnmanagedType.LPUTF8Str)] string libFolderPath);
+                                }
+
+                                internal partial struct AppDBContextVTable
+                                {
+                                    private IntPtr typePtr;
+                                    private IntPtr appDBContextPtr;
+
+                                    public Func_Type Type => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate IntPtr Func_Type();
+
+                                    public Func_AppDBContext AppDBContext => Marshal.GetDelegateForFunctionPointer<Func_AppDBContext>(appDBContextPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate SqldelightAppDBContext__Internal Func_AppDBContext();
+                                }
+
+                                internal partial struct AppDBMigrationDataVTable
+                                {
+                                    private IntPtr typePtr;
+                                    private IntPtr appDBMigrationDataPtr;
+
+                                    public Func_Type Type => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate IntPtr Func_Type();
+
+                                    public Func_AppDBMigrationData AppDBMigrationData => Marshal.GetDelegateForFunctionPointer<Func_AppDBMigrationData>(appDBMigrationDataPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate SqldelightAppDBMigrationData__Internal Func_AppDBMigrationData([MarshalAs(UnmanagedType.LPUTF8Str)] string globalDBFile, [MarshalAs(UnmanagedType.LPUTF8Str)] string projectDBPath);
+                                }
+
+                                internal partial struct DBContextVTable
+                                {
+                                    private IntPtr typePtr;
+                                    private IntPtr dBContextPtr;
+
+                                    public Func_Type Type => Marshal.GetDelegateForFunctionPointer<Func_Type>(typePtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate IntPtr Func_Type();
+
+                                    public Func_DBContext DBContext => Marshal.GetDelegateForFunctionPointer<Func_DBContext>(dBContextPtr);
+                                    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+                                    internal delegate SqldelightDBContext__Internal Func_DBContext([MarshalAs(UnmanagedType.LPUTF8Str)] string libFolderPath, [MarshalAs(UnmanagedType.LPUTF8Str)] string sheetTextSynonymsJson, SqldelightAppDataMigrationOption__Internal appDataMigrationOption);
+                                }
                             }
                         }
                     }

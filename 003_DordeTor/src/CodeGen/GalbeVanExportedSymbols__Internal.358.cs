@@ -49,7 +49,9 @@ namespace CodeGen
                             internal partial struct BoundEntityTypeVTable
                             {
                                 public CalibrationNamespace calibration;
+                                public IssueNamespace issue;
                                 public PhotoNamespace photo;
+                                public ProgressTrackingNamespace progress_Tracking;
                                 public RfiNamespace rfi;
                             }
                         }
@@ -69,7 +71,9 @@ namespace CodeGen
 
                                 internal partial struct BuildBESyncServiceVTable
                                 {
+                                    public AdminNamespace admin;
                                     public AssetsNamespace assets;
+                                    public Av2Namespace av2;
                                     public CacahueteNamespace cacahuete;
                                     public CapiNamespace capi;
                                     public CommentsNamespace comments;
@@ -77,11 +81,14 @@ namespace CodeGen
                                     public FormsNamespace forms;
                                     public IssuesNamespace issues;
                                     public MeetingsNamespace meetings;
+                                    public MobileFlagsNamespace mobile_Flags;
                                     public ModelsNamespace models;
                                     public PhotosNamespace photos;
+                                    public ProgressTrackingNamespace progress_Tracking;
                                     public RelationshipsNamespace relationships;
                                     public RfisNamespace rfis;
                                     public ScheduleNamespace schedule;
+                                    public SheetTextNamespace sheet_Text;
                                     public SheetsNamespace sheets;
                                     public SubmittalsNamespace submittals;
                                 }
