@@ -51,6 +51,40 @@ namespace CodeGen
 
                         internal partial struct Av2foundationNamespace
                         {
+                            private IntPtr get_Arrow_Marker_Line_OverlapPtr;
+                            private IntPtr get_Dash_Line_Scale_FactorPtr;
+                            private IntPtr get_GifPtr;
+                            private IntPtr get_JpegPtr;
+                            private IntPtr get_Max_Image_Bytes_LengthPtr;
+                            private IntPtr get_Max_Variable_PointsPtr;
+                            private IntPtr get_Other_Marker_Line_OverlapPtr;
+                            private IntPtr get_PngPtr;
+                            private IntPtr get_Points_Per_InchPtr;
+                            private IntPtr get_TauPtr;
+                            private IntPtr get_Valid_Image_Content_TypesPtr;
+
+                            public Func_Get_Arrow_Marker_Line_Overlap Get_Arrow_Marker_Line_Overlap => Marshal.GetDelegateForFunctionPointer<Func_Get_Arrow_Marker_Line_Overlap>(get_Arrow_Marker_Line_OverlapPtr);
+
+                            public Func_Get_Dash_Line_Scale_Factor Get_Dash_Line_Scale_Factor => Marshal.GetDelegateForFunctionPointer<Func_Get_Dash_Line_Scale_Factor>(get_Dash_Line_Scale_FactorPtr);
+
+                            public Func_Get_Gif Get_Gif => Marshal.GetDelegateForFunctionPointer<Func_Get_Gif>(get_GifPtr);
+
+                            public Func_Get_Jpeg Get_Jpeg => Marshal.GetDelegateForFunctionPointer<Func_Get_Jpeg>(get_JpegPtr);
+
+                            public Func_Get_Max_Image_Bytes_Length Get_Max_Image_Bytes_Length => Marshal.GetDelegateForFunctionPointer<Func_Get_Max_Image_Bytes_Length>(get_Max_Image_Bytes_LengthPtr);
+
+                            public Func_Get_Max_Variable_Points Get_Max_Variable_Points => Marshal.GetDelegateForFunctionPointer<Func_Get_Max_Variable_Points>(get_Max_Variable_PointsPtr);
+
+                            public Func_Get_Other_Marker_Line_Overlap Get_Other_Marker_Line_Overlap => Marshal.GetDelegateForFunctionPointer<Func_Get_Other_Marker_Line_Overlap>(get_Other_Marker_Line_OverlapPtr);
+
+                            public Func_Get_Png Get_Png => Marshal.GetDelegateForFunctionPointer<Func_Get_Png>(get_PngPtr);
+
+                            public Func_Get_Points_Per_Inch Get_Points_Per_Inch => Marshal.GetDelegateForFunctionPointer<Func_Get_Points_Per_Inch>(get_Points_Per_InchPtr);
+
+                            public Func_Get_Tau Get_Tau => Marshal.GetDelegateForFunctionPointer<Func_Get_Tau>(get_TauPtr);
+
+                            public Func_Get_Valid_Image_Content_Types Get_Valid_Image_Content_Types => Marshal.GetDelegateForFunctionPointer<Func_Get_Valid_Image_Content_Types>(get_Valid_Image_Content_TypesPtr);
+
                                 internal partial struct BoundEntityTypeVTable
                                 {
                                     internal partial struct IssueNamespace

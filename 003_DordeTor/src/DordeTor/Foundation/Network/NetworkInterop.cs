@@ -207,7 +207,7 @@ namespace DordeTor.Foundation.Network
                 {
                     // These are the current values at call time; later changes on the native side
                     // are not seen by this upload.
-                    var fields = pgRequest.Fields.Ref.GetCurrentValues();
+                    var fields = pgRequest.Fields.Ref.GetCurrentValues<string, string>();
 
                     void CancelRequest()
                     {

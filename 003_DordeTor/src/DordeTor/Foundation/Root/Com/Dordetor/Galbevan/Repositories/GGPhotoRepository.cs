@@ -68,7 +68,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			CodeGen.RepositoriesGGPhotoRepository__Internal repositoryInternal = new CodeGen.RepositoriesGGPhotoRepository__Internal();
 			// This resolves a stable reference handed over by native code, and the new wrapper
 			// takes over that pinned handle directly rather than creating a new reference.
-			CodeGen.StableRef__Internal stableRef__Internal = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef);
+			CodeGen.KotlinAny__Internal stableRef__Internal = CodeGen.Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef);
 			repositoryInternal.pinned = stableRef__Internal.pinned;
 			return new GGPhotoRepository(repositoryInternal);
 		}

@@ -72,7 +72,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
 		/// object.
 		/// </summary>
 		internal static StatusFilterItem FromStableRef (IntPtr stableRef) {
-			Lib lib = Lib.instance;
+			ref var lib = ref Lib.instance;
 			ModelsSubmittalStatusFilterItem__Internal item = new ModelsSubmittalStatusFilterItem__Internal () { pinned = lib.kotlin.root.GetObjectFromStableRef.Invoke (stableRef).pinned };
 			return new StatusFilterItem (item);
 		}
@@ -185,7 +185,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
 			return TryCastFrom (other) ?? throw new InvalidCastException ($"Cannot cast from {other.GetType ()} to SubmittalFile");
 		}
 		internal static SubmittalFile FromStableRef (IntPtr stableRef) {
-			Lib lib = Lib.instance;
+			ref var lib = ref Lib.instance;
 			ModelsSubmittalSubmittalFile__Internal item = new ModelsSubmittalSubmittalFile__Internal () { pinned = lib.kotlin.root.GetObjectFromStableRef.Invoke (stableRef).pinned };
 			return new SubmittalFile (item);
 		}
@@ -201,7 +201,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
 		/// constructor.
 		/// </summary>
 		private static ModelsSubmittalSubmittalFile__Internal BuildNative (Int32 seen1, String? documentId, DateTime? createdAt, KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker) {
-			Lib lib = Lib.instance;
+			ref var lib = ref Lib.instance;
 			// The native form of createdAt only has to live for the constructor call; the using
 			// block releases it as soon as the native object is built.
 			using (var createdAt_ = createdAt.ToNative ()) {
@@ -211,7 +211,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
 		internal SubmittalFile (Int32 seen1, String? documentId, DateTime? createdAt, KotlinxSerializationInternalSerializationConstructorMarker__Internal serializationConstructorMarker) : this (BuildNative (seen1, documentId, createdAt, serializationConstructorMarker)) {
 		}
 		private static ModelsSubmittalSubmittalFile__Internal BuildNative (String? documentId, DateTime? createdAt) {
-			Lib lib = Lib.instance;
+			ref var lib = ref Lib.instance;
 			using (var createdAt_ = createdAt.ToNative ()) {
 				return lib.kotlin.root.com.dordetor.galbevan.models.submittal.submittalFile.SubmittalFile_.Invoke (documentId, createdAt_.Ref);
 			}
@@ -285,7 +285,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Submittal {
 				return TryCastFrom (other) ?? throw new InvalidCastException ($"Cannot cast from {other.GetType ()} to SubmittalFileCompanion");
 			}
 			internal static SubmittalFile.SubmittalFileCompanion FromStableRef (IntPtr stableRef) {
-				Lib lib = Lib.instance;
+				ref var lib = ref Lib.instance;
 				ModelsSubmittalSubmittalFileCompanion__Internal item = new ModelsSubmittalSubmittalFileCompanion__Internal () { pinned = lib.kotlin.root.GetObjectFromStableRef.Invoke (stableRef).pinned };
 				return new SubmittalFile.SubmittalFileCompanion (item);
 			}
