@@ -4,7 +4,6 @@ using System.IO;
 using System.Reactive.Disposables;
 using DordeTor.Library.DataModels;
 using DordeTor.Utils;
-using DordeTor.Utils.Loggers;
 
 namespace DordeTor.Library.Loggers
 {
@@ -13,7 +12,7 @@ namespace DordeTor.Library.Loggers
     /// EnableLogToDisk has been called, to a log file in Configuration.LogDirectory. The last one
     /// created is Instance.
     /// </summary>
-    public class DordeTorLogger : ILogger
+    public class DordeTorLogger : BaseLogger
     {
         private static readonly object fileLock = new object();
         private static StreamWriter logFile;
@@ -51,7 +50,7 @@ namespace DordeTor.Library.Loggers
             }
         }
 
-        public void Log(LogLevel level, string message)
+        public override void Log(LogLevel level, string message)
         {
             if (level < Level)
                 return;
@@ -78,46 +77,5 @@ namespace DordeTor.Library.Loggers
                     Instance?.Log(LogLevel.Perf, messageProvider(stopwatch.Elapsed));
             });
         }
-
-        private static string Format(string message, object[] args) =>
-            args == null || args.Length == 0 ? message : string.Format(message, args);
-
-        private IDisposable TimeBlock(Func<TimeSpan, string> messageProvider)
-        {
-            var stopwatch = Stopwatch.StartNew();
-            return Disposable.Create(() => Log(LogLevel.Perf, messageProvider(stopwatch.Elapsed)));
-        }
-
-        public void LogVerbose(string message, params object[] args) => Log(LogLevel.Verbose, Format(message, args));
-
-        public void LogPerf(string message, params object[] args) => Log(LogLevel.Perf, Format(message, args));
-
-        public IDisposable Time(string message) => TimeBlock(time => $"{message} ({time.TotalMilliseconds}ms)");
-
-        public IDisposable Time(string start, string end)
-        {
-            Log(LogLevel.Perf, start);
-            return TimeBlock(time => $"{end} ({time.TotalMilliseconds}ms)");
-        }
-
-        public IDisposable Time(Func<string> messageProvider) => Time(messageProvider());
-
-        public IDisposable Time(Func<TimeSpan, string> messageProvider) => TimeBlock(messageProvider);
-
-        public void LogInfo(string message) => Log(LogLevel.Information, message);
-
-        public void LogInfo(string message, params object[] args) => Log(LogLevel.Information, Format(message, args));
-
-        public void LogWarning(string message, params object[] args) => Log(LogLevel.Warning, Format(message, args));
-
-        public void LogAnalytics(string message, params object[] args) => Log(LogLevel.Analytics, Format(message, args));
-
-        public void LogError(string message) => Log(LogLevel.Error, message);
-
-        public void LogError(string message, params object[] args) => Log(LogLevel.Error, Format(message, args));
-
-        public void LogError(string message, Exception e, params object[] args) => Log(LogLevel.Error, Format(message, args) + Environment.NewLine + e);
-
-        public void LogExceptional(string message) => Log(LogLevel.Error, message);
     }
 }

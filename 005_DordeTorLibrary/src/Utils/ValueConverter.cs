@@ -1,7 +1,7 @@
 namespace DordeTor.Library.Utils
 {
   /// <summary>
-  /// Returns whether the conversion succeeded; output is written only through the ref parameter.
+  /// Returns whether the conversion succeeded; output is written through the out parameter.
   /// </summary>
-  public delegate bool ValueConverter<in TInput, TOutput>(TInput input, ref TOutput output);
+  public delegate bool ValueConverter<in TInput, TOutput>(TInput input, out TOutput output);
 }
