@@ -12,5 +12,14 @@ namespace DordeTor.Ui
         static DisambiguationMenu() {
             DefaultStyleKeyProperty.OverrideMetadata(typeof(DisambiguationMenu), new FrameworkPropertyMetadata(typeof(DisambiguationMenu)));
         }
+
+        /// <summary>
+        /// Takes the menu out of the layout once it has faded out; the show animation brings it
+        /// back.
+        /// </summary>
+        public void Hide()
+        {
+            Visibility = Visibility.Collapsed;
+        }
     }
 }
