@@ -13,7 +13,7 @@ namespace CodeGen
         /// Builds a new native list holding each item's handle. The flag that the selector returns
         /// says whether the item's reference was made for this call and is released once added.
         /// </summary>
-        public static KotlinRef<KotlinCollectionsList__Internal> ToKotlin<T, TInternal>(this IEnumerable<T> items, Func<T, (KotlinRef<TInternal> pointer, bool dispose)> toNative)
+        public static KotlinRef<KotlinCollectionsList__Internal> ToKotlin<T, TInternal>(this IEnumerable<T> items, Func<T, (KotlinRef<TInternal> pointer, bool dispose)> forwardConversion)
             where TInternal : struct, IKotlinPinned
         {
             var root = Lib.instance.kotlin.root;
@@ -21,7 +21,7 @@ namespace CodeGen
             using var list = root.mutableAnyList.MutableAnyList(inner.Ref).Wrap();
             foreach (var item in items)
             {
-                var (pointer, dispose) = toNative(item);
+                var (pointer, dispose) = forwardConversion(item);
                 root.mutableAnyList.Add(list.Ref, pointer == null ? default : pointer.AsAny());
                 if (dispose) pointer?.Dispose();
             }
@@ -31,10 +31,10 @@ namespace CodeGen
         /// <summary>
         /// Builds a new native list from references made for this call; each is released once added.
         /// </summary>
-        public static KotlinRef<KotlinCollectionsList__Internal> ToKotlin<T, TInternal>(this IEnumerable<T> items, Func<T, KotlinRef<TInternal>> toNative)
+        public static KotlinRef<KotlinCollectionsList__Internal> ToKotlin<T, TInternal>(this IEnumerable<T> items, Func<T, KotlinRef<TInternal>> forwardConversion)
             where TInternal : struct, IKotlinPinned
         {
-            return items.ToKotlin(item => (toNative(item), true));
+            return items.ToKotlin(item => (forwardConversion(item), true));
         }
 
         /// <summary>

@@ -173,18 +173,18 @@ namespace DordeTor.Foundation
         {
             if (!Native.setup)
                 Native.InitInterop(
-                    paths: paths,
-                    networkImpl: MockNetwork,
-                    dbImpl: dbHelper,
-                    pushQueueInterfaceFactoryHelper: MockPushQueueInterfaceFactoryHelper,
-                    binaryDownloadStatusCallback: MockBinaryDownloadStatus,
-                    keyValueStore: new MockKeyValueStore(),
-                    syncTaskRunner: this.syncTaskRunner,
-                    threadDispatcher: threadDispatcher,
-                    authTokenProvider: authTokenProvider,
-                    webSocketClientFactory: mockWebSocketFactory,
-                    pushOperationDriver: pushOperationDriver ?? new MockClientPushOperationDriver(),
-                    viewableSyncAnalytics: new DordeTor.Foundation.Mocks.MockViewableSyncAnalytics()
+                    paths,
+                    MockNetwork,
+                    dbHelper,
+                    MockPushQueueInterfaceFactoryHelper,
+                    MockBinaryDownloadStatus,
+                    new MockKeyValueStore(),
+                    this.syncTaskRunner,
+                    threadDispatcher,
+                    authTokenProvider,
+                    mockWebSocketFactory,
+                    pushOperationDriver ?? new MockClientPushOperationDriver(),
+                    new DordeTor.Foundation.Mocks.MockViewableSyncAnalytics()
                 );
         }
     }

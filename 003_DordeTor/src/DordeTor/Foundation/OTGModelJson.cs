@@ -78,13 +78,13 @@ namespace Root.Com.Dordetor.Galbevan.Viewables.Models {
         internal static OTGModelJson FromStableRef(nint stableRef) {
             // Used when native code hands back a stable reference; the object it resolves to
             // becomes owned by the new wrapper.
-            return new OTGModelJson(new ViewablesModelsOTGModelJson__Internal(pinned: Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned));
+            return new OTGModelJson(new ViewablesModelsOTGModelJson__Internal { pinned = Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
         }
         internal static OTGModelJson? FromPinned(IKotlinPinned? kotlinPinned) {
             // A null wrapper or a zero pinned handle gives null rather than a wrapper around no
             // object.
             if (kotlinPinned == null || kotlinPinned.Pinned == IntPtr.Zero) return null;
-            return new OTGModelJson(new ViewablesModelsOTGModelJson__Internal(pinned: kotlinPinned.CreateNewRef()));
+            return new OTGModelJson(new ViewablesModelsOTGModelJson__Internal { pinned = kotlinPinned.CreateNewRef() });
         }
         #pragma warning restore 108
         /// <summary>
@@ -209,11 +209,11 @@ namespace Root.Com.Dordetor.Galbevan.Viewables.Models {
             }
             
             internal static new OTGModelJsonCompanion FromStableRef(nint stableRef) {
-                return new OTGModelJsonCompanion(new ViewablesModelsOTGModelJsonCompanion__Internal(pinned: Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned));
+                return new OTGModelJsonCompanion(new ViewablesModelsOTGModelJsonCompanion__Internal { pinned = Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
             }
             internal static new OTGModelJsonCompanion? FromPinned(IKotlinPinned? kotlinPinned) {
                 if (kotlinPinned == null || kotlinPinned.Pinned == IntPtr.Zero) return null;
-                return new OTGModelJsonCompanion(new ViewablesModelsOTGModelJsonCompanion__Internal(pinned: kotlinPinned.CreateNewRef()));
+                return new OTGModelJsonCompanion(new ViewablesModelsOTGModelJsonCompanion__Internal { pinned = kotlinPinned.CreateNewRef() });
             }
             public OTGModelJsonCompanion CreateNewRef() { return FromPinned(this)!; }
 

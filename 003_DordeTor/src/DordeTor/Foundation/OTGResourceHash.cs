@@ -79,13 +79,13 @@ namespace DordeTor.Foundation {
         #pragma warning disable 108
         internal static OTGResourceHash FromStableRef(nint stableRef) {
             // The native object behind the stable reference is taken over by this wrapper.
-            return new OTGResourceHash(new ViewablesModelsOTGResourceHash__Internal(pinned: Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned));
+            return new OTGResourceHash(new ViewablesModelsOTGResourceHash__Internal { pinned = Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
         }
         internal static OTGResourceHash? FromPinned(IKotlinPinned? kotlinPinned) {
             if (kotlinPinned == null || kotlinPinned.Pinned == IntPtr.Zero) return null;
             // CreateNewRef gives the new wrapper its own reference, so disposing the source leaves
             // this one usable.
-            return new OTGResourceHash(new ViewablesModelsOTGResourceHash__Internal(pinned: kotlinPinned.CreateNewRef()));
+            return new OTGResourceHash(new ViewablesModelsOTGResourceHash__Internal { pinned = kotlinPinned.CreateNewRef() });
         }
         #pragma warning restore 108
         public OTGResourceHash CreateNewRef() { return FromPinned(this)!; }

@@ -96,7 +96,7 @@ namespace DordeTor.Foundation {
         // Disable warning 108 (member hides inherited member)
         #pragma warning disable 108
         internal static OTGResourceModel FromStableRef(nint stableRef) {
-            return new OTGResourceModel(new ViewablesModelsOTGResourceModel__Internal(pinned: Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned));
+            return new OTGResourceModel(new ViewablesModelsOTGResourceModel__Internal { pinned = Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
         }
         /// <summary>
         /// A zero pinned handle or null gives null; otherwise a new reference is taken so the
@@ -104,7 +104,7 @@ namespace DordeTor.Foundation {
         /// </summary>
         internal static OTGResourceModel? FromPinned(IKotlinPinned? kotlinPinned) {
             if (kotlinPinned == null || kotlinPinned.Pinned == IntPtr.Zero) return null;
-            return new OTGResourceModel(new ViewablesModelsOTGResourceModel__Internal(pinned: kotlinPinned.CreateNewRef()));
+            return new OTGResourceModel(new ViewablesModelsOTGResourceModel__Internal { pinned = kotlinPinned.CreateNewRef() });
         }
         #pragma warning restore 108
         public OTGResourceModel CreateNewRef() { return FromPinned(this)!; }

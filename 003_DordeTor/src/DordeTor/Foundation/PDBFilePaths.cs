@@ -108,11 +108,11 @@ namespace DordeTor.Foundation {
         // Disable warning 108 (member hides inherited member)
         #pragma warning disable 108
         internal static PDBFilePaths FromStableRef(nint stableRef) {
-            return new PDBFilePaths(new ViewablesModelsPDBFilePaths__Internal(pinned: Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned));
+            return new PDBFilePaths(new ViewablesModelsPDBFilePaths__Internal { pinned = Lib.instance.kotlin.root.GetObjectFromStableRef(stableRef).pinned });
         }
         internal static PDBFilePaths? FromPinned(IKotlinPinned? kotlinPinned) {
             if (kotlinPinned == null || kotlinPinned.Pinned == IntPtr.Zero) return null;
-            return new PDBFilePaths(new ViewablesModelsPDBFilePaths__Internal(pinned: kotlinPinned.CreateNewRef()));
+            return new PDBFilePaths(new ViewablesModelsPDBFilePaths__Internal { pinned = kotlinPinned.CreateNewRef() });
         }
         #pragma warning restore 108
         public PDBFilePaths CreateNewRef() { return FromPinned(this)!; }
