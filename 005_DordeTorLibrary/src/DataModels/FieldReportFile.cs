@@ -22,7 +22,7 @@ namespace DordeTor.Library.DataModels
         [WireProperty(typeof(WireFieldReportUrls), nameof(WireFieldReportUrls.Thumbnail))]
         public string ThumbnailUrl { get; set; }
 
-        [WireProperty(typeof(WireFieldReportFile), nameof(WireFieldReportFile.File)), DbProperty(nameof(FieldReportFile), ForType = typeof(FieldReportFile), ModelInnerProperty = nameof(FileUrl))]
+        [WireProperty(typeof(WireFieldReportUrls), nameof(WireFieldReportUrls.File)), DbProperty(nameof(FieldReportFile), ForType = typeof(FieldReportFile), ModelInnerProperty = nameof(FileUrl))]
         public string FileUrl { get; set; }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace DordeTor.Library.DataModels
     /// Represents a point in time snapshot.
     /// </summary>
     [DbType(typeof (DbSnapshot))]
-    public class Snapshot : ProjectObject, IDeletablePhotoGalleryItem, IReferenceTarget
+    public class Snapshot : ProjectObject, IDeletablePhotoGalleryItem, IReferenceTarget, ITaggableObject
     {
         #region Private Fields
         private DateTime? createdDateField;

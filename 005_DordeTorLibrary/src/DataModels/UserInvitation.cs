@@ -10,7 +10,7 @@ namespace DordeTor.Library.DataModels
     /// to a column of that type.
     /// </summary>
     [DbType(typeof(DbUserInvitation))]
-    public class UserInvitation : ProjectObject, IUser
+    public class UserInvitation : ProjectObject, IProjectUser
     {
         /// <summary>
         /// A new invitation starts as Invited until Status is set or loaded.

@@ -20,6 +20,7 @@ using Configuration = DordeTor.Library.Configuration;
 namespace DordeTor.Library.Properties
 {
     using Resources = DordeTor.Localization.Resources;
+    using WindowState = System.Windows.WindowState;
     /// <summary>
     /// Process-wide user preferences backed by a single JSON file. Every setter and Save/Reload
     /// take the same one-slot semaphore, which is not reentrant, so none of them may be called

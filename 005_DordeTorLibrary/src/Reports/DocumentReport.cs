@@ -14,10 +14,10 @@ using DordeTor.Library.Utils;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Mentions;
-using DocumentFormat = Docentric.Documents.ObjectModel.SaveOptions;
 
 namespace DordeTor.Library.Reports
 {
+	using DocumentFormat = Docentric.Documents.ObjectModel.SaveOptions;
 	/// <summary>
 	/// Fills a Docentric template with report data, streaming progress events as elements are
 	/// generated and as the document saves.

@@ -20,5 +20,9 @@ namespace DordeTor.Library.WireProtocol
         [JsonProperty("annotation")]
         [JsonConverter(typeof(ValueOrObjectConverter<Guid?>))]
         public Guid? AnnotationUid { get; set; }
+
+        public override void Accept(IWireVisitor visitor)
+        {
+        }
     }
 }

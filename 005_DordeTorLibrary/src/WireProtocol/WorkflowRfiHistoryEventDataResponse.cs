@@ -1,7 +1,7 @@
 using System.Runtime.Serialization;
 using Newtonsoft.Json.Linq;
 using DordeTor.Library.DataModels;
-using DordeTor.Library.DataModels.WorkflowRfiHistoryEventData;
+using WorkflowRfiHistoryEventData = DordeTor.Library.DataModels.WorkflowRfiHistoryEventData;
 
 namespace DordeTor.Library.WireProtocol
 {

@@ -30,6 +30,7 @@ using DordeTor.Library.DataModels.Utils;
 namespace DordeTor.Library.ViewModels.Dialog
 {
     using Resources = DordeTor.Localization.Resources;
+    using ReferenceType = DordeTor.Library.DataModels.ReferenceType;
 
     public class ReferencePickerDialogViewModel : DialogViewModelBase, IOnDemandImageDeployerContainer
     {

@@ -394,7 +394,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
             }
         }
 
-        public IDisposable GetApiPollingDisposable(IExport export, TaskCompletionSource<(ProgressState progressState, IExport export)> completionSource, string projectUid)
+        public IDisposable GetApiPollingDisposable(IExport export, TaskCompletionSource<(ProgressState state, IExport export)> completionSource, string projectUid)
         {
             switch (ExportType)
             {

@@ -15,7 +15,7 @@ namespace DordeTor.Library.Feature.Records.Documents
     /// Project document mapped from a DocumentModel; all values are captured once in the
     /// constructor, so a changed server document needs a new instance.
     /// </summary>
-    public class RalnonoDocument : NotifyPropertyChanged, IDocument
+    public class RalnonoDocument : NotifyPropertyChanged, IDocument, DataModels.IReferenceTarget
     {
         #region Properties
         public Project Project { get; }

@@ -6,7 +6,7 @@ namespace DordeTor.Library.Feature.Records.Sheets
     public interface ISheetCollection
     {
         ISheet Current { get; }
-        (ISheet next, ISheet previous) GetNavigation();
+        (ISheet previous, ISheet next) GetNavigation();
         ISheet MoveToNext();
         ISheet MoveToPrevious();
     }

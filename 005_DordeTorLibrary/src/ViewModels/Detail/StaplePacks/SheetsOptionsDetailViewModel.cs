@@ -261,7 +261,7 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
             }
         }
 
-        public IDisposable GetApiPollingDisposable(IExport export, TaskCompletionSource<(ProgressState state, IExport file)> completionSource, string projectUid)
+        public IDisposable GetApiPollingDisposable(IExport export, TaskCompletionSource<(ProgressState state, IExport export)> completionSource, string projectUid)
         {
             return StaplePackHelper.GetLegacyStaplePackPollingDisposable(export, completionSource, dordetorApi, projectUid);
         }

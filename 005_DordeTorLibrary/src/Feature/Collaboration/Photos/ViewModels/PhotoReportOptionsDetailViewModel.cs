@@ -17,6 +17,7 @@ using DordeTor.Utils.Loggers;
 
 namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 {
+    using Photos = DordeTor.Library.DataModels.Annotations.Photos;
     using Resources = DordeTor.Localization.Resources;
     /// <summary>
     /// Options for one PDF photo report: either a gallery report over chosen photos or an
