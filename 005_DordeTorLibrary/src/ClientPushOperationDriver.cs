@@ -257,7 +257,7 @@ namespace DordeTor.Library
 
         public void AddPlansToPgf(IEnumerable<UpdatePlan> plans)
         {
-            plans?.Foreach(plan =>
+            plans?.ForEach(plan =>
             {
                 // Throws on the first plan without a project uid; plans before it have already
                 // been queued.

@@ -672,7 +672,7 @@ namespace DordeTor.Library.DataModels
         string IReferenceTarget.ThumbnailUrl => null;
         ReferenceType IReferenceTarget.ReferenceType => ReferenceType.Form;
         string IReferenceTarget.ReferenceTargetUid => Uid;
-        DocumentType IReferenceTarget.TargetDocumentType => DocumentType.Field;
+        DocumentType IReferenceTarget.TargetDocumentType => DocumentType.Document;
         #endregion
     }
 }

@@ -177,7 +177,7 @@ namespace DordeTor.Library.DataModels
 
         string IReferenceTarget.ReferenceTargetUid => Uid;
 
-        DordeTor.Utils.DocumentType IReferenceTarget.TargetDocumentType => DordeTor.Utils.DocumentType.Photo;
+        DordeTor.Utils.DocumentType IReferenceTarget.TargetDocumentType => DordeTor.Utils.DocumentType.Image;
 
         private ImageType imageType;
         /// <summary>

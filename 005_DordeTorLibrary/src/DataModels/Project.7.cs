@@ -106,7 +106,7 @@ namespace DordeTor.Library.DataModels
             var tooBigFiles = fileInfos.Where(x => x.Length > 1048576000L).ToArray(); // 1024^2*1000
             // A file counts as empty if it has zero bytes or its PDF type resolves to Empty.
             // FileInfo.Length throws FileNotFoundException for a path that does not exist.
-            var emptyFiles = fileInfos.Where(x => x.Length == 0 || DocumentInfo.GetDocumentType(x.FullName, AcceptedFiles.Pdf) == DocumentType.Empty).ToArray();
+            var emptyFiles = fileInfos.Where(x => x.Length == 0 || DocumentInfo.GetDocumentType(x.FullName, AcceptedFiles.Pdf) == DocumentType.Unknown).ToArray();
 
             var result = new UploadGroupResult();
 

@@ -325,7 +325,7 @@ namespace DordeTor.Library.DataModels
         /// <summary>
         /// Gets the DocumentType that this reference is referring to
         /// </summary>
-        DocumentType IReferenceTarget.TargetDocumentType => DocumentType.Snapshot;
+        DocumentType IReferenceTarget.TargetDocumentType => DocumentType.Image;
 
         public bool HasFormReference => false;
 

@@ -40,7 +40,7 @@ namespace DordeTor.Library.DataModels
 
 		string IRichTextString.DisplayString => Name;
 
-		private readonly TaggableObjectType taggableObjectType = TaggableObjectType.UserGroup;
+		private readonly TaggableObjectType taggableObjectType = TaggableObjectType.Group;
 
 		public EntityIdentifierType UserType => _identifierType;
 		private readonly EntityIdentifierType _identifierType = EntityIdentifierType.Group;

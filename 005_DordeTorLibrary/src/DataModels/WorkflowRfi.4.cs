@@ -77,7 +77,7 @@ namespace DordeTor.Library.DataModels
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private readonly List<Link> links = new List<Link>();
 
-        DordeTor.Utils.Mentions.TaggableObjectType IRelatedLink.ObjectType => TaggableObjectType.workflowRfi;
+        DordeTor.Utils.Mentions.TaggableObjectType IRelatedLink.ObjectType => TaggableObjectType.WorkflowRfi;
 
         public List<Link> Links => this.links;
 

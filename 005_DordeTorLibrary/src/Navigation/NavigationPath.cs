@@ -179,13 +179,13 @@ namespace DordeTor.Library.Navigation {
                     return "documents";
                 case TaggableObjectType.HistorySet:
                     return "history_sets";
-                case TaggableObjectType.Issue:
+                case TaggableObjectType.Task:
                     return "issues";
                 case TaggableObjectType.Rfi:
                     return "rfis";
                 case TaggableObjectType.Sheet:
                     return "sheets";
-                case TaggableObjectType.Setting:
+                case TaggableObjectType.Settings:
                     return "settings";
                 case TaggableObjectType.Snapshot:
                     return "snapshots";
@@ -223,7 +223,7 @@ namespace DordeTor.Library.Navigation {
 
             if (issueId != null) {
                 ObjectUid = issueId;
-                ObjectType = TaggableObjectType.Issue;
+                ObjectType = TaggableObjectType.Task;
             }
             else if (sheetId != null) {
                 ObjectUid = sheetId;
@@ -250,7 +250,7 @@ namespace DordeTor.Library.Navigation {
                      ObjectType == TaggableObjectType.Sheet) {
                 return StartupArgumentsLinkType.SheetView;
             }
-            else if (ObjectType == TaggableObjectType.Issue) {
+            else if (ObjectType == TaggableObjectType.Task) {
                 return StartupArgumentsLinkType.TaskDetail;
             }
             else if (viewSheetList) {

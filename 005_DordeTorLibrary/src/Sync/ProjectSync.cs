@@ -457,7 +457,7 @@ namespace DordeTor.Library.Sync
             {
                 var changeSetsToDbMapper = new ChangeSetsToDbMapper(null);
                 db.MapChangeSets(project.Uid)
-                    .Foreach(changeSet => changeSetsToDbMapper.ApplyChangeSet(changeSet, db));
+                    .ForEach(changeSet => changeSetsToDbMapper.ApplyChangeSet(changeSet, db));
             });
         }        
     }

@@ -78,9 +78,9 @@ namespace DordeTor.Library.ViewModels
         {
             switch (style)
             {
-                case DateStyle.RfiStyle:
+                case DateStyle.Rfi:
                     return DateTime.Now.GetBeginningOfRfiDate();
-                case DateStyle.TaskStyle:
+                case DateStyle.NoTimezone:
                     return DateTime.Now.GetDueDateFromTimezoneless();
                 default:
                     // Only the two styles are handled; any other value throws.
@@ -98,7 +98,7 @@ namespace DordeTor.Library.ViewModels
 
         public static DateRangeViewModel[] GetRfiDefaultDateRanges()
         {
-            var style = DateStyle.RfiStyle;
+            var style = DateStyle.Rfi;
             return new[]
             {
                 EmptyDateRange,
@@ -112,7 +112,7 @@ namespace DordeTor.Library.ViewModels
 
         public static DateRangeViewModel[] GetGGRfiDefaultDueDateRanges()
         {
-            var style = DateStyle.RfiStyle;
+            var style = DateStyle.Rfi;
             return new[]
             {
                 Overdue(Resources.Overdue, style),
@@ -126,7 +126,7 @@ namespace DordeTor.Library.ViewModels
 
         public static DateRangeViewModel[] GetGGRfiDefaultCreatedDateRanges()
         {
-            var style = DateStyle.RfiStyle;
+            var style = DateStyle.Rfi;
             return new[]
             {
                 WithinPastDays(DateRangeFilterType.Today, 1, Resources.Today, style),
@@ -141,7 +141,7 @@ namespace DordeTor.Library.ViewModels
         {
             // Closed today uses WithinNextDays with one day, which covers only today since End is
             // exclusive.
-            var style = DateStyle.TaskStyle;
+            var style = DateStyle.NoTimezone;
             return new[]
             {
                 EmptyDateRange,
@@ -155,7 +155,7 @@ namespace DordeTor.Library.ViewModels
 
         public static DateRangeViewModel[] GetPhotoLogDefaultDateRanges()
         {
-            var style = DateStyle.TaskStyle;
+            var style = DateStyle.NoTimezone;
             return new[]
             {
                 EmptyDateRange,
@@ -169,7 +169,7 @@ namespace DordeTor.Library.ViewModels
 
         public static DateRangeViewModel[] GetTaskStartDateDefaultDateRanges()
         {
-            var style = DateStyle.TaskStyle;
+            var style = DateStyle.NoTimezone;
             return new[]
             {
                 EmptyDateRange,
@@ -184,7 +184,7 @@ namespace DordeTor.Library.ViewModels
 
         public static DateRangeViewModel[] GetDueDateDefaultDateRanges()
         {
-            var style = DateStyle.TaskStyle;
+            var style = DateStyle.NoTimezone;
             return new[]
             {
                 EmptyDateRange,

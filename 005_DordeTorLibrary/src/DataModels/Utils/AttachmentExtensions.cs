@@ -59,7 +59,7 @@ namespace DordeTor.Library.DataModels.Utils
             var invalidFiles = files.OfType<FileInfo>().Where(x => x.Exists && x.Length > 1048576000L).ToArray();
             // Missing files, empty files and files of no accepted attachment type are rejected as
             // invalid.
-            var invalidTypes = files.OfType<FileInfo>().Where(x => !x.Exists || x.Length == 0 || DocumentInfo.GetDocumentType(x.FullName, AcceptedFiles.Attachments) == DocumentType.None)
+            var invalidTypes = files.OfType<FileInfo>().Where(x => !x.Exists || x.Length == 0 || DocumentInfo.GetDocumentType(x.FullName, AcceptedFiles.Attachments) == DocumentType.Unknown)
                 .ToArray();
             if (invalidFiles.Length > 0 || invalidTypes.Length > 0)
             {

@@ -122,7 +122,7 @@ namespace DordeTor.Library.ViewModels.Dialog
             this.application = application;
             NewlyAddedAttachments = new ObservableCollectionEx<IAttachment>();
             Title = Resources.DialogRfiReferencePickerTitle;
-            ButtonMode = DialogButtonMode.OnePrimaryOneSecondary;
+            ButtonMode = DialogButtonMode.TwoButtons;
             // The primary button is enabled only while at least one item is selected.
             PrimaryCommand = ReactiveCommandEx.Create(
                 this.WhenAnyValue(x => x.SelectedItems)
@@ -157,7 +157,7 @@ namespace DordeTor.Library.ViewModels.Dialog
                     }
                 })
                 .Select(x => x?.Trim().Split(Constants.LocalizedSearchSeparators))
-                .ToPropertyEx(this, x => x.SearchTerms, uiThreadScheduler: RxApp.MainThreadScheduler)
+                .ToPropertyEx(this, x => x.SearchTerms, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             // A tab index with no entry in tabMapping falls back to the enum's default value,
@@ -169,7 +169,7 @@ namespace DordeTor.Library.ViewModels.Dialog
                         .Select(x => x.Item2)
                         .FirstOrDefault()
                 )
-                .ToPropertyEx(this, x => x.SelectedReferenceType, uiThreadScheduler: RxApp.MainThreadScheduler)
+                .ToPropertyEx(this, x => x.SelectedReferenceType, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             // Any change to a selection list or to the active tab rebuilds the combined selection
@@ -183,7 +183,7 @@ namespace DordeTor.Library.ViewModels.Dialog
                     this.WhenAnyValue(x => x.SelectedForms).ToUnit(),
                     this.WhenAnyValue(x => x.SelectedSheets).ToUnit())
                 .Select(_ => this.GetSelectedReferenceListItems())
-                .ToPropertyEx(this, x => x.SelectedItems, uiThreadScheduler: RxApp.MainThreadScheduler)
+                .ToPropertyEx(this, x => x.SelectedItems, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             // Button caption: a count of 2 or more uses the plural format with the count; a count
@@ -328,7 +328,7 @@ namespace DordeTor.Library.ViewModels.Dialog
                 })
                 .Switch()
                 .Select(countOfTab => countOfTab < 1)
-                .ToPropertyEx(this, x => x.ShowEmptyListPlaceholder, uiThreadScheduler: RxApp.MainThreadScheduler)
+                .ToPropertyEx(this, x => x.ShowEmptyListPlaceholder, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             // Forms and sheets are not merged here, so on those tabs the text is refreshed only

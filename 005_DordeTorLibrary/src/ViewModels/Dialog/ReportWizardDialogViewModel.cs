@@ -135,7 +135,7 @@ namespace DordeTor.Library.ViewModels.Dialog
             this.pickPhotosDialog = pickPhotosDialog;
             this.navigationSource = navigationSource;
 
-            ButtonMode = DialogButtonMode.PrimarySecondary;
+            ButtonMode = DialogButtonMode.TwoButtons;
             ButtonsAutomaticallyCloseDialog = false;
             ShowCloseButton = true;
 
@@ -270,10 +270,10 @@ namespace DordeTor.Library.ViewModels.Dialog
             {
                 return this.ReportGeneratingState switch
                 {
-                    ProgressState.Incomplete => this.IsDocumentReport
+                    ProgressState.Running => this.IsDocumentReport
                         ? string.Format(Resources.ReportWizardGeneratingFormat, (int) this.PercentComplete)
                         : Resources.ReportWizardGenerating,
-                    ProgressState.Complete => Resources.ReportWizardGenerated,
+                    ProgressState.Succeeded => Resources.ReportWizardGenerated,
                     _ => Resources.ReportWizardFailed,
                 };
             }).ToPropertyEx(this, x => x.GeneratingReportStatusText, scheduler: RxApp.MainThreadScheduler)
@@ -325,7 +325,7 @@ namespace DordeTor.Library.ViewModels.Dialog
                 {
                     //Open file
                     SafeOpen(this.SavePath);
-                    this.Result = DialogResult.OK;
+                    this.Result = DialogResult.Primary;
                     SafeExecute(this.CloseCommand, this.Result);
                 }
                 else if (VisiblePageIndex < PreviewPage && IsDocumentReport)
@@ -334,9 +334,9 @@ namespace DordeTor.Library.ViewModels.Dialog
                 }
                 else
                 {
-                    ReportGeneratingState = ProgressState.Incomplete;
+                    ReportGeneratingState = ProgressState.Running;
                     bool reportSucceeded = await GenerateReport(FileExtension);
-                    ReportGeneratingState = reportSucceeded ? ProgressState.Complete : ProgressState.Failed;
+                    ReportGeneratingState = reportSucceeded ? ProgressState.Succeeded : ProgressState.Failed;
                     this.PercentComplete = 0;
                 }
             });
@@ -348,7 +348,7 @@ namespace DordeTor.Library.ViewModels.Dialog
                 if (this.VisiblePageIndex == GenerationPage)
                 {
                     SafeOpen(Path.GetDirectoryName(this.SavePath));
-                    this.Result = DialogResult.Cancel;
+                    this.Result = DialogResult.Secondary;
                     SafeExecute(this.CloseCommand, this.Result);
                 }
                 else if (VisiblePageIndex > 0)
@@ -359,7 +359,7 @@ namespace DordeTor.Library.ViewModels.Dialog
                 {
                     // The result is set before closing so that closing from the first page always
                     // reports Cancel.
-                    this.Result = DialogResult.Cancel; //Make sure this is set
+                    this.Result = DialogResult.Secondary; //Make sure this is set
                     SafeExecute(this.CloseCommand, this.Result);
                 }
             });
@@ -425,7 +425,7 @@ namespace DordeTor.Library.ViewModels.Dialog
         {
             var confirmation = await createReportResourcesDownloading();
 
-            if (confirmation == DialogResult.OK)
+            if (confirmation == DialogResult.Primary)
             {
                 // Ignoring the missing resources turns photos off, so the report that follows is
                 // built without them.
@@ -433,7 +433,7 @@ namespace DordeTor.Library.ViewModels.Dialog
                 return (false, null);
             }
 
-            if (confirmation == DialogResult.Other)
+            if (confirmation == DialogResult.Optional)
             {
                 return (false, Task.WhenAll(missingResources.Select(x => x.Deploy())));
             }

@@ -524,7 +524,7 @@ namespace DordeTor.Library.Feature.Controls.RFIs
                 // One RfiReferenceDone event is fired per reference type, carrying the count of
                 // that type. For example, two drawings and one photo give two events with counts 2
                 // and 1.
-                selectedItems.GroupBy(x => x.ReferenceType).Foreach(referenceTypeGroup => 
+                selectedItems.GroupBy(x => x.ReferenceType).ForEach(referenceTypeGroup => 
                     application.Events.RfiReferenceDone.Fire(new ReferenceEventArgs(ReferenceContainerType.Rfi, 
                     Rfi.Uid, referenceTypeGroup.Key, referenceTypeGroup.Count())));
             }).AddTo(referencePickerDisposables);

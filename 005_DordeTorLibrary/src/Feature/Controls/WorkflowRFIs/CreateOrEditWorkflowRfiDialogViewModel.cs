@@ -180,7 +180,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
                 PrimaryButtonText = draftText;
 
                 HelpText = Resources.CreateWorkflowRfiAsManagerText;
-                ButtonMode = DialogButtonMode.Two;
+                ButtonMode = DialogButtonMode.TwoButtons;
             }
             else
             {
@@ -188,7 +188,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
                 OptionalButtonText = draftText;
 
                 HelpText = string.Format(Resources.CreateWorkflowRfiAsSubmitterText, defaultManager.DisplayString);
-                ButtonMode = DialogButtonMode.Three;
+                ButtonMode = DialogButtonMode.ThreeButtons;
             }
 
             if (rfi == null)

@@ -28,7 +28,7 @@ namespace DordeTor.Library.Feature.Frameworks.Feedback
             this.currentProject = currentProject;
 
             Title = Resources.DialogFeedbackTitle;
-            ButtonMode = DialogButtonMode.PrimarySecondary;
+            ButtonMode = DialogButtonMode.TwoButtons;
             PrimaryButtonText = Resources.DialogFeedbackSubmit;
 
             // Suggestion is the default category, and the screenshot is included unless the user

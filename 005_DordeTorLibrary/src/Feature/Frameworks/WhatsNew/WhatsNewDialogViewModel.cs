@@ -60,7 +60,7 @@ namespace DordeTor.Library.Feature.Frameworks.WhatsNew
 				// On the last item, next closes the dialog with OK instead of moving past the end.
 				if (IsLastItem)
 				{
-					Close(DialogResult.OK);
+					Close(DialogResult.Primary);
 					return;
 				}
 

@@ -40,7 +40,7 @@ namespace DordeTor.Library.Feature.Records.Documents {
         public DocumentViewModel(Document document, string fallbackName = "") {
             if (document == null) {
                 Name = fallbackName;
-                DocumentType = DocumentType.Other;
+                DocumentType = DocumentType.Generic;
             } else {
                 Document = document;
                 ObjectUid = document.Uid;

@@ -12,7 +12,7 @@ namespace DordeTor.Library.Feature.Records.Documents {
 
         public ProjectFilesDontSyncDialogViewModel() : base("") {
             Title = Resources.ProjectFiles;
-            ButtonMode = DialogButtonMode.OkOnly;
+            ButtonMode = DialogButtonMode.OneButton;
             PrimaryButtonText = Resources.OK;
         }
     }

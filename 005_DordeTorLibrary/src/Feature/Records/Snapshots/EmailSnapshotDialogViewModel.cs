@@ -29,7 +29,7 @@ namespace DordeTor.Library.Feature.Records.Snapshots
             SnapshotOnDemandImageDeployerContainer onDemandImageDeployerContainer = null) : base("")
         {
             this.onDemandImageDeployerContainer = onDemandImageDeployerContainer;
-            ButtonMode = DialogButtonMode.Single;
+            ButtonMode = DialogButtonMode.OneButton;
             PrimaryButtonText = Localization.Resources.Send;
             Snapshots = snapshots;
             Title = snapshots.Length > 1

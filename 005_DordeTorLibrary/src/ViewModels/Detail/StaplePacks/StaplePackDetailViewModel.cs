@@ -166,8 +166,8 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
         private string GetProgressString(ProgressState? state)
             => state switch
             {
-                ProgressState.Started => string.Format(Resources.GeneratingExport, StaplePackType.ExportType.ToString().ToUpper()),
-                ProgressState.Completed => string.Format(Resources.ExportReady, StaplePackType.ExportType.ToString().ToUpper()),
+                ProgressState.Running => string.Format(Resources.GeneratingExport, StaplePackType.ExportType.ToString().ToUpper()),
+                ProgressState.Succeeded => string.Format(Resources.ExportReady, StaplePackType.ExportType.ToString().ToUpper()),
                 null => "",
                 _ => string.Format(Resources.CouldntGenerateExport, StaplePackType.ExportType.ToString().ToUpper())
             };
@@ -180,7 +180,7 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
             {
                 try
                 {
-                    ExportState = ProgressState.Started;
+                    ExportState = ProgressState.Running;
                     var projectUid = project.Uid;
 
                     var export = await StaplePackType.CreateExport(projectUid);

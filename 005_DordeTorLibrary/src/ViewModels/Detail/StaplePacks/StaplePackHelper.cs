@@ -47,7 +47,7 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
                     }
                     else
                     {
-                        completionSource.SetResult((ProgressState.Successful, finalStaplePack.staplePack));
+                        completionSource.SetResult((ProgressState.Succeeded, finalStaplePack.staplePack));
                     }
                 });
         }
@@ -86,7 +86,7 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
                     }
                     else
                     {
-                        completionSource.SetResult((ProgressState.Successful, finalPollingResult.report));
+                        completionSource.SetResult((ProgressState.Succeeded, finalPollingResult.report));
                     }
                 });
         }

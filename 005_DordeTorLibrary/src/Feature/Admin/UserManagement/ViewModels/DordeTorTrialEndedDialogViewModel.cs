@@ -35,7 +35,7 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 			// application.DataModel.
 			this.dataModel       = dataModel;
 
-			ButtonMode = DialogButtonMode.None;
+			ButtonMode = DialogButtonMode.NoButtons;
 
 			ButtonsAutomaticallyCloseDialog = false;
 			CanEscapeDialog = true;

@@ -39,7 +39,7 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 
             Title = Resources.EditPermissionsTitle;
 
-            ButtonMode = DialogButtonMode.TwoButtonDialogWide;
+            ButtonMode = DialogButtonMode.TwoButtons;
             PrimaryButtonText = Resources.UpdatePermissions;
             SecondaryButtonText = Resources.Cancel;
             PrimaryCommand = ReactiveCommandEx.Create(UpdatePermissionsImpl);

@@ -50,7 +50,7 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 			// despite the null defaults.
 			Caption = string.Format(Resources.DialogOverSheetLimitCaption, application.DataModel.LoggedInUser.SheetCount, application.DataModel.LoggedInUser.SheetLimitEntitlement.SheetLimit);
 
-			ButtonMode = DialogButtonMode.OptionalAndPrimary;
+			ButtonMode = DialogButtonMode.TwoButtons;
 
 			PrimaryButtonText = Resources.EmailUs;
 			OptionalButtonText = Resources.UpgradeNow;

@@ -77,7 +77,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             // The title uses the first draft's type name, so an empty draft list throws here.
             Title = string.Format(Localization.Resources.DialogRecentDraftsTitle, ExistingDrafts.FirstOrDefault(x => x.FieldReport != null).FieldReport.FieldReportType.Name);
             Caption = "DialogRecentDraftsCaption".GetResource();
-            ButtonMode = DialogButtonMode.Custom;
+            ButtonMode = DialogButtonMode.TwoButtons;
             PrimaryButtonText = Localization.Resources.Next;
             SecondaryButtonText = Localization.Resources.Cancel;
 
@@ -97,7 +97,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 
             events.FieldReportExistingDraftsAction.Fire(ExistingDraftModalAction.More);
             
-             Close(DialogResult.Custom);
+             Close(DialogResult.Optional);
         }
 
         void PrimaryCommandImpl()

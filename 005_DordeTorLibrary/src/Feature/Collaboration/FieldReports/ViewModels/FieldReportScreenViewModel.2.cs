@@ -58,7 +58,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             ISettings? settings = null)
         {
             // Weather loading starts in the Ready state, before any weather watcher is attached.
-            WeatherLoadingState = ProgressState.Ready;
+            WeatherLoadingState = ProgressState.Hidden;
 
             this.fieldReport = fieldReport;
             this.view = view;
@@ -211,7 +211,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                     // disposed. The list is then cleared so the same task is not cancelled again.
                     if (!x)
                     {
-                        updatingTasks.DoForEach(t => t.CancelAndDispose());
+                        updatingTasks.ForEach(t => t.CancelAndDispose());
                         updatingTasks.Clear();
                     }
                 })

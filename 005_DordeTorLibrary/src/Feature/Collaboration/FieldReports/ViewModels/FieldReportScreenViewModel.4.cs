@@ -170,7 +170,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                     {
                         // A null result marks the weather as failed; a network failure is
                         // swallowed and leaves the loading state unchanged.
-                        RxApp.MainThreadScheduler.Invoke(() => WeatherLoadingState = ProgressState.Error);
+                        RxApp.MainThreadScheduler.Invoke(() => WeatherLoadingState = ProgressState.Failed);
                     }
                 }
                 catch (NetworkFailureException)

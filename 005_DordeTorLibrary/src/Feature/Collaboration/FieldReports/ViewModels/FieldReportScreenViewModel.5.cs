@@ -138,20 +138,20 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 // was loading resumes showing Loading once the network returns.
                 newWeatherProgress = previousWeatherLoadingState;
             }
-            else if (ShowWeather && Weather == null && (WeatherLoadingState == ProgressState.Loading || !networkIsAvailable))
+            else if (ShowWeather && Weather == null && (WeatherLoadingState == ProgressState.Running || !networkIsAvailable))
             {
-                newWeatherProgress = ProgressState.DataNotAvailable;
+                newWeatherProgress = ProgressState.Failed;
             }
             else if (ShowWeather && isFieldReportReloaded && !networkIsAvailable)
             {
-                newWeatherProgress = ProgressState.DataNotAvailable;
+                newWeatherProgress = ProgressState.Failed;
                 // Remembering Loading here means a later reconnect restores the Loading indicator
                 // rather than Hidden.
-                previousWeatherLoadingState = ProgressState.Loading;
+                previousWeatherLoadingState = ProgressState.Running;
             }
             else if (ShowWeather && isFieldReportReloaded)
             {
-                newWeatherProgress = ProgressState.Loading;
+                newWeatherProgress = ProgressState.Running;
             }
 
             WeatherLoadingState = newWeatherProgress;
@@ -159,7 +159,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 
             // DataNotAvailable is never stored as the previous state, so it can't be restored
             // after the network comes back; only Hidden or Loading are carried forward.
-            if (WeatherLoadingState != ProgressState.DataNotAvailable)
+            if (WeatherLoadingState != ProgressState.Failed)
             {
                 previousWeatherLoadingState = WeatherLoadingState;
             }
@@ -169,9 +169,9 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         {
             switch (state)
             {
-                case ProgressState.Loading:
+                case ProgressState.Running:
                     return Localization.Resources.Loading;
-                case ProgressState.DataNotAvailable:
+                case ProgressState.Failed:
                     return Localization.Resources.WeatherDataNotAvailable;
             }
             return string.Empty;

@@ -35,7 +35,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         {
             // Dialog properties
             Title = Localization.Resources.ChooseATemplate;
-            ButtonMode = DialogButtonMode.PrimaryAndSecondary;
+            ButtonMode = DialogButtonMode.TwoButtons;
             PrimaryButtonText = Localization.Resources.Create;
             SecondaryButtonText = Localization.Resources.Cancel;
 

@@ -54,7 +54,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             }
 
             Title = addItemText;
-            ButtonMode = DialogButtonMode.Primary | DialogButtonMode.Secondary;
+            ButtonMode = DialogButtonMode.OneButton | DialogButtonMode.TwoButtons;
             PrimaryButtonText = isNew
                 ? addItemText
                 : Resources.Save;

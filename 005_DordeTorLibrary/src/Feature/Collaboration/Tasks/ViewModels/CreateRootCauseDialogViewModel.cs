@@ -67,7 +67,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                              && !IsTextDuplicate);
 
             Title = Resources.DialogCreateRootCause;
-            ButtonMode = DialogButtonMode.ApplyCancel;
+            ButtonMode = DialogButtonMode.TwoButtons;
 
             PrimaryButtonText = Resources.Create;
 

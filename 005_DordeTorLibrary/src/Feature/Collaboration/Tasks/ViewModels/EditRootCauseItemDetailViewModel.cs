@@ -213,7 +213,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             var formattedCaption = string.Format(caption, rootCauseItem.Name);
             var result = await confirmDeleteRootCauseItem(title, formattedCaption);
 
-            if (result != DialogResult.Positive)
+            if (result != DialogResult.Primary)
             {
                 return;
             }

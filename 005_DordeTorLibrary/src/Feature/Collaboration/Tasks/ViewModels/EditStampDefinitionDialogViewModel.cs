@@ -53,7 +53,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             Project = project;
 
             Title = Resources.AddStampDefinitionDialogTitle;
-            ButtonMode = DialogButtonMode.OkCancel;
+            ButtonMode = DialogButtonMode.TwoButtons;
             PrimaryButtonText = Resources.Save;
 
 

@@ -27,7 +27,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             // top; PunchDefinitionsWithoutGeneral is used, not PunchDefinitions.
             StampDefinitions = Project.PunchDefinitionsWithoutGeneral.DeriveOrderByProperty(x => x.Position);
 
-            ButtonMode = DialogButtonMode.Ok;
+            ButtonMode = DialogButtonMode.OneButton;
             PrimaryButtonText = PrimaryButtonText = Resources.Done;
         }
     }

@@ -1310,7 +1310,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
         public async void OnCommentTextTokenAdded(object sender, TokenAddedEventArgs args)
         {
             if ((args.TaggableObject.ObjectType == TaggableObjectType.User ||
-                 args.TaggableObject.ObjectType == TaggableObjectType.UserGroup)
+                 args.TaggableObject.ObjectType == TaggableObjectType.Group)
                 && (StampAnnotation == null || !StampAnnotation.IsMasterAnnotation)
             )
             {

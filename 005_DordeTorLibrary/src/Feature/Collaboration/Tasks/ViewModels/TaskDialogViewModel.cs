@@ -23,7 +23,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
         {
             Title = Resources.DialogCreateTaskTitle;
 
-            ButtonMode = DialogButtonMode.Done;
+            ButtonMode = DialogButtonMode.OneButton;
 
             PrimaryButtonText = Resources.Done;
             SecondaryButtonText = Resources.Cancel;
@@ -40,7 +40,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             {
                 if (Task == null)
                 {
-                    Close(DialogResult.Cancelled);
+                    Close(DialogResult.Secondary);
                     return;
                 }
 
@@ -49,7 +49,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 {
                     // Closes only when the delete reports success; a false result keeps the dialog
                     // open.
-                    Close(DialogResult.Cancelled);
+                    Close(DialogResult.Secondary);
                 }
             }, null);
         }

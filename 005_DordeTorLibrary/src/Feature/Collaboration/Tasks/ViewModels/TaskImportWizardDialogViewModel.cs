@@ -186,7 +186,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             }
 
             CanEscapeDialog             = false;
-            ButtonMode                  = DialogButtonMode.DismissiveOrAffirmative;
+            ButtonMode                  = DialogButtonMode.TwoButtons;
             ButtonsAutomaticallyCloseDialog = false;
 
             PreviousButtonText = Resources.Cancel;
@@ -206,11 +206,11 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             {
                 if (VisiblePageIndex == ResultPage)
                 {
-                    WizardTitle = ImportingState == ProgressState.Error
+                    WizardTitle = ImportingState == ProgressState.Failed
                         ? Resources.CorrectSpreadsheetErrors
                         : Resources.FileSuccessfullyUploaded;
 
-                    NextButtonText = ImportingState == ProgressState.Error
+                    NextButtonText = ImportingState == ProgressState.Failed
                         ? Resources.UploadCorrectedFile
                         : Resources.Finish;
                 }
@@ -254,7 +254,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 {
                     switch (ImportingState)
                     {
-                        case ProgressState.Processed:
+                        case ProgressState.Succeeded:
                             // The accept call runs on a long-running task so the primary command
                             // does not wait for it. The dialog is closed on the main thread only
                             // after the server accepts.
@@ -269,7 +269,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                                         });
                                     RxApp.MainThreadScheduler.Invoke(() =>
                                     {
-                                        Result = DialogResult.Affirmative;
+                                        Result = DialogResult.Primary;
                                         CloseCommand.SafeExecute(Result);
                                     });
                                 }
@@ -289,7 +289,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                             }, TaskCreationOptions.LongRunning);
                             break;
 
-                        case ProgressState.Processing:
+                        case ProgressState.Running:
                             // The result page is only shown after polling reaches a final status,
                             // so Processing is not expected here.
                             throw new NotSupportedException("The Task import wizard can't show the result page while still processing the import");
@@ -297,7 +297,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                         // Going back to the first page lets the user pick a corrected file. The
                         // row errors and the count are cleared so the next result page starts
                         // empty.
-                        case ProgressState.Error:
+                        case ProgressState.Failed:
                             VisiblePageIndex = 0;
 
                             RowErrors.ClearIfNotEmpty();
@@ -313,7 +313,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 {
                     // Moves to the uploading page and starts the import without awaiting it. The
                     // result page is shown later by UploadFileAndPollResult.
-                    ImportingState = ProgressState.Processing;
+                    ImportingState = ProgressState.Running;
                     VisiblePageIndex += 1;
 
                     GenerateBulkImport.SafeExecute(null, false);
@@ -414,7 +414,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             if (result == ProcessResult.Failure)
             {
                 progressContext = TaskImportProgressContext.Error;
-                ImportingState = ProgressState.Error;
+                ImportingState = ProgressState.Failed;
                 SuccessText = "";
                 TotalErrorCount = 1;
 
@@ -484,7 +484,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 case ImportStatus.ServerError:
                     progressContext = TaskImportProgressContext.Error;
 
-                    ImportingState = ProgressState.Error;
+                    ImportingState = ProgressState.Failed;
 
                     SuccessText = "";
 
@@ -496,7 +496,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 case ImportStatus.Success:
                     progressContext = TaskImportProgressContext.Processed;
 
-                    ImportingState = ProgressState.Processed;
+                    ImportingState = ProgressState.Succeeded;
 
                     pendingTasksCount = response.NumberOfTasksPending;
 
@@ -666,7 +666,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
         {
             // This state switch to Processing comes before polling starts, so the result page's
             // texts do not change until a final status arrives.
-            ImportingState = ProgressState.Processing;
+            ImportingState = ProgressState.Running;
 
             Func<Task<WireTaskImportStatusResponse>> getTaskImportStatusInfo = async () =>
                 await dordetorApi.GetTaskImportStatus(projectUid, uploadUid);

@@ -43,7 +43,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
                             : (!this.annotations.All(x => !x.Layers.Contains(layer)) ? default(bool?) : false),
                         layer))
                 .ToImmutableList();
-            ButtonMode = DialogButtonMode.DoubleSpecial;
+            ButtonMode = DialogButtonMode.TwoButtons;
             PrimaryButtonText = Resources.UpdateLayers;
             SecondaryButtonText = Resources.AddToNewLayer;
             SecondaryAutomaticallyClosesDialog = false;

@@ -29,7 +29,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
             Title = Resources.SnapDialogTitle;
             PrimaryButtonText = Resources.Cancel;
             StatusText = Resources.SnapDialogPleaseWait.ConvertNewLinesForUI();
-            LoadingState = ProgressState.Loading;
+            LoadingState = ProgressState.Running;
         }
 
         /// <summary>
@@ -42,23 +42,23 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
             switch (status)
             {
                 case PdfLoadStatus.Success:
-                    LoadingState = ProgressState.Complete;
+                    LoadingState = ProgressState.Succeeded;
                     StatusText = Resources.SnapDialogSuccess.ConvertNewLinesForUI();
                     break;
                 case PdfLoadStatus.ParseError:
-                    LoadingState = ProgressState.Error;
+                    LoadingState = ProgressState.Failed;
                     StatusText = Resources.SnapDialogUnknownError.ConvertNewLinesForUI();
                     break;
                 case PdfLoadStatus.NoDataInFile:
-                    LoadingState = ProgressState.Error;
+                    LoadingState = ProgressState.Failed;
                     StatusText = Resources.SnapDialogNoData.ConvertNewLinesForUI();
                     break;
                 case PdfLoadStatus.FileNotFound:
-                    LoadingState = ProgressState.Error;
+                    LoadingState = ProgressState.Failed;
                     StatusText = Resources.SnapDialogNoNetwork.ConvertNewLinesForUI();
                     break;
                 case PdfLoadStatus.FileTooLarge:
-                    LoadingState = ProgressState.Error;
+                    LoadingState = ProgressState.Failed;
                     StatusText = Resources.SnapDialogFileTooLarge.ConvertNewLinesForUI();
                     break;
             }
