@@ -1,13 +1,9 @@
 namespace DordeTor.Ui
 {
     /// <summary>
-    /// A TextBlock set as a header.
+    /// A TextBlock for a header; its Type is Header, the TextBlock default.
     /// </summary>
     public class HeaderTextBlock : TextBlock
     {
-        static HeaderTextBlock()
-        {
-            TypeProperty.OverrideMetadata(typeof(HeaderTextBlock), new System.Windows.FrameworkPropertyMetadata(FontTypes.Header));
-        }
     }
 }
