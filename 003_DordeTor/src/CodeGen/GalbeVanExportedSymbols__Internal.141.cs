@@ -161,13 +161,13 @@ namespace CodeGen {
                                         internal delegate KotlinFloat__Internal Func_Get_ArcSize(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate Av2foundationGeometryVector__Internal? Func_Get_ArrowEnd(ModelsAnnotationMetaJson__Internal thiz);
+                                        internal delegate Av2foundationGeometryVector__Internal Func_Get_ArrowEnd(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal delegate KotlinFloat__Internal Func_Get_BoxHeight(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate Av2foundationGeometryVector__Internal? Func_Get_BoxOrigin(ModelsAnnotationMetaJson__Internal thiz);
+                                        internal delegate Av2foundationGeometryVector__Internal Func_Get_BoxOrigin(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal delegate KotlinFloat__Internal Func_Get_BoxWidth(ModelsAnnotationMetaJson__Internal thiz);
@@ -201,7 +201,7 @@ namespace CodeGen {
                                         internal delegate nint Func_Get_Description(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate Av2foundationAnnotationsAnnotationColorJson__Internal? Func_Get_Fill(ModelsAnnotationMetaJson__Internal thiz);
+                                        internal delegate Av2foundationAnnotationsAnnotationColorJson__Internal Func_Get_Fill(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal delegate KotlinFloat__Internal Func_Get_FontSize(ModelsAnnotationMetaJson__Internal thiz);
@@ -265,13 +265,13 @@ namespace CodeGen {
                                         /// through that handle.
                                         /// </summary>
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate KotlinCollectionsList__Internal? Func_Get_Points(ModelsAnnotationMetaJson__Internal thiz);
+                                        internal delegate KotlinCollectionsList__Internal Func_Get_Points(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal delegate nint Func_Get_ReviewText(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate Av2foundationAnnotationsAnnotationColorJson__Internal? Func_Get_ReviewTextFill(ModelsAnnotationMetaJson__Internal thiz);
+                                        internal delegate Av2foundationAnnotationsAnnotationColorJson__Internal Func_Get_ReviewTextFill(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal delegate nint Func_Get_ReviewedBy(ModelsAnnotationMetaJson__Internal thiz);
@@ -292,10 +292,10 @@ namespace CodeGen {
                                         internal delegate nint Func_Get_Shape(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate Av2foundationAnnotationsAnnotationColorJson__Internal? Func_Get_Stroke(ModelsAnnotationMetaJson__Internal thiz);
+                                        internal delegate Av2foundationAnnotationsAnnotationColorJson__Internal Func_Get_Stroke(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate KotlinCollectionsList__Internal? Func_Get_StrokeDashArray(ModelsAnnotationMetaJson__Internal thiz);
+                                        internal delegate KotlinCollectionsList__Internal Func_Get_StrokeDashArray(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal delegate nint Func_Get_StrokeLineCap(ModelsAnnotationMetaJson__Internal thiz);
@@ -310,10 +310,10 @@ namespace CodeGen {
                                         internal delegate float Func_Get_StrokeWidth(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate Av2foundationAnnotationsAnnotationColorJson__Internal? Func_Get_TextFill(ModelsAnnotationMetaJson__Internal thiz);
+                                        internal delegate Av2foundationAnnotationsAnnotationColorJson__Internal Func_Get_TextFill(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate KotlinCollectionsList__Internal? Func_Get_TextPadding(ModelsAnnotationMetaJson__Internal thiz);
+                                        internal delegate KotlinCollectionsList__Internal Func_Get_TextPadding(ModelsAnnotationMetaJson__Internal thiz);
 
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
                                         internal delegate nint Func_Get_VerticalAlign(ModelsAnnotationMetaJson__Internal thiz);

@@ -69,7 +69,7 @@ namespace CodeGen
                                         /// </summary>
                                         private IntPtr get_PathPtr;
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate Av2foundationPathDataPath__Internal Func_Get_Path(Av2foundationSvgLibrarySvgAttributes__Internal thiz);
+                                        internal delegate IntPtr Func_Get_Path(Av2foundationSvgLibrarySvgAttributes__Internal thiz);
 
                                         /// <summary>
                                         /// Returns a struct handle by value. The delegate's return
@@ -79,7 +79,7 @@ namespace CodeGen
                                         public Func_Get_Path Get_Path => Marshal.GetDelegateForFunctionPointer<Func_Get_Path>(get_PathPtr);
                                         private IntPtr get_ViewboxPtr;
                                         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-                                        internal delegate Av2foundationShapesRect__Internal Func_Get_Viewbox(Av2foundationSvgLibrarySvgAttributes__Internal thiz);
+                                        internal delegate IntPtr Func_Get_Viewbox(Av2foundationSvgLibrarySvgAttributes__Internal thiz);
 
                                         public Func_Get_Viewbox Get_Viewbox => Marshal.GetDelegateForFunctionPointer<Func_Get_Viewbox>(get_ViewboxPtr);
                                         /// <summary>

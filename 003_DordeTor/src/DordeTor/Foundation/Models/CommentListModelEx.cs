@@ -14,18 +14,18 @@ namespace DordeTor.Foundation.Models
         public static IListQueryResult<CommentListModel> WatchForDestinationSorted(string projectUid, string objectUid)
         {
             return new QueryListResult<CommentListModel>(
-                createQuery: destinationUid =>
+                (System.Func<string, KotlinRef<ListQuery__Internal>>)(uid =>
                 {
                     using var p = new ProjectUid(projectUid);
                     // Disposed when the lambda returns, so the repository pointer must not be used
                     // after the query is built.
                     using var pointers = Native.GalbeVanContext.ProjectContext(p);
                     var repo = pointers.ObjectRepository.CommentRepository.pointer.Ref;
-                    var query = Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.commentRepository.ForDestinationSorted(repo, destinationUid);
+                    var query = Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.commentRepository.ForDestinationSorted(repo, uid);
                     return query.Wrap();
-                },
-                filter: new ConstantFilter<string>(objectUid),
-                factory: item => new CommentListModel(new ModelsCommentCommentListModel__Internal { pinned = item.CreateNewRef() })
+                }),
+                new { uid = objectUid },
+                item => new CommentListModel(new ModelsCommentCommentListModel__Internal { pinned = item.CreateNewRef() })
             );
         }
     }

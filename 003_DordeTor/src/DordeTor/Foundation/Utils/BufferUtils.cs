@@ -9,7 +9,7 @@ namespace DordeTor.Foundation.Utils
         /// </summary>
         /// <param name="buffer">Buffer</param>
         /// <param name="action">Unsafe </param>
-        public static unsafe void WithFixedPointer(byte[] buffer, Action<IntPtr> action)
+        public static unsafe void WithFixedPointer(this byte[] buffer, Action<IntPtr> action)
         {
             fixed (byte* bufferPtr = buffer)
             {

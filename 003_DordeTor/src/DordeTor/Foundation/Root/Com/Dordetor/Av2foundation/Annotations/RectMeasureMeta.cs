@@ -299,7 +299,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations
             // Every dash entry is boxed as a native float. The temporary list is disposed once the
             // constructor call returns, so the native side must keep its own copy by then.
             using var elements1 = strokeDashArray.ToKotlin<float, CodeGen.KotlinFloat__Internal>(genericParam => (genericParam.ToKotlinNullable(), true));
-            AnnotationsNamespace.RectMeasureMetaVTable.Func_RectMeasureMeta constructor = CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.rectMeasureMeta.RectMeasureMeta;
+            var constructor = CodeGen.Lib.instance.kotlin.root.com.dordetor.av2foundation.annotations.rectMeasureMeta.RectMeasureMeta;
             var fillRef = fill?.pointer ?? new CodeGen.KotlinRef<CodeGen.Av2foundationAnnotationsAnnotationColorJson__Internal>();
             var strokeRef = stroke?.pointer ?? new CodeGen.KotlinRef<CodeGen.Av2foundationAnnotationsAnnotationColorJson__Internal>();
             return constructor(seen1, kotlinNullable.Ref, kotlinNullable1.Ref, description, fillRef.Ref, strokeLineCap, strokeLineJoin, kotlinNullable2.Ref, elements1.Ref, strokeWidth, strokeRef.Ref, width, height, serializationConstructorMarker);

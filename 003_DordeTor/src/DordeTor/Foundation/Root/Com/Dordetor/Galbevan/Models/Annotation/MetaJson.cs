@@ -487,7 +487,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
                 var __result = model.Get_ArrowEnd.Invoke(item);
                 global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector? result;
                 if ((__result).pinned != IntPtr.Zero) {
-                    result = new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector(__result.GetValueOrDefault());
+                    result = new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector(__result);
                 } else {
                     result = null;
                 }
@@ -509,7 +509,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
                 var __result = model.Get_BoxOrigin.Invoke(item);
                 global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector? result;
                 if ((__result).pinned != IntPtr.Zero) {
-                    result = new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector(__result.GetValueOrDefault());
+                    result = new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Geometry.Vector(__result);
                 } else {
                     result = null;
                 }
@@ -583,7 +583,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
                 var __result = model.Get_Fill.Invoke(item);
                 global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.AnnotationColorJson? result;
                 if ((__result).pinned != IntPtr.Zero) {
-                    result = new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.AnnotationColorJson(__result.GetValueOrDefault());
+                    result = new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.AnnotationColorJson(__result);
                 } else {
                     result = null;
                 }
@@ -730,7 +730,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
                 var __result = model.Get_ReviewTextFill.Invoke(item);
                 global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.AnnotationColorJson? result;
                 if ((__result).pinned != IntPtr.Zero) {
-                    result = new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.AnnotationColorJson(__result.GetValueOrDefault());
+                    result = new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.AnnotationColorJson(__result);
                 } else {
                     result = null;
                 }
@@ -837,7 +837,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
                 var __result = model.Get_TextFill.Invoke(item);
                 global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.AnnotationColorJson? result;
                 if ((__result).pinned != IntPtr.Zero) {
-                    result = new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.AnnotationColorJson(__result.GetValueOrDefault());
+                    result = new global::DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.AnnotationColorJson(__result);
                 } else {
                     result = null;
                 }
