@@ -13,8 +13,6 @@ using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Reactive;
 using System.Reactive.Linq;
-using Docentric.Metadata;
-using Document = Docentric.Metadata.Document;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.User;
 using DordeTor.Library.DataModels.Mentions;
 using DordeTor.Utils.Extensions;

@@ -22,7 +22,6 @@ using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.TaskWires;
 using DordeTor.Utils;
-using DordeTor.Utils.Analytics;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using DordeTor.Utils.Color;

@@ -14,7 +14,6 @@ using DordeTor.Library.WireProtocol;
 using DordeTor.Utils;
 using DordeTor.Utils.Color;
 using DordeTor.Utils.Extensions;
-using SexyInject.TypeConverters;
 using LinkShapeType = DordeTor.Library.WireProtocol.LinkShapeType;
 
 namespace DordeTor.Library.TypeConverters

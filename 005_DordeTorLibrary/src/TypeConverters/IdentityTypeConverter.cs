@@ -1,4 +1,3 @@
-using SexyInject.TypeConverters;
 using System;
 
 namespace DordeTor.Library.TypeConverters

@@ -1,5 +1,4 @@
 using Newtonsoft.Json.Linq;
-using SexyInject.TypeConverters;
 using System;
 
 namespace DordeTor.Library.TypeConverters

@@ -1,5 +1,4 @@
 using System;
-using SexyInject.TypeConverters;
 
 namespace DordeTor.Library.TypeConverters
 {

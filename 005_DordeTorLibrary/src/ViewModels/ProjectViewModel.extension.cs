@@ -10,7 +10,6 @@ namespace DordeTor.Library.ViewModels
     using DordeTor.Library.Properties;
     using DordeTor.Library.Services;
     using ReactiveUI;
-    using Container = DordeTor.Library.Services.ContainerService.Container;
 
     /// <summary>
     /// Combines progress reported separately per binary type into one overall completed/total pair.

@@ -1,7 +1,5 @@
 using System;
 using SexyHttp;
-using SexyHttp.HttpApiEndpoints;
-using SexyHttp.TypeConverters;
 
 namespace DordeTor.Library.WireProtocol
 {

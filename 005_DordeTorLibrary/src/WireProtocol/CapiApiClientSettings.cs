@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using SexyHttp;
-using SexyHttp.HttpApiEndpoints;
-using SexyHttp.Signature;
 
 namespace DordeTor.Library.WireProtocol
 {

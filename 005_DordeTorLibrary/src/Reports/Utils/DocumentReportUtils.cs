@@ -1,8 +1,6 @@
 using ClosedXML.Excel;
 using Docentric.Documents;
-using Docentric.Documents.Images;
 using Docentric.Documents.ObjectModel;
-using Docentric.Documents.RichText;
 using DordeTor.Library.DataModels.Reports;
 using DordeTor.Library.Reports.ReportTemplates;
 using DordeTor.Localization;

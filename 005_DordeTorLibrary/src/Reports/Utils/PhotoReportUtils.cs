@@ -1,4 +1,3 @@
-using Docentric.Documents.RichText.Fields;
 using DordeTor.Library.DataModels.Reports;
 using System;
 

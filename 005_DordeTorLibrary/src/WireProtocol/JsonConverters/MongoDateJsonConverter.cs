@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using DordeTor.Utils.Converters;
 using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.WireProtocol.JsonConverters

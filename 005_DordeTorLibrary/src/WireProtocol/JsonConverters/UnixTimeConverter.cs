@@ -1,6 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using DordeTor.Utils.Converters;
 using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.WireProtocol.JsonConverters

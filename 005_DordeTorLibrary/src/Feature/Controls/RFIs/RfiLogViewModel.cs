@@ -14,7 +14,6 @@ using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using static DordeTor.Localization.PluralExtensions;
 using static DordeTor.Localization.PluralLists;
-using static DordeTor.Localization.StringKeys;
 using static DordeTor.Utils.Extensions.ObservableExtensions;
 using static DordeTor.Utils.Extensions.WhenActivatedExtensions;
 using static DordeTor.Utils.Try;

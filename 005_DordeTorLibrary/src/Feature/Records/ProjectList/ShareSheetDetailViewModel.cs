@@ -22,7 +22,6 @@ using DordeTor.Utils;
 using DordeTor.Utils.Loggers;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
-using static DordeTor.Localization.PluralForms;
 
 namespace DordeTor.Library.Feature.Records.ProjectList
 {

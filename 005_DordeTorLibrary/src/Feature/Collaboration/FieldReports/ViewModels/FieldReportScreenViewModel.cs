@@ -61,7 +61,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         /// </summary>
         private List<Task> updatingTasks;
         private SemaphoreSlim singleSemaphore;
-        private IEnumerable<PgForms.Layout.Item> allLayoutItems;
+        private IEnumerable<DataModels.PgForms.Layout.Item> allLayoutItems;
         /// <summary>
         /// Set once the first poll has run, so the first poll can be told apart from later ones.
         /// </summary>
