@@ -10,7 +10,6 @@ using DordeTor.Library.Database;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using ProjectUid = System.String;
-using DordeTor.Foundation.Extensions;
 using DordeTor.Library.DataModels.Mentions;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;

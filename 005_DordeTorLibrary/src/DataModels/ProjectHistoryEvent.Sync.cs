@@ -1,5 +1,4 @@
 #nullable enable
-using DordeTor.Foundation.Extensions;
 using DordeTor.Foundation.Models;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.DataModels;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using DordeTor.Foundation.Json;
 using DordeTor.Foundation.Models;
 using DordeTor.Library.Database;
 using DordeTor.Library.Feature.Frameworks.ProjectHistory;

@@ -38,6 +38,7 @@ using DordeTor.Utils;
 using DordeTor.Utils.Color;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
+using RfiStatus = DordeTor.Library.DataModels.RfiStatus;
 
 namespace DordeTor.Library.Repositories
 {

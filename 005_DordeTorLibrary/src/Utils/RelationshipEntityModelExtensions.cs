@@ -5,6 +5,7 @@ using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Relationship;
 using DordeTor.Foundation.Utils;
 using DordeTor.Library.DataModels;
 using DordeTor.Utils;
+using ReferenceType = DordeTor.Library.DataModels.ReferenceType;
 
 namespace DordeTor.Library.Utils {
     public static class RelationshipEntityModelExtensions {

@@ -5,9 +5,7 @@ namespace DordeTor.Library.ViewModels
     using DordeTor.Bim;
     using DordeTor.Foundation;
     using DordeTor.Foundation.Exceptions;
-    using DordeTor.Foundation.Extensions;
     using DordeTor.Foundation.Models;
-    using DordeTor.Foundation.Services;
     using DordeTor.Library.Properties;
     using DordeTor.Library.Services;
     using DordeTor.Utils;
@@ -16,10 +14,6 @@ namespace DordeTor.Library.ViewModels
     using ReactiveUI.Fody.Helpers;
     using Resources = DordeTor.Localization.Resources;
     using System.Diagnostics.CodeAnalysis;
-
-    // ReSharper disable once RedundantUsingDirective
-    // ReSharper disable once RedundantUsingDirective
-    using static DordeTor.Foundation.Extensions.PGEnvironmentExtensions;
 
     /// <summary>
     /// Holds the sync state a project view binds to. Syncing, background syncing and progress are

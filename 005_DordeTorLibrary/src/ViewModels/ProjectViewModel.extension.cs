@@ -4,9 +4,7 @@ namespace DordeTor.Library.ViewModels
     using System.Diagnostics;
     using System.Linq;
     using DordeTor.Foundation.Exceptions;
-    using DordeTor.Foundation.Extensions;
     using DordeTor.Foundation.Models;
-    using DordeTor.Foundation.Services;
     using DordeTor.Library.Properties;
     using DordeTor.Library.Services;
     using ReactiveUI;

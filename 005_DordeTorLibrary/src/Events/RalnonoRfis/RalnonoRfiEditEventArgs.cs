@@ -1,6 +1,8 @@
 using Autodesk.RALNONO.AnalyticsLib;
 using System;
 using DordeTor.Foundation.Models;
+using RfiUserRole = Autodesk.RALNONO.AnalyticsLib.RfiUserRole;
+using RfiStatus = DordeTor.Foundation.Models.RfiStatus;
 
 namespace DordeTor.Library.Events.RalnonoRfis
 {

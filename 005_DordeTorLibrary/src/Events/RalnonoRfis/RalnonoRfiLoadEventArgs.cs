@@ -2,6 +2,7 @@ using System;
 
 using Autodesk.RALNONO.AnalyticsLib;
 using DordeTor.Foundation.Models;
+using RfiStatus = DordeTor.Foundation.Models.RfiStatus;
 
 namespace DordeTor.Library.Events.RalnonoRfis
 {

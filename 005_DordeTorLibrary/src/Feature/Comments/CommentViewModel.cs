@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DordeTor.Foundation;
-using DordeTor.Foundation.Extensions;
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Comment;

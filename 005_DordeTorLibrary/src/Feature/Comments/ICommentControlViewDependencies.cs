@@ -2,7 +2,6 @@ using DordeTor.Foundation.Models;
 using DordeTor.Library.Events;
 using System;
 using System.Reactive;
-using DordeTor.Library.DataModels;
 
 namespace DordeTor.Library.Feature.Comments
 {

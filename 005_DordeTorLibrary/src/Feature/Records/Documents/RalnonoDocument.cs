@@ -8,6 +8,7 @@ using DordeTor.Library.Resources;
 using DordeTor.Library.Utils;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
+using ReferenceType = DordeTor.Library.DataModels.ReferenceType;
 
 namespace DordeTor.Library.Feature.Records.Documents
 {

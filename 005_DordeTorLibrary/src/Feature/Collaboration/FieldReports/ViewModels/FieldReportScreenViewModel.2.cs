@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using DordeTor.Bim;
-using DordeTor.Foundation.Extensions;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Collaboration.FieldReports.Events;

@@ -319,7 +319,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
             // add tag to photo detail page or if creating tag in the rfi photo camera page
             using (var projectUid = new ProjectUid(project.Uid))
             using (var projectContext = GalbeVanContext.Instance.ProjectContext(projectUid))
-            using (var model = new PGPhotoTagModel(photoUid, tagName, PhotoTagType.Tag))
+            using (var model = new PGPhotoTagModel(photoUid, tagName, PhotoTagType.User))
             using (var action = projectContext.ObjectRepository.PgPhotoTagRepository.PushCreatePhotoTag(Resources.PushQueueCreatePhotoTagDescription, model))
             {
                 // Analytics for adding tags
@@ -350,7 +350,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
             // remove tag from photo detail page
             using (var projectUid = new ProjectUid(project.Uid))
             using (var projectContext = GalbeVanContext.Instance.ProjectContext(projectUid))
-            using (var model = new PGPhotoTagModel(photoUid, tagName, PhotoTagType.Tag))
+            using (var model = new PGPhotoTagModel(photoUid, tagName, PhotoTagType.User))
             using (var action = projectContext.ObjectRepository.PgPhotoTagRepository.PushDeletePhotoTag(Resources.PushQueueCreatePhotoTagDescription, model))
             {
                 // Analytics for removing tags
@@ -374,7 +374,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 
         public bool IsCreate => Type == PhotoTagSuggestionType.Create;
         
-        public PhotoTagViewModel(string tagName, PhotoTagType tagType = PhotoTagType.Tag, PhotoTagSuggestionType type = PhotoTagSuggestionType.Suggestion)
+        public PhotoTagViewModel(string tagName, PhotoTagType tagType = PhotoTagType.User, PhotoTagSuggestionType type = PhotoTagSuggestionType.Suggestion)
         {
             TagName = tagName;
             Type = type;
