@@ -19,6 +19,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
     {
         internal readonly KotlinRef<UtilityGzipProvider__Internal> pointer;
 
+        internal GzipProvider(UtilityGzipProvider__Internal item)
+        {
+            pointer = new KotlinRef<UtilityGzipProvider__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {
@@ -105,7 +110,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
 
             // A null native result gives null here instead of throwing; a null input throws before
             // the native call, since its pointer is read.
-            return Lib.instance.kotlin.root.com.dordetor.galbevan.utility.gzipProvider.Decompress(this.pointer.Ref, input.pointer.Ref)?.ToManaged();
+            return Lib.instance.kotlin.root.com.dordetor.galbevan.utility.gzipProvider.Decompress(this.pointer.Ref, input.pointer.Ref).ToManaged();
         }
         /// <summary>
         /// Internal overload works on raw native arrays and returns a wrapped reference that the

@@ -19,6 +19,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
     {
         internal readonly KotlinRef<UtilityWindowsGzipProvider__Internal> pointer;
 
+        internal WindowsGzipProvider(UtilityWindowsGzipProvider__Internal item)
+        {
+            pointer = new KotlinRef<UtilityWindowsGzipProvider__Internal>(item);
+        }
+
         internal override IntPtr GetPinned() => pointer.Pinned;
         protected override void OnDispose()
         {
@@ -111,7 +116,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Utility {
 
             // The input's pointer is read before the call, so a null input throws
             // NullReferenceException; a null native result comes back as null.
-            return Lib.instance.kotlin.root.com.dordetor.galbevan.utility.windowsGzipProvider.Decompress(this.pointer.Ref, input.pointer.Ref)?.ToManaged();
+            return Lib.instance.kotlin.root.com.dordetor.galbevan.utility.windowsGzipProvider.Decompress(this.pointer.Ref, input.pointer.Ref).ToManaged();
         }
         /// <summary>
         /// Internal overload for raw native arrays; the returned reference is owned by the caller.
