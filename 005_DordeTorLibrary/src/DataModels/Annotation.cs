@@ -465,7 +465,7 @@ namespace DordeTor.Library.DataModels
 
 				case AnnotationType.Text:
 					annotation.HasBorder = annotation.HasBorder ?? false;
-					annotation.FontSize = annotation.FontSize ?? TextSize.Normal;
+					annotation.FontSize = annotation.FontSize ?? TextSize.Medium;
 					break;
 			}
 

@@ -261,7 +261,7 @@ namespace DordeTor.Library.DataModels
         /// assignee = true gives FirstSubmit. Co-editing = false with draft assignee = true gives
         /// FieldReviewerFirstSubmit. Both false gives Single.
         /// </summary>
-        public AnalyticsContributionType ContributionType => AllowAssigneeDraftCoEditing ? AnalyticsContributionType.FirstSubmit : AllowDraftAssignee ? AnalyticsContributionType.FieldReviewerFirstSubmit : AnalyticsContributionType.Single;
+        public AnalyticsContributionType ContributionType => AllowAssigneeDraftCoEditing ? AnalyticsContributionType.Coediting : AllowDraftAssignee ? AnalyticsContributionType.Assigned : AnalyticsContributionType.Private;
         #endregion
 
         #region Constructor

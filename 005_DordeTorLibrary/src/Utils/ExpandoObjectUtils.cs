@@ -90,8 +90,8 @@ namespace DordeTor.Library.Utils
                         case Field fieldLayoutItem:
                             switch (fieldLayoutItem.ControlType)
                             {
-                                case ControlType.Radio:
-                                case ControlType.Checkbox:
+                                case ControlType.RadioButtons:
+                                case ControlType.CheckBoxes:
                                     if (fieldLayoutItem.IsToggle())
                                     {
                                         result.AddRange(GenerateToggleExpandoObjects(fieldLayoutItem, valuesBySchemaAndValueName, layoutItem, rowUid, existingDynamics));

@@ -69,7 +69,7 @@ namespace DordeTor.Library.Utils
             var isMasterStamp = task.IsMaster();
             var isRoleAbleToUpdateTask =
                 task.Project.LoggedInRole.IsActionAllowed(
-                    isSheetlessTask ? PermissionType.SheetlessTaskUpdate : PermissionType.SheetbasedTaskUpdate);
+                    isSheetlessTask ? PermissionType.TaskNoAnnotationUpdate : PermissionType.SheetbasedTaskUpdate);
             var isAnyStampLocked = task.Stamps.Any(x => x.Lock != AnnotationLock.Unlocked);
 
             // The task's creator may change their own non-master stamp-based task even without the

@@ -134,7 +134,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 							DordeTorApiTaskMaker.MakeDordeTorApiTask
 							(
 								updatePlan,
-								UpdateTaskType.FieldReportMainData,
+								UpdateTaskType.CreateOrUpdateFieldReport,
 								fieldReport,
 								allChanges.Concat(pgFormValueChangesForRows),
 								api =>
@@ -155,7 +155,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 							DordeTorApiTaskMaker.MakeDordeTorApiTask
 							(
 								updatePlan,
-								UpdateTaskType.FieldReportMainData,
+								UpdateTaskType.CreateOrUpdateFieldReport,
 								fieldReport,
 								allChanges.Concat(pgFormValueChangesForRows2),
 								api =>
@@ -198,7 +198,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 							DordeTorApiTaskMaker.MakeDordeTorApiTask
 							(
 								updatePlan,
-								UpdateTaskType.FieldReportReferences,
+								UpdateTaskType.DordeTorApiCall,
 								referenceIntoFieldReport,
 								referenceChanges,
 								api =>
@@ -218,7 +218,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 					DordeTorApiTaskMaker.MakeDordeTorApiTask
 					(
 						updatePlan,
-						UpdateTaskType.AddFieldReportFilesGroup,
+						UpdateTaskType.DordeTorApiCall,
 						fieldReport.File,
 						fieldReportFileChanges,
 						api =>

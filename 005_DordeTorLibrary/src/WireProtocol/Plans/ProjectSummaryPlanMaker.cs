@@ -90,7 +90,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 
                         DordeTorApiTaskMaker.MakeDordeTorApiTask(
                             workflowRfiUpdatePlan,
-                            UpdateTaskType.MetaRequest, projectSummary, workflowRfiUpdates,
+                            UpdateTaskType.DordeTorApiCall, projectSummary, workflowRfiUpdates,
                             capi => capi.SetWorkflowRfiSettings(projectSummary.Project.Uid, request));
                         // Only the settings plan bumps the user version, by exactly one per
                         // project summary, however many of the three settings changed.

@@ -40,7 +40,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                     case ChangeType.Update:
                     case ChangeType.Create:
                         var wireRfi = WireMapper.Map<WireRfi>(rfi, coreChanges);
-                        plan.MakeDordeTorApiTask(UpdateTaskType.Rfi, rfi, coreChanges, (api) => api.UpsertRfi(rfi.Project.Uid, rfi.Uid, wireRfi));
+                        plan.MakeDordeTorApiTask(UpdateTaskType.UpsertRfi, rfi, coreChanges, (api) => api.UpsertRfi(rfi.Project.Uid, rfi.Uid, wireRfi));
                         // The user version is bumped by one per upsert, not per reference task.
                         plan.IncrementUserVersion(1);
                         context.TakeChanges(coreChanges);
@@ -61,10 +61,10 @@ namespace DordeTor.Library.WireProtocol.Plans
                     switch (referenceChange.ChangeType)
                     {
                         case ChangeType.Add:
-                            plan.MakeDordeTorApiTask(UpdateTaskType.Rfi, reference, changes, (api) => api.AddRfiReference(rfi.Project.Uid, rfi.Uid, reference.TargetUid, new WireAddRfiReferenceRequest() { Type = reference.Type }));
+                            plan.MakeDordeTorApiTask(UpdateTaskType.UpsertRfi, reference, changes, (api) => api.AddRfiReference(rfi.Project.Uid, rfi.Uid, reference.TargetUid, new WireAddRfiReferenceRequest() { Type = reference.Type }));
                             break;
                         case ChangeType.Remove:
-                            plan.MakeDordeTorApiTask(UpdateTaskType.Rfi, reference, changes, (api) => api.RemoveRfiReference(rfi.Project.Uid, rfi.Uid, reference.TargetUid));
+                            plan.MakeDordeTorApiTask(UpdateTaskType.UpsertRfi, reference, changes, (api) => api.RemoveRfiReference(rfi.Project.Uid, rfi.Uid, reference.TargetUid));
                             break;
                     }
                 }

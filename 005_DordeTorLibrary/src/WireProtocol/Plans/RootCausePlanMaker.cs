@@ -52,7 +52,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                             // The id travels in the route arguments below, so it is cleared from
                             // the request body.
                             wireUpdatedCategory.Id = null;
-                            updatePlan.MakeDordeTorApiTask(UpdateTaskType.Update, category,
+                            updatePlan.MakeDordeTorApiTask(UpdateTaskType.DordeTorApiCall, category,
                                 changes, capi => capi.UpdateRootCauseCategory(category.Project.Uid, category.Uid,
                                     wireUpdatedCategory));
                             // This plan takes the changes, so they are no longer left pending in
@@ -64,13 +64,13 @@ namespace DordeTor.Library.WireProtocol.Plans
                         {
                             // Create a new root cause category
                             var wireNewCategory = Mapper.Map<WireRootCauseCategory>(category, changes);
-                            updatePlan.MakeDordeTorApiTask(UpdateTaskType.Update, category,
+                            updatePlan.MakeDordeTorApiTask(UpdateTaskType.DordeTorApiCall, category,
                                 changes, capi => capi.CreateRootCauseCategory(category.Project.Uid, wireNewCategory));
                             context.TakeChanges(changes);
                             break;
                         }
                     case ChangeType.Remove:
-                        updatePlan.MakeDordeTorApiTask(UpdateTaskType.Update, category, changes,
+                        updatePlan.MakeDordeTorApiTask(UpdateTaskType.DordeTorApiCall, category, changes,
                             capi => capi.DeleteRootCauseCategory(category.Project.Uid, category.Uid));
 
                         context.TakeChanges(changes);
@@ -123,7 +123,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                             wireUpdatedRootCause.Id = null;
                             // The route needs the parent category's Uid, so rootCause.Category
                             // must be set for an edited root cause.
-                            updatePlan.MakeDordeTorApiTask(UpdateTaskType.Update, rootCause,
+                            updatePlan.MakeDordeTorApiTask(UpdateTaskType.DordeTorApiCall, rootCause,
                                 changes, capi => capi.UpdateRootCause(rootCause.Project.Uid, rootCause.Category.Uid,
                                     rootCause.Uid,
                                     wireUpdatedRootCause));
@@ -143,7 +143,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                             };
                             // Creation is addressed under the project and category, so both must
                             // already exist on the server.
-                            updatePlan.MakeDordeTorApiTask(UpdateTaskType.Update, rootCause,
+                            updatePlan.MakeDordeTorApiTask(UpdateTaskType.DordeTorApiCall, rootCause,
                                 changes, capi => capi.CreateRootCause(rootCause.Project.Uid, rootCause.Category.Uid,
                                     wireNewRootCause));
 
@@ -153,7 +153,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                     case ChangeType.Remove:
                         {
                             // Delete a root cause on Donald
-                            updatePlan.MakeDordeTorApiTask(UpdateTaskType.Update, rootCause,
+                            updatePlan.MakeDordeTorApiTask(UpdateTaskType.DordeTorApiCall, rootCause,
                                 changes, capi => capi.DeleteRootCause(rootCause.Project.Uid, rootCause.Category.Uid,
                                     rootCause.Uid));
                             context.TakeChanges(changes);

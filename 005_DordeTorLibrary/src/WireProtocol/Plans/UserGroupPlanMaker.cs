@@ -32,7 +32,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 					};
 					DordeTorApiTaskMaker.MakeDordeTorApiTask(
 						plan,
-						UpdateTaskType.CreateGroup,
+						UpdateTaskType.DordeTorApiCall,
 						group,
 						changes,
 						api => api.CreateUserGroup(group.Project.Uid, group.Uid, createGroup)
@@ -42,7 +42,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 				{
 					DordeTorApiTaskMaker.MakeDordeTorApiTask(
 						plan,
-						UpdateTaskType.UpdateGroup,
+						UpdateTaskType.DordeTorApiCall,
 						group,
 						changes,
 						api => api.DeleteUserGroup(group.Project.Uid, group.Uid)
@@ -81,7 +81,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 					};
 					DordeTorApiTaskMaker.MakeDordeTorApiTask(
 					plan,
-						UpdateTaskType.AddUserToUserGroup,
+						UpdateTaskType.DordeTorApiCall,
 						userGroupMember,
 						changes,
 						api => api.AddUserToUserGroup(userGroupMember.Project.Uid,
@@ -93,7 +93,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 				{
 					DordeTorApiTaskMaker.MakeDordeTorApiTask(
 						plan,
-						UpdateTaskType.DeleteUserFromUserGroup,
+						UpdateTaskType.DordeTorApiCall,
 						userGroupMember,
 						changes,
 						api => api.DeleteUserFromUserGroup(

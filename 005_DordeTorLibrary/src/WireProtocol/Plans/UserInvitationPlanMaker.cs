@@ -37,7 +37,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 
                     DordeTorApiTaskMaker.MakeDordeTorApiTask(
                         updatePlan,
-                        UpdateTaskType.InviteUserToProject,
+                        UpdateTaskType.InviteUser,
                         invitation,
                         changes,
                         api => api.InviteUserToProject(invitation.Project.Uid, inviteUser));

@@ -27,7 +27,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                     var plan = context.CreatePlan(user.Uid);
                     var request = WireMapper.Map<WireUserUpdate>(user, changes);
 
-                    DordeTorApiTaskMaker.MakeDordeTorApiTask(plan, UpdateTaskType.Update, user, changes, api => api.UpdateLoggedInUser(request));
+                    DordeTorApiTaskMaker.MakeDordeTorApiTask(plan, UpdateTaskType.DordeTorApiCall, user, changes, api => api.UpdateLoggedInUser(request));
 
                     // Changes are taken after the task is built and before yielding, so the plan
                     // is complete when another maker sees the context.

@@ -50,7 +50,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 
                         DordeTorApiTaskMaker.MakeDordeTorApiTask(
                             plan,
-                            UpdateTaskType.Update,
+                            UpdateTaskType.DordeTorApiCall,
                             rfi,
                             collectedReferenceChanges,
                             api => api.CreateOrUpdateWorkflowRfi(rfi.Project.Uid, rfi.Uid, wireUpdate));
@@ -100,7 +100,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 
                         DordeTorApiTaskMaker.MakeDordeTorApiTask(
                             plan,
-                            UpdateTaskType.Update,
+                            UpdateTaskType.DordeTorApiCall,
                             rfi,
                             nonReferenceChanges.Concat(collectedReferenceChanges),
                             api => api.CreateOrUpdateWorkflowRfi(rfi.Project.Uid, rfi.Uid, wireUpdate));
@@ -134,7 +134,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 
                         DordeTorApiTaskMaker.MakeDordeTorApiTask(
                             plan,
-                            UpdateTaskType.Update,
+                            UpdateTaskType.DordeTorApiCall,
                             rfi,
                             nonReferenceChanges.Concat(collectedReferenceChanges),
                             api => api.CreateOrUpdateWorkflowRfi(rfi.Project.Uid, rfi.Uid, createRequest));
@@ -149,7 +149,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                         // nonReferenceChanges are still recorded with the task.
                         DordeTorApiTaskMaker.MakeDordeTorApiTask(
                             plan,
-                            UpdateTaskType.Update,
+                            UpdateTaskType.DordeTorApiCall,
                             rfi,
                             nonReferenceChanges,
                             api => api.DeleteWorkflowRfi(rfi.Project.Uid, rfi.Uid));

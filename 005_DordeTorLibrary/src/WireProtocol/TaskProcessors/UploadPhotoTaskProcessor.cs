@@ -102,7 +102,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
                 var result = context.CallCacahueteApi(photoUid, api => api.CreatePhotoUploadRequest(context.ProjectSummary.Uid, photoUid, assetType, new WireImageUploadRequest()
                 {
                     FileSize = photoFile.Length,
-                    ImageType = isVideo ? WireUploadImageType.Video : WireUploadImageType.Image
+                    ImageType = isVideo ? WireUploadImageType.Video : WireUploadImageType.None
                 }));
                 var response = result.State;
 

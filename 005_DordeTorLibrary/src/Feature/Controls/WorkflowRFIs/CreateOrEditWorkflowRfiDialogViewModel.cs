@@ -324,7 +324,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
                            };
                 events.WorkflowRfiCreated.Fire(args);
                 events.EntityCreated.Fire(rfi,
-                    source == WorkflowRfiSource.WorkflowRfiLog ? ApplicationArea.WorkflowRfiLog : ApplicationArea.Drawing);
+                    source == WorkflowRfiSource.WorkflowRfiLog ? ApplicationArea.RfiLog : ApplicationArea.SheetView);
             });
         }
 

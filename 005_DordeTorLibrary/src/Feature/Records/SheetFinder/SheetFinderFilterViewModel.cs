@@ -461,7 +461,7 @@ namespace DordeTor.Library.Feature.Records.SheetFinder
                 new FilterModel(
                     Resources.PersonalMarkups,
                     true,
-                    SheetFilterTypes.PersonalMarkups,
+                    SheetFilterTypes.Annotation,
                     x => x.HasPersonalAnnotations,
                     icon: "Personal", isSelected: selected.Contains(Resources.PersonalMarkups)),
                 new FilterModel(
@@ -472,19 +472,19 @@ namespace DordeTor.Library.Feature.Records.SheetFinder
                 new FilterModel(
                     Resources.Documents,
                     true,
-                    SheetFilterTypes.Attachments,
+                    SheetFilterTypes.Attachment,
                     x => x.HasAttachments,
                     icon: "Documents_old", isSelected: selected.Contains(Resources.Documents)),
                 new FilterModel(
                     Resources.Rfis,
                     true,
-                    SheetFilterTypes.Rfis,
+                    SheetFilterTypes.Rfi,
                     x => x.HasRfis,
                     icon: "Rfis", isSelected: selected.Contains(Resources.Rfis)),
                 new FilterModel(
                     Resources.RecentSheets,
                     true,
-                    SheetFilterTypes.RecentlyViewed,
+                    SheetFilterTypes.Recent,
                     x => project.RecentHistorySets.Contains(x.HistorySet),
                     icon: "RecentlyViewed", isSelected: selected.Contains(Resources.RecentSheets)),
                 new FilterModel(

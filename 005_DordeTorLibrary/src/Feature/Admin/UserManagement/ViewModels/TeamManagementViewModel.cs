@@ -246,7 +246,7 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels {
 
                     TabTypeSelected = SelectedTabIndex == 0
                         ? EntityIdentifierType.User
-                        : EntityIdentifierType.UserGroup;
+                        : EntityIdentifierType.Group;
 
                     application.Events.TabTypeSelected.Fire(new TabTypeSelectedEventArgs(
                         NavigationSource.TeamManagement,

@@ -487,7 +487,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 {
                     Uids = selectedItemsToExport.Select(x => x.Uid).ToArray(),
                     SortBy = MapToWireSortBy(SortColumn),
-                    SortOrder = SortDirection == ListSortDirection.Ascending ? WireReportSortOrder.Asc : WireReportSortOrder.Desc
+                    SortOrder = SortDirection == ListSortDirection.Ascending ? WireReportSortOrder.Ascending : WireReportSortOrder.Descending
                 };
             }
 
@@ -501,7 +501,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 TextSearch = Filter.SearchText,
                 Statuses = Filter.GetSelectedStatuses(),
                 SortBy = MapToWireSortBy(SortColumn),
-                SortOrder = SortDirection == ListSortDirection.Ascending ? WireReportSortOrder.Asc : WireReportSortOrder.Desc
+                SortOrder = SortDirection == ListSortDirection.Ascending ? WireReportSortOrder.Ascending : WireReportSortOrder.Descending
             };
         }
 

@@ -438,7 +438,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 
             // The photo-type checks above apply only when item.Photo is a Photo; the date, media
             // type and search checks below run for every item.
-            if (this.DateRange != null && DateRange.Type != DateRangeFilterType.All)
+            if (this.DateRange != null && DateRange.Type != DateRangeFilterType.Empty)
             {
                 var start = this.DateRange.Start?.ToUniversalTime();
                 // End is pushed forward one day so the whole end day counts. For example, an end
@@ -558,7 +558,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                                                       ((this.DateRange.Type == DateRangeFilterType.Custom
                                                         && this.DateRange.Start.HasValue)
                                                        || this.DateRange.End.HasValue
-                                                       || (this.DateRange.Type != DateRangeFilterType.All
+                                                       || (this.DateRange.Type != DateRangeFilterType.Empty
                                                            && this.DateRange.Type != DateRangeFilterType.Custom));
 
             // Each kind of filter adds at most one to the count. Search text is not counted.
@@ -633,7 +633,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
             }
 
             var dateType = this.UseTakenOnDate ? Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.DateTaken : Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.DateAdded;
-            if (this.DateRange != null && this.DateRange.Type != DateRangeFilterType.All &&
+            if (this.DateRange != null && this.DateRange.Type != DateRangeFilterType.Empty &&
                 this.DateRange.Type != DateRangeFilterType.Custom)
             {
                 filterTypes.Add(dateType);

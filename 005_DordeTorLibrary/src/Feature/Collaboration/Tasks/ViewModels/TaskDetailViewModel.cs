@@ -1181,9 +1181,9 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 var isNearby = RoomList.FirstOrDefault(x => x.RoomName == newRoomName)?.IsNearBy;
                 Events.TaskLocationSelected.Fire(new TaskLocationEventArgs(
                     Area,
-                    BimRoomList.Any(x => x.RoomName == newRoomName) ? LocationType.Bim : LocationType.Manual,
-                    isNearby == null ? SelectionType.Typed :
-                        isNearby == true ? SelectionType.Nearby : SelectionType.Existing));
+                    BimRoomList.Any(x => x.RoomName == newRoomName) ? LocationType.Bim : LocationType.User,
+                    isNearby == null ? SelectionType.New :
+                        isNearby == true ? SelectionType.Nearby : SelectionType.All));
             }
 
             EditProperties(tx => tx.Set(Task, x => x.Room, newRoomName));

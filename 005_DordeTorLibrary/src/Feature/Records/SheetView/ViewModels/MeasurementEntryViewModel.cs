@@ -129,7 +129,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
                         }
                         else
                         {
-                            Calibration.RulerCalibrationLengthUnit = IsMetricOptionMeters ? RulerCalibrationLengthUnit.Meters : RulerCalibrationLengthUnit.Centimeters;
+                            Calibration.RulerCalibrationLengthUnit = IsMetricOptionMeters ? RulerCalibrationLengthUnit.Meter : RulerCalibrationLengthUnit.Centimeter;
                         }
                     })
                 .AddTo(disposables);
