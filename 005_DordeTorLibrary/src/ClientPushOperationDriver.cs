@@ -25,6 +25,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
+using Logger = DordeTor.Utils.Loggers.Logger;
 
 namespace DordeTor.Library
 {

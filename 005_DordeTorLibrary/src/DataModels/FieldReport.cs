@@ -26,6 +26,8 @@ using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Loggers;
 using Guid = System.Guid;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
+using Logger = DordeTor.Utils.Loggers.Logger;
 
 namespace DordeTor.Library.DataModels
 {

@@ -33,6 +33,8 @@ using DordeTor.Utils.Loggers;
 using ReactiveUI;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.User;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
+using Logger = DordeTor.Utils.Loggers.Logger;
 
 namespace DordeTor.Library.DataModels
 {

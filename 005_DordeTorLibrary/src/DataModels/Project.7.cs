@@ -17,6 +17,8 @@ using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using CompanyUid = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CompanyUid;
 using ProjectUid = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
+using Logger = DordeTor.Utils.Loggers.Logger;
 
 namespace DordeTor.Library.DataModels
 {

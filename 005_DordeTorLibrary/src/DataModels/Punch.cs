@@ -34,6 +34,8 @@ using DordeTor.Library.WireProtocol.Mappers;
 using DordeTor.Localization;
 using Array = System.Array;
 using DordeTor.Library.Reports;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
+using Logger = DordeTor.Utils.Loggers.Logger;
 
 namespace DordeTor.Library.DataModels
 {

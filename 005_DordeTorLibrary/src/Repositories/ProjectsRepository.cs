@@ -39,6 +39,10 @@ using DordeTor.Utils.Color;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using RfiStatus = DordeTor.Library.DataModels.RfiStatus;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
+using Logger = DordeTor.Utils.Loggers.Logger;
+using PhotoType = DordeTor.Library.DataModels.PhotoType;
+using UserStatus = DordeTor.Library.DataModels.UserStatus;
 
 namespace DordeTor.Library.Repositories
 {

@@ -24,6 +24,7 @@ using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Utils.Extensions;
 using Attachment = DordeTor.Library.DataModels.Attachment;
 using DordeTor.Utils.Loggers;
+using Logger = DordeTor.Utils.Loggers.Logger;
 
 
 namespace DordeTor.Library.Sync

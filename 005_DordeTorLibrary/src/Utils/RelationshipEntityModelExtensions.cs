@@ -6,6 +6,7 @@ using DordeTor.Foundation.Utils;
 using DordeTor.Library.DataModels;
 using DordeTor.Utils;
 using ReferenceType = DordeTor.Library.DataModels.ReferenceType;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
 namespace DordeTor.Library.Utils {
     public static class RelationshipEntityModelExtensions {

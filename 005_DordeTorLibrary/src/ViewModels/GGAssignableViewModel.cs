@@ -13,6 +13,7 @@ using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.User;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Company;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Role;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
 namespace DordeTor.Library.ViewModels
 {

@@ -24,6 +24,8 @@ using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Mentions;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
+using CommentType = DordeTor.Foundation.Models.CommentType;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
 namespace DordeTor.Library.Feature.Comments
 {

@@ -8,6 +8,7 @@ using DordeTor.Library.DataModels.PgForms.Layout;
 using ReactiveUI;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Relationship;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
 namespace DordeTor.Library.ViewModels.Detail
 {

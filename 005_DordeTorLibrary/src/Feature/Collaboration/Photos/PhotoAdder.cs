@@ -18,6 +18,7 @@ using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
+using PhotoType = DordeTor.Library.DataModels.PhotoType;
 
 namespace DordeTor.Library.Feature.Collaboration.Photos
 {

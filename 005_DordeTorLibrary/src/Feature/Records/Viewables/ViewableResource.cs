@@ -8,6 +8,7 @@ using DordeTor.Library.Utils;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using System.Threading.Tasks;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
 namespace DordeTor.Library.Feature.Records.Viewables
 {

@@ -30,6 +30,9 @@ using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using ReactiveUI;
 using SexyHttp;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
+using HttpStatusCode = System.Net.HttpStatusCode;
+using Logger = DordeTor.Utils.Loggers.Logger;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {

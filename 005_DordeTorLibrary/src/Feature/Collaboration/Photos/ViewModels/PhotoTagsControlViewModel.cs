@@ -20,6 +20,7 @@ using DordeTor.Utils.Extensions;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using Unit = System.Reactive.Unit;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
 namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 {

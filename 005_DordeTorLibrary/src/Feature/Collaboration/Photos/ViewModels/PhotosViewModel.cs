@@ -12,6 +12,7 @@ using System.Threading.Tasks;
 using DordeTor.Foundation.Models;
 using DordeTor.Utils.Collections;
 using ReactiveUI;
+using PhotoType = DordeTor.Library.DataModels.PhotoType;
 
 namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 {

@@ -14,6 +14,7 @@ using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
 namespace DordeTor.Library.Feature.Records.Viewables.ViewModels
 {
