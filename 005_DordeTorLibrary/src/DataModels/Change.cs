@@ -10,6 +10,12 @@ namespace DordeTor.Library.DataModels
     public class Change
     {
         public ChangeSet ChangeSet { get; }
+
+        /// <summary>
+        /// The tracked change this was stored from; null for a change loaded from the database.
+        /// </summary>
+        public RootObjectChange RootObjectChange { get; set; }
+
         public string Uid { get; set; }
         public string TargetUid { get; set; }
         public Type TargetType { get; set; }

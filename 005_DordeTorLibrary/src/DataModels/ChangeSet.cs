@@ -43,6 +43,7 @@ namespace DordeTor.Library.DataModels
                     : defaultTypeConverter;
                 var change = new Change(this)
                 {
+                    RootObjectChange = rootChange,
                     Uid = rootChange.Uid,
                     TargetUid = rootChange.Target.Uid,
                     TargetType = rootChange.Target.GetModelType(),

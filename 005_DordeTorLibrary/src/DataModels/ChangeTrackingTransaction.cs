@@ -35,6 +35,16 @@ namespace DordeTor.Library.DataModels
             Apply(obj, property, ChangeType.Update, oldValue, value);
         }
 
+        /// <summary>
+        /// Like Set, but the change is recorded even when the value is unchanged, so the property
+        /// is part of every database write of the object (a key column).
+        /// </summary>
+        public void SetKey<TObject, TValue>(TObject obj, Expression<Func<TObject, TValue>> prop, TValue value) where TObject : TrackedObject
+        {
+            var property = GetProperty(prop);
+            Apply(obj, property, ChangeType.Update, property.GetValue(obj), value);
+        }
+
         public void Add<TContainer, TItem>(TContainer container, Expression<Func<TContainer, ICollection<TItem>>> prop, TItem value) where TContainer : TrackedObject where TItem : TrackedObject
         {
             Apply(container, GetProperty(prop), ChangeType.Add, null, value);

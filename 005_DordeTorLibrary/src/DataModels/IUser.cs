@@ -4,6 +4,8 @@ namespace DordeTor.Library.DataModels
 {
     public interface IUser : IAssignableObject, ITaggableObject
     {
+        string Uid { get; }
+
         string Email { get; }
 
         string FirstName { get; }

@@ -32,5 +32,16 @@ namespace DordeTor.Library.DataModels
         public bool IsMissingRequiredFeatures => this.IsApplicationUpdateRequired;
 
         internal void NotifySyncIsRequired() => this.NotifySyncRequiredChanged();
+
+        public string GetCountryAsRegion()
+        {
+            // A missing country falls back to "US".
+            if (string.IsNullOrEmpty(this.Country))
+                return "US";
+
+            // Canada shares the US region; any other country uses its own code, e.g. "DE" stays
+            // "DE".
+            return string.Equals("CA", this.Country, StringComparison.OrdinalIgnoreCase) ? "US" : this.Country;
+        }
     }
 }

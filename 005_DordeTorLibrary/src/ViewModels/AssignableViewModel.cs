@@ -30,6 +30,11 @@ namespace DordeTor.Library.ViewModels
 
         public string Caption => Assignable?.Caption;
 
+        /// <summary>
+        /// The email of a user row; groups and the Unassigned row have none.
+        /// </summary>
+        public string Email => (Assignable as IUser)?.Email;
+
         public EntityIdentifierType UserType => Assignable?.UserType ?? default;
 
         public Resource ThumbnailResource => Assignable?.ThumbnailResource;
