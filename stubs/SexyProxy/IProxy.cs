@@ -9,6 +9,12 @@ namespace SexyProxy
         InvocationHandler InvocationHandler { get; }
     }
 
+    /// <summary>Marks a class whose virtual members a proxy may intercept.</summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class ProxyAttribute : Attribute
+    {
+    }
+
     /// <summary>The member is left as written, never routed through the handler.</summary>
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Event)]
     public class DoNotProxyAttribute : Attribute
