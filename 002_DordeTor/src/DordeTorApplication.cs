@@ -161,14 +161,15 @@ namespace DordeTor {
                                    IApplicationUpdateService updateService,
                                    ISettings settings,
                                    IPushNotificationService pushNotificationService,
-                                   IAnalytics analytics) {
+                                   IAnalytics analytics,
+                                   DordeTorEvents events) {
             DataModel = dataModel;
             DordeTorApi = dordeTorApi;
             ProjectListSyncManager = projectListSyncManager;
             UserSyncManager = userSyncManager;
             DownloadManager = downloadManager;
             ContentfulManager = contentfulManager;
-            Events = new DordeTorEvents();
+            Events = events;
             SyncStateModel = new SyncStateModel(this, dataModel, projectListSyncManager, userSyncManager,
                 projectViewModel, null, settings);
             ProjectViewModel = projectViewModel;

@@ -32,6 +32,13 @@ using DordeTor.Utils;
 using DordeTor.Utils.Loggers;
 using DordeTor.Dialogs;
 using SexyInject;
+using SexyInject.Context;
+using System;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using Castle.DynamicProxy;
+using DordeTor.Feature.Frameworks.ApplicationUpdate;
+using DordeTor.Library.Feature.Frameworks.WhatsNew.Contentful;
 using DordeTor.Library.Events;
 using DordeTor.Feature.Records.SheetView.Utils;
 using System.Windows;
@@ -163,11 +170,11 @@ namespace DordeTor
             // DordeTorApplication is cached as a singleton; the IApplication, Project,
             // SyncStateModel, IProjectListSyncManager and update-service bindings all read from
             // this one instance.
-            Bind<DordeTorApplication>(x => x.To().Cache(Cache.Singleton));
+            Bind<DordeTorApplication>(x => x.To(context => BuildApplication(context)).Cache(Cache.Singleton));
             Bind<ISyncTaskRunner>(x => x.To<SyncTaskRunner>().Cache(Cache.Singleton));
             // Forwarding through Resolve lets IApplication share the cached DordeTorApplication
             // instead of building another.
-            Bind<IApplication>(x => x.To((context, type) => context.Resolve<DordeTorApplication>()));
+            Bind<IApplication>(x => x.To((context, type) => buildingApplication ? ApplicationForwarder() : context.Resolve<DordeTorApplication>()));
             Bind<IUserSyncManager>(x => x.To<UserSyncManager>().Cache(Cache.Singleton));
             // This binding is bound again further down to the application's own
             // ProjectListSyncManager; the later Bind targets the same type.
@@ -185,6 +192,7 @@ namespace DordeTor
             Bind<IEntitlementService>(x => x.To<EntitlementService>().Cache(Cache.Singleton));
             Bind<IShareSnapshot>(x => x.To<ShareSnapshotService>().Cache(Cache.Singleton));
             Bind<ProjectViewModel>(x => x.To().Cache(Cache.Singleton));
+            Bind<ContentfulManager>(x => x.To(_ => new ContentfulManager((DordeTorEnvironmentType)DordeTorSettings.Default.EndPoint)).Cache(Cache.Singleton));
 
             Bind<DordeTorEvents>(x => x.To().Cache(Cache.Singleton));
             Bind<ISettings>(x => x.To(DordeTorSettings.Default).Cache(Cache.Singleton));
@@ -217,6 +225,59 @@ namespace DordeTor
             // Push notifications are bound after the foundation registry, so whichever binding
             // takes effect for this type, this one is made last.
             Bind<IPushNotificationService>(x => x.To<DisabledPushNotificationService>().Cache(Cache.Singleton));
+        }
+
+        private bool buildingApplication;
+
+        /// <summary>
+        /// The application takes its project list sync manager and update service, and both take
+        /// the application (IApplication): they are built first, for the application to own, with
+        /// an IApplication that reaches the application once it is built. The bindings below then
+        /// hand out the application's own instances.
+        /// </summary>
+        private DordeTorApplication BuildApplication(ResolverContext context)
+        {
+            buildingApplication = true;
+            try
+            {
+                return (DordeTorApplication)context.Construct(typeof(DordeTorApplication),
+                    context.Construct(typeof(ProjectListSyncManager)),
+                    context.Construct(typeof(ApplicationUpdateService)));
+            }
+            finally
+            {
+                buildingApplication = false;
+            }
+        }
+
+        private IApplication ApplicationForwarder()
+        {
+            return new ProxyGenerator().CreateInterfaceProxyWithoutTarget<IApplication>(new ForwardingInterceptor(() => Get<DordeTorApplication>()));
+        }
+
+        /// <summary>
+        /// Runs each call on the object that the factory returns at the time of the call.
+        /// </summary>
+        private class ForwardingInterceptor : IInterceptor
+        {
+            private readonly Func<object> target;
+
+            public ForwardingInterceptor(Func<object> target)
+            {
+                this.target = target;
+            }
+
+            public void Intercept(IInvocation invocation)
+            {
+                try
+                {
+                    invocation.ReturnValue = invocation.Method.Invoke(target(), invocation.Arguments);
+                }
+                catch (TargetInvocationException e) when (e.InnerException != null)
+                {
+                    ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                }
+            }
         }
     }
 }

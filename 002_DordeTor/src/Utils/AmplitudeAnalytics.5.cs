@@ -29,6 +29,7 @@ using DaldeNex.Analytics.Wire;
 using Splat;
 using DordeTor.Library.Feature.Collaboration.FieldReports.Events;
 using DordeTor.Library.Utils;
+using Configuration = DordeTor.Library.Configuration;
 
 
 namespace DordeTor.Utils

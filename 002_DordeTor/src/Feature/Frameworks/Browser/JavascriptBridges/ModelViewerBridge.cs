@@ -38,7 +38,7 @@ namespace DordeTor.Feature.Frameworks.Browser.JavascriptBridges
                     properties["project_uid"] = this.projectUid;
                 }
 
-                this.analytics.Track(eventName, props);
+                this.analytics.Track(eventName, properties);
             }
         }
     }
