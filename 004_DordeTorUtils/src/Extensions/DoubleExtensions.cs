@@ -25,6 +25,16 @@ namespace DordeTor.Utils.Extensions
         public static string ToStringWithDecimalLimit(this double @this, int postDecimalPointCharacterLimit, CultureInfo culture, bool leadingZero = false)
             => @this.ToString($"{(leadingZero ? '0' : '#')}.{new string('#', postDecimalPointCharacterLimit)}", culture);
 
+        /// <summary>
+        /// With roundTrip the limit is applied to the shortest text that reads back as the same
+        /// double, so 279.7065 (stored as 279.70649999999443) prints "279.707" with a limit of 3.
+        /// </summary>
+        public static string ToStringWithDecimalLimit(this double @this, int postDecimalPointCharacterLimit, CultureInfo culture, bool roundTrip, bool leadingZero = false)
+            => roundTrip && !double.IsNaN(@this) && !double.IsInfinity(@this)
+                ? decimal.Parse(@this.ToString("R", CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture)
+                    .ToString($"{(leadingZero ? '0' : '#')}.{new string('#', postDecimalPointCharacterLimit)}", culture)
+                : @this.ToStringWithDecimalLimit(postDecimalPointCharacterLimit, culture, leadingZero);
+
         public static double SafeParseToDouble(this object objectToParse, CultureInfo cultureInfo = null)
         {
             if (cultureInfo == null)

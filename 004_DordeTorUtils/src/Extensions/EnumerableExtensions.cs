@@ -140,6 +140,28 @@ namespace DordeTor.Utils.Extensions
         public static IEnumerable<IReadOnlyList<T>> Partition<T>(this IEnumerable<T> source, int size) => source.Chunk(size);
 
         /// <summary>
+        /// Consecutive chunks whose size is read from size as each chunk starts.
+        /// </summary>
+        public static IEnumerable<IReadOnlyList<T>> Partition<T>(this IEnumerable<T> source, Func<int> size)
+        {
+            using var enumerator = source.GetEnumerator();
+            var chunk = new List<T>();
+            while (enumerator.MoveNext())
+            {
+                chunk.Add(enumerator.Current);
+                if (chunk.Count >= size())
+                {
+                    yield return chunk;
+                    chunk = new List<T>();
+                }
+            }
+            if (chunk.Count > 0)
+            {
+                yield return chunk;
+            }
+        }
+
+        /// <summary>
         /// A dictionary key that equals another made from equal values in the same order.
         /// </summary>
         public static object ToKey<T>(this IEnumerable<T> values) => new SequenceKey(values.Cast<object>().ToArray());

@@ -26,12 +26,12 @@ namespace DordeTor.Library.Analytics {
     }
 
     /// <summary>
-    /// Mixed selections are reported as Gallery. Items with no PhotoBase count as Normal, so a list
-    /// of one photosphere and one item with no PhotoBase is reported as Gallery. An empty list
+    /// Mixed selections are reported as Mixed. Items with no PhotoBase count as Normal, so a list
+    /// of one photosphere and one item with no PhotoBase is reported as Mixed. An empty list
     /// gives Normal, because All is true on an empty sequence.
     /// </summary>
     public static ImageType ToAnalyticsType(this IList<IPhotoGalleryItem> photos) {
-      var imageType = ImageType.Gallery;
+      var imageType = ImageType.Mixed;
       var imageTypes = photos.Select(x => (LibImageType?) x.PhotoBase?.ImageType ?? LibImageType.Normal).ToList();
 
       if (imageTypes.All(x => x == LibImageType.Normal)) {
@@ -49,13 +49,13 @@ namespace DordeTor.Library.Analytics {
     /// </summary>
     public static AnalyticsNavigationSource ToAnalyticsNavigationSource(this ApplicationArea area) {
       switch (area) {
-        case ApplicationArea.TaskLog: return AnalyticsNavigationSource.TaskLog;
+        case ApplicationArea.TaskLog: return AnalyticsNavigationSource.IssueLog;
         case ApplicationArea.SheetView: return AnalyticsNavigationSource.Sheet;
-        case ApplicationArea.PhotoLog: return AnalyticsNavigationSource.PhotoLog;
-        case ApplicationArea.PhotoMap: return AnalyticsNavigationSource.PhotoMap;
-        case ApplicationArea.FieldReports: return AnalyticsNavigationSource.FieldReports;
-        case ApplicationArea.AttachmentLog: return AnalyticsNavigationSource.AttachmentLog;
-        case ApplicationArea.RfiLog: return AnalyticsNavigationSource.RfiLog;
+        case ApplicationArea.PhotoLog: return AnalyticsNavigationSource.Gallery;
+        case ApplicationArea.PhotoMap: return AnalyticsNavigationSource.Map;
+        case ApplicationArea.FieldReports: return AnalyticsNavigationSource.Form;
+        case ApplicationArea.AttachmentLog: return AnalyticsNavigationSource.Document;
+        case ApplicationArea.RfiLog: return AnalyticsNavigationSource.Rfi;
         default:
           Logger.LogWarning($@"ToAnalyticsNavigationSource(ApplicationArea) ApplicationArea:{area}");
           return AnalyticsNavigationSource.Unknown;
@@ -67,13 +67,13 @@ namespace DordeTor.Library.Analytics {
     /// </summary>
     public static AnalyticsNavigationSource ToAnalyticsType(this NavigationSource navigationSource) {
       switch (navigationSource) {
-        case NavigationSource.TaskLog: return AnalyticsNavigationSource.TaskLog;
+        case NavigationSource.TaskLog: return AnalyticsNavigationSource.IssueLog;
         case NavigationSource.Sheet: return AnalyticsNavigationSource.Sheet;
-        case NavigationSource.PhotoLog: return AnalyticsNavigationSource.PhotoLog;
-        case NavigationSource.PhotoMap: return AnalyticsNavigationSource.PhotoMap;
-        case NavigationSource.FieldReports: return AnalyticsNavigationSource.FieldReports;
-        case NavigationSource.AttachmentLog: return AnalyticsNavigationSource.AttachmentLog;
-        case NavigationSource.RfiLog: return AnalyticsNavigationSource.RfiLog;
+        case NavigationSource.PhotoLog: return AnalyticsNavigationSource.Gallery;
+        case NavigationSource.PhotoMap: return AnalyticsNavigationSource.Map;
+        case NavigationSource.FieldReports: return AnalyticsNavigationSource.Form;
+        case NavigationSource.AttachmentLog: return AnalyticsNavigationSource.Document;
+        case NavigationSource.RfiLog: return AnalyticsNavigationSource.Rfi;
         default:
           Logger.LogWarning($@"ToAnalyticsType(NavigationSource) NavigationSource:{navigationSource}");
           return AnalyticsNavigationSource.Unknown;
@@ -97,8 +97,8 @@ namespace DordeTor.Library.Analytics {
     /// </summary>
     public static PhotoCreateFailure ToAnalyticsType(this FileUploadErrorReason fileUpladErrorReason) {
       return fileUpladErrorReason switch {
-        FileUploadErrorReason.FileTooLarge => PhotoCreateFailure.FileTooLarge,
-        FileUploadErrorReason.InvalidFile => PhotoCreateFailure.InvalidFile,
+        FileUploadErrorReason.FileTooLarge => PhotoCreateFailure.Limit,
+        FileUploadErrorReason.InvalidFile => PhotoCreateFailure.InvalidType,
         FileUploadErrorReason.UnknownFailure => PhotoCreateFailure.Unknown,
         _ => throw new NotImplementedException()
       };

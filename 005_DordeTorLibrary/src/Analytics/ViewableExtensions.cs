@@ -8,16 +8,16 @@ namespace DordeTor.Library.Analytics {
     /// </summary>
     public static ViewableDownloadStatus ToViewableDownloadStatus(this BinaryDownloadStatus binaryDownloadStatus) {
       return binaryDownloadStatus switch {
-          BinaryDownloadStatus.NotDownloaded => ViewableDownloadStatus.NotDownloaded,
-          BinaryDownloadStatus.PartialMd5 => ViewableDownloadStatus.PartialMd5,
-          BinaryDownloadStatus.CompleteMd5 => ViewableDownloadStatus.CompleteMd5,
-          BinaryDownloadStatus.Queued => ViewableDownloadStatus.Queued,
-          BinaryDownloadStatus.Downloading => ViewableDownloadStatus.Downloading,
-          BinaryDownloadStatus.Downloaded => ViewableDownloadStatus.Downloaded,
-          BinaryDownloadStatus.Expiring => ViewableDownloadStatus.Expiring,
-          BinaryDownloadStatus.Prefetching => ViewableDownloadStatus.Prefetching,
-          BinaryDownloadStatus.Prefetched => ViewableDownloadStatus.Prefetched,
-          _ => ViewableDownloadStatus.Unknown
+          BinaryDownloadStatus.Pending => ViewableDownloadStatus.PENDING,
+          BinaryDownloadStatus.Downloading => ViewableDownloadStatus.DOWNLOADING,
+          BinaryDownloadStatus.Failed => ViewableDownloadStatus.FAILED,
+          BinaryDownloadStatus.Success => ViewableDownloadStatus.SUCCESS,
+          BinaryDownloadStatus.Canceled => ViewableDownloadStatus.CANCELED,
+          BinaryDownloadStatus.Missing => ViewableDownloadStatus.MISSING,
+          BinaryDownloadStatus.Postprocessing => ViewableDownloadStatus.POSTPROCESSING,
+          BinaryDownloadStatus.Disabled => ViewableDownloadStatus.DISABLED,
+          BinaryDownloadStatus.PermanentlyFailed => ViewableDownloadStatus.PERMANENTLYFAILED,
+          _ => ViewableDownloadStatus.UNKNOWN
       };
     }
   }

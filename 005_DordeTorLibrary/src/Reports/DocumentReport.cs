@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -190,7 +191,7 @@ namespace DordeTor.Library.Reports
 				stringBuilder.Append("<html>");
 				// Mentions are rendered in italics, and all text is XML-encoded before being
 				// wrapped in an HTML fragment.
-				IRichTextString[] splitString = Mention.Split((string)value ?? string.Empty,
+				List<IRichTextString> splitString = Mention.Split((string)value ?? string.Empty,
 				                                              this.ProjectReportData.ProjectUid,
 				                                              NavigationSource.TaskLog
 				                                             );

@@ -5,10 +5,10 @@ using DordeTor.Library.Reports.ReportTemplates;
 using DordeTor.Library.Utils;
 using DordeTor.Utils;
 using Document = Docentric.Documents.ObjectModel.Document;
-using DocumentFormat = Docentric.Documents.ObjectModel.SaveOptions;
 
 namespace DordeTor.Library.Reports
 {
+	using DocumentFormat = Docentric.Documents.ObjectModel.SaveOptions;
 	public class DocxDocumentReport<T> : DocumentReport<T> where T : IReportData
 	{
 		public DocxDocumentReport(

@@ -43,7 +43,7 @@ namespace DordeTor.Library.Reports
                 }).ToArray();
                 for (int columnIndex = 0; columnIndex < content.Length; columnIndex++)
                 {
-                    worksheet.Cell(rowIndex, columnIndex + 1).Value = content[columnIndex];
+                    worksheet.Cell(rowIndex, columnIndex + 1).Value = XLCellValue.FromObject(content[columnIndex]);
                 }
 
                 rowIndex++;

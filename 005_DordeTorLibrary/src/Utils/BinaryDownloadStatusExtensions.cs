@@ -23,13 +23,13 @@ namespace DordeTor.Library.Utils
             BinaryStatusClass statusClass = @this.StatusClass();
             switch (statusClass)
             {
-                case BinaryStatusClass.Downloading:
+                case BinaryStatusClass.InProgress:
                     return DownloadStatus.Started;
-                case BinaryStatusClass.Cancelled:
+                case BinaryStatusClass.Canceled:
                     return DownloadStatus.Cancelled;
-                case BinaryStatusClass.Failed:
+                case BinaryStatusClass.Error:
                     return DownloadStatus.Failed;
-                case BinaryStatusClass.Completed:
+                case BinaryStatusClass.Success:
                     return DownloadStatus.Completed;
                 default:
                     return DownloadStatus.Failed;
@@ -41,11 +41,11 @@ namespace DordeTor.Library.Utils
             BinaryStatusClass statusClass = @this.StatusClass();
             switch (statusClass)
             {
-                case BinaryStatusClass.Downloading:
-                case BinaryStatusClass.Completed:
+                case BinaryStatusClass.InProgress:
+                case BinaryStatusClass.Success:
                     return true;
-                case BinaryStatusClass.Cancelled:
-                case BinaryStatusClass.Failed:
+                case BinaryStatusClass.Canceled:
+                case BinaryStatusClass.Error:
                     return false;
                 default:
                     return false;

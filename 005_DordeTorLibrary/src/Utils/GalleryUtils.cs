@@ -22,7 +22,7 @@ namespace DordeTor.Library.Utils
             // Only an explicit true from the dialog proceeds; false or null counts as cancelled,
             // and nothing is copied.
             if (saveFileDialog.Invoke(Resources.DownloadItem,
-                galleryItem.GetExportFriendlyFilename(null, preserveItemNumberSuffix: true),
+                galleryItem.GetExportFriendlyFilename(null, withExtension: true),
                 galleryItem.GetExtension().GetEnumMemberByNameOrDefault(FileExtension.Pdf), out string filename) == true)
             {
                 // The event fires before the copy, so it is raised even if SafeCopy throws.
@@ -80,7 +80,7 @@ namespace DordeTor.Library.Utils
                 {
                     titleCounts[title]++;
                     filesToZip.Add(new FileToZip(galleryItem.ImagePath,
-                        galleryItem.GetExportFriendlyFilename($"{title} ({titleCounts[title]})", preserveItemNumberSuffix: true)));
+                        galleryItem.GetExportFriendlyFilename($"{title} ({titleCounts[title]})", withExtension: true)));
                 }
                 else
                 {
@@ -88,7 +88,7 @@ namespace DordeTor.Library.Utils
                     // first repeat gets (1).
                     titleCounts.Add(title, 0);
                     filesToZip.Add(new FileToZip(galleryItem.ImagePath,
-                        galleryItem.GetExportFriendlyFilename(title, preserveItemNumberSuffix: true)));
+                        galleryItem.GetExportFriendlyFilename(title, withExtension: true)));
                 }
             }
 

@@ -17,7 +17,7 @@ namespace DordeTor.Library.Utils
             IReferenceTarget? linkModelTarget = model.Type switch
             {
                 IxnorenLinkType.Photo => project.GetPhotoByUid(model.DestinationId),
-                IxnorenLinkType.Sheet => project.SheetRepository.GetCurrentForSheetHistory(model.DestinationId),
+                IxnorenLinkType.Sheet => project.SheetRepository.GetCurrentForSheetHistory(model.DestinationId) as IReferenceTarget,
                 _                                           => null,
             };
 

@@ -104,7 +104,7 @@ namespace DordeTor.Library.Utils
                     isActionAllowedBase = isRoleAbleToUpdateTask &&
                         (task.ActiveStamp == null || task.ActiveStamp?.Sheet != null) &&
                         task.Project.HistorySets.Any(x => x.Versions.Count > 0) &&
-                        task.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.EnableStampTypeFeature);
+                        task.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.IssueSheetAssociation);
                     break;
 
                 case PunchActions.ChangeStatus:

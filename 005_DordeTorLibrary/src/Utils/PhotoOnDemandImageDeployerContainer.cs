@@ -39,7 +39,7 @@ namespace DordeTor.Library.Utils
             if (!resource.IsDeployed)
             {
                 // The check is skipped unless the caller asked to queue the download.
-                await resource.ChangePriority(downloadManager, DownloadPriority.High, skipCheck: !addToQueue);
+                await resource.ChangePriority(downloadManager, DownloadPriority.High, preventAddToQueue: !addToQueue);
             }
             isDeploying(false);
             return resource.IsDeployed ? resource.DeployPath : null;
@@ -58,7 +58,7 @@ namespace DordeTor.Library.Utils
 
         internal static async Task DeprioritizePhoto(IDownloadManager downloadManager, IResource resource)
         {
-            await resource.ChangePriority(downloadManager, DownloadPriority.Normal, skipCheck: true);
+            await resource.ChangePriority(downloadManager, DownloadPriority.Normal, preventAddToQueue: true);
         }
 
         public IResource ItemResource(object item, bool thumbnail)

@@ -55,7 +55,7 @@ namespace DordeTor.Library.Utils {
         /// </summary>
         public static bool HasRfisV2(this ProjectSummary summary) =>
             summary != null && (
-                summary.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.ProjectNavigation) ||
+                summary.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.WorkflowRfis) ||
                 ((summary.WorkflowRfiEntitlement?.Enabled ?? false) && 2 == summary.RfisProductVersion.VersionNumber)
             );
 

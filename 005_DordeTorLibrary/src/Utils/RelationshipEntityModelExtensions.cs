@@ -17,11 +17,11 @@ namespace DordeTor.Library.Utils {
         /// </summary>
         public static IReferenceTarget GetReferenceTarget(this RelationshipEntityModel model, Project project) {
             switch (model.Type) {
-                case RelationshipEntityType.PHOTO:
+                case RelationshipEntityType.Photo:
                     return project.GetPhotoByUid(model.Uid.UidString);
-                case RelationshipEntityType.FORM:
+                case RelationshipEntityType.Form:
                     return project.GetFieldReportByUid(model.Uid.UidString);
-                case RelationshipEntityType.SUBMITTED_FIELD_FORM:
+                case RelationshipEntityType.FormField:
                     using (var projectUid = new ProjectUid(project.Uid))
                     using (var projectContext = GalbeVanContext.Instance.ProjectContext(projectUid)) {
                         var formUid = projectContext.ObjectRepository.RelationshipRepository.GetFormUidFromUrn(
@@ -29,11 +29,11 @@ namespace DordeTor.Library.Utils {
                         );
                         return project.GetFieldReportByUid(formUid);
                     }
-                case RelationshipEntityType.SHEET_HISTORY:
+                case RelationshipEntityType.SheetLineage:
                     // The current sheet for the history uid is returned, or null when it is not a
                     // reference target.
                     return project.SheetRepository.GetCurrentForSheetHistory(model.Uid.UidString) as IReferenceTarget;
-                case RelationshipEntityType.TASK:
+                case RelationshipEntityType.Issue:
                 // Tasks have no reference target here and give null, as do types not listed.
                 default:
                     return null;
@@ -46,12 +46,12 @@ namespace DordeTor.Library.Utils {
         /// </summary>
         public static RelationshipEntityType ToRelationshipType(this ReferenceType referenceType) =>
             referenceType switch {
-                ReferenceType.Photo => RelationshipEntityType.PHOTO,
-                ReferenceType.Attachment => RelationshipEntityType.DOCUMENT,
-                ReferenceType.Form => RelationshipEntityType.FORM,
-                ReferenceType.Sheet => RelationshipEntityType.SHEET_HISTORY,
-                ReferenceType.Task => RelationshipEntityType.TASK,
-                _ => RelationshipEntityType.UNSUPPORTED
+                ReferenceType.Photo => RelationshipEntityType.Photo,
+                ReferenceType.Attachment => RelationshipEntityType.DocumentLineage,
+                ReferenceType.Form => RelationshipEntityType.Form,
+                ReferenceType.Sheet => RelationshipEntityType.SheetLineage,
+                ReferenceType.Task => RelationshipEntityType.Issue,
+                _ => RelationshipEntityType.Unknown
             };
 
         /// <summary>
@@ -59,11 +59,11 @@ namespace DordeTor.Library.Utils {
         /// </summary>
         public static NewReferenceType ToReferenceType(this RelationshipEntityType type) =>
             type switch {
-                RelationshipEntityType.FORM => NewReferenceType.Form,
-                RelationshipEntityType.TASK => NewReferenceType.Task,
-                RelationshipEntityType.PHOTO => NewReferenceType.Photo,
-                RelationshipEntityType.DOCUMENT => NewReferenceType.Document,
-                RelationshipEntityType.SHEET_HISTORY => NewReferenceType.Sheet,
+                RelationshipEntityType.Form => NewReferenceType.Form,
+                RelationshipEntityType.Issue => NewReferenceType.Task,
+                RelationshipEntityType.Photo => NewReferenceType.Photo,
+                RelationshipEntityType.DocumentLineage => NewReferenceType.Document,
+                RelationshipEntityType.SheetLineage => NewReferenceType.Sheet,
                 _ => NewReferenceType.None,
             };
 
@@ -72,12 +72,12 @@ namespace DordeTor.Library.Utils {
         /// </summary>
         public static RelationshipDomain ToRelationshipDomain(this ReferenceType referenceType)
             => referenceType switch {
-                ReferenceType.Photo => RelationshipDomain.PHOTO,
-                ReferenceType.Attachment => RelationshipDomain.DOCUMENT,
-                ReferenceType.Form => RelationshipDomain.FORM,
-                ReferenceType.Sheet => RelationshipDomain.SHEET,
-                ReferenceType.Task => RelationshipDomain.TASK,
-                _ => RelationshipDomain.UNKNOWN,
+                ReferenceType.Photo => RelationshipDomain.Photos,
+                ReferenceType.Attachment => RelationshipDomain.Documents,
+                ReferenceType.Form => RelationshipDomain.Forms,
+                ReferenceType.Sheet => RelationshipDomain.Sheets,
+                ReferenceType.Task => RelationshipDomain.Issues,
+                _ => RelationshipDomain.Unknown,
             };
     }
 }

@@ -268,7 +268,7 @@ namespace DordeTor.Library.ViewModels
                     case BinaryType.Sheet:
                         SheetsDownloading.Process(progress.Completed, total);
                         break;
-                    case BinaryType.Attachment:
+                    case BinaryType.Document:
                         AttachmentsDownloading.Process(progress.Completed, total);
                         break;
                     case BinaryType.RfiAttachment:
@@ -277,7 +277,7 @@ namespace DordeTor.Library.ViewModels
                     case BinaryType.Photo:
                         PhotosDownloading.Process(progress.Completed, total);
                         break;
-                    case BinaryType.Thumbnail:
+                    case BinaryType.PhotoThumbnail:
                         PhotoThumbnailDownloading.Process(progress.Completed, total);
                         break;
                     case BinaryType.UserProfilePhoto:
@@ -337,10 +337,10 @@ namespace DordeTor.Library.ViewModels
         {
             return type switch
             {
-                BinaryType.Attachment => true,
+                BinaryType.Document => true,
                 BinaryType.Sheet => true,
                 BinaryType.Photo => true,
-                BinaryType.Thumbnail => true,
+                BinaryType.PhotoThumbnail => true,
 
                 BinaryType.Ifc => true,
                 BinaryType.Rvt => true,
@@ -386,23 +386,19 @@ namespace DordeTor.Library.ViewModels
                 {
                     switch (x.EventType)
                     {
-                        case PushQueueEvent.Type.QueueSucceeded:
-                        case PushQueueEvent.Type.QueueError:
-                            break;
-                        case PushQueueEvent.Type.OperationEnqueued:
+                        case PushQueueEvent.Type.OperationAdded:
                             ChangesUploading.EnqueueItem(x.OperationUid);
                             // A new enqueue can follow a failure, so the error count is refreshed
                             // alongside the count.
                             UpdateSyncErrorInformation();
                             break;
-                        case PushQueueEvent.Type.OperationSent:
+                        case PushQueueEvent.Type.OperationComplete:
                             ChangesUploading.CompleteItem(x.OperationUid);
                             break;
-                        case PushQueueEvent.Type.OperationCancelled:
+                        case PushQueueEvent.Type.RolledBackOperation:
                             ChangesUploading.RemoveItem(x.OperationUid);
                             break;
-                        case PushQueueEvent.Type.QueueFlushed:
-                        case PushQueueEvent.Type.OperationSucceeded:
+                        case PushQueueEvent.Type.ProcessingStopped:
                         case PushQueueEvent.Type.OperationFailed:
                             UpdateSyncErrorInformation();
                             break;
@@ -442,6 +438,41 @@ namespace DordeTor.Library.ViewModels
 
         private Task pollProject;
         private static int pollExecuting;
+
+        /// <summary>
+        /// One server poll: the logged-in user and the project list are fetched again, and the
+        /// open project's need for a sync is read from its refreshed summary. While a poll runs in
+        /// any instance, or a project sync runs, this one returns at once; a failed poll is logged
+        /// and the next tick tries again.
+        /// </summary>
+        private async Task PollProjectImpl()
+        {
+            if (Interlocked.Exchange(ref pollExecuting, 1) != 0)
+            {
+                return;
+            }
+
+            try
+            {
+                if (dataModel?.LoggedInUser == null || userSyncManager == null || projectListSyncManager == null ||
+                    projectViewModel?.IsSyncing == true)
+                {
+                    return;
+                }
+
+                await userSyncManager.SyncLoggedInUserAsync();
+                await projectListSyncManager.SyncProjectListAsync();
+                CurrentProjectNeedsSync = CurrentProject?.Summary?.IsSyncRequired == true;
+            }
+            catch (Exception ex)
+            {
+                DordeTor.Utils.Loggers.Logger.LogWarning($"Server poll failed: {ex}");
+            }
+            finally
+            {
+                Interlocked.Exchange(ref pollExecuting, 0);
+            }
+        }
 
         private readonly object pollLockObject = new object();
 

@@ -31,7 +31,7 @@ namespace DordeTor.Library.Database.Changers
         private readonly List<(string loggingKey, string sql, object values)> statements = new List<(string loggingKey, string sql, object values)>();
         public static Action<string[]> OnOrphanedPlansRemoved;
 
-        public DatabaseChanger(string projectUid, string userUid)
+        public DatabaseChanger(string projectUid, string userUid = null)
         {
             ProjectUid = projectUid;
             UserUid = userUid;

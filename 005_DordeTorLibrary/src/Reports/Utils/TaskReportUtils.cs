@@ -81,7 +81,7 @@ namespace DordeTor.Library.Reports.Utils
         /// </summary>
         public static IXLRangeColumn Column(this IXLRange range, TaskColumn column) => range.Column((int)column);
 
-        public static ReportCellData[] GetTaskHeaders(ReportDataContext context)
+        public static ReportCellData[] GetTaskHeaders(this ReportDataContext context)
         {
             // Number 25 is taken to be the Comments column; it is dropped when comments are off,
             // so the header count matches the row count.
@@ -92,7 +92,7 @@ namespace DordeTor.Library.Reports.Utils
         }
 
         public static ReportCellData[] GetTaskColumns(
-            PunchReportData taskReportData, 
+            this PunchReportData taskReportData, 
             ReportDataContext context
         )
         {
@@ -144,7 +144,7 @@ namespace DordeTor.Library.Reports.Utils
         }
 
         public static void FormatTasksReport(
-            IXLWorksheet worksheet, 
+            this IXLWorksheet worksheet, 
             ReportDataContext context
         )
         {
@@ -179,10 +179,10 @@ namespace DordeTor.Library.Reports.Utils
             descriptionColumn.Style.Alignment.WrapText = true;
 
             var startDateColumn = bodyRange.Column(TaskColumn.StartDate);
-            startDateColumn.DataType = XLDataType.DateTime;
+            SetDateTimeDataType(startDateColumn);
             
             var dueDateColumn = bodyRange.Column(TaskColumn.DueDate);
-            dueDateColumn.DataType = XLDataType.DateTime;
+            SetDateTimeDataType(dueDateColumn);
             // Due dates before today turn red when the file is opened, because the TODAY() check
             // is evaluated by the spreadsheet and not at export.
             dueDateColumn.AddConditionalFormat().WhenLessThan("=TODAY()").Font.SetFontColor(XLColor.Red);
@@ -214,7 +214,7 @@ namespace DordeTor.Library.Reports.Utils
             {
                 // Each creator cell links to a mailto address built from the cell's value. A blank
                 // cell still gets a link to "mailto:".
-                cell.Hyperlink = new XLHyperlink($"mailto:{cell.Value}", "Click to email");
+                cell.SetHyperlink(new XLHyperlink($"mailto:{cell.Value}", "Click to email"));
             }
             
             // Widths are set for every definition, including Comments when it was left out, so
@@ -224,6 +224,21 @@ namespace DordeTor.Library.Reports.Utils
                 bodyRange.Column(col.Number).WorksheetColumn().Width = col.Width;
             }
             
+        }
+
+        /// <summary>
+        /// Stores each text cell of the column that reads as a date as a date (ClosedXML 0.100 and
+        /// later have no DataType setter on ranges).
+        /// </summary>
+        private static void SetDateTimeDataType(IXLRangeColumn column)
+        {
+            foreach (var cell in column.Cells())
+            {
+                if (DateTime.TryParse(cell.GetString(), out var date))
+                {
+                    cell.Value = date;
+                }
+            }
         }
 
         /// <summary>

@@ -136,7 +136,7 @@ namespace DordeTor.Library.Utils.Entities
             return metaData[typeof(T)];
         }
 
-        public static EntityMetaData GetMetaData(Type type)
+        public static EntityMetaData GetMetaData(this Type type)
         {
             if (!metaData.TryGetValue(type, out var entityMetadata))
             {

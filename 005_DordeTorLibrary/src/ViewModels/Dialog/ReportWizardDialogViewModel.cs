@@ -326,7 +326,7 @@ namespace DordeTor.Library.ViewModels.Dialog
                     //Open file
                     SafeOpen(this.SavePath);
                     this.Result = DialogResult.Primary;
-                    SafeExecute(this.CloseCommand, this.Result);
+                    ReactiveCommandEx.SafeExecute(this.CloseCommand, this.Result);
                 }
                 else if (VisiblePageIndex < PreviewPage && IsDocumentReport)
                 {
@@ -349,7 +349,7 @@ namespace DordeTor.Library.ViewModels.Dialog
                 {
                     SafeOpen(Path.GetDirectoryName(this.SavePath));
                     this.Result = DialogResult.Secondary;
-                    SafeExecute(this.CloseCommand, this.Result);
+                    ReactiveCommandEx.SafeExecute(this.CloseCommand, this.Result);
                 }
                 else if (VisiblePageIndex > 0)
                 {
@@ -360,7 +360,7 @@ namespace DordeTor.Library.ViewModels.Dialog
                     // The result is set before closing so that closing from the first page always
                     // reports Cancel.
                     this.Result = DialogResult.Secondary; //Make sure this is set
-                    SafeExecute(this.CloseCommand, this.Result);
+                    ReactiveCommandEx.SafeExecute(this.CloseCommand, this.Result);
                 }
             });
 
