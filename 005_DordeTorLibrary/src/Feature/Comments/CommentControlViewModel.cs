@@ -101,8 +101,7 @@ namespace DordeTor.Library.Feature.Comments
                     NavigationSource = NavigationSource.RfiComment;
                     CommentLocation = CommentLocation.Rfi;
                     break;
-                case CommentType.Issue:
-                case CommentType.Receipt:
+                case CommentType.Task:
                     NavigationSource = NavigationSource.TaskComment;
                     CommentLocation = CommentLocation.Task;
                     break;
@@ -122,14 +121,14 @@ namespace DordeTor.Library.Feature.Comments
 
             Comments = queryCollection.ChainProjection(x => new CommentViewModel(x, project, application))
                 .ChainOrder(x => x.UserCreatedDate)
-                .ChainSchedule()
+                .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             // Length is counted in UTF-8 bytes, not characters, so "é" counts as 2 and most emoji
             // as 4; whitespace-only text counts as 0.
             this.WhenAnyValue(x => x.NewRichTextComment)
                 .Select(x => string.IsNullOrWhiteSpace(x) ? 0 : Encoding.UTF8.GetBytes(x).Length)
-                .ToPropertyEx(this, x => x.NewCommentUtf8Length, false)
+                .ToPropertyEx(this, x => x.NewCommentUtf8Length, deferSubscription: false)
                 .AddTo(disposables);
 
             // The counter only appears once the comment passes 1500 bytes, before the 2000-byte
@@ -148,7 +147,7 @@ namespace DordeTor.Library.Feature.Comments
                     var displayLength = x.IsExtremelyOverLengthLimit ? ">3000" : x.Length.ToString();
                     return $"{displayLength}/{2000}";
                 })
-                .ToPropertyEx(this, x => x.NewCommentLengthText, false)
+                .ToPropertyEx(this, x => x.NewCommentLengthText, deferSubscription: false)
                 .AddTo(disposables);
 
             // A comment is valid from 1 to 2000 bytes inclusive; an empty or whitespace-only
@@ -184,7 +183,7 @@ namespace DordeTor.Library.Feature.Comments
             var taggableUserList = project.ActiveUsersWithPendingInvitees
                 .DeriveProjection(x => new AssignableViewModel(x))
                 .ChainOrder(comparer)
-                .ChainSchedule()
+                .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             //Bind the attachments collection (this is a complicated filter/project)
@@ -193,24 +192,24 @@ namespace DordeTor.Library.Feature.Comments
                 .DeriveFilter(x => x is Document)
                 .ChainProjection(x => new DocumentViewModel((Document)x, string.Empty))
                 .ChainOrder(comparer)
-                .ChainSchedule()
+                .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             //Bind the history sets collection
             var historySetList = project.HistorySets
                 .DeriveProjection(x => new HistorySetViewModel(x))
                 .ChainOrder(comparer)
-                .ChainSchedule()
+                .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             //Final list for the mentioner
             TaggableList = taggableAttachmentList.DeriveMerge(taggableUserList, historySetList)
                 .ChainOrder(comparer)
-                .ChainSchedule()
+                .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             //Tracks whether there are any documents to mention
-            taggableAttachmentList.Changed
+            taggableAttachmentList.Changed()
                 .StartWith(Unit.Default)
                 .Select(_ => taggableAttachmentList.Any())
                 .ObserveOn(RxApp.MainThreadScheduler)

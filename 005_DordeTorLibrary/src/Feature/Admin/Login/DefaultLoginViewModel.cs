@@ -108,7 +108,7 @@ namespace DordeTor.Library.Feature.Admin.Login
 
         public void OnLoginCancelled()
         {
-            DordeTorEnvironment.UpdateEnvironment(originalEnvironment, application, settings, doSilentLogout: true);
+            DordeTorEnvironment.UpdateEnvironment(originalEnvironment, application, settings);
         }
 
         private void ToggleEnvironment(bool useUsDataCenter)
@@ -119,7 +119,7 @@ namespace DordeTor.Library.Feature.Admin.Login
                 ? (originalEnvironment.Type == DordeTorEnvironmentType.AuProduction ? DordeTorEnvironmentType.Production : originalEnvironment.Type)
                 : DordeTorEnvironmentType.AuProduction;
             var environment = DordeTorEnvironment.GetByType(environmentType, settings);
-            DordeTorEnvironment.UpdateEnvironment(environment, application, settings, doSilentLogout: true);
+            DordeTorEnvironment.UpdateEnvironment(environment, application, settings);
         }
     }
 }

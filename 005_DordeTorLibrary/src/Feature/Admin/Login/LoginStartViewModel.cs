@@ -87,13 +87,13 @@ namespace DordeTor.Library.Feature.Admin.Login
                 .Where(x => x.Count == 2)
                 .Subscribe(_ => ShowSettings = true);
 
-            // Every endpoint change switches the environment and silently signs out, and this
-            // includes the first assignment just below.
+            // Every endpoint change switches the environment, and this includes the first
+            // assignment just below.
             this.WhenAnyValueNotNull(vm => vm.CurrentEndpoint)
                 .Subscribe(() =>
                 {
                     var environment = DordeTorEnvironment.GetByType(CurrentEndpoint.ServerType, settings);
-                    DordeTorEnvironment.UpdateEnvironment(environment, application, settings, doSilentLogout: true);
+                    DordeTorEnvironment.UpdateEnvironment(environment, application, settings);
                 });
 
             // If the saved type has no entry, for example Custom with no custom URL set, the first

@@ -72,7 +72,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
         public static void SyncWeather(SyncDownloadContext context, DatabaseChanger changer, WireTypesToDbMapper mapper, AfterExecuteRegistrar afterExecute)
         {
             // Projects without the weather flag skip this sync and make no request at all.
-            if (!context.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.WeatherEnabled)) return;
+            if (!context.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.FieldReportsWeatherV3)) return;
 
             // Unlike the report tokens, this stored token is passed through as is, including an
             // empty string.

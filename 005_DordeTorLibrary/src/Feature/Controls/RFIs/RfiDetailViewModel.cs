@@ -115,7 +115,7 @@ namespace DordeTor.Library.Feature.Controls.RFIs
             RequestReferencePicker = ReactiveCommandEx.Create();
 
             StatusList = project.RfiStatuses;
-            UserList = project.ActiveUsers.DeriveProjection(x => x.User, cache: true)
+            UserList = project.ActiveUsers.DeriveProjection(x => x.User, disposeItems: false)
                 .ChainOrder(x => x.FullName)
                 .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(disposables);
@@ -491,8 +491,7 @@ namespace DordeTor.Library.Feature.Controls.RFIs
             // The picker receives the uids of the current references as a live projection,
             // presumably to mark targets that are already linked.
             var existingReferences = References.DeriveProjection(
-                x => x.Target.ReferenceTargetUid,
-                cache: true)
+                x => x.Target.ReferenceTargetUid)
                 .ChainFilter(x => true);
 
             var referencePickerViewModel =

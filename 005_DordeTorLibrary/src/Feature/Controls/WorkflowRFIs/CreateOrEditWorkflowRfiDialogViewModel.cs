@@ -471,7 +471,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
             referenceTargetUids.AddRange(SnapshotReferences);
             // The projection of target uids lets the picker hide targets that are already
             // attached.
-            var existingReferences = referenceTargetUids.DeriveProjection(x => x.Target.ReferenceTargetUid).ChainFilter();
+            var existingReferences = referenceTargetUids.DeriveProjection(x => x.Target.ReferenceTargetUid).ChainFilter(x => true);
 
             var referencePickerViewModel = referencePickerDialogFactory.Invoke(
                 _ => new ReferencePickerDialogViewModel(project,

@@ -147,7 +147,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
                 .BindTo(this, x => x.SelectedOrder)
                 .AddTo(disposables);
 
-            rfis.Changed
+            rfis.Changed()
                 .StartWith(Unit.Default)
                 .Select(x => rfis.Count)
                 .Subscribe(x => RfiCountText = string.Format(Resources.ExportRfisCount, x))

@@ -99,7 +99,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
 
       this.WhenAnyValue(x => x.Rfis.Count)
         .Select(count => PluralLists.RfiPluralForms.ToCountAndObject(count))
-        .ToPropertyEx(this, x => x.RfiCount, PluralLists.RfiPluralForms.ToCountAndObject(Rfis.Count), false, RxApp.MainThreadScheduler);
+        .ToPropertyEx(this, x => x.RfiCount, PluralLists.RfiPluralForms.ToCountAndObject(Rfis.Count), false, scheduler: RxApp.MainThreadScheduler);
 
       // Export/Share
       ShareOptions = exportWorkflowRfiLogOptionsFactory(_context =>
@@ -120,7 +120,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
       this.WhenAnyValue(x => x.Rfis.Count).ToUnit()
         .Merge(this.WhenChanged(x => x.ProjectRfiDefaultsSet).ToUnit())
         .Select(_ => Rfis.Count == 0 && project.WorkflowRfis.Count > 0 && ProjectRfiDefaultsSet)
-        .ToPropertyEx(this, x => x.ShowFilterEmptyState, false, RxApp.MainThreadScheduler)
+        .ToPropertyEx(this, x => x.ShowFilterEmptyState, false, scheduler: RxApp.MainThreadScheduler)
         .AddTo(disposables);
 
       // Listens to the source collection's changes rather than Rfis, so the project empty state
@@ -129,7 +129,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
         .Merge(project.WorkflowRfis.Changed().ToUnit(), this.WhenChanged(x => x.ProjectRfiDefaultsSet).ToUnit())
         .StartWith(Unit.Default)
         .Select(_ => project.WorkflowRfis.Count == 0 && ProjectRfiDefaultsSet)
-        .ToPropertyEx(this, x => x.ShowProjectEmptyState, false, RxApp.MainThreadScheduler)
+        .ToPropertyEx(this, x => x.ShowProjectEmptyState, false, scheduler: RxApp.MainThreadScheduler)
         .AddTo(disposables);
 
       // Defaults count as set only when manager, reviewer and a non-empty review period are all
@@ -142,7 +142,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
         )
         .StartWith(Unit.Default)
         .Select(_ => SelectedDefaultManager != null && SelectedDefaultReviewer != null && !string.IsNullOrEmpty(DefaultReviewPeriod))
-        .ToPropertyEx(this, x => x.ProjectRfiDefaultsSet, false, RxApp.MainThreadScheduler)
+        .ToPropertyEx(this, x => x.ProjectRfiDefaultsSet, false, scheduler: RxApp.MainThreadScheduler)
         .AddTo(disposables);
 
       // While set, the three default properties are being loaded from the project summary, so the

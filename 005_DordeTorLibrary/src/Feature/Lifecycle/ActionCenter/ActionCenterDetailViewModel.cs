@@ -34,7 +34,7 @@ namespace DordeTor.Library.Feature.Lifecycle.ActionCenter
 			HasUnseenMessages = project.Summary.UnseenUserEventsCount > 0;
 
 			UserEvents = project.UserEvents
-									.DeriveFilter(userEvent => userEvent.Type != UserEvent.ChangeType.Unknown)
+									.DeriveFilter(userEvent => userEvent.Type != DordeTor.Library.WireProtocol.UserEventType.Unknown)
 									.ChainOrderByPropertyDescending(x => x.CreatedDate)
 									.AddTo(disposables);
 
@@ -78,7 +78,7 @@ namespace DordeTor.Library.Feature.Lifecycle.ActionCenter
 				userEvent.SeenByUser = true;
 			}
 
-			changer.Execute(async:true);
+			System.Threading.Tasks.Task.Run(() => changer.Execute());
 
 			project.Summary.UnseenUserEventsCount = 0;
 			HasUnseenMessages = false;

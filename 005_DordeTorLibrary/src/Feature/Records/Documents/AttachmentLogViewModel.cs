@@ -114,7 +114,7 @@ namespace DordeTor.Library.Feature.Records.Documents
                 Project.AttachmentRepository.All
                 .DeriveFilterByProperty(x => x.ParentFolder, x => x == SelectedFolder || SelectedFolder == allDocumentsFolder, this.WhenAnyValue(x => x.SelectedFolder).ToUnit())
                 .ChainFilter(x => SelectedFolder != allDocumentsFolder || x.Type != AttachmentType.Folder)
-                .ChainFilter(Accept, this.WhenAnyValue(x => x.Filter).ToUnit().Throttle(Constants.TypingDebounce, RxApp.MainThreadScheduler))
+                .ChainFilter(Accept, refilter: this.WhenAnyValue(x => x.Filter).ToUnit().Throttle(Constants.TypingDebounce, RxApp.MainThreadScheduler))
                 .ChainOrder(x => x)
                 .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(disposables);

@@ -52,7 +52,7 @@ namespace DordeTor.Library.Feature.Records.Documents {
             bool permissionEdit = project.IsActionAllowed(PermissionType.AttachmentsUpdate);
             // Renaming is offered only for a single document and only when the documents history
             // flag is off.
-            CanEditAttachmentName = permissionEdit && selectedAttachments.Count == 1 && !project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.DocumentsHistory);
+            CanEditAttachmentName = permissionEdit && selectedAttachments.Count == 1 && !project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.DisableDocumentRenaming);
             if (selectedAttachments.Count > 1) {
                 Title = string.Format(Resources.ModifyDocumentsFormat, selectedAttachments.Count);
                 Name = permissionEdit ? Resources.CannotEditMultipleNames : "";

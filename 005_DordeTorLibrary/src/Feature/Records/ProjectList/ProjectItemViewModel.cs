@@ -120,7 +120,7 @@ namespace DordeTor.Library.Feature.Records.ProjectList
             ProjectCode = ProjectSummary.Code;
             ProjectStatus = ProjectSummary.Status;
             Status = StatusSelector();
-			IsLocal = Status != DordeTor.Library.Feature.Records.ProjectList.ProjectStatus.OnCloud;
+			IsLocal = Status != DordeTor.Library.Feature.Records.ProjectList.ProjectStatus.NeedsDownload;
             GroupInfo = GetGroupInfo(IsProjectEnabled, IsLocal);
 			UnseenNotificationsCount = ProjectSummary.GetNotificationsCountText();
 			ProjectLocation = ProjectSummary.GetFormattedLocationString();
@@ -129,15 +129,15 @@ namespace DordeTor.Library.Feature.Records.ProjectList
 		}
 
 		/// <summary>
-		/// A downloaded project needing sync is reported as NeedsDownload, not NeedsSync, so the
-		/// NeedsSync tooltip never comes from this selector.
+		/// A project not yet downloaded is NeedsDownload (on the cloud); a downloaded project
+		/// needing sync is NeedsSync.
 		/// </summary>
 		private ProjectStatus StatusSelector()
 		{
 			if (!ProjectSummary.IsProjectDownloaded)
-				return DordeTor.Library.Feature.Records.ProjectList.ProjectStatus.OnCloud;
-			if (ProjectSummary.IsSyncRequired)
 				return DordeTor.Library.Feature.Records.ProjectList.ProjectStatus.NeedsDownload;
+			if (ProjectSummary.IsSyncRequired)
+				return DordeTor.Library.Feature.Records.ProjectList.ProjectStatus.NeedsSync;
 			return DordeTor.Library.Feature.Records.ProjectList.ProjectStatus.Current;
 		}
 

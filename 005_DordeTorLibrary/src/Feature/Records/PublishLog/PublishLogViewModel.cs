@@ -40,7 +40,7 @@ namespace DordeTor.Library.Feature.Records.PublishLog
 						.Throttle(Constants.TypingDebounce)
 						.ObserveOn(RxApp.MainThreadScheduler)
 						.ToUnit())
-					.ChainSchedule()
+					.ChainSchedule(RxApp.MainThreadScheduler)
 					.ChainOrderByPropertyDescending(x => x.CreatedDate)
 					.AddTo(disposables);
 			}

@@ -455,7 +455,7 @@ namespace DordeTor.Library.Feature.Records.SheetFinder
                 new FilterModel(
                     Resources.PublishedToProject,
                     true,
-                    SheetFilterTypes.Highlights,
+                    SheetFilterTypes.MasterAnnotation,
                     x => x.HasMasterAnnotations,
                     icon: "Master", isSelected: selected.Contains(Resources.PublishedToProject)),
                 new FilterModel(

@@ -93,9 +93,9 @@ namespace DordeTor.Library.Feature.Records.Snapshots
             // Distinct sheets that have snapshots, wrapped, naturally sorted by name with case
             // ignored, and delivered on the main thread.
             SheetList = project.Snapshots.DeriveFilter(x => x.Sheet != null)
-                .ChainProjection(x => x.Sheet, retainReferences: true)
+                .ChainProjection(x => x.Sheet, disposeItems: false)
                 .ChainDistinct()
-                .ChainProjection(x => new SheetViewModel(x), retainReferences: true)
+                .ChainProjection(x => new SheetViewModel(x), disposeItems: false)
                 .ChainOrder(new NaturalSortComparer<SheetViewModel>(x => x.Sheet.Name, StringComparer.InvariantCultureIgnoreCase))
                 .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(disposables);

@@ -94,8 +94,8 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 				.Committed.Fire(
 					ApplicationArea.Undefined,
 					new TrialOverageEventArgs(
-						eventDrivingArea: TrialOverageEventArea.Lockout,
-						selectedOption: TrialOverageSelectedOption.EmailHelp));
+						area: TrialOverageEventArea.Lockout,
+						selected: TrialOverageSelectedOption.EmailHelp));
 
 			// dataModel and LoggedInUser must be non-null when this runs.
 			var body = string.Format(Resources.TrialEmailSupportBody, dataModel.LoggedInUser.SheetCount, dataModel.LoggedInUser.Email);
@@ -111,8 +111,8 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 				.Committed.Fire(
 					ApplicationArea.Undefined,
 					new TrialOverageEventArgs(
-						eventDrivingArea: TrialOverageEventArea.Lockout,
-						selectedOption: TrialOverageSelectedOption.Upgrade));
+						area: TrialOverageEventArea.Lockout,
+						selected: TrialOverageSelectedOption.Upgrade));
 
 			browserService.OpenUrl(Configuration.AccountUpgradeUrl);
 		}

@@ -102,8 +102,8 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 				.Committed.Fire(
 					ApplicationArea.Undefined,
 					new TrialOverageEventArgs(
-						eventDrivingArea: TrialOverageEventArea.Overage, 
-						selectedOption: TrialOverageSelectedOption.EmailHelp));
+						area: TrialOverageEventArea.Overage, 
+						selected: TrialOverageSelectedOption.EmailHelp));
 
 			// The body is appended unencoded, so characters in the resource or email address pass
 			// into the mailto link as they are.
@@ -120,8 +120,8 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 				.Committed.Fire(
 					ApplicationArea.Undefined,
 					new TrialOverageEventArgs(
-						eventDrivingArea: TrialOverageEventArea.Overage,
-						selectedOption: TrialOverageSelectedOption.Upgrade));
+						area: TrialOverageEventArea.Overage,
+						selected: TrialOverageSelectedOption.Upgrade));
 
 			browserService.OpenUrl(Configuration.AccountUpgradeUrl);
 		}

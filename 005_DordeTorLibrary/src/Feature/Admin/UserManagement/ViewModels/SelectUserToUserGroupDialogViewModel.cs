@@ -60,7 +60,7 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
       if (Project != null)
       {
         FilteredUsers = Project.ActiveUsers.DeriveFilter(x => FilterUtils.Filter(new string[] { this.UserFilterText }, new string[] { x.FullName }),
-              this.WhenAnyValue(x => x.UserFilterText).ToUnit())
+              refilter: this.WhenAnyValue(x => x.UserFilterText).ToUnit())
               .ChainSchedule(RxApp.MainThreadScheduler)
               .AddTo(disposables);
 

@@ -158,9 +158,7 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels {
             // on each throttled filterUpdated.
             FilteredUsers = Project.ActiveUsersWithPendingInvitees
                 .DeriveFilter(
-                    filter: x => !x.IsLoggedInUser,
-                    reevaluateOn: null,
-                    scheduling: null)
+                    filter: x => !x.IsLoggedInUser)
                 .ChainFilter(Filter.AcceptProjectUser, null, filterUpdated)
                 .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(disposables);

@@ -175,7 +175,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             rootFieldReportNode = new FieldReportTreeNodeViewModel((Folder)Project.GetAttachmentByUid("e904a96a-0954-40c8-a44a-f8417c4e725e"), false) { IsExpanded = true };
 
             // The drafts-assigned-to-me node is shown only when this project flag is on.
-            if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.ExportFieldReportsCsv))
+            if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.ReportAssigneeAssignedDrafts))
             {
                 FieldReportNodeCollection = new FieldReportTreeNodeViewModel[3] { allFieldReportsNode, draftsAssignedToMeNode, rootFieldReportNode };
             }

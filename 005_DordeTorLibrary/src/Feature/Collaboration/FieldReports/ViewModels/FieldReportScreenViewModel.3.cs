@@ -264,7 +264,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                         RelationshipEntityModel otherSide = null;
                         foreach (var entityModel in referenceGroup)
                         {
-                            if (entityModel.Type == DordeTor.Foundation.Models.RelationshipEntityType.FormItem)
+                            if (entityModel.Type == DordeTor.Foundation.Models.RelationshipEntityType.FormField)
                             {
                                 formItemSide = entityModel;
                             }
@@ -322,9 +322,9 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             {
                 case RelationshipEntityType.Photo:
                     return Resources.DeletePhotoReferenceFromForm;
-                case RelationshipEntityType.UploadedFile:
+                case RelationshipEntityType.DocumentLineage:
                     return Resources.DeleteFileReferenceFromForm;
-                case RelationshipEntityType.FieldReport:
+                case RelationshipEntityType.Form:
                     return Resources.DeleteFormReferenceFromForm;
                 default:
                     return Resources.DeleteUnknownReferenceFromForm;

@@ -59,12 +59,12 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             // Documents sort by title; a null title sorts first under OrderBy. The other groups
             // sort by creation time.
             this.DocumentReferences = unknownReferenceMap
-                .Get(RelationshipEntityType.Document, () => new List<ReferenceViewModel>())
+                .Get(RelationshipEntityType.DocumentLineage, () => new List<ReferenceViewModel>())
                 .OrderBy(x => x.Target?.Title)
                 .ToImmutableList();
             
             this.PhotoReferences = unknownReferenceMap
-                .Get(RelationshipEntityType.Upload, () => new List<ReferenceViewModel>())
+                .Get(RelationshipEntityType.Photo, () => new List<ReferenceViewModel>())
                 .OrderBy(x => x.CreatedAt)
                 .ToImmutableList();
             
@@ -83,8 +83,8 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 .OrderBy(x => x.CreatedAt)
                 .ToImmutableList();
             
-            this.MissingDocumentReferences = missingReferenceTypeCount.Get(RelationshipEntityType.Document, () => 0);
-            this.MissingPhotoReferences = missingReferenceTypeCount.Get(RelationshipEntityType.Upload, () => 0);
+            this.MissingDocumentReferences = missingReferenceTypeCount.Get(RelationshipEntityType.DocumentLineage, () => 0);
+            this.MissingPhotoReferences = missingReferenceTypeCount.Get(RelationshipEntityType.Photo, () => 0);
             this.MissingFormsReferences = missingReferenceTypeCount.Get(RelationshipEntityType.Form, () => 0);
             this.MissingAssetsReferences = missingReferenceTypeCount.Get(RelationshipEntityType.Asset, () => 0);
             this.MissingIssuesReferences = missingReferenceTypeCount.Get(RelationshipEntityType.Issue, () => 0);
@@ -142,7 +142,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         {
             // Refresh runs only when the report type includes weather, a weather record already
             // exists and the project has the weather flag on.
-            if (!fieldReport.FieldReportType.IncludeWeather || fieldReport.Weather == null || project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.FieldReportsShowWeather) == false)
+            if (!fieldReport.FieldReportType.IncludeWeather || fieldReport.Weather == null || project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.FieldReportsWeatherV3) == false)
             {
                 return;
             }

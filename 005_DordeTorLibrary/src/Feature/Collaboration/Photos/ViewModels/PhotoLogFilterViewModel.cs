@@ -614,22 +614,22 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 
             if (this.SelectedUsers.Any())
             {
-                filterTypes.Add(Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.Users);
+                filterTypes.Add(Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.AddedBy);
             }
 
             if (this.SelectedSheets.Any())
             {
-                filterTypes.Add(Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.Sheets);
+                filterTypes.Add(Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.Sheet);
             }
 
             if (this.SelectedMediaTypes.Any())
             {
-                filterTypes.Add(Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.MediaType);
+                filterTypes.Add(Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.PhotoType);
             }
 
             if (this.PhotoTagsControlViewModel?.SelectedTags.Any() ?? false)
             {
-                filterTypes.Add(Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.PhotoTags);
+                filterTypes.Add(Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.Tags);
             }
 
             var dateType = this.UseTakenOnDate ? Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.DateTaken : Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.DateAdded;
@@ -650,7 +650,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 
             if (!string.IsNullOrWhiteSpace(SearchText))
             {
-                filterTypes.Add(Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.SearchText);
+                filterTypes.Add(Autodesk.RALNONO.AnalyticsLib.GalleryFilterType.Title);
             }
 
             var tags = this.PhotoTagsControlViewModel?.SelectedTags?.Select(x => x.TagName).ToList() ?? new List<string>();

@@ -52,7 +52,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 
         public Task AddPhotos(string[] photoFiles, ImageOrigin imageOrigin, ImmutableList<PhotoTagViewModel> tags = null)
         {
-            return PhotoAdder.AddSelectedGalleryPhotos(photoFiles, imageOrigin, PhotoReferencerType.PhotosTab,
+            return PhotoAdder.AddSelectedGalleryPhotos(photoFiles, imageOrigin, PhotoReferencerType.Gallery,
                 tags);
         }
 
@@ -226,18 +226,18 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 
             // Empty log means the project has no photos at all, which is different from a filter
             // leaving Photos empty (no search results, next).
-            Photos.Changed().Select(_ => project.Photos.Count == 0).StartWith(project.Photos.Count == 0).ToPropertyEx(this, x => x.ShowEmptyLogView, false, RxApp.MainThreadScheduler).AddTo(disposables);
+            Photos.Changed().Select(_ => project.Photos.Count == 0).StartWith(project.Photos.Count == 0).ToPropertyEx(this, x => x.ShowEmptyLogView, false, scheduler: RxApp.MainThreadScheduler).AddTo(disposables);
             Photos.Changed().Select(_ => Photos.Count == 0 && project.Photos.Count > 0).StartWith(Photos.Count == 0 && project.Photos.Count > 0)
-                .ToPropertyEx(this, x => x.ShowNoSearchResultsLogView, false, RxApp.MainThreadScheduler).AddTo(disposables);
+                .ToPropertyEx(this, x => x.ShowNoSearchResultsLogView, false, scheduler: RxApp.MainThreadScheduler).AddTo(disposables);
             // The map counts as empty only when no project photo has both latitude and longitude
             // and no pin is shown.
             this.WhenAnyValue(x => x.MapPhotos)
                 .Select(x => !project.Photos.Any(y => y.Latitude.HasValue && y.Longitude.HasValue) && x.Count == 0).
-                ToPropertyEx(this, x => x.ShowEmptyMapView, false, RxApp.MainThreadScheduler).AddTo(disposables);
+                ToPropertyEx(this, x => x.ShowEmptyMapView, false, scheduler: RxApp.MainThreadScheduler).AddTo(disposables);
 
             this.WhenAnyValue(x => x.MapPhotos)
                 .Select(x => project.Photos.Count > 0 && x.Count == 0).
-                ToPropertyEx(this, x => x.ShowNoSearchResultsMapView, false, RxApp.MainThreadScheduler).AddTo(disposables);
+                ToPropertyEx(this, x => x.ShowNoSearchResultsMapView, false, scheduler: RxApp.MainThreadScheduler).AddTo(disposables);
 
             var filtersChangedWatcher = Observable.FromEventPattern(h => FilterViewModel.FilterUpdated += h,
                     h => FilterViewModel.FilterUpdated -= h).ToUnit()

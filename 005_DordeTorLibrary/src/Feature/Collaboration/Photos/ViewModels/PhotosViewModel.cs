@@ -59,12 +59,12 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 
             // Null entries are dropped, and the view models are kept newest first by the user's
             // creation date, updated on the main thread.
-            Items = dataModelPhotosCollection.DeriveSchedule(RxApp.MainThreadScheduler).ChainFilter(photoItem => photoItem != null).ChainProjection((photoItem) => new PhotoItemViewModel(photoItem, application), isProjectionScheduled: true).ChainOrderByPropertyDescending(x => x.ImageItem.UserCreatedDate);
+            Items = dataModelPhotosCollection.DeriveSchedule(RxApp.MainThreadScheduler).ChainFilter(photoItem => photoItem != null).ChainProjection((photoItem) => new PhotoItemViewModel(photoItem, application)).ChainOrderByPropertyDescending(x => x.ImageItem.UserCreatedDate);
         }
 
         public async Task<IEnumerable<IPhotoGalleryItem>> AddSelectedPhotos(string[] selectedPhotos, ImageOrigin imageOrigin, ImmutableList<PhotoTagViewModel> tags = null)
         {
-            var photos = await photoAdder.AddSelectedPhotos<TPhotoDataModel>(selectedPhotos, imageOrigin, PhotoReferencerType.Project, tags, (tx, project, photo) =>
+            var photos = await photoAdder.AddSelectedPhotos<TPhotoDataModel>(selectedPhotos, imageOrigin, PhotoReferencerType.Gallery, tags, (tx, project, photo) =>
             {
                 var photoItem = tx.Create<TPhotoDataModel>(project);
 

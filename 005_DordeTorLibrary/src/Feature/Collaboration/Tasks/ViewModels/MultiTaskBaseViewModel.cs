@@ -60,8 +60,8 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
                 // Prefixes stay at the top in the given order ahead of the name-sorted lists, so
                 // "create new" comes before "unlisted".
-                TaskLists = new DerivedCollection<ITaskList>(project.IssueLists.DeriveOrder(new NaturalSortComparer<ITaskList>(x => x.Name, StringComparer.InvariantCultureIgnoreCase))
-                   .ChainPrefixes(taskListPrefixes))
+                TaskLists = project.IssueLists.DeriveOrder<ITaskList>(new NaturalSortComparer<ITaskList>(x => x.Name, StringComparer.InvariantCultureIgnoreCase))
+                   .ChainPrefixes(taskListPrefixes)
                     .AddTo(disposables);
 
                 // Stamps sort by abbreviation first and by name only to break ties, both in
@@ -83,7 +83,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 UserList = project.ActiveAssignables.DeriveProjection(x => new AssignableViewModel(x))
                     .ChainOrder(userComparer)
                     .ChainPrefixes(AssignableViewModel.UnassignedAssignableViewModel)
-                    .ChainSchedule().AddTo(disposables);
+                    .ChainSchedule(RxApp.MainThreadScheduler).AddTo(disposables);
                 // Same order as UserList, minus the unassigned entry, for pickers that require a
                 // real assignee.
                 UserListWithoutUnassigned = UserList.DeriveFilter(x => x != AssignableViewModel.UnassignedAssignableViewModel).AddTo(disposables);
@@ -98,7 +98,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 project.PunchRooms.CollectionChanged += TaskRooms_CollectionChanged;
                 disposables.Add(() => project.PunchRooms.CollectionChanged -= TaskRooms_CollectionChanged);
 
-                TypeList = project.TaskTypeDefinitions.DeriveOrder(x => x.SortOrder).ChainSchedule().AddTo(disposables);
+                TypeList = project.TaskTypeDefinitions.DeriveOrder(x => x.SortOrder).ChainSchedule(RxApp.MainThreadScheduler).AddTo(disposables);
             }
         }
 

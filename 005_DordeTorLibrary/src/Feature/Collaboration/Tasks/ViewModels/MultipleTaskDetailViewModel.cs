@@ -617,7 +617,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             if (proceedConfirmEditManyTasks != null && proceedConfirmEditManyTasks.Value)
             {
                 application.Events.Dialogs.EditManyTasks.Committed.Fire(new TaskLogEditEventArgs(toEdit.Length,
-                    editCount, new[] {TaskLogEditAction.Task}, edits));
+                    editCount, new[] {TaskLogEditAction.Field}, edits));
             }
 
             bool? proceedConfirmReassign = null;
@@ -766,7 +766,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             wasSaved = true;
 
             application.Events.TaskLogEditSave.Fire(new TaskLogEditEventArgs(toEdit.Length, editCount,
-                new[] {TaskLogEditAction.Task}, edits));
+                new[] {TaskLogEditAction.Field}, edits));
 
             TasksUpdated?.Invoke(new MultipleTaskEditEventArgs(editCount, SelectedList?.Name));
 
@@ -1021,7 +1021,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
             // Only the task log area maps to the task-list source. Every other area is reported as
             // search.
-            var source = area == ApplicationArea.TaskLog ? NavigationSource.TaskList : NavigationSource.Search;
+            var source = area == ApplicationArea.TaskLog ? NavigationSource.TaskLog : NavigationSource.Search;
 
             var sheetUid = SelectedSheet.HistorySet.Current.Uid;
             openSheetAction(sheetUid, source, callback);

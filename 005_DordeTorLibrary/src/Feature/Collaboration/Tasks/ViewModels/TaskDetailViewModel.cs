@@ -234,7 +234,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             this.project = project;
             Events = application.Events;
 
-            HideStampDescriptionFeatureEnabled = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.HideStampDescriptions);
+            HideStampDescriptionFeatureEnabled = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.HideIssueDetailsStampTitle);
             PhotoCountLabel = string.Format(Localization.Resources.PhotosAndVideosWithCount, 0);
 
             // Photos is null in create mode and is only set later. The count label starts at zero
@@ -334,7 +334,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 .Where(x => x.Abbreviation != null)
                 .GroupBy(x => x.Abbreviation);
 
-            if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.HideStampDescriptions))
+            if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.HideIssueDetailsStampTitle))
             {
                 // When descriptions are hidden, only one definition per abbreviation stays
                 // visible: the selected one hides the others that share its abbreviation. The
@@ -519,10 +519,10 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             // Build selectable lists.
             var naturalComparer = new NaturalSortComparer<AssignableViewModel>(x => x.DisplayString).AddTo(disposables);
             var linkedUsersProjection = project.ActiveUsersWithPendingInvitees
-                .DeriveProjection(x => new AssignableViewModel(x), observeValueChanges: true)
+                .DeriveProjection(x => new AssignableViewModel(x))
                 .AddTo(disposables);
             var groupsProjection = project.UserGroups
-                .DeriveProjection(x => new AssignableViewModel(x), observeValueChanges: true)
+                .DeriveProjection(x => new AssignableViewModel(x))
                 .AddTo(disposables);
 
             // Current assignees are added as prefixes so they stay selectable even when they are

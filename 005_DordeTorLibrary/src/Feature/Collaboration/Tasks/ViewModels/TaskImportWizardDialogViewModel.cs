@@ -542,7 +542,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 // Errors of type None and Server are shown as text above the grid, with duplicates
                 // removed. For ExceedsRowLimit, the Line value holds the limit and fills the
                 // label's placeholder.
-                var topLevelErrorList = errorData.Where(x => x.Type == TaskImportErrorType.None || x.Type == TaskImportErrorType.Server)
+                var topLevelErrorList = errorData.Where(x => x.Type == TaskImportErrorType.Server)
                                                  .Distinct()
                                                  .Select(x =>
                                                  {

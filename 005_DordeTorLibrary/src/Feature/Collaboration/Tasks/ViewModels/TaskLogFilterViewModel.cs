@@ -480,9 +480,9 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
               SelectedRootCause != null ||
               HasScheduleImpact.Value != null ||
               HasCostImpact.Value != null ||
-              SelectedClosedDate?.Type != DateRangeFilterType.AlwaysDateRange ||
-              SelectedStartDate?.Type != DateRangeFilterType.AlwaysDateRange ||
-              SelectedDueDate?.Type != DateRangeFilterType.AlwaysDateRange ||
+              SelectedClosedDate?.Type != DateRangeFilterType.Empty ||
+              SelectedStartDate?.Type != DateRangeFilterType.Empty ||
+              SelectedDueDate?.Type != DateRangeFilterType.Empty ||
               Id != null);
 
         private void ClearAllImpl()
@@ -696,7 +696,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             switch (field)
             {
                 case FilterFieldChange.ClosedDateChanged:
-                    if (SelectedClosedDate != null && SelectedClosedDate.Type != DateRangeFilterType.AlwaysDateRange)
+                    if (SelectedClosedDate != null && SelectedClosedDate.Type != DateRangeFilterType.Empty)
                     {
                         events.Filters.Task.Filtered
                             .On(x => x.ClosedDate)
@@ -706,7 +706,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                     break;
 
                 case FilterFieldChange.StartDateChanged:
-                    if (SelectedStartDate != null && SelectedStartDate.Type != DateRangeFilterType.AlwaysDateRange)
+                    if (SelectedStartDate != null && SelectedStartDate.Type != DateRangeFilterType.Empty)
                     {
                         events.Filters.Task.Filtered
                             .On(x => x.StartDate)
@@ -716,7 +716,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                     break;
 
                 case FilterFieldChange.DueDateChanged:
-                    if (SelectedDueDate != null && SelectedDueDate.Type != DateRangeFilterType.AlwaysDateRange)
+                    if (SelectedDueDate != null && SelectedDueDate.Type != DateRangeFilterType.Empty)
                     {
                         events.Filters.Task.Filtered
                             .On(x => x.DueDate)
@@ -786,9 +786,9 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             if (HasScheduleImpact.Value != null) fields.Add(TaskField.ScheduleImpact);
             if (HasCostImpact.Value != null) fields.Add(TaskField.CostImpact);
             if (SelectedRootCause != null) fields.Add(TaskField.RootCause);
-            if (SelectedClosedDate != null && SelectedClosedDate.Type != DateRangeFilterType.AlwaysDateRange) fields.Add(TaskField.ClosedDate);
-            if (SelectedStartDate != null && SelectedStartDate.Type != DateRangeFilterType.AlwaysDateRange) fields.Add(TaskField.StartDate);
-            if (SelectedDueDate != null && SelectedDueDate.Type != DateRangeFilterType.AlwaysDateRange) fields.Add(TaskField.DueDate);
+            if (SelectedClosedDate != null && SelectedClosedDate.Type != DateRangeFilterType.Empty) fields.Add(TaskField.ClosedDate);
+            if (SelectedStartDate != null && SelectedStartDate.Type != DateRangeFilterType.Empty) fields.Add(TaskField.StartDate);
+            if (SelectedDueDate != null && SelectedDueDate.Type != DateRangeFilterType.Empty) fields.Add(TaskField.DueDate);
             if (Id != null) fields.Add(TaskField.Id);
 
             // The count is the number of distinct fields in use, not the number of selected

@@ -200,7 +200,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                     .Throttle(Constants.TaskPropertyChangeDebounce, RxApp.MainThreadScheduler);
 
                 // When either signal fires, every task is checked again with Filter.Accept.
-                Tasks = project.TasksWithoutPendingOrArchived.DeriveFilter(x => Filter.Accept(x), updatedObservable: Observable.Merge(
+                Tasks = project.TasksWithoutPendingOrArchived.DeriveFilter(x => Filter.Accept(x), refilter: Observable.Merge(
                         fromFilterUpdated,
                         fromTaskPropertyChanged))
                     .ChainSchedule(RxApp.MainThreadScheduler)
@@ -208,7 +208,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
                 TaskLists = project.AllTaskLists;
 
-                RootCauseItems = project.RootCauseCategories.DeriveProjection<RootCauseCategory, IRootCauseItem>(x => x, isDynamic: true)
+                RootCauseItems = project.RootCauseCategories.DeriveProjection<RootCauseCategory, IRootCauseItem>(x => x)
                     .ChainOrder(x => x.Name)
                     .ChainSchedule(RxApp.MainThreadScheduler)
                     .AddTo(disposables);
@@ -216,7 +216,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 // All and Unlisted are placed ahead of the naturally sorted lists, so they stay at
                 // the top whatever their names. With natural sorting, "List 2" comes before "List
                 // 10".
-                OrderedTaskLists = project.IssueLists.DeriveProjection(x => new TaskListItemViewModel(x), isDynamic: true)
+                OrderedTaskLists = project.IssueLists.DeriveProjection(x => new TaskListItemViewModel(x))
                     .ChainOrder(new NaturalSortComparer<TaskListItemViewModel>(x => x.Name, StringComparer.InvariantCultureIgnoreCase))
                     .ChainPrefixes(
                         new TaskListItemViewModel(project.TaskListAll),
@@ -272,8 +272,8 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                         if (IsTabOpen)
                         {
                             var context = SelectedTaskListFromDataGrid
-                                ? TaskListSelectionContext.RightClick
-                                : TaskListSelectionContext.Sidepanel;
+                                ? TaskListSelectionContext.DataGridList
+                                : TaskListSelectionContext.ComboBoxList;
                             events.TaskListSelected.Fire(new TaskListSelectedEventArgs(SelectedTaskList.TaskList,
                                 context));
                         }

@@ -90,8 +90,8 @@ namespace DordeTor.Library.Feature.Frameworks.WhatsNew.Contentful
             // production.
             switch (environmentType)
             {
-                case DordeTorEnvironmentType.Beta:
-                case DordeTorEnvironmentType.Internal:
+                case DordeTorEnvironmentType.Test:
+                case DordeTorEnvironmentType.Dev:
                 case DordeTorEnvironmentType.Custom:
                     return WhatsNewTestSpace;
 
@@ -279,7 +279,7 @@ namespace DordeTor.Library.Feature.Frameworks.WhatsNew.Contentful
 
             SqlRetryUtils.RetryOnDeadlockAndTimeouts(null, db =>
             {
-                var changer = new DatabaseChanger();
+                var changer = new DatabaseChanger(null);
 
                 changer.Delete<NewFeatureEntry>(deletedEntryIds.ToArray());
 
@@ -305,7 +305,7 @@ namespace DordeTor.Library.Feature.Frameworks.WhatsNew.Contentful
         {
             SqlRetryUtils.RetryOnDeadlockAndTimeouts(null, db =>
             {
-                var changer = new DatabaseChanger();
+                var changer = new DatabaseChanger(null);
 
                 // Entries already seen are skipped to avoid needless writes.
                 entries.Foreach(entry =>

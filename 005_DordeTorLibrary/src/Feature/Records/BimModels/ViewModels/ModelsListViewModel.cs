@@ -46,7 +46,7 @@ namespace DordeTor.Library.Feature.Records.BimModels.ViewModels
 			// Subscribed before AllModelVersions is assigned, so this relies on the selection not
 			// changing during construction.
 			SelectedModelVersions
-				.Changed
+				.Changed()
 				.Select(_ => AllModelVersionsCheckedImpl())
 				.Subscribe(x => AllModelVersionsChecked = x)
 				.AddTo(disposables);
@@ -65,7 +65,7 @@ namespace DordeTor.Library.Feature.Records.BimModels.ViewModels
 					.AddTo(disposables);
 
 				AllModelVersions
-					.Changed
+					.Changed()
 					.StartWith(Unit.Default)
 					.Select(_ => AllModelVersions.Count == 0)
 					.Subscribe(empty =>
@@ -101,7 +101,7 @@ namespace DordeTor.Library.Feature.Records.BimModels.ViewModels
 			// list always gives false, never true.
 			return (totalCount, selectedCount) switch
 			{
-				(_, selected) when totalCount != 0 && selected == totalCount => true,
+				(_, var selected) when totalCount != 0 && selected == totalCount => true,
 				(_, 0) => false,
 				_ => null
 			};

@@ -161,7 +161,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
             this.allSheets = allSheetData.Select(x => ToSheetCompareSheetItem(x, versionCounts)).ToArray();
 
             this.FilteredSheets = allSheets
-                .DeriveFilter(SheetFilterer, filterSchedule: refilter)
+                .DeriveFilter(SheetFilterer, refilter: refilter)
                 .ChainOrder(new LambdaComparer<SheetCompareItemViewModel>((x, y) => x.CompareTo(y)))
                 .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(this.disposables);
