@@ -68,7 +68,7 @@ namespace DordeTor.Utils
         /// Inverse of GetCache. Members with equal values, such as aliases, throw when the map is
         /// built because the keys repeat.
         /// </summary>
-        public static string GetEnumMemberName(this Enum value)
+        public static string GetEnumMemberName(Enum value)
         {
             var names = enumNamesByType.GetOrAdd(value.GetType(), _ =>
                 value.GetType().GetFields().Where(x => x.IsStatic && x.IsPublic)
@@ -104,7 +104,7 @@ namespace DordeTor.Utils
             return GetEnumMemberName(value);
         }
 
-        public static string GetLocalizedString(this Enum value)
+        public static string GetLocalizedString(Enum value)
         {
             // Falls back to the field name when LocalizedDisplayNameAttribute is absent.
             var localizedNames = localizedStringsByType.GetOrAdd(value.GetType(), _ =>
@@ -120,7 +120,7 @@ namespace DordeTor.Utils
             return localizedNames.Get(value);
         }
 
-        public static TAttribute GetAttributeByEnum<TAttribute>(this Enum value) where TAttribute : Attribute
+        public static TAttribute GetAttributeByEnum<TAttribute>(Enum value) where TAttribute : Attribute
         {
             // Caches every attribute of every member, keeping only the first attribute of each
             // type when AllowMultiple allows repeats.

@@ -14,6 +14,11 @@ namespace DordeTor.Utils.Extensions
         public static bool IsNaN(this double value) => double.IsNaN(value);
 
         /// <summary>
+        /// The nearest int; a value halfway between two ints goes to the even one (Math.Round).
+        /// </summary>
+        public static int RoundToInt(this double value) => (int)Math.Round(value);
+
+        /// <summary>
         /// Limits value to [min, max]; when max is below min, min wins.
         /// </summary>
         public static double Clamp(this double value, double min, double max) => Math.Max(min, Math.Min(value, max));

@@ -15,6 +15,13 @@ namespace DordeTor.Utils.Extensions
         }
 
         /// <summary>
+        /// A task can only be cancelled through its own token, so this stops tracking it: a
+        /// finished task is disposed at once, a running one as soon as it ends.
+        /// </summary>
+        public static void CancelAndDispose(this Task task) =>
+            task.ContinueWith(finished => finished.Dispose(), TaskScheduler.Default);
+
+        /// <summary>
         /// Waits for the task on a pool thread and blocks the caller until it ends. A fault is
         /// rethrown with its original stack trace.
         /// </summary>

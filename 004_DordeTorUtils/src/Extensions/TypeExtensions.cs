@@ -94,6 +94,16 @@ namespace DordeTor.Utils.Extensions
             type.GetAncestry().Any(x => x == other || (other.IsGenericTypeDefinition && x.IsGenericType && x.GetGenericTypeDefinition() == other));
 
         /// <summary>
+        /// The type argument at index of genericTypeDefinition (such as IList&lt;&gt;) as type is,
+        /// derives from or implements it; null when it does none of these. For example
+        /// List&lt;string&gt; with IList&lt;&gt; and 0 gives string.
+        /// </summary>
+        public static Type GetGenericArgument(this Type type, Type genericTypeDefinition, int index) =>
+            type.GetAncestry().Concat(type.GetInterfaces())
+                .FirstOrDefault(x => x.IsGenericType && x.GetGenericTypeDefinition() == genericTypeDefinition)
+                ?.GetGenericArguments()[index];
+
+        /// <summary>
         /// The type itself, then its base types up to object.
         /// </summary>
         public static IEnumerable<Type> GetAncestry(this Type type)
