@@ -21,7 +21,7 @@ namespace DordeTor.Library
             return UnixEpoch;
         }
 
-        public static DateTime FromMongoTimeStamp(long timestamp)
+        public static DateTime FromMongoTimeStamp(this long timestamp)
         {
             var dateTime = UnixEpoch.AddMilliseconds(timestamp);
             if (dateTime < MinAllowedDate)

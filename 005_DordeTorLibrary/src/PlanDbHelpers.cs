@@ -52,7 +52,7 @@ namespace DordeTor.Library
         /// </summary>
         public static void FailTask(UpdateTask task)
         {
-            task.Plan.ProjectUid.RetryOnDeadlockAndTimeouts(db =>
+            SqlRetryUtils.RetryOnDeadlockAndTimeouts(task.Plan.ProjectUid, db =>
             {
                 var connection = db.Connection;
                 connection.Execute<DbUpdateTask>(t => string.Format(

@@ -44,7 +44,7 @@ namespace DordeTor.Library.DataModels
             AfterExecuteRegistrar afterExecute)
         {
             // Projects without the BimLocations flag skip this sync entirely and make no request.
-            if (!context.Project.IsFeatureFlagEnabled(Foundation.Models.DordeTorProjectFeatureFlag.BimLocations))
+            if (!context.Project.IsFeatureFlagEnabled(Foundation.Models.DordeTorProjectFeatureFlag.UseBimDataForLocations))
             {
                 return;
             }

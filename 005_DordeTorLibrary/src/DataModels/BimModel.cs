@@ -43,7 +43,7 @@ namespace DordeTor.Library.DataModels
             AfterExecuteRegistrar afterExecute)
         {
             // No request is made when the project lacks the BimModel flag.
-            if (!context.Project.IsFeatureFlagEnabled(Foundation.Models.DordeTorProjectFeatureFlag.BimModel))
+            if (!context.Project.IsFeatureFlagEnabled(Foundation.Models.DordeTorProjectFeatureFlag.BimModelSupport))
             {
                 return;
             }

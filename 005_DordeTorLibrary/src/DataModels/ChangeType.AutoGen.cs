@@ -11,6 +11,8 @@ namespace DordeTor.Library.DataModels
         Add,
         Remove,
         Create,
-        Delete
+        Delete,
+        Move,
+        Complete
     }
 }

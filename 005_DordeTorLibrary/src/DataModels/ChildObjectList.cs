@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 
@@ -21,6 +23,25 @@ namespace DordeTor.Library.DataModels
         public event NotifyCollectionChangedEventHandler CollectionChanged;
 
         public event ChildObjectListChangedEventHandler<T> ChildObjectListCollectionChanged;
+
+        public void AddRange(IEnumerable<T> items)
+        {
+            foreach (var item in items)
+            {
+                Add(item);
+            }
+        }
+
+        /// <summary>
+        /// The items are collected first, so a query over this list itself may be passed.
+        /// </summary>
+        public void RemoveRange(IEnumerable<T> items)
+        {
+            foreach (var item in items.ToArray())
+            {
+                Remove(item);
+            }
+        }
 
         protected override void InsertItem(int index, T item)
         {

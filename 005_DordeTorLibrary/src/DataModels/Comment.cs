@@ -56,7 +56,7 @@ namespace DordeTor.Library.DataModels
                 CommentText = Text,
                 CreatedByUid = CreatedByUid,
                 CreatedByFullName = Project.GetDisplayNameByUid(CreatedByUid),
-                CreatedDate = CreatedDate.ToSimpleDateAndTimeFormat(forceUTCTimezone: true),
+                CreatedDate = CreatedDate.ToSimpleDateAndTimeFormat(convertToLocal: false),
                 ProjectUid = Project.Uid,
             };
             return data;

@@ -60,7 +60,7 @@ namespace DordeTor.Library.DataModels
             }
             catch (Exception ex)
             {
-                Loggers.Logger.LogWarning("Field Report pdf failed to save.", ex);
+                DordeTor.Utils.Loggers.Logger.LogWarning("Field Report pdf failed to save.", ex);
                 return null;
             }
 

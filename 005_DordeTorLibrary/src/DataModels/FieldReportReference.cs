@@ -123,7 +123,7 @@ namespace DordeTor.Library.DataModels
         public override string CreationDateString =>
             String.Format(Resources.ReferencePhotoCreatedDateFormat,
                 CreatedByName,
-                UserCreatedAt.ToSimpleDateAndTimeFormat(utc: true));
+                UserCreatedAt.ToSimpleDateAndTimeFormat(convertToLocal: false));
 
         public override string ItemTypeName => Resources.References;
 

@@ -144,15 +144,15 @@ namespace DordeTor.Library.DataModels
             var versionIsHigherThanCurrentlySuppported = majorVersion > Constants.CurrentlySupportedPgFormsVersion.Major;
 
             // Backwards compatibility for older native reports version.
-            if (majorVersion == 3 && !project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.PGFormsVersion3))
+            if (majorVersion == 3 && !project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.PgFormsV3))
             {
                 return false;
             }
-            if (majorVersion == 4 && !project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.PGFormsVersion4))
+            if (majorVersion == 4 && !project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.PgFormsV4Fixed))
             {
                 return false;
             }
-            if (majorVersion == 5 && !project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.PGFormsVersion5))
+            if (majorVersion == 5 && !project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.PgFormsV5))
             {
                 return false;
             }

@@ -73,7 +73,7 @@ namespace DordeTor.Library.DataModels
                 {
                     title = value;
                 }
-                NotifyPropertyChanged(nameof(Is360), oldTitle, value);
+                NotifyPropertyChanged(nameof(Title), oldTitle, value);
             }
         }
         [DbProperty("CreatedBy"), WireProperty("CreatedBy")]
@@ -240,7 +240,7 @@ namespace DordeTor.Library.DataModels
         {
             get
             {
-                if (FieldReportType == PhotoType.Unknown || FieldReportType == PhotoType.Other)
+                if (FieldReportType == PhotoType.None || FieldReportType == PhotoType.Other)
                 {
                     if (AnnotationPhotos.FirstOrDefault() != null)
                     {

@@ -57,7 +57,7 @@ namespace DordeTor.Library.DataModels
         /// <summary>
         /// With no photo the entry reports Ineligible, so it is never offered for download.
         /// </summary>
-        public DownloadStatus DownloadStatus => Photo?.DownloadStatus ?? DownloadStatus.Ineligible;
+        public DownloadStatus DownloadStatus => Photo?.DownloadStatus ?? DownloadStatus.NotRequired;
 
         public virtual bool HasFormReference { get; } = false;
 

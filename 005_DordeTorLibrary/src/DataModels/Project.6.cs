@@ -131,7 +131,7 @@ namespace DordeTor.Library.DataModels
                     // every change of the comment set and assigned on the main thread.
                     return context.ObjectRepository.CommentRepository.ForProject().WatchItems()
                         .Select(comments =>
-                            comments.Where(x => x.Type == CommentType.Photo)
+                            comments.Where(x => x.Type == DordeTor.Foundation.Models.CommentType.Photo)
                                 .GroupBy(x => x.DestinationUid)
                                 .Select(group => new Tuple<string, int>(group.Key, group.Count()))
                                 .ToList()).ObserveOn(RxApp.MainThreadScheduler).Subscribe(

@@ -25,7 +25,7 @@ namespace DordeTor.Library.DataModels
         {
             // Projects without this flag get no history sync at all, so their local history stays
             // as it was.
-            if (!context.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.GenericAccountV2ChatMentionNotificationsEnabled))
+            if (!context.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.ProjectHistoryV2))
             {
                 return;
             }

@@ -46,7 +46,7 @@ namespace DordeTor.Library.DataModels
         {
             // Without the feature flag the method returns before any request, so nothing is
             // downloaded and local root causes stay as they are.
-            if (!context.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.SYNCVIEWERS_ROOT_CAUSES))
+            if (!context.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.IssueRootCause))
             {
                 return;
             }

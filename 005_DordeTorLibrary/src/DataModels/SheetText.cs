@@ -32,7 +32,7 @@ namespace DordeTor.Library.DataModels
         public static void Sync(SyncDownloadContext context, DatabaseChanger changer, WireTypesToDbMapper mapper, AfterExecuteRegistrar afterExecute)
         {
             var syncer = new SyncDownload<WireSheetTextResponse, TokenDownloadSyncState>(
-                downloadTask: (savingQueue, lastState) =>
+                downloader: (savingQueue, lastState) =>
                 {
                     // First batch starts from the token stored on the project; later batches reuse
                     // the state returned by the previous call.
@@ -54,14 +54,14 @@ namespace DordeTor.Library.DataModels
 
                     return state;
                 },
-                saveTask: rsp =>
+                saver: rsp =>
                 {
                     rsp.Accept(mapper);
 
                     // Each saved batch is committed on its own.
                     changer.Execute(true);
                 },
-                token: context.CancellationToken);
+                cancellationToken: context.CancellationToken);
             syncer.Sync();
         }
 

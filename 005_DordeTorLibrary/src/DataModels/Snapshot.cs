@@ -196,10 +196,10 @@ namespace DordeTor.Library.DataModels
             {
                 if (string.IsNullOrEmpty(CompareSheetUid))
                 {
-                    return SnapshotType.Snapshot;
+                    return SnapshotType.Sheet;
                 }
 
-                return SnapshotType.Comparison;
+                return SnapshotType.SheetCompare;
             }
         }
 

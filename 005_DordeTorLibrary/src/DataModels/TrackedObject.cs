@@ -155,6 +155,12 @@ namespace DordeTor.Library.DataModels
         }
 
         [DoNotProxy]
+        internal void NotifyPropertyChanged(string propertyName, object oldValue, object newValue)
+        {
+            NotifyPropertyChanged(GetType().GetProperty(propertyName), oldValue, newValue);
+        }
+
+        [DoNotProxy]
         internal void NotifyPropertyChanged(PropertyInfo property, object oldValue, object newValue)
         {
             // Listener exceptions are wrapped together with the type, property and new value so

@@ -56,7 +56,7 @@ namespace DordeTor.Library.DataModels
             {
                 ChangeType.Create => OperationCategory.Create,
                 ChangeType.Delete => OperationCategory.Delete,
-                _ => OperationCategory.Edit
+                _ => OperationCategory.Modify
             };
         }
     }

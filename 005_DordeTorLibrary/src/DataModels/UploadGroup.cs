@@ -147,7 +147,7 @@ public class UploadGroup : ProjectObject
                 // rather than throwing.
                 return string.Format(
                     Resources.UploadGroupPublishedFormat, 
-                    PublishDate?.ToSimpleDateAndTimeFormat(showSeconds: false, show24Hr: false));
+                    PublishDate?.ToSimpleDateAndTimeFormat());
 
             case UploadGroupStatus.Errored:
                 return Resources.UploadGroupErrored;

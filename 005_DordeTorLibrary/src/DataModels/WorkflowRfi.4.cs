@@ -99,7 +99,7 @@ namespace DordeTor.Library.DataModels
             // The sync runs when either the entitlement is enabled or the RfisV2 flag is set. A
             // null entitlement counts as not enabled.
             bool rfisShown = context.Project.WorkflowRfiEntitlement?.Enabled == true ||
-                             context.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.RfisV2);
+                             context.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.WorkflowRfis);
 
             if (!rfisShown)
             {

@@ -63,7 +63,7 @@ namespace DordeTor.Library.DataModels
         /// </summary>
         private static DordeTor.Library.WireProtocol.WireAttachment[] GetMissingAttachments(SyncDownloadContext context)
         {
-            var uids = DordeTor.Library.DataModels.Utils.ReferenceUtils.GetMissingResourceUids<DordeTor.Library.Database.DbAttachment, DordeTor.Library.Database.DbWorkflowRfiReference>(context, x => x.Type, NewReferenceType.Document.ToEnumMemberString()).Union(DordeTor.Library.DataModels.Utils.ReferenceUtils.GetMissingResourceUids<DordeTor.Library.Database.DbAttachment, DordeTor.Library.Database.DbWorkflowRfiAnswerReference>(context, x => x.Type, NewReferenceType.Document.ToEnumMemberString())).ToArray();
+            var uids = DordeTor.Library.DataModels.Utils.ReferenceUtils.GetMissingResourceUids<DordeTor.Library.DataModels.DbAttachment, DordeTor.Library.Database.DbWorkflowRfiReference>(context, x => x.Type, NewReferenceType.Document.ToEnumMemberString()).Union(DordeTor.Library.DataModels.Utils.ReferenceUtils.GetMissingResourceUids<DordeTor.Library.DataModels.DbAttachment, DordeTor.Library.Database.DbWorkflowRfiAnswerReference>(context, x => x.Type, NewReferenceType.Document.ToEnumMemberString())).ToArray();
             Dictionary<string, WireAttachment> missingAttachments = null;
             if (uids.Length != 0)
                 missingAttachments = context.Api.GetMissingAttachmentResources(context.Project.Uid, uids).RunSyncOnPool();

@@ -104,12 +104,12 @@ namespace DordeTor.Library.Network
             // Disconnection types that are not mapped fall back to Exit.
             var disconnectionReason = info.Type switch
             {
-                DisconnectionType.Lost => WebSocketCloseReason.Lost,
-                DisconnectionType.NoMessageReceived => WebSocketCloseReason.NoMessageReceived,
+                DisconnectionType.Lost => WebSocketCloseReason.ConnectionLost,
+                DisconnectionType.NoMessageReceived => WebSocketCloseReason.Timeout,
                 DisconnectionType.Error => WebSocketCloseReason.Error,
                 DisconnectionType.ByServer => WebSocketCloseReason.ByServer,
-                DisconnectionType.ByUser => WebSocketCloseReason.ByClient,
-                _ => WebSocketCloseReason.Exit
+                DisconnectionType.ByUser => WebSocketCloseReason.ByUser,
+                _ => WebSocketCloseReason.Other
             };
             kotlinCallback.OnDisconnected(disconnectionReason);
         }

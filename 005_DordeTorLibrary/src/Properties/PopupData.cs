@@ -56,7 +56,7 @@ namespace DordeTor.Library.Properties
         public PopupData(PopupId id)
         {
             // Stores the member name, so the file holds a readable string rather than a number.
-            IdString = GetEnumMemberName(id);
+            IdString = EnumMemberCache.GetEnumMemberName(id);
             Dismissed = false;
         }
 

@@ -93,7 +93,7 @@ namespace DordeTor.Library.Repositories
             }
 
             // A property with no DbPropertyAttribute is an error unless it is the Uid.
-            if (attrs.Length == 0 && propInfo.Name != nameof(DataModels.Model.Uid)) // Uids are exempt from needing explicit attributes; database requires them to be non-null anyway.
+            if (attrs.Length == 0 && propInfo.Name != nameof(DataModels.ChildObject.Uid)) // Uids are exempt from needing explicit attributes; database requires them to be non-null anyway.
             {
                 throw new Exception("Could not find DbPropertyAttribute for " + propInfo.GetFullPropertyName());
             }
@@ -380,7 +380,7 @@ namespace DordeTor.Library.Repositories
 
             var type = AnnotationTypeComputer.ComputeType(targetType, changes, obj, typeConverter, context);
 
-            obj.Set(nameof(Annotation.Type), type);
+            obj.Set(nameof(DbAnnotation.Type), type);
         }
     }
 }

@@ -229,7 +229,7 @@ namespace DordeTor.Library.Repositories
 					// null-conditional, so tasks then get no root cause.
 					Dictionary<string, RootCauseCategory> rootCauseCategoriesById = null;
 					Dictionary<string, RootCause> rootCausesById = null;
-					if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.DordeTorTrackingFeatureFlag))
+					if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.IssueRootCause))
 					{
 						BuildRootCauseCategories(
 							project,
@@ -399,7 +399,7 @@ namespace DordeTor.Library.Repositories
 					}
 
 					if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag
-						.DordeTorBimFeatureFlag))
+						.UseBimDataForLocations))
 					{
 						BuildBimLocations(
 							project,
@@ -408,7 +408,7 @@ namespace DordeTor.Library.Repositories
 					}
 
 					if (project.IsFeatureFlagEnabled(
-						DordeTorProjectFeatureFlag.DordeTorDataIntegrationFeatureFlag
+						DordeTorProjectFeatureFlag.BimModelSupport
 					))
 					{
 						BuildBimModels(
@@ -2717,7 +2717,7 @@ namespace DordeTor.Library.Repositories
 				{
 					Uid = dbRootCause.Uid,
 					Name = dbRootCause.Name,
-					Status = dbRootCause.Status.ToEnum<RootCauseStatus>() ?? RootCauseStatus.Invalid,
+					Status = dbRootCause.Status.ToEnum<RootCauseStatus>() ?? RootCauseStatus.Inactive,
 					Category = category,
 					CreatedBy = usersByUid.Get(dbRootCause.CreatedByUid),
 					DeletedBy = usersByUid.Get(dbRootCause.DeletedByUid),

@@ -58,7 +58,7 @@ namespace DordeTor.Library.Repositories
          
         var changeSetsTable = TypedTable<DbChangeSet>.Instance;
         var changeSets = db.Bulk<DbChangeSet>().GetEntitiesFromUids(
-                table: (uidsTable, column) =>
+                sqlProvider: (uidsTable, column) =>
                   $@"
 SELECT *
 FROM {changeSetsTable}
@@ -70,7 +70,7 @@ WHERE {changeSetsTable}.{changeSetsTable.Column<string>(x => x.RootObjectUid)} I
 
         var changesTable = TypedTable<DbChange>.Instance;
         var changes = db.Bulk<DbChange>().GetEntitiesFromUids(
-                table: (idsTable, column) =>
+                sqlProvider: (idsTable, column) =>
                   $@"
 SELECT *
 FROM {changesTable}
@@ -171,7 +171,7 @@ WHERE {changesTable}.{changesTable.Column<string>(x => x.ChangeSetId)} IN (SELEC
           {
             // The property's own converter runs ahead of the default, which serves as the
             // fallback.
-            typeConverter = change.Property.Combine(defaultTypeConverter);
+            typeConverter = TypeConverterAttribute.Combine(change.Property, defaultTypeConverter);
           }
 
           switch (change.ChangeType)

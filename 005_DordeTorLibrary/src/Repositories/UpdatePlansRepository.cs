@@ -103,7 +103,7 @@ namespace DordeTor.Library.Repositories
                 // plan with no tasks gets an empty task list.
                 foreach (var updateTask in tasksByPlanId.Get(updatePlan.Uid).EmptyIfNull().OrderBy(x => x.Sequence))
                 {
-                    var task = new UpdateTask(plan, updateTask.Type, target: null)
+                    var task = new UpdateTask(plan, updateTask.Type, changes: null)
                     {
                         Status = updateTask.Status,
                         Uid = updateTask.Uid

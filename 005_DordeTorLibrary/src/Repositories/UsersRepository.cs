@@ -43,9 +43,9 @@ namespace DordeTor.Library.Repositories
 				// One query per user, so mapping n users costs n entitlement round trips.
 				// QueryEntity yields a single row or null; a null row leaves the user with no
 				// entitlements.
-				DbUserEntitlement userEntitlement = SqlRetryUtils.RetryOnDeadlockAndTimeouts(db => db.Connection
+				DbUserEntitlement userEntitlement = SqlRetryUtils.RetryOnDeadlockAndTimeouts(null, db => db.Connection
 				                                                                                     .QueryEntity<DbUserEntitlement>(t =>
-								                                                                                             $"SELECT * FROM {t} WHERE {t.Column<DbUserEntitlement>(x => x.UserId)} = @user",
+								                                                                                             $"SELECT * FROM {t} WHERE {t.Column<string>(x => x.UserId)} = @user",
 				                                                                                             new { user = dbUser.Uid }
 				                                                                                            ));
 				// Entitlements are replaced rather than appended, so reloading the same user never
@@ -107,10 +107,10 @@ namespace DordeTor.Library.Repositories
 		/// </summary>
 		public void Reload(User user)
 		{
-			DbUser dbUser = SqlRetryUtils.RetryOnDeadlockAndTimeouts(db => db.Connection
+			DbUser dbUser = SqlRetryUtils.RetryOnDeadlockAndTimeouts(null, db => db.Connection
 			                                                                  .QueryEntities<DbUser>(t =>
 			                                                                                         {
-				                                                                                         return $"SELECT * FROM {t} WHERE {t.Column<DbUser>(x => x.Email)} = @email";
+				                                                                                         return $"SELECT * FROM {t} WHERE {t.Column<string>(x => x.Email)} = @email";
 			                                                                                         },
 			                                                                                         new { email = user.Email }
 			                                                                                        )
@@ -131,7 +131,7 @@ namespace DordeTor.Library.Repositories
 
 		public User GetLoggedInUser()
 		{
-			IEnumerable<DbUser> users = SqlRetryUtils.RetryOnDeadlockAndTimeouts(db => db.Connection
+			IEnumerable<DbUser> users = SqlRetryUtils.RetryOnDeadlockAndTimeouts(null, db => db.Connection
 			                                                                              .QueryEntities<DbUser>(t => $"SELECT * FROM {t} WHERE IsLoggedInUser = 1")
 			                                                            );
 
@@ -154,28 +154,28 @@ namespace DordeTor.Library.Repositories
 
 			string sql = $@"
 SELECT
-    {projectUsers.Column<DbProjectUser>(x => x.Uid)}
+    {projectUsers.Column<string>(x => x.Uid)}
 FROM
     {projectUsers}
 UNION
 SELECT
-    {changes}.[{changes.Column<DbChange>(x => x.NewValue)}]
+    {changes}.[{changes.Column<string>(x => x.NewValue)}]
 FROM
     {changes}
 WHERE
-    {changes}.[{changes.Column<DbChange>(x => x.NewValueType)}] = '{typeof(User).FullName}' AND
-    {changes}.[{changes.Column<DbChange>(x => x.PropertyName)}] = '{nameof(Project.User)}'
+    {changes}.[{changes.Column<string>(x => x.NewValueType)}] = '{typeof(User).FullName}' AND
+    {changes}.[{changes.Column<string>(x => x.PropertyName)}] = '{nameof(ProjectUser.User)}'
 ";
 			// The uids come from the project database, but the user rows are read from the root
 			// database.
 			string[] uids = db.Connection.Retry(x => x.Query<string>(sql))
 			                  .ToArray();
-			DbUser[] dbUsers = SqlRetryUtils.RetryOnDeadlockAndTimeouts(rootDb => rootDb.Bulk<DbUser>()
+			DbUser[] dbUsers = SqlRetryUtils.RetryOnDeadlockAndTimeouts(null, rootDb => rootDb.Bulk<DbUser>()
 			                                                                            .GetEntitiesFromUids(
 					                                                                             new ValuesSqlProvider((uidsTable, column) => $@"
 SELECT *
 FROM {users}
-WHERE {users}.{users.Column<DbUser>(x => x.Uid)} IN (SELECT {column} FROM {uidsTable})
+WHERE {users}.{users.Column<string>(x => x.Uid)} IN (SELECT {column} FROM {uidsTable})
 "
 					                                                                                             ),
 					                                                                             uids)
@@ -196,19 +196,19 @@ WHERE {users}.{users.Column<DbUser>(x => x.Uid)} IN (SELECT {column} FROM {uidsT
 
 			string sql = $@"
 SELECT
-    {restrictedUsers.Column<DbRestrictedUser>(x => x.Uid)}
+    {restrictedUsers.Column<string>(x => x.Uid)}
 FROM
     {restrictedUsers}
 ";
 			string[] restrictedUserUids = db.Connection.Retry(d => d.Query<string>(sql))
 			                                .ToArray();
 
-			DbUser[] dbUsers = SqlRetryUtils.RetryOnDeadlockAndTimeouts(rootDb => rootDb.Bulk<DbUser>()
+			DbUser[] dbUsers = SqlRetryUtils.RetryOnDeadlockAndTimeouts(null, rootDb => rootDb.Bulk<DbUser>()
 			                                                                            .GetEntitiesFromUids(
 					                                                                             new ValuesSqlProvider((uidsTable, column) => $@"
 SELECT *
 FROM {users}
-WHERE {users}.{users.Column<DbUser>(x => x.Uid)} IN (SELECT {column} FROM {uidsTable})
+WHERE {users}.{users.Column<string>(x => x.Uid)} IN (SELECT {column} FROM {uidsTable})
 "
 					                                                                                             ),
 					                                                                             restrictedUserUids

@@ -43,7 +43,7 @@ namespace DordeTor.Library.Resources
             }
             else
             {
-                UpdateStatus(BinaryDownloadStatus.New);
+                UpdateStatus(BinaryDownloadStatus.Missing);
             }
         }
 
@@ -66,8 +66,8 @@ namespace DordeTor.Library.Resources
                 lock (locker)
                 {
                     return status == BinaryDownloadStatus.Success
-                        || status == BinaryDownloadStatus.New
-                        || status == BinaryDownloadStatus.Queued
+                        || status == BinaryDownloadStatus.Missing
+                        || status == BinaryDownloadStatus.Pending
                         || status == BinaryDownloadStatus.Downloading;
                 }
             }
@@ -88,16 +88,16 @@ namespace DordeTor.Library.Resources
                     // reported as Failed, and any unlisted value falls back to Pending.
                     switch (status)
                     {
-                        case BinaryDownloadStatus.New:
+                        case BinaryDownloadStatus.Missing:
                             result = DownloadStatus.Pending;
                             break;
-                        case BinaryDownloadStatus.Queued:
+                        case BinaryDownloadStatus.Pending:
                             result = DownloadStatus.Started;
                             break;
                         case BinaryDownloadStatus.Downloading:
                             result = DownloadStatus.Started;
                             break;
-                        case BinaryDownloadStatus.Error:
+                        case BinaryDownloadStatus.Failed:
                             result = DownloadStatus.Failed;
                             break;
                         case BinaryDownloadStatus.Success:
@@ -106,7 +106,7 @@ namespace DordeTor.Library.Resources
                         case BinaryDownloadStatus.Canceled:
                             result = DownloadStatus.Cancelled;
                             break;
-                        case BinaryDownloadStatus.IncompleteIos:
+                        case BinaryDownloadStatus.PermanentlyFailed:
                             result = DownloadStatus.Failed;
                             break;
                         case BinaryDownloadStatus.Unknown:
@@ -141,8 +141,8 @@ namespace DordeTor.Library.Resources
             {
                 case BinaryDownloadStatus.Success:
                 case BinaryDownloadStatus.Canceled:
-                case BinaryDownloadStatus.Error:
-                case BinaryDownloadStatus.IncompleteIos:
+                case BinaryDownloadStatus.Failed:
+                case BinaryDownloadStatus.PermanentlyFailed:
                 case BinaryDownloadStatus.Unknown:
                     taskCompletionSource.TrySetResult(status);
                     break;

@@ -150,7 +150,7 @@ namespace DordeTor.Library.Resources
         {
             switch (processingModel.Type)
             {
-                case BinaryType.SheetRasterThumbnail:
+                case BinaryType.SheetThumbnail:
                     return SaveSheetThumbnail(processingModel);
                 default:
                     return UnknownPostprocessing(processingModel);

@@ -34,8 +34,8 @@ namespace DordeTor.Library.Sync
         {
             // Each query retries on deadlocks and timeouts independently, so the two snapshots may
             // differ slightly.
-            var dbAttachments = project.Uid.RetryOnDeadlockAndTimeouts(db => db.Connection.QueryEntities<DbAttachment>().ToHashSet());
-            var documentVersions = project.Uid.RetryOnDeadlockAndTimeouts(db => db.Connection.QueryEntities<DbDocumentVersion>().Select(x => x.DocumentParentId).ToHashSet());
+            var dbAttachments = SqlRetryUtils.RetryOnDeadlockAndTimeouts(project.Uid, db => db.Connection.QueryEntities<DbAttachment>().ToHashSet());
+            var documentVersions = SqlRetryUtils.RetryOnDeadlockAndTimeouts(project.Uid, db => db.Connection.QueryEntities<DbDocumentVersion>().Select(x => x.DocumentParentId).ToHashSet());
             // An attachment counts as missing when no document version has its Uid as
             // DocumentParentId. The dictionary needs unique Uids.
             var missingAttachments = dbAttachments.Where(x => !documentVersions.Any(y => y == x.Uid))

@@ -293,7 +293,7 @@ namespace DordeTor.Library.Sync
 
                         // The project and its events are written first, so the reload or lookup
                         // below reads the stored values.
-                        changer.Execute(shouldNotify: true);
+                        changer.Execute(deleteOrphanedPlans: true);
 
                         if (project == null)
                         {
@@ -459,7 +459,7 @@ namespace DordeTor.Library.Sync
                         var mapper = new WireTypesToDbMapper(changer);
                         apiResult.Accept(mapper);
 
-                        changer.Execute(shouldNotify: true);
+                        changer.Execute(deleteOrphanedPlans: true);
 
                         loggedInUser.Reload();
 

@@ -49,15 +49,15 @@ namespace DordeTor.Library.WireProtocol
         switch (Type)
         {
           case DordeTorEnvironmentType.Custom:
-            return ForgeAPIEnvironment.DevelopmentLive;
+            return ForgeAPIEnvironment.Stg;
           case DordeTorEnvironmentType.Dev:
-            return ForgeAPIEnvironment.Development;
+            return ForgeAPIEnvironment.Qa;
           case DordeTorEnvironmentType.Test:
-            return ForgeAPIEnvironment.DevelopmentLive;
+            return ForgeAPIEnvironment.Stg;
           case DordeTorEnvironmentType.Production:
           case DordeTorEnvironmentType.AuProduction:
           case DordeTorEnvironmentType.EmeaProduction:
-            return ForgeAPIEnvironment.Production;
+            return ForgeAPIEnvironment.Prod;
           default:
             throw new NotImplementedException();
         }

@@ -16,11 +16,11 @@ namespace DordeTor.Library.WireProtocol
         {
             switch (environment)
             {
-                case ForgeAPIEnvironment.Dev:
+                case ForgeAPIEnvironment.Qa:
                     return DordeTorEnvironment.Dev.ForgeClientId;
-                case ForgeAPIEnvironment.Test:
+                case ForgeAPIEnvironment.Stg:
                     return DordeTorEnvironment.Test.ForgeClientId;
-                case ForgeAPIEnvironment.Production:
+                case ForgeAPIEnvironment.Prod:
                     return DordeTorEnvironment.Production.ForgeClientId;
                 default:
                     // A value outside the listed cases throws rather than falling back to an id.
@@ -60,19 +60,19 @@ namespace DordeTor.Library.WireProtocol
             switch (environmentType)
             {
                 case DordeTorEnvironmentType.Dev:
-                    return ForgeAPIEnvironment.Dev;
+                    return ForgeAPIEnvironment.Qa;
                 case DordeTorEnvironmentType.Test:
-                    return ForgeAPIEnvironment.Test;
+                    return ForgeAPIEnvironment.Stg;
                 case DordeTorEnvironmentType.Custom:
-                    return ForgeAPIEnvironment.Test;
+                    return ForgeAPIEnvironment.Stg;
                 case DordeTorEnvironmentType.Production:
-                    return ForgeAPIEnvironment.Production;
+                    return ForgeAPIEnvironment.Prod;
                 case DordeTorEnvironmentType.AuProduction:
                     // Every regional production type shares the single Production Forge
                     // environment.
-                    return ForgeAPIEnvironment.Production;
+                    return ForgeAPIEnvironment.Prod;
                 case DordeTorEnvironmentType.EmeaProduction:
-                    return ForgeAPIEnvironment.Production;
+                    return ForgeAPIEnvironment.Prod;
                 default:
                     throw new NotImplementedException();
             }

@@ -28,6 +28,10 @@ namespace DordeTor.Library.WireProtocol
 
         public void Add(T item) => items.Add(item);
 
+        public void AddRange(IEnumerable<T> range) => items.AddRange(range);
+
+        public void RemoveAt(int index) => items.RemoveAt(index);
+
         public void Clear() => items.Clear();
 
         public bool Contains(T item) => items.Contains(item);

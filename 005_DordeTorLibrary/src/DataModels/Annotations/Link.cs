@@ -7,6 +7,7 @@ namespace DordeTor.Library.DataModels.Annotations
     using ProjectObjectGenerators;
     using System.Collections.Generic;
     using Utils;
+    using DordeTor.Library.Utils;
     using WireProtocol;
 
     /// <summary>
@@ -309,7 +310,7 @@ namespace DordeTor.Library.DataModels.Annotations
 UPDATE
     {t.Name}
 SET
-    {t.Column(x => x.Visibility)} = '{(int)AnnotationVisibility.Visible}'
+    {t.Column(x => x.Visibility)} = '{(int)AnnotationVisibility.Master}'
 WHERE
     {t.Column(x => x.Uid)} = @Uid", new { this.Uid });
             }

@@ -50,7 +50,7 @@ namespace DordeTor.Library.DataModels.Utils
         }
 
         [NotNull]
-        public static FileSystemInfo[] ValidateAttachmentFiles([NotNull] FileSystemInfo[] files, [NotNull] AttachmentResult result)
+        public static FileSystemInfo[] ValidateAttachmentFiles([NotNull] this FileSystemInfo[] files, [NotNull] AttachmentResult result)
         {
             // Directories are kept apart so the file checks below never drop them.
             var directories = files.OfType<DirectoryInfo>().ToArray();

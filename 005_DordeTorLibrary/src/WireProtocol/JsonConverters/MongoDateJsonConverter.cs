@@ -7,6 +7,8 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.WireProtocol.JsonConverters
 {
+    using Converters = DordeTor.Library.Converters;
+
     /// <summary>
     /// Accepts dates as native dates, millisecond integers, {"$date": ms} objects or
     /// JavaScript-style date strings, and writes them as {"$date": ms}.

@@ -4,6 +4,8 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.WireProtocol.JsonConverters
 {
+    using Converters = DordeTor.Library.Converters;
+
     /// <summary>
     /// DateTime travels as milliseconds since the epoch, the same number used inside a Mongo
     /// {"$date"} object.

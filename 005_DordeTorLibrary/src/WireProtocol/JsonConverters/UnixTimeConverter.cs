@@ -4,6 +4,8 @@ using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Library.WireProtocol.JsonConverters
 {
+    using Converters = DordeTor.Library.Converters;
+
     /// <summary>
     /// Read-only: turns whole seconds since the Unix epoch into a DateTime.
     /// </summary>

@@ -289,7 +289,7 @@ namespace DordeTor.Library.WireProtocol.Mappers
                     {
                         db.Connection.Execute(
                             $"DELETE FROM {taskPhotos} " +
-                            "WHERE " + taskPhotos.Column<DbPunchPhoto>(x => x.PunchId) +
+                            "WHERE " + taskPhotos.Column<string>(x => x.PunchId) +
                             " IN @sheetTaskIds",
                             new {sheetTaskIds = page},
                             transaction: db.Transaction
@@ -306,7 +306,7 @@ namespace DordeTor.Library.WireProtocol.Mappers
                     {
                         db.Connection.Execute(
                             $"DELETE FROM {photos} " +
-                            "WHERE " + photos.Column<DbPhoto>(x => x.Uid) + " IN @photoIds",
+                            "WHERE " + photos.Column<string>(x => x.Uid) + " IN @photoIds",
                             new {photoIds = page},
                             transaction: db.Transaction
                         );

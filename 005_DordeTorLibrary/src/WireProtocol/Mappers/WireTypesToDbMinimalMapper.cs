@@ -1,4 +1,5 @@
 using DordeTor.Library.Database;
+using DordeTor.Library.DataModels;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.Database.Utils;
 using DordeTor.Library.WireProtocol.AnnotationWires;

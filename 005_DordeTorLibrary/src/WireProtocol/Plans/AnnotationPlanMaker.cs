@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DordeTor.Library.DataModels;
+using Annotations = DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Primitives;
 using DordeTor.Library.WireProtocol.AnnotationWires;
 using DordeTor.Library.WireProtocol.Mappers;

@@ -71,7 +71,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 
                         // Only the last name change counts. If the item was renamed several times,
                         // e.g. A to B to C, the file is moved from B's path to C's path.
-                        var nameChange = changes.LastOrDefault(t => t.Property.Name == nameof(ProjectObject.Name));
+                        var nameChange = changes.LastOrDefault(t => t.Property.Name == nameof(Attachment.Name));
                         if (nameChange != null)
                         {
                             if (attachment is Document document)

@@ -50,7 +50,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 				}
 
 				// Each plan raises the user version once, whether or not an API task was added.
-				IncrementVersionTaskMaker.IncrementUserVersion(plan, context);
+				IncrementVersionTaskMaker.IncrementUserVersion(plan);
 
 				// Taking the changes before yielding keeps later targets from collecting them
 				// again.
@@ -103,7 +103,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 					);
 				}
 
-				IncrementVersionTaskMaker.IncrementUserVersion(plan, context);
+				IncrementVersionTaskMaker.IncrementUserVersion(plan);
 
 				context.TakeChanges(changes);
 				yield return new PreparedUpdatePlan(plan, changes);

@@ -20,7 +20,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
         /// </summary>
         public override void TaskCompleted(UpdateTask task, DataModel dataModel, ProjectSummary projectSummary)
         {
-            if (projectSummary.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.USER_SELECTED_WEATHER))
+            if (projectSummary.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.FieldReportsWeatherV3))
             {
                 var fieldReport = task.Result as WireFieldReport;
 

@@ -30,7 +30,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
             Logger.LogInfo("Incrementing personal annotations version");
             // Retries the whole statement on deadlock or timeout, so it must stay a single
             // self-contained update.
-            SqlRetryUtils.RetryOnDeadlockAndTimeouts(transactionOption: null, transaction: db =>
+            SqlRetryUtils.RetryOnDeadlockAndTimeouts(null, db =>
             {
                 // A project uid with no matching row changes nothing and raises no error.
                 db.Connection.Execute(@"

@@ -10,6 +10,8 @@ namespace DordeTor.Foundation.Models
         Missing,
         Postprocessing,
         Disabled,
-        PermanentlyFailed
+        PermanentlyFailed,
+        // A status the managed side cannot classify; it never crosses to the native core.
+        Unknown
     }
 }

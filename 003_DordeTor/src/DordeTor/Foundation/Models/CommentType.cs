@@ -7,6 +7,8 @@ namespace DordeTor.Foundation.Models
         Sheet,
         Rfi,
         Unknown,
-        GgIssue
+        GgIssue,
+        // Comments on photos; the native core sends none yet.
+        Photo
     }
 }

@@ -102,7 +102,7 @@ namespace DordeTor.Library.DataModels.PgForms.Layout
             double millisecondsValue;
             switch (formatting)
             {
-                case ItemValueFormatting.RoundedHours when value is double:
+                case Layout.ItemValueFormatting.RoundedHours when value is double:
                     millisecondsValue = (double)value;
                     double hoursInMilliseconds = 0;
                     // TimeSpan.FromMilliseconds overflows beyond TimeSpan.MaxValue, so whole
@@ -134,7 +134,7 @@ namespace DordeTor.Library.DataModels.PgForms.Layout
             {
                 // This is the inverse of ToFormattedValue. Hours are chunked by
                 // TimeSpan.MaxValue.TotalHours so that FromHours cannot overflow.
-                case ItemValueFormatting.RoundedHours when formattedValue is double:
+                case Layout.ItemValueFormatting.RoundedHours when formattedValue is double:
                     hoursValue = (double)formattedValue;
                     double millisecondsInHours = 0;
                     while (hoursValue >= TimeSpan.MaxValue.TotalHours)
