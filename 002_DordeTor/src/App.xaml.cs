@@ -233,7 +233,7 @@ namespace DordeTor
 
             // The container window must be shown before Login, because LoginTask uses
             // ActiveContainerWindow as the owner of the login UI and calls Show on it.
-            ContainerWindow containerWindow = containerWindowFactory(_ => new ContainerWindow());
+            ContainerWindow containerWindow = containerWindowFactory(_ => new ContainerWindow(false));
             MainWindow = containerWindow;
 
             MainWindow.Show();
@@ -264,7 +264,7 @@ namespace DordeTor
                     Logger.LogInfo($"Startup argument: {string.Join(", ", e.Args)}");
 
                     await containerWindow.Navigate(
-                        new NavigationPath(e.Args, NavigationType.Startup),
+                        new NavigationPath(e.Args, NavigationType.StartupArguments),
                         DordeTorApplication
                     );
                 }
@@ -470,7 +470,7 @@ namespace DordeTor
 
                 if (newSignUp)
                 {
-                    DordeTorApplication.Events.Login.Committed.Fire(ApplicationArea.ContainerWindow);
+                    DordeTorApplication.Events.Login.Committed.Fire(Library.Events.ApplicationArea.Login);
                 }
 
                 // the default 0-page NewProjectPage doesn't work right now and isn't
@@ -541,7 +541,7 @@ namespace DordeTor
 
             // Do whatever handling we need to do to our running instance, with the startup args.
             Logger.LogInfo("Attempting to navigate with startup arguments");
-            await NavigateTo(args, new NavigationContext(NavigationType.Startup));
+            await NavigateTo(args, new NavigationContext(NavigationType.StartupArguments));
             Logger.LogInfo("Navigation complete");
         }
         

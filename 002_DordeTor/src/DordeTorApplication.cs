@@ -74,9 +74,9 @@ namespace DordeTor {
         private CompositeDisposable currentProjectDisposables;
         private CancellationTokenSource syncCancellationSource;
 
-        private readonly SyncConflict syncConflictDialog = new SyncConflict();
-        private readonly SyncNoNetwork syncNoNetworkDialog = new SyncNoNetwork();
-        private readonly SyncGenericError syncGenericErrorDialog = new SyncGenericError();
+        private readonly SyncConflict syncConflictDialog = new SyncConflict(DialogHelper.ResolveSyncConflictPopups);
+        private readonly SyncNoNetwork syncNoNetworkDialog = new SyncNoNetwork(DialogHelper.MessageNoNetwork);
+        private readonly SyncGenericError syncGenericErrorDialog = new SyncGenericError(DialogHelper.SyncGenericError);
 
         private ImmutableList<Window> registeredWindows = ImmutableList<Window>.Empty;
         private bool isShuttingDown;
@@ -121,8 +121,8 @@ namespace DordeTor {
             // exists. Any existing entry with the same id is removed first, so the list holds one
             // entry per id, and settings are saved only when something changed.
             if (Settings.HasDismissedAssigneesLimitFeatureTip) {
-                var item = Settings.PopupData.SingleOrDefault(x => x.Id == PopupId.AssigneesLimitFeatureTip) ??
-                           new PopupData(PopupId.AssigneesLimitFeatureTip);
+                var item = Settings.PopupData.SingleOrDefault(x => x.Id == PopupId.AssigneeLimit) ??
+                           new PopupData(PopupId.AssigneeLimit);
                 if (!item.Dismissed) {
                     item = item.WithDismissed(true);
                     Settings.PopupData = Settings.PopupData.RemoveAll(x => x.IdString == item.IdString).Add(item);
@@ -202,7 +202,7 @@ namespace DordeTor {
             });
         }
 
-        public async Task<(bool success, Exception error)> ProcessLoginAsync(string email, bool isNewUser = false) {
+        public async Task<(bool isFirstLogin, Exception exception)> ProcessLoginAsync(string email, bool isNewUser = false) {
             Logger.LogInfo($"ProcessLoginAsync: {email}");
 
             var previousUserId = DataModel.LoggedInUser?.Uid;
@@ -264,7 +264,7 @@ namespace DordeTor {
                 OnLoginComplete(currentUser, previousUserId, isNewUser);
             }
 
-            if (Configuration.IsFeatureFlagEnabled(FeatureFlag.PrAndroidNotificationsEnabled)) {
+            if (Configuration.IsFeatureFlagEnabled(FeatureFlag.PushNotifications)) {
                 await pushNotificationService.Setup();
             }
 
@@ -571,11 +571,11 @@ namespace DordeTor {
 
                 if (DataModel?.LoggedInUser?.IsSubscriptionValid == true) {
                     var area = DataModel?.LoggedInUser?.IsUserOnTrial == true
-                        ? TrialOverageEventArea.LogoutWithOverageTrialMode
-                        : TrialOverageEventArea.LogoutWithOverageCompanyMode;
+                        ? TrialOverageEventArea.Lockout
+                        : TrialOverageEventArea.Overage;
                     Events.Dialogs.TrialOverageDialog
-                          .Committed.Fire(ApplicationArea.Unknown,
-                                          new TrialOverageEventArgs(area, TrialOverageSelectedOption.HideForNow));
+                          .Committed.Fire(ApplicationArea.Undefined,
+                                          new TrialOverageEventArgs(area, TrialOverageSelectedOption.Logout));
                 }
                 
                 // Waits for the current poll to finish so it does not write into the database that
@@ -598,23 +598,23 @@ namespace DordeTor {
 
                 try {
                     Task revokeTask = null;
-                    // Only Auth0 and Forge tokens are revoked; for any other type revokeTask stays
+                    // Only DordeTor and Oxygen tokens are revoked; for any other type revokeTask stays
                     // null.
                     var credentials = DordeTor.Library.WireProtocol.GlobalApiClientSettings.Shared.CredentialManager.GetCredentials();
                     switch (credentials.Type) {
-                        case TokenType.Auth0:
+                        case TokenType.DordeTor:
                             revokeTask = Task.Run(async () => {
                                 await api.Logout();
                             });
                             break;
-                        case TokenType.Forge:
+                        case TokenType.Oxygen:
                             revokeTask = Task.Run(async () => {
                                 await ForgeAuthClient.Instance.RevokeToken(credentials.AccessToken);
                             });
                             break;
                     }
 
-                    if (Configuration.IsFeatureFlagEnabled(FeatureFlag.PrAndroidNotificationsEnabled)) {
+                    if (Configuration.IsFeatureFlagEnabled(FeatureFlag.PushNotifications)) {
                         // Handle our push notification service
                         try {
                             pushNotificationService.Close();

@@ -140,7 +140,7 @@ namespace DordeTor
             Bind<CreateTag>(x => x.To(new CreateTag(DialogHelper.CreateTag)));
             // The photo picker is limited to image files; the caller decides whether multiple
             // files may be picked.
-            Bind<PickPhotosDialog>(x => x.To(new PickPhotosDialog(allowMultiSelect => FilePickerUtils.PickFiles(AcceptedFileTypes.ImagesOnly, allowMultiSelect, null))));
+            Bind<PickPhotosDialog>(x => x.To(new PickPhotosDialog(allowMultiSelect => FilePickerUtils.PickFiles(AcceptedFileTypes.PhotosFileTypes, allowMultiSelect, null))));
             // The snapshot container is fetched with Get inside the lambda, so it is resolved each
             // time the dialog runs rather than when the binding is made.
             Bind<EmailSnapshotDialog>(x => x.To(new EmailSnapshotDialog((path, snaps) => DordeTor.Feature.Records.Snapshots.Dialogs.EmailSnapshotDialog.EmailSnapshot(Get<SnapshotOnDemandImageDeployerContainer>(), path, snaps))));

@@ -17,7 +17,7 @@ using DordeTor.Library.ViewModels;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;
 using Attribute = Autodesk.RALNONO.AnalyticsLib.Attribute;
-using Autodesk.Utility.MeasurementSystem;
+using NavigationSource = DordeTor.Library.NavigationSource;
 
 namespace DordeTor.Utils
 {

@@ -63,23 +63,22 @@ namespace DordeTor.Utils
             AnalyticsManager.TrialLockoutOptionSelected.ObserveOn(RxApp.MainThreadScheduler)
                                                         .Subscribe(x =>
                                                         {
-                                                            // The pairing of option to report method is not by
-                                                            // name: EndTrial reports a reminder, EmailMe reports
-                                                            // an upgrade, and ENA reports a lockout email.
-                                                            // Reordering these cases changes which event the
+                                                            // Each option goes to its own report method: email help
+                                                            // reports a lockout email and the limited plan a limited
+                                                            // lockout. Reordering these cases changes which event the
                                                             // service receives.
                                                             switch (x.Context.Selected)
                                                             {
-                                                                case TrialOverageSelectedOption.EndTrial:
+                                                                case TrialOverageSelectedOption.Reminder:
                                                                     Trial_Reminder(x.Context.Area);
                                                                     break;
-                                                                case TrialOverageSelectedOption.EmailMe:
+                                                                case TrialOverageSelectedOption.Upgrade:
                                                                     Trial_Upgrade(x.Context.Area);
                                                                     break;
-                                                                case TrialOverageSelectedOption.ENA:
+                                                                case TrialOverageSelectedOption.EmailHelp:
                                                                     Trial_Lockout_Email(x.Context.Area);
                                                                     break;
-                                                                case TrialOverageSelectedOption.ViewLimited:
+                                                                case TrialOverageSelectedOption.LimitedPlan:
                                                                     Trial_Lockout_Limited(x.Context.Area);
                                                                     break;
                                                                 case TrialOverageSelectedOption.Logout:

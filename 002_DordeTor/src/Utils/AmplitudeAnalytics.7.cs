@@ -22,13 +22,16 @@ namespace DordeTor.Utils
          {
              switch (entityType)
              {
-                 // Default entities are reported under the Web category.
-                 case BoundEntityType.Default:
-                     return FeatureBoundType.Web;
-                 case BoundEntityType.Project:
-                     return FeatureBoundType.Project;
-                 case BoundEntityType.Restricted:
-                     return FeatureBoundType.Restricted;
+                 case BoundEntityType.Issue:
+                     return FeatureBoundType.Issue;
+                 case BoundEntityType.ProgressTracking:
+                     return FeatureBoundType.ProgressTracking;
+                 case BoundEntityType.Rfi:
+                     return FeatureBoundType.Rfi;
+                 case BoundEntityType.Photo:
+                     return FeatureBoundType.Photo;
+                 case BoundEntityType.Calibration:
+                     return FeatureBoundType.Calibration;
              }
  
              return null;

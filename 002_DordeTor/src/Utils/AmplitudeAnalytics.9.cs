@@ -211,7 +211,7 @@ namespace DordeTor.Utils
             Track("sheet.list.search.empty", new { term });
         }
 
-        private void Sheet_List_Search_Select(string term, string sheetUid, SheetSearchType type)
+        private void Sheet_List_Search_Select(string term, string sheetUid, SheetSearchEventArgs.SheetSearchType type)
         {
             Track("sheet.list.search.select", new
             {

@@ -57,7 +57,7 @@ namespace DordeTor.Utils
             ISettings settings,
             ITimeService timeService,
             ICameraService cameraService,
-            FromApplicationLocation location = FromApplicationLocation.Other,
+            FromApplicationLocation location = FromApplicationLocation.Unknown,
             bool allowMultiSelect = true)
         {
             string[] files = null;
@@ -118,7 +118,7 @@ namespace DordeTor.Utils
             ISettings settings,
             ITimeService timeService,
             ICameraService cameraService,
-            FromApplicationLocation location = FromApplicationLocation.Other)
+            FromApplicationLocation location = FromApplicationLocation.Unknown)
         {
             string filepath = null;
             bool launchFilePicker = true;

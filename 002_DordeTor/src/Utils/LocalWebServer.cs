@@ -1,6 +1,5 @@
 using EmbedIO;
 using EmbedIO.Actions;
-using EmbedIO.Authentication;
 using Newtonsoft.Json;
 using DordeTor.Library.Loggers;
 using System;

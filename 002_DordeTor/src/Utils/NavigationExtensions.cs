@@ -1,4 +1,3 @@
-using MediaInfoDotNet;
 using DordeTor.Dialogs;
 using DordeTor.Feature.Frameworks.ProjectTabs;
 using DordeTor.Library.DataModels;

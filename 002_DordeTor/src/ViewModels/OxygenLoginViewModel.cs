@@ -8,6 +8,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Admin.Login;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
+using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using ReactiveUI;

@@ -126,7 +126,7 @@ namespace DordeTor.Windows {
                 this.Left = windowPosition.Left;
             }
 
-            this.WindowState = windowPosition.WindowState;
+            this.WindowState = (System.Windows.WindowState)windowPosition.WindowState;
 
             // The stack and its watcher are created after the view model, so the first
             // OnScreenStackChanged sees a fully set up window.
@@ -407,13 +407,13 @@ namespace DordeTor.Windows {
             else {
                 this.analytics.Identify();
 
-                // The second branch can only run while the area is already Tabs, so its RfisV2
-                // test is never true as written.
-                if (this.ActiveArea != ApplicationArea.Tabs) {
-                    this.ActiveArea = ApplicationArea.Tabs;
+                // The second branch can only run while the area is already the project hub, so its
+                // RFI log test is never true as written.
+                if (this.ActiveArea != ApplicationArea.ProjectHub) {
+                    this.ActiveArea = ApplicationArea.ProjectHub;
                 }
-                else if (this.ActiveArea == ApplicationArea.RfisV2 && !project.Summary.HasRfisV2()) {
-                    this.application.Events.AreaSelected.Fire(new ApplicationAreaSelectedEventArgs(this.ActiveArea));
+                else if (this.ActiveArea == ApplicationArea.RfiLog && !project.Summary.HasRfisV2()) {
+                    this.application.Events.AreaSelected.Fire(new ApplicationAreaSelectedEventArgs(this.ActiveArea, NavigationSource.Project));
                 }
 
                 this.OpenProjectTabs(project);

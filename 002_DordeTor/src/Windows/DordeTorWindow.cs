@@ -104,10 +104,10 @@ namespace DordeTor.Windows
             string imagePath =  FileManager.GenerateTempFileName("jpg");
             ImageService.SaveVisualToJpgFile(this, imagePath, 85);
             var model = new FeedbackDialogViewModel(App.Current.DordeTorApplication, DebugState.Instance.LoggedInUser, DebugState.Instance.Project, isFullFeedback);
-            // An Unknown override falls back to ActiveArea. If that is also Unknown, SourceArea
+            // An Undefined override falls back to ActiveArea. If that is also Undefined, SourceArea
             // gets the concrete window type name instead, for example a subclass's class name.
-            model.ApplicationArea = applicationAreaOverride == ApplicationArea.Unknown ? ActiveArea : applicationAreaOverride;
-            if (model.ApplicationArea == ApplicationArea.Unknown)
+            model.ApplicationArea = applicationAreaOverride == ApplicationArea.Undefined ? ActiveArea : applicationAreaOverride;
+            if (model.ApplicationArea == ApplicationArea.Undefined)
             {
                 model.SourceArea = GetType().Name;
             }

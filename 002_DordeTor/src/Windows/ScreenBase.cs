@@ -44,7 +44,7 @@ namespace DordeTor.Windows
                 var environmentType = GlobalApiClientSettings.Shared.Environment.Type;
                 switch (environmentType)
                 {
-                    case DordeTorEnvironmentType.Development:
+                    case DordeTorEnvironmentType.Dev:
                         title += " (Environment: DEV)";
                         break;
                     case DordeTorEnvironmentType.Test:

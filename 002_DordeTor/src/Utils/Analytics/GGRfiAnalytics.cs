@@ -17,6 +17,7 @@ using RfiScheduleImpact = DordeTor.Foundation.Models.RfiScheduleImpact;
 using RfiPriority = DordeTor.Foundation.Models.RfiPriority;
 using RfiDiscipline = DordeTor.Foundation.Models.RfiDiscipline;
 using RfiCategory = DordeTor.Foundation.Models.RfiCategory;
+using RfiUserRole = Autodesk.RALNONO.AnalyticsLib.RfiUserRole;
 
 namespace DordeTor.Utils.Analytics
 {

@@ -57,7 +57,6 @@ using ReactiveUI;
 using SexyInject;
 using Application = System.Windows.Application;
 using IComponentConnector = System.Windows.Markup.IComponentConnector;
-using LibConstants = DordeTor.Library.Utils.Constants;
 using Constants = DordeTor.Utils.Constants;
 using Resources = DordeTor.Localization.Resources;
 using TabItem = DordeTor.Ui.TabItem;
@@ -556,7 +555,7 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             RectangleD? initialCanvasFocus = null,
             SheetItemFocus initialSheetItemFocus = null,
             string sheetTextSearchTerm = null,
-            SheetEditMode editMode = SheetEditMode.View,
+            SheetEditMode editMode = SheetEditMode.Unrestricted,
             PlaceStampCallback stampPlacedCallback = null,
             Punch taskForSheetAssociation = null)
         {
@@ -584,7 +583,7 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             RectangleD? initialCanvasFocus = null,
             SheetItemFocus initialSheetItemFocus = null,
             string sheetTextSearchTerm = null,
-            SheetEditMode editMode = SheetEditMode.View,
+            SheetEditMode editMode = SheetEditMode.Unrestricted,
             PlaceStampCallback stampPlacedCallback = null,
             Punch taskForSheetAssociation = null)
         {

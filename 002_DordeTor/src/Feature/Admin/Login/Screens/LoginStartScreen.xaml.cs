@@ -10,7 +10,6 @@ using System.Reactive.Subjects;
 using System.Windows;
 using System.Windows.Controls;
 using DordeTor.Ui.Utils;
-using DaldeNex.Internals;
 using DefaultLoginViewModel = DordeTor.Library.Feature.Admin.Login.DefaultLoginViewModel;
 using LoginStartViewModel = DordeTor.Library.Feature.Admin.Login.LoginStartViewModel;
 

@@ -32,9 +32,9 @@ namespace DordeTor.Feature.Admin.Login.Services
         }
 
         /// <summary>
-        /// Only the first login result is passed on, and the token is always null here.
+        /// Only the first login result is passed on, and the new-account e-mail is always null here.
         /// </summary>
-        public IObservable<(LoginResult loginResult, string? token)> Show()
+        public IObservable<(LoginResult loginResult, string? requestNewAccountEmail)> Show()
         {
             var onComplete = new Subject<LoginResult>();
 
@@ -47,7 +47,7 @@ namespace DordeTor.Feature.Admin.Login.Services
 
             this.window.PushScreen(oxygenLoginScreen);
 
-            var finished = new Subject<(LoginResult loginResult, string? token)>();
+            var finished = new Subject<(LoginResult loginResult, string? requestNewAccountEmail)>();
             onComplete.FirstAsync().Subscribe(x => finished.OnNext((x, null)));
 
             return finished;
