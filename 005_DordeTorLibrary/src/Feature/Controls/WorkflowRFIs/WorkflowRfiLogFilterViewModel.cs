@@ -86,10 +86,10 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs {
 
         public DateRangeViewModel[] DateRangeViewModels { get; } = {
             emptyDateRange,
-            DateRangeViewModel.Overdue(Resources.Overdue),
-            DateRangeViewModel.WithinNextDays(DateRangeFilterType.DueToday, 1, Resources.DueToday),
-            DateRangeViewModel.WithinNextDays(DateRangeFilterType.DueInNext7Days, 7, Resources.DueNext7),
-            DateRangeViewModel.WithinNextDays(DateRangeFilterType.DueInNext14Days, 14, Resources.DueNext14),
+            DateRangeViewModel.Overdue(Resources.Overdue, DateStyle.Rfi),
+            DateRangeViewModel.WithinNextDays(DateRangeFilterType.DueToday, 1, Resources.DueToday, DateStyle.Rfi),
+            DateRangeViewModel.WithinNextDays(DateRangeFilterType.DueInNext7Days, 7, Resources.DueNext7, DateStyle.Rfi),
+            DateRangeViewModel.WithinNextDays(DateRangeFilterType.DueInNext14Days, 14, Resources.DueNext14, DateStyle.Rfi),
             customDateRange
         };
         private readonly IApplication application;
@@ -162,8 +162,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs {
                               // runs either way, and GetActiveFilters already reflects the change
                               // just made.
                               if (!ClearAllExecuting)
-                                  events.Filters.WorkflowRfi.Filtered.Fire(
-                                      events.Filters.WorkflowRfi.Filtered.On(x => x.Status.WorkflowState),
+                                  events.Filters.WorkflowRfi.Filtered.On(x => x.Status.WorkflowState).Fire(
                                       SelectedStatus.Select(x => x.WorkflowState),
                                       WorkflowRfiFilterTypes.Status,
                                       GetActiveFilters());
@@ -175,8 +174,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs {
             SelectedBallInCourts.CollectionChangedObservable
                                 .Subscribe(() => {
                                     if (!ClearAllExecuting)
-                                        events.Filters.WorkflowRfi.Filtered.Fire(
-                                            events.Filters.WorkflowRfi.Filtered.On(x => x.BallInCourtUids),
+                                        events.Filters.WorkflowRfi.Filtered.On(x => x.BallInCourtUids).Fire(
                                             SelectedBallInCourts.Select(x => x.ObjectUid),
                                             WorkflowRfiFilterTypes.BallInCourt,
                                             GetActiveFilters());
@@ -188,8 +186,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs {
             SelectedSubmitters.CollectionChangedObservable
                               .Subscribe(() => {
                                   if (!ClearAllExecuting)
-                                      events.Filters.WorkflowRfi.Filtered.Fire(
-                                          events.Filters.WorkflowRfi.Filtered.On(x => x.SubmitterUid),
+                                      events.Filters.WorkflowRfi.Filtered.On(x => x.SubmitterUid).Fire(
                                           SelectedSubmitters.Select(x => x.ObjectUid).ToImmutableList(),
                                           WorkflowRfiFilterTypes.Submitter,
                                           GetActiveFilters());
@@ -201,8 +198,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs {
             SelectedManagers.CollectionChangedObservable
                             .Subscribe(() => {
                                 if (!ClearAllExecuting)
-                                    events.Filters.WorkflowRfi.Filtered.Fire(
-                                        events.Filters.WorkflowRfi.Filtered.On(x => x.ManagerUids),
+                                    events.Filters.WorkflowRfi.Filtered.On(x => x.ManagerUids).Fire(
                                         SelectedManagers.Select(x => x.ObjectUid).ToImmutableList(),
                                         WorkflowRfiFilterTypes.Manager,
                                         GetActiveFilters());
@@ -214,8 +210,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs {
             SelectedReviewers.CollectionChangedObservable
                              .Subscribe(() => {
                                  if (!ClearAllExecuting)
-                                     events.Filters.WorkflowRfi.Filtered.Fire(
-                                         events.Filters.WorkflowRfi.Filtered.On(x => x.ReviewerUids),
+                                     events.Filters.WorkflowRfi.Filtered.On(x => x.ReviewerUids).Fire(
                                          SelectedReviewers.Select(x => x.ObjectUid).ToImmutableList(),
                                          WorkflowRfiFilterTypes.Reviewer,
                                          GetActiveFilters());
@@ -227,7 +222,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs {
             // True only for the shared custom instance, not for any other range with equal values.
             this.WhenAnyValue(x => x.SelectedDateRange)
                 .Select(x => ReferenceEquals(x, customDateRange))
-                .ToPropertyEx(this, x => x.ShowCustomDateRange, false, RxApp.MainThreadScheduler)
+                .ToPropertyEx(this, x => x.ShowCustomDateRange, false, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             // A change of the range or of either custom bound refilters and reports one DueDate
@@ -240,7 +235,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs {
                       .Subscribe(_ => {
                           if (!ClearAllExecuting)
                               events.Filters.WorkflowRfi.Filtered.Fire(
-                                  new(null, new[] { SelectedDateRange.Title },
+                                  new FilteredEventArgs<WorkflowRfi, WorkflowRfiFilterTypes, string>(null, new[] { SelectedDateRange.Title },
                                       WorkflowRfiFilterTypes.DueDate, GetActiveFilters()));
                           UpdateFilters();
                       })
@@ -250,7 +245,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs {
                 .Subscribe(_ => {
                     if (!ClearAllExecuting)
                         events.Filters.WorkflowRfi.Filtered.Fire(
-                            new(null, new[] { ShowVoidedRfis },
+                            new FilteredEventArgs<WorkflowRfi, WorkflowRfiFilterTypes, bool>(null, new[] { ShowVoidedRfis },
                                 WorkflowRfiFilterTypes.ShowVoided, GetActiveFilters()));
                     UpdateFilters();
                 })
@@ -262,7 +257,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs {
 
             // Drives the ClearAllExecuting checks that mute usage events during a clear.
             ClearAll.IsExecuting
-                    .ToPropertyEx(this, x => x.ClearAllExecuting, false, RxApp.MainThreadScheduler)
+                    .ToPropertyEx(this, x => x.ClearAllExecuting, false, scheduler: RxApp.MainThreadScheduler)
                     .AddTo(disposables);
         }
 

@@ -427,7 +427,7 @@ namespace DordeTor.Library.Feature.Records.SheetFinder
             SelectedVersionSet =
                 new FilterModel(Resources.FilterCurrentSet,
                     new SheetVersionViewModel(currentVersionSet, false),
-                    SheetFilterTypes.Version, index: project.HistorySets.Count, isSelected: true);
+                    SheetFilterTypes.Version, count: project.HistorySets.Count, isSelected: true);
             VersionSets.Add(SelectedVersionSet);
 
             // Only version sets that contain sheets are offered. They are reversed, so they appear
@@ -457,41 +457,41 @@ namespace DordeTor.Library.Feature.Records.SheetFinder
                     true,
                     SheetFilterTypes.MasterAnnotation,
                     x => x.HasMasterAnnotations,
-                    icon: "Master", isSelected: selected.Contains(Resources.PublishedToProject)),
+                    iconTemplate: "Master", isSelected: selected.Contains(Resources.PublishedToProject)),
                 new FilterModel(
                     Resources.PersonalMarkups,
                     true,
                     SheetFilterTypes.Annotation,
                     x => x.HasPersonalAnnotations,
-                    icon: "Personal", isSelected: selected.Contains(Resources.PersonalMarkups)),
+                    iconTemplate: "Personal", isSelected: selected.Contains(Resources.PersonalMarkups)),
                 new FilterModel(
                     Resources.Tasks,
                     true,
                     SheetFilterTypes.Tasks, x => x.HasTaskStamps,
-                    icon: "CheckMarkCircle", isSelected: selected.Contains(Resources.Tasks)),
+                    iconTemplate: "CheckMarkCircle", isSelected: selected.Contains(Resources.Tasks)),
                 new FilterModel(
                     Resources.Documents,
                     true,
                     SheetFilterTypes.Attachment,
                     x => x.HasAttachments,
-                    icon: "Documents_old", isSelected: selected.Contains(Resources.Documents)),
+                    iconTemplate: "Documents_old", isSelected: selected.Contains(Resources.Documents)),
                 new FilterModel(
                     Resources.Rfis,
                     true,
                     SheetFilterTypes.Rfi,
                     x => x.HasRfis,
-                    icon: "Rfis", isSelected: selected.Contains(Resources.Rfis)),
+                    iconTemplate: "Rfis", isSelected: selected.Contains(Resources.Rfis)),
                 new FilterModel(
                     Resources.RecentSheets,
                     true,
                     SheetFilterTypes.Recent,
                     x => project.RecentHistorySets.Contains(x.HistorySet),
-                    icon: "RecentlyViewed", isSelected: selected.Contains(Resources.RecentSheets)),
+                    iconTemplate: "RecentlyViewed", isSelected: selected.Contains(Resources.RecentSheets)),
                 new FilterModel(
                     Resources.Favorites,
                     true,
                     SheetFilterTypes.Favorites,
-                    x => x.HistorySet.IsFavorite, icon: "StarOutline",
+                    x => x.HistorySet.IsFavorite, iconTemplate: "StarOutline",
                     isSelected: selected.Contains(Resources.Favorites)),
                 new MostOpenedSheetsFilterModel(Resources.MostViewedSheets,
                     selected.Contains(Resources.MostViewedSheets))
