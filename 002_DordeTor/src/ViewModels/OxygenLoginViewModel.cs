@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Reactive.Linq;
 using System.Threading.Tasks;
 using System.Web;
 using DordeTor.Feature.Admin.Login.Utils;
@@ -56,7 +57,7 @@ namespace DordeTor.ViewModels
 
             // The callback address differs by flow, and the returned address must match it to be
             // accepted.
-            appCallbackUrl = flow == OxygenAuthFlow.SignUp ? "dordetor://signup" : "dordetor://login";
+            appCallbackUrl = flow == OxygenAuthFlow.Signup ? "dordetor://signup" : "dordetor://login";
 
             // The verifier is 32 random bytes, URL-safe base64; only its SHA-256 hash goes in the
             // page address, and the raw verifier is sent at exchange so the code is usable only by
@@ -69,7 +70,7 @@ namespace DordeTor.ViewModels
             using var sha256 = System.Security.Cryptography.SHA256.Create();
             var challenge = sha256.ComputeHash(System.Text.Encoding.UTF8.GetBytes(codeVerifier)).UrlSafeBase64Encode();
 
-            Url = flow == OxygenAuthFlow.SignUp
+            Url = flow == OxygenAuthFlow.Signup
                 ? ForgeAuthUrlBuilder.BuildSignupUrl(environment, challenge, appCallbackUrl, userEmail)
                 : ForgeAuthUrlBuilder.BuildLoginUrl(environment, challenge, appCallbackUrl, userEmail);
 
@@ -169,7 +170,7 @@ namespace DordeTor.ViewModels
 
                     // A new account reported by the server is treated as a signup even in the
                     // login flow.
-                    bool isSignup = flow == OxygenAuthFlow.SignUp || response.IsNewUser;
+                    bool isSignup = flow == OxygenAuthFlow.Signup || response.IsNewUser;
                     var (success, error) = application.ProcessLoginAsync(email, isSignup).RunSyncOnPool();
                     if (error != null)
                         Logger.LogError("Error processing login " + error);

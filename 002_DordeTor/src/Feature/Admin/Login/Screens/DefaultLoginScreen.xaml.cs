@@ -227,7 +227,7 @@ namespace DordeTor.Feature.Admin.Login.Screens
                         Window.PushScreen(maintenanceScreen);
                     });
 
-                    application.Events.Login.Failure.Fire(Library.Events.LoginFailedReason.CloudLoginError);
+                    application.Events.Login.Failure.Fire(Library.Events.LoginFailedReason.SystemError);
 
                 }
                 else if (tooManyRequests)
@@ -249,7 +249,7 @@ namespace DordeTor.Feature.Admin.Login.Screens
                         {
                             var approximateTime = TimeSpan.FromSeconds(seconds).ToApproximateHMSString();
                             errorMessage = string.Format(Localization.Resources.TooManyAttemptsTryAgainInX, approximateTime);
-                            application.Events.Login.Failure.Fire(Library.Events.LoginFailedReason.CloudLoginError);
+                            application.Events.Login.Failure.Fire(Library.Events.LoginFailedReason.SystemError);
                         }
                     }
                     else
@@ -258,13 +258,13 @@ namespace DordeTor.Feature.Admin.Login.Screens
                         // busy so the user cannot resubmit at once.
                         await Task.Delay(TimeSpan.FromSeconds(6));
                         errorMessage = Localization.Resources.TooManyAttempts;
-                        application.Events.Login.Failure.Fire(Library.Events.LoginFailedReason.CloudLoginError);
+                        application.Events.Login.Failure.Fire(Library.Events.LoginFailedReason.SystemError);
                     }
                 }
                 else
                 {
                     errorMessage = Localization.Resources.LoginFail;
-                    application.Events.Login.Failure.Fire(Library.Events.LoginFailedReason.CloudLoginWrongPassword);
+                    application.Events.Login.Failure.Fire(Library.Events.LoginFailedReason.InvalidCredentials);
                 }
 
                 return (false, errorMessage);
@@ -282,7 +282,7 @@ namespace DordeTor.Feature.Admin.Login.Screens
             if (processLoginException is NetworkFailureException)
             {
                 errorMessage = Localization.Resources.NetworkFail;
-                application.Events.Login.Failure.Fire(Library.Events.LoginFailedReason.NetworkError);
+                application.Events.Login.Failure.Fire(Library.Events.LoginFailedReason.NoInternet);
                 return (false, errorMessage);
             }
 

@@ -181,7 +181,7 @@ namespace DordeTor.Feature.Admin.Login.Screens {
                 auth = samlAuthenticationMethod!.Invoke(_ => new SamlAuthenticationMethod(Window, response.RedirectUrl!, email));
             } else if (response?.AuthType == AuthType.Oxygen) {
                 auth = oxygenAuthenticationMethod!.Invoke(_ => new OxygenAuthenticationMethod(Window, email, isReauth, GlobalApiClientSettings.Shared.Environment));
-            } else if (response?.AuthType == AuthType.DordeTor) {
+            } else if (response?.AuthType == AuthType.Default) {
                 auth = dordeTorAuthenticationMethod!.Invoke(_ => new DordeTorAuthenticationMethod(Window, email, response.AuDataCenterEnabled));
             }
 

@@ -110,13 +110,13 @@ namespace DordeTor.Feature.Admin.Login.Screens
                 .SafeInvokeCommand(ViewModel.TryGetToken).AddTo(this.disposables);
 
             // The indicator shows Working until one of the two outcomes below changes it.
-            this.progressIndicator.State = ProgressState.Working;
+            this.progressIndicator.State = ProgressState.Running;
             ViewModel.OnError.Do(_ =>
             {
                 progressIndicator.State = ProgressState.Failed;
-                if (flow == OxygenAuthFlow.SignUp)
+                if (flow == OxygenAuthFlow.Signup)
                 {
-                    application.Events.Dialogs.SignUp.Rejected.Fire(ApplicationArea.SignupSignInToggleScreen, "oauth_error");
+                    application.Events.Dialogs.SignUp.Rejected.Fire(ApplicationArea.Login, "oauth_error");
                 }
             }).Delay(TimeSpan.FromSeconds(0.333), RxApp.MainThreadScheduler).Subscribe(_ =>
             {
@@ -128,15 +128,15 @@ namespace DordeTor.Feature.Admin.Login.Screens
             // the receiver of the result has to do that.
             ViewModel.OnSuccessfulLogin.Do(_ =>
             {
-                progressIndicator.State = ProgressState.Success;
+                progressIndicator.State = ProgressState.Succeeded;
                 successfulLogin = true;
-                if (flow == OxygenAuthFlow.SignUp)
+                if (flow == OxygenAuthFlow.Signup)
                 {
-                    application.Events.Dialogs.SignUp.Committed.Fire(ApplicationArea.SignupSignInToggleScreen);
+                    application.Events.Dialogs.SignUp.Committed.Fire(ApplicationArea.Login);
                 }
             })
             .Delay(TimeSpan.FromSeconds(0.333), RxApp.MainThreadScheduler)
-            .Subscribe((args) => this.finished.OnNext(flow == OxygenAuthFlow.SignUp ? LoginResult.SignUp : LoginResult.Success))
+            .Subscribe((args) => this.finished.OnNext(flow == OxygenAuthFlow.Signup ? LoginResult.NewSignup : LoginResult.Success))
             .AddTo(this.disposables);
 
             // TakeUntil keeps the first true value and then completes, so the indicator and

@@ -66,7 +66,7 @@ namespace DordeTor.Feature.Admin.Login.Screens
 
             browserContainer.Children.Add(Browser);
 
-            progressIndicator.State = ProgressState.Quiet;
+            progressIndicator.State = ProgressState.Hidden;
 
             // Only the first result is observed. It marks a success so that closing the window
             // afterwards does not also report a cancellation.

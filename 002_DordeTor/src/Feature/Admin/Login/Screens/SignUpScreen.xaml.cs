@@ -193,7 +193,7 @@ namespace DordeTor.Feature.Admin.Login.Screens
                                      LastName = lastName,
                                      Email = email,
                                      Password = securePassword.GetInsecureString(),
-                                     SignupSource = isSurface ? WireSignupType.SignupViaSurface : WireSignupType.SignupViaApp,
+                                     SignupSource = isSurface ? WireSignupType.Surface : WireSignupType.Windows,
                                      UILanguage = CultureInfo.InstalledUICulture.EnglishName
                                  };
                 var signupResult = api.SignupUser(signupInfo)
@@ -241,15 +241,15 @@ namespace DordeTor.Feature.Admin.Login.Screens
             }
             catch (NetworkFailureException e)
             {
-                // A network failure without a server error counts as NoError and lands in the
+                // A network failure without a server error counts as UnknownError and lands in the
                 // default case, shown as no internet. Other exception types are not caught here.
-                switch (e.ServerError?.ErrorId ?? WireErrorId.NoError)
+                switch (e.ServerError?.ErrorId ?? WireErrorId.UnknownError)
                 {
-                    case WireErrorId.AccountAlreadyExists:
+                    case WireErrorId.EmailInUse:
                         errorMessage = Localization.Resources.LoginErrorAccountAlreadyExists;
                         this.application.Events.Dialogs.SignUp.Rejected.Fire(ApplicationArea.Login, "account_exists");
                         break;
-                    case WireErrorId.EmailInvalidFormat:
+                    case WireErrorId.InvalidEmailAddress:
                         errorMessage = Localization.Resources.LoginErrorInvalidEmail;
                         this.application.Events.Dialogs.SignUp.Rejected.Fire(ApplicationArea.Login, "invalid_email");
                         break;

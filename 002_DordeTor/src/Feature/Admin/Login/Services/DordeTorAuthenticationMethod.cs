@@ -40,7 +40,7 @@ namespace DordeTor.Feature.Admin.Login.Services
         {
             Logger.LogInfo("Push login");
             application.Events.Dialogs.SignIn.Shown.Fire(new Library.Events.SignInShownEventArgs(false));
-            application.Events.Login.Shown.Fire(Library.Events.ApplicationArea.EnhancedLoginFlow);
+            application.Events.Login.Shown.Fire(Library.Events.ApplicationArea.Login);
 
             // The screen reports into this subject; only its first result is forwarded, so a later
             // Cancelled after Success is ignored.

@@ -42,7 +42,7 @@ namespace DordeTor.Feature.Admin.Login.Services
             // through onComplete.
             var oxygenLoginScreen = this.suspendableOxygenLoginScreen!.Invoke(_ =>
             {
-                return new SuspendableOxygenLoginScreen(this.userEmail, this.isReauth, this.environment, onComplete, OxygenAuthFlow.Normal);
+                return new SuspendableOxygenLoginScreen(this.userEmail, this.isReauth, this.environment, onComplete, OxygenAuthFlow.Login);
             });
 
             this.window.PushScreen(oxygenLoginScreen);

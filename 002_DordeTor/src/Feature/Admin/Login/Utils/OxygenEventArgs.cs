@@ -11,7 +11,7 @@ namespace DordeTor.Feature.Admin.Login.Utils
 
         public string Token { get; }
 
-        public OxygenEventArgs(bool success, string token)
+        public OxygenEventArgs(bool success, string token = null)
         {
             this.Success = success;
             this.Token = token;

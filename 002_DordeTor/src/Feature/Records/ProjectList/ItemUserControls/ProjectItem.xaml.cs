@@ -66,7 +66,7 @@ namespace DordeTor.Feature.Records.ProjectList.ItemUserControls
                 : Visibility.Visible;
             notificationsCount.Text = ViewModel.UnseenNotificationsCount;
 
-            statusIcon.VisibleWhen(ViewModel.Status, ProjectStatus.OFFLINE);
+            statusIcon.VisibleWhen(ViewModel.Status, ProjectStatus.NeedsDownload);
 
             // Only non-local projects get recoloured; nothing here sets the brushes back, so a
             // reused item that turns local keeps the charcoal colours.

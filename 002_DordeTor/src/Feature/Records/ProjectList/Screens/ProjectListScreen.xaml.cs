@@ -72,7 +72,7 @@ namespace DordeTor.Feature.Records.ProjectList.Screens {
 			createProjectButton.Command = ViewModel.CreateProject;
 			settingsButton.Command = ReactiveCommandEx.Create(() => {
 				Window.PushScreen<SettingsView>(
-					settingsFactory.Invoke(_ => new SuspendableSettingsScreen()));
+					settingsFactory.Invoke(_ => new SuspendableSettingsScreen(null, null, true)));
 			});
 			cancelSyncButton.Command = ReactiveCommandEx.Create(() => ViewModel.CancelSync());
 
@@ -279,7 +279,7 @@ namespace DordeTor.Feature.Records.ProjectList.Screens {
 				// Only a result of exactly 1 reveals the intro video, and only while
 				// HideIntroVideo is unset. Any other result hides it and persists HideIntroVideo,
 				// so it stays hidden on later loads.
-				switch (await projectListSyncManager.SyncProjectListAsync(projectListSize: -1)) {
+				switch (await projectListSyncManager.SyncProjectListAsync(-1)) {
 					case 1:
 						if (!DordeTorSettings.Default.HideIntroVideo) {
 							introVideoGrid.Visibility = Visibility.Visible;
