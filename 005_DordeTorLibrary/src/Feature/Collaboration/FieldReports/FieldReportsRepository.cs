@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using Dapper;
+using PgForms = DordeTor.Library.DataModels.PgForms;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports
 {
@@ -204,7 +205,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
 
             // Old references are cleared and rebuilt with change notifications off, so listeners
             // do not see the empty intermediate state.
-            using (fieldReport.References.DisableStateChanges())
+            using (fieldReport.DisableStateChanges())
             {
                 fieldReport.References.Clear();
 

@@ -245,7 +245,7 @@ namespace DordeTor.Library.Feature.Comments.Mentions
         public static string ToRichText(this ITaggableObject taggableObject)
         {
             // Writes the same <@type:uid|name> form that TryParse reads back.
-            return $"{Mention.OpenTag}{taggableObject.ObjectType.GetEnumMemberName()}{Mention.TypeFromIdSeperator}{taggableObject.ObjectUid}{Mention.IdFromNameSeparator}{((IRichTextString)taggableObject).DisplayString}{Mention.CloseTag}";
+            return $"{Mention.OpenTag}{EnumMemberCache.GetEnumMemberName(taggableObject.ObjectType)}{Mention.TypeFromIdSeperator}{taggableObject.ObjectUid}{Mention.IdFromNameSeparator}{((IRichTextString)taggableObject).DisplayString}{Mention.CloseTag}";
         }
 
         public static string ToPlainText(this ITaggableObject taggableObject)

@@ -463,8 +463,8 @@ namespace DordeTor.Library.Feature.Controls.RFIs
 
         private ReferenceViewModel ToReferenceViewModel(IReferenceTarget reference)
         {
-            return ReferenceViewModel.FromLegacyReference(reference, showThumbnail: true,
-                removeCommand: ReactiveCommandEx.Create(
+            return ReferenceViewModel.FromLegacyReference(reference,
+                removeReference: ReactiveCommandEx.Create(
                     this.WhenAnyValue(x => x.IsLocked).Select(x => !x),
                     () => RemoveReference(reference)));
         }
@@ -498,7 +498,8 @@ namespace DordeTor.Library.Feature.Controls.RFIs
                 referencePickerDialogFactory.Invoke(_ =>
                     new ReferencePickerDialogViewModel(project, 
                         referenceOnDemandImageDeployerContainer, 
-                        existingReferences, Rfi, ApplicationArea.RfiLog));
+                        existingReferences, Rfi, ApplicationArea.RfiLog,
+                        showPhotosTab: true, showTasksTab: true, showSheetsTab: true, showFormsTab: false, showAttachmentTab: true));
             referencePickerDisposables.Add(referencePickerViewModel);
             referencePickerViewModel.PrimaryCommand.Subscribe(() =>
             {

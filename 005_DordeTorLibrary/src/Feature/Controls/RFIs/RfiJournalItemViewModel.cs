@@ -72,7 +72,7 @@ namespace DordeTor.Library.Feature.Controls.RFIs {
             }
 
             switch (journalEntry.Property.Name) {
-                case nameof(RfiVersion.References):
+                case nameof(Rfi.References):
                     var oldRef = journalEntry.OldValue as IEnumerable<JournaledRfiReference>;
                     var newRef = journalEntry.NewValue as IEnumerable<JournaledRfiReference>;
                     // A deletion is checked first; only when the old set has nothing missing from
@@ -89,7 +89,7 @@ namespace DordeTor.Library.Feature.Controls.RFIs {
                     }
                     break;
 
-                case nameof(RfiVersion.AssignedToUids):
+                case nameof(Rfi.AssignedToUids):
                     var oldUsers = journalEntry.OldValue as IEnumerable<ProjectUser>;
                     var newUsers = journalEntry.NewValue as IEnumerable<ProjectUser>;
                     var addedUser = newUsers?.Except(oldUsers).FirstOrDefault();
@@ -106,7 +106,7 @@ namespace DordeTor.Library.Feature.Controls.RFIs {
                     }
                     break;
 
-                case nameof(RfiVersion.IsLocked):
+                case nameof(Rfi.IsLocked):
                     // Assumes NewValue is a boxed bool for this property; any other value throws
                     // here.
                     ChangesText = (bool) journalEntry.NewValue

@@ -270,7 +270,7 @@ namespace DordeTor.Library.Feature.Controls.RFIs
 
             // Each filter group counts once however many values it holds, and both sent-date
             // bounds together count as one. A due-date range of type None is not counted.
-            var isAnyFilterApplied = new[] { SelectedCreators.Any(), SelectedAssignees.Any(), SelectedStatus.Any(), (SentAfter is not null || SentBefore is not null), IsOverdue, DueDate is not null && DueDate.Type != DateRangeType.None };
+            var isAnyFilterApplied = new[] { SelectedCreators.Any(), SelectedAssignees.Any(), SelectedStatus.Any(), (SentAfter is not null || SentBefore is not null), IsOverdue, DueDate is not null && DueDate.Type != DateRangeFilterType.Empty };
 
             NumberOfSelectedFilters = isAnyFilterApplied.Count(isFilterApplied => isFilterApplied);
 

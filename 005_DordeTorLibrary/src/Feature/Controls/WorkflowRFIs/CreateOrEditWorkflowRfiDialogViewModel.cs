@@ -226,15 +226,15 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
                 // drops only that entry from the list of its type.
                 PhotoReferences = rfi.References.Where(x => x.Type == NewReferenceType.Photo)
                                      .Select(x => ReferenceViewModel.FromLegacyReference(x.Target,
-                                         commandToRunOnRemove: ReactiveCommandEx.Create(() => RemoveReference(x.Target))))
+                                         removeReference: ReactiveCommandEx.Create(() => RemoveReference(x.Target))))
                                      .ToImmutableList();
                 DocumentReferences = rfi.References.Where(x => x.Type == NewReferenceType.Document)
                                         .Select(x => ReferenceViewModel.FromLegacyReference(x.Target,
-                                            commandToRunOnRemove: ReactiveCommandEx.Create(() => RemoveReference(x.Target))))
+                                            removeReference: ReactiveCommandEx.Create(() => RemoveReference(x.Target))))
                                         .ToImmutableList();
                 SnapshotReferences = rfi.References.Where(x => x.Type == NewReferenceType.Snapshot)
                                         .Select(x => ReferenceViewModel.FromLegacyReference(x.Target,
-                                            commandToRunOnRemove: ReactiveCommandEx.Create(() => RemoveReference(x.Target))))
+                                            removeReference: ReactiveCommandEx.Create(() => RemoveReference(x.Target))))
                                         .ToImmutableList();
             }
         }
@@ -477,12 +477,13 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
                 _ => new ReferencePickerDialogViewModel(project,
                     referenceOnDemandImageDeployerContainer,
                     existingReferences,
-                    referencePickerArea: ApplicationArea.RfiLog,
-                    showDocuments: true,
-                    showDrawings: false,
-                    showPhotos: false,
-                    showSnapshots: true,
-                    showSlipSheets: false)
+                    rfi,
+                    ApplicationArea.RfiLog,
+                    showPhotosTab: false,
+                    showTasksTab: false,
+                    showSheetsTab: false,
+                    showFormsTab: false,
+                    showAttachmentTab: true)
             );
             referencePickerDisposables.Add(referencePickerViewModel);
 
@@ -502,7 +503,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
                                                 foreach (var referenceTarget in selectedTarget)
                                                 {
                                                     var referenceViewModel = ReferenceViewModel.FromLegacyReference(referenceTarget,
-                                                        commandToRunOnRemove: ReactiveCommandEx.Create(() => RemoveReference(referenceTarget)));
+                                                        removeReference: ReactiveCommandEx.Create(() => RemoveReference(referenceTarget)));
                                                     // Each selection goes into the immutable list for
                                                     // its type. Replacing the list raises the change
                                                     // notification. Any other target type throws.

@@ -365,7 +365,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
             {
                 // The extension comes from the enum member name of the export type.
                 var proposedFileName = Configuration.SanitizeFileName(
-                    string.Format($"{Filename}.{(ExportType == StaplePackFileTypes.Pdf ? StaplePackFileTypes.Pdf : StaplePackFileTypes.Csv).GetEnumMemberName()}"), "_");
+                    string.Format($"{Filename}.{EnumMemberCache.GetEnumMemberName(ExportType == StaplePackFileTypes.Pdf ? StaplePackFileTypes.Pdf : StaplePackFileTypes.Csv)}"), "_");
 
                 var qualifier = ExportType == StaplePackFileTypes.Pdf ? Resources.SavePdfReport : Resources.SaveCsvReport;
 

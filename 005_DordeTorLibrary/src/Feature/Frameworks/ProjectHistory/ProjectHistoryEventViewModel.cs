@@ -161,7 +161,7 @@ namespace DordeTor.Library.Feature.Frameworks.ProjectHistory {
                     case ProjectHistoryEventType.RfiUpdated:
                         // Lock changes get their own wording; the new value is unboxed to bool, so
                         // it must be a non-null bool here.
-                        if (@event.RfiProperty.Name == nameof(RFI.IsLocked)) {
+                        if (@event.RfiProperty.Name == nameof(Rfi.IsLocked)) {
                             var text = (bool) @event.NewRfiValue ? Resources.ProjectHistoryRfiLocked : Resources.ProjectHistoryRfiUnlocked;
                             EventText = string.Format(text, @event.Rfi.RfiNumber);
                         }
@@ -403,14 +403,14 @@ namespace DordeTor.Library.Feature.Frameworks.ProjectHistory {
                 // Annotation links open the sheet with the annotation passed as a query value;
                 // Annotation.Sheet must be non-null.
                 NavigationUris[@event.Annotation] = NavigationPath.CreateNavigationUri(project.Uid,
-                    new QueryPair(TaggableObjectType.Annotation.ToEnumMemberString(), @event.Annotation.Uid),
+                    new[] { new QueryPair(TaggableObjectType.Annotation.ToEnumMemberString(), @event.Annotation.Uid) },
                     "sheets", @event.Annotation.Sheet.Uid);
             }
 
             if (@event.UploadGroup?.VersionSet != null) {
                 NavigationUris[new SheetVersionViewModel(@event.UploadGroup.VersionSet)] =
                     NavigationPath.CreateNavigationUri(project.Uid,
-                        new QueryPair("version_set", @event.UploadGroup?.VersionSet.Uid), "sheets");
+                        new[] { new QueryPair("version_set", @event.UploadGroup?.VersionSet.Uid) }, "sheets");
             }
 
             if (@event.Document != null) {

@@ -49,7 +49,7 @@ namespace DordeTor.Library.Feature.Frameworks.Settings
             WarnOnApplicationClose = settings.ShowConfirmOnApplicationClose;
             EscapeClosesPage = settings.EscapeClosesPage;
 
-            dataModel.WhenAnySheetEnforcement(user => user.FormatSheetCount())
+            dataModel.WhenAnySheetEnforcement(user => StringFormatter.FormatSheetCount(user))
 	              .ToPropertyEx(this, x => x.DordeTorLicenseAndSheetCount)
 	              .AddTo(disposables);
 

@@ -91,8 +91,8 @@ namespace DordeTor.Library.Feature.Records.SheetFinder
                                                                       project,
                                                                       sheetsToExport,
                                                                       this.WhenAnyValueNotNull(x => x.Filter.Sheets).Select(x => x.Count()),
-                                                                      pagedActions: true,
-                                                                      enableSelectAll: true,
+                                                                      includePersonalMarkup: true,
+                                                                      includePublishedMarkup: true,
                                                                       showStaplePackDrawer: showStaplePackDrawer)).AddTo(disposables);
 
             // Share is built from the options view model created just above, so it must run after

@@ -86,9 +86,9 @@ namespace DordeTor.Library.Feature.Records.Snapshots
             this.markupSaveFailedDialog = markupSaveFailedDialog;
             this.shareSnapshotService = shareSnapshotService;
             // Saving is allowed only once the in-flight image has produced an item.
-            SaveMarkedupImage = this.WhenAnyValue(x => x.ImageMarkupItem)
-                .Select(x => x != null)
-                .CreateFromTask(SaveMarkedupImageImpl);
+            SaveMarkedupImage = ReactiveCommandEx.CreateFromTask(this.WhenAnyValue(x => x.ImageMarkupItem)
+                .Select(x => x != null),
+                SaveMarkedupImageImpl);
             // Email and print stay disabled while a save is running, so the snapshot is never
             // captured while being saved.
             var enableControls = SaveMarkedupImage.IsExecuting.Select(x => !x);
@@ -96,8 +96,8 @@ namespace DordeTor.Library.Feature.Records.Snapshots
             // arrives.
             enableControls.ToPropertyEx(this, x => x.EnableControls, false).AddTo(disposables);
             this.WhenAnyValue(x => x.ImageMarkupItem).Select(x => x is Snapshot).ToPropertyEx(this, x => x.ShowSnapshotActions).AddTo(disposables);
-            EmailMarkedUpSnapshot = enableControls.CreateFromTask(EmailMarkedupSnapshotImpl);
-            Print = enableControls.CreateFromTask(async () =>
+            EmailMarkedUpSnapshot = ReactiveCommandEx.CreateFromTask(enableControls, EmailMarkedupSnapshotImpl);
+            Print = ReactiveCommandEx.CreateFromTask(enableControls, async () =>
             {
                 // Uses the snapshot service created when the image finished, so this assumes the
                 // item is a snapshot and creation has completed.
@@ -177,8 +177,8 @@ namespace DordeTor.Library.Feature.Records.Snapshots
             if (Snapshot != null)
             {
                 // Failures are ignored so a missing temp file never blocks closing.
-                FileUtils.SafeDelete(new FileInfo(Snapshot.TempImagePath), throwIfFail: false);
-                FileUtils.SafeDelete(new FileInfo(Snapshot.TempThumbnailPath), throwIfFail: false);
+                FileUtils.SafeDelete(new FileInfo(Snapshot.TempImagePath));
+                FileUtils.SafeDelete(new FileInfo(Snapshot.TempThumbnailPath));
             }
             MarkupCompleted?.Invoke(this, new ImageMarkupResult(null, false));
         }

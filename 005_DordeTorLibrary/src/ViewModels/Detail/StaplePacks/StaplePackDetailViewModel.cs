@@ -56,7 +56,7 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
             IStaplePackType staplePackType,
             Action<string> showToast,
             Action<string, string> showFileDownloadedToast,
-            Action createAnotherStaplePack,
+            Action createAnotherStaplePack = null,
             CopyTextToClipboard copyTextToClipboard = null,
             FeatureRequiresInternetAccess requiresInternetDialog = null,
             SaveFileDialog saveFileDialog = null)

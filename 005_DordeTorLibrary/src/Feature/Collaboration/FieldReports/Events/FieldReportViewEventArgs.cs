@@ -36,7 +36,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.Events
             this.IsSubmitted = isSubmitted;
             // Status is stored as the enum member name, so analytics receives text and not a
             // number.
-            this.Status = status.GetEnumMemberName();
+            this.Status = EnumMemberCache.GetEnumMemberName(status);
             this.IsUserReviewer = isUserReviewer;
             this.IsUserAssignee = isUserAssignee;
             this.IsUserManager = isUserManager;

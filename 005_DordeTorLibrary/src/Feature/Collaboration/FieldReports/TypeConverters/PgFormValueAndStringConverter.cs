@@ -21,7 +21,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.TypeConverters
                 // Values are grouped by row first, so each encoded entry carries one row's chunk
                 // of values.
                 var rowChunks = PgFormValue.GetPgFormValuesGroupedByRow(valueHashSet);
-                var wirePgFormValues = rowChunks.Select(x => new WirePgFormValue(x.chunk));
+                var wirePgFormValues = rowChunks.Select(x => new WirePgFormValue(x.Values));
                 result = StringsEncoder.Encode(wirePgFormValues.Select(x => JsonConvert.SerializeObject(x)));
                 return true;
             }

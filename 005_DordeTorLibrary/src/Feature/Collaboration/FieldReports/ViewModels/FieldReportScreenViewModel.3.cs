@@ -165,7 +165,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 // data just written.
                 if (this.fieldReport.Form != null)
                 {
-                    this.formValuesByRow = this.GroupValuesByRow(this.fieldReport.Form?.Values);
+                    this.formValuesByRow = GroupValuesByRow(this.fieldReport.Form?.Values);
                     foreach (var fieldItem in (this.allLayoutItems?.OfType<Field>()).EmptyIfNull())
                     {
                         var fieldsDynamics = this.DynamicFormValuesBySchema.Get(fieldItem.Schema);

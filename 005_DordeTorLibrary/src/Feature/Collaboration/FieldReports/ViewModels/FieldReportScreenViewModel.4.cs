@@ -314,7 +314,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 .AddTo(this.referencePickerDisposables);
 
             var referencePickerViewModel = this.referencePickerDialogFactory(_ => new ReferencePickerDialogViewModel(this.project, this.referenceOnDemandImageDeployerContainer,
-                existingReferences, fieldReport: this.fieldReport, ApplicationArea.FieldReports, showCheckedCount: true, enableToggleAll: true, showToggleAllSelectionButton: false, showReferencesPicker: true, showReferencesTotal: true));
+                existingReferences, this.fieldReport, ApplicationArea.FieldReports, showPhotosTab: true, showTasksTab: true, showSheetsTab: true, showFormsTab: true, showAttachmentTab: true));
             
             // The picker is disposed together with its subscriptions when the next picker is
             // requested.
@@ -331,7 +331,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 }
                 // State-change notifications are suspended while the selection is added, and
                 // resume when the using block ends.
-                using (this.fieldReport.References.DisableStateChanges())
+                using (this.fieldReport.DisableStateChanges())
                 {
                     foreach (var target in addedReferences)
                     {

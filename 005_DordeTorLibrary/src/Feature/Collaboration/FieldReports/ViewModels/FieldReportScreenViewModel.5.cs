@@ -57,7 +57,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         void PhotoUnlinkFireEvent(string photoUid)
         {
             events.PhotoUnlinked.Fire(
-                eventArgs: new PhotoDeletedEventArgs(project.GetPhotoByUid(photoUid), ApplicationArea.FieldReports));
+                argument: new PhotoDeletedEventArgs(project.GetPhotoByUid(photoUid), ApplicationArea.FieldReports));
         }
 
         void RemoveReference(string referenceTargetUidtoRemove)
@@ -230,8 +230,8 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         /// </summary>
         FieldReportEventArgs GetCurrentFieldReportEventArgs() =>
             new FieldReportEventArgs(
-                uid: fieldReport.Uid,
-                pgFormUid: fieldReport?.FieldReportType.Uid,
+                report: fieldReport.Uid,
+                reportType: fieldReport?.FieldReportType.Uid,
                 NumberOfContributors,
                 ContributionType
             );
@@ -291,16 +291,15 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 
         public FieldReportFile UpdatePdf(byte[] pdfBytes)
         {
-            // Item1 is the absolute path and Item2 the relative path of the saved file.
-            var paths = FieldReportFile.SavePdfFile(bytes: pdfBytes, project: project);
+            // The saved file's uid and path name the new file record.
+            var paths = FieldReportFile.SavePdfFile(pdfBytes: pdfBytes, project: project);
 
             return FieldReportFile.Create(
                 project: project,
-                fieldReport: fieldReport,
-                valueSize: pdfBytes.Length,
-                parentUid: null,
-                fileRelativePath: paths.Item2,
-                fileAbsolutePath: paths.Item1
+                parentFieldReport: fieldReport,
+                fileSize: pdfBytes.Length,
+                filename: paths.filename,
+                uid: paths.uid
             );
         }
 
@@ -318,7 +317,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 Notes = fieldReport.Notes;
                 ReportDate = fieldReport.ReportDate;
                 HeaderReportDate = fieldReport.ReportDate?.ToShortDateString();
-                HeaderReportStatus = "(" + fieldReport.Status.GetLocalizedString() + ")";
+                HeaderReportStatus = "(" + EnumMemberCache.GetLocalizedString(fieldReport.Status) + ")";
                 Status = fieldReport.Status;
                 TemplateName = fieldReport.FieldReportType.Name;
                 Weather = fieldReport.Weather;
@@ -354,7 +353,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 if (Status == FieldReportStatus.Submitted)
                 {
                     SubmittedBy = fieldReport.UpdatedBy?.FullName;
-                    SubmittedAt = fieldReport.UpdatedAt.ToSimpleDateFormat(isTwentyFourHours: true, isShort: true);
+                    SubmittedAt = fieldReport.UpdatedAt.ToSimpleDateFormat(useShortDate: true);
                 }
 
                 PdfResource = fieldReport.Resource;

@@ -68,7 +68,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             var pgFormValueIn = FormFile.Values?.Where(x =>
                 x.RowUid == dynamicValue.RowUid && x.ValueName == "notes").FirstOrDefault();
 
-            SaveNote(this, dynamicValue.notes, dynamicValue.RowUid, pgFormSchema, pgFormValueIn);
+            SaveNote(dynamicValue.notes, dynamicValue.RowUid, pgFormSchema, pgFormValueIn);
         }
 
         private string GetBannerVisibilityText()
@@ -114,8 +114,8 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             // A row counts once any of its values uses this field's schema, and then all of that
             // row's values are passed on.
             var allValuesForFieldItem = formValuesByRow
-                .Where(valuesRow => valuesRow.valuesInRow.Any(y => y.Schema.SchemaName == fieldItem.Schema))
-                .SelectMany(row => row.valuesInRow);
+                .Where(valuesRow => valuesRow.Values.Any(y => y.Schema.SchemaName == fieldItem.Schema))
+                .SelectMany(row => row.Values);
 
             return new KeyValuePair<Field, ObservableCollectionEx<object>>(
                 fieldItem,

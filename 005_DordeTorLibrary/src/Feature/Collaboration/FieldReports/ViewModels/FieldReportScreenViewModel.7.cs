@@ -25,7 +25,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         {
             var columns = table.Children.Cast<Column>().ToList();
             //find out if pgFormValues for the giver table have a total row, if not add one to the table
-            ExpandoObject totalRow = TotalRowsByTable.Get(table.Schema);
+            ExpandoObject totalRow = (ExpandoObject)TotalRowsByTable.Get(table.Schema);
             // Dropping the cached row makes the totals rebuild from the stored values alone
             // instead of adding onto old sums.
             if (resetTotals)

@@ -121,7 +121,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 existingArrayValues = ImmutableHashSet<string>.Empty;
             }
 
-            var arrayValues = arrayValueToSave.AllProperties();
+            var arrayValues = ExpandoObjectUtils.AllProperties(arrayValueToSave);
             var arrayPropertyName = arrayValues.FirstOrDefault(x => x.Key.StartsWith(fieldLayoutItem.ValueName)).Key;
             if (arrayPropertyName == null)
             {

@@ -8,6 +8,7 @@ using DordeTor.Library.Events;
 using DordeTor.Library.Properties;
 using DordeTor.Library.Services;
 using DordeTor.Utils;
+using DordeTor.Utils.Extensions;
 using DordeTor.Localization;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;

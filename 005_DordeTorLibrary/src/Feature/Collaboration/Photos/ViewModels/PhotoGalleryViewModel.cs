@@ -256,7 +256,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                 else
                 {
                     // Deleting the last photo closes the gallery.
-                    await Close.SafeExecuteAsync(default, discardReentrantInvocations: true);
+                    await Close.SafeExecuteAsync(default);
                 }
 
             }
@@ -477,7 +477,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                         // stops overlapping triggers from closing it twice.
                         if (!Next.SafeExecute())
                         {
-                            Close.SafeExecute(discardReentrantInvocations: true);
+                            Close.SafeExecute();
                         }
                     }).AddTo(currentDisposable);
             }
@@ -492,7 +492,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                     {
                         if (!Next.SafeExecute())
                         {
-                            Close.SafeExecute(discardReentrantInvocations: true);
+                            Close.SafeExecute();
                         }
                     }).AddTo(currentDisposable);
             }

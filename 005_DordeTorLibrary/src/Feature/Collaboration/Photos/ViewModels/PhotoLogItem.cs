@@ -39,7 +39,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels {
         public PhotoLogHeader Header => (PhotoLogHeader)SectionHeaderData;
         public string Title => Photo.Title;
         public string Caption =>
-            Photo.UserCreatedDate.ToSimpleDateAndTimeFormat(timeFirst: true, shortDate: false, includeTimeZone: false);
+            Photo.UserCreatedDate.ToSimpleDateAndTimeFormat(useShortDate: false);
         public string ToolTip => $"{Title} {Photo.UserCreatedDate}";
 
         public PhotoLogItem(

@@ -200,7 +200,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 
             // Looks up the saved count among the choices by key; -1 means no choice matches, for
             // example when the stored value is 0 or 7.
-            var sortOrderIndex = PhotosPerRowChoices.IndexOf(x => x.Key == settings.CustomPhotoExportsPhotoPerRow, -1);
+            var sortOrderIndex = PhotosPerRowChoices.IndexOf(x => x.Key == settings.CustomPhotoExportsPhotoPerRow);
             // Default value when no saved choice matches
             SelectedPhotosPerRowKV = sortOrderIndex >= 0 ? PhotosPerRowChoices[sortOrderIndex] : PhotosPerRowChoices[1];
 

@@ -107,7 +107,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             }
 
             // Delete is enabled only while the item is unused.
-            DeleteRootCauseItem = Observable.Select(ItemInUse, x => !x).CreateFromTask(DeleteRootCauseItemImpl);
+            DeleteRootCauseItem = ReactiveCommandEx.CreateFromTask(Observable.Select(ItemInUse, x => !x), DeleteRootCauseItemImpl);
 
             // The throttle saves only after typing pauses, so each keystroke does not write a
             // transaction.

@@ -248,7 +248,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 				// Characters that aren't valid in a file name are replaced with "_" before the
 				// save dialog shows it.
 				var proposedFileName = Configuration.SanitizeFileName(
-					string.Format($"{Filename}.{((ExportType == StaplePackFileTypes.Pdf) ? StaplePackFileTypes.Pdf : StaplePackFileTypes.Xlsx).GetEnumMemberName()}"), "_");
+					string.Format($"{Filename}.{EnumMemberCache.GetEnumMemberName((ExportType == StaplePackFileTypes.Pdf) ? StaplePackFileTypes.Pdf : StaplePackFileTypes.Xlsx)}"), "_");
 
 				bool? confirm = saveFileDialog(ExportType == StaplePackFileTypes.Pdf ? Resources.SavePdfReport : Resources.SaveXlsReport,
 					proposedFileName, ExportType == StaplePackFileTypes.Pdf ? FileExtension.Pdf : FileExtension.Xlsx, out var filename);

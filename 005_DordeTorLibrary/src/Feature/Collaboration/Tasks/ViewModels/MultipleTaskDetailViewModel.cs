@@ -135,7 +135,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                         // IssueLists in the same transaction.
                         project.Edit(tx =>
                         {
-                            IssueList newList = tx.Create(project);
+                            IssueList newList = tx.Create<IssueList>(project);
                             tx.Set(newList, y => y.Uid,
                                 Guid.NewGuid().ToString());
                             tx.Set(newList, y => y.Name, newListName);

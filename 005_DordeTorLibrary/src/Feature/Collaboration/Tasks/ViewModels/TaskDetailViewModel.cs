@@ -462,7 +462,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 .Select(list => project.IssueLists
                                        .DeriveOrder(new NaturalSortComparer<ITaskList>(x => x.Name,
                                             StringComparer.InvariantCultureIgnoreCase))
-                                       .RegisterTo(ref allTaskListsSubscription)
+                                       .RegisterTo(out allTaskListsSubscription)
                                        .ChainPrefixes(taskListPrefixes))
                 .BindTo(this, x => x.TaskLists)
                 .AddTo(disposables);
@@ -547,7 +547,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             // appears once, as the BIM entry.
             RoomList = project.PunchRooms
                               .DeriveFilter(x => BimRoomList.All(y => y.RoomName != x))
-                              .ChainProjection(x => new RoomViewModel(x, isBimLocation: false, isNearBy: false))
+                              .ChainProjection(x => new RoomViewModel(x, isNearBy: false))
                               .ChainMerge(BimRoomList)
                               .ChainSchedule(RxApp.MainThreadScheduler)
                               .AddTo(disposables);
@@ -624,8 +624,8 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                     if (DrawerMode == DetailDrawerMode.Edit)
                     {
                         Footer = Task.UserCreatedDate.ToCreationDateFormat(
-                            createdBy: project.GetDisplayNameByEmail(Task.CreatedByEmail),
-                            compact: false);
+                            project.GetDisplayNameByEmail(Task.CreatedByEmail),
+                            useShortDate: false);
                     }
 
                     SelectedSheet = SheetList.FirstOrDefault(x =>
@@ -845,7 +845,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 project.BimLocationsBySheetUid.ContainsKey(StampAnnotation.Sheet.Uid))
             {
                 return project.BimLocationsBySheetUid[StampAnnotation.Sheet.Uid]
-                              .Select(x => new RoomViewModel(x.Name, isBimLocation: false,
+                              .Select(x => new RoomViewModel(x.Name,
                                   isNearBy: enableNearbyBimLocation &&
                                             x.RawFrame.IntersectsWith(StampAnnotation.RawFrame)))
                               .DistinctBy(x => x.RoomName)
@@ -853,7 +853,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             }
 
             return project.BimLocations
-                          .Select(x => new RoomViewModel(x.Name, isBimLocation: false, isNearBy: false))
+                          .Select(x => new RoomViewModel(x.Name, isNearBy: false))
                           .DistinctBy(x => x.RoomName)
                           .ToList();
         }

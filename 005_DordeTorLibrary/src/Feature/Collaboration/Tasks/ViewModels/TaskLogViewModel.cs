@@ -409,7 +409,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
         private async Task CreateListImpl()
         {
-            events.Dialogs.CreateTaskList.Shown.Fire(ApplicationArea.TaskLog);
+            events.Dialogs.CreateTaskList.Shown.Fire(ApplicationArea.TaskLog, null);
             var listName = await this.createTaskListDialog(GetTaskListNames());
             // Permission is read again after the dialog closes, because it may have changed while
             // the dialog was open.

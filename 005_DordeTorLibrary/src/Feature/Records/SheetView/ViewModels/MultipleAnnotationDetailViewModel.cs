@@ -141,11 +141,11 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
       this.WhenAnyValue(x => x.Annotations)
         .Select(x => x.GroupBy(y => y.Color).Select(y => new FilterModel(
                  name: ColorConstants.GetNameFromColor(y.Key),
-                 key: y.Key,
+                 value: y.Key,
                  filterType: SheetFilterTypes.Annotation,
-                 query: null,
-                 historyQuery: null,
-                 layerCount: y.Count())))
+                 filter: null,
+                 processor: null,
+                 count: y.Count())))
         .ToPropertyEx(this, x => x.AnnotationColors)
         .AddTo(disposables);
 
@@ -311,7 +311,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
               {
                 lengths.Add(new MeasurementRow
                 {
-                  Measurement = measurementValue.ToString(showApproximateMark: true, showUnit: false),
+                  Measurement = measurementValue.ToString(),
                   Unit = measurementValue.Unit,
                   Group = Resources.RulerDetailDrawerLengthTitle,
                 });
@@ -352,7 +352,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
               {
                 areas.Add(new MeasurementRow
                 {
-                  Measurement = measurementValue.ToString(showApproximateMark: true, showUnit: false),
+                  Measurement = measurementValue.ToString(),
                   Unit = measurementValue.Unit,
                   Group = Resources.RulerDetailDrawerAreaTitle,
                 });
@@ -395,7 +395,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
               {
                 lengths.Add(new MeasurementRow
                 {
-                  Measurement = lengthTotals.DisplayString().ToString(showApproximateMark: true, showUnit: false),
+                  Measurement = lengthTotals.DisplayString().ToString(),
                   Unit = lengthTotals.BaseUnit,
                   Group = Resources.RulerDetailDrawerTotalTitle
                 });
@@ -405,7 +405,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
               {
                 areas.Add(new MeasurementRow
                 {
-                  Measurement = areaTotals.DisplayString().ToString(showApproximateMark: true, showUnit: false),
+                  Measurement = areaTotals.DisplayString().ToString(),
                   Unit = areaTotals.BaseUnit,
                   Group = Resources.RulerDetailDrawerTotalTitle
                 });
