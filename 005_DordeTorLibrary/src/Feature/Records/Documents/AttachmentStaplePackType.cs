@@ -134,7 +134,7 @@ namespace DordeTor.Library.Feature.Records.Documents {
             while (stack.Count > 0) {
                 var attachment = stack.Pop();
                 if (attachment.Type == AttachmentType.Folder) {
-                    foreach (var child in attachment.Children) {
+                    foreach (var child in attachment.AttachmentChildren) {
                         stack.Push(child);
                     }
                 }

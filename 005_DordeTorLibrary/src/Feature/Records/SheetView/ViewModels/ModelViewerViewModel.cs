@@ -30,7 +30,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
             // LocalUrl is set on the main thread because the browser control reads it from there.
             this
                 .WhenAnyValue(x => x.Path)
-                .Select(DataRoute.GetUrl)
+                .Select(Configuration.DataRoute.GetUrl)
                 .ToPropertyEx(this, x => x.LocalUrl, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
         }
