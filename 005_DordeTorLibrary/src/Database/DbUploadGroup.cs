@@ -23,6 +23,14 @@ namespace DordeTor.Library.Database
         public int SheetCount { get; set; }
         public string PublishedByEmail { get; set; }
         public string UploadedByEmail { get; set; }
+        public string Title { get; set; }
+        public string PlacemarkRenderingStatus { get; set; }
+        public int? PlacemarksRenderingVersion { get; set; }
+        public bool HistorySetAssociationEnabled { get; set; }
+        /// <summary>
+        /// The group's files as a JSON list of FileBookmark, written once.
+        /// </summary>
+        public string FileUids { get; set; }
 
         // Navigation Properties
         public DbVersionSet VersionSet { get; set; }

@@ -1,5 +1,6 @@
 using System.Text;
 using DordeTor.Library.Exceptions;
+using DordeTor.Library.Sync;
 
 namespace DordeTor.Library.Repositories
 {

@@ -457,7 +457,7 @@ namespace DordeTor.Library.Sync
             SqlRetryUtils.RetryOnDeadlockAndTimeouts(project.Uid, db =>
             {
                 var changeSetsToDbMapper = new ChangeSetsToDbMapper(null);
-                db.MapChangeSets(project.Uid)
+                ChangeSetsRepository.MapChangeSets(db, project.Uid)
                     .ForEach(changeSet => changeSetsToDbMapper.ApplyChangeSet(changeSet, db));
             });
         }        

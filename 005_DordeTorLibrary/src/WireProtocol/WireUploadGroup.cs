@@ -46,6 +46,18 @@ namespace DordeTor.Library.WireProtocol
         /// <summary>
         /// Sheets and Files may be null when the keys are missing.
         /// </summary>
+        [DataMember(Name="name")]
+        public string Name { get; set; }
+
+        [DataMember(Name="placemarks_rendering_status")]
+        public string PlacemarksRenderingStatus { get; set; }
+
+        [DataMember(Name="placemarks_rendering_version")]
+        public int? PlacemarksRenderingVersion { get; set; }
+
+        [DataMember(Name="history_set_association_enabled")]
+        public bool HistorySetAssociationEnabled { get; set; }
+
         [DataMember(Name = "sheets")]
         public List<string> Sheets { get; set; }
 

@@ -11,7 +11,7 @@ using JetBrains.Annotations;
 
 namespace DordeTor.Library.DataModels.Utils
 {
-    public class ReferenceUtils
+    public static class ReferenceUtils
     {
         /// <summary>
         /// Returns target uids of references of the given type whose target row is not in
@@ -61,7 +61,7 @@ WHERE
         /// null.
         /// </summary>
         [CanBeNull]
-        public static T[] SetHideableObjectsAsHidden<T>([CanBeNull] System.Collections.Generic.Dictionary<string, T> hideables) where T : class, IWireHideableObject
+        public static T[] SetHideableObjectsAsHidden<T>([CanBeNull] this System.Collections.Generic.Dictionary<string, T> hideables) where T : class, IWireHideableObject
         {
             return hideables?.Select(keyValuePair =>
             {
@@ -75,7 +75,7 @@ WHERE
         /// stored row keep their own flag.
         /// </summary>
         [CanBeNull]
-        public static TWire[] SetWireHideableObjectHiddenSameAsDb<TWire, TDatabase>([CanBeNull] System.Collections.Generic.Dictionary<string, TWire> wireObjects, System.Collections.Generic.Dictionary<string, TDatabase> dbObjects)
+        public static TWire[] SetWireHideableObjectHiddenSameAsDb<TWire, TDatabase>([CanBeNull] this System.Collections.Generic.Dictionary<string, TWire> wireObjects, System.Collections.Generic.Dictionary<string, TDatabase> dbObjects)
             where TWire : class, IWireHideableObject where TDatabase : class, IDatabaseHideable
         {
             return wireObjects?.Select(keyValuePair =>

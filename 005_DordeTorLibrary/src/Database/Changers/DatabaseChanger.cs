@@ -464,7 +464,7 @@ namespace DordeTor.Library.Database.Changers
                 {
                     // Uids collected here are never deleted by DeleteByUids during this run; they
                     // are cleared after the deletes so the next Execute starts with no kept uids.
-                    keepUids = db.MapCreateTargetIds();
+                    keepUids = ChangeSetsRepository.MapCreateTargetIds(db);
                 }
                 PerformDeletes(db, deleteOrphanedPlans);
                 keepUids?.Clear();
@@ -621,7 +621,7 @@ namespace DordeTor.Library.Database.Changers
                 // than deleted.
                 var deleteOldPhotoUids = DeleteByUids<DbAnnotationPhoto>(db, orphanedPlanIds, deletedAnnotationPhotoPhotoUids, propertyOnEntityToReturn: x => x.PhotoId);
                 var orphanedPhotoUids = db.Bulk<DbPhoto>().GetOrphanedUids(deleteOldPhotoUids, PhotoDependents);
-                db.Bulk<DbPhoto>().UpdateEntitiesByUids(orphanedPhotoUids, nameof(DbObject.IsHidden), 1);
+                db.Bulk<DbPhoto>().UpdateEntitiesByUids(orphanedPhotoUids, nameof(IDatabaseHideable.IsHidden), 1);
             }
 
             // Annotations are deleted only after their photo links are gone. This covers
@@ -892,7 +892,7 @@ namespace DordeTor.Library.Database.Changers
             {
                 DeleteByUids<DbSnapshot>(db, orphanedPlanIds, deletedSnapshots, dependents: SnapshotDependents);
                 // Snapshots are deleted along with their dependents and then marked hidden.
-                db.Bulk<DbSnapshot>().UpdateEntitiesByUids(deletedSnapshots, nameof(DbObject.IsHidden), 1);
+                db.Bulk<DbSnapshot>().UpdateEntitiesByUids(deletedSnapshots, nameof(IDatabaseHideable.IsHidden), 1);
             }
 
             var deletedIssueLists = changes.Get(typeof(DbIssueList))?.DeletedEntityUids;
