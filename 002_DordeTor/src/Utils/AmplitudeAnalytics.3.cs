@@ -25,36 +25,34 @@ namespace DordeTor.Utils
         {
             var editedFields = new List<HyperlinkField>();
 
-            // Each check asks only whether some Edit change touched the property, so a property
+            // Each check asks only whether some Update change touched the property, so a property
             // changed several times in one changeset is listed once. Changes of any other type are
-            // ignored. The fields always come out in the fixed order Value, Description,
-            // HasBorder, Target. For example, three edits to Value plus one to Target give [Value,
-            // Target].
+            // ignored. The fields always come out in the fixed order Label, Notes, Bordered,
+            // Destination. For example, three edits to Value plus one to Target give [Label,
+            // Destination].
             if (changeSet.Changes.Any(x =>
-                x.ChangeType == ChangeType.Edit && x.Property.Name == nameof(HyperlinkAnnotation.Value)))
+                x.ChangeType == ChangeType.Update && x.Property.Name == nameof(Link.Value)))
             {
-                editedFields.Add(HyperlinkField.Value);
+                editedFields.Add(HyperlinkField.Label);
             }
 
-            // Description is matched by name through the Annotation base class, while the other
-            // three use HyperlinkAnnotation. Only the property name is compared, never its
-            // declaring type.
+            // Only the property name is compared, never its declaring type.
             if (changeSet.Changes.Any(x =>
-                x.ChangeType == ChangeType.Edit && x.Property.Name == nameof(Annotation.Description)))
+                x.ChangeType == ChangeType.Update && x.Property.Name == nameof(Link.Description)))
             {
-                editedFields.Add(HyperlinkField.Description);
-            }
-
-            if (changeSet.Changes.Any(x =>
-                x.ChangeType == ChangeType.Edit && x.Property.Name == nameof(HyperlinkAnnotation.HasBorder)))
-            {
-                editedFields.Add(HyperlinkField.HasBorder);
+                editedFields.Add(HyperlinkField.Notes);
             }
 
             if (changeSet.Changes.Any(x =>
-                x.ChangeType == ChangeType.Edit && x.Property.Name == nameof(HyperlinkAnnotation.Target)))
+                x.ChangeType == ChangeType.Update && x.Property.Name == nameof(Link.HasBorder)))
             {
-                editedFields.Add(HyperlinkField.Target);
+                editedFields.Add(HyperlinkField.Bordered);
+            }
+
+            if (changeSet.Changes.Any(x =>
+                x.ChangeType == ChangeType.Update && x.Property.Name == nameof(Link.Target)))
+            {
+                editedFields.Add(HyperlinkField.Destination);
             }
 
             // An empty array is still sent when no hyperlink field was edited, for example a
@@ -387,12 +385,12 @@ namespace DordeTor.Utils
 
         void Rfi_Add(string rfiId, ApplicationArea rfiSource)
         {
-            // Only ApplicationArea.Project maps to "sheet". Every other area, including any added
+            // Only ApplicationArea.SheetView maps to "sheet". Every other area, including any added
             // later, is reported as "rfi_log".
             Track("rfi.add", new 
             {
                 rfi_uid = rfiId,
-                source = rfiSource == ApplicationArea.Project ? "sheet" : "rfi_log"
+                source = rfiSource == ApplicationArea.SheetView ? "sheet" : "rfi_log"
             });
         }
 
@@ -898,7 +896,7 @@ namespace DordeTor.Utils
             // created.
             return new PerformanceAnalytic(messageProvider, props =>
             {
-                props.Add(AnalyticsKey.project_uid, projectUid);
+                props.Add(AnalyticsKey.ProjectUid, projectUid);
 
                 // The first sync and later syncs go to separate event names with the same
                 // properties. Making firstSync false sends the event to
@@ -916,7 +914,7 @@ namespace DordeTor.Utils
 
             return new PerformanceAnalytic(messageProvider, props =>
             {
-                props.Add(AnalyticsKey.project_uid, projectId);
+                props.Add(AnalyticsKey.ProjectUid, projectId);
                 Track("perf.project.load", props);
             });
         }
@@ -929,9 +927,9 @@ namespace DordeTor.Utils
         {
             return new PerformanceAnalytic(messageProvider, props =>
             {
-                props.Add(AnalyticsKey.project_uid, projectId);
-                props.Add(AnalyticsKey.number_of_photos, numberOfPhotos);
-                props.Add(AnalyticsKey.number_of_sheets, numberOfSheets);
+                props.Add(AnalyticsKey.ProjectUid, projectId);
+                props.Add(AnalyticsKey.ProjectDownloadPhotoCount, numberOfPhotos);
+                props.Add(AnalyticsKey.ProjectDownloadSheetCount, numberOfSheets);
 
                 Track("perf.project.download", props);
             });
@@ -945,7 +943,7 @@ namespace DordeTor.Utils
         {
             return new PerformanceAnalytic(messageProvider, props =>
             {
-                props.Add(AnalyticsKey.project_uid, projectUid);
+                props.Add(AnalyticsKey.ProjectUid, projectUid);
 
                 Track("perf.project.build", props);
             });
@@ -959,8 +957,8 @@ namespace DordeTor.Utils
 
             return new PerformanceAnalytic(messageProvider, props =>
             {
-                props.Add(AnalyticsKey.sheet_uid, sheetUid);
-                props.Add(AnalyticsKey.project_uid, projectUid);
+                props.Add(AnalyticsKey.SheetUid, sheetUid);
+                props.Add(AnalyticsKey.ProjectUid, projectUid);
 
                 Track("perf.annotations.load", props);
             });

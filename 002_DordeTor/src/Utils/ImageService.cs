@@ -112,7 +112,7 @@ namespace DordeTor.Utils
 
             var photoTaken = ImageExifData.GetDateTaken(file);
             var (latitude, longitude, _, _) = ImageExifData.GetGPSCoordinates(file);
-            var type = ImageExifData.Is360Photo(file) ? ImageType.SphericalImage : ImageType.StandardImage;
+            var type = ImageExifData.Is360Photo(file) ? ImageType.Photosphere : ImageType.Normal;
             // NaN coordinates mean no GPS data and are stored as null rather than NaN.
             return new ImageInfo(file, name, size, (int)width, (int)height, photoTaken, latitude.IsNaN() ? default(double?) : latitude, longitude.IsNaN() ? default(double?) : longitude, type);
         }
@@ -510,8 +510,8 @@ namespace DordeTor.Utils
             using var inImage = System.Drawing.Image.FromStream(memoryStream);
             var imgFormat = inImage.RawFormat;
 
-            if ((orientation == ImageOrientation.LandscapeOrientation && inImage.Width < inImage.Height) ||
-                (orientation == ImageOrientation.PortraitOrientation && inImage.Height < inImage.Width))
+            if ((orientation == ImageOrientation.Landscape && inImage.Width < inImage.Height) ||
+                (orientation == ImageOrientation.Portrait && inImage.Height < inImage.Width))
             {
                 inImage.RotateFlip(RotateFlipType.Rotate270FlipNone);
             }

@@ -127,7 +127,6 @@ namespace DordeTor.Utils
         {
             switch (taggableObjectType)
             {
-                case TaggableObjectType.Issue:
                 case TaggableObjectType.Task:
                     return (DataTemplate)Application.Current?.TryFindResource("TaggableItemMentionTemplate");
                 case TaggableObjectType.Sheet:

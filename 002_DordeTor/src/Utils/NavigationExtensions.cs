@@ -29,7 +29,7 @@ namespace DordeTor.Utils
         {
             if (path == null)
             {
-                HandleFailedNavigation(null, NavigationResult.Other, new ArgumentNullException("NavigationPath", "Navigate was called with no valid navigation path passed in"), application);
+                HandleFailedNavigation(null, NavigationResult.FailureUnknown, new ArgumentNullException("NavigationPath", "Navigate was called with no valid navigation path passed in"), application);
                 return;
             }
 
@@ -43,7 +43,7 @@ namespace DordeTor.Utils
             {
                 // Navigation is abandoned without any failure report if login is declined or
                 // fails.
-                var success = await App.Current.Login();
+                var success = await App.Current.Login(false);
                 if (!success)
                 {
                     return;
@@ -107,17 +107,17 @@ namespace DordeTor.Utils
                 // fire.
                 if (path.ObjectType == TaggableObjectType.Unknown)
                 {
-                    HandleFailedNavigation(null, NavigationResult.Other, new ArgumentNullException("ObjectType", "Can't navigate to unknown TaggableObjectType"), application);
+                    HandleFailedNavigation(null, NavigationResult.FailureUnknown, new ArgumentNullException("ObjectType", "Can't navigate to unknown TaggableObjectType"), application);
                 }
             }
             catch (ProjectItemNotFoundException ex)
             {
-                HandleFailedNavigation(path, NavigationResult.NotFound, ex, application);
+                HandleFailedNavigation(path, NavigationResult.FailureDoesNotExist, ex, application);
                 return;
             }
             catch (Exception ex)
             {
-                HandleFailedNavigation(path, NavigationResult.Other, ex, application);
+                HandleFailedNavigation(path, NavigationResult.FailureUnknown, ex, application);
                 return;
             }
             finally
@@ -133,17 +133,17 @@ namespace DordeTor.Utils
             // return.
             switch (path.NavigationContext?.NavigationType)
             {
-                case NavigationType.DeepLinkProject:
-                case NavigationType.DeepLinkUser:
+                case NavigationType.StartupArguments:
+                case NavigationType.StartupArgumentsWithSync:
                     application.Events.DeepLinkSuccess.Fire(new StartupArgumentEventArgs(
                         path.ProjectUid,
                         path.NavigationContext.StartupArgumentsLinkType,
-                        path.NavigationContext.NavigationType == NavigationType.DeepLinkUser));
+                        path.NavigationContext.NavigationType == NavigationType.StartupArgumentsWithSync));
                     break;
                 case NavigationType.ActionCenter:
                     application.Events.ActionCenterNavigationSuccess.Fire(new ActionCenterItemEvent(path.ProjectUid, path.NavigationContext.ActionCenterUpdateType));
                     break;
-                case NavigationType.MentionToken:
+                case NavigationType.Mention:
                     application.Events.Mention.NavigateResult.Fire(path.NavigationContext.Source, path.ObjectType, NavigationResult.Success);
                     break;
             }
@@ -170,14 +170,14 @@ namespace DordeTor.Utils
             // Unlike the success switch, NavigationContext is not null-checked here.
             switch (path.NavigationContext.NavigationType)
             {
-                case NavigationType.DeepLinkProject:
-                case NavigationType.DeepLinkUser:
+                case NavigationType.StartupArguments:
+                case NavigationType.StartupArgumentsWithSync:
                     application.Events.DeepLinkFail.Fire(new StartupArgumentEventArgs(path.ProjectUid, path.NavigationContext.StartupArgumentsLinkType, exception.Message));
                     break;
                 case NavigationType.ActionCenter:
                     application.Events.ActionCenterNavigationFailed.Fire(new ActionCenterItemEvent(path.ProjectUid, path.NavigationContext.ActionCenterUpdateType));
                     break;
-                case NavigationType.MentionToken:
+                case NavigationType.Mention:
                     application.Events.Mention.NavigateResult.Fire(path.NavigationContext.Source, path.ObjectType, result);
                     break;
             }

@@ -16,11 +16,8 @@ namespace DordeTor.Utils
             {
                 case LogLevel.Verbose:
                     return Swan.Logging.LogLevel.Trace;
-                case LogLevel.Debug:
                 case LogLevel.Information:
                     return Swan.Logging.LogLevel.Debug;
-                case LogLevel.Status:
-                    return Swan.Logging.LogLevel.Info;
                 case LogLevel.Warning:
                     return Swan.Logging.LogLevel.Warning;
                 case LogLevel.Error:
