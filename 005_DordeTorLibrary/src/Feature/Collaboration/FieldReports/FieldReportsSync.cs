@@ -104,8 +104,8 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
         {
             Dictionary<string, WireProtocol.WirePhoto> photos = null;
 
-            var photoResourceUids = context.GetMissingResourceUids<DbPhoto, DbFieldReportReference>(
-                x => x.Type, FieldReportReferenceType.Photo.ToEnumMemberString());
+            var photoResourceUids = ReferenceUtils.GetMissingResourceUids<DbPhoto, DbFieldReportReference>(
+                context, x => x.Type, FieldReportReferenceType.Photo.ToEnumMemberString());
 
             // With no missing uids the request is skipped and the dictionary stays null.
             if (photoResourceUids.Length > 0)
@@ -117,8 +117,8 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
 
             Dictionary<string, WireProtocol.WireSnapshot> snapshots = null;
 
-            var snapshotResourceUids = context.GetMissingResourceUids<DbSnapshot, DbFieldReportReference>(
-                x => x.Type, FieldReportReferenceType.Snapshot.ToEnumMemberString());
+            var snapshotResourceUids = ReferenceUtils.GetMissingResourceUids<DbSnapshot, DbFieldReportReference>(
+                context, x => x.Type, FieldReportReferenceType.Snapshot.ToEnumMemberString());
 
             if (snapshotResourceUids.Length > 0)
             {
@@ -129,8 +129,8 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
 
             Dictionary<string, WireProtocol.WireAttachment> attachments = null;
 
-            var attachmentResourceUids = context.GetMissingResourceUids<DbAttachment, DbFieldReportReference>(
-                x => x.Type, FieldReportReferenceType.Attachment.ToEnumMemberString());
+            var attachmentResourceUids = ReferenceUtils.GetMissingResourceUids<DbAttachment, DbFieldReportReference>(
+                context, x => x.Type, FieldReportReferenceType.Attachment.ToEnumMemberString());
 
             if (attachmentResourceUids.Length > 0)
             {
@@ -145,9 +145,9 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
             {
                 var resources = new WireMissingResources
                 {
-                    Photos = photos.SetHideableObjectsAsHidden(),
-                    Snapshots = snapshots.SetHideableObjectsAsHidden(),
-                    Attachments = attachments.SetHideableObjectsAsHidden(),
+                    Photos = ReferenceUtils.SetHideableObjectsAsHidden(photos),
+                    Snapshots = ReferenceUtils.SetHideableObjectsAsHidden(snapshots),
+                    Attachments = ReferenceUtils.SetHideableObjectsAsHidden(attachments),
                 };
 
                 // No Execute call follows here, so these changes are written by whatever executes

@@ -76,7 +76,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             ShowViewOtherDrafts = existingDrafts.Count() >= 5;
             // The title uses the first draft's type name, so an empty draft list throws here.
             Title = string.Format(Localization.Resources.DialogRecentDraftsTitle, ExistingDrafts.FirstOrDefault(x => x.FieldReport != null).FieldReport.FieldReportType.Name);
-            Caption = "DialogRecentDraftsCaption".GetResource();
+            Caption = UnifiedResourceMapper.GetResource("DialogRecentDraftsCaption");
             ButtonMode = DialogButtonMode.TwoButtons;
             PrimaryButtonText = Localization.Resources.Next;
             SecondaryButtonText = Localization.Resources.Cancel;

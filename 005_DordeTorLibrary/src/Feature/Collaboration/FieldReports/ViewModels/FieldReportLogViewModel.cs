@@ -671,11 +671,11 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         {
             application.Events.FieldReportLogViewed.Fire(
                 new FieldReportLogViewEventArgs(
-                    viewMode: null,
-                    fieldReportTypeUid: CurrentFieldReportType.Uid,
+                    report: null,
+                    reportType: CurrentFieldReportType.Uid,
                     isActive: CurrentFieldReportType.Status == FieldReportTypeStatus.Active,
                     isEmpty: IsFieldReportsListEmpty,
-                    contributorCount: CurrentFieldReportType.ContributorCount,
+                    numberOfAssignees: CurrentFieldReportType.ContributorCount,
                     contributionType: CurrentFieldReportType.ContributionType
                 )
             );

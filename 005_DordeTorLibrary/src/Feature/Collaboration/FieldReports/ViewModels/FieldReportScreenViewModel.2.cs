@@ -81,15 +81,15 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 
             reloadFieldReportCommand = ReactiveCommandEx.CreateFromTask(async () =>
             {
-                // Online, the report reloads straight from the server; offline, it reloads from
-                // the cloud copy through the shared SyncContext.
-                if (NetworkStatus.AvailableNow)
+                // The report is rebuilt from the project database: online that holds what the poll
+                // just wrote from the server, offline what the last sync stored.
+                if (networkStatus.IsAvailable)
                 {
-                    await fieldReport.ReloadFromServerAsync().ConfigureAwait(false);
+                    await Task.Run(() => FieldReportsRepository.FullReload(fieldReport)).ConfigureAwait(false);
                 }
                 else
                 {
-                    await fieldReport.ReloadFromCloud(SyncContext.Instance).ConfigureAwait(false);
+                    await Task.Run(() => FieldReportsRepository.FullReload(fieldReport)).ConfigureAwait(false);
                 }
             });
 
@@ -121,37 +121,23 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             {
                 return new FieldReportOptionsDetailViewModel(
                     fieldReport,
-                    r.Resolve<ProjectUsersPickerViewModel>(),
-                    r.Resolve<DordeTorEvents>(),
-                    r.Resolve<NotificationController>(),
-                    null!, //Don't pass OnLinkUserAction because field report does not need to acknowledge turning the user into an affected party
-                    events: r.Resolve<DordeTorEvents>(),
-                    summaryWriterFactory: r.Resolve<SummaryWriter.Constructor>(),
-                    projectAccessor: r.Resolve<ProjectAccessStateStore>()
+                    view.ShowStaplePackDrawer,
+                    view.ShowProjectSyncingDialog,
+                    project,
+                    application
                 );
             });
 
             Share = staplePackModelConstructor(r => new StaplePackDetailViewModel(
-                r.Resolve<DateProvider>(),
-                fieldReport,
-                r.Resolve<DordeTorEvents>(),
-                r.Resolve<IApplication>(),
-                r.Resolve<ObjectExportScheduler>(),
-                r.Resolve<DocumentFormatsFactory>(),
-                r.Resolve<ProjectExportProgressStateStore>(),
-                r.Resolve<IFileSystem>(),
-                r.Resolve<IPdfExportUtility>(),
-                r.Resolve<IProcessSubprocess>(),
-                r.Resolve<ISettings>(),
-                r.Resolve<IPopupNavigation>(),
-                r.Resolve<Func<IScreen, ProjectListViewModel, ICurrentProject, string, DocumentType, NotificationController, FolderPickerViewModel>>(),
-                r.Resolve<StaplePackPickerDialogViewModel.Constructor>(),
-                r.Resolve<Func<FilePickerDialogViewModel.ViewDependencies, StaplePackOptions, FilePickerDialogViewModel>>(),
-                r.Resolve<NotificationController>()
+                project,
+                ShareOptions,
+                message => view.ToastManager.ShowToast(message),
+                view.ShowFileDownloadToast,
+                () => view.ShowFieldReportOptionsDrawer(ShareOptions)
             ));
 
             //React to field report state updates.
-            fieldReport.AddStateWatcher(OnFieldReportStateChanged).AddTo(disposables);
+            fieldReport.AddStateWatcher(SetFieldReport).AddTo(disposables);
 
             //Fire a phantom-diff on form opening.
             this.WhenChanged(x => x.Description).Subscribe(_ => OnComplete()).AddTo(disposables);
@@ -230,10 +216,6 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                     // Index 0 is Submit and index 1 is Copy, in the order the list was built.
                     if (requestTimes[0] || requestTimes[1])
                     {
-                        events.PerformanceTimerStart.Fire(new PerformanceTimerEventArgs
-                        {
-                            ActionName = "FieldReportSubmit_Network_Request",
-                        });
                         OnCompleteAsync();
                     }
                 })
@@ -247,13 +229,13 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             // View field report
             events.FieldReportViewed.Fire(new FieldReportViewEventArgs(fieldReport.Uid, fieldReport.FieldReportType?.Uid, fieldReport.FieldReportType?.Status == FieldReportTypeStatus.Active, fieldReport.Status == FieldReportStatus.Submitted, NumberOfContributors, ContributionType, fieldReport.Status, currentUserIsReviewer, currentUserIsAssignee, currentUserIsManager));
 
-            // Reachability state is refreshed on the main thread on every change in network
-            // availability.
+            // The no-network indicator of a draft is refreshed on the main thread on every change
+            // in network availability.
             this.networkStatus.WhenAnyValue(x => x.IsAvailable)
                 .ObserveOn(RxApp.MainThreadScheduler)
                 .Subscribe(isAvailable =>
                 {
-                    base.UpdateReachabilityState();
+                    ShowNoNetworkIndicator = !isAvailable && fieldReport.Status == FieldReportStatus.Draft;
                 })
                 .AddTo(disposables);
 
@@ -287,7 +269,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 // dropped while the network is unavailable at that moment, and are not queued for
                 // later.
                 Observable.Merge(pollIntervalObservable, unpauseIntervalObservable)
-                    .Where(_ => this.NetworkStatus.AvailableNow)
+                    .Where(_ => this.networkStatus.IsAvailable)
                     .InvokeCommand(this, x => x.PollingCommand)
                     .AddTo(disposables);
 
@@ -309,6 +291,37 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 }
             }
         }
+
+        /// <summary>
+        /// Writes the header fields the screen edits (description, notes, report date) into the
+        /// report when they differ from it, each as one field edit; equal values write nothing.
+        /// </summary>
+        private void OnComplete()
+        {
+            project.Edit(tx =>
+            {
+                if (fieldReport.Description != Description)
+                {
+                    tx.Set(fieldReport, x => x.Description, Description);
+                    if (!IsCurrentlyReloading) HandleUpdatedField(FieldReportEditFieldNames.Description, tx);
+                }
+                if (fieldReport.Notes != Notes)
+                {
+                    tx.Set(fieldReport, x => x.Notes, Notes);
+                    if (!IsCurrentlyReloading) HandleUpdatedField(FieldReportEditFieldNames.Notes, tx);
+                }
+                if (fieldReport.ReportDate != ReportDate)
+                {
+                    tx.Set(fieldReport, x => x.ReportDate, ReportDate);
+                    if (!IsCurrentlyReloading) HandleUpdatedField(FieldReportEditFieldNames.ReportDate, tx);
+                }
+            });
+        }
+
+        /// <summary>
+        /// OnComplete off the calling thread, so a submit or copy starts with the header saved.
+        /// </summary>
+        private Task OnCompleteAsync() => Task.Run(OnComplete);
 
         /// <summary>
         /// Formats the last down-sync time with the localized LastSyncedAt pattern.

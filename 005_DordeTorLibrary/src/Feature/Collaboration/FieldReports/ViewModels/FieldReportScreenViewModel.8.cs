@@ -13,6 +13,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.PgForms.Layout;
 using DordeTor.Library.Utils;
 using DordeTor.Utils;
+using DordeTor.Utils.Extensions;
 using ReactiveUI;
 
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels

@@ -15,8 +15,8 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         /// The archived group's section is 1 and this one's is 2, and the archived group starts
         /// collapsed.
         /// </summary>
-        public static readonly GroupInfo NonArchivedGroup = new GroupInfo(section: 2);
-        public static readonly GroupInfo ArchivedGroup = new GroupInfo(Resources.Archived, section: 1) {IsExpanded = false};
+        public static readonly GroupInfo NonArchivedGroup = new GroupInfo(null, reversedPosition: 2);
+        public static readonly GroupInfo ArchivedGroup = new GroupInfo(Resources.Archived, reversedPosition: 1) {IsExpanded = false};
 
         public FieldReport Form { get; }
         /// <summary>

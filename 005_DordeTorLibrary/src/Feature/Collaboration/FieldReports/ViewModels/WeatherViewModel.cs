@@ -289,11 +289,11 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         {
             // The input is in inches. It is rounded to one decimal after conversion, so 0.5 in
             // becomes 1.3 cm.
-            double cm = LocalizationUtils.ToCentimeters(accumulation).Round(1);
+            double cm = Math.Round(LocalizationUtils.ToCentimeters(accumulation), 1);
             string cmString = useWeatherV3 ? Resources.WeatherCentimetersFull : Resources.WeatherCentimetersAbbreviated;
             if (FarenheitAndInchesLocales.Contains(CurrentLocale.Name))
             {
-                cm = accumulation.Round(1);
+                cm = Math.Round(accumulation, 1);
                 cmString = useWeatherV3 ? Resources.WeatherInchesFull : Resources.WeatherInchesAbbreviated;
             }
 

@@ -14,9 +14,11 @@ using LocalizedStrings = DordeTor.Localization.Resources;
 
 namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 {
-    public class PhotoGalleryDetailViewModel : DetailDrawerViewModelBase
+    public class PhotoGalleryDetailViewModel : DetailDrawerViewModelBase, IActivatableViewModel
     {
         public const int PhotoTitleMaxLength = 50;
+
+        public ViewModelActivator Activator { get; } = new ViewModelActivator();
 
         [Reactive]
         public IPhotoBase? Photo { get; private set; }

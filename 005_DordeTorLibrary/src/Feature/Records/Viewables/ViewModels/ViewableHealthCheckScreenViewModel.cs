@@ -63,7 +63,7 @@ namespace DordeTor.Library.Feature.Records.Viewables.ViewModels
                     // Uploaded binaries are shown by default only when the whole document is
                     // Uploaded. Otherwise the list opens showing just the binaries that need
                     // attention.
-                    IncludeSuccess = AggregateStatus == BinaryDownloadStatus.Uploaded;
+                    IncludeSuccess = AggregateStatus == BinaryDownloadStatus.Success;
 
                     // Each emission is appended with AddRange on the main thread. Nothing is
                     // removed, so repeated emissions accumulate in the list.
@@ -75,7 +75,7 @@ namespace DordeTor.Library.Feature.Records.Viewables.ViewModels
 
                     // The filter is re-run whenever IncludeSuccess changes, so toggling it shows
                     // or hides Uploaded rows without rebuilding the children.
-                    Children = children.DeriveFilter(binary => IncludeSuccess || binary.Status != BinaryDownloadStatus.Uploaded,
+                    Children = children.DeriveFilter(binary => IncludeSuccess || binary.Status != BinaryDownloadStatus.Success,
                                                      null, this.WhenChanged(x => x.IncludeSuccess).ToUnit()).AddTo(disposables);
                 }
             }
