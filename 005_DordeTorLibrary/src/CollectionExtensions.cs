@@ -62,6 +62,36 @@ namespace DordeTor.Library
             return new MergeResult<TLeft, TRight, TUnchanged>(added, removed, pairs);
         }
 
+        /// <summary>
+        /// Turns the whole value into one result, e.g. the parts of a split string into a tuple.
+        /// </summary>
+        public static TResult Collapse<T, TResult>(this T value, Func<T, TResult> collapse) => collapse(value);
+
+        /// <summary>
+        /// Splits the items into groups of size. A non-null padding fills the short group up to
+        /// size; alignRight makes the first group the short one instead of the last.
+        /// </summary>
+        public static IEnumerable<IReadOnlyList<T>> Partition<T>(this IEnumerable<T> source, int size, T padding, bool alignRight)
+        {
+            var items = source.ToList();
+            var shortCount = items.Count % size;
+            if (padding != null && shortCount != 0)
+            {
+                var pad = Enumerable.Repeat(padding, size - shortCount);
+                items = alignRight ? pad.Concat(items).ToList() : items.Concat(pad).ToList();
+                shortCount = 0;
+            }
+            var start = alignRight && shortCount != 0 ? shortCount : 0;
+            if (start != 0)
+            {
+                yield return items.GetRange(0, start);
+            }
+            for (var i = start; i < items.Count; i += size)
+            {
+                yield return items.GetRange(i, Math.Min(size, items.Count - i));
+            }
+        }
+
         public static MergeResult<TLeft, TRight, Tuple<TLeft, TRight>> Merge<TLeft, TRight, TKey>(
             this IEnumerable<TLeft> left,
             IEnumerable<TRight> right,

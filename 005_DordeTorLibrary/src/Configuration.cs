@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
+using BinaryResourceDownloaderCompanion = DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Brd.BinaryResourceDownloader.BinaryResourceDownloaderCompanion;
 using DordeTor.Library.Properties;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;

@@ -47,6 +47,9 @@ namespace DordeTor.Library.DataModels
         [DbProperty(nameof(IsHidden))]
         public bool IsHidden { get; set; }
 
+        [DbProperty(nameof(S3Key))]
+        public string S3Key { get; set; }
+
         [DbProperty("FileExtention")]
         public string FileExtension { get; set; }
 

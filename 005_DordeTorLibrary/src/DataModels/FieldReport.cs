@@ -24,6 +24,7 @@ using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.FieldReportWires;
 using DordeTor.Localization;
 using DordeTor.Utils;
+using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using Guid = System.Guid;
 using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
@@ -434,7 +435,7 @@ namespace DordeTor.Library.DataModels
                                            newFieldReport,
                                            (long)pdfFileSize,
                                            tx,
-                                           path: newPdfPath,
+                                           filename: newPdfPath,
                                            uid: newPdfUid);
                 }
             });
@@ -490,23 +491,23 @@ namespace DordeTor.Library.DataModels
             using var relationshipUid = new RelationshipUid(Guid.NewGuid().ToString());
 
             using var reference = new RelationshipEntityModel(
-                                                  reEntityUid: referenceEntityUid,
-                                                  pinDateTime: DateTime.UtcNow,
+                                                  uid: referenceEntityUid,
+                                                  createdAt: DateTime.UtcNow,
                                                   type: galbeVanType,
                                                   domain: galbeVanDomain,
-                                                  isOnForm: true,
-                                                  relUid: relationshipUid,
+                                                  isCreatedLocal: true,
+                                                  relationshipUid: relationshipUid,
                                                   isDeleted: false);
             using var projectContext = GalbeVanContext.Instance.ProjectContext(Project.Uid);
 
             using var createModel = projectContext.ObjectRepository.RelationshipRepository.CreateFormItemRelationship(
-                                                                 tag: LocalizedStringForCreateReference(galbeVanType),
-                                                                 formUid: Uid,
-                                                                 formItemSchemaUid: formFieldSchemaUid,
-                                                                 pinDateTime: DateTime.UtcNow,
-                                                                 relationshipEntityModels: new List<RelationshipEntityModel> { reference },
-                                                                 templateUid: FieldReportType.Uid,
-                                                                 forgeAPIEnvironment: GlobalApiClientSettings.Shared.Environment.ForgeEnvironment);
+                                                                 description: LocalizedStringForCreateReference(galbeVanType),
+                                                                 fromFormUid: Uid,
+                                                                 fromFieldSchemaUid: formFieldSchemaUid,
+                                                                 createdOn: DateTime.UtcNow,
+                                                                 toEntities: new List<RelationshipEntityModel> { reference },
+                                                                 fieldReportTypeUid: FieldReportType.Uid,
+                                                                 forge: GlobalApiClientSettings.Shared.Environment.ForgeEnvironment);
 
             // Photos are also tagged as referenced by a form so the photo side records the link.
             if (reference.Type == RelationshipEntityType.Photo)
@@ -558,22 +559,22 @@ namespace DordeTor.Library.DataModels
             using var referenceEntityUid = new RelationshipEntityUid(referenceTarget.ReferenceTargetUid);
             using var relationshipUid = new RelationshipUid(Guid.NewGuid().ToString());
             using var reference = new RelationshipEntityModel(
-                                                  reEntityUid: referenceEntityUid,
-                                                  pinDateTime: DateTime.UtcNow,
+                                                  uid: referenceEntityUid,
+                                                  createdAt: DateTime.UtcNow,
                                                   type: galbeVanType,
                                                   domain: galbeVanDomain,
-                                                  isOnForm: true,
-                                                  relUid: relationshipUid,
+                                                  isCreatedLocal: true,
+                                                  relationshipUid: relationshipUid,
                                                   isDeleted: false);
             using var projectContext = GalbeVanContext.Instance.ProjectContext(Project.Uid);
             
             using var createModel = projectContext.ObjectRepository.RelationshipRepository.CreateFormRelationship(
-                                     tag: LocalizedStringForCreateReference(galbeVanType),
-                                     formUid: Uid,
-                                     pinDateTime: DateTime.UtcNow,
-                                     relationshipEntityModels: new List<RelationshipEntityModel> { reference },
-                                     templateUid: FieldReportType.Uid,
-                                     forgeAPIEnvironment: GlobalApiClientSettings.Shared.Environment.ForgeEnvironment);
+                                     description: LocalizedStringForCreateReference(galbeVanType),
+                                     fromUid: Uid,
+                                     createdOn: DateTime.UtcNow,
+                                     toEntities: new List<RelationshipEntityModel> { reference },
+                                     fieldReportTypeUid: FieldReportType.Uid,
+                                     forge: GlobalApiClientSettings.Shared.Environment.ForgeEnvironment);
 
             if (reference.Type == RelationshipEntityType.Photo)
             {
@@ -595,11 +596,11 @@ namespace DordeTor.Library.DataModels
             using var projectContext = GalbeVanContext.Instance.ProjectContext(Project.Uid);
             using var deleteModel = projectContext.ObjectRepository.RelationshipRepository
                                                   .DeleteFormRelationship(
-                                                      tag: LocalizedStringForDeleteReference(type),
-                                                      childRelationshipEntityUid: formUid,
-                                                      parentRelationshipEntityUid: referenceUid,
-                                                      templateUid: FieldReportType.Uid,
-                                                      forgeAPIEnvironment: GlobalApiClientSettings.Shared.Environment.ForgeEnvironment);
+                                                      description: LocalizedStringForDeleteReference(type),
+                                                      fromUid: formUid,
+                                                      toEntityUid: referenceUid,
+                                                      fieldReportTypeUid: FieldReportType.Uid,
+                                                      forge: GlobalApiClientSettings.Shared.Environment.ForgeEnvironment);
         }
 
         /// <summary>
@@ -612,7 +613,7 @@ namespace DordeTor.Library.DataModels
             {
                 case RelationshipEntityType.Photo:
                     return Resources.AddPhotoReferenceToForm;
-                case RelationshipEntityType.File:
+                case RelationshipEntityType.DocumentLineage:
                     return Resources.AddFileReferenceToForm;
                 case RelationshipEntityType.Form:
                     return Resources.AddFormReferenceToForm;
@@ -635,7 +636,7 @@ namespace DordeTor.Library.DataModels
             {
                 case RelationshipEntityType.Photo:
                     return Resources.DeletePhotoReferenceFromForm;
-                case RelationshipEntityType.File:
+                case RelationshipEntityType.DocumentLineage:
                     return Resources.DeleteFileReferenceFromForm;
                 case RelationshipEntityType.Form:
                     return Resources.DeleteFormReferenceFromForm;

@@ -84,7 +84,7 @@ namespace DordeTor.Library.DataModels
 			// from the project drops out even before this list's own collection changes.
 			derivedTasks = Punches
 				.DeriveFilterByProperty(x => x.IsArchived, isArchived => !isArchived)
-				.ChainFilter(x => projectPunchUids.Contains(x.Uid), refreshTrigger: collectionChanged);
+				.ChainFilter(x => projectPunchUids.Contains(x.Uid), refilter: collectionChanged);
 
 			this.SetUp();
 

@@ -91,7 +91,7 @@ namespace DordeTor.Library.DataModels
 			// Real lists are sorted by name in natural order, ignoring case, so "List 2" sorts
 			// before "List 10". The two virtual lists are then placed in front. The subscription
 			// kept in allTaskListsSubscription keeps the ordering live.
-			allTaskLists = IssueLists.DeriveOrder(new NaturalSortComparer<ITaskList>(x => x.Name, StringComparer.InvariantCultureIgnoreCase)).RegisterTo(ref allTaskListsSubscription).ChainPrefixes(TaskListAll, TaskListUnlisted);
+			allTaskLists = IssueLists.DeriveOrder(new NaturalSortComparer<ITaskList>(x => x.Name, StringComparer.InvariantCultureIgnoreCase)).RegisterTo(out allTaskListsSubscription).ChainPrefixes(TaskListAll, TaskListUnlisted);
 			punchDefinitionsWithoutGeneral = new ChildObjectList<PunchDefinition>(null);
 			// The general category is added in front of the defined categories and is not stored
 			// among them. Its Position of -1 and fixed Uid let code recognise it in every session.
@@ -130,8 +130,8 @@ namespace DordeTor.Library.DataModels
 			var comparer = new NaturalSortComparer<IAssignableObject>(x => ((IRichTextString)x).DisplayString);
 			// This list includes removed users, while the next one uses ActiveUsers only. Both
 			// include only groups that are not deleted.
-			allAssignables = Users.DeriveProjection<ProjectUser, IAssignableObject>(x => x, true).ChainMerge<IAssignableObject>(UserGroups).ChainOrder(comparer).RegisterTo(ref allAssignablesSubscription);
-			allActiveAssignables = ActiveUsers.DeriveProjection<ProjectUser, IAssignableObject>(x => x, true).ChainMerge<IAssignableObject>(UserGroups).ChainOrder(comparer).RegisterTo(ref allActiveAssignablesSubscription);
+			allAssignables = Users.DeriveProjection<ProjectUser, IAssignableObject>(x => x, true).ChainMerge<IAssignableObject>(UserGroups).ChainOrder(comparer).RegisterTo(out allAssignablesSubscription);
+			allActiveAssignables = ActiveUsers.DeriveProjection<ProjectUser, IAssignableObject>(x => x, true).ChainMerge<IAssignableObject>(UserGroups).ChainOrder(comparer).RegisterTo(out allActiveAssignablesSubscription);
 			rootCauseItems = RootCauseCategories.DeriveMerge<IRootCauseItem>(RootCauses.DeriveProjection<RootCause, IRootCauseItem>(x => x, true));
 			// Each viewed-sheet event marks its entity as viewed with the event's source.
 			// LastViewed feeds the recent history sets.

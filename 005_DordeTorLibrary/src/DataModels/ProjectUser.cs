@@ -1,4 +1,5 @@
 namespace DordeTor.Library.DataModels {
+    using DordeTor.Library.Utils;
     using System;
     using System.Collections.Generic;
     using System.Collections.Immutable;

@@ -43,7 +43,7 @@ namespace DordeTor.Library.DataModels
             // depends on what GetObjectByUid returns for a uid it cannot find.
             get
             {
-                return Project.GetObjectByUid<IReferenceTarget>(TargetUid);
+                return Project.GetObjectByUid(TargetUid) as IReferenceTarget;
             }
             // Assignments are silently ignored; change the target by setting TargetUid.
             private set

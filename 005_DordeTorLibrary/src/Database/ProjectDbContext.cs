@@ -63,6 +63,7 @@ namespace DordeTor.Library.Database
         public DbSet<DbProjectEntitlement> ProjectEntitlements { get; set; }
         public DbSet<DbRestrictedUser> RestrictedUsers { get; set; }
         public DbSet<DbProjectHistoryEvent> ProjectHistoryEvents { get; set; }
+        public DbSet<DbLabelsSettings> LabelsSettings { get; set; }
 
         /// <summary>
         /// The ProjectDb whose connection EF Core uses, so work through Db and through these sets

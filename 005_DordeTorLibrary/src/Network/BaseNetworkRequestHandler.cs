@@ -94,7 +94,7 @@ namespace DordeTor.Library.Network {
 				return retry(await HandleServiceUnavailable(response, "null", null), handlerResponse, wireError, exception);
 			}
 			if (response.StatusCode == HttpStatusCode.ProxyAuthenticationRequired) {
-				await settings.GlobalSettings.Authenticator.ObtainProxyCredentials(response.ResponseUri);
+				await settings.GlobalSettings.Authenticator.ObtainProxyCredentials(response.ResponseUri?.ToString());
 				// The proxy is refreshed on the request itself so that the immediate retry uses
 				// the new credentials.
 				request.Proxy = settings.GetProxy();

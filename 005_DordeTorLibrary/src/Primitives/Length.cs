@@ -288,7 +288,7 @@ namespace DordeTor.Library.Primitives
                 return originalString;
             }
 
-            return DisplayString().ToString(cultureInfo);
+            return DisplayString().ToString(cultureInfo, false, true);
         }
 
         public MeasurementValue DisplayString()

@@ -265,7 +265,7 @@ namespace DordeTor.Library.Sync
             }
             
             // Always sync edge primitives as a part of the project syncs
-            tasks.Add(galbeVan.ProjectSyncBlocking(project.Uid, SyncOption.OnlyPartialSync, true, syncDownloadContext.CancellationToken));
+            tasks.Add(galbeVan.ProjectSyncBlocking(project.Uid, SyncOption.Background, true, syncDownloadContext.CancellationToken));
 
             // All collected tasks run as one parallel stage. The RFI missing-reference step is a
             // separate later stage, so it sees the RFIs written by this one.

@@ -156,7 +156,8 @@ namespace DordeTor.Library.Sync
                         var projectResourceUrl = new Resource(
                             ResourceType.Project,
                             project,
-                            path: Configuration.GetProjectDirectory(project.Uid));
+                            url: null,
+                            deployPath: Configuration.GetProjectDirectory(project.Uid));
 
                         // The project resource is counted as the last download once all files are
                         // done, so overall progress reaches total only here.

@@ -92,7 +92,7 @@ namespace DordeTor.Library.Sync
                 {
                     try
                     {
-                        var projectSync = projectSyncFactory(_ => new ProjectSync(project.Summary));
+                        var projectSync = projectSyncFactory(_ => new ProjectSync(project.Summary, null, CancellationToken.None));
 
                         projectSync.UpdateProject(project);
                     }

@@ -70,13 +70,13 @@ namespace DordeTor.Library.WireProtocol
               name: "file", 
               fileName: presignedResponse.Filename, 
               contentType: presignedResponse.Fields["Content-Type"],
-              data: data));
+              content: data));
 
             response = await MultipartUploader.Instance.Upload(
               url: presignedResponse.Action,
               cancellationToken: cancellationToken,
               logInfo: LogInfo,
-              contents: contents.ToArray());
+              values: contents.ToArray());
           }
         }
         catch (Exception e)

@@ -55,7 +55,7 @@ namespace DordeTor.Library.WireProtocol
         /// <summary>
         /// Looks up a wire property by its JSON name, as taken from DataMember.Name.
         /// </summary>
-        public static PropertyInfo GetWireProperty<T>(string wirePropertyName) where T : WireBaseObject
+        public static PropertyInfo GetWireProperty<T>(this string wirePropertyName) where T : WireBaseObject
         {
             return WirePropertyCache<T>.Instance[wirePropertyName];
         }

@@ -201,7 +201,7 @@ VALUES (@SheetUid, @Uid, @Text, @X1, @Y1, @X2, @Y2)",
                     {
                         // The listener only writes when the stored value is empty, so the file
                         // list is recorded once and later syncs never overwrite it.
-                        if (!newValue.IsNullOrEmpty())
+                        if (!string.IsNullOrEmpty(newValue))
                             return;
 
                         o.Set(x => x.FileUids, uids);

@@ -92,7 +92,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
             if (ret.Status == TaskResultStatus.Complete
                 && fileToUpload.FullName.StartsWith(Configuration.GetPendingFolder()))
             {
-                DordeTor.Library.Utils.IoHelpers.SafeDeleteDirectory(fileToUpload.DirectoryName);
+                IoHelpers.SafeDeleteDirectory(fileToUpload.DirectoryName);
             }
             return ret;
         }

@@ -41,7 +41,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
                 if ((ret == null || ret.Status == TaskResultStatus.Complete)
                     && zipFile.FullName.StartsWith(Configuration.GetPendingFolder()))
                 {
-                    DordeTor.Library.Utils.IoHelpers.SafeDeleteDirectory(zipFile.DirectoryName);
+                    IoHelpers.SafeDeleteDirectory(zipFile.DirectoryName);
                 }
             }
 
