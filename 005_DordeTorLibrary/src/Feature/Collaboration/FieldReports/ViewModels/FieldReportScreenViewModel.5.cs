@@ -409,11 +409,10 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 
                                 project.Edit(tx =>
                                 {
-                                    // The whole Values property of the form file is replaced by a
-                                    // tracked deep clone of the changed value, and UpdatedAt moves
-                                    // to now in the same edit.
+                                    // The form file's Values are written again with the changed
+                                    // value in them, and UpdatedAt moves to now in the same edit.
                                     tx.Set(this.FormFile, y => y.Values,
-                                        trueTargetObject.DeepClone(trackChanges: tx));
+                                        this.FormFile.Values.Remove(trueTargetObject).Add(trueTargetObject));
                                     tx.Set(fieldReport, y => y.UpdatedAt, DateTime.UtcNow);
                                 });
                             })
