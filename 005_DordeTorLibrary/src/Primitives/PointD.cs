@@ -41,6 +41,19 @@ namespace DordeTor.Library.Primitives
 
         public bool Equals(PointD other) => X == other.X && Y == other.Y;
 
+        public static PointD operator +(PointD a, PointD b) => new PointD(a.X + b.X, a.Y + b.Y);
+
+        public static PointD operator -(PointD a, PointD b) => new PointD(a.X - b.X, a.Y - b.Y);
+
+        /// <summary>
+        /// Moves the point by the same amount along both axes.
+        /// </summary>
+        public static PointD operator +(PointD a, double offset) => new PointD(a.X + offset, a.Y + offset);
+
+        public static PointD operator -(PointD a, double offset) => new PointD(a.X - offset, a.Y - offset);
+
+        public static PointD operator -(PointD a, SizeD size) => new PointD(a.X - size.Width, a.Y - size.Height);
+
         public override string ToString()
         {
             return NumberUtils.ToString("{0},{1}", X, Y);

@@ -13,5 +13,9 @@ namespace DordeTor.Library.Primitives
             Width = width;
             Height = height;
         }
+
+        public static SizeD operator -(SizeD a, SizeD b) => new SizeD(a.Width - b.Width, a.Height - b.Height);
+
+        public static SizeD operator /(SizeD a, double divisor) => new SizeD(a.Width / divisor, a.Height / divisor);
     }
 }

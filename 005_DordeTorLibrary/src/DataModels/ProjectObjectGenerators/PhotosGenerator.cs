@@ -64,7 +64,7 @@ namespace DordeTor.Library.DataModels.ProjectObjectGenerators
                     foreach (var photo in items)
                     {
                         UpdatePlan plan = plans.FindPlanFor(photo);
-                        plan.PatchPlan(project.DataModel, photo.Uid, patcher =>
+                        plan.PatchPlan<Photo>(project.DataModel, photo.Uid, patcher =>
                         {
                             // A file that fails to copy is skipped, so its plan is left without
                             // that pending path rather than failing the whole paste.
@@ -93,7 +93,7 @@ namespace DordeTor.Library.DataModels.ProjectObjectGenerators
                     // every created photo by the time it starts.
                     tx.Submitted += async (_, plansCollection) =>
                     {
-                        plans = plansCollection.ToList();
+                        plans = plansCollection.Select(x => x.Item).ToList();
                         copyToPending.Start();
                         await copyToPending;
                     };
