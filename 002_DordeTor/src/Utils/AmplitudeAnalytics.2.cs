@@ -32,19 +32,19 @@ namespace DordeTor.Utils
             // Each markup event starts from the shared properties of the current view (entity,
             // type, viewable and file extension), so these fields do not come from the annotation
             // passed in; only its Uid is taken from it.
-            Track(new MarkupEdit(common.EntityId, common.EntityType, common.ViewableType, common.FileExtension, new List<string>(){annotation.Uid}, EditType.Move));
+            Track(new MarkupEdit(common.EntityId, common.EntityType, common.ViewableType, common.FileExtension, new List<string>(){annotation.Uid}, EditType.Move, null, null));
         }
 
         public void Markup_Resize(IxnorenAnnotation annotation)
         {
             var common = GetCommonMarkupProperties();
-            Track(new MarkupEdit(common.EntityId, common.EntityType, common.ViewableType, common.FileExtension, new List<string>() { annotation.Uid }, EditType.Resize));
+            Track(new MarkupEdit(common.EntityId, common.EntityType, common.ViewableType, common.FileExtension, new List<string>() { annotation.Uid }, EditType.Resize, null, null));
         }
 
         public void Markup_Edit_Attribute(IxnorenAnnotation annotation, Attribute attribute, EditLocation editLocation)
         {
             var common = GetCommonMarkupProperties();
-            Track(new MarkupEdit(common.EntityId, common.EntityType, common.ViewableType, common.FileExtension, new List<string>() { annotation.Uid }, EditType.EditAttribute, attribute, editLocation));
+            Track(new MarkupEdit(common.EntityId, common.EntityType, common.ViewableType, common.FileExtension, new List<string>() { annotation.Uid }, EditType.Attribute, attribute, editLocation));
         }
 
         public void Markup_Delete_Click(IxnorenAnnotation annotation, EditLocation editLocation)
@@ -707,12 +707,12 @@ namespace DordeTor.Utils
                 {
                     // Dates go out as Unix timestamps through ToUnixTimeStamp rather than as
                     // DateTime values, so the analytics side receives plain numbers.
-                    properties["date_start"] = filterModel.Start.Value.ToUnixTimeStamp();
+                    properties["date_start"] = Converters.ToUnixTimeStamp(filterModel.Start.Value);
                 }
 
                 if (filterModel.End.HasValue)
                 {
-                    properties["date_end"] = filterModel.End.Value.ToUnixTimeStamp();
+                    properties["date_end"] = Converters.ToUnixTimeStamp(filterModel.End.Value);
                 }
             }
 

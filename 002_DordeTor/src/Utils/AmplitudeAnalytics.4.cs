@@ -1041,16 +1041,13 @@ namespace DordeTor.Utils
             {
                 // These returned strings are the values stored in analytics; renaming one splits
                 // the reports between the old and the new name.
-                case AnnotationType.RulerAreaFreeform:
+                case AnnotationType.RulerAreaPen:
                     return "area_freeform";
 
                 case AnnotationType.Ruler:
                     return "ruler";
 
-                case AnnotationType.RulerFreeform:
-                    return "ruler_freeform";
-
-                case AnnotationType.RulerAreaRect:
+                case AnnotationType.RulerAreaRectangle:
                     return "ruler_area_rect";
                 default:
                     // The type check runs only after the AnnotationType cases miss, so a

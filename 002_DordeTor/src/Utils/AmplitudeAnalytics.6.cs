@@ -132,7 +132,7 @@ namespace DordeTor.Utils
                                              // tap report with its object type; a person mention
                                              // goes to the typed report and carries the context
                                              // rather than the type.
-                                             if (x.ObjectType != TaggableObjectType.Person)
+                                             if (x.ObjectType != TaggableObjectType.User)
                                              {
                                                  Mention_Type_Tap(x.Source, x.ObjectType);
                                              }

@@ -106,7 +106,7 @@ namespace DordeTor.Utils
         /// Unknown, whatever the individual failures were.
         /// </summary>
         private void OnUploadNewError(IReasonDialogEventArgs<UploadGroup, System.Collections.Generic.IEnumerable<InvalidItem<FileInfo, FileUploadErrorReason>>> x)
-            => Upload_New_Error(FileUploadErrorReason.Unknown);
+            => Upload_New_Error(FileUploadErrorReason.UnknownFailure);
 
         private void OnUploadPublishRedirect(IDialogEventArgs<UploadGroup, UploadGroup> x)
             => Upload_Publish_Redirect(x.Context);
@@ -171,7 +171,7 @@ namespace DordeTor.Utils
         /// As with upload errors, the reason list is ignored and Unknown is always recorded.
         /// </summary>
         private void OnAttachmentAddError(IReasonDialogEventArgs<IAttachment, IEnumerable<InvalidItem<FileInfo, FileUploadErrorReason>>> x)
-            => Attachment_Add_Error(FileUploadErrorReason.Unknown);
+            => Attachment_Add_Error(FileUploadErrorReason.UnknownFailure);
 
         private void OnAttachmentExportCreated(AttachmentExportCreatedEventArgs x)
             => Attachment_Export_Add(x.Count, x.FileTypes);
@@ -230,10 +230,10 @@ namespace DordeTor.Utils
                 var user = (AssignableViewModel)entity;
                 switch (x.Field)
                 {
-                    case TaskField.Assignment:
+                    case TaskField.AssignedTo:
                         Task_Select_Assignee(user.UserType.ToEnumMemberString());
                         break;
-                    case TaskField.Watchers:
+                    case TaskField.Watching:
                         Task_Select_Watcher(user.UserType.ToEnumMemberString());
                         break;
                     default:
@@ -255,10 +255,10 @@ namespace DordeTor.Utils
                 var user = (AssignableViewModel)entity;
                 switch (x.Field)
                 {
-                    case TaskField.Assignment:
+                    case TaskField.AssignedTo:
                         Task_Deselect_Assignee(user.UserType.ToEnumMemberString());
                         break;
-                    case TaskField.Watchers:
+                    case TaskField.Watching:
                         Task_Deselect_Watcher(user.UserType.ToEnumMemberString());
                         break;
                     default:
@@ -354,10 +354,10 @@ namespace DordeTor.Utils
         /// all four as false.
         /// </summary>
         private void OnTaskListFilter(HashSet<PunchStatus> x)
-            => Task_List_Filter_Status(x.Contains(PunchStatus.Created),
-                                       x.Contains(PunchStatus.Closed),
-                                       x.Contains(PunchStatus.Waiting),
-                                       x.Contains(PunchStatus.Unknown));
+            => Task_List_Filter_Status(x.Contains(PunchStatus.Open),
+                                       x.Contains(PunchStatus.InReview),
+                                       x.Contains(PunchStatus.Pending),
+                                       x.Contains(PunchStatus.Closed));
 
         private void OnTaskListFilter(IFilteredEventArgs<Punch, Unit, IssueList> x)
             => Task_List_Filter_List(x.Values.Select(y => y.Name)
@@ -447,7 +447,7 @@ namespace DordeTor.Utils
             // The list type is cast by its numeric value into the library's ListType, so the two
             // enums must keep matching numbers.
             Task_List_Type_Select(x.Context, (Library.Feature.Collaboration.Tasks.ListType)(x.TaskList?.ListType ?? 0));
-            Task_List_View(Library.NavigationSource.Tasks, (Library.Feature.Collaboration.Tasks.ListType)(x.TaskList?.ListType ?? 0));
+            Task_List_View(Library.NavigationSource.TaskLog, (Library.Feature.Collaboration.Tasks.ListType)(x.TaskList?.ListType ?? 0));
         }
 
         private void OnTaskSave(TaskLogEditEventArgs x)

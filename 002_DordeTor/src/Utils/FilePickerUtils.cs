@@ -62,7 +62,7 @@ namespace DordeTor.Utils
         {
             string[] files = null;
             bool launchFilePicker = true;
-            var imageOrigin = ImageOrigin.Other;
+            var imageOrigin = ImageOrigin.Camera;
             var tags = ImmutableList<PhotoTagViewModel>.Empty;
 
             // Try camera capture only when there is an existing camera, otherwise fall back
@@ -79,17 +79,17 @@ namespace DordeTor.Utils
                 switch (captureWindow.Result)
                 {
                     // Capture from a camera
-                    case PhotoCaptureResult.Capture:
+                    case PhotoCaptureResult.PhotoCaptured:
                         Loggers.Logger.LogInfo("Photo captured into " + captureWindow.ViewModel.FilePath);
                         files = new[] {captureWindow.ViewModel.FilePath};
                         tags = captureWindow.ViewModel.PhotoTagsControlViewModel.SelectedTags.ToImmutableList();
                         break;
                     // Choose a file on disk to upload
-                    case PhotoCaptureResult.FilePicker:
+                    case PhotoCaptureResult.FilePickerRequested:
                         Loggers.Logger.LogInfo("File picker requested");
                         launchFilePicker = true;
                         break;
-                    case PhotoCaptureResult.Cancel:
+                    case PhotoCaptureResult.Cancelled:
                         Loggers.Logger.LogInfo("Photo capture canceled");
                         break;
                 }
@@ -98,10 +98,10 @@ namespace DordeTor.Utils
             // Launch window explorer for photos
             if (launchFilePicker)
             {
-                // The origin is LocalFile whenever the picker was shown, even if the user then
+                // The origin is Folder whenever the picker was shown, even if the user then
                 // cancels and files comes back null.
-                imageOrigin = ImageOrigin.LocalFile;
-                files = PickFiles(AcceptedFileTypes.Images, allowMultiSelect);
+                imageOrigin = ImageOrigin.Folder;
+                files = PickFiles(AcceptedFileTypes.PhotosFileTypes, allowMultiSelect);
             }
 
             return (files, imageOrigin, tags);
@@ -134,17 +134,17 @@ namespace DordeTor.Utils
                 switch (captureWindow.Result)
                 {
                     // Capture from a camera
-                    case PhotoCaptureResult.Capture:
+                    case PhotoCaptureResult.PhotoCaptured:
                         Loggers.Logger.LogInfo("Photo captured into " + captureWindow.ViewModel.FilePath);
                         filepath = captureWindow.ViewModel.FilePath;
                         tags = captureWindow.ViewModel.PhotoTagsControlViewModel.SelectedTags.ToImmutableList();
                         break;
                     // Choose a file on disk to upload
-                    case PhotoCaptureResult.FilePicker:
+                    case PhotoCaptureResult.FilePickerRequested:
                         Loggers.Logger.LogInfo("File picker requested");
                         launchFilePicker = true;
                         break;
-                    case PhotoCaptureResult.Cancel:
+                    case PhotoCaptureResult.Cancelled:
                         Loggers.Logger.LogInfo("Photo capture canceled");
                         break;
                 }
@@ -235,7 +235,7 @@ namespace DordeTor.Utils
         /// </summary>
         private static string GetInitialDirectory(AcceptedFileTypes acceptedFileTypes)
         {
-            var photoOnly = AcceptedFiles.GetCategory(acceptedFileTypes) == FileTypeCategory.Image;
+            var photoOnly = AcceptedFiles.GetCategory(acceptedFileTypes) == FileTypeCategory.Photos;
             var directory = photoOnly
                 ? DordeTorSettings.Default.PhotoFileDialogLastDirectory
                 : DordeTorSettings.Default.DocumentFileDialogLastDirectory;
@@ -251,7 +251,7 @@ namespace DordeTor.Utils
         /// </summary>
         private static void SaveInitialDirectory(AcceptedFileTypes acceptedFileTypes, IReadOnlyList<string> fileNames)
         {
-            var photoOnly = AcceptedFiles.GetCategory(acceptedFileTypes) == FileTypeCategory.Image;
+            var photoOnly = AcceptedFiles.GetCategory(acceptedFileTypes) == FileTypeCategory.Photos;
             if (fileNames.Count == 0)
                 return;
 

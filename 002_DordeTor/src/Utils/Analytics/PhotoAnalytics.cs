@@ -177,8 +177,8 @@ namespace DordeTor.Utils.Analytics
         public void PhotoLog_View(bool isEmpty)
         {
             // The gallery view is always reported with an empty second argument and with
-            // PhotoSheet as the navigation source, whatever opened the log.
-            Track(new AnalyticEvents.PhotoGalleryView(isEmpty, "", Autodesk.RALNONO.AnalyticsLib.NavigationSource.PhotoSheet));
+            // the gallery as the navigation source, whatever opened the log.
+            Track(new AnalyticEvents.PhotoGalleryView(isEmpty, "", Autodesk.RALNONO.AnalyticsLib.NavigationSource.Gallery));
         }
 
         public void PhotoLog_Filter(GallerySortType sortType, SortOrder sortOrder, List<GalleryFilterType> filters,
@@ -189,7 +189,7 @@ namespace DordeTor.Utils.Analytics
             PhotoFilterOperator? tagFilterOperator = null;
             if (tagsUseAndOperator != null)
             {
-                tagFilterOperator = tagsUseAndOperator == true ? PhotoFilterOperator.AND : PhotoFilterOperator.OR;
+                tagFilterOperator = tagsUseAndOperator == true ? PhotoFilterOperator.And : PhotoFilterOperator.Or;
             }
 
             // A null tag list counts as zero tags. The referencer list is always sent empty.
