@@ -1,6 +1,5 @@
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Utils;
-using DordeTor.Library.DataModels.Utils;
 using DordeTor.Library.Feature.Records.Documents;
 using DordeTor.Library.Resources;
 using DordeTor.Library.Utils;
