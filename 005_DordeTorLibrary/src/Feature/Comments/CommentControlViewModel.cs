@@ -93,8 +93,8 @@ namespace DordeTor.Library.Feature.Comments
 
             IsCommentAllowed = true;
 
-            // Issues and receipts share the task navigation source and analytics location; any
-            // other target type fails at construction.
+            // Tasks use the task navigation source and analytics location; any other target type
+            // fails at construction.
             switch (dependencies.TargetType)
             {
                 case CommentType.Rfi:

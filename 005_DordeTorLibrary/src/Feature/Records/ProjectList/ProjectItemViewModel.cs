@@ -90,7 +90,7 @@ namespace DordeTor.Library.Feature.Records.ProjectList
 			get
 			{
 				string toolTip = null;
-				// OnCloud and any other status give a null tooltip.
+				// Any other status gives a null tooltip.
 				switch (Status)
 				{
 					case DordeTor.Library.Feature.Records.ProjectList.ProjectStatus.Current: toolTip = Resources.ProjectUptoDate; break;

@@ -462,7 +462,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
         }
 
         /// <summary>
-        /// A date range counts as empty only when its type is AlwaysDateRange, so a null range
+        /// A date range counts as empty only when its type is Empty, so a null range
         /// reads as a set filter here. ClearAll assigns EmptyDateRange instead of null. Watchers
         /// and SearchText are not checked here.
         /// </summary>
