@@ -162,9 +162,8 @@ namespace DordeTor.Utils.Analytics
         }
 
         /// <summary>
-        /// Maps app navigation sources to analytics names. These are not name-for-name: for example
-        /// FileViewer becomes TitleBar and Document becomes Profile. Any source not listed,
-        /// including ones added later, is reported as Unknown.
+        /// Maps app navigation sources to analytics names. Any source not listed, including ones
+        /// added later, is reported as Unknown.
         /// </summary>
         private static Autodesk.RALNONO.AnalyticsLib.NavigationSource ConvertToAnalyticsEnum(NavigationSource navigationSource)
         {
@@ -172,23 +171,11 @@ namespace DordeTor.Utils.Analytics
             switch (navigationSource)
             {
 
-                case NavigationSource.Forge:
-                    return Autodesk.RALNONO.AnalyticsLib.NavigationSource.ForgeViewer;
+                case NavigationSource.Sheet:
+                    return Autodesk.RALNONO.AnalyticsLib.NavigationSource.Sheet;
 
-                case NavigationSource.HelpAndSupport:
-                    return Autodesk.RALNONO.AnalyticsLib.NavigationSource.Help;
-
-                case NavigationSource.SaveAsCommandRfi:
-                    return Autodesk.RALNONO.AnalyticsLib.NavigationSource.FileCommand;
-
-                case NavigationSource.FileViewer:
-                    return Autodesk.RALNONO.AnalyticsLib.NavigationSource.TitleBar;
-
-                case NavigationSource.SnapshotPopup:
-                    return Autodesk.RALNONO.AnalyticsLib.NavigationSource.Snapshot;
-
-                case NavigationSource.Document:
-                    return Autodesk.RALNONO.AnalyticsLib.NavigationSource.Profile;
+                case NavigationSource.RfiLog:
+                    return Autodesk.RALNONO.AnalyticsLib.NavigationSource.Rfi;
 
                 default:
                     return Autodesk.RALNONO.AnalyticsLib.NavigationSource.Unknown;
@@ -210,9 +197,6 @@ namespace DordeTor.Utils.Analytics
                 case RfiStatus.Open:
                     return Autodesk.RALNONO.AnalyticsLib.RfiStatus.Open;
 
-                case RfiStatus.Pending:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiStatus.Pending;
-
                 case RfiStatus.Void:
                     return Autodesk.RALNONO.AnalyticsLib.RfiStatus.Void;
 
@@ -220,30 +204,6 @@ namespace DordeTor.Utils.Analytics
                 // mapping is explicit rather than by name.
                 case RfiStatus.Rejected:
                     return Autodesk.RALNONO.AnalyticsLib.RfiStatus.Reject;
-
-                case RfiStatus.Outdated:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiStatus.OutDated;
-
-                case RfiStatus.RevisionRequested:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiStatus.RevisionRequested;
-
-                case RfiStatus.InternalReview:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiStatus.InternalReview;
-
-                case RfiStatus.WaitingForAnswer:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiStatus.WaitingForAnswer;
-
-                case RfiStatus.ToBeReApproved:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiStatus.ToBeReApproved;
-
-                case RfiStatus.InReview:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiStatus.InReview;
-
-                case RfiStatus.Approved:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiStatus.Approved;
-
-                case RfiStatus.ReOpened:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiStatus.ReOpened;
 
                 default:
                     return Autodesk.RALNONO.AnalyticsLib.RfiStatus.Unknown;
@@ -258,48 +218,14 @@ namespace DordeTor.Utils.Analytics
             switch (attribute)
             {
 
-                case RfiAttribute.Address:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Address;
-
-                case RfiAttribute.Answer:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Answer;
-
-                case RfiAttribute.Assignee:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Assignee;
-
-                case RfiAttribute.AssigneeType:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.AssigneeType;
-
-                case RfiAttribute.Attachments:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Attachments;
-
                 case RfiAttribute.Category:
                     return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Category;
 
                 case RfiAttribute.CostImpact:
                     return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.CostImpact;
 
-                case RfiAttribute.DetailedLocation:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.DetailedLocation;
-
                 case RfiAttribute.Discipline:
                     return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Discipline;
-
-                case RfiAttribute.DueDateAnswer:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.DueDateAnswer;
-
-                case RfiAttribute.DueDateFinalReview:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.DueDateFinalReview;
-
-                // The analytics name carries the extra word Review.
-                case RfiAttribute.DueDateInternal:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.DueDateInternalReview;
-
-                case RfiAttribute.DueDateOutAnswer:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.DueDateOutAnswer;
-
-                case RfiAttribute.IssueDate:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.IssueDate;
 
                 case RfiAttribute.Status:
                     return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Status;
@@ -307,8 +233,47 @@ namespace DordeTor.Utils.Analytics
                 case RfiAttribute.Reference:
                     return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Reference;
 
+                case RfiAttribute.CoReviewers:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.CoReviewers;
+
+                case RfiAttribute.CreatedAt:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.CreatedAt;
+
+                case RfiAttribute.CreatedBy:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.CreatedBy;
+
+                case RfiAttribute.DistributionList:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.DistributionList;
+
+                case RfiAttribute.DueDate:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.DueDate;
+
+                case RfiAttribute.Location:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Location;
+
+                case RfiAttribute.None:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.None;
+
+                case RfiAttribute.OfficialResponse:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.OfficialResponse;
+
+                case RfiAttribute.Priority:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Priority;
+
+                case RfiAttribute.Question:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Question;
+
+                case RfiAttribute.ScheduleImpact:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.ScheduleImpact;
+
+                case RfiAttribute.Title:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Title;
+
+                case RfiAttribute.Void:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Void;
+
                 default:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.Unknown;
+                    return Autodesk.RALNONO.AnalyticsLib.RfiAttribute.None;
             }
         }
 
@@ -322,14 +287,18 @@ namespace DordeTor.Utils.Analytics
             {
                 switch (rfiCostImpact.Value)
                 {
-                    case RfiCostImpact.Added:
-                        return Autodesk.RALNONO.AnalyticsLib.RfiCostImpact.Added;
 
-                    case RfiCostImpact.Unchanged:
-                        return Autodesk.RALNONO.AnalyticsLib.RfiCostImpact.Unchanged;
+                    case RfiCostImpact.No:
+                        return Autodesk.RALNONO.AnalyticsLib.RfiCostImpact.No;
 
-                    case RfiCostImpact.Removed:
-                        return Autodesk.RALNONO.AnalyticsLib.RfiCostImpact.Removed;
+                    case RfiCostImpact.Unknown:
+                        return Autodesk.RALNONO.AnalyticsLib.RfiCostImpact.Unknown;
+
+                    case RfiCostImpact.Yes:
+                        return Autodesk.RALNONO.AnalyticsLib.RfiCostImpact.Yes;
+
+                    case RfiCostImpact.Unspecified:
+                        return Autodesk.RALNONO.AnalyticsLib.RfiCostImpact.None;
 
                     default:
                         return Autodesk.RALNONO.AnalyticsLib.RfiCostImpact.Unknown;
@@ -348,14 +317,18 @@ namespace DordeTor.Utils.Analytics
             {
                 switch (rfiScheduleImpact.Value)
                 {
-                    case RfiScheduleImpact.Added:
-                        return Autodesk.RALNONO.AnalyticsLib.RfiScheduleImpact.Added;
 
-                    case RfiScheduleImpact.Unchanged:
-                        return Autodesk.RALNONO.AnalyticsLib.RfiScheduleImpact.Unchanged;
+                    case RfiScheduleImpact.No:
+                        return Autodesk.RALNONO.AnalyticsLib.RfiScheduleImpact.No;
 
-                    case RfiScheduleImpact.Removed:
-                        return Autodesk.RALNONO.AnalyticsLib.RfiScheduleImpact.Removed;
+                    case RfiScheduleImpact.Unknown:
+                        return Autodesk.RALNONO.AnalyticsLib.RfiScheduleImpact.Unknown;
+
+                    case RfiScheduleImpact.Yes:
+                        return Autodesk.RALNONO.AnalyticsLib.RfiScheduleImpact.Yes;
+
+                    case RfiScheduleImpact.Unspecified:
+                        return Autodesk.RALNONO.AnalyticsLib.RfiScheduleImpact.None;
 
                     default:
                         return Autodesk.RALNONO.AnalyticsLib.RfiScheduleImpact.Unknown;
@@ -374,8 +347,6 @@ namespace DordeTor.Utils.Analytics
             {
                 switch (rfiPriority.Value)
                 {
-                    case RfiPriority.Urgent:
-                        return Autodesk.RALNONO.AnalyticsLib.RfiPriority.Urgent;
 
                     case RfiPriority.Normal:
                         return Autodesk.RALNONO.AnalyticsLib.RfiPriority.Normal;
@@ -383,8 +354,14 @@ namespace DordeTor.Utils.Analytics
                     case RfiPriority.High:
                         return Autodesk.RALNONO.AnalyticsLib.RfiPriority.High;
 
+                    case RfiPriority.Low:
+                        return Autodesk.RALNONO.AnalyticsLib.RfiPriority.Low;
+
+                    case RfiPriority.Unspecified:
+                        return Autodesk.RALNONO.AnalyticsLib.RfiPriority.None;
+
                     default:
-                        return Autodesk.RALNONO.AnalyticsLib.RfiPriority.Unknown;
+                        return Autodesk.RALNONO.AnalyticsLib.RfiPriority.None;
                 }
             }
             return null;
@@ -397,8 +374,6 @@ namespace DordeTor.Utils.Analytics
         {
             switch (rfiDiscipline)
             {
-                case RfiDiscipline.NoneSelected:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.NoneSelected;
 
                 case RfiDiscipline.Architectural:
                     return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Architectural;
@@ -406,30 +381,8 @@ namespace DordeTor.Utils.Analytics
                 case RfiDiscipline.Electrical:
                     return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Electrical;
 
-                case RfiDiscipline.Equipment:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Equipment;
-
-                case RfiDiscipline.Fire:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Fire;
-
-                case RfiDiscipline.General:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.General;
-
-                case RfiDiscipline.Instrumentation:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Instrumentation;
-
-                case RfiDiscipline.Interior:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Interior;
-
-                case RfiDiscipline.Landscape:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Landscape;
-
                 case RfiDiscipline.Mechanical:
                     return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Mechanical;
-
-                // Civil is reported under the analytics name Site.
-                case RfiDiscipline.Civil:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Site;
 
                 case RfiDiscipline.Plumbing:
                     return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Plumbing;
@@ -437,8 +390,35 @@ namespace DordeTor.Utils.Analytics
                 case RfiDiscipline.Structural:
                     return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Structural;
 
+                case RfiDiscipline.CivilSite:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.CivilSite;
+
+                case RfiDiscipline.Concrete:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Concrete;
+
+                case RfiDiscipline.ExteriorEnvelope:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.ExteriorEnvelope;
+
+                case RfiDiscipline.FireProtection:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.FireProtection;
+
+                case RfiDiscipline.InteriorFinishes:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.InteriorFinishes;
+
+                case RfiDiscipline.Landscaping:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Landscaping;
+
+                case RfiDiscipline.Masonry:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Masonry;
+
+                case RfiDiscipline.Other:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Other;
+
+                case RfiDiscipline.Unspecified:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.None;
+
                 default:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.Unknown;
+                    return Autodesk.RALNONO.AnalyticsLib.RfiDiscipline.None;
             }
         }
 
@@ -449,35 +429,39 @@ namespace DordeTor.Utils.Analytics
         {
             switch (rfiCategory)
             {
-                case RfiCategory.Specifications:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.Specifications;
 
-                case RfiCategory.SheetReferences:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.SheetReferences;
+                case RfiCategory.CodeCompliance:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.CodeCompliance;
 
-                case RfiCategory.Directions:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.Directions;
+                case RfiCategory.Constructability:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.Constructability;
 
-                case RfiCategory.Conflicts:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.Conflicts;
+                case RfiCategory.DesignCoordination:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.DesignCoordination;
 
-                case RfiCategory.RequestForInformation:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.RequestForInformation;
+                case RfiCategory.DocumentationConflict:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.DocumentationConflict;
 
-                case RfiCategory.NoticeOfDelay:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.NoticeOfDelay;
+                case RfiCategory.DocumentationIncomplete:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.DocumentationIncomplete;
 
-                case RfiCategory.Submittal:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.Submittal;
+                case RfiCategory.FieldCondition:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.FieldCondition;
+
+                case RfiCategory.Other:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.Other;
+
+                case RfiCategory.Unspecified:
+                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.None;
 
                 default:
-                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.Unknown;
+                    return Autodesk.RALNONO.AnalyticsLib.RfiCategory.None;
             }
         }
 
         /// <summary>
         /// Unlike the nullable cost, schedule and priority converters, this one never returns null:
-        /// a null workflow and any workflow other than Standard or FourStep both map to Unkown.
+        /// a null workflow and every workflow map to None.
         /// </summary>
         private static RfiWorkFlowType ConvertToAnalyticsEnum(RfiWorkflowType? rfiWorkFlowType)
         {
@@ -485,14 +469,9 @@ namespace DordeTor.Utils.Analytics
             {
                 switch (rfiWorkFlowType)
                 {
-                    case RfiWorkflowType.Standard:
-                        return Autodesk.RALNONO.AnalyticsLib.RfiWorkFlowType.Standard;
-
-                    case RfiWorkflowType.FourStep:
-                        return Autodesk.RALNONO.AnalyticsLib.RfiWorkFlowType.FourStep;
                 }
             }
-            return Autodesk.RALNONO.AnalyticsLib.RfiWorkFlowType.Unkown;
+            return Autodesk.RALNONO.AnalyticsLib.RfiWorkFlowType.None;
         }
 
     }
