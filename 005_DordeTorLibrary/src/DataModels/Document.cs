@@ -23,7 +23,7 @@ using ReactiveUI;
 
 namespace DordeTor.Library.DataModels
 {
-    public class Document : Attachment, IReferenceTarget, ILinkTarget, IGroupedItem
+    public class Document : Attachment, IReferenceTarget, ILinkTarget, IGroupedItem, IDocument
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         string linksString;

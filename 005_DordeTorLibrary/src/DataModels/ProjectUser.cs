@@ -46,6 +46,11 @@ namespace DordeTor.Library.DataModels {
         }
 
         /// <summary>
+        /// The user's company; its name, the user's Company text, also identifies it.
+        /// </summary>
+        public (string Uid, string Label) Company => (User?.Company, User?.Company);
+
+        /// <summary>
         /// User's current status
         /// </summary>
         [DbProperty("Status")]
@@ -187,7 +192,7 @@ namespace DordeTor.Library.DataModels {
             // server reports no next page, so the whole list is loaded before it is mapped.
             var users = PaginationHelper.UntilNextPageNull<WireRestrictedUser>(
                 (limit, skip) =>
-                    context.Capi.GetRestrictedUsers(context.Project.Uid, limit, skip, includeLastLoginAt: false)
+                    context.Capi.GetRestrictedUsers(context.Project.Uid, limit, skip, includeDeleted: false)
                         .RunSyncOnPool(), 50, 0);
             // All pages are gathered into one list so the mapper sees the complete set in a single
             // pass.

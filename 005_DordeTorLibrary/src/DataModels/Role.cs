@@ -113,5 +113,16 @@ namespace DordeTor.Library.DataModels
         {
             return I18NResources.GetLocalizedRoleString(Label, LabelId);
         }
+
+        /// <summary>
+        /// The localized name of the role with this uid, from the project's role label ids; null
+        /// for an unknown uid.
+        /// </summary>
+        public static string RoleNameByUidIn(string roleUid, IReadOnlyDictionary<string, string> labelIdsByUid)
+        {
+            return roleUid != null && labelIdsByUid.TryGetValue(roleUid, out var labelId)
+                ? I18NResources.GetLocalizedRoleString(null, labelId)
+                : null;
+        }
     }
 }

@@ -81,9 +81,9 @@ namespace DordeTor.Library.DataModels
 
         public List<Link> Links => this.links;
 
-        string ILinkTarget.Name => this.Subject;
+        string ILinkTarget.Name => this.Title;
 
-        string ILinkTarget.Description => this.Body;
+        string ILinkTarget.Description => this.Question;
 
         /// <summary>
         /// This loads the settings, records the product version, then pages through changes until
@@ -196,13 +196,13 @@ namespace DordeTor.Library.DataModels
         /// </summary>
         public int CompareTo(WorkflowRfi other)
         {
-            return this.RfiNumber.Value.CompareTo(other.RfiNumber.Value);
+            return this.RfiNumber.CompareTo(other.RfiNumber);
         }
 
         public void Reload() =>
-            this.project.Context.Current.ReloadEntity(this.Uid);
+            this.project.DataModel.Projects.Reload(this);
 
         public ReferenceEventSearchedArgs CreateReferenceSearchEventArgs(ReferenceType type, string searchTerms) =>
-            new ReferenceEventSearchedArgs(this.Project, type, ReferenceParentType.Rfi, searchTerms);
+            new ReferenceEventSearchedArgs(ReferenceContainerType.WorkflowRfi, Uid, type, References.Count, searchTerms);
     }
 }

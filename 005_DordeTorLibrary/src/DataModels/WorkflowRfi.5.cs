@@ -14,6 +14,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using System.Collections.Immutable;
 using DordeTor.Library.DataModels.Utils;
 using DordeTor.Library.Sync;
 using RefIdDict = System.Collections.Immutable.IImmutableDictionary<System.String, System.Collections.Immutable.IImmutableList<System.String>>;
@@ -74,7 +75,7 @@ namespace DordeTor.Library.DataModels
         {
             // Uids that fail IsValidUid are dropped before the lookup in _users. Any entry that is
             // not a User comes out of the cast as null and stays in the list.
-            BallInCourtUsers = BallInCourtUids.Where(IsValidUid).Select(x => _users[x] as User).ToList();
+            BallInCourtUsers = BallInCourtUids.Where(IsValidUid).Select(x => _users[x] as User).ToImmutableList();
         }
 
         private void UpdateRfiNumber()

@@ -52,7 +52,7 @@ namespace DordeTor.Library.DataModels.ProjectObjectGenerators
                     var rfi = linkTarget as WorkflowRfi;
                     // A link to an RFI that is no longer open is remembered so its status can be
                     // saved after generation completes.
-                    if (rfi != null && rfi.Status.WorkflowState != RfiWorkflowState.SentToReviewer)
+                    if (rfi != null && rfi.Status.WorkflowState != WireProtocol.RfiWorkflowState.SentToReviewer)
                     {
                         this.link = link;
                         overrideVisibility = true;
