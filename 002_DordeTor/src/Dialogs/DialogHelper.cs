@@ -75,13 +75,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DeleteMarkupTitle,
                 Caption = title,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Delete,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         internal static Task CannotDeleteAnnotations(int cannotDeleteCount)
@@ -141,7 +141,7 @@ namespace DordeTor.Dialogs
                 annotationCounts.AppendLine(PluralLists.PenLinePluralForms.ToCountAndObject(penLineCount));
             }
 
-            var highlighterLineCount = annotationsToDelete.OfType<Pen>().Count(y => y.PenType == PenType.Highlighter);
+            var highlighterLineCount = annotationsToDelete.OfType<Pen>().Count(y => y.PenType == PenType.Highlight);
             if (highlighterLineCount > 0)
             {
                 annotationCounts.AppendLine(PluralLists.HightlighterLinePluralForms.ToCountAndObject(highlighterLineCount));
@@ -200,13 +200,13 @@ namespace DordeTor.Dialogs
             {
                 Title = string.Format(Resources.DialogDeleteMarkupsTitle, annotationsToDelete.Length),
                 Caption = annotationCounts.AppendLine().Append(Resources.DialogDeleteAllMarkupsCaption).ToString(),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = string.Format(Resources.DeleteAllX, annotationsToDelete.Length),
                 SecondaryButtonText = Resources.Cancel,
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         internal static async Task<ConfirmStampDeleteResult> ConfirmRemoveTasks(int tasksToRemove = 1, int cannotDeleteCount = 0, bool failedMultiDelete = false)
@@ -239,7 +239,7 @@ namespace DordeTor.Dialogs
             {
                 Title = title,
                 Caption = caption,
-                ButtonMode = DialogButtonMode.PrimarySecondaryOptional,
+                ButtonMode = DialogButtonMode.ThreeButtons,
                 PrimaryButtonText = Resources.Archive,
                 SecondaryButtonText = Resources.Cancel,
                 OptionalButtonText = Resources.DeleteForever
@@ -251,9 +251,9 @@ namespace DordeTor.Dialogs
             // archives, and only the optional button deletes for good.
             switch (result)
             {
-                case DialogResult.PrimaryButton:
+                case DialogResult.Primary:
                     return ConfirmStampDeleteResult.Archive;
-                case DialogResult.OptionalButton:
+                case DialogResult.Optional:
                     return ConfirmStampDeleteResult.DeleteForever;
                 default:
                     return ConfirmStampDeleteResult.Cancel;
@@ -276,7 +276,7 @@ namespace DordeTor.Dialogs
             {
                 Title = (singular ? Resources.DialogPermanentlyDeleteIssueTitle : Resources.DialogPermanentlyDeleteIssuesTitle),
                 Caption = caption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = (singular ? Resources.PermanentlyDeleteIssue : Resources.PermanentlyDeleteIssues),
                 SecondaryButtonText = Resources.DontDelete
             })
@@ -287,7 +287,7 @@ namespace DordeTor.Dialogs
             }; // The default size for the dialog is too narrow, given the length of the caption
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         internal static Task CameraError()
@@ -307,13 +307,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.PublishRedirectConfirmationTitle,
                 Caption = Resources.PublishRedirectConfirmationCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.PublishRedirectConfirmationLaunchButton,
                 SecondaryButtonText = Resources.Cancel,
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         internal static Task SheetUploadConfirmation()
@@ -333,13 +333,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogStartupErrorTitle,
                 Caption = Resources.DialogStartupErrorCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Reset,
                 SecondaryButtonText = Resources.Ignore
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         internal static bool ManualUpdateInstall()
@@ -348,14 +348,14 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogManualDownloadTitle,
                 Caption = Resources.DialogManualDownloadCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Download,
                 SecondaryButtonText = Resources.Close
             });
 
             // This shows the dialog synchronously as a message box and blocks until it is closed,
             // so it can be used where no await is possible.
-            return dialog.ToMessageBoxEx() == DialogResult.PrimaryButton;
+            return dialog.ToMessageBoxEx() == DialogResult.Primary;
         }
 
         public static bool ProjectOutdatedSyncConflict(int conflictCount)
@@ -364,12 +364,12 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogSyncConflictOutdatedProjectTitle,
                 Caption = string.Format(Resources.DialogSyncConflictOutdatedProjectCaption, conflictCount),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Discard,
                 SecondaryButtonText = Resources.Cancel
             });
 
-            return dialog.ToMessageBoxEx() == DialogResult.PrimaryButton;
+            return dialog.ToMessageBoxEx() == DialogResult.Primary;
         }
 
         public static bool ChangesNotSharedSyncConflict(int conflictCount)
@@ -378,12 +378,12 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogSyncConflictChangesNotSharedTitle,
                 Caption = string.Format(Resources.DialogSyncConflictChangesNotSharedCaption, conflictCount),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Discard,
                 SecondaryButtonText = Resources.Cancel
             });
 
-            return dialog.ToMessageBoxEx() == DialogResult.PrimaryButton;
+            return dialog.ToMessageBoxEx() == DialogResult.Primary;
         }
 
         public static bool ConfirmDiscardSyncConflictEdits(int conflictCount)
@@ -392,12 +392,12 @@ namespace DordeTor.Dialogs
             {
                 Title = string.Format(Resources.DialogSyncConflictEditsTitle, conflictCount),
                 Caption = Resources.DialogSyncConflictEditsCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Discard,
                 SecondaryButtonText = Resources.Cancel
             });
 
-            return dialog.ToMessageBoxEx() == DialogResult.PrimaryButton;
+            return dialog.ToMessageBoxEx() == DialogResult.Primary;
         }
 
         public static async Task<bool> DiscardSyncConflictOnLogout(int conflictCount)
@@ -406,13 +406,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogSyncConflictLogoutTitle,
                 Caption = string.Format(Resources.DialogSyncConflictLogoutCaption, conflictCount),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Discard,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmPhotoDelete(string title)
@@ -426,12 +426,12 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogDeletePhotoTitle,
                 Caption = string.Format(Resources.DialogDeletePhotoCaption, title),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Delete,
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         /// <summary>
@@ -444,14 +444,14 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogQuitWithPendingUploadsTitle,
                 Caption = string.Format(Resources.DialogQuitWithPendingUploadsCaption, annotationUploadsLeft),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Cancel,
                 SecondaryButtonText = Resources.QuitAndUploadLater
             });
 
             // Returns true only for the secondary button. Cancel and any other way of closing give
             // false, so the app does not quit.
-            return dialog.ToMessageBoxEx() == DialogResult.SecondaryButton;
+            return dialog.ToMessageBoxEx() == DialogResult.Secondary;
         }
 
         public static async Task<bool> ConfirmDeleteAttachment(string attachment)
@@ -460,13 +460,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.ConfirmRemoveOfAttachment,
                 Caption = string.Format(Resources.ThisActionWillRemoveFromTheProject, attachment.XmlEncode()),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Remove,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmDeleteAttachments(IEnumerable<string> attachments)
@@ -475,13 +475,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.ConfirmRemovalOfAttachments,
                 Caption = string.Format(Resources.ThisActionWillRemoveAttachmentsFromProject, attachments.Count()),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Remove,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmLogoutWithPendingUploads(int annotationUploadsLeft)
@@ -490,14 +490,14 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogLogoutWithPendingUploadsTitle,
                 Caption = string.Format(Resources.DialogLogoutWithPendingUploadsCaption, annotationUploadsLeft),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Cancel,
                 SecondaryButtonText = Resources.MenuLogout
             });
 
             var result = await DialogManager.ShowDialog(dialog);
             // Cancel is the primary button, so logging out needs the secondary button.
-            return result == DialogResult.SecondaryButton;
+            return result == DialogResult.Secondary;
         }
 
         public static async Task<bool> ConfirmLogout()
@@ -506,13 +506,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogLogoutTitle,
                 Caption = Resources.DialogLogoutCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.MenuLogout,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmUnmasterAnnotationCausesRemoval()
@@ -521,13 +521,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogUnpublishMarkupCausesRemovalTitle,
                 Caption = Resources.DialogUnpublishMarkupCausesRemovalCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Unpublish,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmUnmasterAnnotationsCausesRemoval(int numberSelected, int numberWillBeRemoved)
@@ -536,13 +536,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogUnpublishMarkupsCausesRemovalTitle,
                 Caption = string.Format(Resources.DialogUnpublishMarkupsCausesRemovalCaption, numberSelected, numberWillBeRemoved),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Remove,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmUnwatchTasksCausesRemoval(int numberWillBeRemoved)
@@ -554,7 +554,7 @@ namespace DordeTor.Dialogs
                 {
                     Title = Resources.DialogStopWatchingIssueTitle,
                     Caption = Resources.DialogStopWatchingIssueCaption,
-                    ButtonMode = DialogButtonMode.PrimarySecondary,
+                    ButtonMode = DialogButtonMode.TwoButtons,
                     PrimaryButtonText = Resources.StopWatching,
                     SecondaryButtonText = Resources.Cancel, 
                     CanEscapeDialog = false 
@@ -563,14 +563,14 @@ namespace DordeTor.Dialogs
                 {
                     Title = string.Format(Resources.DialogStopWatchingIssuesTitle, numberWillBeRemoved),
                     Caption = Resources.DialogStopWatchingIssueCaption,
-                    ButtonMode = DialogButtonMode.PrimarySecondary,
+                    ButtonMode = DialogButtonMode.TwoButtons,
                     PrimaryButtonText = string.Format(Resources.StopWatchingX, numberWillBeRemoved),
                     SecondaryButtonText = Resources.Cancel, 
                     CanEscapeDialog = false 
                 });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmReassignTasksCausesRemoval(int numberWillBeRemoved)
@@ -580,7 +580,7 @@ namespace DordeTor.Dialogs
                 {
                     Title = Resources.DialogIssueReassignTitle,
                     Caption = Resources.DialogIssueReassignCaption,
-                    ButtonMode = DialogButtonMode.PrimarySecondary,
+                    ButtonMode = DialogButtonMode.TwoButtons,
                     PrimaryButtonText = Resources.Reassign,
                     SecondaryButtonText = Resources.Cancel, 
                     CanEscapeDialog = false 
@@ -589,14 +589,14 @@ namespace DordeTor.Dialogs
                 {
                     Title = string.Format(Resources.DialogIssuesReassignTitle, numberWillBeRemoved),
                     Caption = Resources.DialogIssuesReassignCaption,
-                    ButtonMode = DialogButtonMode.PrimarySecondary,
+                    ButtonMode = DialogButtonMode.TwoButtons,
                     PrimaryButtonText = string.Format(Resources.ReassignX, numberWillBeRemoved),
                     SecondaryButtonText = Resources.Cancel, 
                     CanEscapeDialog = false 
                 });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmBatchEditTasks(int numberToEdit)
@@ -605,13 +605,13 @@ namespace DordeTor.Dialogs
             {
                 Title = string.Format(Resources.DialogBatchEditIssuesTitle, numberToEdit),
                 Caption = Resources.DialogBatchEditIssuesCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Save,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static Task TasksNotUpdated(int noEditPermissionCount, int noEditAssigneePermissionCount,
@@ -679,9 +679,9 @@ namespace DordeTor.Dialogs
         /// </summary>
         public static async Task ErrorAttachmentsInvalid(AttachmentResult attachmentResult)
         {
-            var invalidFileTypes = attachmentResult.InvalidFiles.Where(x => x.Reason == FileUploadErrorReason.InvalidType).Select(x => x.Item).ToArray();
-            var tooLargeFiles = attachmentResult.InvalidFiles.Where(x => x.Reason == FileUploadErrorReason.TooLarge).Select(x => x.Item).ToArray();
-            var filesNotFound = attachmentResult.InvalidFiles.Where(x => x.Reason == FileUploadErrorReason.NotFound).Select(x => x.Item).ToArray();
+            var invalidFileTypes = attachmentResult.InvalidFiles.Where(x => x.Reason == FileUploadErrorReason.InvalidFile).Select(x => x.Item).ToArray();
+            var tooLargeFiles = attachmentResult.InvalidFiles.Where(x => x.Reason == FileUploadErrorReason.FileTooLarge).Select(x => x.Item).ToArray();
+            var filesNotFound = attachmentResult.InvalidFiles.Where(x => x.Reason == FileUploadErrorReason.FileNotFound).Select(x => x.Item).ToArray();
 
             string message;
             if (invalidFileTypes.Length != 0)
@@ -734,8 +734,8 @@ namespace DordeTor.Dialogs
 
         public static async Task ErrorSheetsInvalid(UploadGroupResult uploadGroupResult)
         {
-            var invalidFileTypes = uploadGroupResult.InvalidFiles.Where(x => x.Reason == FileUploadErrorReason.InvalidType).Select(x => x.Item).ToArray();
-            var tooLargeFiles = uploadGroupResult.InvalidFiles.Where(x => x.Reason == FileUploadErrorReason.TooLarge).Select(x => x.Item).ToArray();
+            var invalidFileTypes = uploadGroupResult.InvalidFiles.Where(x => x.Reason == FileUploadErrorReason.InvalidFile).Select(x => x.Item).ToArray();
+            var tooLargeFiles = uploadGroupResult.InvalidFiles.Where(x => x.Reason == FileUploadErrorReason.FileTooLarge).Select(x => x.Item).ToArray();
 
             if (invalidFileTypes.Length != 0)
             {
@@ -864,7 +864,7 @@ namespace DordeTor.Dialogs
             {
                 Title = UnifiedResourceMapper.GetResource("DialogAttachmentNotDownloadedTitle"),
                 Caption = UnifiedResourceMapper.GetResource("DialogAttachmentNotDownloadedCaption"),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 CanEscapeDialog = true
             });
 
@@ -877,12 +877,12 @@ namespace DordeTor.Dialogs
             {
                 Title = string.Format(Resources.DialogSwitchProjectTitle, projectName),
                 Caption = Resources.DialogSwitchProjectCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.CloseProject
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return (result == DialogResult.PrimaryButton);
+            return (result == DialogResult.Primary);
         }
 
         public static Task CouldNotCreateReport()
@@ -924,7 +924,7 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogCreateReportImagesDownloadingTitle,
                 Caption = Resources.DialogCreateReportImagesDownloadingCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondaryOptional,
+                ButtonMode = DialogButtonMode.ThreeButtons,
                 PrimaryButtonText = Resources.DialogCreateReportImagesDownloadingPrimary,
                 OptionalButtonText = Resources.DialogCreateReportImagesDownloadingOptional,
                 SecondaryButtonText = Resources.Cancel,
@@ -996,11 +996,11 @@ namespace DordeTor.Dialogs
             {
                 Title = string.Format(Resources.DialogConfirmMultipleUsersDeleteTitle, count),
                 Caption = Resources.DialogDeleteMultipleUsersCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Remove,
             });
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmMultipleSnapshotDeleteDialog(int count)
@@ -1009,11 +1009,11 @@ namespace DordeTor.Dialogs
             {
                 Title = string.Format(Resources.DialogConfirmMultipleSnapshotDeleteTitle, count),
                 Caption = Resources.DialogDeleteMultipleSnapshotCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Delete,
             });
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task CannotDeleteSelfDialog()
@@ -1022,7 +1022,7 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.FailedToDeleteUsers,
                 Caption = Resources.CannotDeleteYourself,
-                ButtonMode = DialogButtonMode.PrimaryOnly
+                ButtonMode = DialogButtonMode.OneButton
             });
 
             await DialogManager.ShowDialog(dialog);
@@ -1034,11 +1034,11 @@ namespace DordeTor.Dialogs
             {
                 Title = string.Format(Resources.DialogConfirmUserDeleteTitle, email),
                 Caption = Resources.DialogDeleteUserCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Remove,
             });
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmRfiDelete()
@@ -1047,11 +1047,11 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogConfirmRfiDeleteTitle,
                 Caption = Resources.DialogConfirmRfiDeleteCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Delete,
             });
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmSnapshotDelete(string title)
@@ -1060,11 +1060,11 @@ namespace DordeTor.Dialogs
             {
                 Title = string.Format(Resources.DialogConfirmSnapshotDeleteTitle, title),
                 Caption = Resources.DialogDeleteSnapshotCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Delete,
             });
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task ShowFieldReportExportProjectSyncingDialog()
@@ -1073,7 +1073,7 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.FieldReportExportProjectSyncingTitle,
                 Caption = Resources.FieldReportExportProjectSyncingCaption,
-                ButtonMode = DialogButtonMode.PrimaryOnly,
+                ButtonMode = DialogButtonMode.OneButton,
                 PrimaryButtonText = Resources.OK
             });
 
@@ -1089,7 +1089,7 @@ namespace DordeTor.Dialogs
                 {
                     Title = Resources.FieldReportCoEditingSubmitReportTitle,
                     Caption = String.Format(Resources.FieldReportCoEditingSubmitReportCaption, contributorsCount),
-                    ButtonMode = DialogButtonMode.PrimarySecondary,
+                    ButtonMode = DialogButtonMode.TwoButtons,
                     PrimaryButtonText = Resources.FieldReportSubmit,
                 });
             }
@@ -1099,13 +1099,13 @@ namespace DordeTor.Dialogs
                 {
                     Title = UnifiedResourceMapper.GetResource("FieldReportSubmitReport"),
                     Caption = UnifiedResourceMapper.GetResource("FieldReportSubmitReportCaption"),
-                    ButtonMode = DialogButtonMode.PrimarySecondary,
+                    ButtonMode = DialogButtonMode.TwoButtons,
                     PrimaryButtonText = Resources.FieldReportSubmit,
                 });
             }
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmFieldReportArchive()
@@ -1114,12 +1114,12 @@ namespace DordeTor.Dialogs
             {
                 Title = UnifiedResourceMapper.GetResource("FieldReportConfirmArchive"),
                 Caption = UnifiedResourceMapper.GetResource("FieldReportConfirmArchiveCaption"),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Archive,
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmFieldReportDelete(int contributorsCount)
@@ -1131,7 +1131,7 @@ namespace DordeTor.Dialogs
                 {
                     Title = Resources.FieldReportDeleteCoEditingConfirm,
                     Caption = string.Format(Resources.FieldReportDeleteCoEditingConfirmCaption, contributorsCount),
-                    ButtonMode = DialogButtonMode.PrimarySecondary,
+                    ButtonMode = DialogButtonMode.TwoButtons,
                     PrimaryButtonText = Resources.Delete,
                 });
             }
@@ -1141,13 +1141,13 @@ namespace DordeTor.Dialogs
                 {
                     Title = Resources.FieldReportDeleteConfirm,
                     Caption = UnifiedResourceMapper.GetResource("FieldReportDeleteConfirmCaption"),
-                    ButtonMode = DialogButtonMode.PrimarySecondary,
+                    ButtonMode = DialogButtonMode.TwoButtons,
                     PrimaryButtonText = Resources.Delete,
                 });
             }
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmFieldReportReAssign()
@@ -1156,12 +1156,12 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.ConfirmReAssignTitle,
                 Caption = Resources.ConfirmReAssignCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Reassign,
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmPgFormRowDelete()
@@ -1170,12 +1170,12 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogConfirmFieldReportRowDelete,
                 Caption = Resources.DialogDeleteFieldReportRowCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Delete,
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task DordeTorTrialMoreInfo(
@@ -1185,7 +1185,7 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogTrialMoreInfoTitle,
                 Caption = Resources.DialogTrialMoreInfoCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondaryOptional,
+                ButtonMode = DialogButtonMode.ThreeButtons,
                 PrimaryButtonText = Resources.EmailUs,
                 OptionalButtonText = Resources.UpgradeNow,
                 SecondaryButtonText = Resources.RemindMeLater,
@@ -1205,7 +1205,7 @@ namespace DordeTor.Dialogs
             dialog.ViewModel.PrimaryCommand = ReactiveCommandEx.Create(() =>
             {
                 events.Dialogs.TrialOverageDialog.Committed.Fire(ApplicationArea.ProjectList,
-                    new TrialOverageEventArgs(TrialOverageEventArea.PgTrialLimitReachedDialog, TrialOverageSelectedOption.EmailUs));
+                    new TrialOverageEventArgs(TrialOverageEventArea.Overage, TrialOverageSelectedOption.EmailHelp));
 
                 // The support email body holds the user's sheet count and email address, taken at
                 // the moment the button is clicked.
@@ -1216,17 +1216,17 @@ namespace DordeTor.Dialogs
             dialog.ViewModel.OptionalCommand = ReactiveCommandEx.Create(() =>
             {
                 events.Dialogs.TrialOverageDialog.Committed.Fire(ApplicationArea.ProjectList,
-                    new TrialOverageEventArgs(TrialOverageEventArea.PgTrialLimitReachedDialog,
-                        TrialOverageSelectedOption.UpgradeNow));
+                    new TrialOverageEventArgs(TrialOverageEventArea.Overage,
+                        TrialOverageSelectedOption.Upgrade));
                 browserService.OpenUrl(Library.Configuration.AccountUpgradeUrl);
             });
 
             dialog.ViewModel.SecondaryCommand = ReactiveCommandEx.Create(() =>
             {
                 events.Dialogs.TrialOverageDialog.Committed.Fire(ApplicationArea.ProjectList,
-                    new TrialOverageEventArgs(TrialOverageEventArea.PgTrialLimitReachedDialog,
-                        TrialOverageSelectedOption.RemindMeLater));
-                dialog.Close(DialogResult.SecondaryButton);
+                    new TrialOverageEventArgs(TrialOverageEventArea.Overage,
+                        TrialOverageSelectedOption.Reminder));
+                dialog.Close(DialogResult.Secondary);
             });
 
             await DialogManager.ShowDialog(dialog);
@@ -1237,7 +1237,7 @@ namespace DordeTor.Dialogs
             var dialog = new TextBoxDialog(new TextBoxDialogViewModel(null, string.Empty)
             {
                 Title = string.Format(Resources.CreateFolderDialogTitle, currentLocation),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Create,
                 TextBoxPlaceholderText = Resources.NewFolderName
             });
@@ -1246,7 +1246,7 @@ namespace DordeTor.Dialogs
             dialog.textBox.FullFocus();
 
             var result = await DialogManager.ShowDialog(dialog);
-            if (result == DialogResult.PrimaryButton)
+            if (result == DialogResult.Primary)
             {
                 return dialog.ViewModel.TextBoxText;
             }
@@ -1261,13 +1261,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogRemoveCurrentProjectFromDiskTitle,
                 Caption = string.Format(Resources.DialogRemoveCurrentProjectFromDiskCaption, projectName?.XmlEncode()),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Remove
             });
 
             var result = await DialogManager.ShowDialog(dialog);
 
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         /// <summary>
@@ -1284,14 +1284,14 @@ namespace DordeTor.Dialogs
                 new DialogViewModelBase(string.Empty) {
                     Title = Resources.DialogRemoveSelfFromProjectTitle,
                     Caption = doubleConfirm ? Resources.DialogDoubleConfirmRemoveSelfFromProjectCaption : Resources.DialogRemoveSelfFromProjectCaption,
-                    ButtonMode = DialogButtonMode.PrimarySecondary,
+                    ButtonMode = DialogButtonMode.TwoButtons,
                     PrimaryButtonText = Resources.Remove,
                     CanEscapeDialog = !doubleConfirm
                 });
 
             var result = await DialogManager.ShowDialog(dialog);
 
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> UnlimitedTrialStarted()
@@ -1300,7 +1300,7 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogUnlimitedTrialStartedTitle,
                 Caption = Resources.DialogUnlimitedTrialStartedCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.OK,
                 SecondaryButtonText = Resources.ViewWebsite
             });
@@ -1308,7 +1308,7 @@ namespace DordeTor.Dialogs
             var result = await DialogManager.ShowDialog(dialog);
 
             // True means the user asked to view the website. OK gives false.
-            return result == DialogResult.SecondaryButton;
+            return result == DialogResult.Secondary;
         }
 
         public static async Task<string> CreateLayer(Project project)
@@ -1318,7 +1318,7 @@ namespace DordeTor.Dialogs
             var vm = new TextBoxDialogViewModel(project.Layers.ToList())
             {
                 Title = Resources.AddToNewLayer,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Add,
                 TextBoxPlaceholderText = Resources.LayerName,
                 DuplicateErrorText = Resources.ThisLayerAlreadyExists
@@ -1333,7 +1333,7 @@ namespace DordeTor.Dialogs
             var vm = new TextBoxDialogViewModel(projectSummary.Tags)
             {
                 Title = Resources.AddNewTag,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Add,
                 TextBoxPlaceholderText = Resources.TagName,
                 DuplicateErrorText = Resources.ThisTagAlreadyExists
@@ -1348,7 +1348,7 @@ namespace DordeTor.Dialogs
             var vm = new TextBoxDialogViewModel(list)
             {
                 Title = Resources.DialogCreateIssueListTitle,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Save,
                 TextBoxPlaceholderText = Resources.DialogListNamePlaceholderText,
                 DuplicateErrorText = Resources.DialogListNameExistsErrorMessage,
@@ -1366,7 +1366,7 @@ namespace DordeTor.Dialogs
             var vm = new TextBoxDialogViewModel(list, initialText)
             {
                 Title = Resources.DialogEditListNameTitle,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Save,
                 TextBoxPlaceholderText = Resources.DialogListNamePlaceholderText,
                 DuplicateErrorText = Resources.DialogListNameExistsErrorMessage,
@@ -1383,13 +1383,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogDeleteIssueListTitle,
                 Caption = string.Format(Resources.DialogDeleteIssueListCaption, listName),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Delete
             });
 
             var result = await DialogManager.ShowDialog(dialog);
 
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         /// <summary>
@@ -1401,7 +1401,7 @@ namespace DordeTor.Dialogs
             var dialog = new BasicDialog(new DialogViewModelBase(string.Empty)
             {
                 Title = Resources.DialogSupersededSheetTitle,
-                ButtonMode = DialogButtonMode.Four,
+                ButtonMode = DialogButtonMode.ThreeButtons,
                 PrimaryButtonText = Resources.Continue,
                 OptionalButtonText = Resources.DialogSupersededSheetCompareWithNewestVersion,
                 SecondaryButtonText = Resources.DialogSupersededSheetViewNewestVersion
@@ -1423,15 +1423,15 @@ namespace DordeTor.Dialogs
 
             var result = await DialogManager.ShowDialog(dialog);
 
-            // The primary Continue button, Escape, and an external close all map to Close.
+            // The primary Continue button, Escape, and an external close all keep the outdated sheet.
             switch (result)
             {
-                case DialogResult.OptionalButton:
-                    return DialogSupersededSheetChoice.CompareWithNewest;
-                case DialogResult.SecondaryButton:
-                    return DialogSupersededSheetChoice.ViewNewest;
+                case DialogResult.Optional:
+                    return DialogSupersededSheetChoice.CompareWithLatestSheet;
+                case DialogResult.Secondary:
+                    return DialogSupersededSheetChoice.OpenLatestSheet;
                 default:
-                    return DialogSupersededSheetChoice.Close;
+                    return DialogSupersededSheetChoice.ViewOutdatedSheet;
             }
         }
 
@@ -1441,7 +1441,7 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.SaveTitle,
                 Caption = string.Format(Resources.ConfirmItemSave, itemType),
-                ButtonMode = DialogButtonMode.PrimarySecondaryOptional,
+                ButtonMode = DialogButtonMode.ThreeButtons,
                 PrimaryButtonText = Resources.Yes,
                 SecondaryButtonText = Resources.Cancel,
                 OptionalButtonText = Resources.No,
@@ -1457,13 +1457,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.ConfirmLeaveWithoutSavingTitle,
                 Caption = string.Format(Resources.ConfirmLeaveWithoutSaving, itemType),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Yes,
                 SecondaryButtonText = Resources.No
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<YesNoCancelResult> ConfirmFieldReportClose()
@@ -1472,7 +1472,7 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.SaveTitle,
                 Caption = UnifiedResourceMapper.GetResource("FieldReportClosingConfirmation"),
-                ButtonMode = DialogButtonMode.PrimarySecondaryOptional,
+                ButtonMode = DialogButtonMode.ThreeButtons,
                 PrimaryButtonText = Resources.Yes,
                 SecondaryButtonText = Resources.Cancel,
                 OptionalButtonText = Resources.No,
@@ -1498,19 +1498,19 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.UpdateRequiredTitle,
                 Caption = Resources.UpdateRequiredDeprecatedCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = isUpdateAvailable ? Resources.Update : Resources.DownloadLatestVersion,
                 SecondaryButtonText = Resources.ContactSupport,
                 FullWindowMode = true
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            if (result == DialogResult.PrimaryButton)
+            if (result == DialogResult.Primary)
             {
                 // The same primary button means update or download, depending on whether an update
                 // is known to be available. Every other result, including Escape, is reported as
                 // ContactSupport.
-                return isUpdateAvailable ? UpdateRequiredResult.Update : UpdateRequiredResult.DownloadLatestVersion;
+                return isUpdateAvailable ? UpdateRequiredResult.Update : UpdateRequiredResult.DownloadUpdate;
             }
 
             return UpdateRequiredResult.ContactSupport;
@@ -1529,7 +1529,7 @@ namespace DordeTor.Dialogs
             if (isUpdateAvailable)
             {
                 // depending on if we know an update is available, the call to action can be to update now, or download the latest version
-                dialog.ViewModel.ButtonMode = DialogButtonMode.PrimarySecondaryOptional;
+                dialog.ViewModel.ButtonMode = DialogButtonMode.ThreeButtons;
                 dialog.ViewModel.PrimaryButtonText = Resources.Update;
                 dialog.ViewModel.OptionalButtonText = Resources.ContactSupport;
                 dialog.ViewModel.SecondaryButtonText = Resources.Cancel;
@@ -1537,26 +1537,26 @@ namespace DordeTor.Dialogs
                 var result = await DialogManager.ShowDialog(dialog);
                 switch (result)
                 {
-                    case DialogResult.PrimaryButton:
+                    case DialogResult.Primary:
                         return UpdateRequiredResult.Update;
-                    case DialogResult.OptionalButton:
+                    case DialogResult.Optional:
                         return UpdateRequiredResult.ContactSupport;
                     default:
-                        return UpdateRequiredResult.Close;
+                        return UpdateRequiredResult.Cancel;
                 }
             }
 
-            dialog.ViewModel.ButtonMode = DialogButtonMode.PrimarySecondary;
+            dialog.ViewModel.ButtonMode = DialogButtonMode.TwoButtons;
             dialog.ViewModel.PrimaryButtonText = Resources.ContactSupport;
             dialog.ViewModel.SecondaryButtonText = Resources.Cancel;
 
             var res = await DialogManager.ShowDialog(dialog);
-            if (res == DialogResult.PrimaryButton)
+            if (res == DialogResult.Primary)
             {
                 return UpdateRequiredResult.ContactSupport;
             }
 
-            return UpdateRequiredResult.Close;
+            return UpdateRequiredResult.Cancel;
         }
 
         public static async Task CannotNavigateToProjectItem(TaggableObjectType type, string projectName)
@@ -1580,8 +1580,6 @@ namespace DordeTor.Dialogs
                     caption = UnifiedResourceMapper.GetResource("DialogDocumentNotFoundCaption");
                     break;
                 case TaggableObjectType.Sheet:
-                // A sheet and a sheet version share the same not-found text.
-                case TaggableObjectType.SheetVersion:
                     title = Resources.DialogSheetNotFoundTitle;
                     caption = Resources.DialogSheetNotFoundCaption;
                     break;
@@ -1625,15 +1623,15 @@ namespace DordeTor.Dialogs
                 Title = Resources.DialogMentionUserOnPersonalIssueTitle,
                 Caption = caption,
                 ButtonMode = canPublish
-                             ? DialogButtonMode.PrimarySecondary
-                             : DialogButtonMode.PrimaryOnly,
+                             ? DialogButtonMode.TwoButtons
+                             : DialogButtonMode.OneButton,
                 PrimaryButtonText = canPublish ? Resources.Publish : Resources.LeaveUnpublished,
                 SecondaryButtonText = Resources.LeaveUnpublished
             });
 
             var result = await DialogManager.ShowDialog(CurrentWindow, dialog);
 
-            return canPublish && result == DialogResult.PrimaryButton;
+            return canPublish && result == DialogResult.Primary;
         }
 
         public static async Task InvalidInstallLocation(ISupportService supportService, string expectedLocation, string actualLocation)
@@ -1644,11 +1642,11 @@ namespace DordeTor.Dialogs
                     Caption = string.Format(
                         Resources.InvalidInstallLocationCaption, expectedLocation, actualLocation),
                     SecondaryButtonText = Resources.ContactSupport,
-                    ButtonMode = DialogButtonMode.PrimarySecondary
+                    ButtonMode = DialogButtonMode.TwoButtons
                 });
 
             var result = await DialogManager.ShowDialog(dialog);
-            if (result == DialogResult.SecondaryButton)
+            if (result == DialogResult.Secondary)
             {
                 var subject = "Invalid DordeTor application location";
                 var body = "I'm having trouble running the installer.\r\n\r\n" +
@@ -1687,7 +1685,7 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.ApplicationOffline,
                 Caption = Resources.MapOfflineDialogCaption,
-                ButtonMode = DialogButtonMode.PrimaryOnly,
+                ButtonMode = DialogButtonMode.OneButton,
                 PrimaryButtonText = Resources.OK
             });
 
@@ -1795,7 +1793,7 @@ namespace DordeTor.Dialogs
             // Close is the secondary button, so true means the secondary button was clicked.
             var dialog = new BasicDialog(new DialogViewModelBase(string.Empty)
             {
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Cancel,
                 SecondaryButtonText = Resources.Close
             })
@@ -1807,7 +1805,7 @@ namespace DordeTor.Dialogs
 
             var checkbox = new Checkbox { IsChecked = showConfirmOnWindowClose };
 
-            var displayWarning = new TextBlock { Type = FontTypes.BodyText, TextWrapping = TextWrapping.Wrap };
+            var displayWarning = new TextBlock { Type = FontTypes.Body, TextWrapping = TextWrapping.Wrap };
             displayWarning.Text = lastWindow
                 ? Resources.DialogAppCloseDisplayWarning
                 : Resources.DialogWindowCloseDisplayWarning;
@@ -1821,7 +1819,7 @@ namespace DordeTor.Dialogs
             // The setting is saved only when the user actually closes with the box unchecked.
             // Cancelling does not save an unchecked box. The checkbox starts checked, because this
             // code is only reached while the setting is true.
-            if (result == DialogResult.SecondaryButton)
+            if (result == DialogResult.Secondary)
             {
                 if (!checkbox.IsChecked.Value)
                 {
@@ -1838,7 +1836,7 @@ namespace DordeTor.Dialogs
                 }
             }
 
-            return result == DialogResult.SecondaryButton;
+            return result == DialogResult.Secondary;
         }
 
         public static Task ErrorViewingUnsupportedPgForm()
@@ -1865,12 +1863,12 @@ namespace DordeTor.Dialogs
             {
                 Title = UnifiedResourceMapper.GetResource("DialogCopyReportTitle"),
                 Caption = UnifiedResourceMapper.GetResource("DialogCopyReportDescription"),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.OK,
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmDeleteStampDefinition(string stampDefinitionName)
@@ -1879,12 +1877,12 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogDeleteStampDefinitionTitle,
                 Caption = string.Format(Resources.DialogDeleteStampDefinitionCaption, stampDefinitionName),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Delete
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> CancelImportConfirmation()
@@ -1893,13 +1891,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.CancelImportConfirmationTitle,
                 Caption = Resources.CancelImportConfirmationCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Exit,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<string> CreateUserGroup(IEnumerable<string> disallowedGroupNames)
@@ -1908,7 +1906,7 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.CreateGroup,
                 Caption = Resources.DialogCreateUserGroupCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 DuplicateErrorText = Resources.CreateGroupErrorAlreadyExists
             };
 
@@ -1923,13 +1921,13 @@ namespace DordeTor.Dialogs
                         ? Resources.DialogDeleteMultipleUserGroupsCaption
                         : Resources.DialogDeleteSingleUserGroupCaption,
                 Caption = Resources.DialogActionCannotBeUndoneCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Delete,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task TaskImportNetworkError()
@@ -1948,14 +1946,14 @@ namespace DordeTor.Dialogs
             var selectUserToUserGroupViewModel = new SelectUserToUserGroupDialogViewModel(project, groupUid)
             {
                 Title = string.Format(Resources.DialogSelectMemberToUserGroupTitle, groupName),
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Done,
                 SecondaryButtonText = Resources.Cancel
             };
             var result = await DialogManager.ShowDialog(new SelectUserToUserGroupDialog(selectUserToUserGroupViewModel));
             // On cancel, the group's existing members are returned, or an empty array when there
             // are none, so callers can treat the result as the unchanged membership.
-            return result == DialogResult.PrimaryButton
+            return result == DialogResult.Primary
                 ? selectUserToUserGroupViewModel.SelectedUsers
                 : (selectUserToUserGroupViewModel.ExistingUsers ?? Array.Empty<ProjectUser>());
         }
@@ -1965,7 +1963,7 @@ namespace DordeTor.Dialogs
             var foundLocations = new TextBoxDialogViewModel(disallowedLocations)
             {
                 Title = Resources.CreateNewLocation,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 TextBoxText = potentialLocation,
                 PrimaryButtonText = Resources.Save,
                 TextBoxPlaceholderText = Resources.DialogLocationNamePlaceholderText,
@@ -1981,12 +1979,12 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DialogConfirmExitSheetAssociationTitle,
                 Caption = Resources.DialogConfirmExitSheetAssociationCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.DontAdd
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> RemoveTaskStampConfirmation(int taskCount)
@@ -1996,13 +1994,13 @@ namespace DordeTor.Dialogs
             {
                 Title = taskCount > 1 ? Resources.DialogRemoveTaskStampsConfirmationTitle : Resources.DialogRemoveTaskStampConfirmationTitle,
                 Caption = taskCount > 1 ? Resources.DialogRemoveTaskStampsConfirmationCaption : Resources.DialogRemoveTaskStampConfirmationCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = taskCount > 1 ? Resources.RemoveStamps : Resources.RemoveStamp,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> PublishTasksDialog(int taskCount)
@@ -2015,13 +2013,13 @@ namespace DordeTor.Dialogs
                 Caption = taskCount > 1
                           ? Resources.DialogPublishTasksCaption
                           : Resources.DialogPublishTaskCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Publish,
                 SecondaryButtonText = Resources.Skip,
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> MoveTaskStampConfirmation(int taskCount)
@@ -2030,13 +2028,13 @@ namespace DordeTor.Dialogs
             {
                 Title = taskCount > 1 ? Resources.DialogMoveTasksStampConfirmationTitle : Resources.DialogMoveTaskStampConfirmationTitle,
                 Caption = taskCount > 1 ? Resources.DialogMoveTasksStampConfirmationCaption : Resources.DialogMoveTaskStampConfirmationCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Move,
                 SecondaryButtonText = Resources.Cancel,
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> DiscardRfiChangesDialog()
@@ -2045,14 +2043,14 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.DiscardChangesQuestion,
                 Caption = Resources.DialogActionCannotBeUndoneCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Discard,
                 SecondaryButtonText = Resources.Cancel,
                 CanEscapeDialog = false
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> CopyStampPhotosDialog(int photoCount)
@@ -2065,13 +2063,13 @@ namespace DordeTor.Dialogs
                 Caption = photoCount > 1
                           ? Resources.DialogCopyMultipleStampPhotosCaption
                           : Resources.DialogCopyStampPhotosCaption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.IncludePhotos,
                 SecondaryButtonText = Resources.DontInclude,
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static Task BimLoadError()
@@ -2100,7 +2098,7 @@ namespace DordeTor.Dialogs
             var textBoxDialogViewModel = new TextBoxDialogViewModel(disallowedCategories)
             {
                 Title = Resources.DialogCreateRootCauseCategory,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Create,
                 DuplicateErrorText = Resources.DuplicateRootCauseCategoryErrorText
             };
@@ -2113,7 +2111,7 @@ namespace DordeTor.Dialogs
             {
                 Title = title,
                 Caption = caption,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 CanEscapeDialog = false,
                 PrimaryButtonText = Resources.Delete,
             });
@@ -2150,11 +2148,11 @@ namespace DordeTor.Dialogs
                 Caption = Resources.ConfirmUnpublishIssueCaption,
                 PrimaryButtonText = Resources.Unpublish,
                 SecondaryButtonText = Resources.Cancel,
-                ButtonMode = DialogButtonMode.PrimarySecondary
+                ButtonMode = DialogButtonMode.TwoButtons
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmRemovePhotoReference()
@@ -2163,13 +2161,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.ConfirmRemovalOfCameraReferenceTitle,
                 Caption = Resources.ConfirmRemovalOfCameraReferenceBody,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Remove,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
 
         public static async Task<bool> ConfirmRemoveMarkupReference()
@@ -2178,13 +2176,13 @@ namespace DordeTor.Dialogs
             {
                 Title = Resources.ConfirmRemovalOfMarkupReferenceTitle,
                 Caption = Resources.ConfirmRemovalOfMarkupReferenceBody,
-                ButtonMode = DialogButtonMode.PrimarySecondary,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Resources.Remove,
                 SecondaryButtonText = Resources.Cancel
             });
 
             var result = await DialogManager.ShowDialog(dialog);
-            return result == DialogResult.PrimaryButton;
+            return result == DialogResult.Primary;
         }
     }
 }
