@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using DordeTor.Library.Utils;
 using Newtonsoft.Json;
+using ReactiveUI;
 using SexyProxy;
 
 namespace DordeTor.Library.DataModels
@@ -17,7 +18,7 @@ namespace DordeTor.Library.DataModels
     /// PropertyValueChanged; recorded changes are applied with CommitChange and undone with
     /// RejectChange.
     /// </summary>
-    public class TrackedObject : BaseObject, IProxy, INotifyPropertyChanged
+    public class TrackedObject : BaseObject, IProxy, INotifyPropertyChanged, IReactiveObject
     {
         /// <summary>
         /// Kept out of proxying so that reading the handler never goes back through the
@@ -36,6 +37,17 @@ namespace DordeTor.Library.DataModels
 
         [field: NonSerialized]
         public event PropertyValueChangedEventHandler PropertyValueChanged;
+
+        /// <summary>
+        /// Raised before a [Reactive] property of a tracked object changes; the change itself is
+        /// raised as PropertyChanged.
+        /// </summary>
+        [field: NonSerialized]
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        void IReactiveObject.RaisePropertyChanging(PropertyChangingEventArgs args) => PropertyChanging?.Invoke(this, args);
+
+        void IReactiveObject.RaisePropertyChanged(PropertyChangedEventArgs args) => PropertyChanged?.Invoke(this, args);
 
         /// <summary>
         /// Update assigns NewValue. Add and Remove edit the collection property: an
