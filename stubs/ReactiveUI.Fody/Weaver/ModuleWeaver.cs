@@ -58,7 +58,11 @@ namespace ReactiveUI.Fody
             var backingField = setter == null || setter.IsStatic ? null : StoredField(setter);
             if (backingField == null)
             {
-                WriteError($"[Reactive] {type.FullName}.{property.Name} must be an instance auto-property with a setter.", setter ?? property.GetMethod);
+                // A setter written by hand (one that already raises the change, as in
+                // this.RaiseAndSetIfChanged(ref field, value)) is left as written.
+                if (setter != null && !setter.IsStatic)
+                    return;
+                WriteError($"[Reactive] {type.FullName}.{property.Name} must be an instance property with a setter.", setter ?? property.GetMethod);
                 return;
             }
             if (!IsReactiveObject(type))
