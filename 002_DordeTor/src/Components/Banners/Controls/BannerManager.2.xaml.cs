@@ -1,5 +1,6 @@
 using System;
 using DordeTor.Dialogs;
+using ReactiveUI;
 
 namespace DordeTor.Components.Banners.Controls
 {
@@ -21,6 +22,19 @@ namespace DordeTor.Components.Banners.Controls
             InitializeComponent();
 
             DataContext = ViewModel = viewModel;
+
+            // Each banner is open while the view model shows it.
+            Open(maintenanceModeBanner, viewModel.MaintenanceModeBanner);
+            Open(syncErrorBanner, viewModel.SyncQueueBanner);
+            Open(projectNeedsUpdateBanner, viewModel.ProjectNeedsUpdateBanner);
+            Open(lowDiskSpaceBanner, viewModel.LowDiskSpaceBanner);
+            Open(applicationNeedsUpdateBanner, viewModel.ApplicationNeedsUpdateBanner);
+            Open(dordeTorTrialExpireDateBanner, viewModel.DordeTorTrialExpireDateBanner);
+        }
+
+        private static void Open(DordeTor.Ui.Banner banner, BannerType bannerType)
+        {
+            bannerType.WhenAnyValue(x => x.IsShowing).Subscribe(isShowing => banner.IsOpen = isShowing);
         }
 
         private void SyncErrorBannerContactSupport_Clicked(object sender, System.Windows.RoutedEventArgs e)
