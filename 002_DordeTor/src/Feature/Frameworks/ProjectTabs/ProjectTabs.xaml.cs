@@ -269,8 +269,8 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             var summary = project.Summary;
             if (summary != null && await DialogHelper.ShouldRemoveProject(summary.Name))
             {
-                await application.RemoveProject(summary);
-                await ContainerWindow.ShowProjectListAndOpenSelectedProject();
+                await application.RemoveProject(summary, false);
+                await ContainerWindow.ShowProjectListAndOpenSelectedProject(false);
             }
         }
 
@@ -290,7 +290,7 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
                 return;
             }
             await ViewModel.RemoveSelfFromProject();
-            await ContainerWindow.ShowProjectListAndOpenSelectedProject();
+            await ContainerWindow.ShowProjectListAndOpenSelectedProject(false);
         }
 
         internal async Task ReloadProjectExecuted()
@@ -341,67 +341,67 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             NavigationSource navSource;
             if (prior == null)
             {
-                navSource = NavigationSource.HomeScreen;
+                navSource = NavigationSource.Project;
             }
             else if (prior == sheetTab)
             {
-                navSource = NavigationSource.SheetMenu;
+                navSource = NavigationSource.Sheet;
             }
             else if (prior == taskTab)
             {
-                navSource = NavigationSource.TaskMenu;
+                navSource = NavigationSource.TaskLog;
             }
             else if (prior == rfiTab)
             {
-                navSource = NavigationSource.RfiMenu;
+                navSource = NavigationSource.RfiLog;
             }
             else if (prior == fieldReportsTab)
             {
-                navSource = NavigationSource.FieldReportMenu;
+                navSource = NavigationSource.FieldReportLog;
             }
             else if (prior == documentTab)
             {
-                navSource = NavigationSource.DocumentMenu;
+                navSource = NavigationSource.AttachmentLog;
             }
             else if (prior == photosTab)
             {
-                navSource = NavigationSource.PhotoMenu;
+                navSource = NavigationSource.PhotoLog;
             }
             else if (prior == snapshotTab)
             {
-                navSource = NavigationSource.SnapshotMenu;
+                navSource = NavigationSource.SnapshotList;
             }
             else if (prior == publishTab)
             {
-                navSource = NavigationSource.PublishMenu;
+                navSource = NavigationSource.PublishLog;
             }
             else if (prior == notificationsTab)
             {
-                navSource = NavigationSource.NotificationMenu;
+                navSource = NavigationSource.ActionCenter;
             }
             else if (prior == projectHistoryTab)
             {
-                navSource = NavigationSource.ProjectHistoryMenu;
+                navSource = NavigationSource.ProjectHistory;
             }
             else if (prior == teamTab)
             {
-                navSource = NavigationSource.TeamMenu;
+                navSource = NavigationSource.TeamManagement;
             }
             else if (prior == whatsNewTab)
             {
-                navSource = NavigationSource.WhatsNewMenu;
+                navSource = NavigationSource.WhatsNew;
             }
             else if (prior == settingsTab)
             {
-                navSource = NavigationSource.SettingsMenu;
+                navSource = NavigationSource.SettingsTab;
             }
             else if (prior == fieldReportsTab) //This will never be hit until Markups is released
             {
-                navSource = NavigationSource.MarkupsMenu;
+                navSource = NavigationSource.FieldReports;
             }
             else if (prior == projectHubTab)
             {
-                navSource = NavigationSource.ProjectHubMenu;
+                navSource = NavigationSource.ProjectHub;
             }
             else
             {
@@ -411,39 +411,39 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             // Order is important, do not change this ordering!
             if (navigationTabControl.SelectedItem == sheetTab)
             {
-                ActiveArea = ApplicationArea.Sheets;
+                ActiveArea = ApplicationArea.SheetList;
             }
             else if (navigationTabControl.SelectedItem == taskTab)
             {
-                ActiveArea = ApplicationArea.Tasks;
+                ActiveArea = ApplicationArea.TaskLog;
             }
             else if (navigationTabControl.SelectedItem == rfiTab)
             {
-                ActiveArea = ApplicationArea.Rfis;
+                ActiveArea = ApplicationArea.RfiLog;
             }
             else if (navigationTabControl.SelectedItem == fieldReportsTab)
             {
-                ActiveArea = ApplicationArea.Markups;
+                ActiveArea = ApplicationArea.FieldReports;
             }
             else if (navigationTabControl.SelectedItem == documentTab)
             {
-                ActiveArea = ApplicationArea.Documents;
+                ActiveArea = ApplicationArea.AttachmentLog;
             }
             else if (navigationTabControl.SelectedItem == photosTab)
             {
-                ActiveArea = ApplicationArea.Photos;
+                ActiveArea = ApplicationArea.PhotoLog;
             }
             else if (navigationTabControl.SelectedItem == snapshotTab)
             {
-                ActiveArea = ApplicationArea.Snapshot;
+                ActiveArea = ApplicationArea.SnapshotList;
             }
             else if (navigationTabControl.SelectedItem == publishTab)
             {
-                ActiveArea = ApplicationArea.Publish;
+                ActiveArea = ApplicationArea.PublishLog;
             }
             else if (navigationTabControl.SelectedItem == notificationsTab)
             {
-                ActiveArea = ApplicationArea.Notifications;
+                ActiveArea = ApplicationArea.ActionCenter;
             }
             else if (navigationTabControl.SelectedItem == projectHistoryTab)
             {
@@ -452,19 +452,19 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             }
             else if (navigationTabControl.SelectedItem == teamTab)
             {
-                ActiveArea = ApplicationArea.Users;
+                ActiveArea = ApplicationArea.TeamManagement;
             }
             else if (navigationTabControl.SelectedItem == whatsNewTab)
             {
-                ActiveArea = ApplicationArea.WhatsNew;
+                ActiveArea = ApplicationArea.WhatsNewPage;
             }
             else if (navigationTabControl.SelectedItem == settingsTab)
             {
-                ActiveArea = ApplicationArea.Settings;
+                ActiveArea = ApplicationArea.SettingsPage;
             }
             else if (navigationTabControl.SelectedItem == fieldReportsTab)
             {
-                ActiveArea = ApplicationArea.Markups;
+                ActiveArea = ApplicationArea.FieldReports;
             }
             else if (navigationTabControl.SelectedItem == projectHubTab)
             {
@@ -475,7 +475,7 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
                 throw new NotImplementedException($"ApplicationArea not configured for tab ({((FrameworkElement)navigationTabControl.SelectedItem).Name})");
             }
 
-            if (ActiveArea == ApplicationArea.Rfis && project.Summary.HasRfisV2())
+            if (ActiveArea == ApplicationArea.RfiLog && project.Summary.HasRfisV2())
             {
                 // we dont' naviage to a new RFIs V2 screen if RFI V2
             }

@@ -79,9 +79,9 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
                 ? (ITab)tabContent.Content
                 : (ITab)selectedContent;
 
-            // Only an app resume onto the sheet finder scrolls to the first match; every other tab
+            // Only a sheet text search onto the sheet finder scrolls to the first match; every other tab
             // or navigation type just opens the search.
-            if (selectedTab == projectTabs.SheetFinder && navigationType == NavigationType.AppResume)
+            if (selectedTab == projectTabs.SheetFinder && navigationType == NavigationType.SheetTextSearch)
             {
                 var sheetFinder = projectTabs.SheetFinder;
                 sheetFinder.ViewModel.Filter.SearchFilter = search;

@@ -96,11 +96,11 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
                 .Subscribe(isSyncing => BannerManager.Enabled = !(project?.Summary.IsSyncRequired ?? true) || !isSyncing)
                 .AddTo(disposables);
 
-            // The badge starts from the current upload state and is cleared once the Photos1 tab
+            // The badge starts from the current upload state and is cleared once the publish tab
             // is opened; it is never set again while this view model lives.
             Observable.Return(calulateInitialShowUnpublishedSheetsBadge())
                 .Merge(this.WhenAnyValue(vm => vm.CurrentTab)
-                    .Where(x => x == ApplicationArea.Photos1)
+                    .Where(x => x == ApplicationArea.PublishLog)
                     .Select(_ => false))
                 .DistinctUntilChanged()
                 .ToPropertyEx(this, vm => vm.ShowUnpublishedSheetsBadge, scheduler: RxApp.MainThreadScheduler)
@@ -149,8 +149,8 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             bool calulateInitialShowUnpublishedSheetsBadge()
             {
                 if (
-                    project.IsActionAllowed(PermissionType.PhotoEdit) &&
-                    project.UploadGroups.Any(x => x.Status == UploadGroupStatus.Unpublished))
+                    project.IsActionAllowed(PermissionType.SheetsCreate) &&
+                    project.UploadGroups.Any(x => x.Status == UploadGroupStatus.Finished))
                 {
                     return true;
                 }
@@ -222,7 +222,7 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             var self = new WireUser
             {
                 Id = Project.LoggedInProjectUser.Uid,
-                Status = WireUserStatus.projectLoggedInUser
+                Status = WireUserStatus.Joined
             };
 
             await api.RemoveUserFromProject(Project.Uid, self);

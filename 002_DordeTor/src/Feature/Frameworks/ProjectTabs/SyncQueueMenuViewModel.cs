@@ -37,11 +37,11 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             this.SyncStateModel = syncState;
             syncState.WhenAnyValue(x => x.SyncErrorCount)
                      .Select(count => count > 0)
-                     .ToPropertyEx(this, x => x.HasSyncErrors, false, RxApp.MainThreadScheduler)
+                     .ToPropertyEx(this, x => x.HasSyncErrors, deferSubscription: false, scheduler: RxApp.MainThreadScheduler)
                      .AddTo(disposables);
             syncState.WhenAnyValue(x => x.SyncErrorCount)
                      .Select(count => String.Format(Resources.SyncQueueSyncError, count))
-                     .ToPropertyEx(this, x => x.SyncErrorLabel, false, RxApp.MainThreadScheduler)
+                     .ToPropertyEx(this, x => x.SyncErrorLabel, deferSubscription: false, scheduler: RxApp.MainThreadScheduler)
                      .AddTo(disposables);
             // Holds only categories whose IsProcessing is true, updated on the main thread so
             // bindings see changes there.
@@ -54,7 +54,7 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             Observable.CombineLatest(syncState.IsProcessingChanged, syncState.WhenAnyValue(x => x.SyncErrorCount).Select(x => x > 0).StartWith(false))
                       .ObserveOn(RxApp.MainThreadScheduler)
                       .Select(values => values.Any(value => value))
-                      .ToPropertyEx(this, x => x.IsOpenable, false, RxApp.MainThreadScheduler)
+                      .ToPropertyEx(this, x => x.IsOpenable, deferSubscription: false, scheduler: RxApp.MainThreadScheduler)
                       .AddTo(disposables);
 
             // Refuses an open request while nothing is openable, so the menu never opens empty.
