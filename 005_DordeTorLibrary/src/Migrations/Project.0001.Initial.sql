@@ -210,6 +210,11 @@ CREATE TABLE [IssueLists] (
     [UpdatedByUid] nvarchar
 );
 
+CREATE TABLE [LabelsSettings] (
+    [Uid] nvarchar NOT NULL PRIMARY KEY,
+    [DefaultStatus] nvarchar
+);
+
 CREATE TABLE [Migrations] (
     [Uid] nvarchar NOT NULL PRIMARY KEY,
     [Applied] datetime
