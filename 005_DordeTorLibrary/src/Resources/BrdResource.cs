@@ -36,7 +36,7 @@ namespace DordeTor.Library.Resources
             OwnerUid = ownerUid;
 
             // Starting state comes from the disk: an existing file counts as Success and already
-            // completes the task, otherwise the resource starts as New.
+            // completes the task, otherwise the resource starts as Missing.
             if (System.IO.File.Exists(DeployPath))
             {
                 UpdateStatus(BinaryDownloadStatus.Success);
@@ -56,8 +56,8 @@ namespace DordeTor.Library.Resources
         public virtual bool IsDeployed => System.IO.File.Exists(DeployPath);
 
         /// <summary>
-        /// New, Queued and Downloading count as awaiting download, so only Error, Canceled,
-        /// IncompleteIos and Unknown return false.
+        /// Missing, Pending and Downloading count as awaiting download, so Failed, Canceled,
+        /// PermanentlyFailed and Unknown return false.
         /// </summary>
         public bool DownloadedOrAwaitingDownload
         {
@@ -84,7 +84,7 @@ namespace DordeTor.Library.Resources
                 lock (locker)
                 {
                     DownloadStatus result;
-                    // Queued and Downloading both map to Started; IncompleteIos and Unknown are
+                    // Pending and Downloading both map to Started; PermanentlyFailed and Unknown are
                     // reported as Failed, and any unlisted value falls back to Pending.
                     switch (status)
                     {
@@ -135,7 +135,7 @@ namespace DordeTor.Library.Resources
                 this.status = status;
             }
 
-            // Success, Canceled, Error, IncompleteIos and Unknown end the wait; New, Queued and
+            // Success, Canceled, Failed, PermanentlyFailed and Unknown end the wait; Missing, Pending and
             // Downloading leave the task pending.
             switch (status)
             {
