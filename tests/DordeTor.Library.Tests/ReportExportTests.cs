@@ -1,0 +1,97 @@
+using System;
+using System.IO;
+using System.Linq;
+using ClosedXML.Excel;
+using DordeTor.Library.DataModels.Reports;
+using DordeTor.Library.Reports;
+using DordeTor.Library.Reports.Utils;
+using DordeTor.Library.Utils;
+using DordeTor.Utils;
+using DordeTor.Utils.Color;
+
+namespace DordeTor.Library.Tests
+{
+    using Resources = DordeTor.Localization.Resources;
+
+    /// <summary>
+    /// The task log export: the report wizard hands the tasks' report rows to ReportFactory and
+    /// awaits Create on the file the user picked.
+    /// </summary>
+    public class ReportExportTests : IDisposable
+    {
+        private readonly string folder = Directory.CreateTempSubdirectory("dordetor-reports-").FullName;
+        private readonly ProjectReportData project = new ProjectReportData { ProjectUid = "p1", ProjectName = "Tower", Date = DateTime.Now };
+
+        public void Dispose() => Directory.Delete(folder, true);
+
+        private static ReportDataContext Context(bool includeComments = false) =>
+            new ReportDataContext(null, null, includePhotos: false, includeComments: includeComments, newPagePerItem: false);
+
+        private static PunchReportData Task(int number, string title, string color) => new PunchReportData(false, false)
+        {
+            Number = number,
+            Title = title,
+            Status = "Open",
+            ActiveStampText = "A",
+            ActiveStampColor = color,
+            DueDate = new DateTime(2026, 3, 4).ToString(),
+            CreatedByEmail = "ana@example.com",
+            Photos = new PhotoReportData[0],
+        };
+
+        private string Export(FileExtension extension, params PunchReportData[] tasks)
+        {
+            var path = Path.Combine(folder, "tasks." + extension.ToEnumMemberString());
+            ReportFactory.Create(ReportType.Tasks, Context(), extension, tasks, project, null).Create(path, null).Wait();
+            return path;
+        }
+
+        [Fact]
+        public void TasksExportToAnExcelSheetWithOneRowATask()
+        {
+            var path = Export(FileExtension.Xlsx, Task(1, "Leak in ceiling", ColorConstants.Red.ToRgbString()), Task(2, "Cracked tile", ColorConstants.SheetlessTaskColor.ToRgbString()));
+
+            using var workbook = new XLWorkbook(path);
+            var sheet = workbook.Worksheets.Single();
+            Assert.Equal(Resources.IssueLogHeaderTitle, sheet.Cell(1, (int)TaskColumn.Title).GetString());
+            Assert.Equal("Leak in ceiling", sheet.Cell(2, (int)TaskColumn.Title).GetString());
+            Assert.Equal(2, sheet.Cell(3, (int)TaskColumn.Number).GetValue<int>());
+            // Stamp colours are named, and a task without a sheet gets no colour name.
+            Assert.Equal(Resources.ColorRed, sheet.Cell(2, (int)TaskColumn.Color).GetString());
+            Assert.Equal("", sheet.Cell(3, (int)TaskColumn.Color).GetString());
+            Assert.Equal(new DateTime(2026, 3, 4), sheet.Cell(2, (int)TaskColumn.DueDate).GetDateTime());
+            Assert.Equal("mailto:ana@example.com", sheet.Cell(2, (int)TaskColumn.CreatedBy).GetHyperlink().ExternalAddress.ToString());
+        }
+
+        [Fact]
+        public void CsvRowsAreQuotedAndNameTheStampColour()
+        {
+            var path = Export(FileExtension.Csv, Task(7, "Door \"B\", level 2", ColorConstants.Red.ToRgbString()));
+
+            var lines = File.ReadAllLines(path);
+            Assert.Equal(2, lines.Length);
+            Assert.StartsWith($"\"7\",\"A\",\"Door \"\"B\"\", level 2\"", lines[1]);
+            Assert.Contains($"\"{Resources.ColorRed}\"", lines[1]);
+        }
+
+        [Fact]
+        public void TheCommentsColumnIsThereOnlyWhenCommentsAreIncluded()
+        {
+            var withComments = Context(includeComments: true).GetTaskHeaders();
+            var withoutComments = Context().GetTaskHeaders();
+
+            Assert.Equal((int)TaskColumn.Comments, withComments.Length);
+            Assert.Equal(withComments.Length - 1, withoutComments.Length);
+            Assert.Equal(withoutComments.Length, Task(1, "t", "#FF0000").GetTaskColumns(Context()).Length);
+        }
+
+        [Fact]
+        public void OnlyTaskReportsHaveSpreadsheetsAndImagesAreNoReportFormat()
+        {
+            Assert.Throws<SwitchCaseNotHandledException>(() =>
+                ReportFactory.Create(ReportType.Photos, Context(), FileExtension.Csv, new PunchReportData[0], project, null));
+            Assert.Throws<SwitchCaseNotHandledException>(() =>
+                ReportFactory.Create(ReportType.Tasks, Context(), FileExtension.Bmp, new[] { Task(1, "t", "#FF0000") }, project, null));
+        }
+    }
+}
