@@ -87,6 +87,12 @@ namespace DordeTor.Library.DataModels
         private DataModel _GetDataModel() => Summary.DataModel;
 
         /// <summary>
+        /// Builds the project from its database; the returned project, holding the stored
+        /// objects, becomes the summary's project.
+        /// </summary>
+        public Project Initialize() => DataModel.Projects.GetProjectForSummary(Summary);
+
+        /// <summary>
         /// Sheets come from each history set's current sheet, skipping sets without one, in sheet
         /// comparer order.
         /// </summary>
