@@ -720,7 +720,7 @@ namespace DordeTor.Utils
             // payload built above is the same for all three.
             switch (dateField)
             {
-                case TaskField.CloseDate:
+                case TaskField.ClosedDate:
                     Track("issue.list.filter.close_date", properties);
                     break;
                 case TaskField.StartDate:

@@ -168,15 +168,14 @@ namespace DordeTor.Utils
         {
             // Local static helper, so it can capture no instance state; it sets which markup types
             // count as creations worth reporting.
-            static bool IsMarkupTextType(ImageMarkupType markupItem)
+            static bool IsMarkupTextType(ImageMarkupToolType markupItem)
             {
-                return markupItem == ImageMarkupType.Markup
-                       || markupItem == ImageMarkupType.Cloud
-                       || markupItem == ImageMarkupType.Arrow
-                       || markupItem == ImageMarkupType.Text;
+                return markupItem == ImageMarkupToolType.Pen
+                       || markupItem == ImageMarkupToolType.Arrow
+                       || markupItem == ImageMarkupToolType.Text;
             }
 
-            // Only markup, cloud, arrow and text creations are reported, and Throttle emits one
+            // Only pen, arrow and text creations are reported, and Throttle emits one
             // only after two seconds pass with no further creation, so a quick run of strokes is
             // sent once, with the tool type of the last one in that run.
             AnalyticsManager.SnapshotCreate.Where(toolArgs => IsMarkupTextType(toolArgs.ToolType))
@@ -186,9 +185,9 @@ namespace DordeTor.Utils
 
             // Only the eraser passes here, so selecting any other markup tool is never reported as
             // a tool selection.
-            static bool IsOnlyCreateType(ImageMarkupType markupItem)
+            static bool IsOnlyCreateType(ImageMarkupToolType markupItem)
             {
-                return markupItem == ImageMarkupType.Eraser;
+                return markupItem == ImageMarkupToolType.Erase;
             }
 
             // Skip(1) drops the first eraser selection that passes the filter, so only the second

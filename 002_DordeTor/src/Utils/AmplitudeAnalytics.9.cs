@@ -191,13 +191,13 @@ namespace DordeTor.Utils
             Track("sheet.list.tags.create", new { tag });
         }
 
-        private void Sheet_List_Filter_Select(SheetFilterTypes activatedFilter, SheetFilterTypes activeFilters, IEnumerable<object> values)
+        private void Sheet_List_Filter_Select(SheetFilterTypes activatedFilter, SheetFilterTypes activeFilters, System.Collections.IEnumerable values)
         {
             Track("sheet.list.filter.select", new
             {
                 activated_filter = activatedFilter,
                 active_filters = activeFilters,
-                values = values?.Select(x => x?.ToString()).ToArray()
+                values = values?.Cast<object>().Select(x => x?.ToString()).ToArray()
             });
         }
 

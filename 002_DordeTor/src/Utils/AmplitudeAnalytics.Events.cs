@@ -374,10 +374,10 @@ namespace DordeTor.Utils
         /// The date filters expect exactly one range; Single throws on none or on more than one.
         /// </summary>
         private void OnTaskListFilter(IFilteredEventArgs<Punch, Unit, DateRangeViewModel> x)
-            => Task_List_Filter_Date(TaskField.DateCreated, x.Values.Single());
+            => Task_List_Filter_Date(TaskField.CreatedDate, x.Values.Single());
 
         private void OnTaskListFilterCloseDate(IFilteredEventArgs<Punch, Unit, DateRangeViewModel> x)
-            => Task_List_Filter_Date(TaskField.DateClosed, x.Values.Single());
+            => Task_List_Filter_Date(TaskField.ClosedDate, x.Values.Single());
 
         private void OnTaskListFilterDueDate(IFilteredEventArgs<Punch, Unit, DateRangeViewModel> x)
             => Task_List_Filter_Date(TaskField.DueDate, x.Values.Single());
@@ -399,16 +399,16 @@ namespace DordeTor.Utils
         /// length is the number of users sent.
         /// </summary>
         private void OnTaskListAssigneeFilter(IFilteredEventArgs<Punch, Unit, ImmutableArray<EntityIdentifier>> x)
-            => Task_List_Filter_User(assignee: true,
-                                     watcher: false,
-                                     createdBy: false,
+            => Task_List_Filter_User(isAssignee: true,
+                                     isWatching: false,
+                                     isCreator: false,
                                      x.Values.Single()
                                       .Length);
 
         private void OnTaskListWatcherFilter(IFilteredEventArgs<Punch, Unit, ImmutableArray<EntityIdentifier>> x)
-            => Task_List_Filter_User(assignee: false,
-                                     watcher: true,
-                                     createdBy: false,
+            => Task_List_Filter_User(isAssignee: false,
+                                     isWatching: true,
+                                     isCreator: false,
                                      x.Values.Single()
                                       .Length);
 
@@ -417,9 +417,9 @@ namespace DordeTor.Utils
         /// array length.
         /// </summary>
         private void OnTaskListCreatorFilter(IFilteredEventArgs<Punch, Unit, string> x)
-            => Task_List_Filter_User(assignee: false,
-                                     watcher: false,
-                                     createdBy: true,
+            => Task_List_Filter_User(isAssignee: false,
+                                     isWatching: false,
+                                     isCreator: true,
                                      x.Values.Count());
 
         private void OnTaskListRootCauseFilter(IFilteredEventArgs<Punch, Unit, RootCause> x)

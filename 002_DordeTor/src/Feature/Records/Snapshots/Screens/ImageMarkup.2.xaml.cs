@@ -122,7 +122,7 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
             // removed by undo do not update it here.
             this.markupCanvas.Events().StrokeCollected.Subscribe(_ =>
             {
-                application.Events.ImageAnnotationCreate.Fire(new ImageMarkupToolEventArgs(ImageMarkupToolType.Draw, markupItemType));
+                application.Events.ImageAnnotationCreate.Fire(new ImageMarkupToolEventArgs(ImageMarkupToolType.Pen, markupItemType));
                 ViewModel.MarkupCount = this.markupCanvas.Strokes.Count;
             }).AddTo(disposables);
 
@@ -235,7 +235,7 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
             {
                 markupCanvas.EditingMode = InkCanvasEditingMode.Ink;
                 application.Events.ImageAnnotationToolSelected.Fire(
-                    new ImageMarkupToolEventArgs(ImageMarkupToolType.Draw, markupItemType));
+                    new ImageMarkupToolEventArgs(ImageMarkupToolType.Pen, markupItemType));
                 return;
             }
             else if (tool == MouseToolType.ImageMarkupErase)
