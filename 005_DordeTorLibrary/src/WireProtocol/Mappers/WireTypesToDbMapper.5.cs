@@ -184,6 +184,15 @@ VALUES (@SheetUid, @Uid, @Text, @X1, @Y1, @X2, @Y2)",
             {
                 o.Set(x => x.Uid, uploadGroup.Id);
                 o.Set(x => x.CreatedDate, uploadGroup.CreatedDate);
+                // The columns BuildUploadGroups reads back.
+                o.Set(x => x.Status, uploadGroup.Status);
+                o.Set(x => x.VersionName, uploadGroup.VersionName);
+                o.Set(x => x.VersionSetId, uploadGroup.VersionSetUid);
+                o.Set(x => x.PublishedDate, uploadGroup.PublishedDate);
+                o.Set(x => x.UpdatedDate, uploadGroup.UpdatedDate);
+                o.Set(x => x.PublishedByEmail, uploadGroup.PublishedByEmail);
+                o.Set(x => x.UploadedByEmail, uploadGroup.UploadedByEmail);
+                o.Set(x => x.SheetCount, uploadGroup.Sheets?.Count ?? 0);
                 o.Set(x => x.Title, uploadGroup.Name);
                 o.Set(x => x.PlacemarkRenderingStatus, uploadGroup.PlacemarksRenderingStatus);
                 o.Set(x => x.PlacemarksRenderingVersion, uploadGroup.PlacemarksRenderingVersion);
