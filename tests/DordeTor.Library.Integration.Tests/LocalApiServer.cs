@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+
+namespace DordeTor.Library.Integration.Tests
+{
+    /// <summary>An HTTP listener on 127.0.0.1 that records each request and answers it with a JSON text.</summary>
+    public sealed class LocalApiServer : IDisposable
+    {
+        private readonly HttpListener listener = new HttpListener();
+
+        public ConcurrentQueue<(string Method, string PathAndQuery, WebHeaderCollection Headers, string Body)> Requests { get; } =
+            new ConcurrentQueue<(string, string, WebHeaderCollection, string)>();
+
+        public string Answer { get; set; } = "{}";
+        public Uri Url { get; }
+
+        public LocalApiServer()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Url = new Uri($"http://127.0.0.1:{port}/");
+            listener.Prefixes.Add(Url.ToString());
+            listener.Start();
+            Task.Run(Serve);
+        }
+
+        private async Task Serve()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try { context = await listener.GetContextAsync(); }
+                catch (Exception) { return; }
+                using (var reader = new StreamReader(context.Request.InputStream))
+                    Requests.Enqueue((context.Request.HttpMethod, context.Request.RawUrl, (WebHeaderCollection)context.Request.Headers, await reader.ReadToEndAsync()));
+                var data = Encoding.UTF8.GetBytes(Answer);
+                context.Response.ContentType = "application/json";
+                await context.Response.OutputStream.WriteAsync(data, 0, data.Length);
+                context.Response.Close();
+            }
+        }
+
+        public void Dispose() => listener.Close();
+    }
+}
