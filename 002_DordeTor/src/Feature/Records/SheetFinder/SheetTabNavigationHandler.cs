@@ -6,7 +6,6 @@ using DordeTor.Library.Navigation;
 using DordeTor.NavigationHandlers;
 using DordeTor.Ui;
 using DordeTor.Utils.Mentions;
-using Record = DordeTor.Library.DataModels.Record;
 
 namespace DordeTor.Feature.Records.SheetFinder
 {

@@ -3,7 +3,6 @@ using System.IO;
 using System.Reflection;
 using System.Threading.Tasks;
 using EmbedIO;
-using EmbedIO.Cors;
 using EmbedIO.Files;
 using EmbedIO.WebSockets;
 using DordeTor.Foundation;

@@ -18,9 +18,11 @@ using DordeTor.Feature.Records.Documents.Services;
 using DordeTor.Foundation.Models;
 using DordeTor.Library;
 using DordeTor.Library.DataModels;
+using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Controls.RFIs;
 using DordeTor.Library.Feature.Records.SheetView.Resources;
+using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Localization;
 using DordeTor.Ui;
@@ -32,7 +34,7 @@ using DordeTor.Utils.Loggers;
 using DordeTor.Utils.Toasts;
 using ReactiveUI;
 using SexyInject;
-using Window = DordeTor.Ui.Window;
+using CommentType = DordeTor.Foundation.Models.CommentType;
 
 namespace DordeTor.Feature.Controls.RFIs.DetailDrawers
 {

@@ -14,7 +14,6 @@ using DordeTor.Utils.Mentions;
 using DordeTor.Windows;
 using ReactiveUI;
 using SexyInject;
-using SexyInject.Scopes;
 using System;
 using System.Collections.Immutable;
 using System.Reactive.Disposables;

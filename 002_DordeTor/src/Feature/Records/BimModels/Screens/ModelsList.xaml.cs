@@ -27,7 +27,6 @@ using DordeTor.Utils.Loggers;
 using DordeTor.Windows;
 using ReactiveUI;
 using SexyInject;
-using AnalyticsElement = DordeTor.Utils.AnalyticsElement;
 using IScreen = DordeTor.Windows.IScreen;
 
 namespace DordeTor.Feature.Records.BimModels.Screens {

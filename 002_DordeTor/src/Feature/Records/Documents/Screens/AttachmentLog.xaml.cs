@@ -39,7 +39,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
         private readonly Constructor<DocumentsDrawerManager> drawerManagerFactory;
         private readonly Constructor<SuspendableViewableHealthCheckScreen> viewableHealthCheckFactory;
         private readonly Project project;
-        private readonly ProjectTabs.ProjectTabs projectTabs;
+        private readonly ProjectTabs projectTabs;
         private int attached;
         private DocumentsDrawerManager drawerManager;
         private DocumentService documentService;
@@ -49,7 +49,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
         public Panel DetailDrawerContainer => screenControl.DetailDrawerContainer;
 
         public AttachmentLog(
-            ProjectTabs.ProjectTabs projectTabs,
+            ProjectTabs projectTabs,
             Project project,
             IApplication application = null,
             Constructor<AttachmentLogViewModel> viewModelFactory = null,

@@ -30,7 +30,6 @@ using DordeTor.Utils.Loggers;
 using DordeTor.Windows;
 using ReactiveUI;
 using SexyInject;
-using Binding = DordeTor.Ui.Binding;
 
 namespace DordeTor.Feature.Records.Snapshots.Screens
 {
