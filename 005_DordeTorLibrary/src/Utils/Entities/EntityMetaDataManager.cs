@@ -22,7 +22,18 @@ namespace DordeTor.Library.Utils.Entities
         {
             try
             {
-                var entityTypes = typeof(EntityMetaDataManager).Assembly.GetTypes()
+                Type[] types;
+                try
+                {
+                    types = typeof(EntityMetaDataManager).Assembly.GetTypes();
+                }
+                catch (ReflectionTypeLoadException ex)
+                {
+                    // Off Windows the WPF types some settings classes name cannot load; the
+                    // entities are among the types that do.
+                    types = ex.Types.Where(x => x != null).ToArray();
+                }
+                var entityTypes = types
                     .Where(x => typeof(DbObject).IsAssignableFrom(x)
                                 && !x.IsAbstract)
                     .ToArray();
