@@ -645,7 +645,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                 case RelationshipEntityType.Task:
                     return Localization.Resources.AddIssueReferenceToForm;
                 default:
-                    Utils.Loggers.Logger.LogError("Trying to find a localized string for creating a field report reference, but the type does not have a string specified.");
+                    DordeTor.Utils.Loggers.Logger.LogError("Trying to find a localized string for creating a field report reference, but the type does not have a string specified.");
                     return null;
             }
         }

@@ -6,6 +6,7 @@ using DordeTor.Feature.Collaboration.FieldReports.Screens;
 using DordeTor.Feature.Frameworks.ProjectTabs;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
+using DordeTor.Library.Feature.Records.Documents.Navigation;
 using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui;
 using DordeTor.Ui.Dialogs;
@@ -35,7 +36,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
         public NewFieldReportDialog(
             ProjectTabs projectTabs,
             Project project,
-            Utils.Collections.DerivedCollection<GroupedFieldReportTreeNodeViewModel> groupedTemplates,
+            DordeTor.Utils.Collections.DerivedCollection<GroupedFieldReportTreeNodeViewModel> groupedTemplates,
             bool showExistingFormsDialog,
             Action<FieldReportType> navigateToFieldReportType,
             IApplication application = null,

@@ -1283,6 +1283,8 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
 
             public Action ShowStaplePackDrawer => @this.ShowStaplePackDrawer;
 
+            public Action<string, string> ShowFileDownloadToast => (toast, path) => @this.Window.ToastManager.MessageAndFileHyperlink(toast, path);
+
             public Func<Task> ShowProjectSyncingDialog => DialogHelper.ShowFieldReportExportProjectSyncingDialog;
 
             /// <summary>

@@ -21,7 +21,6 @@ using DordeTor.Utils;
 using DordeTor.Utils.Toasts;
 using System.Diagnostics.CodeAnalysis;
 using DordeTor.Utils.Collections;
-using static DordeTor.Utils.LinqUpgrades;
 using System.Windows.Data;
 
 namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers

@@ -39,6 +39,7 @@ using SexyInject;
 using DordeTor.Localization;
 using DordeTor.Ui;
 using DordeTor.Foundation.Models;
+using CommentType = DordeTor.Foundation.Models.CommentType;
 using ListSortDirection = System.ComponentModel.ListSortDirection;
 
 namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
@@ -316,7 +317,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
         /// </summary>
         IObservable<Unit> ICommentControlHost.NewTarget => Observable.Empty<Unit>();
         string ICommentControlHost.TargetIdentifier => ViewModel?.Task?.Uid;
-        CommentType ICommentControlHost.TargetType => CommentType.Punch;
+        CommentType ICommentControlHost.TargetType => CommentType.Task;
         bool ICommentControlHost.IsCommentTabSelected => tabs.SelectedItem == commentsTab;
         ApplicationArea ICommentControlHost.Area => area;
         DetailDrawer ICommentControlHost.DetailDrawer => Drawer;

@@ -23,7 +23,6 @@ using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
 using SexyInject;
-using SexyInject.Extensions;
 
 namespace DordeTor.Feature.Collaboration.Tasks.Dialogs {
     public partial class TaskDialog : TaskDialogBase, IDialog {
