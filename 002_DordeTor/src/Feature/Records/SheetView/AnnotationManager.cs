@@ -21,6 +21,7 @@ using DordeTor.Ui.Utils;
 using DordeTor.Utils;
 using DordeTor.Utils.Dialogs;
 using DordeTor.Windows;
+using Calibration = DordeTor.Library.UI.Calibration;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -414,7 +415,7 @@ namespace DordeTor.Feature.Records.SheetView
                         // in which case Cloud is used. This relies on the MouseToolShape ordering.
                         var shape = toolbar?.ViewModel?.ActiveToolShape ?? MouseToolShape.None;
                         if (shape <= MouseToolShape.Cross) shape = MouseToolShape.Cloud;
-                        toolbar?.ViewModel?.SetActiveTool(MouseToolType.Hyperlink, shape);
+                        toolbar?.ViewModel?.SetActiveTool(MouseToolType.HyperLink, shape);
                     }
                     else
                     {
@@ -423,7 +424,7 @@ namespace DordeTor.Feature.Records.SheetView
 
                     break;
                 case Key.I:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Photo, MouseToolShape.None);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Camera, MouseToolShape.None);
                     break;
                 case Key.L:
                     toolbar?.ViewModel?.SetActiveTool(MouseToolType.Shape, MouseToolShape.Line);
@@ -660,7 +661,7 @@ namespace DordeTor.Feature.Records.SheetView
 
             switch (tool)
             {
-                case MouseToolType.Highlight:
+                case MouseToolType.Highlighter:
                     baseCursor = rectangleSelectCursor;
                     break;
                 case MouseToolType.Hide:
@@ -673,31 +674,31 @@ namespace DordeTor.Feature.Records.SheetView
                     baseCursor = penCursor;
                     ink.UseCustomCursor = false;
                     break;
-                case MouseToolType.Stamp:
+                case MouseToolType.Punch:
                     baseCursor = stampCursor;
                     break;
-                case MouseToolType.Hyperlink:
+                case MouseToolType.HyperLink:
                     baseCursor = hyperlinkCursor;
                     break;
-                case MouseToolType.Photo:
+                case MouseToolType.Camera:
                     baseCursor = photoCursor;
                     break;
-                case MouseToolType.Calibration:
+                case MouseToolType.MeasureCalibration:
                     baseCursor = calibrationCursor;
                     break;
-                case MouseToolType.Ruler:
+                case MouseToolType.MeasureRuler:
                     baseCursor = rulerCursor;
                     break;
-                case MouseToolType.RulerLengthFree:
+                case MouseToolType.MeasureFreeform:
                     baseCursor = freeformMeasurementCursor;
                     break;
-                case MouseToolType.RulerArea:
+                case MouseToolType.MeasureRectangleArea:
                     baseCursor = rectangleAreaCursor;
                     break;
-                case MouseToolType.RulerAreaFree:
+                case MouseToolType.MeasureFreeformArea:
                     baseCursor = freeformAreaCursor;
                     break;
-                case MouseToolType.RulerPolygon:
+                case MouseToolType.PolygonRuler:
                 case MouseToolType.RulerVolume:
                 case MouseToolType.RulerCount:
                 case MouseToolType.RulerRadius:
@@ -983,7 +984,7 @@ namespace DordeTor.Feature.Records.SheetView
 
             // The Highlight and Hide tools show the count even for a single selection. In all
             // other cases more than one selection is needed.
-            if (toolbar.ViewModel.ActiveTool == MouseToolType.Highlight
+            if (toolbar.ViewModel.ActiveTool == MouseToolType.Highlighter
                  || toolbar.ViewModel.ActiveTool == MouseToolType.Hide
                 || sheetImage.ViewModel.SelectionManager.Selected.Count > 1)
             {
@@ -1042,7 +1043,7 @@ namespace DordeTor.Feature.Records.SheetView
                     submitSubscription?.Dispose();
                     mouseOverButtonsSubscription?.Dispose();
 
-                    var isPolygonTool = type == MouseToolType.RulerPolygon
+                    var isPolygonTool = type == MouseToolType.PolygonRuler
                         || type == MouseToolType.RulerCount
                         || type == MouseToolType.RulerVolume
                         || type == MouseToolType.RulerRadius;
@@ -1178,10 +1179,10 @@ namespace DordeTor.Feature.Records.SheetView
             toolbar.SetAllToolsVisible();
             toolbar.ViewModel.SetActiveTool(MouseToolType.None, true);
 
-            // The stamp tool exists only if a type is registered for MouseToolType.Stamp.
-            if (mouseToolsByType.ContainsKey(MouseToolType.Stamp))
+            // The stamp tool exists only if a type is registered for MouseToolType.Punch.
+            if (mouseToolsByType.ContainsKey(MouseToolType.Punch))
             {
-                var stampMouseTool = (StampAnnotationMouseTool)mouseToolsByType[MouseToolType.Stamp];
+                var stampMouseTool = (StampAnnotationMouseTool)mouseToolsByType[MouseToolType.Punch];
                 stampMouseTool.SetModeUnrestricted();
             }
         }
@@ -1189,11 +1190,11 @@ namespace DordeTor.Feature.Records.SheetView
         public StampAnnotationMouseTool SetEditModeStampPlacement(PunchDefinition stampDefinition)
         {
             toolbar.HideToolsForSheetAssociation();
-            toolbar.ViewModel.SetActiveTool(MouseToolType.Stamp, stampDefinition, true);
+            toolbar.ViewModel.SetActiveTool(MouseToolType.Punch, stampDefinition, true);
             toolbar.stampButton.IsEnabled = false;
 
             // Throws KeyNotFoundException when no stamp tool is registered.
-            return (StampAnnotationMouseTool)mouseToolsByType[MouseToolType.Stamp];
+            return (StampAnnotationMouseTool)mouseToolsByType[MouseToolType.Punch];
         }
     }
 }

@@ -104,12 +104,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls {
 		/// Overlay modes other than the two grayscale blends fall back to the plain compare shader.
 		/// </summary>
 		private Effect GetEffectFromMode() {
-			if (OverlayMode == SheetOverlayMode.RedGrayscaleBlend) {
+			if (OverlayMode == SheetOverlayMode.BaseColorized) {
 				return new ImageCompareRedGrayShader() {
 					BaseImage = new ImageBrush(Source),
 					OverlayImage = new ImageBrush(OverlaySource)
 				};
-			} else if (OverlayMode == SheetOverlayMode.BlueGrayscaleBlend) {
+			} else if (OverlayMode == SheetOverlayMode.OverlayColorized) {
 				return new ImageCompareBlueGrayShader() {
 					BaseImage = new ImageBrush(Source),
 					OverlayImage = new ImageBrush(OverlaySource)

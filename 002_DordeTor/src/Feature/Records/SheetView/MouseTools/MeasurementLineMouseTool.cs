@@ -16,7 +16,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
     /// One class serves the calibration ruler and the linear and angular measurement tools, and
     /// branches on Toolbar.ActiveTool to tell them apart.
     /// </summary>
-    [MouseTool(MouseToolType.MeasurementLine, MouseToolType.MeasurementLineLinear, MouseToolType.MeasurementLineAngular)]
+    [MouseTool(MouseToolType.MeasureCalibration, MouseToolType.MeasureRuler, MouseToolType.MeasurementLineAngular)]
     public class MeasurementLineMouseTool : ShapeAnnotationMouseTool
     {
         protected override void CreateAnnotation(IChangeTrackingTransaction tx, double origionalScale, out Library.DataModels.Annotation annotation, out IAnnotationVisual visual)
@@ -47,7 +47,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
         /// </summary>
         protected override async Task CreateAnnotation()
         {
-            if (Toolbar.ActiveTool == MouseToolType.MeasurementLine)
+            if (Toolbar.ActiveTool == MouseToolType.MeasureCalibration)
             {
                 // Capture is released before the modal dialog opens, so the dialog can get mouse
                 // input while this method awaits.
@@ -107,12 +107,12 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
         {
             switch (Toolbar.ActiveTool)
             {
-                case MouseToolType.MeasurementLine:
-                case MouseToolType.MeasurementLineLinear:
+                case MouseToolType.MeasureCalibration:
+                case MouseToolType.MeasureRuler:
                     return new LineGenerator
                     {
                         LineType = LineType.InfiniteFinite,
-                        IsCalibration = Toolbar.ActiveTool == MouseToolType.MeasurementLine,
+                        IsCalibration = Toolbar.ActiveTool == MouseToolType.MeasureCalibration,
                         Color = Toolbar.ActiveColor.ToDordeTorColor(),
                         InitialZoom = initialZoom
                     }.GenerateAnnotation(tx, sheet);

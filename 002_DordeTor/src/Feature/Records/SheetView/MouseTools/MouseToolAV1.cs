@@ -76,7 +76,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             {
                 if (!SheetImage.ViewModel.SelectionManager.ControlKeyPressed)
                 {
-                    Toolbar.SetActiveTool(MouseToolType.Select, false);
+                    Toolbar.SetActiveTool(MouseToolType.Selection, false);
                 }
                 else
                 {
@@ -84,7 +84,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                     // not stack up tool switches.
                     this.WhenAnyValue(x => x.SheetImage.ViewModel.SelectionManager.ControlKeyPressed)
                         .Where(isPressed => !isPressed)
-                        .Take(1).Subscribe(_ => Toolbar.SetActiveTool(MouseToolType.Select, false));
+                        .Take(1).Subscribe(_ => Toolbar.SetActiveTool(MouseToolType.Selection, false));
                 }
             }
         }

@@ -17,7 +17,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
     /// Freehand selection: every markup the stroke passes over is added to the selection, and the
     /// count is reported when the stroke ends.
     /// </summary>
-    [MouseTool(MouseToolType.PenSelection)]
+    [MouseTool(MouseToolType.PaintSelection)]
     public class PenSelectionMouseTool : BaseSelectionMouseTool
     {
         private AnnotationHost dragCreateAnnotation;

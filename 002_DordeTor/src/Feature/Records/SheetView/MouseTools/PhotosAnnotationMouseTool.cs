@@ -9,7 +9,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
     /// <summary>
     /// Places photo markers in the toolbar's active color.
     /// </summary>
-    [MouseTool(MouseToolType.Photos)]
+    [MouseTool(MouseToolType.Camera)]
     public class PhotosAnnotationMouseTool : AnnotationMouseTool
     {
         protected override double CalculateDefaultSize() => 200;

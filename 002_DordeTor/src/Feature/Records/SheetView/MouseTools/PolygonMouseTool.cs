@@ -99,6 +99,14 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             this.WhenAnyValue(x => x.FollowMouse).Subscribe(_ => this.RaisePropertyChanged(nameof(this.ShowLineToMouse)));
         }
 
+        /// <summary>
+        /// Polygons are built from their vertices in PenAnnotationMouseTool.Create, never through this path.
+        /// </summary>
+        protected override Library.DataModels.Annotation InitializeAnnotation(IChangeTrackingTransaction tx, Sheet sheet, double initialZoom)
+        {
+            throw new System.NotSupportedException();
+        }
+
         public override bool MouseDown(Point position)
         {
             var ah = this.SheetImage.PickVisual<AnnotationHost>(x => x?.SheetVisual is PolygonVertexVisual, this.SheetImage.ToSheetViewerCoordinates(position));

@@ -12,7 +12,7 @@ using DordeTor.Library.Utils;
 
 namespace DordeTor.Feature.Records.SheetView.MouseTools
 {
-    [MouseTool(MouseToolType.Shapes, MouseToolType.ReverseCloudAnnotation, MouseToolType.CustomRectangle, MouseToolType.Distance)]
+    [MouseTool(MouseToolType.Shape, MouseToolType.HyperLink, MouseToolType.CustomRectangle, MouseToolType.Distance)]
     public class ShapeAnnotationMouseTool : SizableAnnotationMouseTool
     {
         protected override void SetAnnotationFrame(IChangeTrackingTransaction tx, Annotation annotation, IAnnotationVisual visual, Size sheetSize, double originalScale)
@@ -57,7 +57,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                         Color = Toolbar.ActiveColor.ToDordeTorColor(),
                         InitialZoom = initialZoom
                     }.GenerateAnnotation(tx, sheet);
-                case MouseToolType.ReverseCloudAnnotation:
+                case MouseToolType.HyperLink:
                     return new LinkGenerator {
                         ShapeType = activeToolShape.GetLinkShapeType(),
                         Color = Toolbar.ActiveColor.ToDordeTorColor(),
@@ -70,7 +70,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                         Color = Toolbar.ActiveColor.ToDordeTorColor(),
                         InitialZoom = initialZoom
                     }.GenerateAnnotation(tx, sheet);
-                case MouseToolType.Shapes:
+                case MouseToolType.Shape:
                     if (activeToolShape == MouseToolShape.Line) {
                         return new LineGenerator {
                             LineType = LineType.Line,

@@ -18,7 +18,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
     /// Places a stamp on a sheet. Unrestricted mode also creates a new task, while TouchStamp mode
     /// attaches the stamp to an existing task and moves it if it already has one.
     /// </summary>
-    [MouseTool(MouseToolType.StampAnnotation)]
+    [MouseTool(MouseToolType.Punch)]
     public class StampAnnotationMouseTool : AnnotationMouseTool
     {
         private Punch taskForSheetAssociation;

@@ -13,7 +13,7 @@ using DordeTor.Ui.Utils;
 
 namespace DordeTor.Feature.Records.SheetView.MouseTools
 {
-    [MouseTool(MouseToolType.TextAnnotation)]
+    [MouseTool(MouseToolType.Text)]
     public class TextAnnotationMouseTool : SizableAnnotationMouseTool
     {
         protected override Annotation InitializeAnnotation(IChangeTrackingTransaction tx, Sheet sheet, double initialZoom)

@@ -24,7 +24,6 @@ using DordeTor.Feature.Collaboration.Photos.Screens;
 using DordeTor.Feature.Controls.WorkflowRFIs.Screens;
 using DordeTor.Feature.Frameworks.Feedback;
 using DordeTor.Feature.Frameworks.ProjectTabs;
-using DordeTor.Feature.Frameworks.SegmentEvents;
 using DordeTor.Feature.Records.Documents.Services;
 using DordeTor.Feature.Records.SheetFinder.Controls;
 using DordeTor.Feature.Records.SheetFinder.DetailDrawers;

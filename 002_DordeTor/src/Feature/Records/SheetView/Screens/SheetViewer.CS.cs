@@ -120,7 +120,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 ClipboardAnnotationUtils.ResetOffset();
 
             var pastedAnnotations = new List<Annotation>();
-            annotationManager.SetActiveTool(MouseToolType.SelectTool);
+            annotationManager.SetActiveTool(MouseToolType.Selection);
 
             // The group's top-left corner is the anchor: each item keeps its distance from it, so
             // the pasted set keeps its layout. An empty clipboard array would throw here, because

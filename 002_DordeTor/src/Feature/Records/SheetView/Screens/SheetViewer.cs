@@ -1,5 +1,5 @@
 using DordeTor.Dialogs;
-using DordeTor.Feature.Records.SheetView.AnnotationManager;
+using static DordeTor.Feature.Records.SheetView.AnnotationManager;
 using DordeTor.Feature.Records.SheetView.Controls;
 using DordeTor.Feature.Records.SheetView.Controls.Annotations;
 using DordeTor.Feature.Records.SheetView.Controls.Helpers;

@@ -8,11 +8,7 @@ using DordeTor.Utils.Extensions;
 using DordeTor.Windows;
 using DordeTor.Library.DataModels;
 using SexyInject;
-using Sheet = DordeTor.Feature.Records.SheetView.Controls.Sheet;
 using DordeTor.Utils.Loggers;
-using Timer = DordeTor.Feature.Records.SheetView.Utils.Timer;
-using UIParent = DordeTor.Feature.Records.SheetView.Controls.UIParent;
-using ContextMenu = DordeTor.Library.Feature.Collections.ViewModels.ContextMenu;
 
 namespace DordeTor.Feature.Records.SheetView.Screens
 {

@@ -7,7 +7,7 @@ using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Feature.Records.SheetView.Resources;
 using DordeTor.Library.Primitives;
 using DordeTor.Utils;
-using ImageType = DordeTor.Utils.ImageType;
+using ImageType = DordeTor.Library.Utils.ImageType;
 
 namespace DordeTor.Feature.Records.SheetView.Services
 {

@@ -306,7 +306,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
                             Point = args.GetPosition(gridAlignmentMode),
                             TouchDevice = default(TouchDevice)
                         })
-                        ).Where(a => ViewModel.Mode == SheetOverlayMode.AlignmentAreaSelect);
+                        ).Where(a => ViewModel.Mode == SheetOverlayMode.SelectAlignmentArea);
 
             // internalOffset is the grab point's distance from the rectangle's centre. Subtracting
             // it in touchMove keeps the rectangle from jumping so that its centre lands under the
@@ -336,7 +336,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
             // release mouse and touch capture and to clear internalOffset, which stops the drag.
             var touchUp = this.Events().MouseUp
                 .Select(mouse => mouse.GetPosition(sheetImage.ZoomableCanvas))
-                .Where(a => ViewModel.Mode == SheetOverlayMode.AlignmentAreaSelect)
+                .Where(a => ViewModel.Mode == SheetOverlayMode.SelectAlignmentArea)
                 .Do(point => ReleaseMouseCapture())
                 .Do(point => ReleaseAllTouchCaptures());
 
@@ -346,7 +346,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
             // has the grab offset subtracted, giving the centre the rectangle should move to.
             var touchMove = this.Events().MouseMove
                 .Where(mouse => mouse.LeftButton == MouseButtonState.Pressed)
-                .Where(a => ViewModel.Mode == SheetOverlayMode.AlignmentAreaSelect)
+                .Where(a => ViewModel.Mode == SheetOverlayMode.SelectAlignmentArea)
                 .Select(args => args.GetPosition(gridAlignmentMode))
                 .Merge(touchDown.Select(arg => arg.Point))
                 .Where(a => internalOffset != null)
@@ -612,7 +612,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
         {
             switch (mode)
             {
-                case SheetOverlayMode.AlignmentAreaSelect:
+                case SheetOverlayMode.SelectAlignmentArea:
                     // Picking an area resets the view and locks pan and zoom. The rectangle's
                     // screen position then matches a known region of the sheet. Window resizing is
                     // also blocked while picking.
@@ -636,7 +636,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
                     drawerManager.CloseAll(null, false);
                     Window.SetWindowResizable(false);
                     break;
-                case SheetOverlayMode.ManualAlingment:
+                case SheetOverlayMode.Aligning:
                     Window.SetWindowResizable(true);
                     ShowManualAlignmentControl();
                     break;
@@ -807,7 +807,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
         /// if a regular tile load fails. For each sheet it prefers a per-pair offset PUG; a corrupt
         /// PUG is reported, deleted and replaced by the sheet's regular tiles.
         /// </summary>
-        private async Task<StackedImageSpatialItemSource> LoadSourceAsync(SyncDownloadManager syncManager, SheetOverlayMode overlayMode = SheetOverlayMode.Compare)
+        private async Task<StackedImageSpatialItemSource> LoadSourceAsync(SyncDownloadManager syncManager, SheetOverlayMode overlayMode = SheetOverlayMode.Overlay)
         {
             var baseSheetResource = ViewModel.BaseSheet.Resource;
             await syncManager.WaitForSheetToSync(baseSheetResource);

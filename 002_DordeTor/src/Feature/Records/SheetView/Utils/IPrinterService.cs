@@ -15,6 +15,6 @@ namespace DordeTor.Feature.Records.SheetView.Utils
 		void Print(Project project, IEnumerable<Snapshot> snapshots, string header);
 		void Print(Project project, System.IO.MemoryStream snapshot, ISheet sheet);
 		void Print(Project project, System.IO.MemoryStream snapshot, ISheet baseSheet, ISheet overlaySheet, string description, PageOrientation pageOrientation);
-		void Print(Project project, IEnumerable<(System.IO.MemoryStream snapshot, string documentName)> sheetImages, string header, PageOrientation pageOrientation);
+		void Print(Project project, IEnumerable<(System.IO.MemoryStream Image, string Description)> sheetImages, string header, PageOrientation pageOrientation);
 	}
 }

@@ -125,7 +125,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             // A tool button also shows as selected while its popup is open, even before the tool
             // itself is active.
             this.WhenAnyValue(x => x.ActiveTool)
-                .Select(x => x == MouseToolType.Stamp)
+                .Select(x => x == MouseToolType.Punch)
                 .CombineLatest(this.WhenAnyValue(x => x.IsStampPopupOpen), (a, b) => a || b)
                 .ToPropertyEx(this, x => x.IsStampToolSelected);
             this.WhenAnyValue(x => x.ActiveTool)
@@ -143,7 +143,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             // Calibration, both measurement tools and both polyline tools all light the
             // measurement button.
             this.WhenAnyValue(x => x.ActiveTool)
-                .Select(x => x == MouseToolType.Calibration || x == MouseToolType.MeasurementArea || x == MouseToolType.MeasurementDistance || x == MouseToolType.Polyline || x == MouseToolType.PolylineArc)
+                .Select(x => x == MouseToolType.MeasureCalibration || x == MouseToolType.MeasureRectangleArea || x == MouseToolType.MeasureRuler || x == MouseToolType.Polyline || x == MouseToolType.PolylineArc)
                 .CombineLatest(this.WhenAnyValue(x => x.IsMeasurementPopupOpen), (measurementToolSelected, measurementPopupOpen) => measurementToolSelected || measurementPopupOpen)
                 .ToPropertyEx(this, x => x.IsMeasurementToolSelected);
             this.WhenAnyValue(x => x.IsToolLocked)
@@ -201,21 +201,21 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             }
             this.popups = new Dictionary<ToolbarPopupType, ToolbarPopup>()
             {
-                [ToolbarPopupType.Measurement] = new ToolbarPopup(ToolbarPopupType.Measurement, new[] {MouseToolType.MeasurementArea, MouseToolType.MeasurementDistance},
+                [ToolbarPopupType.Measurement] = new ToolbarPopup(ToolbarPopupType.Measurement, new[] {MouseToolType.MeasureRectangleArea, MouseToolType.MeasureRuler},
                     popup =>
                     {
                         // The flag is true when the remembered tool is Calibration and calibration
                         // is allowed, or when it is any other tool and measurement is allowed.
-                        bool isCalibrated = popup.LastSelectedToolType == MouseToolType.Calibration && IsCalibrationAllowed || popup.LastSelectedToolType != MouseToolType.Calibration && IsMeasurementAllowed;
+                        bool isCalibrated = popup.LastSelectedToolType == MouseToolType.MeasureCalibration && IsCalibrationAllowed || popup.LastSelectedToolType != MouseToolType.MeasureCalibration && IsMeasurementAllowed;
                         // Area measurement is preferred, then Calibration. If neither is allowed,
                         // the popup has no default.
-                        return IsMeasurementAllowed ? ToolDefaultResult.Create(MouseToolType.MeasurementArea, isCalibrated) : IsCalibrationAllowed ? ToolDefaultResult.Create(MouseToolType.Calibration, isCalibrated) : ToolDefaultResult.None();
+                        return IsMeasurementAllowed ? ToolDefaultResult.Create(MouseToolType.MeasureRectangleArea, isCalibrated) : IsCalibrationAllowed ? ToolDefaultResult.Create(MouseToolType.MeasureCalibration, isCalibrated) : ToolDefaultResult.None();
                     }),
                 [ToolbarPopupType.Cloud] = new ToolbarPopup(ToolbarPopupType.Cloud, new[] {MouseToolType.Polyline, MouseToolType.PolylineArc}),
                 [ToolbarPopupType.Shape] = new ToolbarPopup(ToolbarPopupType.Shape, new[] {MouseToolType.Shape}),
                 [ToolbarPopupType.Color] = new ToolbarPopup(ToolbarPopupType.Color, new MouseToolType[0]),
                 [ToolbarPopupType.Hyperlink] = new ToolbarPopup(ToolbarPopupType.Hyperlink, new[] {MouseToolType.HyperLink}),
-                [ToolbarPopupType.Stamp] = new ToolbarPopup(ToolbarPopupType.Stamp, new[] {MouseToolType.Stamp}, popup => GetStampDefinitionImpl(false) ),
+                [ToolbarPopupType.Stamp] = new ToolbarPopup(ToolbarPopupType.Stamp, new[] {MouseToolType.Punch}, popup => GetStampDefinitionImpl(false) ),
                 [ToolbarPopupType.ToolLock] = new ToolbarPopup(ToolbarPopupType.ToolLock, new MouseToolType[0]),
             };
         }
@@ -237,7 +237,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             if (stampDefinition != null)
             {
                 // Only a popup-opened default, with no new definition, is marked as defaulted.
-                toolDefaultResult = ToolDefaultResult.Create(MouseToolType.Stamp, stampDefinition, !newStampDefinitionCreated);
+                toolDefaultResult = ToolDefaultResult.Create(MouseToolType.Punch, stampDefinition, !newStampDefinitionCreated);
             }
             var popup = popups.Get(ToolbarPopupType.Stamp);
             // After a new definition is created, the Stamp popup remembers it as its last
@@ -280,7 +280,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             // Stamp needs a definition. The overloads without one pass null, so they cannot set
             // Stamp.
-            if (tool == MouseToolType.Stamp && stampDefinition == null)
+            if (tool == MouseToolType.Punch && stampDefinition == null)
             {
                 throw new InvalidOperationException("Can't set Stamp tool without specifying StampDefinitionViewModel");
             }
@@ -310,7 +310,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             }
             // Stamp counts as a repeat click only for the same definition. Picking another stamp
             // while Stamp is active switches to that stamp.
-            if (oldDeselectWhenReselected && ActiveTool == tool && ActiveTool == MouseToolType.Stamp && ActiveStampDefinition == stampDefinition)
+            if (oldDeselectWhenReselected && ActiveTool == tool && ActiveTool == MouseToolType.Punch && ActiveStampDefinition == stampDefinition)
             {
                 SetActiveTool(MouseToolType.Pointer, toolDefaultedFromPopupOpen: false);
                 return;
@@ -318,7 +318,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             // If clicking twice on the current tool and it doesn't have special rules, the tool should be deactivated
             if (oldDeselectWhenReselected && ActiveTool == tool && ActiveTool != MouseToolType.Pointer
-                && ActiveTool != MouseToolType.Shape && ActiveTool != MouseToolType.HyperLink && ActiveTool != MouseToolType.Stamp)
+                && ActiveTool != MouseToolType.Shape && ActiveTool != MouseToolType.HyperLink && ActiveTool != MouseToolType.Punch)
             {
                 SetActiveTool(MouseToolType.Pointer, toolDefaultedFromPopupOpen: false);
                 return;
@@ -335,7 +335,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             var popup = popups.Get(ActivePopup);
             // Only tools that belong to the open popup are stored as its last selection.
             // Calibration is never stored, so reopening Measurement never restores it from here.
-            if (popup != null && popup.Tools.Contains(tool) && tool != MouseToolType.Calibration)
+            if (popup != null && popup.Tools.Contains(tool) && tool != MouseToolType.MeasureCalibration)
             {
                 popup.LastSelectedToolType = tool;
                 popup.LastSelectedShape = toolShape;
@@ -357,7 +357,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                 if (ActiveTool != MouseToolType.Pointer
                     && ActiveTool != MouseToolType.ToolLock
                     && ActiveTool != MouseToolType.Pan
-                    && ActiveTool != MouseToolType.Calibration)
+                    && ActiveTool != MouseToolType.MeasureCalibration)
                 {
                     OpenPopup(ToolbarPopupType.Color);
                 }

@@ -54,5 +54,32 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         PolygonCloud,
 
         Callout, // A box with an arrow and text.
+
+        /// <summary>
+        /// Tools the sheet viewer's toolbar and mouse tools name that none of the above stands
+        /// for: no tool, the angle measure, the plain rectangle, the measured distance, open
+        /// polylines (plain, hatched, arced), the sketch and redline pens with their note forms,
+        /// hiding, notes, the volume/radius/count rulers, the tool lock, panning and the plain line.
+        /// </summary>
+        None,
+        MeasurementLineAngular,
+        CustomRectangle,
+        Distance,
+        Polyline,
+        PolylineWithHatch,
+        PolylineArc,
+        SketchPen,
+        SketchPenNote,
+        SketchPenNoteEditor,
+        DrawingsRedlinePen,
+        DrawingsRedlinePenNote,
+        Hide,
+        Note,
+        RulerVolume,
+        RulerRadius,
+        RulerCount,
+        ToolLock,
+        Pan,
+        Line,
     }
 }

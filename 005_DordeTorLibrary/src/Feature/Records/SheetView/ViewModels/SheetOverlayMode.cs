@@ -11,6 +11,10 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         BaseColorized,
         OverlayColorized,
         SelectAlignmentArea,
-        Aligning
+        Aligning,
+        /// <summary>
+        /// A tile with no overlay (the plain sheet viewer).
+        /// </summary>
+        None
     }
 }

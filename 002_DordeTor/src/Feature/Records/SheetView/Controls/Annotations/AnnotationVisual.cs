@@ -13,8 +13,9 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
     using Localization;
     using static Ui.DordeTorColors;
     using Ui.Utils;
-    using Color = Utils.Color.Color;
-    using Utils.Extensions;
+    using Color = DordeTor.Utils.Color.Color;
+    using Pen = System.Windows.Media.Pen;
+    using DordeTor.Utils.Extensions;
 
     /// <summary>
     /// Base sheet visual for an annotation. Left and Top always follow the annotation's RawFrame.

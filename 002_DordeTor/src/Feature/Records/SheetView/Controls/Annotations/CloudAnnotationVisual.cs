@@ -7,7 +7,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Primitives;
-using DordeTor.Ui.DordeTorColors;
+using static DordeTor.Ui.DordeTorColors;
 using DordeTor.Ui.Utils;
 
 namespace DordeTor.Feature.Records.SheetView.Controls.Annotations

@@ -2,7 +2,7 @@ using System.Windows;
 using System.Windows.Media;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;
-using DordeTor.Ui.DordeTorColors;
+using static DordeTor.Ui.DordeTorColors;
 using DordeTor.Ui.Utils;
 using DordeTor.Utils.Color;
 

@@ -1,6 +1,6 @@
 using System.Windows.Media;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
-using DordeTor.Ui.DordeTorColors;
+using static DordeTor.Ui.DordeTorColors;
 
 namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 {

@@ -16,6 +16,8 @@ using DordeTor.Ui.Utils;
 using DordeTor.Utils.Color;
 using DordeTor.Utils.Extensions;
 using Splat;
+using Color = DordeTor.Utils.Color.Color;
+using Pen = System.Windows.Media.Pen;
 
 namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 {

@@ -9,6 +9,7 @@ using DordeTor.Feature.Records.SheetView.Snapping;
 using DordeTor.Feature.Records.SheetView.Utils;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Primitives;
+using Pen = System.Windows.Media.Pen;
 
 namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 {

@@ -10,6 +10,7 @@ using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Utils;
 using DordeTor.Utils.Extensions;
+using Pen = System.Windows.Media.Pen;
 
 namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 {

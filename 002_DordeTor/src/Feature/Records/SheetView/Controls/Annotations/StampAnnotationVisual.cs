@@ -164,7 +164,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             }
         }
 
-        public override void SetColor(Utils.Color.Color stroke, bool invalidate = true)
+        public override void SetColor(DordeTor.Utils.Color.Color stroke, bool invalidate = true)
         {
             // Base invalidation is held back so the dash style and text brush are updated before
             // one single redraw.

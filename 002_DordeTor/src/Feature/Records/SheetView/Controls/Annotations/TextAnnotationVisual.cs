@@ -174,7 +174,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             }
         }
 
-        public override void SetColor(Utils.Color.Color stroke, bool invalidate = true)
+        public override void SetColor(DordeTor.Utils.Color.Color stroke, bool invalidate = true)
         {
             base.SetColor(stroke, invalidate);
             formattedText?.SetForegroundBrush(ActiveBrush);

@@ -70,11 +70,11 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                     Control buttonControl;
                     switch (i.activeTool)
                     {
-                        case MouseToolType.PaintSelect:
+                        case MouseToolType.PaintSelection:
                             buttonControl = this.paintSelectButton;
                             break;
 
-                        case MouseToolType.Select:
+                        case MouseToolType.Selection:
                             buttonControl = this.selectButton;
                             break;
 
@@ -96,11 +96,11 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                             buttonControl = this.shapeButton;
                             break;
 
-                        case MouseToolType.Stamp:
+                        case MouseToolType.Punch:
                             buttonControl = this.stampButton;
                             break;
 
-                        case MouseToolType.Hyperlink:
+                        case MouseToolType.HyperLink:
                             buttonControl = this.hyperlinkButton;
                             break;
 
@@ -108,11 +108,11 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                             buttonControl = this.cameraButton;
                             break;
 
-                        case MouseToolType.Calibration:
+                        case MouseToolType.MeasureCalibration:
                         case MouseToolType.Line:
-                        case MouseToolType.FreeformRuler:
-                        case MouseToolType.RectangleArea:
-                        case MouseToolType.FreeformArea:
+                        case MouseToolType.MeasureFreeform:
+                        case MouseToolType.MeasureRectangleArea:
+                        case MouseToolType.MeasureFreeformArea:
                         case MouseToolType.PolygonRuler:
                         case MouseToolType.PolygonArea:
                             buttonControl = this.measurementButton;
@@ -418,7 +418,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             if (e.OldValue is null)
             {
                 this.ViewModel.AllShapeToolBrush = this.FindResource("OpenShapeMenu") as DataTemplate;
-                this.ViewModel.SetActiveTool(MouseToolType.Cursor);
+                this.ViewModel.SetActiveTool(MouseToolType.Pointer);
             }
 
             if (this.ViewModel is not null)
@@ -474,17 +474,17 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         private void Cursor_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.Cursor);
+            this.ViewModel.SetActiveTool(MouseToolType.Pointer);
         }
 
         private void Select_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.Select);
+            this.ViewModel.SetActiveTool(MouseToolType.Selection);
         }
 
         private void PaintSelect_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.PaintSelect);
+            this.ViewModel.SetActiveTool(MouseToolType.PaintSelection);
         }
 
         private void HighlighterTool_Clicked(object sender, RoutedEventArgs e)
@@ -565,17 +565,17 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         private void HyperlinkRectangle_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.Hyperlink, MouseToolShape.Rectangle);
+            this.ViewModel.SetActiveTool(MouseToolType.HyperLink, MouseToolShape.Rectangle);
         }
 
         private void HyperlinkEllipse_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.Hyperlink, MouseToolShape.Ellipse);
+            this.ViewModel.SetActiveTool(MouseToolType.HyperLink, MouseToolShape.Ellipse);
         }
 
         private void HyperlinkCloud_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.Hyperlink, MouseToolShape.Cloud);
+            this.ViewModel.SetActiveTool(MouseToolType.HyperLink, MouseToolShape.Cloud);
         }
 
         private void MeasurementSelect_Click(object sender, RoutedEventArgs e)
@@ -585,12 +585,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         private void MeasurementRectangleArea_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.RectangleArea);
+            this.ViewModel.SetActiveTool(MouseToolType.MeasureRectangleArea);
         }
 
         private void MeasurementFreeformArea_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.FreeformArea);
+            this.ViewModel.SetActiveTool(MouseToolType.MeasureFreeformArea);
         }
 
         private void MeasurementPolygonRuler_Clicked(object sender, RoutedEventArgs e)
@@ -610,12 +610,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         private void MeasurementFreeform_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.FreeformRuler);
+            this.ViewModel.SetActiveTool(MouseToolType.MeasureFreeform);
         }
 
         private void MeasurementCalibration_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.Calibration);
+            this.ViewModel.SetActiveTool(MouseToolType.MeasureCalibration);
         }
 
         private void StampSelect_Click(object sender, RoutedEventArgs e)
@@ -641,7 +641,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         private void StampToolListItem_MouseUp(object sender, MouseButtonEventArgs e)
         {
             var stampDefinition = (PunchDefinition)((FrameworkElement)sender).DataContext;
-            this.ViewModel.SetActiveTool(MouseToolType.Stamp, stampDefinition);
+            this.ViewModel.SetActiveTool(MouseToolType.Punch, stampDefinition);
         }
 
         private void StampToolList_KeyDown(object sender, KeyEventArgs e)
@@ -652,7 +652,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                     // Enter uses the current selection, which may be null when nothing is
                     // selected.
                     var selectedStampDefinition = (PunchDefinition)this.stampDefinitionList.SelectedItem;
-                    this.ViewModel.SetActiveTool(MouseToolType.Stamp, selectedStampDefinition);
+                    this.ViewModel.SetActiveTool(MouseToolType.Punch, selectedStampDefinition);
                     e.Handled = true;
                     break;
 
