@@ -1,7 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Castle.DynamicProxy;
 using DordeTor.Library.Feature.Admin.Login;
 using DordeTor.Library.Properties;
 using DordeTor.Library.WireProtocol;
@@ -41,20 +41,6 @@ namespace DordeTor.Library.Integration.Tests
             public void Clear() { }
         }
 
-        /// <summary>Saved settings that choose the Custom environment at the given address.</summary>
-        private class CustomEndPointSettings : IInterceptor
-        {
-            private readonly string address;
-            public CustomEndPointSettings(string address) => this.address = address;
-
-            public void Intercept(IInvocation invocation) => invocation.ReturnValue = invocation.Method.Name switch
-            {
-                "get_" + nameof(ISettings.EndPoint) => (int)DordeTorEnvironmentType.Custom,
-                "get_" + nameof(ISettings.CustomEndPoint) => address,
-                _ => invocation.Method.ReturnType.IsValueType ? Activator.CreateInstance(invocation.Method.ReturnType) : null
-            };
-        }
-
         [Fact]
         public async Task ApiCallReachesTheServerAsDeclaredAndItsAnswerComesBackTyped()
         {
@@ -62,7 +48,11 @@ namespace DordeTor.Library.Integration.Tests
             // As Program and App do: the machine and the credentials first, then the saved environment.
             GlobalApiClientSettings.Shared.MachineInfo = new TestMachine();
             GlobalApiClientSettings.Shared.CredentialManager = new TestCredentials();
-            var settings = new ProxyGenerator().CreateInterfaceProxyWithoutTarget<ISettings>(new CustomEndPointSettings(server.Url.ToString()));
+            var settings = SavedSettings.Create(new Dictionary<string, object>
+            {
+                [nameof(ISettings.EndPoint)] = (int)DordeTorEnvironmentType.Custom,
+                [nameof(ISettings.CustomEndPoint)] = server.Url.ToString()
+            });
             DordeTorApiClient.SetTargetEnvironment(DordeTorEnvironment.GetSavedEnvironment(settings));
 
             server.Answer = "{\"next_sync_token\":\"tok-2\",\"more_data\":true}";
