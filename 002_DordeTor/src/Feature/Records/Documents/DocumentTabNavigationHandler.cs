@@ -35,7 +35,7 @@ namespace DordeTor.Feature.Records.Documents
         {
             var action = path.NavigationAction();
 
-            var isIndexPage = action == NavigationPathAction.Index;
+            var isIndexPage = action == NavigationPathAction.Navigate;
             if (isIndexPage || string.IsNullOrEmpty(path.ObjectUid))
             {
                 tab.IsSelected = true;
@@ -56,7 +56,7 @@ namespace DordeTor.Feature.Records.Documents
                     projectTabs.AttachmentLog.NavigateToDocument(document);
                 }
 
-                projectTabs.OpenAttachment(document, ApplicationArea.Records);
+                projectTabs.OpenAttachment(document, ApplicationArea.AttachmentLog);
             }
             else if (path.NavigationAction() == NavigationPathAction.Upload)
             {

@@ -27,8 +27,8 @@ namespace DordeTor.Feature.Records.SheetFinder
         {
             // Because && binds tighter than ||, this accepts a version or page path with no object
             // uid, or any path carrying a version_set query whatever its type or uid.
-            return (path.ObjectType == TaggableObjectType.Version ||
-                   path.ObjectType == TaggableObjectType.Page) && string.IsNullOrEmpty(path.ObjectUid) || path.Queries?.Get("version_set") != null;
+            return (path.ObjectType == TaggableObjectType.HistorySet ||
+                   path.ObjectType == TaggableObjectType.Sheet) && string.IsNullOrEmpty(path.ObjectUid) || path.Queries?.Get("version_set") != null;
         }
 
         public async Task Navigate(NavigationPath path, IApplication application)
@@ -45,7 +45,7 @@ namespace DordeTor.Feature.Records.SheetFinder
 
             // Checked after the set navigation, so a path with both a set and the upload action
             // does both in that order.
-            if (path.NavigationAction() == NavigationPathAction.ShowUploadPlansOptions)
+            if (path.NavigationAction() == NavigationPathAction.Upload)
             {
                 await sheetFinder.NavigateToUploadSheets();
             }

@@ -15,7 +15,7 @@ namespace DordeTor.Feature.Records.Snapshots
         private readonly SnapshotList snapshotList;
 
         public SnapshotTabNavigationHandler(CollapsableHeaderTabItem tab, SnapshotList snapshotList) : base(tab,
-            TaggableObjectType.SNAPSHOT)
+            TaggableObjectType.Snapshot)
         {
             this.snapshotList = snapshotList;
         }

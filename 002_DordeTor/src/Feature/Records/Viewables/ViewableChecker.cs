@@ -6,6 +6,7 @@ using DordeTor.Library.Utils;
 using DordeTor.Utils.Loggers;
 using DordeTor.Utils.Toasts;
 using System;
+using GalbeVanContext = DordeTor.Foundation.GalbeVanContext;
 
 namespace DordeTor.Feature.Records.Viewables
 {
@@ -29,13 +30,10 @@ namespace DordeTor.Feature.Records.Viewables
                 var aggregateStatus = context.BinaryResourceDownloader.GetAggregateStatus(viewable.Uid, viewable.Revision);
                 (bool shouldToast, string toastString) = aggregateStatus switch
                 {
-                    Foundation.Models.BinaryDownloadStatus.Full => (true, failedMessage),
-                    Foundation.Models.BinaryDownloadStatus.Partial => (true, failedMessage),
-                    Foundation.Models.BinaryDownloadStatus.ZeroFilesPresent => (true, failedMessage),
-                    Foundation.Models.BinaryDownloadStatus.Downloaded => (true, failedMessage),
-                    Foundation.Models.BinaryDownloadStatus.Invalid => (true, failedMessage),
-                    Foundation.Models.BinaryDownloadStatus.ZeroDesiredObjectsPreserved => (false, downloadingMessage),
-                    Foundation.Models.BinaryDownloadStatus.NotInitialized => (false, downloadingMessage),
+                    Foundation.Models.BinaryDownloadStatus.PermanentlyFailed => (true, failedMessage),
+                    Foundation.Models.BinaryDownloadStatus.Failed => (true, failedMessage),
+                    Foundation.Models.BinaryDownloadStatus.Pending => (false, downloadingMessage),
+                    Foundation.Models.BinaryDownloadStatus.Missing => (false, downloadingMessage),
                     Foundation.Models.BinaryDownloadStatus.Downloading => (false, downloadingMessage),
                     _ => (false, (string)null)
                 };

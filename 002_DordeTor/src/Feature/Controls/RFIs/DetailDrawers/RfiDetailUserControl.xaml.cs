@@ -147,7 +147,7 @@ namespace DordeTor.Feature.Controls.RFIs.DetailDrawers
             // A new RFI always opens on the details tab, since comments and history need an
             // existing RFI.
             this.WhenAnyValue(x => x.ViewModel.Mode)
-                .Where(mode => mode == DetailDrawerMode.New)
+                .Where(mode => mode == DetailDrawerMode.Create)
                 .Subscribe(_ => rfiTabs.SelectedIndex = 0)
                 .AddTo(disposables);
 
@@ -268,9 +268,9 @@ namespace DordeTor.Feature.Controls.RFIs.DetailDrawers
         {
             await ReferencePickerDialog.ShowDialog(Window, vm => referencePickerDialogFactory(_ => new ReferencePickerDialog(projectTabs, area, vm, AttachmentNamespace.Rfis, new TaskCreationSourceEventArgs()
             {
-                Source = EntityCreationSource.InspectView,
+                Source = EntityCreationSource.Rfi,
                 SourceUid = ViewModel.Rfi?.Uid
-            }, PhotoReferencerType.RFI)), ViewModel.RequestReferencePickerImpl);
+            }, PhotoReferencerType.Rfi)), ViewModel.RequestReferencePickerImpl);
         });
 
         /// <summary>
@@ -309,13 +309,13 @@ namespace DordeTor.Feature.Controls.RFIs.DetailDrawers
             // There is one link per distinct sheet name, so several links to the same sheet show
             // as a single entry. A null rfi or a null Links collection gives no entries. Each
             // link's Sheet is dereferenced below, so it must not be null.
-            foreach (var link in (rfi?.Links).EmptyIfNull().DistinctBy(x => x.Sheet?.Name))
+            foreach (var link in StreamExtensions.DistinctBy((rfi?.Links).EmptyIfNull(), x => x.Sheet?.Name))
             {
                 var hyperlink = new Hyperlink();
                 hyperlink.Inlines.Add(link.Sheet.Name);
                 // Each command captures its own link, so opening it focuses on that link's
                 // position within the sheet.
-                hyperlink.Command = ReactiveCommandEx.Create(() => projectTabs.OpenSheet(link.Sheet.Uid, NavigationSource.Rfi, false, new SheetItemFocus(link)));
+                hyperlink.Command = ReactiveCommandEx.Create(() => projectTabs.OpenSheet(link.Sheet.Uid, NavigationSource.RfiLog, false, new SheetItemFocus(link)));
                 var textBlock = new Ui.TextBlock();
                 textBlock.Inlines.Add(hyperlink);
                 yield return textBlock;
@@ -332,7 +332,7 @@ namespace DordeTor.Feature.Controls.RFIs.DetailDrawers
         IObservable<Unit> ICommentControlHost.NewTarget => newRfi;
         IObservable<SelectionChangedEventArgs> ICommentControlHost.TabsSelectionChanged => tabsSelectionChanged;
         string ICommentControlHost.TargetIdentifier => ViewModel?.Rfi?.Uid;
-        CommentType ICommentControlHost.TargetType => CommentType.RFI;
+        CommentType ICommentControlHost.TargetType => CommentType.Rfi;
 
         bool ICommentControlHost.IsCommentTabSelected => rfiTabs.SelectedItem == commentsTab;
 

@@ -46,7 +46,7 @@ namespace DordeTor.Feature.Controls.RFIs.DetailDrawers
             // building a new drawer.
             if(detailDrawer == null)
             {
-                detailDrawer = rfiDetailFactory.Invoke(_ => new RfiDetail(rfi, projectTabs, project, ()=>toastManager.ShowToast(Resources.RfiCreated), null, toastManager, ApplicationArea.Rfis));
+                detailDrawer = rfiDetailFactory.Invoke(_ => new RfiDetail(rfi, projectTabs, project, ()=>toastManager.ShowToast(Resources.RfiCreated), null, toastManager, ApplicationArea.RfiLog, null));
                 AddDrawer(detailDrawer, false);
             }
             else

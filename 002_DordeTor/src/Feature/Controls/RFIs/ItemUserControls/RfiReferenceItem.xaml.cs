@@ -63,7 +63,7 @@ namespace DordeTor.Feature.Controls.RFIs.ItemUserControls
                 documentIcon.Visibility = Visibility.Hidden;
                 return;
             }
-            var thumbnailReady = document.Resource.DownloadStatus == DownloadStatus.Loaded;
+            var thumbnailReady = document.Resource.DownloadStatus == DownloadStatus.Completed;
             documentIcon.Visibility = thumbnailReady.ToVisibility();
             thumbDownloadIcon.Visibility = thumbnailReady.ToVisibilityInverted();
                 

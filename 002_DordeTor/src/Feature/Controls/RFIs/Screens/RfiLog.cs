@@ -62,7 +62,7 @@ namespace DordeTor.Feature.Controls.RFIs.Screens
 
             // A null Rfis list falls back to an empty list, so the grid always receives a non-null
             // view.
-            rfiList.SafeItemsSource = new System.Windows.Data.ListCollectionView(ViewModel.Rfis ?? new System.Collections.Generic.List<Rfi>());
+            rfiList.SafeItemsSource = new System.Windows.Data.ListCollectionView((System.Collections.IList)ViewModel.Rfis ?? new System.Collections.Generic.List<Rfi>());
 
             // When there is no Filter, no filter button is created and the menu bar keeps its
             // default items.

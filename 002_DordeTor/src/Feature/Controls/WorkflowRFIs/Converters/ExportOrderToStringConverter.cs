@@ -49,9 +49,9 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Converters
                         return Resources.HighestToLowest;
                     case TaskExportOrder.LowestToHighest:
                         return Resources.LowestToHighest;
-                    case TaskExportOrder.AtoZ:
+                    case TaskExportOrder.AToZ:
                         return Resources.AtoZ;
-                    case TaskExportOrder.ZtoA:
+                    case TaskExportOrder.ZToA:
                         return Resources.ZtoA;
                     case TaskExportOrder.OpenToClosed:
                         return Resources.OpenToClosed;

@@ -82,11 +82,11 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Dialogs {
             
             ViewModel.RequestReferencePickerCommand.Subscribe(_ => Dispatcher.InvokeAsync(async () => {
                 await ReferencePickerDialog.ShowDialog((IContainerWindow)Window, vm => referencePickerDialogFactory.Invoke((__) => new ReferencePickerDialog(projectTabs,
-                    ApplicationArea.WorkflowRfi,
+                    ApplicationArea.RfiLog,
                     vm,
-                    AttachmentNamespace.WorkflowRfis,
-                    new TaskCreationSourceEventArgs() { Source = EntityCreationSource.WorkflowRfi, SourceUid = rfi?.Uid },
-                    PhotoReferencerType.WorkflowRfi)) ,
+                    AttachmentNamespace.Rfis,
+                    new TaskCreationSourceEventArgs() { Source = EntityCreationSource.Rfi, SourceUid = rfi?.Uid },
+                    PhotoReferencerType.Rfi)) ,
                     ViewModel.RequestReferencePickerImpl);
             }));
             
@@ -113,7 +113,7 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Dialogs {
         
                 private async void ConfirmDiscardIfChanged() {
             if (!ViewModel.UserMadeChanges || await DialogHelper.DiscardRfiChangesDialog()) {
-                Close(DialogResult.Cancel);
+                Close(DialogResult.Secondary);
             }
         }
         

@@ -26,6 +26,7 @@ using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Localization;
 using DordeTor.Ui;
+using DordeTor.Ui.Toasts;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Dialogs;
@@ -70,7 +71,9 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
             // The view model is created before the drawer manager and the bindings below, since
             // they read ViewModel.Share, LinksToRfi and WorkflowRfi. It is added to disposables so
             // it lives exactly as long as the screen.
-            DataContext = ViewModel = viewModelFactory(_ => new WorkflowRfiDetailScreenViewModel(project, rfi, projectTabs)).AddTo(disposables);
+            DataContext = ViewModel = viewModelFactory(_ => new WorkflowRfiDetailScreenViewModel(rfi,
+                toast => projectTabs.ToastManager.ShowToast(toast),
+                (toast, path) => projectTabs.ToastManager.MessageAndFileHyperlink(toast, path), project)).AddTo(disposables);
             documentService = documentServiceFactory(_ => new DocumentService(projectTabs, projectTabs.ToastManager));
             // The drawer manager needs screenControl.DetailDrawerContainer, so it can only be
             // built after InitializeComponent. Observable.Return(true) makes the drawers available
@@ -171,7 +174,7 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
             if (hasDirections)
             {
                 distributerUserName.Text = ViewModel.WorkflowRfi.DistributedBy?.FullName;
-                distributedDate.Text = ViewModel.WorkflowRfi.DistributedAt?.ToSimpleDateAndTimeFormat(showTimeZone: true) ?? "-";
+                distributedDate.Text = ViewModel.WorkflowRfi.DistributedAt?.ToSimpleDateAndTimeFormat() ?? "-";
                 directions.Text = ViewModel.WorkflowRfi.Directions;
             }
 
@@ -202,7 +205,7 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
                 answerReferences.DocumentReferences = ViewModel.AnswerDocumentReferences;
                 answerReferences.SnapshotReferences = ViewModel.AnswerSnapshotReferences;
                 answerReferences.DocumentService = documentService;
-                answerDueDate.Text = ViewModel.WorkflowRfi.AnsweredAt?.ToSimpleDateAndTimeFormat(showTimeZone: true) ?? string.Empty;
+                answerDueDate.Text = ViewModel.WorkflowRfi.AnsweredAt?.ToSimpleDateAndTimeFormat() ?? string.Empty;
             }
             else if (hasReviewer)
             {
@@ -223,7 +226,7 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
             item.IsSelected = false;
             if (item.DataContext is Link link)
             {
-                projectTabs.OpenSheet(link.Sheet.Uid, NavigationSource.Breadcrumbs);
+                projectTabs.OpenSheet(link.Sheet.Uid, NavigationSource.Link);
             }
         }
 
@@ -240,8 +243,8 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
             // is reported as a canceled edit.
             switch (result)
             {
-                case DialogResult.Succeed:
-                case DialogResult.Cancel:
+                case DialogResult.Primary:
+                case DialogResult.Secondary:
                     ViewModel.UpdateEditDeleteAllowed();
                     break;
                 default:
@@ -271,7 +274,7 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
 
                 //delete annotations
                 var annotations = ViewModel.WorkflowRfi.Links.ToArray();
-                await annotations.DeleteAnnotations(application.Events, ApplicationArea.WorkflowRFIDetails, true);
+                await annotations.DeleteAnnotations(application.Events, ApplicationArea.RfiLog, true);
             }
         }
 

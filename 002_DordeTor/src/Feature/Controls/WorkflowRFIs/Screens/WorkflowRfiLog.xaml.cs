@@ -1,3 +1,4 @@
+using System.Collections.Immutable;
 using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
@@ -18,7 +19,9 @@ using DordeTor.Library.Network;
 using DordeTor.Library.Utils;
 using DordeTor.Localization;
 using DordeTor.Ui;
+using DordeTor.Ui.Toasts;
 using DordeTor.Utils;
+using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Dialogs;
 using DordeTor.Windows;
 using ReactiveUI;
@@ -53,6 +56,58 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
 		readonly Constructor<CreateOrEditWorkflowRfiDialog> createWorkflowRfiDialogFactory;
 		readonly Constructor<WorkflowRfiDetailScreen> workflowRfiDetailScreenFactory;
 
+		public WorkflowRfiLog(ProjectTabs projectTabs, Project project, IApplication application = null, IDownloadManager downloadManager = null,
+			ReferenceOnDemandImageDeployerContainer referenceOnDemandImageDeployerContainer = null,
+			Constructor<WorkflowRfiLogViewModel> viewModelFactory = null,
+			Constructor<WorkflowRfiDrawerManager> drawerManagerFactory = null,
+			Constructor<CreateOrEditWorkflowRfiDialog> createWorkflowRfiDialogFactory = null,
+			Constructor<WorkflowRfiDetailScreen> workflowRfiDetailScreenFactory = null)
+			: base(projectTabs, application)
+		{
+			this.projectTabs = projectTabs;
+			this.project = project;
+			this.downloadManager = downloadManager;
+			this.referenceOnDemandImageDeployerContainer = referenceOnDemandImageDeployerContainer;
+			this.createWorkflowRfiDialogFactory = createWorkflowRfiDialogFactory;
+			this.workflowRfiDetailScreenFactory = workflowRfiDetailScreenFactory;
+
+			InitializeComponent();
+
+			DataContext = ViewModel = viewModelFactory(_ => new WorkflowRfiLogViewModel(project, application, ShowReportGeneratingDrawer)).AddTo(disposables);
+			ViewModel.ShowToast = toast => projectTabs.ToastManager.ShowToast(toast);
+			ViewModel.ShowFileDownloadedToast = (toast, path) => projectTabs.ToastManager.MessageAndFileHyperlink(toast, path);
+
+			drawerManager = drawerManagerFactory(_ => new WorkflowRfiDrawerManager(DetailDrawerContainer, ViewModel.Filter, projectTabs,
+				this.WhenAnyValue(x => x.ViewModel.ProjectRfiDefaultsSet), project)).AddTo(disposables);
+			buttonAddRfi.Command = ReactiveCommandEx.CreateFromTask(AddRfiImpl);
+
+			rfiList.SafeItemsSource = new System.Windows.Data.ListCollectionView(ViewModel.Rfis);
+			var rowStyle = new Style(typeof(DataGridRow), rfiList.RowStyle);
+			rowStyle.Setters.Add(new EventSetter(Control.MouseDoubleClickEvent, new System.Windows.Input.MouseButtonEventHandler(RfiList_RowDoubleClick)));
+			rfiList.RowStyle = rowStyle;
+
+			filterButton = MenuBarButton.CreateFilter(this.WhenAnyValue(x => x.ViewModel.Filter.NumberOfSelectedFilters), drawerManager.ToggleFilter,
+				this.WhenAnyValue(x => x.ViewModel.Filter.IsOpen)).AddTo(disposables);
+			shareButton = MenuBarButton.CreateShare(ReactiveCommandEx.Create(() => drawerManager.ToggleShare(ViewModel.ShareOptions)),
+				this.WhenAnyValue(x => x.ViewModel.ShareOptions.IsOpen)).AddTo(disposables);
+			MenuBar.Items = new[] { filterButton, shareButton }.ToImmutableList();
+			this.Bind(ViewModel, vm => vm.Filter.SearchText, v => v.MenuBar.SearchText).AddTo(disposables);
+			clearFilterEmptyStateButton.Command = ViewModel.Filter.ClearAll;
+
+			this.OneWayBind(ViewModel, vm => vm.ShowProjectEmptyState, v => v.workflowRfiProjectEmptyState.Visibility).AddTo(disposables);
+			this.OneWayBind(ViewModel, vm => vm.ShowFilterEmptyState, v => v.workflowRfiFilterEmptyState.Visibility).AddTo(disposables);
+			this.OneWayBind(ViewModel, vm => vm.ProjectRfiDefaultsSet, v => v.workflowRfiBlockingState.Visibility, set => (!set).ToVisibility()).AddTo(disposables);
+
+			defaultManagerComboBox.ItemsSource = ViewModel.ProjectUsers;
+			defaultReviewerComboBox.ItemsSource = ViewModel.ProjectAndRestrictedUsers;
+			this.OneWayBind(ViewModel, vm => vm.SelectedDefaultManager, v => v.defaultManagerComboBox.SelectedItem).AddTo(disposables);
+			this.OneWayBind(ViewModel, vm => vm.SelectedDefaultReviewer, v => v.defaultReviewerComboBox.SelectedItem).AddTo(disposables);
+			this.OneWayBind(ViewModel, vm => vm.DefaultReviewPeriod, v => v.defaultReviewPeriodText.Text).AddTo(disposables);
+			defaultReviewPeriodText.TextChanged += (sender, _) => DefaultReviewPeriod_TextChanged(sender);
+			defaultReviewPeriodText.LostFocus += (sender, _) => DefaultReviewPeriod_LostFocus(sender);
+			defaultReviewPeriodText.KeyDown += (_, args) => DefaultReviewPeriod_KeyDown(args);
+		}
+
 		/// <summary>
 		/// Escape closes every open drawer at once; returning true marks the key as handled, false
 		/// lets the caller process it.
@@ -80,7 +135,7 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
 			{
 				RfiUid = rfi.Uid, 
 				SearchTerm = ViewModel.Filter.SearchText, 
-				Source = WorkflowRfiSource.RfiLog
+				Source = WorkflowRfiSource.WorkflowRfiLog
 			};
 
 			Window.PushScreen(new SuspendableWorkflowRfiDetailScreen(rfi, args, null, workflowRfiDetailScreenFactory));
@@ -89,18 +144,18 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
 		private async Task AddRfiImpl()
 		{
 			var dialog = createWorkflowRfiDialogFactory.Invoke(
-				_ => new CreateOrEditWorkflowRfiDialog(null, projectTabs, WorkflowRfiSource.RfiLog));
+				_ => new CreateOrEditWorkflowRfiDialog(null, projectTabs, WorkflowRfiSource.WorkflowRfiLog));
 			var result = await Window.ShowDialog(dialog);
 
 			// Save and Apply both count as creation; any other result, including a closed dialog,
 			// fires the cancellation event.
-			if (result == DialogResult.Save || result == DialogResult.Apply)
+			if (result == DialogResult.Primary)
 			{
 				Window.ToastManager.ShowToast(DordeTor.Localization.Resources.RfiCreated);
 			}
 			else
 			{
-				application.Events.WorkflowRfiCreationCanceled.Fire(WorkflowRfiSource.RfiLog);
+				application.Events.WorkflowRfiCreationCanceled.Fire(WorkflowRfiSource.WorkflowRfiLog);
 			}
 		}
 
@@ -121,7 +176,7 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
 
 		private void ShowReportGeneratingDrawer()
 		{
-			drawerManager.StackDrawer(new StaplePackDetail(ViewModel.Share, showProgressComplete: true));
+			drawerManager.StackDrawer(new StaplePackDetail(ViewModel.Share));
 		}
 
 		private void DefaultReviewPeriod_TextChanged(object sender)

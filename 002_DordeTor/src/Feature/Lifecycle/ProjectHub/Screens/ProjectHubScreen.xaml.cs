@@ -47,7 +47,7 @@ namespace DordeTor.Feature.Lifecycle.ProjectHub.Screens
             InitializeComponent();
             MenuBar.ShowSearchBox = false;
 
-            Browser = browserConstructor(_ => new BrowserControl());
+            Browser = browserConstructor(_ => new BrowserControl("", false, null, null));
             Browser.AddTo(disposables);
             browserContainer.Children.Add(Browser);
             Browser.Browser.RequestHandler = ViewModel.RequestHandler;

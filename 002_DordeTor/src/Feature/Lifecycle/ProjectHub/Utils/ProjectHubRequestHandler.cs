@@ -45,7 +45,7 @@ namespace DordeTor.Feature.Lifecycle.ProjectHub.Utils {
                 // the dordetor:/// bit gets normalized to dordetor://
                 url = url.Replace("dordetor:///", "dordetor://");
                 var path = new NavigationPath(url,
-                    new NavigationContext(NavigationSource.ProjectHubWebView));
+                    new NavigationContext(NavigationSource.ProjectHub));
                 navigateToPath(path);
             }
 

@@ -64,7 +64,7 @@ namespace DordeTor.Feature.Lifecycle.ProjectHub.ViewModels {
 
         private static string GetCookieDomain(DordeTorEnvironment environment) {
             if (environment.Type == DordeTorEnvironmentType.Production ||
-                environment.Type == DordeTorEnvironmentType.Local) {
+                environment.Type == DordeTorEnvironmentType.Custom) {
                 // Production and local builds share the production cookie domain; every other
                 // environment type gets the staging domain.
                 return "projecthub.example";

@@ -74,8 +74,8 @@ namespace DordeTor.Feature.Records.Documents.Controls
 						case TopLevelDocumentTool.Ellipse: target = ellipseButton; break;
 						case TopLevelDocumentTool.Rectangle: target = rectButton; break;
 						case TopLevelDocumentTool.Line: target = lineButton; break;
-						case TopLevelDocumentTool.Cross: target = crossButton; break;
-						case TopLevelDocumentTool.Polyline: target = polylineButton; break;
+						case TopLevelDocumentTool.X: target = crossButton; break;
+						case TopLevelDocumentTool.PolyLine: target = polylineButton; break;
 						case TopLevelDocumentTool.Pen: target = penButton; break;
 						default: target = cursorButton; break;
 					}
@@ -248,14 +248,14 @@ namespace DordeTor.Feature.Records.Documents.Controls
 			if (e.OldValue == null)
 			{
 				//default tool
-				ViewModel.SetActiveTool(TopLevelDocumentTool.Cursor);
+				ViewModel.SetActiveTool(TopLevelDocumentTool.Pointer);
 			}
 			colorItems.ItemsSource = ViewModel.Colors;
 		}
 
 		private void Cursor_Clicked(object sender, RoutedEventArgs e)
 		{
-			ViewModel.SetActiveTool(TopLevelDocumentTool.Cursor);
+			ViewModel.SetActiveTool(TopLevelDocumentTool.Pointer);
 		}
 
 		private void ShapeRectangle_Clicked(object sender, RoutedEventArgs e)
@@ -271,7 +271,7 @@ namespace DordeTor.Feature.Records.Documents.Controls
 
 		private void ShapeCross_Clicked(object sender, RoutedEventArgs e)
 		{
-			ViewModel.SetActiveTool(TopLevelDocumentTool.Cross);
+			ViewModel.SetActiveTool(TopLevelDocumentTool.X);
 		}
 
 		private void ShapeLine_Clicked(object sender, RoutedEventArgs e)
@@ -281,7 +281,7 @@ namespace DordeTor.Feature.Records.Documents.Controls
 
 		private void Polyline_Clicked(object sender, RoutedEventArgs e)
 		{
-			ViewModel.SetActiveTool(TopLevelDocumentTool.Polyline);
+			ViewModel.SetActiveTool(TopLevelDocumentTool.PolyLine);
 		}
 
 		private void PenTool_Clicked(object sender, RoutedEventArgs e)
@@ -291,7 +291,7 @@ namespace DordeTor.Feature.Records.Documents.Controls
 
 		private void ColorSelect_Clicked(object sender, RoutedEventArgs e)
 		{
-			ViewModel.TogglePopup(ToolbarPopupType.Color);
+			ViewModel.TogglePopup(ToolbarPopupType.ColorPopup);
 		}
 
 		private void Color_Clicked(object sender, RoutedEventArgs e)

@@ -53,13 +53,13 @@ namespace DordeTor.Feature.Records.Documents.Converters
                 case DocumentType.Pdf:
                     resourceName = "PdfFileColor";
                     break;
-                case DocumentType.Photo:
+                case DocumentType.Image:
                     resourceName = "ImageFileColor";
                     break;
                 case DocumentType.Spreadsheet:
                     resourceName = "SpreadsheetFileColor";
                     break;
-                case DocumentType.Doc:
+                case DocumentType.Document:
                     resourceName = "DocumentFileColor";
                     break;
                 case DocumentType.Video:

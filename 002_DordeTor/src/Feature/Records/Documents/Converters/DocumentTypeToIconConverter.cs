@@ -53,13 +53,13 @@ namespace DordeTor.Feature.Records.Documents.Converters
                 case DocumentType.Pdf:
                     resourceName = "DocumentPdf";
                     break;
-                case DocumentType.Photo:
+                case DocumentType.Image:
                     resourceName = "DocumentPhoto";
                     break;
                 case DocumentType.Spreadsheet:
                     resourceName = "DocumentSpreadsheet";
                     break;
-                case DocumentType.Doc:
+                case DocumentType.Document:
                     resourceName = "DocumentDoc";
                     break;
                 case DocumentType.Video:

@@ -6,7 +6,7 @@ using DordeTor.Library.Network;
 namespace DordeTor.Feature.Records.Documents.Converters
 {
 	/// <summary>
-	/// Maps the four in-progress download states to Visible and every other state to Collapsed;
+	/// Maps the in-progress download state (Started) to Visible and every other state to Collapsed;
 	/// Invert swaps the two results.
 	/// </summary>
 	public class DownloadStatusToVisibilityConverter : IValueConverter
@@ -21,10 +21,7 @@ namespace DordeTor.Feature.Records.Documents.Converters
 			var status = (DownloadStatus) value;
 			switch (status)
 			{
-				case DownloadStatus.DownloadRequestSent:
-				case DownloadStatus.DownloadStatusReceived:
-				case DownloadStatus.FileDownloaded:
-				case DownloadStatus.FileValidated:
+				case DownloadStatus.Started:
 					return Invert ? Visibility.Collapsed : Visibility.Visible;
 				default:
 					return Invert ? Visibility.Visible : Visibility.Collapsed;

@@ -86,7 +86,7 @@ namespace DordeTor.Feature.Records.Documents.DetailDrawers
             var openAttachmentCommand = ReactiveCommandEx.CreateFromTask(
                 () => documentService.OpenAttachment(
                     selectedAttachments,
-                    ApplicationArea.InDrawer));
+                    ApplicationArea.AttachmentLog));
 
             // The open action appears only when at least one Document is selected; a selection of
             // only folders gets no action button.
@@ -232,7 +232,7 @@ namespace DordeTor.Feature.Records.Documents.DetailDrawers
             var textBlocks = new List<Ui.TextBlock>();
             // One hyperlink per sheet name; links to two sheets with the same name collapse to the
             // first. A link with a null Sheet passes DistinctBy but throws on the next line.
-            foreach (var annotationLink in attachment.Links.DistinctBy(x => x.Sheet?.Name))
+            foreach (var annotationLink in StreamExtensions.DistinctBy(attachment.Links, x => x.Sheet?.Name))
             {
                 var hyperlink = new System.Windows.Documents.Hyperlink();
                 hyperlink.Inlines.Add(annotationLink.Sheet.Name);
@@ -243,8 +243,8 @@ namespace DordeTor.Feature.Records.Documents.DetailDrawers
                         // list view's selection.
                         projectTabs.OpenSheet(
                             annotationLink.Sheet.Uid,
-                            NavigationSource.DocumentsDetail,
-                            syncToListView: false,
+                            NavigationSource.AttachmentLog,
+                            newWindow: false,
                             new SheetItemFocus(annotationLink));
                     });
                 var textBlock = new Ui.TextBlock

@@ -65,7 +65,7 @@ namespace DordeTor.Feature.Records.Documents.Dialogs
 			{
 				Title = Localization.Resources.UploadDocument,
 				PrimaryButtonText = Localization.Resources.Upload,
-				ButtonMode = DialogButtonMode.PrimaryCancel,
+				ButtonMode = DialogButtonMode.TwoButtons,
 				PrimaryCommand = ReactiveCommandEx.Create(() => { Task.Run(this.UploadFiles); }),
 			};
 
@@ -176,8 +176,8 @@ namespace DordeTor.Feature.Records.Documents.Dialogs
 		private void PickFiles()
 		{
 			var files = FilePickerUtils.PickFiles(
-				AcceptedFileTypes.Any,
-				allowMultipleSelection: true);
+				AcceptedFileTypes.AttachmentFileTypes,
+				allowMultiSelect: true);
 
 			if (files is not null)
 			{

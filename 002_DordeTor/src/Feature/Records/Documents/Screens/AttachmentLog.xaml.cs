@@ -316,7 +316,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
                                             .Changed()
                                             .Select(_ => viewModel.SelectedRows.ToArray())
                                             .Select(selected => selected != null &&
-                                                                selected.All(x => x is Document doc && doc.Resource.DownloadStatus == Library.Network.DownloadStatus.Complete));
+                                                                selected.All(x => x is Document doc && doc.Resource.DownloadStatus == Library.Network.DownloadStatus.Completed));
             copyMenuItem.Command = ReactiveCommandEx.Create(copyButtonStateChanged, () => 
             {
                 var selected = viewModel.SelectedRows.ToArray();
@@ -494,7 +494,9 @@ namespace DordeTor.Feature.Records.Documents.Screens
                 using (var dialog = new UploadAttachmentDialog(
                     application,
                     (Attachment)ViewModel.SelectedFolder,
-                    ApplicationArea.AttachmentLog
+                    ApplicationArea.AttachmentLog,
+                    AttachmentNamespace.Documents,
+                    true
                 ))
                 {
                     await Window.ShowDialog(dialog);
@@ -514,7 +516,9 @@ namespace DordeTor.Feature.Records.Documents.Screens
                     application,
                     (Attachment)ViewModel.SelectedFolder,
                     ApplicationArea.AttachmentLog,
-                    files: args.DroppedFiles,
+                    AttachmentNamespace.Documents,
+                    true,
+                    draggedFiles: args.DroppedFiles,
                     rootDirectory: args.RootDirectory
                 ))
                 {
@@ -581,8 +585,8 @@ namespace DordeTor.Feature.Records.Documents.Screens
             // configuration flag is on. It also needs a single selected RalnonoDocument with a
             // viewable bubble. Its command's enabled state is tracked separately, in
             // OnViewModelChanged.
-            var enabled = application.DataModel.LoggedInUser.IsFeatureFlagEnabled(Foundation.Models.DordeTorUserFeatureFlag.ViewableFileHealthCheck)
-                          || Configuration.IsFeatureFlagEnabled(Library.FeatureFlag.ViewableFileHealthCheck);
+            var enabled = application.DataModel.LoggedInUser.IsFeatureFlagEnabled(Foundation.Models.DordeTorUserFeatureFlag.BimModelSyncDebugUi)
+                          || Configuration.IsFeatureFlagEnabled(Library.FeatureFlag.BimModelSyncDebugUi);
             var isDoc = ViewModel.SelectedRows.Count == 1 && ViewModel.SelectedRows[0] is RalnonoDocument doc && doc.HasViewableBubble;
             healthCheckMenuItem.Visibility = (enabled && isDoc).ToVisibility();
         }

@@ -203,7 +203,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
                     toolbar.ViewModel.HideAllPopups();
                     if (toolbar.ViewModel.IsToolLocked)
                     {
-                        toolbar.ViewModel.OpenPopup(ToolbarPopupType.LockedTool);
+                        toolbar.ViewModel.OpenPopup(ToolbarPopupType.ToolLock);
                     }
                 });
         }

@@ -88,14 +88,14 @@ namespace DordeTor.Feature.Records.Documents.Services
             switch (toOpen)
             {
                 case IPhotoGalleryItem _:
-                case Document { FileType: DocumentType.Photo }:
+                case Document { FileType: DocumentType.Image }:
                     var startItem = (PhotoItemViewModel)null;
                     var items = references.Select(
                             (IReferenceTarget currentReference) =>
                             {
                                 PhotoItemViewModel currentReferenceViewModel = null;
 
-                                if (currentReference is Document doc && doc.FileType == DocumentType.Photo)
+                                if (currentReference is Document doc && doc.FileType == DocumentType.Image)
                                 {
                                     currentReferenceViewModel = this.photoItemViewModelFactory.Invoke(_ =>
                                         new PhotoItemViewModel(new AttachmentImage(doc)));
@@ -134,7 +134,7 @@ namespace DordeTor.Feature.Records.Documents.Services
                     break;
                 case ISheet sheet:
                     // The sheet is resolved to its current set before it is opened.
-                    this.projectTabs.OpenSheet(this.projectTabs.Project.SheetRepository.GetCurrentSet(sheet));
+                    this.projectTabs.OpenSheet(this.projectTabs.Project.SheetRepository.GetCurrentSet(sheet), Library.NavigationSource.Link);
                     break;
                 default:
                     // Reference types not handled above are only logged, with no message shown to
@@ -165,7 +165,7 @@ namespace DordeTor.Feature.Records.Documents.Services
             var user = this.application.DataModel.LoggedInUser;
             // The viewer flag gates all design files. The downloadable-files flag then decides
             // whether the check is on the local copy or on network availability.
-            if (!user.IsFeatureFlagEnabled(DordeTorUserFeatureFlag.DesignFileViewer))
+            if (!user.IsFeatureFlagEnabled(DordeTorUserFeatureFlag.Build3dModelViewer))
             {
                 Logger.LogWarning($"Not opening document {document.Uid} because the viewer is flagged off");
                 this.toastManager.ShowToast(Resources.FileCantBeViewed);
@@ -173,7 +173,7 @@ namespace DordeTor.Feature.Records.Documents.Services
             }
 
             // downloadable files
-            if (user.IsFeatureFlagEnabled(DordeTorUserFeatureFlag.DownloadableDesignFiles))
+            if (user.IsFeatureFlagEnabled(DordeTorUserFeatureFlag.BuildOfflineModels))
             {
                 // The checker receives the toast manager and the messages, so it reports its own
                 // failure and this method simply returns null.
@@ -228,7 +228,7 @@ namespace DordeTor.Feature.Records.Documents.Services
 
             // The document passes when either its download succeeded or a file already exists at
             // its path.
-            if (document.Resource.DownloadStatus != DownloadStatus.Succeeded && !File.Exists(document.Path))
+            if (document.Resource.DownloadStatus != DownloadStatus.Completed && !File.Exists(document.Path))
             {
                 Logger.LogWarning($"Not opening document {document.Uid} because it hasn't been deployed yet");
                 FailureToast();
@@ -236,7 +236,7 @@ namespace DordeTor.Feature.Records.Documents.Services
             }
 
             var path = document.Path;
-            // This check still covers the case where the download status is Succeeded but the file
+            // This check still covers the case where the download status is Completed but the file
             // is no longer on disk.
             if (!File.Exists(path))
             {
@@ -267,19 +267,19 @@ namespace DordeTor.Feature.Records.Documents.Services
                 .Select(x => new AttachmentItemViewModel(x));
 
             // Prompt only when at least one document is neither downloaded nor already present on
-            // disk. A local file counts as available even if its download status is not Succeeded.
-            if (attachmentView.Any(x => x.Attachment.Resource.DownloadStatus != DownloadStatus.Succeeded &&
+            // disk. A local file counts as available even if its download status is not Completed.
+            if (attachmentView.Any(x => x.Attachment.Resource.DownloadStatus != DownloadStatus.Completed &&
                                         !File.Exists(x.Attachment.Path)))
             {
                 var yesOrNo = await DialogHelper.AttachmentNotYetDownloaded();
-                if (yesOrNo == DialogResult.Yes)
+                if (yesOrNo == DialogResult.Primary)
                 {
                     var tasks = new List<Task>();
 
-                    // Only queued or paused downloads are bumped to high priority. Downloads that
+                    // Only queued downloads are bumped to high priority. Downloads that
                     // are already running, finished or failed are left as they are.
                     foreach (var resource in attachmentView.Select(x => x.Attachment.Resource)
-                                                           .Where(x => x.DownloadStatus == DownloadStatus.Queued || x.DownloadStatus == DownloadStatus.Paused))
+                                                           .Where(x => x.DownloadStatus == DownloadStatus.Pending))
                     {
                         tasks.Add(
                             resource.ChangePriority(this.application.DownloadManager, DownloadPriority.High));
@@ -339,11 +339,11 @@ namespace DordeTor.Feature.Records.Documents.Services
                 switch (attachmentToOpen.Attachment.FileType)
                 {
                     // If the PugPdfViewer flag is off, a PDF falls through to the default case.
-                    case DocumentType.PDF when Library.Configuration.IsFeatureFlagEnabled(Library.FeatureFlag.PugPdfViewer):
+                    case DocumentType.Pdf when Library.Configuration.IsFeatureFlagEnabled(Library.FeatureFlag.MarkupDocuments):
                         this.ShowPdfViewer((Document)attachmentToOpen.Attachment);
                         this.FireAttachmentViewedEvent(attachmentToOpen.Attachment, applicationArea);
                         break;
-                    case DocumentType.Photo:
+                    case DocumentType.Image:
                         var image = new AttachmentImage((Document)attachmentToOpen.Attachment);
                         var item = new PhotoItemViewModel(image, this.application);
                         var items = new ObservableCollection<PhotoItemViewModel>(new[] { item });
@@ -403,7 +403,7 @@ namespace DordeTor.Feature.Records.Documents.Services
         public void ShowPdfViewer(Document attachment)
         {
             // Nothing is pushed when the PugPdfViewer flag is off.
-            if (Library.Configuration.IsFeatureFlagEnabled(Library.FeatureFlag.PugPdfViewer))
+            if (Library.Configuration.IsFeatureFlagEnabled(Library.FeatureFlag.MarkupDocuments))
             {
                 var pgPdfScreen = new SuspendablePugPdfViewer(attachment, this.pugPdfViewerConstructor);
                 this.projectTabs.PushScreen<PugPdfViewer>(pgPdfScreen);
@@ -427,7 +427,7 @@ namespace DordeTor.Feature.Records.Documents.Services
             if (string.IsNullOrEmpty(document.FolderString) || (startOfPath = document.FolderString.IndexOf(rootFolderName, StringComparison.CurrentCulture)) < 0)
             {
                 this.application.Events.AttachmentViewed.Fire(
-                    new AttachmentViewedEventArgs(document, area, NavigationAction.Unspecified, string.Empty, fileExtension));
+                    new AttachmentViewedEventArgs(document, area, NavigationAction.Open, string.Empty, fileExtension));
                 return;
             }
 
@@ -439,7 +439,7 @@ namespace DordeTor.Feature.Records.Documents.Services
                 folderPath = "/"; // happens when trying to view a file that's in Attachments root right from the document viewer
 
             this.application.Events.AttachmentViewed.Fire(
-                new AttachmentViewedEventArgs(document, area, NavigationAction.Unspecified, folderPath, fileExtension));
+                new AttachmentViewedEventArgs(document, area, NavigationAction.Open, folderPath, fileExtension));
         }
     }
 }

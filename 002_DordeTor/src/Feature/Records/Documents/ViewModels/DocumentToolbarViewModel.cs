@@ -104,13 +104,13 @@ namespace DordeTor.Feature.Records.Documents.ViewModels
 
             this
                 .WhenAnyValue(x => x.ActivePopup)
-                .Select(x => x == LibToolbarPopupType.ColorsMenu)
+                .Select(x => x == LibToolbarPopupType.ColorPopup)
                 .ToPropertyEx(this, x => x.IsColorPopupOpen, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             this
                 .WhenAnyValue(x => x.ActivePopup)
-                .Select(x => x == LibToolbarPopupType.ToolLockMenu)
+                .Select(x => x == LibToolbarPopupType.ToolLock)
                 .ToPropertyEx(this, x => x.IsToolLockPopupOpen, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
         }
@@ -197,15 +197,15 @@ namespace DordeTor.Feature.Records.Documents.ViewModels
 
         public void SetActiveTool(TopLevelDocumentTool tool)
         {
-            // Popups are hidden before the lock popup opens, so a tool other than None always
-            // leaves only ToolLockMenu open.
+            // Popups are hidden before the lock popup opens, so a tool other than Pointer always
+            // leaves only ToolLock open.
             UserMadeToolSelection = true;
             ActiveTool = tool;
             HideAllPopups();
 
-            if (ActiveTool != TopLevelDocumentTool.None)
+            if (ActiveTool != TopLevelDocumentTool.Pointer)
             {
-                OpenPopup(LibToolbarPopupType.ToolLockMenu);
+                OpenPopup(LibToolbarPopupType.ToolLock);
             }
         }
 
@@ -226,15 +226,15 @@ namespace DordeTor.Feature.Records.Documents.ViewModels
         public void TogglePopup(LibToolbarPopupType popup)
         {
             // Pressing the same popup twice closes it and also deactivates the tool.
-            // SetActiveTool(None) sets ActivePopup to None again, which has no effect at that
+            // SetActiveTool(Pointer) sets ActivePopup to None again, which has no effect at that
             // point.
             if (ActivePopup == popup)
             {
                 //if tap performed twice, then just hide popup
                 ActivePopup = LibToolbarPopupType.None;
                 
-                // ... and select the None tool deactivating any tools in the document.
-                SetActiveTool(TopLevelDocumentTool.None);
+                // ... and select the Pointer tool deactivating any tools in the document.
+                SetActiveTool(TopLevelDocumentTool.Pointer);
             }
             else
             {

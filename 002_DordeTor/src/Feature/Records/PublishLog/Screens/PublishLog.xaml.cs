@@ -63,7 +63,7 @@ namespace DordeTor.Feature.Records.PublishLog.Screens
             DataContext = ViewModel = viewModelFactory().AddTo(disposables);
 
             // Populate the list of processing and processed files
-            uploadGroupList.ItemsSource = new ListCollectionView(ViewModel.UploadGroups ?? new List<object>());
+            uploadGroupList.ItemsSource = new ListCollectionView((System.Collections.IList)ViewModel.UploadGroups ?? new List<object>());
 
             // Manage visibility of upload UI components
             uploadSheetsHeader.Visibility = ViewModel.CanUploadSheets ? Visibility.Visible : Visibility.Collapsed;
@@ -87,7 +87,7 @@ namespace DordeTor.Feature.Records.PublishLog.Screens
         {
             // A missing view model counts as no permission, which shows the permissions dialog
             // instead of the picker.
-            await SheetUploadUtils.UploadSheets(ViewModel?.CanUploadSheets ?? false, project, events, ApplicationArea.PublishedPacks);
+            await SheetUploadUtils.UploadSheets(ViewModel?.CanUploadSheets ?? false, project, events, ApplicationArea.PublishLog);
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace DordeTor.Feature.Records.PublishLog.Screens
             Hyperlink hyperlink = (Hyperlink)e.OriginalSource;
             var uploadGroup = (UploadGroup)hyperlink.DataContext;
             // Only processed batches have a staging page; clicks on other statuses do nothing.
-            if (uploadGroup.Status == UploadGroupStatus.Processed)
+            if (uploadGroup.Status == UploadGroupStatus.Finished)
             {
                 var confirmDone = await DialogHelper.PublishRedirectConfirmation();
                 if (confirmDone)
@@ -109,12 +109,12 @@ namespace DordeTor.Feature.Records.PublishLog.Screens
                     Logger.LogInfo("Redirecting to staging page: " + url);
                     // The commit event fires before the browser opens, so it is recorded even if
                     // opening the URL throws.
-                    events.Dialogs.UploadGroupPublishRedirect.Committed.Fire(ApplicationArea.PublishedPacks, uploadGroup);
+                    events.Dialogs.UploadGroupPublishRedirect.Committed.Fire(ApplicationArea.PublishLog, uploadGroup);
                     browserService.OpenUrl(url);
                 }
                 else
                 {
-                    events.Dialogs.UploadGroupPublishRedirect.Cancelled.Fire(ApplicationArea.PublishedPacks);
+                    events.Dialogs.UploadGroupPublishRedirect.Cancelled.Fire(ApplicationArea.PublishLog);
                 }
             }
         }
@@ -127,7 +127,7 @@ namespace DordeTor.Feature.Records.PublishLog.Screens
         {
             // Dropped files go straight to processing with no picker loop; without permission the
             // user sees the permissions dialog.
-            await SheetUploadUtils.ProcessSheets(args.DroppedFiles, ViewModel?.CanUploadSheets ?? false, project, events, ApplicationArea.PublishedPacks);
+            await SheetUploadUtils.ProcessSheets(args.DroppedFiles, ViewModel?.CanUploadSheets ?? false, project, events, ApplicationArea.PublishLog);
         }
 
         public override void OpenSearch(string searchText = null)

@@ -39,16 +39,16 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
 
                 this.BindDetailDrawerBase(ViewModelBase, disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.Tags, v => v.tagsList.ItemsSource)
+                this
+                    .OneWayBind(ViewModel, vm => vm.Tags, v => v.tagsList.ItemsSource)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.ClearAll, v => v.detailDrawer.ActionButtonCommand)
+                this
+                    .OneWayBind(ViewModel, vm => vm.ClearAll, v => v.detailDrawer.ActionButtonCommand)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.VersionSets, cb => cb.versionsComboBox.ItemsSource)
+                this
+                    .OneWayBind(ViewModel, vm => vm.VersionSets, cb => cb.versionsComboBox.ItemsSource)
                     .AddTo(disposables);
 
                 // extremely weird - for whatever reason, if you use .OneWayBind to bind the
@@ -107,14 +107,14 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
                             .Fire(new[] {(string) item.Value}, item.FilterType, mask);
                         break;
 
-                    case SheetFilterTypes.Local:
+                    case SheetFilterTypes.Annotation:
                         ViewModel.Events.Filters
                             .Sheet.Filtered
                             .On(x => x.HasPersonalAnnotations)
                             .Fire(true, item.FilterType, mask);
                         break;
 
-                    case SheetFilterTypes.Company:
+                    case SheetFilterTypes.MasterAnnotation:
                         ViewModel.Events.Filters
                             .Sheet.Filtered
                             .On(x => x.HasMasterAnnotations)
@@ -133,13 +133,6 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
                         ViewModel.Events.Filters.Sheet.Filtered.Fire(args);
                         break;
 
-                    case SheetFilterTypes.Reports:
-                        var argsReport = new FilteredEventArgs<ISheetListItem, SheetFilterTypes, bool>(
-                            null, new[] {true}, item.FilterType, mask
-                        );
-
-                        ViewModel.Events.Filters.Sheet.Filtered.Fire(argsReport);
-                        break;
                 }
             }
 

@@ -93,8 +93,8 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
                 using var dialog = new UploadAttachmentDialog(
                     application,
                     ViewModel.RootFolder,
-                    ApplicationArea.MultipleSheets,
-                    Library.DataModels.AttachmentNamespace.Sheet,
+                    ApplicationArea.SheetList,
+                    Library.DataModels.AttachmentNamespace.Documents,
                     false, null, null,
                     ViewModel.SaveAttachmentsImpl);
 
@@ -117,7 +117,7 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
             // DocumentViewModel, which would throw a NullReferenceException.
             RxApp.MainThreadScheduler.InvokeAsync(async () =>
                 await selectDocument((Library.DataModels.Attachment)(item.Content as DocumentViewModel)!.Document,
-                    ApplicationArea.MultipleSheets));
+                    ApplicationArea.SheetList));
         }
     }
 }

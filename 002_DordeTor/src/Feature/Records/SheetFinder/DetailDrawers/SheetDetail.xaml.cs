@@ -109,13 +109,13 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
             {
                 using (var dialog = new UploadAttachmentDialog(
                     application: application,
-                    rootFolder: ViewModel.RootFolder,
-                    uploadArea: ApplicationArea.SheetFinder,
-                    attachmentNamespace: AttachmentNamespace.Document,
-                    isMultiSelect: false,
-                    documentFilter: null,
-                    indexRecords: null,
-                    saveAttachments: ViewModel.SaveAttachmentsImpl))
+                    parent: ViewModel.RootFolder,
+                    area: ApplicationArea.SheetList,
+                    newAttachmentNamespace: AttachmentNamespace.Documents,
+                    foldersAllowed: false,
+                    draggedFiles: null,
+                    rootDirectory: null,
+                    onUploadComplete: ViewModel.SaveAttachmentsImpl))
                 {
                     // The dialog is awaited inside the using block, so it is disposed only after
                     // it closes.
@@ -141,7 +141,7 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
                 // returns before the document opens.
                 RxApp.MainThreadScheduler.InvokeAsync(async () =>
                 {
-                    await selectDocument(selectedDocument.Document, ApplicationArea.SheetFinder);
+                    await selectDocument(selectedDocument.Document, ApplicationArea.SheetList);
                 });
             }
             else
@@ -149,7 +149,7 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
                 // Only DocumentViewModel items are expected in this list; any other content type
                 // throws.
                 throw new NotImplementedException($"An item of type {item.Content.GetType()}" +
-                                                        $" was selected in {nameof(RelatedLinksDetail)}" +
+                                                        $" was selected in {nameof(SheetView.DetailDrawers.RelatedLinksDetail)}" +
                                                         " that is not supported in Document_ItemConfirmed");
             }
         }

@@ -28,7 +28,7 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
             {
                 // Closes every drawer, not just this one, whenever the open drawer is a
                 // SheetDetail.
-                CloseAll(closeReason: null, isDirectlyViewingChanged: true);
+                CloseAll(null, true);
             }
         }
 
@@ -36,7 +36,7 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
         {
             if (CurrentlyOpenDrawer() is MultipleSheetsDetail)
             {
-                CloseAll(closeReason: null, isDirectlyViewingChanged: true);
+                CloseAll(null, true);
             }
         }
 
@@ -72,7 +72,7 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
                 CloseSheetDetailDrawer();
                 // Swapping does not reuse the old drawer. A new view is built on the shared view
                 // model each time.
-                AddDrawer(new MultipleSheetsDetail(application, multiEdit, selectDocument), suppressAnimations: false, isDirectlyViewingChanged: false);
+                AddDrawer(new MultipleSheetsDetail(application, multiEdit, selectDocument), false, false);
                 return;
             }
 
@@ -80,7 +80,7 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
             {
                 //Need to change to the single drawer
                 CloseMultiSheetDetailDrawer();
-                AddDrawer(new SheetDetail(application, edit, selectDocument), suppressAnimations: false, isDirectlyViewingChanged: false);
+                AddDrawer(new SheetDetail(application, edit, selectDocument), false, false);
             }
         }
 
@@ -97,17 +97,17 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
             {
                 // Passes isDirectlyViewingChanged false, unlike the selection-driven closes, which
                 // pass true.
-                CloseAll(closeReason: null, isDirectlyViewingChanged: false);
+                CloseAll(null, false);
             }
             else
             {
                 if (multipleSheets)
                 {
-                    AddDrawer(new MultipleSheetsDetail(application, multiEdit, selectDocument), suppressAnimations: false, isDirectlyViewingChanged: false);
+                    AddDrawer(new MultipleSheetsDetail(application, multiEdit, selectDocument), false, false);
                 }
                 else
                 {
-                    AddDrawer(new SheetDetail(application, edit, selectDocument), suppressAnimations: false, isDirectlyViewingChanged: false);
+                    AddDrawer(new SheetDetail(application, edit, selectDocument), false, false);
                 }
             }
         }

@@ -40,6 +40,10 @@ using DordeTor.Utils.Collections;
 using DordeTor.Components.StaplePack.DetailDrawers;
 using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Ui.Utils;
+using SexyInject;
+using ReactiveUI;
+using DordeTor.Utils.Extensions;
+using DordeTor.Ui.Toasts;
 
 namespace DordeTor.Feature.Records.SheetFinder.Screens {
     public partial class SheetFinder : SheetFinderBase, ITab, IScreenContainer {
@@ -60,6 +64,69 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
 
         public event EventHandler<SheetFoundEventArgs> SheetFound;
         public event EventHandler<SheetFoundEventArgs> SheetFavorited;
+
+        public SheetFinder(ProjectTabs projectTabs, Project project, IApplication application = null, ISettings settings = null,
+            Constructor<SheetFinderViewModel> viewModelFactory = null,
+            Constructor<SheetFinderDrawerManager> drawerManagerFactory = null,
+            Constructor<DocumentService> documentServiceFactory = null) : base(projectTabs, application) {
+            this.projectTabs = projectTabs;
+            this.project = project;
+            this.settings = settings;
+
+            InitializeComponent();
+
+            DataContext = ViewModel = viewModelFactory(_ => new SheetFinderViewModel(project, ShowStaplePackDrawer, ShowSheetStaplePackOptionDetail)).AddTo(disposables);
+            ViewModel.ShowToast = toast => projectTabs.ToastManager.ShowToast(toast);
+            ViewModel.ShowFileDownloadedToast = (toast, path) => projectTabs.ToastManager.MessageAndFileHyperlink(toast, path);
+            ViewModel.SheetFavorited = Observable.FromEventPattern<SheetFoundEventArgs>(h => SheetFavorited += h, h => SheetFavorited -= h).Select(x => x.EventArgs);
+            documentService = documentServiceFactory(_ => new DocumentService(projectTabs, projectTabs.ToastManager));
+            drawerManager = drawerManagerFactory(_ => new SheetFinderDrawerManager(application, DetailDrawerContainer, projectTabs));
+
+            // Grid (thumbnails) or list, as last chosen.
+            sheetGridButton.Checked += (sender, _) => OnSheetViewButtonsChanged(((FrameworkElement)sender).Tag);
+            sheetListButton.Checked += (sender, _) => OnSheetViewButtonsChanged(((FrameworkElement)sender).Tag);
+            (settings.DefaultToSheetFinderListView ? sheetListButton : sheetGridButton).IsChecked = true;
+
+            this.OneWayBind(ViewModel, vm => vm.Filter.SheetTiles, v => v.sheetGridView.ItemsSource).AddTo(disposables);
+            this.OneWayBind(ViewModel, vm => vm.Filter.SheetTiles, v => v.sheetListView.ItemsSource).AddTo(disposables);
+            this.OneWayBind(ViewModel, vm => vm.Filter.ShowNoResults, v => v.emptyState.Visibility).AddTo(disposables);
+            this.OneWayBind(ViewModel, vm => vm.Filter.SearchOrFiltersActive, v => v.clearSearch.Visibility).AddTo(disposables);
+            this.OneWayBind(ViewModel, vm => vm.Filter.SeeAlsoButtonText, v => v.sheetTextAlsoTextBlock.Text).AddTo(disposables);
+            this.WhenAnyValue(x => x.ViewModel.Filter.SearchFilter)
+                .Select(search => (!string.IsNullOrEmpty(search) && ViewModel.ProjectHasSheetText).ToVisibility())
+                .BindTo(this, v => v.sheetTextAlsoButton.Visibility)
+                .AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.Filter.SearchFromUi, v => v.MenuBar.SearchText).AddTo(disposables);
+            clearSearchHyperlink.Command = ViewModel.Filter.ClearSearchAndFilters;
+            sheetTextAlsoButton.Command = ReactiveCommandEx.CreateFromTask(ScrollToFirstSheetTextResult);
+
+            sheetGridView.ItemConfirmed += SheetGridViewItemConfirmed;
+            var rowStyle = new Style(typeof(DataGridRow), sheetListView.RowStyle);
+            rowStyle.Setters.Add(new EventSetter(Control.MouseDoubleClickEvent, new MouseButtonEventHandler(SheetListRow_DoubleClick)));
+            sheetListView.RowStyle = rowStyle;
+            gridToggleFavoriteMenuItem.Click += (_, __) => FavoriteSheets(new[] { (sheetGridView.SelectedItem as SheetTileViewModel)?.Sheet }, NavigationSource.GridView);
+            listToggleFavoriteMenuItem.Click += (_, __) => FavoriteSheets(new[] { (sheetListView.SelectedItem as SheetTileViewModel)?.Sheet }, NavigationSource.ListView);
+
+            // Either view's selection is the finder's selection; the drawers follow it.
+            sheetGridView.SelectionChanged += (_, __) => SelectSheets(sheetGridView.SelectedItems);
+            sheetListView.SelectionChanged += (_, __) => SelectSheets(sheetListView.SelectedItems);
+
+            var filterButton = MenuBarButton.CreateFilter(this.WhenAnyValue(x => x.ViewModel.Filter.NumberOfSelectedFilters),
+                ReactiveCommandEx.Create(() => UpdateFilterDrawer(!ViewModel.Filter.IsOpen)), this.WhenAnyValue(x => x.ViewModel.Filter.IsOpen)).AddTo(disposables);
+            var shareButton = MenuBarButton.CreateShare(ReactiveCommandEx.Create(ShowSheetStaplePackOptionDetail),
+                this.WhenAnyValue(x => x.ViewModel.ShareSheetsOptions.IsOpen)).AddTo(disposables);
+            MenuBar.Items = new[] { filterButton, shareButton }.ToImmutableList();
+
+            uploadButton.Command = ReactiveCommandEx.CreateFromTask(UploadSheetsImpl);
+            dragdrop = new DragDropBehavior(AcceptedFiles.Pdf);
+            dragdrop.DropComplete += Dragdrop_DropComplete;
+            dragdrop.Attach(this);
+        }
+
+        private void SelectSheets(IList selectedTiles) {
+            ViewModel.SelectedSheets = selectedTiles.OfType<SheetTileViewModel>().Select(x => x.Sheet).ToImmutableList();
+            SheetSelectionChanged();
+        }
 
         public override Task<bool> HandleEscapeKey() {
             // Returns true only when drawers were open and have been closed, so Escape is consumed
@@ -85,7 +152,7 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
                 sheetGridView.Visibility = Visibility.Visible;
                 sheetListView.Visibility = Visibility.Collapsed;
                 settings.DefaultToSheetFinderListView = false;
-                viewType = SheetViewLayoutType.Thumbnails;
+                viewType = SheetViewLayoutType.Grid;
             }
 
             application.Events.SheetViewLayoutChanged.Fire(viewType);
@@ -94,7 +161,7 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
 
         private void SheetListRow_DoubleClick(object sender, MouseButtonEventArgs args) {
             if (sender is DataGridRow row && row.DataContext is SheetTileViewModel svm) {
-                OnSheetFound(svm.Sheet, NavigationSource.FindSheetsSheetList, svm.SheetTextSearchTerm);
+                OnSheetFound(svm.Sheet, NavigationSource.ListView, svm.SheetTextSearchTerm);
             }
         }
 
@@ -146,10 +213,10 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
         public async Task<bool> ScrollToFirstSheetTextResult() {
             // Only tiles whose section is of sheet-text type qualify; a tile with no section is
             // skipped rather than throwing.
-            var sheet = ViewModel.Filter.SheetTiles.FirstOrDefault(x => x.Section?.Type == SheetSectionType.SheetText);
+            var sheet = ViewModel.Filter.SheetTiles.FirstOrDefault(x => x.Section?.Type == SheetSectionType.SheetTextSearch);
             if (sheet != null) {
                 // Set search term before scroll in case list's collection updates
-                application.Events.SheetListScrollToSheetText.Fire(new SheetSearchEventArgs(searchFilter: ViewModel.Filter.SearchFilter, context: SheetSearchEventArgs.SheetSearchType.SheetText));
+                application.Events.SheetListScrollToSheetText.Fire(new SheetSearchEventArgs(term: ViewModel.Filter.SearchFilter, type: SheetSearchEventArgs.SheetSearchType.Text));
                 return await sheetGridView.ScrollIntoViewWhenReady(sheet);
             }
             return false;
@@ -202,7 +269,7 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
             // A search-result event fires only while a search filter is set; it counts as a
             // sheet-text hit when a sheet-text term is present, otherwise as a keyword hit.
             if (!string.IsNullOrEmpty(ViewModel.Filter.SearchFilter)) {
-                application.Events.SheetListSearchResultSelected.Fire(new SheetSearchEventArgs(sheet.Uid, ViewModel.Filter.SearchFilter, string.IsNullOrEmpty(sheetTextSearchTerm) ? SheetSearchEventArgs.SheetSearchType.Keyword : SheetSearchEventArgs.SheetSearchType.SheetText));
+                application.Events.SheetListSearchResultSelected.Fire(new SheetSearchEventArgs(sheet.Uid, ViewModel.Filter.SearchFilter, string.IsNullOrEmpty(sheetTextSearchTerm) ? SheetSearchEventArgs.SheetSearchType.Title : SheetSearchEventArgs.SheetSearchType.Text));
             }
             SheetFound?.Invoke(this, new SheetFoundEventArgs(sheet, navSource, sheetTextSearchTerm));
         }
@@ -214,20 +281,20 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
                 // The sheet opens within the set filtered by the current filter, with the
                 // sheet-text search term carried along; the true argument is passed for both
                 // views.
-                projectTabs.OpenSheet(project.SheetRepository.GetFilteredSet(sheetGridViewModel.Sheet.GetSheet(), ViewModel.Filter), NavigationSource.FindSheetsSheetButton, true,
-                        searchText: sheetGridViewModel.SheetTextSearchTerm);
+                projectTabs.OpenSheet(project.SheetRepository.GetFilteredSet(sheetGridViewModel.Sheet.GetSheet(), ViewModel.Filter), NavigationSource.GridView, true,
+                        sheetTextSearchTerm: sheetGridViewModel.SheetTextSearchTerm);
                 return;
             }
             if (sheetListView.SelectedItem is SheetTileViewModel sheetListViewModel) {
-                projectTabs.OpenSheet(project.SheetRepository.GetFilteredSet(sheetListViewModel.Sheet.GetSheet(), ViewModel.Filter), NavigationSource.FindSheetsSheetList, true,
-                    searchText: sheetListViewModel.SheetTextSearchTerm);
+                projectTabs.OpenSheet(project.SheetRepository.GetFilteredSet(sheetListViewModel.Sheet.GetSheet(), ViewModel.Filter), NavigationSource.ListView, true,
+                    sheetTextSearchTerm: sheetListViewModel.SheetTextSearchTerm);
             }
         }
 
         private void SheetGridViewItemConfirmed(object sender, DordeTor.Ui.ListViewItem e) {
             var viewModel = (e as FrameworkElement)?.DataContext as SheetTileViewModel;
             if (viewModel != null) {
-                OnSheetFound(viewModel.Sheet, NavigationSource.FindSheetsSheetButton,
+                OnSheetFound(viewModel.Sheet, NavigationSource.GridView,
                     viewModel.SheetTextSearchTerm);
             }
         }
@@ -260,7 +327,7 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
             // The permission is checked here and passed again to the upload call; without it the
             // user sees the insufficient-permissions dialog instead.
             if (ViewModel.CanUploadSheets) {
-                await SheetUploadUtils.UploadSheets(ViewModel?.CanUploadSheets ?? false, project, application.Events, ApplicationArea.FindSheets);
+                await SheetUploadUtils.UploadSheets(ViewModel?.CanUploadSheets ?? false, project, application.Events, ApplicationArea.SheetList);
             } else {
                 await DialogHelper.InsufficientPermissions(DialogHelper.PermissionWarningType.Sheets);
             }
@@ -269,13 +336,13 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
         private async void Dragdrop_DropComplete(object sender, DropCompleteEventArgs args) {
             // Dropped files go through the same permission flag; a null view model counts as no
             // permission.
-            await SheetUploadUtils.ProcessSheets(args.DroppedFiles, ViewModel?.CanUploadSheets ?? false, project, application.Events, ApplicationArea.FindSheets);
+            await SheetUploadUtils.ProcessSheets(args.DroppedFiles, ViewModel?.CanUploadSheets ?? false, project, application.Events, ApplicationArea.SheetList);
         }
 
         private void FavoriteIcon_MouseUp(object sender, MouseButtonEventArgs e) {
-            // A tile with no view model gives a null sequence here; FavoriteSheets then drops null
+            // A tile with no view model gives a null entry here; FavoriteSheets then drops null
             // entries and raises one event per remaining sheet.
-            FavoriteSheets(((sender as FrameworkElement)?.DataContext as SheetTileViewModel)?.Sheet.WrapInArray(), NavigationSource.FindSheetsSheetButton);
+            FavoriteSheets(new[] { ((sender as FrameworkElement)?.DataContext as SheetTileViewModel)?.Sheet }, NavigationSource.GridView);
             e.Handled = true;
         }
 

@@ -7,6 +7,8 @@ using System.Reactive.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using DordeTor.DetailDrawers;
+using DordeTor.Dialogs;
+using DordeTor.Library.Events;
 using DordeTor.Library;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Records.Snapshots;
@@ -123,37 +125,20 @@ namespace DordeTor.Feature.Records.Snapshots.DetailDrawers
 					var snapToShow = snapshotListViewModel.SelectedSnapshots.First();
 					// The optional constructor parameters must be supplied whenever Edit or
 					// MultiEdit can occur, since they are invoked without a null check.
-					Show(snapshotDetailVmConstructor(vm =>
-					{
-						vm.Snapshot = snapToShow;
-						vm.Url = snapshotListViewModel.Url;
-						vm.Project = snapshotListViewModel.Project;
-						vm.SheetRepository = snapshotListViewModel.SheetRepository;
-						vm.PushedAttachmentRepository = snapshotListViewModel.PushedAttachmentRepository;
-						vm.LinkedObjectRepository = snapshotListViewModel.LinkedObjectRepository;
-						vm.Source = snapshotListViewModel.Source;
-						vm.OpenSheetCommand = ReactiveCommand.Create<NavParams>(_ => OpenSheet(snapToShow));
-						vm.OpenSruCommand = snapshotListViewModel.OpenSruCommand;
-						// The gallery is shown before the image command runs so the image opens
-						// inside the visible gallery.
-						vm.OpenImageCommand = ReactiveCommand.Create<NavParams>(navParams =>
-						{
-							showPhotoGallery();
-							snapshotListViewModel.OpenSnapshotImageCommand.SafeExecute(navParams.Image);
-						});
-						vm.Analytics = snapshotListViewModel.Analytics;
-						vm.CanUserAccessSnapshots = snapshotListViewModel.CanUserAccessSnapshots;
-						vm.CanUserAccessShareSelector = snapshotListViewModel.CanUserAccessShareSelector;
-						vm.CanUserAccessProjectDownloaded = snapshotListViewModel.CanUserAccessProjectDownloaded;
-						vm.IsUserOnline = snapshotListViewModel.IsUserOnline;
-						vm.DownloadedImageCachePath = snapshotListViewModel.DownloadedImageCachePath;
-					}));
+					Show(snapshotDetailVmConstructor(_ => new SnapshotDetailViewModel(
+						snapToShow,
+						snapshotListViewModel.DeleteSelectedSnapshots,
+						snapshotListViewModel,
+						() => DialogHelper.SnapshotEmailSent(),
+						OpenSheet,
+						ApplicationArea.SnapshotList)));
 					break;
 				case SnapshotListMode.MultiEdit:
-					Show(multipleSnapshotDetailVmConstructor(vm =>
-					{
-						vm.Snapshots = snapshotListViewModel.SelectedSnapshots;
-					}));
+					Show(multipleSnapshotDetailVmConstructor(_ => new MultipleSnapshotDetailViewModel(
+						snapshotListViewModel.SelectedSnapshots.ToArray(),
+						snapshotListViewModel.DeleteSelectedSnapshots,
+						shareSnapshotService,
+						() => DialogHelper.SnapshotEmailSent())));
 					break;
 				default:
 					// Reached only if a new enum value is added without a matching case.
@@ -183,9 +168,9 @@ namespace DordeTor.Feature.Records.Snapshots.DetailDrawers
 		{
 			((Frameworks.ProjectTabs.ProjectTabs) window).OpenSheet(
 				snapshot.Project.SheetRepository.GetCurrentSet(snapshot.Sheet),
-				NavigationSource.Snapshot,
+				NavigationSource.SnapshotList,
 				false,
-				viewportFrame: snapshot.ViewportFrame);
+				initialCanvasFocus: snapshot.ViewportFrame);
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace DordeTor.Feature.Records.Snapshots.Dialogs
 			var dialog = new EmailSnapshotDialog(imageDeployerContainer, snapshots, imagePath);
 
 			var result = await DialogManager.ShowDialog(window, dialog);
-			if (result == DialogResult.Ok)
+			if (result == DialogResult.Primary)
 			{
 				return new SnapshotEmailDialogResult(dialog.ViewModel.Recipients, dialog.ViewModel.Body);
 			}

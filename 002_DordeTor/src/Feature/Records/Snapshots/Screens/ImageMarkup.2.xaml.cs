@@ -24,6 +24,7 @@ using DordeTor.Library;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Events;
+using DordeTor.Library.Exceptions;
 using DordeTor.Library.Feature.Collaboration.Photos;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Library.Feature.Records.Documents;
@@ -95,8 +96,8 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
 
             toolbar.HideToolsForSnapshotPreview();
             toolbar.DataContext = toolbar.ViewModel = new ToolbarViewModel(application, project).AddTo(disposables);
-            toolbar.ViewModel.SetActiveTool(MouseToolType.ImageMarkupDraw, true);
-            toolbar.WindowContent = Content;
+            toolbar.ViewModel.SetActiveTool(MouseToolType.Pen, true);
+            toolbar.WindowContent = (Panel)Content;
 
             this.OneWayBind(ViewModel, vm => vm.CreationDate, v => v.takenOnText.Text).AddTo(disposables);
             this.OneWayBind(ViewModel, vm => vm.SaveMarkedupImage, v => v.saveToGallery.Command).AddTo(disposables);
@@ -231,7 +232,7 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
 
         private void HandleToolChange(MouseToolType tool)
         {
-            if (tool == MouseToolType.ImageMarkupDraw)
+            if (tool == MouseToolType.Pen)
             {
                 markupCanvas.EditingMode = InkCanvasEditingMode.Ink;
                 application.Events.ImageAnnotationToolSelected.Fire(
@@ -485,7 +486,7 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
                     photo = await AddPhoto(name);
                     break;
                 case AttachmentImage markupAttachmentImage:
-                    var result = await FilePickerUtils.TryProcessAttachmentFiles(markupAttachmentImage.Project, application.Events, new[] { new FileInfo(name) }, area, AttachmentNamespace.Document, true, (ViewModel.ImageMarkupItem as AttachmentImage)?.Attachment.Parent);
+                    var result = await FilePickerUtils.TryProcessAttachmentFiles(markupAttachmentImage.Project, application.Events, new[] { new FileInfo(name) }, area, AttachmentNamespace.Documents, true, (ViewModel.ImageMarkupItem as AttachmentImage)?.Attachment.Parent);
 
                     // Only the first processed attachment is used. If it is missing or not a
                     // Document, the new AttachmentImage wraps null.
@@ -511,24 +512,24 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
                 case AnnotationPhoto annotationPhoto:
                     var annotationPhotosViewModel = annotationPhotosViewModelConstructor(_ =>
                         new PhotosViewModel<Photos, AnnotationPhoto>(
-                            parent: annotationPhoto.Project,
-                            item: annotationPhoto.Annotation,
+                            project: annotationPhoto.Project,
+                            dataModelContainer: annotationPhoto.Annotation,
                             area: area,
-                            itemsExpression: x => x.Items));
-                    var annotationPhotos = await annotationPhotosViewModel.AddSelectedPhotos(new[] { filename }, ImageOrigin.ImageMarkup);
+                            dataModelPhotosProperty: x => x.Items));
+                    var annotationPhotos = await annotationPhotosViewModel.AddSelectedPhotos(new[] { filename }, ImageOrigin.Markup);
                     return annotationPhotos.FirstOrDefault();
                 case PunchPhoto punchPhoto:
                     var taskPhotosViewModel = taskPhotosViewModelConstructor(_ =>
                         new PhotosViewModel<Punch, PunchPhoto>(
-                            parent: punchPhoto.Project,
-                            item: punchPhoto.Punch,
+                            project: punchPhoto.Project,
+                            dataModelContainer: punchPhoto.Punch,
                             area: area,
-                            itemsExpression: x => x.Photos));
-                    var taskPhotos = await taskPhotosViewModel.AddSelectedPhotos(new[] { filename }, ImageOrigin.ImageMarkup);
+                            dataModelPhotosProperty: x => x.Photos));
+                    var taskPhotos = await taskPhotosViewModel.AddSelectedPhotos(new[] { filename }, ImageOrigin.Markup);
                     return taskPhotos.FirstOrDefault();
                 case Photo documentPhoto:
                     var photoAdder = photoAdderConstructor(_ => new PhotoAdder(project: documentPhoto.Project, area: area));
-                    var documentPhotos = await photoAdder.AddSelectedGalleryPhotos(new[] { filename }, ImageOrigin.ImageMarkup, PhotoReferencerType.Document);
+                    var documentPhotos = await photoAdder.AddSelectedGalleryPhotos(new[] { filename }, ImageOrigin.Markup, PhotoReferencerType.Markup);
                     return documentPhotos.FirstOrDefault();
                 default:
                     throw new InvalidTypeException("ImageMarkupItem is not a valid type.");

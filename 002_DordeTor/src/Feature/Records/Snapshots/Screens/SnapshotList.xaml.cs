@@ -76,7 +76,7 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
 
             // Falls back to an empty list so the view has a source even when the view model has no
             // snapshots.
-            snapshotsListView.ItemsSource = new ListCollectionView(ViewModel.Snapshots ?? new List<Snapshot>());;
+            snapshotsListView.ItemsSource = new ListCollectionView((System.Collections.IList)ViewModel.Snapshots ?? new List<Snapshot>());;
             KeyBindings.Push(new InputBindingCollection {
                 new InputBinding(ViewModel.DeleteSelectedSnapshots, new KeyGesture(Key.Delete))
             });
@@ -356,22 +356,22 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
                 new PhotoGalleryViewModel(
                     snapshotCollection,
                     startIndex,
-                    userCanSetCurrentPhoto: false,
-                    applicationArea: ApplicationArea.SNAPSHOT_LIST,
-                    ensureAllPhotosAreLoaded: false,
-                    hidePhotoDeleteMenu: true,
+                    ApplicationArea.SnapshotList,
+                    preventDeleteMode: true,
+                    preventEditMode: true,
+                    preventTags: true,
                     project: this.project
                 )
             );
 
             this.Window.PushScreen(this.suspendablePhotoGalleryFactory(_ => new SuspendablePhotoGallery(
                 photoGalleryViewModel,
-                ApplicationArea.SNAPSHOT_LIST,
+                ApplicationArea.SnapshotList,
                 null
             )));
 
             // Records the starting photo as viewed, as a child navigation from the snapshot list.
-            application.Events.EntityViewed.Fire(snapshotCollection[startIndex].ImageItem as IProjectObject, ApplicationArea.SNAPSHOT_LIST, actions: NavigationAction.CHILD);
+            application.Events.EntityViewed.Fire(snapshotCollection[startIndex].ImageItem as IProjectObject, ApplicationArea.SnapshotList, action: NavigationAction.Open);
         }
 
         private PhotoItemViewModel ToPhotoItemViewModel(Snapshot snapshot) =>

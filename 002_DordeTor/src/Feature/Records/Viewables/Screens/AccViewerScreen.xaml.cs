@@ -55,8 +55,7 @@ namespace DordeTor.Feature.Records.Viewables.Screens
 
             // Closing the screen when an external link is approved or the render process dies
             // avoids leaving a dead browser open.
-            browser = browserConstructor(_ => new BrowserControl(GetUrl(), objectsToBind: objectsToBind,
-                externalApprovalCallback: popView));
+            browser = browserConstructor(_ => new BrowserControl(GetUrl(), false, objectsToBind, popView));
 
             var requestHandler = new AccViewerRequestHandler();
             requestHandler.RenderProcessTerminated += (_, __) => popView();
@@ -108,15 +107,9 @@ namespace DordeTor.Feature.Records.Viewables.Screens
 
         private string GetEnv()
         {
-            // The user's local-backend flag overrides the endpoint setting.
-            if (application.DataModel.LoggedInUser.IsFeatureFlagEnabled(Foundation.Models.DordeTorUserFeatureFlag.USE_D3S_LOCAL_FOR_BROWSER_VIEWER))
-            {
-                return "D3SLocal";
-            }
-
             // Any non-production endpoint counts as staging.
             var isStaging = DordeTorEnvironment.GetByType((DordeTorEnvironmentType)DordeTorSettings.Default.EndPoint, DordeTorSettings.Default).Type !=
-                            DordeTorEnvironmentType.Prod;
+                            DordeTorEnvironmentType.Production;
             return isStaging ? "MD20Stg" : "MD20Prod";
         }
 
