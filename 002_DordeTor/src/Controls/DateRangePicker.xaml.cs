@@ -3,7 +3,6 @@ using System.Windows.Markup;
 using DordeTor.Library.ViewModels;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
-using Binding = ReactiveUI.Binding;
 using DatePicker = DordeTor.Ui.DatePicker;
 
 namespace DordeTor.Controls

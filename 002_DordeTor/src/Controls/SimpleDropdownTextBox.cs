@@ -565,7 +565,7 @@ namespace DordeTor.Controls
         /// matches the typed text; non-taggable items are always excluded. triggerType and
         /// objectType are not used here.
         /// </summary>
-        protected virtual bool AttemptFilter(string partialTag, MentionTriggerType triggerType, TaggableObjectType objectType = TaggableObjectType.None)
+        protected virtual bool AttemptFilter(string partialTag, MentionTriggerType triggerType, TaggableObjectType objectType = TaggableObjectType.Unknown)
         {
             if (collectionView != null)
             {

@@ -22,7 +22,6 @@ using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Toasts;
 using DordeTor.Windows;
 using ReactiveUI;
-using Border = DordeTor.Ui.Border;
 
 namespace DordeTor.DetailDrawers
 {

@@ -10,13 +10,13 @@ namespace DordeTor.DetailDrawers
     /// Shared binding setup so every detail drawer wires its standard header, footer and action
     /// buttons the same way.
     /// </summary>
-    public class DetailDrawerUtils
+    public static class DetailDrawerUtils
     {
         /// <summary>
         /// Call once per activation with the activation's disposables; every binding is added to
         /// them, so disposing that set removes all of these bindings together.
         /// </summary>
-        public static void BindDetailDrawerBase<T>(T detailDrawer, DetailDrawerViewModelBase viewModelBase, CompositeDisposable disposables)
+        public static void BindDetailDrawerBase<T>(this T detailDrawer, DetailDrawerViewModelBase viewModelBase, CompositeDisposable disposables)
             where T: Control, IDetailDrawer, IViewFor
         {
             // The only two-way binding here, so closing the drawer from the view writes IsOpen

@@ -125,7 +125,7 @@ namespace DordeTor.Components.Comments.Controls
 
 		string? ICommentControlViewDependencies.TargetIdentifier => dependencies.TargetIdentifier;
 
-		CommentType ICommentControlViewDependencies.TargetType => dependencies.TargetType;
+		Foundation.Models.CommentType ICommentControlViewDependencies.TargetType => dependencies.TargetType;
 
 		ApplicationArea ICommentControlViewDependencies.Area => dependencies.Area;
 
@@ -188,7 +188,7 @@ namespace DordeTor.Components.Comments.Controls
 			});
 		}
 
-		private void InsertMentionHeader(MentionTriggerType sourceTriggerType, TaggableObjectType sourceObjectType = TaggableObjectType.Unspecified)
+		private void InsertMentionHeader(MentionTriggerType sourceTriggerType, TaggableObjectType sourceObjectType = TaggableObjectType.Unknown)
 		{
 			commentTextBox?.InsertMentionHeader(new PartialTagType(sourceObjectType, sourceTriggerType));
 			application.Events.Mention.Started.Fire(ViewModel.NavigationSource, sourceObjectType, sourceTriggerType);

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using BugSnag;
 using DordeTor.Library;
 using DordeTor.Library.Exceptions;
 using DordeTor.Library.Utils;
