@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Text;
 using System.Threading.Tasks;
 using DordeTor.Library.Feature.Admin.Login;
 using DordeTor.Library.Properties;
@@ -9,7 +11,8 @@ using Newtonsoft.Json.Linq;
 
 namespace DordeTor.Library.Integration.Tests
 {
-    public class DordeTorApiTests
+    /// <summary>IDordeTorApi calls as DordeTorApiClient makes them, against a local server chosen as the Custom environment.</summary>
+    public class DordeTorApiTests : IDisposable
     {
         /// <summary>The machine the program describes in its headers (002's MachineInfo asks Windows).</summary>
         private class TestMachine : IMachineInfo
@@ -26,12 +29,17 @@ namespace DordeTor.Library.Integration.Tests
             public string VideoCard => "none";
         }
 
-        /// <summary>The signed-in user's token, as 002's CredentialManager hands it on from the Windows store.</summary>
+        /// <summary>The signed-in user's token, as 002's CredentialManager keeps it in the Windows store.</summary>
         private class TestCredentials : ICredentialManager
         {
+            private string token = "tok-123";
             public event EventHandler<CredentialsUpdatedArgs> CredentialsUpdated;
-            public CredentialInformation GetCredentials() => new CredentialInformation(TokenType.DordeTor, "ann@example.com", "tok-123", null);
-            public void SetDordeTorCredentials(string userName, string accessToken) { }
+            public CredentialInformation GetCredentials() => new CredentialInformation(TokenType.DordeTor, "ann@example.com", token, null);
+            public void SetDordeTorCredentials(string userName, string accessToken)
+            {
+                token = accessToken;
+                CredentialsUpdated?.Invoke(this, new CredentialsUpdatedArgs(GetCredentials()));
+            }
             public void SetOxygenCredentials(string userName, string accessToken, string refreshToken) { }
             public Credential GetProxyCredentials() => null;
             public void SetProxyCredentials(string userName, string token) { }
@@ -41,21 +49,42 @@ namespace DordeTor.Library.Integration.Tests
             public void Clear() { }
         }
 
-        [Fact]
-        public async Task ApiCallReachesTheServerAsDeclaredAndItsAnswerComesBackTyped()
+        /// <summary>Signs the user in again with a new token, as 002's WindowsAuthenticator does through the login window.</summary>
+        private class TestAuthenticator : IAuthenticator
         {
-            using var server = new LocalApiServer();
+            public Task<bool> ObtainNewAccessToken()
+            {
+                GlobalApiClientSettings.Shared.CredentialManager.SetDordeTorCredentials("ann@example.com", "tok-456");
+                return Task.FromResult(true);
+            }
+            public Task<bool> RefreshOxygenToken() => Task.FromResult(false);
+            public Task ObtainProxyCredentials(string proxyUri) => Task.CompletedTask;
+        }
+
+        private readonly LocalApiServer server = new LocalApiServer();
+
+        public DordeTorApiTests()
+        {
             // As Program and App do: the machine and the credentials first, then the saved environment.
             GlobalApiClientSettings.Shared.MachineInfo = new TestMachine();
             GlobalApiClientSettings.Shared.CredentialManager = new TestCredentials();
+            GlobalApiClientSettings.Shared.Authenticator = new TestAuthenticator();
             var settings = SavedSettings.Create(new Dictionary<string, object>
             {
                 [nameof(ISettings.EndPoint)] = (int)DordeTorEnvironmentType.Custom,
                 [nameof(ISettings.CustomEndPoint)] = server.Url.ToString()
             });
             DordeTorApiClient.SetTargetEnvironment(DordeTorEnvironment.GetSavedEnvironment(settings));
+        }
 
-            server.Answer = "{\"next_sync_token\":\"tok-2\",\"more_data\":true}";
+        public void Dispose() => server.Dispose();
+
+        private static string Basic(string token) => "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(token + ":\"\""));
+
+        [Fact]
+        public async Task ApiCallReachesTheServerAsDeclaredAndItsAnswerComesBackTyped()
+        {
+            server.Answer(200, "{\"next_sync_token\":\"tok-2\",\"more_data\":true}");
             var tasks = await DordeTorApiClient.Instance.SyncTasks("p 1", pendingUpload: true, syncToken: "tok-1");
 
             Assert.Equal("tok-2", tasks.NextSyncToken);
@@ -63,13 +92,13 @@ namespace DordeTor.Library.Integration.Tests
             var sync = Assert.Single(server.Requests);
             Assert.Equal("GET", sync.Method);
             Assert.Equal("/v7/project/p%201/issues_/sync?pending_upload=true&sync_token=tok-1", sync.PathAndQuery);
-            Assert.Equal("Basic " + Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("tok-123:\"\"")), sync.Headers["Authorization"]);
+            Assert.Equal(Basic("tok-123"), sync.Headers["Authorization"]);
             Assert.Equal("application/json", sync.Headers["Accept"]);
             Assert.Equal("Windows", sync.Headers["X-DordeTor-Platform"]);
             Assert.Equal("Maker / Model 1", sync.Headers["X-DordeTor-Device"]);
             Assert.Equal("DordeTor-Windows", sync.Headers["User-Agent"]);
 
-            server.Answer = "{\"filename\":\"a.pdf\",\"action\":\"https://uploads.example/\",\"fields\":{\"key\":\"k1\"}}";
+            server.Answer(200, "{\"filename\":\"a.pdf\",\"action\":\"https://uploads.example/\",\"fields\":{\"key\":\"k1\"}}");
             var upload = await DordeTorApiClient.Instance.GetFieldReportFileUploadResponse("p1", "f1", 42, "a.pdf");
 
             Assert.Equal("https://uploads.example/", upload.Action);
@@ -78,6 +107,44 @@ namespace DordeTor.Library.Integration.Tests
             Assert.Equal("POST", post.Method);
             Assert.Equal("/v3/project/p1/field-report-files", post.PathAndQuery);
             Assert.Equal(JObject.Parse("{\"uid\":\"f1\",\"size\":42,\"filename\":\"a.pdf\"}"), JObject.Parse(post.Body), JToken.EqualityComparer);
+        }
+
+        [Fact]
+        public async Task RejectedTokenIsRenewedAndTheCallSentAgainWithTheNewOne()
+        {
+            server.Answer(401, "{\"error_msg\":\"expired\"}");
+            server.Answer(200, "{\"more_data\":false}");
+
+            var tasks = await DordeTorApiClient.Instance.SyncTasks("p1");
+
+            Assert.False(tasks.MoreData);
+            Assert.Equal(new[] { Basic("tok-123"), Basic("tok-456") }, server.Requests.Select(x => x.Headers["Authorization"]));
+        }
+
+        [Fact]
+        public async Task NotFoundFailsAtOnceWithTheServersError()
+        {
+            server.Answer(404, "{\"error_msg\":\"no such project\"}");
+
+            var failure = await Assert.ThrowsAsync<NetworkFailureException>(() => DordeTorApiClient.Instance.SyncTasks("p1"));
+
+            Assert.Equal((HttpStatusCode.NotFound, false, "no such project"), (failure.StatusCode, failure.IsRetryable, failure.ServerError?.ErrorMessage));
+            Assert.Single(server.Requests);
+        }
+
+        [Fact]
+        public async Task MaintenanceAnswerStopsTheCallAndShowsUntilACallSucceeds()
+        {
+            server.Answer(503, "{\"maintenance_mode\":\"enabled\",\"start_time\":1700000000}");
+
+            var failure = await Assert.ThrowsAsync<MaintenanceModeFailureException>(() => DordeTorApiClient.Instance.SyncTasks("p1"));
+
+            Assert.Equal(MaintenanceModeInfo.MaintenanceModeState.Enabled, failure.MaintenanceInfo.MaintenanceMode);
+            Assert.Same(failure.MaintenanceInfo, GlobalApiClientSettings.Shared.MaintenanceModeModel.Info);
+            Assert.Single(server.Requests);
+
+            await DordeTorApiClient.Instance.SyncTasks("p1");
+            Assert.Null(GlobalApiClientSettings.Shared.MaintenanceModeModel.Info);
         }
     }
 }
