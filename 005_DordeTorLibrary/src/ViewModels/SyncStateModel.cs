@@ -283,14 +283,18 @@ namespace DordeTor.Library.ViewModels
                     case BinaryType.UserProfilePhoto:
                         UserProfilePhotosDownloading.Process(progress.Completed, total);
                         break;
-                    case BinaryType.Ifc:
-                    case BinaryType.Rvt:
-                    case BinaryType.PropertyTree:
-                    case BinaryType.Orphans:
-                    case BinaryType.SpatialTree:
-                    case BinaryType.Metadata:
-                    case BinaryType.IfcConversion:
-                    case BinaryType.HealthChecks:
+                    case BinaryType.DocumentBubbleManifest:
+                    case BinaryType.ModelBubbleManifest:
+                    case BinaryType.ViewableAecModelData:
+                    case BinaryType.ViewablePdbAttributes:
+                    case BinaryType.ViewablePdbIds:
+                    case BinaryType.ViewablePdbValues:
+                    case BinaryType.ViewablePdbAvsIndex:
+                    case BinaryType.ViewablePdbAvsPack:
+                    case BinaryType.ViewablePdbDbidIndex:
+                    case BinaryType.ViewablePdbViewables:
+                    case BinaryType.ViewablePdbRcvs:
+                    case BinaryType.ViewablePdbUnknown:
                         // Several model binary types share one category. The aggregator combines
                         // each type's latest counts into a single completed and total pair.
                         var (infoCompleted, infoTotal) = modelInfoProgressAggregator
@@ -298,24 +302,21 @@ namespace DordeTor.Library.ViewModels
 
                         ModelInfoDownloading.Process(infoCompleted, infoTotal);
                         break;
-                    case BinaryType.WidgetInstance:
-                    case BinaryType.AssemblyInstance:
-                    case BinaryType.GenericInstance:
-                    case BinaryType.SpecialtyInstance:
-                    case BinaryType.AreaInstance:
-                    case BinaryType.LevelInstance:
-                    case BinaryType.RoomInstance:
-                    case BinaryType.RevisionClouds:
-                    case BinaryType.Floorplans:
-                    case BinaryType.Floorplans1080:
-                    case BinaryType.Floorplans2048:
-                    case BinaryType.Floorplans4096:
-                    case BinaryType.OfflineAttachments:
-                    case BinaryType.Floorplans512:
-                    case BinaryType.Thumbnail512:
-                    case BinaryType.Floorplans1024:
-                    case BinaryType.Thumbnail128:
-                    case BinaryType.Thumbnail1024:
+                    case BinaryType.ViewableOtgModel:
+                    case BinaryType.ViewableOtgGeometryHashlist:
+                    case BinaryType.ViewableOtgMaterialHashlist:
+                    case BinaryType.ViewableOtgGeometryResource:
+                    case BinaryType.ViewableOtgMaterialResource:
+                    case BinaryType.ViewableOtgTextureManifest:
+                    case BinaryType.ViewableOtgFragmentList:
+                    case BinaryType.ViewableOtgFragmentListExtra:
+                    case BinaryType.ViewableOtgTexture:
+                    case BinaryType.ViewableF2dManifest:
+                    case BinaryType.ViewableF2dMetadata:
+                    case BinaryType.ViewableF2dGeometry:
+                    case BinaryType.ViewableF2dImage:
+                    case BinaryType.ViewablePdf:
+                    case BinaryType.ViewableResourceUnknown:
                         var (dataCompleted, dataTotal) = modelDataProgressAggregator
                             .Process(modelType, progress.Completed, total);
 
@@ -342,33 +343,33 @@ namespace DordeTor.Library.ViewModels
                 BinaryType.Photo => true,
                 BinaryType.PhotoThumbnail => true,
 
-                BinaryType.Ifc => true,
-                BinaryType.Rvt => true,
-                BinaryType.PropertyTree => true,
-                BinaryType.Orphans => true,
-                BinaryType.SpatialTree => true,
-                BinaryType.Metadata => true,
-                BinaryType.IfcConversion => true,
-                BinaryType.HealthChecks => true,
-                BinaryType.WidgetInstance => true,
-                BinaryType.AssemblyInstance => true,
-                BinaryType.GenericInstance => true,
-                BinaryType.SpecialtyInstance => true,
-                BinaryType.AreaInstance => true,
-                BinaryType.LevelInstance => true,
-                BinaryType.RoomInstance => true,
-                BinaryType.RevisionClouds => true,
-                BinaryType.Floorplans => true,
-                BinaryType.Floorplans1080 => true,
-                BinaryType.Floorplans2048 => true,
-                BinaryType.Floorplans4096 => true,
-                BinaryType.OfflineAttachments => true,
-
-                BinaryType.Floorplans512 => true,
-                BinaryType.Thumbnail512 => true,
-                BinaryType.Floorplans1024 => true,
-                BinaryType.Thumbnail128 => true,
-                BinaryType.Thumbnail1024 => true,
+                BinaryType.DocumentBubbleManifest => true,
+                BinaryType.ModelBubbleManifest => true,
+                BinaryType.ViewableAecModelData => true,
+                BinaryType.ViewablePdbAttributes => true,
+                BinaryType.ViewablePdbIds => true,
+                BinaryType.ViewablePdbValues => true,
+                BinaryType.ViewablePdbAvsIndex => true,
+                BinaryType.ViewablePdbAvsPack => true,
+                BinaryType.ViewablePdbDbidIndex => true,
+                BinaryType.ViewablePdbViewables => true,
+                BinaryType.ViewablePdbRcvs => true,
+                BinaryType.ViewablePdbUnknown => true,
+                BinaryType.ViewableOtgModel => true,
+                BinaryType.ViewableOtgGeometryHashlist => true,
+                BinaryType.ViewableOtgMaterialHashlist => true,
+                BinaryType.ViewableOtgGeometryResource => true,
+                BinaryType.ViewableOtgMaterialResource => true,
+                BinaryType.ViewableOtgTextureManifest => true,
+                BinaryType.ViewableOtgFragmentList => true,
+                BinaryType.ViewableOtgFragmentListExtra => true,
+                BinaryType.ViewableOtgTexture => true,
+                BinaryType.ViewableF2dManifest => true,
+                BinaryType.ViewableF2dMetadata => true,
+                BinaryType.ViewableF2dGeometry => true,
+                BinaryType.ViewableF2dImage => true,
+                BinaryType.ViewablePdf => true,
+                BinaryType.ViewableResourceUnknown => true,
 
                 BinaryType.RfiAttachment => true,
                 BinaryType.UserProfilePhoto => true,
