@@ -128,6 +128,11 @@ namespace DordeTor.Library.DataModels
             return _CreateFolder(tx, folderName, parent);
         }
 
+        public bool TryGetFolder(ChangeTrackingTransaction tx, string folderName, Attachment parent, out Folder folder)
+        {
+            return _FindFolder(tx, folderName, parent, out folder);
+        }
+
         public UploadGroup AddSheetsFromFiles(ChangeTrackingTransaction tx, IEnumerable<FileInfo> files)
         {
             return CreateUploadGroupFromFiles(tx, files);

@@ -30,6 +30,8 @@ namespace DordeTor.Library.Events
         [EnumMember(Value = "text")]
         Text,
         [EnumMember(Value = "color")]
-        Color
+        Color,
+        [EnumMember(Value = "erase")]
+        Erase
     }
 }

@@ -16,7 +16,7 @@ namespace DordeTor.Library.Feature.Records.Documents
     /// Project document mapped from a DocumentModel; all values are captured once in the
     /// constructor, so a changed server document needs a new instance.
     /// </summary>
-    public class RalnonoDocument : NotifyPropertyChanged, IDocument, DataModels.IReferenceTarget
+    public class RalnonoDocument : NotifyPropertyChanged, IDocument, DataModels.IReferenceTarget, Viewables.IViewable
     {
         #region Properties
         public Project Project { get; }
@@ -129,6 +129,20 @@ namespace DordeTor.Library.Feature.Records.Documents
             // Throws InvalidCastException if other is not an IAttachment.
             return AttachmentExtensions.CompareAttachments(this, (IAttachment)other);
         }
+        #endregion
+
+        #region IViewable
+        // A design document is shown in the viewer from its latest bubble; documents carry no
+        // viewable guid, so the viewer opens the bubble's default viewable.
+        string Viewables.IViewable.BubbleUrn => LatestBubbleUrn;
+
+        string Viewables.IViewable.BubbleViewableGuid => null;
+
+        long Viewables.IViewable.Revision => InternalVersion;
+
+        string Viewables.IViewable.ViewableName => Name;
+
+        Viewables.ViewableType Viewables.IViewable.ViewableType => Viewables.ViewableType.File;
         #endregion
 
         #region IReferenceTarget

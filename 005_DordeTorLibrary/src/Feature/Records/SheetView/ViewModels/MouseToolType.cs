@@ -81,5 +81,8 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         ToolLock,
         Pan,
         Line,
+
+        // The eraser of the snapshot image markup screen (its drawing tool is Pen).
+        ImageMarkupErase,
     }
 }
