@@ -146,5 +146,20 @@ namespace DordeTor.Library.Integration.Tests
             await DordeTorApiClient.Instance.SyncTasks("p1");
             Assert.Null(GlobalApiClientSettings.Shared.MaintenanceModeModel.Info);
         }
+
+        [Fact]
+        public async Task LongUidListIsSplitIntoRequestsWithinTheUrlLimitAndTheAnswersJoined()
+        {
+            var uids = Enumerable.Range(0, 60).Select(x => $"uid-{x:000}").ToArray();
+            server.Answer(200, "{\"uid-000\":{\"src_name\":\"a.pdf\"}}");
+            server.Answer(200, "{\"uid-059\":{\"src_name\":\"b.pdf\"}}");
+
+            var attachments = await DordeTorApiClient.Instance.GetMissingAttachmentResources("p1", uids);
+
+            Assert.Equal(new[] { "a.pdf", "b.pdf" }, new[] { attachments["uid-000"].SourceName, attachments["uid-059"].SourceName });
+            Assert.Equal(2, server.Requests.Count);
+            Assert.All(server.Requests, x => Assert.True(new Uri(server.Url, x.PathAndQuery).ToString().Length <= 550));
+            Assert.Equal(uids, server.Requests.SelectMany(x => x.PathAndQuery.Split('?')[1].Split('&')).Select(x => x.Replace("uids=", "")));
+        }
     }
 }
