@@ -17,8 +17,6 @@ using DordeTor.Utils.Dialogs;
 using DordeTor.Utils.Extensions;
 using DordeTor.Windows;
 using Button = DordeTor.Ui.Button;
-using ListBox = DordeTor.Ui.ListBox;
-using ListBoxItem = DordeTor.Ui.ListBoxItem;
 using Resources = DordeTor.Localization.Resources;
 using TextBox = DordeTor.Ui.TextBox;
 

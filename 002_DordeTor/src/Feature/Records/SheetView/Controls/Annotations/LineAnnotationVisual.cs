@@ -167,6 +167,13 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
       MoveStartAndEndPoints(tx, deltaX, deltaY);
     }
 
+    /// <summary>
+    /// A line is sized by its end points, not by a frame, as in ChangeSize.
+    /// </summary>
+    public void SetFrame(IChangeTrackingTransaction tx, double left, double top, double width, double height)
+    {
+    }
+
     public void ChangeSize(IChangeTrackingTransaction tx, double deltaX, double deltaY,
       double deltaWidth, double deltaHeight)
     {
