@@ -13,5 +13,6 @@ namespace DordeTor.Ui
         Body,
         BodySmallBold,
         Caption,
+        Error,
     }
 }

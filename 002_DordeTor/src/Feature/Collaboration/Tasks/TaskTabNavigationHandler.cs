@@ -5,6 +5,7 @@ using DordeTor.Foundation;
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 using DordeTor.Library.DataModels;
+using CommentType = DordeTor.Foundation.Models.CommentType;
 using DordeTor.Library.Exceptions;
 using DordeTor.Library.Navigation;
 using DordeTor.Ui;

@@ -48,6 +48,7 @@ using ComboBox = DordeTor.Ui.ComboBox;
 using DatePicker = DordeTor.Ui.DatePicker;
 using RadioButton = DordeTor.Ui.RadioButton;
 using ToggleButton = System.Windows.Controls.Primitives.ToggleButton;
+using HorizontalAlignment = System.Windows.HorizontalAlignment;
 
 namespace DordeTor.Feature.Collaboration.FieldReports.Controls
 {
@@ -132,14 +133,14 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
             dynamic notesDataItem = null;
             switch (pgFormField.ControlType)
             {
-                case ControlType.Text:
+                case ControlType.TextBox:
                     var data = formFieldData.FirstOrDefault();
                     notesDataItem = data;
                     FrameworkElement textElement = CreateTextField(pgFormField, data, isReadOnly);
                     var textField = textElement as TextBox;
                     if (textField != null)
                     {
-                        textField.WhenAnyValue(x => x.ErrorType).Select(x => x == TextError.InvalidNumber)
+                        textField.WhenAnyValue(x => x.ErrorType).Select(x => x == TextError.ErrorRegexInvalid)
                                  .BindTo(viewModel, vm => vm.ErrorMessageVisible).AddTo(this.disposables);
                                  
                         if(pgFormField.IsNumeric())
@@ -156,7 +157,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                     this.itemPlaceholder.Content = textElement;
                     break;
 
-                case ControlType.Combobox:
+                case ControlType.ComboBox:
                     var comboboxDataContext = formFieldData.FirstOrDefault();
                     notesDataItem = comboboxDataContext;
                     var combobox = CreateComboBox(
@@ -183,7 +184,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
 
                     break;
 
-                case ControlType.Checkbox:
+                case ControlType.CheckBoxes:
                     {
                         var content = CreateCheckBoxes(pgFormField, formFieldData, isReadOnly);
                         this.itemPlaceholder.Content = content;
@@ -203,7 +204,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                         break;
                     }
 
-                case ControlType.Radio:
+                case ControlType.RadioButtons:
                     var radioPanel = CreateRadioButtons(pgFormField, formFieldData, isReadOnly);
                     this.itemPlaceholder.Content = radioPanel;
 
@@ -217,7 +218,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                     notesDataItem = formFieldData.FirstOrDefault(x => ExpandoObjectUtils.CheckHasProperty((dynamic)x, "notes"));
                     break;
 
-                case ControlType.Date:
+                case ControlType.DatePicker:
                     var datePicker = CreateDateField(pgFormField, formFieldData, isReadOnly);
                     this.itemPlaceholder.Content = datePicker;
 
@@ -232,7 +233,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                     notesDataItem = formFieldData.FirstOrDefault(x => ExpandoObjectUtils.CheckHasProperty((dynamic)x, "notes"));
                     break;
 
-                case ControlType.Signature:
+                case ControlType.Svg:
                     var dataContext = formFieldData.FirstOrDefault();
                     notesDataItem = dataContext;
                     var signatureView = CreateSignatureComponent(pgFormField, dataContext, isReadOnly, window, signatureViewFactory);
@@ -278,12 +279,12 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                         // Photo and issue references are only flagged as required in read-only
                         // mode; in edit mode the requirement shows through the text beside the
                         // buttons.
-                        this.referencesList.PhotoReferenceRequired = isReadOnly && requiredReferenceType == FormActionEffectReferenceType.AtLeast1Image;
-                        this.referencesList.IssueReferenceRequired = isReadOnly && requiredReferenceType == FormActionEffectReferenceType.AtLeast1Task;
+                        this.referencesList.PhotoReferenceRequired = isReadOnly && requiredReferenceType == FormActionEffectReferenceType.Photo;
+                        this.referencesList.IssueReferenceRequired = isReadOnly && requiredReferenceType == FormActionEffectReferenceType.Issue;
                     })
                 .AddTo(this.disposables);
 
-            if (pgFormField.ControlType == ControlType.Signature)
+            if (pgFormField.ControlType == ControlType.Svg)
             {
                 this.buttonsContainer.Visibility = Visibility.Collapsed;
             }
@@ -380,12 +381,12 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                         this.referencesList.MissingPhotoReferences = photoReferenceCounter.Get(RelationshipEntityType.Photo, () => 0);
 
                         this.referencesList.TaskOrIssueReferences = referenceByTypes.Get(
-                                RelationshipEntityType.Task, () => new List<FormItemReferenceViewModel>())
+                                RelationshipEntityType.Issue, () => new List<FormItemReferenceViewModel>())
                             .OrderBy(x => x.CreatedAt)
                             .ToImmutableList();
 
                         this.referencesList.MissingIssuesReferences =
-                            photoReferenceCounter.Get(RelationshipEntityType.Task, () => 0);
+                            photoReferenceCounter.Get(RelationshipEntityType.Issue, () => 0);
 
                         // The list is shown whenever any reference matched, including ones that
                         // were skipped or only counted as missing.
@@ -403,21 +404,21 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
         public void RequireReference(FormActionEffectReferenceType referenceType)
         {
             this.ViewModel.RequiredReferenceType           = referenceType;
-            this.ViewModel.SuggestedReferenceType          = FormActionEffectReferenceType.NoRequirement;
+            this.ViewModel.SuggestedReferenceType          = FormActionEffectReferenceType.None;
             this.UpdateRequiredOrSuggestedReferencesText();
         }
 
         public void SuggestReference(FormActionEffectReferenceType referenceType)
         {
-            this.ViewModel.RequiredReferenceType           = FormActionEffectReferenceType.NoRequirement;
+            this.ViewModel.RequiredReferenceType           = FormActionEffectReferenceType.None;
             this.ViewModel.SuggestedReferenceType          = referenceType;
             this.UpdateRequiredOrSuggestedReferencesText();
         }
 
         public void ClearRequiredOrSuggestedReference()
         {
-            this.ViewModel.RequiredReferenceType           = FormActionEffectReferenceType.NoRequirement;
-            this.ViewModel.SuggestedReferenceType          = FormActionEffectReferenceType.NoRequirement;
+            this.ViewModel.RequiredReferenceType           = FormActionEffectReferenceType.None;
+            this.ViewModel.SuggestedReferenceType          = FormActionEffectReferenceType.None;
             this.UpdateRequiredOrSuggestedReferencesText();
         }
 
@@ -427,21 +428,21 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
         /// </summary>
         private void UpdateRequiredOrSuggestedReferencesText()
         {
-            if (this.ViewModel.RequiredReferenceType != FormActionEffectReferenceType.NoRequirement)
+            if (this.ViewModel.RequiredReferenceType != FormActionEffectReferenceType.None)
             {
                 this.requiredOrSuggestedReferencesText.Text = String.Format(Localization.Resources.FormQuestionRequiredReference, 
-                    (this.ViewModel.RequiredReferenceType == FormActionEffectReferenceType.AtLeast1Image) 
+                    (this.ViewModel.RequiredReferenceType == FormActionEffectReferenceType.Photo) 
                         ? Localization.Resources.Photo 
                         : Localization.Resources.IssueCapitalized
                 );
                 this.requiredOrSuggestedReferencesText.Foreground = ResourceHelper.ErrorBrush;
                 this.requiredOrSuggestedReferencesText.Visibility = this.ReferenceSatisfied(this.ViewModel.RequiredReferenceType).ToVisibilityInverted();
             }
-            else if (this.ViewModel.SuggestedReferenceType != FormActionEffectReferenceType.NoRequirement)
+            else if (this.ViewModel.SuggestedReferenceType != FormActionEffectReferenceType.None)
             {
                 this.requiredOrSuggestedReferencesText.Text = 
                     String.Format(Localization.Resources.FormQuestionSuggestedReference, 
-                    (this.ViewModel.SuggestedReferenceType == FormActionEffectReferenceType.AtLeast1Image) 
+                    (this.ViewModel.SuggestedReferenceType == FormActionEffectReferenceType.Photo) 
                         ? Localization.Resources.Photo 
                         : Localization.Resources.IssueCapitalized
                 );
@@ -469,9 +470,9 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
         private bool ReferenceSatisfied(FormActionEffectReferenceType type) 
             => type switch
             {
-                FormActionEffectReferenceType.AtLeast1Image => this.ViewModel.References.Any(x => x.ReferenceType == RelationshipEntityType.Photo),
-                FormActionEffectReferenceType.AtLeast1Task => this.ViewModel.References.Any(x => x.ReferenceType == RelationshipEntityType.Task),
-                FormActionEffectReferenceType.NoRequirement => true,
+                FormActionEffectReferenceType.Photo => this.ViewModel.References.Any(x => x.ReferenceType == RelationshipEntityType.Photo),
+                FormActionEffectReferenceType.Issue => this.ViewModel.References.Any(x => x.ReferenceType == RelationshipEntityType.Issue),
+                FormActionEffectReferenceType.None => true,
                 _ => throw new SwitchCaseNotHandledException(type)
             };
 
@@ -567,12 +568,12 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
             Func<ReferencePickerDialogViewModel, ReferencePickerDialog> referenceDialogFactory = (vm) =>
                 this.referencePickerFactory(ctx => new ReferencePickerDialog(
                     this.projectTabs,
-                    ApplicationArea.Forms,
+                    ApplicationArea.FieldReports,
                     vm,
-                    AttachmentNamespace.FormItem,
+                    AttachmentNamespace.FieldReports,
                     new TaskCreationSourceEventArgs
                     {
-                        Source = EntityCreationSource.FromFormField,
+                        Source = EntityCreationSource.FieldReport,
                         SourceUid = this.fieldReport.Uid
                     }));
 
@@ -596,7 +597,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                     this.referenceOnDemandImageDeployerContainer,
                     existingReferences,
                     new FormItemObjectWithReferences { Uid = this.formFieldSchemaUid, TotalReferenceCount = this.ViewModel.References.Count },
-                    ApplicationArea.Forms,
+                    ApplicationArea.FieldReports,
                     showPhotos,
                     showIssues));
 
@@ -638,11 +639,11 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
             {
                 case RelationshipEntityType.Photo:
                     return Localization.Resources.AddPhotoReferenceToForm;
-                case RelationshipEntityType.File:
+                case RelationshipEntityType.DocumentLineage:
                     return Localization.Resources.AddFileReferenceToForm;
                 case RelationshipEntityType.Form:
                     return Localization.Resources.AddFormReferenceToForm;
-                case RelationshipEntityType.Task:
+                case RelationshipEntityType.Issue:
                     return Localization.Resources.AddIssueReferenceToForm;
                 default:
                     DordeTor.Utils.Loggers.Logger.LogError("Trying to find a localized string for creating a field report reference, but the type does not have a string specified.");
@@ -712,12 +713,12 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                 events.PgFormPresetSelect.Fire(
                     new PgFormPresetEventArgs(fieldReportUid,
                                               fieldReportTypeUid,
-                                              NavigationSource.PgFormPresetSelector,
+                                              NavigationSource.FieldReports,
                                               fieldReportUid,
                                               schema,
                                               comboBox.SelectedIndex == -1
-                                                  ? PresetSelectionType.Entered
-                                                  : PresetSelectionType.Selected,
+                                                  ? PresetSelectionType.Custom
+                                                  : PresetSelectionType.Default,
                                               pgFormField.ValueName,
                                               comboBox.Text,
                                               numberOfContributors,
@@ -810,11 +811,11 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
             var textBox = new TextBox
             {
                 PlaceholderText = pgFormField.Placeholder,
-                TextType = pgFormField.IsInteger() ? TextType.Integer : (pgFormField.IsDecimal() ? TextType.DecimalHoursMinutes : TextType.Regular),
+                TextType = pgFormField.IsInteger() ? TextType.Integer : (pgFormField.IsDecimal() ? TextType.Decimal : TextType.Normal),
                 PostDecimalPointDigitLimit = ValuedItem.PostDecimalPointDigitLimit
             };
 
-            if (pgFormField.ItemValueFormatting == ItemValueFormatting.HoursMinute)
+            if (pgFormField.ItemValueFormatting == ItemValueFormatting.RoundedHours)
             {
                 // Hours-minutes fields are limited to the hour range a TimeSpan can hold, so
                 // entered values can be stored as a TimeSpan.

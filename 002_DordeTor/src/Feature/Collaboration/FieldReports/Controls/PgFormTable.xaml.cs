@@ -82,7 +82,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                     // Large columns take a share of the width by percentage but never shrink below
                     // 230, or the LargeColumnWidth resource if it is defined. Other columns have a
                     // floor of 130.
-                    dataGridColumn.SetColumnWidths(ColumnWidthType.Percentage_30);
+                    DataGridHelper.SetColumnWidths(dataGridColumn, ColumnWidthType.Star);
                     dataGridColumn.MinWidth = ResourceHelper.FindResource<double>("LargeColumnWidth", 230d);
                 }
                 else

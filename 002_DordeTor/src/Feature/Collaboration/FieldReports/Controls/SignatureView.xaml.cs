@@ -89,7 +89,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
             var result = await window.ShowDialog(signatureDialog);
             // Only a Yes result counts as confirmed. Closing or cancelling the dialog returns
             // false.
-            return result == DialogResult.Yes;
+            return result == DialogResult.Primary;
         }
 
         public bool IsValid => ViewModel.IsSigned;

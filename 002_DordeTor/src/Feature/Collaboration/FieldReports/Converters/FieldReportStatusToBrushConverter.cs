@@ -36,11 +36,11 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Converters
 
       switch (status)
       {
-        case FieldReportStatus.InReview:
+        case FieldReportStatus.Archived:
           return ResourceHelper.FindResource("Charcoal700Brush", (Brush)defaultBrush);
-        case FieldReportStatus.Open:
+        case FieldReportStatus.Draft:
           return ResourceHelper.FindResource("YellowOrange500Brush", (Brush)defaultBrush);
-        case FieldReportStatus.Completed:
+        case FieldReportStatus.Submitted:
           return ResourceHelper.FindResource("Green500Brush", (Brush)defaultBrush);
         default:
           return defaultBrush;

@@ -97,10 +97,10 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
                     // Only a result other than Ok or Yes counts as a dismissal, so that event is
                     // fired once per closed dialog without a choice.
                     await DialogManager.ShowDialog(Window, existingDraftsDialog);
-                    if (existingDraftsDialog.ViewModel.Result != DialogResult.Ok &&
-                        existingDraftsDialog.ViewModel.Result != DialogResult.Yes)
+                    if (existingDraftsDialog.ViewModel.Result != DialogResult.Primary &&
+                        existingDraftsDialog.ViewModel.Result != DialogResult.Primary)
                         application.Events.FieldReportExistingDraftsAction.Fire(
-                            ExistingDraftModalAction.Dismissed);
+                            ExistingDraftModalAction.Cancel);
 
                     // Returning here keeps the new-report path from running after the drafts
                     // dialog; starting fresh goes through its own callback.
@@ -157,7 +157,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
             // The dialog closes only when the command actually ran, so an unselectable row leaves
             // it open.
             if (ViewModel.PrimaryCommand.SafeExecute())
-                Close(DialogResult.Ok);
+                Close(DialogResult.Primary);
         }
 
         protected override void SetFocus()

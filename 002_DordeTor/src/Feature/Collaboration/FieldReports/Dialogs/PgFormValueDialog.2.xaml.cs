@@ -123,12 +123,12 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
                                         ? TextType.Integer
                                         : columnMetadata.IsDecimal()
                                             ? TextType.Decimal
-                                            : TextType.Standard,
+                                            : TextType.Normal,
                                     PostDecimalPointDigitLimit = ValuedItem.PostDecimalPointDigitLimit
                                 };
 
                             // For long times default to hours
-                            if (columnMetadata.ItemValueFormatting == ItemValueFormatting.Long)
+                            if (columnMetadata.ItemValueFormatting == ItemValueFormatting.RoundedHours)
                             {
                                 // TimeSpan.MaxValue.TotalHours and MinValue.TotalHours bound the
                                 // entry so that the hours can still be represented as a TimeSpan.
@@ -136,7 +136,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
                                 textBox.MinNumberLimit = TimeSpan.MinValue.TotalHours;
                             }
 
-                            if (columnMetadata.SizeHint == SizeHint.AtLeastMedium)
+                            if (columnMetadata.SizeHint == SizeHint.Large)
                             {
                                 textBox.MaxLines = 3;
                                 textBox.MinLines = 3;
@@ -215,10 +215,10 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
             var comboBox = (ComboBox)sender;
             events.PgFormPresetSelect.Fire(new PgFormPresetEventArgs(fieldReportViewModel.FieldReportUid,
                 fieldReportViewModel.FieldReportTypeUid,
-                NavigationSource.FieldReportDetails,
+                NavigationSource.FieldReports,
                 fieldReportViewModel.FieldReportUid,
                 schema,
-                comboBox.SelectedIndex == -1 ? PresetSelectionType.New : PresetSelectionType.Custom,
+                comboBox.SelectedIndex == -1 ? PresetSelectionType.Custom : PresetSelectionType.Custom,
                 valueNamesByComboBox.Get(comboBox),
                 comboBox.Text,
                 fieldReportViewModel.NumberOfContributors,

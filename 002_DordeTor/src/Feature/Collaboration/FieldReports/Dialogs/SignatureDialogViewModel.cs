@@ -80,7 +80,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
             this.dataModel = dataModel;
 
             Title = Res.Signature;
-            ButtonMode = DialogButtonMode.TwoButton;
+            ButtonMode = DialogButtonMode.TwoButtons;
             PrimaryButtonText = Res.Save;
             SecondaryButtonText = Res.Cancel;
             CanEscapeDialog = false;
@@ -115,12 +115,12 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
                 this.analytics.Track(new PgFormAddSignatureClear(useSelfSignature));
             });
 
-            Cancel = ReactiveCommand.Create(() => Close(DialogResult.Cancel));
+            Cancel = ReactiveCommand.Create(() => Close(DialogResult.Secondary));
             // Take(1) tracks the cancel analytics only for the first close, and only when the
             // result is not Ok.
             CloseCommand.Take(1).Subscribe(result =>
             {
-                if(result != DialogResult.Ok)
+                if(result != DialogResult.Primary)
                 {
                     var hasEmptySignature = NameHasBeenEdited || SignatureHasBeenEdited;
                     this.analytics.Track(new PgFormAddSignatureCancel(hasEmptySignature));

@@ -40,7 +40,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.JavascriptBridges
         {
             // A null result or an empty selection both mean the user cancelled, and only the first
             // picked file is used.
-            var pdfFile = FilePickerUtils.PickFiles(AcceptedFileTypes.PDF)
+            var pdfFile = FilePickerUtils.PickFiles(AcceptedFileTypes.Pdf)
                 ?.FirstOrDefault();
             if (pdfFile == null)
             {

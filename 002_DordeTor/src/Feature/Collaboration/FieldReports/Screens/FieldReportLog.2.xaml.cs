@@ -5,6 +5,7 @@ using DordeTor.Feature.Collaboration.FieldReports.DetailDrawers;
 using DordeTor.Feature.Collaboration.FieldReports.Dialogs;
 using DordeTor.Feature.Frameworks.ProjectTabs;
 using DordeTor.Library.DataModels;
+using DordeTor.Foundation.Models;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
@@ -115,7 +116,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 })
                 .AddTo(disposables);
 
-            MenuBar.PlaceholderSearchText = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.FormsVersion1)
+            MenuBar.PlaceholderSearchText = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.UniqueReportId)
                 ? DordeTor.Localization.Resources.PlaceholderFieldReportSearchNew
                 : DordeTor.Localization.Resources.PlaceholderFieldReportSearch;
 
@@ -132,8 +133,24 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 })
                 .AddTo(disposables);
 
-            disposables.Add(textBlockTrimmer);
+            disposables.Add((TextBlockTrimmer)screenControl.Resources["TextBlockTrimmer"]);
             this.WhenActivated(Activation_).AddTo(disposables);
+        }
+
+        /// <summary>
+        /// While the log is activated its view model is active whenever the log is visible.
+        /// </summary>
+        private void Activation_(CompositeDisposable activationDisposables)
+        {
+            activated = true;
+            IsVisibleChanged += SetIsActiveOnVisibilityChange;
+            UpdateIsActive();
+            Disposable.Create(() =>
+            {
+                activated = false;
+                IsVisibleChanged -= SetIsActiveOnVisibilityChange;
+                UpdateIsActive();
+            }).AddTo(activationDisposables);
         }
 
         void ITab.Shown()
@@ -266,12 +283,12 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 .LoggedInUser?
                 .IsFeatureFlagEnabled(DordeTorUserFeatureFlag.Collaboration_Forms_CreateFolders) ?? false;
 
-            uniqueIdColumn.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.FormsVersion1).ToVisibility();
-            formTypeColumn.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.FormsVersion1).ToVisibilityInverted();
+            uniqueIdColumn.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.UniqueReportId).ToVisibility();
+            formTypeColumn.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.UniqueReportId).ToVisibilityInverted();
 
             // The export item and the checkbox column are added only when a user is logged in and
             // this flag reports false. A null user takes the else branch.
-            if (application.DataModel.LoggedInUser?.IsFeatureFlagEnabled(DordeTorUserFeatureFlag.Collaboration_Forms_ExportPDF) == false)
+            if (application.DataModel.LoggedInUser?.IsFeatureFlagEnabled(DordeTorUserFeatureFlag.DisableFieldReportExport) == false)
             {
                 var exportCommand = ReactiveCommandEx.Create(ToggleExportDrawer);
 
@@ -288,7 +305,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
 
             // Like the export item, the filter button is added only for a logged-in user whose
             // flag reports false.
-            if (application.DataModel.LoggedInUser?.IsFeatureFlagEnabled(DordeTorUserFeatureFlag.Collaboration_Forms_Filters) == false)
+            if (application.DataModel.LoggedInUser?.IsFeatureFlagEnabled(DordeTorUserFeatureFlag.DisableFieldReportFiltering) == false)
             {
                 menuItems.Add(MenuBarButton.CreateFilter(this.WhenAnyValue(x => x.ViewModel.Filter.NumberOfSelectedFilters), drawerManager.ToggleFilter, this.WhenAnyValue(x => x.ViewModel.Filter.IsOpen)).AddTo(disposables));
             }

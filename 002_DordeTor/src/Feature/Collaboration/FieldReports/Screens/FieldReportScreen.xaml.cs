@@ -18,6 +18,7 @@ using DordeTor.DetailDrawers;
 using DordeTor.DetailDrawers.DetailEventArgs;
 using DordeTor.Dialogs;
 using DordeTor.Feature.Frameworks.ProjectTabs;
+using DordeTor.Feature.Collaboration.FieldReports.Converters;
 using DordeTor.Feature.Collaboration.FieldReports.Controls;
 using DordeTor.Feature.Collaboration.FieldReports.DetailDrawers;
 using DordeTor.Feature.Collaboration.FieldReports.Exceptions;
@@ -62,6 +63,7 @@ using DordeTor.Utils.Dialogs;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
 using DordeTor.Utils.Toasts;
+using DordeTor.Ui.Toasts;
 using ReactiveUI;
 using SexyInject;
 using ContentAlignment = System.Drawing.ContentAlignment;
@@ -494,7 +496,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                         {
                             Title = Localization.Resources.FieldReportReviewersTitle,
                             Caption = string.Join(", ", viewModel.ReviewersList),
-                            ButtonMode = DialogButtonMode.Ok
+                            ButtonMode = DialogButtonMode.OneButton
                         }
                     )
                 )
@@ -510,7 +512,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                                 CultureInfo.CurrentCulture.TextInfo.ListSeparator + " ",
                                 viewModel.ContributorsList
                             ),
-                            ButtonMode = DialogButtonMode.Ok
+                            ButtonMode = DialogButtonMode.OneButton
                         }
                     )
                 )
@@ -833,12 +835,12 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 return;
             }
 
-            var drawer = taskDetailFactory.Invoke(_ => new TaskDetail(task, projectTabs, ApplicationArea.FieldReport,
+            var drawer = taskDetailFactory.Invoke(_ => new TaskDetail(task, projectTabs, ApplicationArea.FieldReports,
                 window.ToastManager, null, drawerManager.CloseAllNoAnimation, false, null, new TaskLogFilterViewModel(project, application.Events)));
-            drawer.AddPhotosRequested += (sender, args) => drawerManager.OnAddPhotos(drawer, FromApplicationLocation.FieldTask, args, task.ActiveStamp?.Sheet, application,
-                ApplicationArea.FieldReport, settings, timeService, cameraService);
+            drawer.AddPhotosRequested += (sender, args) => drawerManager.OnAddPhotos(drawer, FromApplicationLocation.StampMarkup, args, task.ActiveStamp?.Sheet, application,
+                ApplicationArea.FieldReports, settings, timeService, cameraService);
             drawer.PhotoClicked += (sender, args) => documentService.ShowPhoto(args.PhotoItem,
-                ApplicationArea.FieldReport,
+                ApplicationArea.FieldReports,
                 true,
                 true,
                 new ObservableCollectionEx<PhotoItemViewModel>(sender as DerivedCollection<PhotoItemViewModel>),
@@ -847,7 +849,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             // delete leaves it open.
             drawer.Drawer.DeleteCommand = ReactiveCommandEx.CreateFromTask(async () =>
             {
-                var deleted = await task.PermanentlyDeleteTask(application.Events, ApplicationArea.FieldReport);
+                var deleted = await task.PermanentlyDeleteTask(application.Events, ApplicationArea.FieldReports);
                 if (deleted)
                 {
                     // Close task detail drawer
@@ -863,7 +865,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
 
             // The share button appears only when the user's flag check returns false. With no
             // logged-in user the comparison is false, so there is no button.
-            if (application.DataModel.LoggedInUser?.IsFeatureFlagEnabled(DordeTorUserFeatureFlag.StaplepacksDom) == false)
+            if (application.DataModel.LoggedInUser?.IsFeatureFlagEnabled(DordeTorUserFeatureFlag.DisableFieldReportExportsV2) == false)
             {
                 var toggleShareCommand = ReactiveCommandEx.Create(ToggleShareDrawer);
                 
@@ -931,7 +933,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 fieldReportType: ViewModel.FieldReportTypeUid,
                 uploadPhotoRequestId: ViewModel.FieldReportUid,
                 schemaUid: schemaName,
-                navigationSource: NavigationSource.FloatingAction,
+                navigationSource: NavigationSource.FieldReports,
                 completedByContributorsNumber: ViewModel.NumberOfContributors,
                 contributionType: ViewModel.ContributionType
             );
@@ -950,7 +952,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
 
             PgFormValueDialog dialog = new PgFormValueDialog(existingValues, columns, selectedRow, ViewModel, schemaName, title, application.Events);
             var result = await Window.ShowDialog(dialog);
-            if (result == DialogResult.Ok)
+            if (result == DialogResult.Primary)
             {
                 ViewModel.SavePgFormTableValue(isNew,
                     rowToSave: dialog.ViewModel.FormValueBeingEdited,
@@ -987,7 +989,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                     fieldReportType: ViewModel.FieldReportTypeUid,
                     uploadPhotoRequestId: ViewModel.FieldReportUid,
                     schemaUid: schemaName,
-                    navigationSource: NavigationSource.FloatingAction,
+                    navigationSource: NavigationSource.FieldReports,
                     completedByContributorsNumber: ViewModel.NumberOfContributors,
                     contributionType: ViewModel.ContributionType
                 ));
@@ -999,7 +1001,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                     fieldReportType: ViewModel.FieldReportTypeUid,
                     uploadPhotoRequestId: ViewModel.FieldReportUid,
                     schemaUid: schemaName,
-                    navigationSource: NavigationSource.FloatingAction,
+                    navigationSource: NavigationSource.FieldReports,
                     completedByContributorsNumber: ViewModel.NumberOfContributors,
                     contributionType: ViewModel.ContributionType
                 ));
@@ -1014,11 +1016,11 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 vm => referencePickerFactory.Invoke(_ =>
                     new ReferencePickerDialog(
                         projectTabs,
-                        ApplicationArea.FieldReport,
+                        ApplicationArea.FieldReports,
                         vm,
-                        AttachmentNamespace.UserPhotos,
+                        AttachmentNamespace.FieldReports,
                         new TaskCreationSourceEventArgs {Source = EntityCreationSource.FieldReport, SourceUid = ViewModel.FieldReportUid},
-                        PhotoReferencerType.FieldReport
+                        PhotoReferencerType.Form
                     )
                 ),
                 ViewModel.RequestReferencePickerImpl);
@@ -1203,7 +1205,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             archiveButton.Visibility = (ViewModel.Status == FieldReportStatus.Submitted).ToVisibility();
             submitButton.Visibility = ViewModel.IsInEditableState.ToVisibility();
             deleteButton.Visibility = ViewModel.IsInEditableState.ToVisibility();
-            idContent.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.FieldReportIds).ToVisibility();
+            idContent.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.FieldUniqueReportId).ToVisibility();
             addReferenceButton.IsEnabled = ViewModel.CanEditOrSubmit;
             if (pdfViewer != null)
             {
@@ -1222,9 +1224,9 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             hourlyWeatherBlock.Visibility = ViewModel.DisplayWeatherV3.ToVisibility();
             dailyWeatherBlock.Visibility = ViewModel.DisplayWeatherV3.ToVisibilityInverted();
             weatherLoading.State = ViewModel.WeatherLoadingState;
-            weatherLoading.Visibility = (ViewModel.WeatherLoadingState != ProgressState.Complete).ToVisibility();
-            weatherBlocks.Visibility = (ViewModel.WeatherLoadingState == ProgressState.Complete).ToVisibility();
-            weatherLoading.CaptionType = ViewModel.WeatherLoadingState == ProgressState.Error ? FontTypes.Error : FontTypes.Body;
+            weatherLoading.Visibility = (ViewModel.WeatherLoadingState != ProgressState.Succeeded).ToVisibility();
+            weatherBlocks.Visibility = (ViewModel.WeatherLoadingState == ProgressState.Succeeded).ToVisibility();
+            weatherLoading.CaptionType = ViewModel.WeatherLoadingState == ProgressState.Failed ? FontTypes.Error : FontTypes.Body;
             weatherLoading.Caption = ViewModel.WeatherLoadingText;
             precipitationTextblock.Text = ViewModel.WeatherViewModel.Precipitation;
             weatherUpdateTextblock.Text = ViewModel.WeatherViewModel.WeatherUpdated;
@@ -1262,6 +1264,11 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
         private partial class ViewModelDependencies : FieldReportScreenViewModel.IViewDependencies
         {
             private readonly FieldReportScreen @this;
+
+            public ViewModelDependencies(FieldReportScreen @this)
+            {
+                this.@this = @this;
+            }
 
             public IToastManager ToastManager => @this.Window.ToastManager;
 

@@ -35,7 +35,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Controls
             // waits for this event.
             multiSelectComboBox.CustomSearchTextBoxLoaded += CustomSearchTextBoxLoaded;
 
-            multiSelectComboBox.CustomSearchPlaceholderText = viewModel.Type == PhotoTagsControlViewModelType.Editable ? DordeTor.Localization.Resources.SearchOrCreateTagsPlaceholder : DordeTor.Localization.Resources.SearchTagsPlaceholder;
+            multiSelectComboBox.CustomSearchPlaceholderText = viewModel.Type == PhotoTagsControlViewModelType.PhotoDetailPage ? DordeTor.Localization.Resources.SearchOrCreateTagsPlaceholder : DordeTor.Localization.Resources.SearchTagsPlaceholder;
             // Search text, and so any tag made from it, is capped at 64 characters.
             multiSelectComboBox.CustomSearchMaxLength = 64;
 

@@ -50,7 +50,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Dialogs
 
 			Title = Resources.UploadMedia;
 			PrimaryButtonText = Resources.Upload;
-			ButtonMode = DialogButtonMode.AcceptCancel;
+			ButtonMode = DialogButtonMode.TwoButtons;
 			// Escape is disabled so the dialog closes only through a button, which keeps the
 			// cancel event firing through SecondaryCommand.
 			CanEscapeDialog = false;
@@ -67,7 +67,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Dialogs
 			// anything.
 			SecondaryCommand = ReactiveCommandEx.Create(() =>
 				events.PhotosCreateCancelled.Fire(
-					new PhotosCancelledEventArgs(ApplicationArea.Photos, ImageOrigin.GalleryButton)));
+					new PhotosCancelledEventArgs(ApplicationArea.PhotoLog, ImageOrigin.Folder)));
 		}
 
 		// Private
@@ -80,7 +80,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Dialogs
 			var filesToUpload = PhotoFiles.OfType<FileInfo>().Where(@file => !@file.FullName.StartsWith(Configuration.RootProjectDataDirectory)).Distinct().ToArray();
 			var filenames = filesToUpload.Select(@file => @file.FullName).ToArray();
 
-			await AddPhotos(filenames, ImageOrigin.GalleryButton);
+			await AddPhotos(filenames, ImageOrigin.Folder);
 		}
 
 		// Auxiliary functions

@@ -77,7 +77,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Dialogs
 
         private void PickFiles()
         {
-            var files = FilePickerUtils.PickFiles(DordeTor.Library.Utils.AcceptedFileTypes.PhotosOrVideos, true);
+            var files = FilePickerUtils.PickFiles(DordeTor.Library.Utils.AcceptedFileTypes.PhotosOrVideosFileTypes, true);
             // A null result means the picker returned no selection, so nothing is added.
             if (files == null)
             {

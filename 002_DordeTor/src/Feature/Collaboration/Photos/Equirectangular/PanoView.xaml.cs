@@ -131,7 +131,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Equirectangular
             // viewport.
             _ = this.viewPort3d.CaptureMouse();
             this.IsMouseInteracting = true;
-            _ = this.IsUserInteracting.Fire(true);
+            this.IsUserInteracting.Fire(true);
             this.Cursor = Cursors.None; // Hide the cursor
 
             this.lastPosition = e.GetPosition(this.viewPort3d); // get current mouse position as origin
@@ -170,7 +170,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Equirectangular
         private void EndInteraction()
         {
             this.IsMouseInteracting = false;
-            _ = this.IsUserInteracting.Fire(false);
+            this.IsUserInteracting.Fire(false);
             this.Cursor = Cursors.Arrow; // revert cursor
 
             // Cleared here; OnMouseDown sets a fresh origin before any move is handled.

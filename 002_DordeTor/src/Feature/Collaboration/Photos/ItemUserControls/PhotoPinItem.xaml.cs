@@ -79,7 +79,7 @@ namespace DordeTor.Feature.Collaboration.Photos.ItemUserControls
                 switch (ViewModel)
                 {
                     case Photo photo:
-                        if (photo.Type != PhotoType.PhotoPin && photo.Type != PhotoType.Annotation)
+                        if (photo.Type != PhotoType.Gallery && photo.Type != PhotoType.Annotation)
                         {
                             return false;
                         }

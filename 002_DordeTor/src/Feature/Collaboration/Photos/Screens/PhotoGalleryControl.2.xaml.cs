@@ -18,6 +18,8 @@ using DordeTor.Library.Feature.Records.Snapshots;
 using DordeTor.Library.Utils;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Events;
+using DordeTor.Ui.Toasts;
+using System.Reactive.Linq;
 using DordeTor.Localization;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
@@ -33,6 +35,95 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
         private DordeTor.Library.Properties.ISettings settings;
         
         private readonly PhotoGalleryDrawerManager drawerManager;
+
+        /// <summary>
+        /// Shows the view model's current item: a plain image in the zoom border, a photosphere
+        /// in the pano view, a video in the media player. The header buttons run the view model's
+        /// commands; Details opens the photo details drawer and Markup the image markup screen.
+        /// </summary>
+        public PhotoGalleryControl(ProjectTabs projectTabs, PhotoGalleryViewModel viewModel, ApplicationArea area,
+            IApplication application = null, DordeTor.Library.Properties.ISettings settings = null,
+            SexyInject.Constructor<PhotoGalleryDrawerManager> drawerManagerFactory = null,
+            SexyInject.Constructor<SuspendableImageMarkupScreen> imageMarkupFactory = null)
+            : base(projectTabs, application)
+        {
+            this.settings = settings;
+            InitializeComponent();
+            DataContext = ViewModel = viewModel;
+            viewModel.ShowFileDownloadedToast = (toast, path) => projectTabs.ToastManager.MessageAndFileHyperlink(toast, path);
+
+            drawerManager = drawerManagerFactory(_ => new PhotoGalleryDrawerManager(drawerGrid, projectTabs, viewModel.Project, area, application.Events));
+            drawerManager.PhotoDetailsCloseClicked += (_, __) => ViewModel.IsPhotoDetailsDrawerOpen = false;
+
+            backButton.Command = viewModel.Close;
+            previousButton.Command = viewModel.Previous;
+            nextButton.Command = viewModel.Next;
+            rotateButton.Command = viewModel.Rotate;
+            downloadButton.Command = viewModel.Download;
+            detailsButton.Command = viewModel.Details;
+            markupButton.Command = ReactiveCommandEx.Create(() => Window.PushScreen<ImageMarkup>(imageMarkupFactory(_ =>
+                new SuspendableImageMarkupScreen(viewModel.Project, viewModel.GalleryItem.ImageItem, HandleMarkupResult, area, ImageMarkupType.Gallery, true))));
+            zoomInButton.Command = ReactiveCommandEx.Create(() => (ViewModel.ImageType == ImageType.Photosphere ? panoImage.ZoomIn : zoomer.ZoomIn).SafeExecute());
+            zoomOutButton.Command = ReactiveCommandEx.Create(() => (ViewModel.ImageType == ImageType.Photosphere ? panoImage.ZoomOut : zoomer.ZoomOut).SafeExecute());
+
+            this.WhenActivated(disposables =>
+            {
+                this.OneWayBind(ViewModel, vm => vm.Title, v => v.titleLabel.Text).AddTo(disposables);
+                this.OneWayBind(ViewModel, vm => vm.IsMarkupAllowed, v => v.markupButton.Visibility).AddTo(disposables);
+                this.OneWayBind(ViewModel, vm => vm.IsRotateAllowed, v => v.rotateButton.Visibility).AddTo(disposables);
+                this.WhenAnyValue(x => x.ViewModel.GalleryItem, x => x.ViewModel.Rotation)
+                    .Subscribe(_ => ShowCurrentItem())
+                    .AddTo(disposables);
+                this.WhenAnyValue(x => x.ViewModel.IsPhotoDetailsDrawerOpen)
+                    .Subscribe(isOpen =>
+                    {
+                        if (isOpen)
+                        {
+                            drawerManager.ShowPhotoDetailsDrawer(ViewModel);
+                        }
+                        else
+                        {
+                            drawerManager.CloseAll();
+                        }
+                    })
+                    .AddTo(disposables);
+            });
+        }
+
+        private void ShowCurrentItem()
+        {
+            var item = ViewModel.GalleryItem?.ImageItem;
+            var imageType = ViewModel.ImageType;
+            imageGrid.Visibility = (imageType != ImageType.Photosphere && imageType != ImageType.Video).ToVisibility();
+            a360Container.Visibility = (imageType == ImageType.Photosphere).ToVisibility();
+            videoContainer.Visibility = (imageType == ImageType.Video).ToVisibility();
+            if (item?.ImagePath == null || !System.IO.File.Exists(item.ImagePath))
+            {
+                image.Source = null;
+                return;
+            }
+
+            switch (imageType)
+            {
+                case ImageType.Photosphere:
+                    panoImage.SetImage(item.ImagePath);
+                    break;
+                case ImageType.Video:
+                    videoPlayer.Source = new Uri(item.ImagePath);
+                    RotateVideo(item.ImagePath);
+                    ResetVideo();
+                    break;
+                default:
+                    var bitmap = new System.Windows.Media.Imaging.BitmapImage();
+                    bitmap.BeginInit();
+                    bitmap.CacheOption = System.Windows.Media.Imaging.BitmapCacheOption.OnLoad;
+                    bitmap.UriSource = new Uri(item.ImagePath);
+                    bitmap.Rotation = (System.Windows.Media.Imaging.Rotation)(((ViewModel.Rotation % 360 + 360) % 360) / 90);
+                    bitmap.EndInit();
+                    image.Source = bitmap;
+                    break;
+            }
+        }
 
         public override System.Threading.Tasks.Task<bool> Close()
         {
@@ -50,7 +141,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
                 var value = mi.Get(StreamKind.Video, 0, MediaInfoRotationPropertyName, InfoKind.Text, InfoKind.Name);
                 if (double.TryParse(value, out var rotation))
                 {
-                    Loggers.Logger.LogInfo($"Rotated video {rotation} degrees");
+                    DordeTor.Utils.Loggers.Logger.LogInfo($"Rotated video {rotation} degrees");
                     this.videoPlayerRotation.Angle = rotation;
                 }
             }

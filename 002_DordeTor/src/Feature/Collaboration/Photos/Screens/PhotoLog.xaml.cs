@@ -112,7 +112,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             if (!isTab)
             {
                 screenControlTitle.Text = Resources.Photos;
-                screenControl.Mode = ScreenControlMode.Close;
+                screenControl.Mode = ScreenControlMode.FullScreen;
                 screenControl.CloseCommand = ReactiveCommandEx.CreateFromTask(Close);
             }
 
@@ -479,7 +479,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             // If startItem is null or not in the list, IndexOf gives -1 as the start index.
             var startIndex = observableViewModels.IndexOf(startItem);
             var viewModel = photoGalleryViewModelFactory(_ => new PhotoGalleryViewModel(observableViewModels, startIndex, area, false, false, false, project));
-            Window.PushScreen(suspendablePhotoGalleryFactory(_ => new SuspendablePhotoGallery(viewModel, ApplicationArea.Photos)));
+            Window.PushScreen(suspendablePhotoGalleryFactory(_ => new SuspendablePhotoGallery(viewModel, ApplicationArea.PhotoLog)));
         }
 
         private void ShowGpsPhotosInGallery(IPhotoBase photo)
@@ -488,7 +488,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             // Gallery items come from every photo in every pin, in pin order. startItem is set to
             // the item for the tapped photo.
             var viewModels = ViewModel.MapPhotos.SelectMany(x => x.Value).Select(y => ToPhotoItemViewModel(y, photo, ref startItem)).ToArray();
-            ShowPhotoGallery(viewModels, startItem, ApplicationArea.PhotosMap);
+            ShowPhotoGallery(viewModels, startItem, ApplicationArea.PhotoMap);
         }
 
         internal static void HandlePushpinMouseDown(object sender, MouseButtonEventArgs args)
@@ -588,7 +588,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             PhotoItemViewModel startItem = null;
             var viewModels =
                 ViewModel.Photos.Select(x => ToPhotoItemViewModel(x.Photo, photoItem.Photo, ref startItem)).ToArray();
-            ShowPhotoGallery(viewModels, startItem, ApplicationArea.Photos);
+            ShowPhotoGallery(viewModels, startItem, ApplicationArea.PhotoLog);
         }
 
         public bool OpenPhoto(string photoUid)
@@ -723,7 +723,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
         private async Task ShowUploadPhotoDialog()
         {
             // The dialog is disposed once ShowDialog completes.
-            using var dialog = new UploadPhotoDialog(project, ViewModel.PhotoAdder, events, PhotoReferencerType.Project);
+            using var dialog = new UploadPhotoDialog(project, ViewModel.PhotoAdder, events, PhotoReferencerType.Gallery);
             await Window.ShowDialog(dialog);
         }
 
@@ -750,7 +750,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             else if (selectedIndex == 1)
             {
                 var (path, capturingError, annots) = FilePickerUtils.CapturePhotos(application, project, settings, timeService, cameraService,
-                    DordeTor.Library.Feature.Collaboration.Photos.FromApplicationLocation.PhotoLog);
+                    DordeTor.Library.Feature.Collaboration.Photos.FromApplicationLocation.PhotoGallery);
 
                 // A camera failure shows the dialog and stops. A null path without an error adds
                 // nothing.
@@ -762,7 +762,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
 
                 if (path != null)
                 {
-                    await ViewModel.PhotoAdder.AddSelectedGalleryPhotos(new[] { path }, ImageOrigin.PhotoLog, PhotoReferencerType.Project, annots);
+                    await ViewModel.PhotoAdder.AddSelectedGalleryPhotos(new[] { path }, ImageOrigin.Folder, PhotoReferencerType.Gallery, annots);
                 }
                 return;
             }
@@ -840,7 +840,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             string[] files = args.DroppedFiles.Select(file => file.FullName).ToArray();
             try
             {
-                await ViewModel.AddPhotos(files, ImageOrigin.PhotoLog);
+                await ViewModel.AddPhotos(files, ImageOrigin.Folder);
             }
             catch
             {

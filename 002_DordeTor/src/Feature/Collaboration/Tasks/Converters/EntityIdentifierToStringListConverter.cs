@@ -37,7 +37,6 @@ namespace DordeTor.Feature.Collaboration.Tasks.Converters
                     switch (assignee.Type)
                     {
                         case EntityIdentifierType.User:
-                        case EntityIdentifierType.ExUser:
                             var users = project?.GetAssignables(new[] { assignee });
                             // The user is first looked up among the assignables. If that fails,
                             // the name is looked up by Uid, and if that fails too, a localized
@@ -57,7 +56,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Converters
                         case EntityIdentifierType.Company:
                             names.Add(project.GetCompanyNameByUid(assignee.Uid) ?? Resources.UnknownCompany);
                             break;
-                        case EntityIdentifierType.ExternalUser:
+                        case EntityIdentifierType.InvitedUser:
                             // External users are shown by their email address with no lookup. A
                             // null email is added as it is.
                             names.Add(assignee.Email);

@@ -17,8 +17,8 @@ namespace DordeTor.Feature.Collaboration.Tasks.Converters
         /// The two instances differ only in how ToDaysUntilToday reads the date: as a Unix
         /// timestamp or as an ISO date string.
         /// </summary>
-        public static OverdueToBrushConverter Instance { get; } = new OverdueToBrushConverter(DateStyle.UnixTimestamp);
-        public static OverdueToBrushConverter OldRfiDateInstance { get; } = new OverdueToBrushConverter(DateStyle.IsoDateString);
+        public static OverdueToBrushConverter Instance { get; } = new OverdueToBrushConverter(DateStyle.NoTimezone);
+        public static OverdueToBrushConverter OldRfiDateInstance { get; } = new OverdueToBrushConverter(DateStyle.Rfi);
 
         private static readonly SolidColorBrush regularBrush = ResourceHelper.FindResource<SolidColorBrush>("Charcoal700Brush", null);
         private static readonly SolidColorBrush overdueBrush = ResourceHelper.FindResource<SolidColorBrush>("Red700Brush", null);

@@ -13,8 +13,8 @@ namespace DordeTor.Feature.Collaboration.Tasks.Converters
     [System.Windows.Data.ValueConversion(typeof(DateTime?), typeof(string))]
     public class OverdueToStringConverter : IValueConverter
     {
-        public static OverdueToStringConverter Instance { get; } = new OverdueToStringConverter(DateStyle.UnixTimestamp);
-        public static OverdueToStringConverter OldRfiDateInstance { get; } = new OverdueToStringConverter(DateStyle.IsoDateString);
+        public static OverdueToStringConverter Instance { get; } = new OverdueToStringConverter(DateStyle.NoTimezone);
+        public static OverdueToStringConverter OldRfiDateInstance { get; } = new OverdueToStringConverter(DateStyle.Rfi);
 
         private readonly DateStyle dateStyle;
 

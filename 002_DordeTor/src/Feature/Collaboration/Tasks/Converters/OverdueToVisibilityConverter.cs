@@ -12,8 +12,8 @@ namespace DordeTor.Feature.Collaboration.Tasks.Converters
     /// </summary>
     public class OverdueToVisibilityConverter : IMultiValueConverter
     {
-        public static OverdueToVisibilityConverter Instance { get; } = new OverdueToVisibilityConverter(DateStyle.UnixTimestamp);
-        public static OverdueToVisibilityConverter OldRfiDateInstance { get; } = new OverdueToVisibilityConverter(DateStyle.IsoDateString);
+        public static OverdueToVisibilityConverter Instance { get; } = new OverdueToVisibilityConverter(DateStyle.NoTimezone);
+        public static OverdueToVisibilityConverter OldRfiDateInstance { get; } = new OverdueToVisibilityConverter(DateStyle.Rfi);
 
         private readonly DateStyle dateStyle;
 

@@ -1,3 +1,4 @@
+using DordeTor.Library.Exceptions;
 using System;
 using DordeTor.Feature.Records.Documents.Converters;
 using DordeTor.Library.DataModels;

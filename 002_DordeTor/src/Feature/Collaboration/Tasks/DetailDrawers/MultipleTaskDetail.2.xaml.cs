@@ -41,7 +41,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
 
             // Read once at construction, so a change to the project flag is not reflected until
             // the drawer is recreated.
-            rootCauseContent.Visibility = ViewModel.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.RootCauseEnabled).ToVisibility();
+            rootCauseContent.Visibility = ViewModel.Project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.IssueRootCause).ToVisibility();
 
             this.WhenActivated(disposables =>
             {
@@ -99,7 +99,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
 
                 // StartWith fills the combo box once on activation; without it, the list would
                 // stay empty until RootCauses first changed.
-                ViewModel.RootCauses.Changed.StartWith(Unit.Default).Subscribe(a => SetRootCauseItemsSource()).AddTo(disposables);
+                ViewModel.RootCauses.Changed().StartWith(Unit.Default).Subscribe(a => SetRootCauseItemsSource()).AddTo(disposables);
 
                 // Shows the warning flag when too many tasks are selected and hides it as soon as
                 // the count drops back.

@@ -150,7 +150,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
             dragdrop.DropCompleteWithFileInfo += Dragdrop_DropComplete;
             dragdrop.Attach(this);
 
-            if (area == ApplicationArea.List)
+            if (area == ApplicationArea.TaskLog)
             {
                 openSheetTextBlock.Visibility = Visibility.Collapsed;
             }
@@ -163,11 +163,11 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
             {
                 if (presentingInModal)
                 {
-                    projectTabs.PlaceStampWithCallback(sheetUid, NavigationSource.TaskView, callback);
+                    projectTabs.PlaceStampWithCallback(sheetUid, NavigationSource.TaskLog, callback);
                 }
                 else
                 {
-                    projectTabs.PlaceStampWithTask(sheetUid, NavigationSource.TaskView, linkedTask);
+                    projectTabs.PlaceStampWithTask(sheetUid, NavigationSource.TaskLog, linkedTask);
                 }
             };
 
@@ -231,7 +231,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
             sheetComboBox.IsEnabled = ViewModel.IsEditable && ViewModel.IsEditSheetAssociationAllowed;
 
             // Feedback Detailed Root Causes
-            rootCauseContent.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.FeedbackDetailedRootCause)
+            rootCauseContent.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.IssueRootCause)
                 .ToVisibility();
         }
 
@@ -369,7 +369,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
             if (ViewModel != null && ViewModel.IsAddPhotoAllowed)
             {
                 var droppedFiles = args.DroppedFiles.Select(file => file.FullName).ToArray();
-                await AddPhotos(droppedFiles, ImageOrigin.Drag);
+                await AddPhotos(droppedFiles, ImageOrigin.Folder);
             }
             else
             {

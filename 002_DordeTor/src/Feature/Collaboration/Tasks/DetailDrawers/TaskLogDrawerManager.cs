@@ -40,7 +40,7 @@ public class TaskLogDrawerManager : BaseDrawerManager
 	private readonly Constructor<ExportTaskLogOptionsDetail> exportDetailFactory;
 	private readonly Constructor<EditRootCauseItemDetail> editRootCauseFactory;
 
-	private readonly ApplicationArea area = ApplicationArea.ProjectIssues;
+	private readonly ApplicationArea area = ApplicationArea.TaskLog;
 
 	/// <summary>
 	/// Gets or sets a handler for when a photo is clicked.
@@ -84,10 +84,10 @@ public class TaskLogDrawerManager : BaseDrawerManager
 		this.cameraService = cameraService;
 		this.exportDetailFactory = exportDetailFactory;
 		this.editRootCauseFactory = editRootCauseFactory;
-		CanCreateTasks = project?.LoggedInRole?.IsActionAllowed(PermissionType.PUNCH_ITEM_CREATE) ?? false;
+		CanCreateTasks = project?.LoggedInRole?.IsActionAllowed(PermissionType.TaskNoAnnotationCreate) ?? false;
 
 		// The filter toggle is disabled while the root cause list tab is selected.
-		ToggleFilter = ReactiveCommandEx.Create(onSelectedTabChanged.Select(x => x != TaskLogTab.RootCauseList));
+		ToggleFilter = ReactiveCommandEx.Create(onSelectedTabChanged.Select(x => x != TaskLogTab.RootCause));
 		ToggleEdit = ReactiveCommandEx.Create();
 		ToggleNone = ReactiveCommandEx.Create();
 		AddTask = ReactiveCommandEx.Create(this.WhenAnyValue(x => x.CanCreateTasks), AddTaskImpl);
@@ -137,7 +137,7 @@ public class TaskLogDrawerManager : BaseDrawerManager
 		onSelectedTabChanged
 			.Subscribe(x =>
 			{
-				if (x == TaskLogTab.RootCauseList)
+				if (x == TaskLogTab.RootCause)
 				{
 					return;
 				}
@@ -240,7 +240,7 @@ public class TaskLogDrawerManager : BaseDrawerManager
 		{
 			creationArgs = new TaskCreationSourceEventArgs
 			{
-				Source = EntityCreationSource.Legacy
+				Source = EntityCreationSource.TaskLog
 			};
 		}
 
@@ -254,7 +254,7 @@ public class TaskLogDrawerManager : BaseDrawerManager
 		// For a null task this creates the new task before handlers that read ViewModel.Task run.
 		drawer.ViewModel.CreateTaskIfNew();
 
-		drawer.AddPhotosRequested += (sender, args) => OnAddPhotos(drawer, FromApplicationLocation.Task, args, stampToShow?.Sheet, application, area, settings, timeService, cameraService);
+		drawer.AddPhotosRequested += (sender, args) => OnAddPhotos(drawer, FromApplicationLocation.StampMarkup, args, stampToShow?.Sheet, application, area, settings, timeService, cameraService);
 
 		// Set up the photo clicked handler.
 		drawer.PhotoClicked += PhotoClickedHandler;
@@ -316,7 +316,7 @@ public class TaskLogDrawerManager : BaseDrawerManager
 	{
 		Logger.LogInfo("Add Task");
 		// Permission is read again here, since the role may have changed after construction.
-		CanCreateTasks = project.LoggedInRole.IsActionAllowed(PermissionType.PUNCH_ITEM_CREATE);
+		CanCreateTasks = project.LoggedInRole.IsActionAllowed(PermissionType.TaskNoAnnotationCreate);
 		// A second Add Task while a create drawer is already open does nothing.
 		if (CanCreateTasks == false || CurrentlyOpenDrawer() is TaskDetail { ViewModel.DrawerMode: DetailDrawerMode.Create })
 		{

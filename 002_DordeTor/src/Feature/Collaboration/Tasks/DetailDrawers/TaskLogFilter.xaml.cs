@@ -40,7 +40,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
             this.WhenActivated(this.WhenActivated);
             // The root cause section is fixed by the project's feature flag when the filter is
             // built and is not re-evaluated later.
-            rootCauseContent.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.RootCause).ToVisibility();
+            rootCauseContent.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.IssueRootCause).ToVisibility();
 
             // The multi-select combo boxes are disposed only once the drawer has finished closing,
             // not on deactivation, so they stay usable while the close runs.
@@ -126,13 +126,13 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
 
             closedDateComboBox.ItemsSource = ViewModel.ClosedDateRangeViewModels;
             // The range picker is shown only for a custom range; a null selection hides it.
-            closedDateRangePicker.Visibility = (ViewModel.SelectedClosedDate?.Type == DateRangeFilterType.CustomRange).ToVisibility();
+            closedDateRangePicker.Visibility = (ViewModel.SelectedClosedDate?.Type == DateRangeFilterType.Custom).ToVisibility();
 
             startDateComboBox.ItemsSource = ViewModel.StartDateRangeViewModels;
-            startDateRangePicker.Visibility = (ViewModel.SelectedStartDate?.Type == DateRangeFilterType.CustomRange).ToVisibility();
+            startDateRangePicker.Visibility = (ViewModel.SelectedStartDate?.Type == DateRangeFilterType.Custom).ToVisibility();
 
             dueDateComboBox.ItemsSource = ViewModel.DueDateRangeViewModels;
-            dueDateRangePicker.Visibility = (ViewModel.SelectedDueDate?.Type == DateRangeFilterType.CustomRange).ToVisibility();
+            dueDateRangePicker.Visibility = (ViewModel.SelectedDueDate?.Type == DateRangeFilterType.Custom).ToVisibility();
 
             // The drawer's action button is wired to clear all filters.
             detailDrawer.ActionButtonCommand = ViewModel.ClearAll;

@@ -27,7 +27,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Dialogs
 
             // existingCategory may be null; the view model receives it unchanged, so this dialog
             // serves both create and edit.
-            ViewModel = new EditStampDefinitionDialogViewModel(events, project, existingCategory, ApplicationArea.Feed);
+            ViewModel = new EditStampDefinitionDialogViewModel(events, project, existingCategory, ApplicationArea.TaskLog);
 
             this.WhenActivated(disposables =>
             {

@@ -38,7 +38,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Dialogs {
             dragDropManager.ProcessDrop += DragDropManagerOnProcessDrop;
             stampDefinitionListView.SelectionChanged += StampDefinitionListViewOnSelectionChanged;
             // The New button is hidden for users without permission to manage stamp definitions.
-            newStampDefinitionButton.Visibility = project.IsActionAllowed(PermissionType.ManageStampDefinitions).ToVisibility();
+            newStampDefinitionButton.Visibility = project.IsActionAllowed(PermissionType.StampsUpdate).ToVisibility();
             newStampDefinitionButton.Command = ReactiveCommandEx.CreateFromTask(async () => await CreateStampDefinition());
         }
 

@@ -47,12 +47,12 @@ namespace DordeTor.Feature.Collaboration.Tasks.Dialogs {
             taskDrawer.AddPhotosRequested += (sender, args) => {
                 // Photo adding goes through the drawer manager so the camera and import flow opens
                 // over this dialog.
-                drawerManager.OnAddPhotos(taskDrawer, FromApplicationLocation.Task, args, null, application, area, settings, timeService, cameraService);
+                drawerManager.OnAddPhotos(taskDrawer, FromApplicationLocation.StampMarkup, args, null, application, area, settings, timeService, cameraService);
             };
             taskDrawer.PhotoClicked += (sender, args) => {
                 // The sender is the drawer's photo collection. Copying it lets the viewer page
                 // through the task's other photos.
-                documentService.ShowPhoto(args.PhotoItem, ApplicationArea.TaskDialog, true, true,
+                documentService.ShowPhoto(args.PhotoItem, ApplicationArea.TaskLog, true, true,
                     new DordeTor.Utils.Extensions.ObservableCollectionEx<PhotoItemViewModel>(sender as DordeTor.Utils.Collections.DerivedCollection<PhotoItemViewModel>), true);
             };
 

@@ -32,7 +32,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Dialogs
             this.DialogHeight = 600;
             this.InitializeComponent();
             var pages = new Panel[] { this.pageOne, this.pageTwo, this.pageThree };
-            viewModel.ButtonMode = DialogButtonMode.PlusCancel;
+            viewModel.ButtonMode = DialogButtonMode.WizardTwoButtons;
             viewModel.PrimaryButtonText = Localization.Resources.SaveReport;
             viewModel.CanEscapeDialog = false;
             // The result and uploading page numbers come from this array's order, so reordering

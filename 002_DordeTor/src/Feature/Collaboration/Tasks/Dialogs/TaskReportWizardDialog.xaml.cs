@@ -30,7 +30,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Dialogs
 
             Panel[] pages = new Panel[] { PageOne, PageTwo, PageThree };
 
-            viewModel.ButtonMode = DialogButtonMode.PreviousAndNext;
+            viewModel.ButtonMode = DialogButtonMode.WizardTwoButtons;
             viewModel.PrimaryButtonText = DordeTor.Localization.Resources.SaveReport;
             // Escape is turned off so the wizard can only be left through its buttons, including
             // while a report is being generated.

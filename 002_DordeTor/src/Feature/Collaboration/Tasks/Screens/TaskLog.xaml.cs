@@ -110,7 +110,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
             // The create button's command can run only while the root cause tab is selected.
             createRootCauseItemButton.Command = ReactiveCommandEx.Create(
                 this.WhenAnyValue(x => x.ViewModel.SelectedTab)
-                    .Select(x => x == TaskLogTab.RootCauseTab),
+                    .Select(x => x == TaskLogTab.RootCause),
                 CreateRootCauseItemImpl);
             selectedRootCauseItemChanged = ReactiveCommandEx.CreateFromTask(SelectedRootCauseItemChangedImpl);
             
@@ -134,10 +134,10 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
             shareButton = MenuBarButton.CreateShare(
                 ReactiveCommandEx.CreateFromTask(
                     this.WhenAnyValue(x => x.ViewModel.IsListEmpty, x => x.ViewModel.SelectedTab)
-                        .Select(x => !x.Item1 && x.Item2 == TaskLogTab.TaskLogTab),
+                        .Select(x => !x.Item1 && x.Item2 == TaskLogTab.Tasks),
                     async () =>
                 {
-                    if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.ShareTasks))
+                    if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.TaskReportsV2))
                     {
                         drawerManager.ToggleShare(ViewModel.ShareOptions);
                     }
@@ -148,7 +148,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
                             GetTaskListSorted,
                             totalTaskCount,
                             filteredTaskCount,
-                            NavigationSource.Tasks,
+                            NavigationSource.TaskLog,
                             null,
                             null,
                             project));
@@ -179,7 +179,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
                     var columnName = 
                         args.Column.SortMemberPath == "ActiveStamp" ? "Sheet" : args.Column.SortMemberPath;
 
-                    FireSortingEvent(ListIdentifier.TaskTable, args.Column, columnName);
+                    FireSortingEvent(ListIdentifier.TaskLog, args.Column, columnName);
                 })
                 .AddTo(disposables);
             taskListDataGrid.Events().Sorting.Skip(1)
@@ -188,7 +188,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
                     // The List column sorts on the item itself (".") and is reported as "List".
                     var pgColumn = args.Column.SortMemberPath == "." ? "List" : args.Column.SortMemberPath;
 
-                    FireSortingEvent(ListIdentifier.TaskListTable, args.Column, pgColumn);
+                    FireSortingEvent(ListIdentifier.TaskOverview, args.Column, pgColumn);
                 })
                 .AddTo(disposables);
 
@@ -244,8 +244,8 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
             // This is decided once, at construction, and is not re-evaluated later.
             var userRole = project.LoggedInProjectUser?.Role.LabelId;
             var shouldShowRootCauseTab =
-                project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.EnableRootCauseAnalysis) &&
-                project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.PlanAndSheetEditing) &&
+                project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.IssueRootCause) &&
+                project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.TaskRootCauseManagementV2) &&
                 (userRole == DordeTor.Utils.Constants.AdminLocalizationString ||
                  userRole == DordeTor.Utils.Constants.PowerCollabLocalizationString);
             rootCauseTabItem.Visibility = shouldShowRootCauseTab.ToVisibility();
@@ -292,11 +292,11 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
             // If the network drops while the root cause tab is open, the user is told and moved
             // back to the task tab.
             this.WhenChanged(x => x.ViewModel.IsNetworkAvailable)
-                .Where(x => !x && ViewModel.SelectedTab == TaskLogTab.RootCauseTab)
+                .Where(x => !x && ViewModel.SelectedTab == TaskLogTab.RootCause)
                 .Subscribe(async (_) =>
                 {
                     await requiresInternetDialog();
-                    ViewModel.SelectedTab = TaskLogTab.TaskLogTab;
+                    ViewModel.SelectedTab = TaskLogTab.Tasks;
                 })
                 .AddTo(disposables);
 
@@ -460,7 +460,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
             var result = await Window.ShowDialog(dialog);
 
             // The project is reloaded only when the import dialog closes with OK.
-            if (result == DialogResult.OK)
+            if (result == DialogResult.Primary)
             {
                 await projectTabs.ReloadProject();
             }
@@ -545,10 +545,10 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
             // Reports whether the filename was changed from the default and whether a description
             // was entered, along with the chosen share options and active filters.
             var reportGeneratedEventArgs = new ReportGeneratedEventArgs(
-                ReportType.Task,
+                ReportType.Tasks,
                 ViewModel.ShareOptions.Filename != ViewModel.ShareOptions.DefaultFilename,
                 !string.IsNullOrEmpty(ViewModel.ShareOptions.Description),
-                NavigationSource.Tasks,
+                NavigationSource.TaskLog,
                 ViewModel.ShareOptions.IncludePhotos,
                 ViewModel.ShareOptions.IncludeComments,
                 ViewModel.ShareOptions.SelectedPhotosPerRowCount,
@@ -611,7 +611,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
                 )));
             
             application.Events.EntityViewed.Fire(
-                startPhoto.ImageItem as IProjectObject, ApplicationArea.TaskLog, NavigationAction.NavigateToDetail);
+                startPhoto.ImageItem as IProjectObject, ApplicationArea.TaskLog, NavigationAction.Open);
         }
 
         private void SheetClick(object sender, RoutedEventArgs e)
@@ -625,7 +625,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
                 // anywhere in that chain lands in the handler below.
                 projectTabs.OpenSheet(
                     ((Annotation) row.ActiveStamp).Sheet.Uid, 
-                    NavigationSource.Tasks, false, 
+                    NavigationSource.TaskLog, false, 
                     new SheetItemFocus((Annotation) row.ActiveStamp));
             }
             catch (NullReferenceException) {
@@ -814,7 +814,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
             // Anything but OK ends the create-another loop with no category carried over.
             var result = await DialogManager.ShowDialog(dialog);
 
-            if (result == DialogResult.OK)
+            if (result == DialogResult.Primary)
             {
                 return (dialog.ViewModel.CreateAnother, dialog.ViewModel.SelectedCategory);
             }

@@ -25,7 +25,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Utils
             // Tasks without an active stamp are always deletable; only a stamp lacking CanClear
             // blocks deletion.
             var cantDelete = tasks
-                .Where(x => x.ActiveStamp != null && !x.ActiveStamp.IsActionAllowed(AnnotationActions.CanClear))
+                .Where(x => x.ActiveStamp != null && !x.ActiveStamp.IsActionAllowed(AnnotationActions.Delete))
                 .ToArray();
             
             // Blocked tasks get no Shown or Cancelled event and are never deleted, but their count
