@@ -9,7 +9,6 @@ using DordeTor.NavigationHandlers;
 using DordeTor.Ui;
 using DordeTor.Utils.Mentions;
 using System.Threading.Tasks;
-using Com = DordeTor.Foundation.Root.Com;
 namespace DordeTor.Feature.Controls.RFIs
 {
     /// <summary>
@@ -45,8 +44,8 @@ namespace DordeTor.Feature.Controls.RFIs
             {
                 // The uid wrappers, the context and the comment are all disposable, so the using
                 // chain releases each of them even when the method returns early from inside.
-                using (var projectUid = new Com.Dordetor.Galbevan.ProjectUid(projectTabs.Project.Uid))
-                using (var commentUid = new Com.Dordetor.Galbevan.CommentUid(path.ObjectUid))
+                using (var projectUid = new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid(projectTabs.Project.Uid))
+                using (var commentUid = new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CommentUid(path.ObjectUid))
                 using (var context = GalbeVanContext.Instance.ProjectContext(projectUid))
                 using (var comment = context.ObjectRepository.CommentRepository.ForUid(commentUid).ItemAndDispose())
                 {
@@ -78,8 +77,8 @@ namespace DordeTor.Feature.Controls.RFIs
                 }
                 else
                 {
-                    using (var projectUid = new Com.Dordetor.Galbevan.ProjectUid(projectTabs.Project.Uid))
-                    using (var commentUid = new Com.Dordetor.Galbevan.CommentUid(path.ObjectUid))
+                    using (var projectUid = new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.ProjectUid(projectTabs.Project.Uid))
+                    using (var commentUid = new DordeTor.Foundation.Root.Com.Dordetor.Galbevan.CommentUid(path.ObjectUid))
                     using (var context = GalbeVanContext.Instance.ProjectContext(projectUid))
                     using (var comment = context.ObjectRepository.CommentRepository.ForUid(commentUid).ItemAndDispose())
                     {
