@@ -32,12 +32,12 @@ namespace DordeTor.Library.Integration.Tests
         /// <summary>The signed-in user's token, as 002's CredentialManager keeps it in the Windows store.</summary>
         private class TestCredentials : ICredentialManager
         {
-            private string token = "tok-123";
+            private string user = "ann@example.com", token = "tok-123";
             public event EventHandler<CredentialsUpdatedArgs> CredentialsUpdated;
-            public CredentialInformation GetCredentials() => new CredentialInformation(TokenType.DordeTor, "ann@example.com", token, null);
+            public CredentialInformation GetCredentials() => new CredentialInformation(TokenType.DordeTor, user, token, null);
             public void SetDordeTorCredentials(string userName, string accessToken)
             {
-                token = accessToken;
+                (user, token) = (userName, accessToken);
                 CredentialsUpdated?.Invoke(this, new CredentialsUpdatedArgs(GetCredentials()));
             }
             public void SetOxygenCredentials(string userName, string accessToken, string refreshToken) { }
@@ -133,6 +133,17 @@ namespace DordeTor.Library.Integration.Tests
         }
 
         [Fact]
+        public async Task AnswerOfATypeTheCallDidNotAcceptFails()
+        {
+            server.Answer(200, "<html>captive portal</html>", "text/html");
+
+            var failure = await Assert.ThrowsAsync<NetworkFailureException>(() => DordeTorApiClient.Instance.SyncTasks("p1"));
+
+            Assert.False(failure.IsRetryable);
+            Assert.Single(server.Requests);
+        }
+
+        [Fact]
         public async Task MaintenanceAnswerStopsTheCallAndShowsUntilACallSucceeds()
         {
             server.Answer(503, "{\"maintenance_mode\":\"enabled\",\"start_time\":1700000000}");
@@ -160,6 +171,30 @@ namespace DordeTor.Library.Integration.Tests
             Assert.Equal(2, server.Requests.Count);
             Assert.All(server.Requests, x => Assert.True(new Uri(server.Url, x.PathAndQuery).ToString().Length <= 550));
             Assert.Equal(uids, server.Requests.SelectMany(x => x.PathAndQuery.Split('?')[1].Split('&')).Select(x => x.Replace("uids=", "")));
+        }
+
+        [Fact]
+        public async Task LoginSendsTheCredentialsWithoutTheStoredTokenAndKeepsTheTokenItGets()
+        {
+            server.Answer(200, "tok-789", "text/plain");
+
+            Assert.True(await DordeTorApiClient.Instance.Login("bob@example.com", "secret"));
+
+            var login = Assert.Single(server.Requests);
+            Assert.Equal(("POST", "/v3/login", null), (login.Method, login.PathAndQuery, login.Headers["Authorization"]));
+            Assert.Equal(JObject.Parse("{\"email\":\"bob@example.com\",\"password\":\"secret\"}"), JObject.Parse(login.Body), JToken.EqualityComparer);
+            Assert.Equal(("bob@example.com", "tok-789"), (GlobalApiClientSettings.Shared.CredentialManager.GetCredentials().UserName, GlobalApiClientSettings.Shared.Token));
+        }
+
+        [Fact]
+        public async Task RefusedLoginAnswersFalseAndKeepsTheStoredToken()
+        {
+            server.Answer(403, "wrong password", "text/plain");
+
+            Assert.False(await DordeTorApiClient.Instance.Login("bob@example.com", "guess"));
+
+            Assert.Single(server.Requests);
+            Assert.Equal("tok-123", GlobalApiClientSettings.Shared.Token);
         }
     }
 }

@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace DordeTor.Library.Integration.Tests
 {
-    /// <summary>An HTTP listener on 127.0.0.1 that records each request and answers with the next status and JSON text (else 200 and {}).</summary>
+    /// <summary>An HTTP listener on 127.0.0.1 that records each request and answers with the next status and text (else 200 and {}).</summary>
     public sealed class LocalApiServer : IDisposable
     {
         private readonly HttpListener listener = new HttpListener();
@@ -16,7 +16,7 @@ namespace DordeTor.Library.Integration.Tests
         public ConcurrentQueue<(string Method, string PathAndQuery, WebHeaderCollection Headers, string Body)> Requests { get; } =
             new ConcurrentQueue<(string, string, WebHeaderCollection, string)>();
 
-        private readonly ConcurrentQueue<(int Status, string Json)> answers = new ConcurrentQueue<(int, string)>();
+        private readonly ConcurrentQueue<(int Status, string Text, string ContentType)> answers = new ConcurrentQueue<(int, string, string)>();
         public Uri Url { get; }
 
         public LocalApiServer()
@@ -40,16 +40,16 @@ namespace DordeTor.Library.Integration.Tests
                 catch (Exception) { return; }
                 using (var reader = new StreamReader(context.Request.InputStream))
                     Requests.Enqueue((context.Request.HttpMethod, context.Request.RawUrl, (WebHeaderCollection)context.Request.Headers, await reader.ReadToEndAsync()));
-                var (status, json) = answers.TryDequeue(out var answer) ? answer : (200, "{}");
-                var data = Encoding.UTF8.GetBytes(json);
+                var (status, text, contentType) = answers.TryDequeue(out var answer) ? answer : (200, "{}", "application/json");
+                var data = Encoding.UTF8.GetBytes(text);
                 context.Response.StatusCode = status;
-                context.Response.ContentType = "application/json";
+                context.Response.ContentType = contentType;
                 await context.Response.OutputStream.WriteAsync(data, 0, data.Length);
                 context.Response.Close();
             }
         }
 
-        public void Answer(int status, string json) => answers.Enqueue((status, json));
+        public void Answer(int status, string text, string contentType = "application/json") => answers.Enqueue((status, text, contentType));
 
         public void Dispose() => listener.Close();
     }
