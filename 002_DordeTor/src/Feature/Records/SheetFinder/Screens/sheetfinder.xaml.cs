@@ -110,6 +110,13 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
             // Either view's selection is the finder's selection; the drawers follow it.
             sheetGridView.SelectionChanged += (_, __) => SelectSheets(sheetGridView.SelectedItems);
             sheetListView.SelectionChanged += (_, __) => SelectSheets(sheetListView.SelectedItems);
+            // Check all (ViewModel.SelectAll) selects or clears the list's rows through SelectedSheetTiles.
+            ViewModel.SelectedSheetTiles.CollectionChanged += (_, __) => {
+                sheetListView.SelectedItems.Clear();
+                foreach (var tile in ViewModel.SelectedSheetTiles) {
+                    sheetListView.SelectedItems.Add(tile);
+                }
+            };
 
             var filterButton = MenuBarButton.CreateFilter(this.WhenAnyValue(x => x.ViewModel.Filter.NumberOfSelectedFilters),
                 ReactiveCommandEx.Create(() => UpdateFilterDrawer(!ViewModel.Filter.IsOpen)), this.WhenAnyValue(x => x.ViewModel.Filter.IsOpen)).AddTo(disposables);
