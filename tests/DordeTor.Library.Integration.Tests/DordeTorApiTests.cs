@@ -44,7 +44,7 @@ namespace DordeTor.Library.Integration.Tests
             public Credential GetProxyCredentials() => null;
             public void SetProxyCredentials(string userName, string token) { }
             public void SetUserName(string userName) { }
-            public void ClearUserInformation() { }
+            public void ClearUserInformation() => user = null;
             public void ClearUserTokens() { }
             public void Clear() { }
         }
@@ -194,6 +194,19 @@ namespace DordeTor.Library.Integration.Tests
             Assert.False(await DordeTorApiClient.Instance.Login("bob@example.com", "guess"));
 
             Assert.Single(server.Requests);
+            Assert.Equal("tok-123", GlobalApiClientSettings.Shared.Token);
+        }
+
+        [Fact]
+        public async Task LogoutSignsOutLocallyEvenWhenTheSessionIsAlreadyGone()
+        {
+            server.Answer(401, "{\"error_msg\":\"expired\"}");
+
+            await DordeTorApiClient.Instance.Logout();
+
+            var logout = Assert.Single(server.Requests);
+            Assert.Equal(("POST", "/v3/logout"), (logout.Method, logout.PathAndQuery));
+            Assert.Null(GlobalApiClientSettings.Shared.CredentialManager.GetCredentials().UserName);
             Assert.Equal("tok-123", GlobalApiClientSettings.Shared.Token);
         }
     }
