@@ -139,7 +139,7 @@ namespace DordeTor.Library.Events
 
         public static IObservable<IEntityViewedEventArgs<T>> With<T>(this IObservable<IEntityViewedEventArgs> source) where T : IProjectObject => source.OfType<IEntityViewedEventArgs<T>>();
 
-        public static void Fire(this DordeTorEvent<IEntityViewedEventArgs> @event, IProjectObject entity, ApplicationArea area, NavigationAction action) => @event.Fire(typeof(EntityViewedEventArgs<>), entity.GetType(), entity, area, action);
+        public static void Fire(this DordeTorEvent<IEntityViewedEventArgs> @event, IProjectObject entity, ApplicationArea area, NavigationAction action = NavigationAction.Open) => @event.Fire(typeof(EntityViewedEventArgs<>), entity.GetType(), entity, area, action);
 
         /// <summary>
         /// Sheets use a concrete args type that is built directly, with no reflection.

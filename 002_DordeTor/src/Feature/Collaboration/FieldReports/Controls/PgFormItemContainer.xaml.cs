@@ -575,7 +575,8 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                     {
                         Source = EntityCreationSource.FieldReport,
                         SourceUid = this.fieldReport.Uid
-                    }));
+                    },
+                    PhotoReferencerType.Form));
 
             var vmFactory = this.GetReferencePickerViewModel(showPhotos, showIssues);
             await ReferencePickerDialog.ShowDialog(this.projectTabs, referenceDialogFactory, vmFactory);
@@ -599,7 +600,10 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                     new FormItemObjectWithReferences { Uid = this.formFieldSchemaUid, TotalReferenceCount = this.ViewModel.References.Count },
                     ApplicationArea.FieldReports,
                     showPhotos,
-                    showIssues));
+                    showIssues,
+                    showSheetsTab: false,
+                    showFormsTab: false,
+                    showAttachmentTab: false));
 
                 // These subscriptions are added to this control's disposables each time the dialog
                 // opens, so they last until the control is disposed, not until the dialog closes.

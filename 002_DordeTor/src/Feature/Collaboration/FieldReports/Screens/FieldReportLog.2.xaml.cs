@@ -1,6 +1,7 @@
 using DordeTor.Components.StaplePack;
 using DordeTor.Components.StaplePack.DetailDrawers;
 using DordeTor.Dialogs;
+using DordeTor.Ui.Toasts;
 using DordeTor.Feature.Collaboration.FieldReports.DetailDrawers;
 using DordeTor.Feature.Collaboration.FieldReports.Dialogs;
 using DordeTor.Feature.Frameworks.ProjectTabs;
@@ -70,7 +71,10 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             // ViewModel is marshalled back with RunOnMainThread.
             Task.Run(() =>
             {
-                var vm = viewModelFactory(_ => new FieldReportLogViewModel(project, application))
+                var vm = viewModelFactory(_ => new FieldReportLogViewModel(project, ShowNewReportScreen, ShowStaplePackDrawer,
+                        DialogHelper.ShowFieldReportExportProjectSyncingDialog, projectTabs.ToastManager,
+                        (toast, path) => projectTabs.ToastManager.MessageAndFileHyperlink(toast, path), ShowFieldReportExportOptions,
+                        application: application))
                     .AddTo(disposables);
 
                 MainThreadServices.RunOnMainThread(() =>
@@ -281,7 +285,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             folderNewReportButtonFeatureControl.FlagEnabled = application
                 .DataModel
                 .LoggedInUser?
-                .IsFeatureFlagEnabled(DordeTorUserFeatureFlag.Collaboration_Forms_CreateFolders) ?? false;
+                .IsFeatureFlagEnabled(DordeTorUserFeatureFlag.DisableFieldReportQuickCreate) == false;
 
             uniqueIdColumn.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.UniqueReportId).ToVisibility();
             formTypeColumn.Visibility = project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.UniqueReportId).ToVisibilityInverted();

@@ -929,12 +929,12 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             ViewModel.IsPollingPaused = true;
 
             var pgFormEventArgs = new PgFormEventArgs(
-                fieldReportUid: ViewModel.FieldReportUid,
-                fieldReportType: ViewModel.FieldReportTypeUid,
-                uploadPhotoRequestId: ViewModel.FieldReportUid,
-                schemaUid: schemaName,
-                navigationSource: NavigationSource.FieldReports,
-                completedByContributorsNumber: ViewModel.NumberOfContributors,
+                report: ViewModel.FieldReportUid,
+                reportType: ViewModel.FieldReportTypeUid,
+                sourceUid: ViewModel.FieldReportUid,
+                schemaAlias: schemaName,
+                source: NavigationSource.FieldReports,
+                numberOfAssignees: ViewModel.NumberOfContributors,
                 contributionType: ViewModel.ContributionType
             );
 
@@ -985,24 +985,24 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 ViewModel.UpdateTotalRows(schemaName, columns, existingValues);
 
                 application.Events.PgFormDeleteSubmit.Fire(new PgFormEventArgs(
-                    fieldReportUid: ViewModel.FieldReportUid,
-                    fieldReportType: ViewModel.FieldReportTypeUid,
-                    uploadPhotoRequestId: ViewModel.FieldReportUid,
-                    schemaUid: schemaName,
-                    navigationSource: NavigationSource.FieldReports,
-                    completedByContributorsNumber: ViewModel.NumberOfContributors,
+                    report: ViewModel.FieldReportUid,
+                    reportType: ViewModel.FieldReportTypeUid,
+                    sourceUid: ViewModel.FieldReportUid,
+                    schemaAlias: schemaName,
+                    source: NavigationSource.FieldReports,
+                    numberOfAssignees: ViewModel.NumberOfContributors,
                     contributionType: ViewModel.ContributionType
                 ));
             }
             else
             {
                 application.Events.PgFormDeleteCancel.Fire(new PgFormEventArgs(
-                    fieldReportUid: ViewModel.FieldReportUid,
-                    fieldReportType: ViewModel.FieldReportTypeUid,
-                    uploadPhotoRequestId: ViewModel.FieldReportUid,
-                    schemaUid: schemaName,
-                    navigationSource: NavigationSource.FieldReports,
-                    completedByContributorsNumber: ViewModel.NumberOfContributors,
+                    report: ViewModel.FieldReportUid,
+                    reportType: ViewModel.FieldReportTypeUid,
+                    sourceUid: ViewModel.FieldReportUid,
+                    schemaAlias: schemaName,
+                    source: NavigationSource.FieldReports,
+                    numberOfAssignees: ViewModel.NumberOfContributors,
                     contributionType: ViewModel.ContributionType
                 ));
             }

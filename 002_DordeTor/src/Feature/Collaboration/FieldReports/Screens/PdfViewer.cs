@@ -51,7 +51,8 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             Browser = browserConstructor(_ =>
                 new BrowserControl(pdfViewerUrl,
                     false,
-                    objectsToBind));
+                    objectsToBind,
+                    null));
             browserContainer.Children.Add(Browser);
             Browser.Browser.FrameLoadEnd += Browser_FrameLoadEnd;
             Browser.Browser.LoadError += Browser_LoadError;

@@ -111,7 +111,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
 
             if (!isTab)
             {
-                screenControlTitle.Text = Resources.Photos;
+                screenControlTitle.Text = DordeTor.Localization.Resources.Photos;
                 screenControl.Mode = ScreenControlMode.FullScreen;
                 screenControl.CloseCommand = ReactiveCommandEx.CreateFromTask(Close);
             }
@@ -121,7 +121,8 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
                 .AddTo(disposables);
 
             // The view model is also the DataContext, and it is disposed together with the screen.
-            DataContext = ViewModel = viewModelFactory(_ => new PhotoLogViewModel(startFilters, application))
+            DataContext = ViewModel = viewModelFactory(_ => new PhotoLogViewModel(startFilters, ShowPhotoReportSettingsDrawer, ShowExportDrawer,
+                (toast, path) => window.ToastManager.MessageAndFileHyperlink(toast, path), window.ToastManager, project, application))
                 .AddTo(disposables);
 
             // Share availability is recalculated whenever the selection count, the filter count or
@@ -191,7 +192,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
 
             // With no selection the button reads Resources.Export; with 3 selected it is
             // Resources.ExportSelected formatted with 3.
-            var shareButtonText = this.WhenAnyValue(x => x.ViewModel.SelectedPhotos).Select(x => x?.Count ?? 0).Select(x => x == 0 ? Resources.Export : string.Format(Resources.ExportSelected, x));
+            var shareButtonText = this.WhenAnyValue(x => x.ViewModel.SelectedPhotos).Select(x => x?.Count ?? 0).Select(x => x == 0 ? DordeTor.Localization.Resources.Export : string.Format(DordeTor.Localization.Resources.ExportSelected, x));
 
             shareButton = MenuBarButton.CreateShare(
                     shareButtonText,
@@ -199,7 +200,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
                     this.WhenAnyValue(x => x.ViewModel.Share.IsOpen))
                 .AddTo(disposables);
 
-            MenuBar.PlaceholderSearchText = Resources.PhotoSearchPlaceholder;
+            MenuBar.PlaceholderSearchText = DordeTor.Localization.Resources.PhotoSearchPlaceholder;
             SetupMenuBarButtons();
 
             listGridView.ItemConfirmed += OpenPhoto;
@@ -229,7 +230,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             });
 
             // The placeholder is set a second time, after the menu bar buttons are set up.
-            MenuBar.PlaceholderSearchText = Resources.PhotoSearchPlaceholder;
+            MenuBar.PlaceholderSearchText = DordeTor.Localization.Resources.PhotoSearchPlaceholder;
 
             var hasMapBinding = this.Bind(ViewModel,
                 vm => vm.FilterViewModel.SearchText,
@@ -368,7 +369,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             listGridView.ContextMenu = new Ui.ContextMenu();
             listGridView.ContextMenu.Items.Add(new MenuItem()
             {
-                Header = Resources.Copy,
+                Header = DordeTor.Localization.Resources.Copy,
                 Command = copyCommand
             });
 

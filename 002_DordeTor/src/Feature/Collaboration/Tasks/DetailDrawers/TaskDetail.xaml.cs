@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Reactive;
 using System.Reactive.Linq;
+using System.Reactive.Disposables;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
@@ -32,6 +33,7 @@ using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Library.Properties;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
+using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Mentions;
 using DordeTor.Utils.Toasts;
 using ReactiveUI;
@@ -146,7 +148,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
             };
 
             // Drag/Drop
-            dragdrop = new DragDropBehavior(AcceptedFiles.PhotosOrVideos, submitBatch: true);
+            dragdrop = new DragDropBehavior(AcceptedFiles.PhotosOrVideos);
             dragdrop.DropCompleteWithFileInfo += Dragdrop_DropComplete;
             dragdrop.Attach(this);
 
@@ -163,15 +165,54 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
             {
                 if (presentingInModal)
                 {
-                    projectTabs.PlaceStampWithCallback(sheetUid, NavigationSource.TaskLog, callback);
+                    projectTabs.PlaceStampWithCallback(sheetUid, DordeTor.Library.NavigationSource.TaskLog, callback);
                 }
                 else
                 {
-                    projectTabs.PlaceStampWithTask(sheetUid, NavigationSource.TaskLog, linkedTask);
+                    projectTabs.PlaceStampWithTask(sheetUid, DordeTor.Library.NavigationSource.TaskLog, linkedTask);
                 }
             };
 
             this.WhenActivated(x => WhenActivated(x, closeCommand));
+        }
+
+        /// <summary>
+        /// Binds the drawer while it is shown: the state watcher that refreshes the lists and
+        /// permissions, the task's editable fields two-way, the room and root cause sources, and
+        /// closing the drawers once the task is deleted.
+        /// </summary>
+        private void WhenActivated(CompositeDisposable disposables, Action closeCommand)
+        {
+            ViewModel.AddStateWatcher(OnViewModelUpdated).AddTo(disposables);
+            this.WhenAnyValue(v => v.ViewModel).BindTo(this, x => x.DataContext).AddTo(disposables);
+            this.BindDetailDrawerBase(ViewModelBase, disposables);
+
+            this.Bind(ViewModel, vm => vm.TaskTitle, v => v.taskTitleTextBox.Text).AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.Description, v => v.descriptionTextBox.Text).AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.Status, v => v.statusComboBox.SelectedItem).AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.Type, v => v.typeComboBox.SelectedItem).AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.List, v => v.listComboBox.SelectedItem).AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.SelectedSheet, v => v.sheetComboBox.SelectedItem).AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.StampDefinition, v => v.categoryComboBox.SelectedItem).AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.SelectedRoom, v => v.roomComboBox.SelectedItem).AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.StartDate, v => v.startDateDatePicker.SelectedDate).AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.DueDate, v => v.dueDateDatePicker.SelectedDate).AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.SelectedRootCause, v => v.rootCauseComboBox.SelectedItem).AddTo(disposables);
+
+            roomComboBox.ItemsSource = GetDisplayRoomSource(ViewModel.RoomList);
+            this.WhenAnyValue(x => x.ViewModel.RootCauses)
+                .Where(rootCauses => rootCauses != null)
+                .Subscribe(SetRootCauseItemsSource)
+                .AddTo(disposables);
+            rootCauseComboBox.DropDownOpened += RootCauseDropDownOpened;
+            Disposable.Create(() => rootCauseComboBox.DropDownOpened -= RootCauseDropDownOpened).AddTo(disposables);
+
+            this.WhenAnyValue(x => x.ViewModel.Task.IsDeleted)
+                .Where(isDeleted => isDeleted)
+                .Subscribe(_ => closeCommand?.Invoke())
+                .AddTo(disposables);
+
+            UpdateHeight();
         }
 
         /// <summary>

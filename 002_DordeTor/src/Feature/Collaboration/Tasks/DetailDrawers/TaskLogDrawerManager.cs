@@ -99,15 +99,15 @@ public class TaskLogDrawerManager : BaseDrawerManager
 				ToggleEdit.Select(_ => DetailDrawerMode.Edit),
 				ToggleNone.Select(_ => DetailDrawerMode.None))
 			.Select(toggled => Mode != toggled ? toggled : DetailDrawerMode.None)
-			.ToPropertyEx(this, x => x.Mode, false, RxApp.MainThreadScheduler)
+			.ToPropertyEx(this, x => x.Mode, deferSubscription: false, scheduler: RxApp.MainThreadScheduler)
 			.AddTo(disposables);
 		this.WhenAnyValue(x => x.Mode)
 			.Select(mode => mode == DetailDrawerMode.Edit)
-			.ToPropertyEx(this, x => x.IsEditing, false, RxApp.MainThreadScheduler)
+			.ToPropertyEx(this, x => x.IsEditing, deferSubscription: false, scheduler: RxApp.MainThreadScheduler)
 			.AddTo(disposables);
 		this.WhenAnyValue(x => x.Mode)
 			.Select(mode => mode == DetailDrawerMode.Filter)
-			.ToPropertyEx(this, x => x.IsFiltering, false, RxApp.MainThreadScheduler)
+			.ToPropertyEx(this, x => x.IsFiltering, deferSubscription: false, scheduler: RxApp.MainThreadScheduler)
 			.AddTo(disposables);
 
 		// Every mode change rebuilds the drawers, so Mode is the single source of what is shown.

@@ -42,8 +42,8 @@ namespace DordeTor.Feature.Collaboration.Tasks.Dialogs {
 
             // The detail drawer is built modal. Its close request closes all drawers without
             // animation, since it lives inside this dialog, not a side panel.
-            taskDrawer = taskDetailFactory(a => new TaskDetail(task, projectTabs, area, projectTabs.ToastManager, logFilterViewModel: new TaskLogFilterViewModel(projectTabs.Project, application.Events),
-                onDrawerCloseRequested: drawerManager.CloseAllNoAnimation, creationSource: creationSource, isModal: true));
+            taskDrawer = taskDetailFactory(a => new TaskDetail(task, projectTabs, area, projectTabs.ToastManager, null,
+                drawerManager.CloseAllNoAnimation, true, creationSource, new TaskLogFilterViewModel(projectTabs.Project, application.Events)));
             taskDrawer.AddPhotosRequested += (sender, args) => {
                 // Photo adding goes through the drawer manager so the camera and import flow opens
                 // over this dialog.
@@ -57,7 +57,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Dialogs {
             };
 
             this.drawerContainer.Children.Add(this.taskDrawer);
-            ViewModel = new TaskDialogViewModel(permanentlyDeleteDelegate: punch => punch.PermanentlyDeleteTask(application.Events, area));
+            ViewModel = new TaskDialogViewModel(deleteTaskFunc: punch => punch.PermanentlyDeleteTask(application.Events, area));
             // Once a new task is saved, the dialog follows it so later actions apply to the saved
             // task.
             this.taskDrawer.ViewModel.NewTaskCreated += newTask => ViewModel.Task = newTask;

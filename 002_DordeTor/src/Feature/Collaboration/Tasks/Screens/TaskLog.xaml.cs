@@ -15,6 +15,7 @@ using System.Windows.Data;
 using System.Windows.Documents;
 using System.Windows.Input;
 using DordeTor.Components.StaplePack.DetailDrawers;
+using DordeTor.Ui.Toasts;
 using DordeTor.DetailDrawers.DetailEventArgs;
 using DordeTor.Feature.Collaboration.Photos.Screens;
 using DordeTor.Feature.Collaboration.Tasks.DetailDrawers;
@@ -119,8 +120,10 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
             DataContext = ViewModel = viewModelFactory(
                 _ => new TaskLogViewModel(
                     project,
-                    application?.Events,
-                    taskDataGrid.SelectionChanged)).AddTo(disposables);
+                    StartReportGeneration,
+                    toast => Window.ToastManager.ShowToast(toast),
+                    (toast, path) => Window.ToastManager.MessageAndFileHyperlink(toast, path),
+                    application)).AddTo(disposables);
 
             ViewModel?.WhenAnyValue(x => x.Tasks)
                 .BindTo(taskDataGrid, x => x.SafeItemsSource).AddTo(disposables);
@@ -507,8 +510,8 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
             // Header rows and data rows use the same report layout, so they line up when pasted.
             e.ClipboardRowContent.Clear();
 
-            var context = new ReportDataContext(null, null, isExport: false, isApplyingFilters: false,
-                includeReportsImageBytes: false);
+            var context = new ReportDataContext(null, null, includePhotos: false, includeComments: false,
+                newPagePerItem: false);
             ReportCellData[] cells;
             if (e.IsColumnHeadersRow)
             {
@@ -606,8 +609,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
 
             Window.PushScreen(photoGalleryFactory(_ => new SuspendablePhotoGallery(
                 viewModel: viewModel, 
-                screenName: ApplicationArea.TaskLog,
-                OnSaveAction: null
+                area: ApplicationArea.TaskLog
                 )));
             
             application.Events.EntityViewed.Fire(
