@@ -18,6 +18,7 @@ using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.Instrumentations;
 using DordeTor.Utils;
 using DordeTor.Utils.Loggers;
+using HttpStatusCode = System.Net.HttpStatusCode;
 using SexyHttp;
 using SexyHttp.HttpBodies;
 using SexyHttp.HttpHandlers;
@@ -77,9 +78,9 @@ namespace DordeTor
         {
             switch (GlobalApiClientSettings.Shared.Environment.DataCenterLocation)
             {
-                case DataCenterLocation.US: return ForgeRegion.US;
-                case DataCenterLocation.EU: return ForgeRegion.US;
-                case DataCenterLocation.AUS: return ForgeRegion.EMEA;
+                case DataCenterLocation.US: return ForgeRegion.Americas;
+                case DataCenterLocation.EMEA: return ForgeRegion.Americas;
+                case DataCenterLocation.AU: return ForgeRegion.Emea;
                 default: throw new NotImplementedException();
             }
         }
@@ -88,7 +89,7 @@ namespace DordeTor
         {
             switch (host)
             {
-                case APIHost.Api: return GlobalApiClientSettings.Shared.Environment.ApiBaseUrl;
+                case APIHost.Cacahuete: return GlobalApiClientSettings.Shared.Environment.ApiBaseUrl;
                 case APIHost.Capi: return GlobalApiClientSettings.Shared.Environment.CapiBaseUrl;
                 case APIHost.Forge: return GlobalApiClientSettings.Shared.Environment.ForgeBaseUrl;
                 default: throw new SwitchCaseNotHandledException(host);
@@ -103,7 +104,7 @@ namespace DordeTor
         public async Task MakeRequest(NetworkRequest request, Action<Foundation.Network.NetworkResponse> callback)
         {
             // A request with no ApiHost goes to the main Api host.
-            var apiHost = request.ApiHost ?? APIHost.Api;
+            var apiHost = request.ApiHost ?? APIHost.Cacahuete;
             var queryParams = request.QueryParameters
                 .Select(x => new KeyValuePair<string, HttpUrlPart>(x.Key, x.Value))
                 .ToArray();
@@ -188,7 +189,7 @@ namespace DordeTor
         {
             switch (host)
             {
-                case APIHost.Api: return DordeTorApiClient.Settings;
+                case APIHost.Cacahuete: return DordeTorApiClient.Settings;
                 case APIHost.Capi: return CapiApiClient.Settings;
                 case APIHost.Forge: return DordeTorApiClient.Settings;
                 default: throw new SwitchCaseNotHandledException(host);
@@ -199,7 +200,7 @@ namespace DordeTor
         {
             switch (host)
             {
-                case APIHost.Api: return DordeTorApiClient.RequestHandler;
+                case APIHost.Cacahuete: return DordeTorApiClient.RequestHandler;
                 case APIHost.Capi: return CapiApiClient.RequestHandler;
                 case APIHost.Forge: return DordeTorApiClient.RequestHandler;
                 default: throw new SwitchCaseNotHandledException(host);
@@ -321,7 +322,7 @@ namespace DordeTor
                         else
                         {
                             retryMode = NetworkRetryUtils.ShouldRetryRequest(statusCode)
-                                ? BaseInstrumentation.RetryMode.Linear
+                                ? BaseInstrumentation.RetryMode.Delay
                                 : BaseInstrumentation.RetryMode.Fail;
                         }
                     }
@@ -330,7 +331,7 @@ namespace DordeTor
                 {
                     // Connection-level failures are treated as temporary and retried. Any other
                     // exception fails at once.
-                    retryMode = BaseInstrumentation.RetryMode.Linear;
+                    retryMode = BaseInstrumentation.RetryMode.Delay;
                 }
                 catch (Exception)
                 {
@@ -345,16 +346,17 @@ namespace DordeTor
 
                 // A credential retry adds one attempt to the limit. For example, with MaxAttempts
                 // 3, a 401 on attempt 3 still gets a fourth try.
-                var credentialRetry = retryMode == BaseInstrumentation.RetryMode.Credential ? 1 : 0;
+                var credentialRetry = retryMode == BaseInstrumentation.RetryMode.Now ? 1 : 0;
                 if (attempts >= settings.MaxAttempts + credentialRetry || retryMode == BaseInstrumentation.RetryMode.Fail)
                 {
                     throw new NetworkFailureException(
                         statusCode,
                         retryMode != BaseInstrumentation.RetryMode.Fail,
-                        "Error contacting: " + request.Path);
+                        "Error contacting: " + request.Path,
+                        null);
                 }
 
-                if (retryMode == BaseInstrumentation.RetryMode.Linear)
+                if (retryMode == BaseInstrumentation.RetryMode.Delay)
                 {
                     TimeSpan TimeSpanCalc()
                     {
@@ -366,7 +368,7 @@ namespace DordeTor
                             Math.Pow(settings.BackoffBase, attempts)));
                     }
                     
-                    // Only the Linear mode waits. A Credential retry starts again at once with the
+                    // Only the Delay mode waits. A credential retry (Now) starts again at once with the
                     // new header.
                     await Task.Delay(TimeSpanCalc(), CancellationToken.None);
                 }
@@ -388,21 +390,21 @@ namespace DordeTor
             {
                 headers.Remove(authHandler.Name);
                 headers.Add(authHandler.Name, authHandler.Value);
-                return BaseInstrumentation.RetryMode.Credential;
+                return BaseInstrumentation.RetryMode.Now;
             }
 
-            // If getting a new token fails, it still returns Credential, so the retry runs with
+            // If getting a new token fails, it still returns Now, so the retry runs with
             // the old header until attempts run out.
             if (!await settings.GlobalSettings.Authenticator.ObtainNewAccessToken())
             {
-                return BaseInstrumentation.RetryMode.Credential;
+                return BaseInstrumentation.RetryMode.Now;
             }
 
             headers.Remove(authHeaderName);
             authHandler = settings.AuthHeaderHandler;
             headers.Add(authHandler.Name, authHandler.Value);
 
-            return BaseInstrumentation.RetryMode.Credential;
+            return BaseInstrumentation.RetryMode.Now;
         }
         
         private static string[] UnauthenticatedDomains =  new string[]
@@ -435,12 +437,12 @@ namespace DordeTor
             {
                 switch (uploadType)
                 {
-                    case Foundation.Models.FileUploadType.Mutlitpart:
+                    case Foundation.Models.FileUploadType.MultipartStream:
                         // Each upload gets a factory for the stream, so the API can open the file
                         // itself, possibly more than once.
                         await api.Upload(wireRequest, () => file.OpenRead(), cancelToken);
                         break;
-                    case Foundation.Models.FileUploadType.OSSPut:
+                    case Foundation.Models.FileUploadType.OSSResumable:
                         // The OSS put needs the file length up front. FileInfo.Length throws if
                         // the file does not exist.
                         await api.UploadOSSPut(wireRequest, () => file.OpenRead(), file.Length, cancelToken);

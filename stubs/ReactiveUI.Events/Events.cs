@@ -140,4 +140,14 @@ namespace ReactiveUI.Events {
 
         public IObservable<EventArgs> Completed => Observable.FromEvent<EventHandler, EventArgs> ( h => ( s, e ) => h ( e ), x => item.Completed+=x, x => item.Completed-=x );
     }
+
+    public class ContentElementEvents {
+        private readonly ContentElement item;
+
+        public ContentElementEvents ( ContentElement item ) {
+            this.item=item;
+        }
+
+        public IObservable<MouseButtonEventArgs> MouseUp => Observable.FromEvent<MouseButtonEventHandler, MouseButtonEventArgs> ( h => ( s, e ) => h ( e ), x => item.MouseUp+=x, x => item.MouseUp-=x );
+    }
 }

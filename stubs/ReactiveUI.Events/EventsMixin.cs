@@ -24,4 +24,6 @@ public static class EventsMixin {
     public static WindowEvents Events ( this Window item ) => new WindowEvents ( item );
 
     public static TimelineEvents Events ( this Timeline item ) => new TimelineEvents ( item );
+
+    public static ContentElementEvents Events ( this ContentElement item ) => new ContentElementEvents ( item );
 }

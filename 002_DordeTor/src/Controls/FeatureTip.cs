@@ -11,7 +11,7 @@ namespace DordeTor.Controls
 {
     public class FeatureTip : ContentBubble
     {
-        public static readonly DependencyProperty IdProperty = DependencyProperty.Register("Id", typeof(PopupId), typeof(FeatureTip), new PropertyMetadata(PopupId.ExtractionV2, OnIdPropertyChanged));
+        public static readonly DependencyProperty IdProperty = DependencyProperty.Register("Id", typeof(PopupId), typeof(FeatureTip), new PropertyMetadata(PopupId.None, OnIdPropertyChanged));
 
         private IDisposable dataSubscription;
 

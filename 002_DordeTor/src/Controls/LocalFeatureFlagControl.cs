@@ -12,7 +12,7 @@ namespace DordeTor.Controls
         /// </summary>
         public static readonly DependencyProperty FlagProperty =
             DependencyProperty.Register(nameof(Flag), typeof(FeatureFlag), typeof(LocalFeatureFlagControl),
-                new PropertyMetadata(FeatureFlag.Independent1, OnFlagPropertyChanged));
+                new PropertyMetadata(FeatureFlag.None, OnFlagPropertyChanged));
 
         public FeatureFlag Flag
         {

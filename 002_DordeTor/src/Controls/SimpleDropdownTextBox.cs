@@ -229,7 +229,7 @@ namespace DordeTor.Controls
             // new instance adds another set to the same type.
             foreach (var command in disabledEditingCommands)
             {
-                DordeTor.RegisterClassCommandBinding(
+                CommandManager.RegisterClassCommandBinding(
                     GetType(),
                     new CommandBinding(
                         command,
@@ -352,7 +352,7 @@ namespace DordeTor.Controls
         {
             e.Handled = true;
 
-            if (!string.IsNullOrEmpty(PlainText) && AttemptFilter(PlainText, MentionTriggerType.Colon))
+            if (!string.IsNullOrEmpty(PlainText) && AttemptFilter(PlainText, MentionTriggerType.Other))
             {
                 if (PlainText.Length == 3)
                 {

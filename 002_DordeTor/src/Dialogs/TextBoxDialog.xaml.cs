@@ -83,7 +83,7 @@ namespace DordeTor.Dialogs
             var result = await DialogManager.ShowDialog(parentWindow, textBoxDialog);
             // Any result other than Ok returns null; an Ok result returns the text trimmed, so an
             // all-spaces entry comes back as an empty string.
-            return result == Utils.Dialogs.DialogResult.Ok ? textBoxDialog.ViewModel.TextBoxText.Trim() : null;
+            return result == Utils.Dialogs.DialogResult.Primary ? textBoxDialog.ViewModel.TextBoxText.Trim() : null;
         }
     }
 }

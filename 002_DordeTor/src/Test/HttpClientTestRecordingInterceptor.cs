@@ -49,13 +49,13 @@ namespace DordeTor.Test
             
            var windowsResponse =
                 new WindowsResponseRecord(
-                    domain: uri.Host,
+                    host: uri.Host,
                     method: request.Request.Method.ToNative(),
-                    url: uri.AbsolutePath,
-                    requestHeaderKeys: headerKeys,
-                    requestHeaders: headerValues,
-                    code: (int)response.StatusCode,
-                    body: bodyBase64);
+                    path: uri.AbsolutePath,
+                    responseHeaderKeys: headerKeys,
+                    responseHeaders: headerValues,
+                    responseCode: (int)response.StatusCode,
+                    responseBody: bodyBase64);
 
             // Only host, method and path are keyed, so the query string is not part of the match.
             this.TestPgf.WindowsTestRouter.RecordResponse(windowsResponse);

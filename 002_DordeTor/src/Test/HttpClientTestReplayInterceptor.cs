@@ -28,9 +28,9 @@ namespace DordeTor.Test
             CancellableHttpRequest request = chain.Request;
             // The lookup key is only host, method and path, matching what the recorder saved.
             using var requestRecord = new RequestRecord(
-                domain: request.Request.RequestUri.Host,
+                host: request.Request.RequestUri.Host,
                 method: request.Request.Method.ToNative(),
-                url: request.Request.RequestUri.AbsolutePath);
+                path: request.Request.RequestUri.AbsolutePath);
 
             using (WindowsResponseRecord response = this.TestPgf.WindowsTestRouter.RetrieveResponse(requestRecord))
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
+using HttpStatusCode = System.Net.HttpStatusCode;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
@@ -34,9 +35,9 @@ namespace DordeTor.Test
 
             var requestUri = new Uri(request.Url.ToString());
             using var requestRecord = new RequestRecord(
-                domain: requestUri.Host,
+                host: requestUri.Host,
                 method: request.Method.ToNative(),
-                url: requestUri.AbsolutePath);
+                path: requestUri.AbsolutePath);
 
 
             using (WindowsResponseRecord response = this.TestPgf.WindowsTestRouter.RetrieveResponse(requestRecord))

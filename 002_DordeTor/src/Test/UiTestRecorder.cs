@@ -61,7 +61,7 @@ namespace DordeTor.Test
                     // to recording.
                     if (strArg == "Replay")
                     {
-                        mode = Mode.Replay;
+                        mode = Mode.Retrieve;
                     }
                     else
                     {

@@ -549,7 +549,7 @@ namespace DordeTor.Utils
             object props;
             // Only a CSV export carries the column layout: each idx_col_N is the position the user
             // gave that column. Other formats send just the format and the row count. The indexer
-            // throws if ColumnIndices lacks any of these twenty columns, so CSV callers must fill
+            // throws if ColumnIndices lacks any of these columns, so CSV callers must fill
             // in every key. Adding a column needs a new idx_col entry here, and existing numbers
             // must stay fixed so old and new events still line up.
             if (args.FileFormat == StaplePackFileTypes.Csv)
@@ -563,24 +563,18 @@ namespace DordeTor.Utils
                     optional_includes_logo = args.IncludesProjectLogo,
                     idx_col_1 = args.ColumnIndices[WorkflowRfiExportColumn.Status],
                     idx_col_2 = args.ColumnIndices[WorkflowRfiExportColumn.Manager],
-                    idx_col_3 = args.ColumnIndices[WorkflowRfiExportColumn.DueAt],
-                    idx_col_4 = args.ColumnIndices[WorkflowRfiExportColumn.CreatedAt],
-                    idx_col_5 = args.ColumnIndices[WorkflowRfiExportColumn.ClosedAt],
-                    idx_col_6 = args.ColumnIndices[WorkflowRfiExportColumn.Assignee],
-                    idx_col_7 = args.ColumnIndices[WorkflowRfiExportColumn.Subject],
-                    idx_col_8 = args.ColumnIndices[WorkflowRfiExportColumn.UpdatedAt],
-                    idx_col_9 = args.ColumnIndices[WorkflowRfiExportColumn.Author],
+                    idx_col_3 = args.ColumnIndices[WorkflowRfiExportColumn.DueDate],
+                    idx_col_4 = args.ColumnIndices[WorkflowRfiExportColumn.QuestionDraftedDate],
+                    idx_col_5 = args.ColumnIndices[WorkflowRfiExportColumn.DistributedDate],
+                    idx_col_6 = args.ColumnIndices[WorkflowRfiExportColumn.BallInCourt],
+                    idx_col_7 = args.ColumnIndices[WorkflowRfiExportColumn.Title],
+                    idx_col_8 = args.ColumnIndices[WorkflowRfiExportColumn.LastActivity],
+                    idx_col_9 = args.ColumnIndices[WorkflowRfiExportColumn.Submitter],
                     idx_col_10 = args.ColumnIndices[WorkflowRfiExportColumn.Reviewer],
-                    idx_col_11 = args.ColumnIndices[WorkflowRfiExportColumn.RfiNumber],
-                    idx_col_12 = args.ColumnIndices[WorkflowRfiExportColumn.Attachments],
-                    idx_col_13 = args.ColumnIndices[WorkflowRfiExportColumn.AssignmentNote],
-                    idx_col_14 = args.ColumnIndices[WorkflowRfiExportColumn.Response],
-                    idx_col_15 = args.ColumnIndices[WorkflowRfiExportColumn.Distribution],
-                    idx_col_16 = args.ColumnIndices[WorkflowRfiExportColumn.Description],
-                    idx_col_17 = args.ColumnIndices[WorkflowRfiExportColumn.Latitude],
-                    idx_col_18 = args.ColumnIndices[WorkflowRfiExportColumn.Longitude],
-                    idx_col_19 = args.ColumnIndices[WorkflowRfiExportColumn.WorkflowRfiId],
-                    idx_col_20 = args.ColumnIndices[WorkflowRfiExportColumn.References]
+                    idx_col_11 = args.ColumnIndices[WorkflowRfiExportColumn.Number],
+                    idx_col_14 = args.ColumnIndices[WorkflowRfiExportColumn.AnswerContent],
+                    idx_col_15 = args.ColumnIndices[WorkflowRfiExportColumn.DistributedBy],
+                    idx_col_16 = args.ColumnIndices[WorkflowRfiExportColumn.QuestionContent],
                 };
             }
             else

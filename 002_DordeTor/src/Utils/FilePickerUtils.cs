@@ -172,18 +172,11 @@ namespace DordeTor.Utils
 
             if (attachmentFiles.AnyAndNotNull())
             {
-                // With no parent given, a fixed attachment uid is chosen by namespace: one for
-                // classification attachments, another for everything else.
+                // With no parent given, the fixed attachment uid of uploads is used (the namespaces
+                // hold no classification namespace, whose folder was "e904a96a-0954-40c8-a44a-f8417c4e725e").
                 if (parent == null)
                 {
-                    if (attachmentNamespace == AttachmentNamespace.ClassificationAttachments)
-                    {
-                        parent = project.GetAttachmentByUid("e904a96a-0954-40c8-a44a-f8417c4e725e");
-                    }
-                    else
-                    {
-                        parent = project.GetAttachmentByUid("9942CF08-E2B6-4477-A2D6-204575244FC1");
-                    }
+                    parent = project.GetAttachmentByUid("9942CF08-E2B6-4477-A2D6-204575244FC1");
                 }
 
                 if (changeTrackingTransaction == null)

@@ -55,15 +55,15 @@ namespace DordeTor.Components.Comments.Controls
 			// Buttons
 			mentionUserButton.Command = ReactiveCommandEx.Create(() =>
 			{
-				InsertMentionHeader(MentionTriggerType.AtSign);
+				InsertMentionHeader(MentionTriggerType.Assignable);
 			});
 			mentionDocumentButton.Command = ReactiveCommandEx.Create(() =>
 			{
-				InsertMentionHeader(MentionTriggerType.ObjectLink, TaggableObjectType.Document);
+				InsertMentionHeader(MentionTriggerType.Other, TaggableObjectType.Document);
 			});
 			mentionSheetButton.Command = ReactiveCommandEx.Create(() =>
 			{
-				InsertMentionHeader(MentionTriggerType.ObjectLink, TaggableObjectType.Sheet);
+				InsertMentionHeader(MentionTriggerType.Other, TaggableObjectType.Sheet);
 			});
 
 			// Enter sends the comment unless the text box accepts returns and Shift is held.
@@ -115,7 +115,7 @@ namespace DordeTor.Components.Comments.Controls
 			// because the visual tree is walked.
 			ViewModel
 				.Comments
-				.Changed
+				.Changed()
 				.ObserveOn(RxApp.MainThreadScheduler)
 				.Subscribe(_ => ScrollToLastComment())
 				.AddTo(disposables);
@@ -148,7 +148,7 @@ namespace DordeTor.Components.Comments.Controls
 			commentTextBox.ItemsSource = ViewModel.TaggableList;
 
 			mentionUserButton.Visibility = ViewModel.ShowUserMentionButton.ToVisibility();
-			mentionUserButton.IsSelected = ViewModel.CurrentPartialTagType?.TriggerType == MentionTriggerType.AtSign;
+			mentionUserButton.IsSelected = ViewModel.CurrentPartialTagType?.TriggerType == MentionTriggerType.Assignable;
 
 			mentionDocumentButton.IsSelected = ViewModel.CurrentPartialTagType?.SupportsObjectType(TaggableObjectType.Document) == true;
 			mentionDocumentButton.Visibility = ViewModel.HasDocumentsToMention.ToVisibility();
@@ -316,7 +316,7 @@ namespace DordeTor.Components.Comments.Controls
 
 		private void OnMentionTriggerPressed(object? sender, MentionTriggerType type)
 		{
-			application.Events.Mention.Started.Fire(ViewModel.NavigationSource, TaggableObjectType.Unspecified, type);
+			application.Events.Mention.Started.Fire(ViewModel.NavigationSource, TaggableObjectType.Unknown, type);
 		}
 
 		private void OnTokenDeleted(object? sender, TaggableObjectType type)

@@ -76,7 +76,7 @@ namespace DordeTor.Components.Comments.Controls
 
         private void OnHyperlinkClicked(Library.Feature.Comments.Mentions.Mention mention)
         {
-            ViewModel.Application.Events.Mention.Clicked.Fire(NavigationSource.CommentPane, mention.ObjectType);
+            ViewModel.Application.Events.Mention.Clicked.Fire(NavigationSource.TaskComment, mention.ObjectType);
         }
         
         private string GetAuthorText()

@@ -178,7 +178,7 @@ namespace DordeTor.Components.Comments.Mentions
         {
             if (listBox.SelectedItems.Count > 0)
             {
-                PerformTokenMatch(listBox.SelectedItems[0], TokenAddSource.Mouse);
+                PerformTokenMatch(listBox.SelectedItems[0], TokenAddSource.SelectFromList);
                 IsDropDownOpen = false;
                 this.FullFocus();
             }

@@ -47,7 +47,7 @@ namespace DordeTor.Feature.Admin.UserManagement
                 {
                     await screen.NavigateToUser(path.ObjectUid);
                 }
-                else if (path.NavigationAction() == NavigationPathAction.Create)
+                else if (path.NavigationAction() == NavigationPathAction.Upload)
                 {
                     await screen.NavigateToInviteUser();
                 }

@@ -254,7 +254,7 @@ namespace DordeTor.Feature.Frameworks.ApplicationUpdate
                 // excludes no one.
                 var dayInRollout = (int)(timeService.UtcNow - updateRelease.ReleaseDate).TotalDays;
                 
-                if (dayInRollout >= 0 && dayInRollout < updateRelease.RolloutStages.Count && !Configuration.IsFeatureFlagEnabled(FeatureFlag.IgnoreStagedRolloutUpdate))
+                if (dayInRollout >= 0 && dayInRollout < updateRelease.RolloutStages.Count && !Configuration.IsFeatureFlagEnabled(FeatureFlag.Insider))
                 {
                     var threshold = (int)(655.35 * updateRelease.RolloutStages[dayInRollout]);
 
@@ -435,16 +435,16 @@ namespace DordeTor.Feature.Frameworks.ApplicationUpdate
                         var response = await DialogHelper.AssemblyHasBeenDeprecated(IsUpdateAvailable);
                         switch (response)
                         {
-                            case UpdateRequiredResult.Yes:
+                            case UpdateRequiredResult.ContactSupport:
                                 var subject = $"DordeTor For Windows Client has been deprecated, update is required to continue.";
                                 var body = $"DordeTor information \nApplication version: {assemblyVersion} \nMinimum required version: {minimumVersion}";
                                 supportService.ContactSupport(subject, body);
                                 application.Shutdown();
                                 break;
-                            case UpdateRequiredResult.No:
+                            case UpdateRequiredResult.Update:
                                 application.UpdateService.InstallUpdateIfAvailable();
                                 break;
-                            case UpdateRequiredResult.Continue:
+                            case UpdateRequiredResult.DownloadUpdate:
                                 browserService.OpenUrl("https://www.vendor-site.example/windows/");
                                 application.Shutdown();
                                 break;

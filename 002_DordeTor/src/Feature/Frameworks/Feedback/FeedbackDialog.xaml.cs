@@ -86,15 +86,12 @@ namespace DordeTor.Feature.Frameworks.Feedback
 
             events?.Dialogs.FeedbackDialog.Shown.Fire(ViewModel.ApplicationArea, ViewModel.Context);
 
-            // Completed fires after the dialog finishes closing, and carries a callback that shows
-            // the thank-you message. It fires whenever closing finishes, however the dialog was
-            // closed.
+            // Committed fires after the dialog finishes closing, and the thank-you message follows.
+            // Both happen whenever closing finishes, however the dialog was closed.
             ClosingFinished += async (sender, args) =>
             {
-                events?.Dialogs.FeedbackDialog.Completed.Fire(ViewModel.ApplicationArea, ViewModel.Context, new AppProgress(async () =>
-                {
-                    await DialogHelper.FeedbackSubmittedThankYou();
-                }));
+                events?.Dialogs.FeedbackDialog.Committed.Fire(ViewModel.ApplicationArea, ViewModel.Context);
+                await DialogHelper.FeedbackSubmittedThankYou();
             };
         }
     }

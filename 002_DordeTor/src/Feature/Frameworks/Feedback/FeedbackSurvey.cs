@@ -49,15 +49,15 @@ namespace DordeTor.Feature.Frameworks.Feedback
                 // no follow-up.
                 switch (surveyResult)
                 {
-                    case ToastResult.Close:
+                    case ToastResult.Dismissed:
                         events.Toasts.FeatureSurvey.Dismissed.Fire(area, SurveyType);
 
                         break;
 
-                    case ToastResult.ThumbsDown:
-                    case ToastResult.ThumbsUp:
+                    case ToastResult.NegativeFeedback:
+                    case ToastResult.PositiveFeedback:
 
-                        var toastFeedback = surveyResult == ToastResult.ThumbsUp ? ToastFeedback.Positive : ToastFeedback.Negative;
+                        var toastFeedback = surveyResult == ToastResult.PositiveFeedback ? ToastFeedback.Positive : ToastFeedback.Negative;
 
                         events.Toasts.FeatureSurvey.FeedbackSubmitted.Fire(area, SurveyType, toastFeedback);
 
@@ -87,16 +87,25 @@ namespace DordeTor.Feature.Frameworks.Feedback
 
             switch (result)
             {
-                case ToastResult.Close:
+                case ToastResult.Dismissed:
                     events.Toasts.FeatureFollowUp.Dismissed.Fire(area, SurveyType);
 
                     break;
 
-                case ToastResult.HyperLink:
+                case ToastResult.HyperlinkClicked:
                     events.Toasts.FeatureFollowUp.HyperlinkClicked.Fire(area, SurveyType);
 
                     break;
             }
+        }
+
+        /// <summary>
+        /// The follow-up toast's link: the full feedback dialog of the survey's area.
+        /// </summary>
+        private Task ShowExtendedFeedbackDialog()
+        {
+            var window = currentWindow.DialogHost as DordeTorWindow ?? (DordeTorWindow)System.Windows.Application.Current.MainWindow;
+            return window.OpenFeedbackDialog(area);
         }
 
         /// <summary>

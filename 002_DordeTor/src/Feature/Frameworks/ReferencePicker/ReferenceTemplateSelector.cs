@@ -58,7 +58,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker
             {
                 // A FieldReport target shows as a single form item only when the reference type
                 // says so; otherwise the whole form is shown.
-                if (refVM.ReferenceType == RelationshipEntityType.FieldReportItem)
+                if (refVM.ReferenceType == RelationshipEntityType.FormField)
                 {
                     return FormItemDataTemplate;
                 }

@@ -51,13 +51,13 @@ namespace DordeTor.Ui.Automation.Utils
             string httpBody = response.ApiResponse?.Body?.Accept(new StringHttpBodyVisitor());
             var windowsResponse =
                 new WindowsResponseRecord(
-                    domain: requestUri.Host,
+                    host: requestUri.Host,
                     method: request.Method.ToNative(),
-                    url: requestUri.AbsolutePath,
-                    requestHeaderKeys: headerKeys,
-                    requestHeaders: headerValues,
-                    code: (int)response.ApiResponse.StatusCode,
-                    body: httpBody);
+                    path: requestUri.AbsolutePath,
+                    responseHeaderKeys: headerKeys,
+                    responseHeaders: headerValues,
+                    responseCode: (int)response.ApiResponse.StatusCode,
+                    responseBody: httpBody);
 
             // The record is disposed as soon as the router has taken it.
             using (windowsResponse)

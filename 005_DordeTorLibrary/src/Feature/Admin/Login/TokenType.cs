@@ -9,6 +9,7 @@ namespace DordeTor.Library.Feature.Admin.Login
         /// Which of the two token sets a credential belongs to.
         /// </summary>
         DordeTor,
-        Oxygen
+        Oxygen,
+        Offline
     }
 }

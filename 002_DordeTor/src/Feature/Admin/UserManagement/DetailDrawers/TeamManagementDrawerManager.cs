@@ -126,13 +126,13 @@ namespace DordeTor.Feature.Admin.UserManagement.DetailDrawers
                     // The viewed event is raised only for concrete ProjectUser instances; other
                     // IProjectUser types open a panel without it.
                     if (projectUser is ProjectUser umo)
-                        _application.Events.EntityViewed.Fire(umo, ApplicationArea.Users);
+                        _application.Events.EntityViewed.Fire(umo, ApplicationArea.TeamManagement);
 
                     break;
 
                 case UserGroup group:
                     AddDrawer(new GroupDetail(project, _application.Events, _currentTabType, group, _editSelectedUsersPermissionsDialog, _manageUserGroupMembersDialog));
-                    _application.Events.EntityViewed.Fire(group, ApplicationArea.Users);
+                    _application.Events.EntityViewed.Fire(group, ApplicationArea.TeamManagement);
                     break;
                 default:
                     throw new SwitchCaseNotHandledException(assignable);

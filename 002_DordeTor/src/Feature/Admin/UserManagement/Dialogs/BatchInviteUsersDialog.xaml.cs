@@ -72,18 +72,17 @@ namespace DordeTor.Feature.Admin.UserManagement.Dialogs
             // appended here.
             var caption = invalidCount > 0 ? valid + '\n' + invalid : valid;
 
-            var dialog = new BasicDialog(new DialogViewModelBase
+            var dialog = new BasicDialog(new DialogViewModelBase(caption)
             {
                 Title = DordeTor.Localization.Resources.InviteUsersWindowTitle,
-                Caption = caption,
-                ButtonMode = DialogButtonMode.OkCancel,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = DordeTor.Localization.Resources.Invite
             });
             var result = await DialogManager.ShowDialog(dialog);
             // On cancel or close, focus goes back to the token box so the admin can correct the
             // addresses.
-            if (result != DialogResult.Ok) this.inviteesTextBox.FullFocus();
-            return result == DialogResult.Ok;
+            if (result != DialogResult.Primary) this.inviteesTextBox.FullFocus();
+            return result == DialogResult.Primary;
         }
     }
 }

@@ -18,7 +18,7 @@ namespace DordeTor.Feature.Admin.UserManagement.Dialogs
             this.InitializeComponent();
 
             // Reports the dialog as shown, tagged as in-dialog, every time one is constructed.
-            application.Events.Dialogs.TrialOverageDialog.Shown.Fire(default(ApplicationArea), new TrialOverageEventArgs(TrialOverageEventArea.InDialog));
+            application.Events.Dialogs.TrialOverageDialog.Shown.Fire(default(ApplicationArea), new TrialOverageEventArgs(TrialOverageEventArea.Lockout));
             
             ViewModel = trialEndedDialogViewModelFactory.Invoke(_ => new DordeTorTrialEndedDialogViewModel(null, null, null, null));
 

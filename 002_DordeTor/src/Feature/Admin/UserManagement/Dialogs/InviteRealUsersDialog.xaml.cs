@@ -59,11 +59,10 @@ namespace DordeTor.Feature.Admin.UserManagement.Dialogs
         /// </summary>
         private async Task CannotInviteUserAlreadyOnProject()
         {
-            var dialog = new BasicDialog(new DialogViewModelBase
+            var dialog = new BasicDialog(new DialogViewModelBase(DordeTor.Localization.Resources.CannotInviteUserAlreadyInvitedToProject)
             {
                 Title = DordeTor.Localization.Resources.FailedToInviteUser,
-                Caption = DordeTor.Localization.Resources.CannotInviteUserAlreadyInvitedToProject,
-                ButtonMode = DialogButtonMode.Ok,
+                ButtonMode = DialogButtonMode.OneButton,
             });
 
             await DialogManager.ShowDialog(dialog);

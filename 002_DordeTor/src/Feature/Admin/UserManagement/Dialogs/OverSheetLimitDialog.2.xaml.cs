@@ -26,7 +26,7 @@ namespace DordeTor.Feature.Admin.UserManagement.Dialogs
 
             // Fires the shown event once per construction, tagged as the admin area and this
             // dialog, even if the dialog is never activated.
-            application!.Events.Dialogs.TrialOverageDialog.Shown.Fire(ApplicationArea.Admin, new TrialOverageEventArgs(TrialOverageEventArea.OverSheetLimitDialog));
+            application!.Events.Dialogs.TrialOverageDialog.Shown.Fire(ApplicationArea.TeamManagement, new TrialOverageEventArgs(TrialOverageEventArea.Overage));
 
             ViewModel = overSheetLimitDialogViewModelFactory!(_ => new OverSheetLimitDialogViewModel());
 

@@ -5,6 +5,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
 using DordeTor.Ui;
 using DordeTor.Ui.Dialogs;
+using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
 using ReactiveUI;
 

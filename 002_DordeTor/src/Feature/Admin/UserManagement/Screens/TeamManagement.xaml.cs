@@ -68,7 +68,7 @@ namespace DordeTor.Feature.Admin.UserManagement.Screens
       DataContext = null;
       InitializeComponent();
 
-      MenuBar.PlaceholderSearchText = Localization.Resources.PlaceholderTextTeamSearch;
+      MenuBar.PlaceholderSearchText = DordeTor.Localization.Resources.PlaceholderTextTeamSearch;
 
       DataContext = ViewModel = viewModelFactory!((_) => new TeamManagementViewModel(project)).AddTo(disposables);
 
@@ -117,7 +117,7 @@ namespace DordeTor.Feature.Admin.UserManagement.Screens
         this.OneWayBind(ViewModel,
                         vm => vm.LoggedInProjectUser,
                         v => v.currentUserButton.Text,
-                        x => new CurrentUserNameConverter().Convert(x, typeof(IUser))).AddTo(disposables);
+                        x => (string) new CurrentUserNameConverter().Convert(x, typeof(IUser), null, null)).AddTo(disposables);
         // The current-user button is shown only on the first tab (index 0, the people tab).
         this.OneWayBind(ViewModel,
                         vm => vm.SelectedTabIndex,
@@ -246,7 +246,7 @@ namespace DordeTor.Feature.Admin.UserManagement.Screens
         {
           user = ViewModel?.Project.Users.FirstOrDefault(x => x.User.Uid == userUid);
           // A pending invitee counts as not found, the same as an unknown uid.
-          if (user == null || user.Status == UserStatus.Pending)
+          if (user == null || user.Status == UserStatus.Invited)
           {
             throw new ProjectItemNotFoundException(nameof(IProjectUser), userUid);
           }
@@ -395,8 +395,8 @@ namespace DordeTor.Feature.Admin.UserManagement.Screens
       if ((projectUser as ProjectUser) is { })
       {
         this.application.Events.EntityViewed.Fire(projectUser as ProjectUser,
-                                                  ApplicationArea.UserManagement,
-                                                  NavigationAction.SendEmail);
+                                                  ApplicationArea.TeamManagement,
+                                                  NavigationAction.Open);
       }
 
       // Opens the default mail client by passing a mailto: URL to the browser service.
@@ -419,9 +419,9 @@ namespace DordeTor.Feature.Admin.UserManagement.Screens
           // here.
           switch (await this.Window.ShowDialog(dialog))
           {
-            case DialogResult.Cancel:
-            case DialogResult.Close:
-              this.application.Events.Dialogs.InviteUsers.Cancelled.Fire(ApplicationArea.UserManagement);
+            case DordeTor.Utils.Dialogs.DialogResult.Secondary:
+            case DordeTor.Utils.Dialogs.DialogResult.Escaped:
+              this.application.Events.Dialogs.InviteUsers.Cancelled.Fire(ApplicationArea.TeamManagement);
               break;
           }
         }

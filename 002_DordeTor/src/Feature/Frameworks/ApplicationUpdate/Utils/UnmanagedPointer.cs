@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace DordeTor.Feature.Frameworks.ApplicationUpdate.Utils
 {
@@ -34,6 +35,27 @@ namespace DordeTor.Feature.Frameworks.ApplicationUpdate.Utils
         public void Dispose()
         {
             Dispose(true);
+        }
+
+        private void Dispose(bool disposing)
+        {
+            if (m_ptr != IntPtr.Zero)
+            {
+                if (m_meth == AllocMethod.HGlobal)
+                {
+                    Marshal.FreeHGlobal(m_ptr);
+                }
+                else
+                {
+                    Marshal.FreeCoTaskMem(m_ptr);
+                }
+                m_ptr = IntPtr.Zero;
+            }
+
+            if (disposing)
+            {
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>

@@ -47,5 +47,15 @@ namespace DordeTor.Feature.Frameworks.ApplicationUpdate.Utils
         {
             Dispose(true);
         }
+
+        private void Dispose(bool disposing)
+        {
+            if (pgKnownSubject != IntPtr.Zero)
+            {
+                Marshal.DestroyStructure(pgKnownSubject, typeof(Guid));
+                Marshal.FreeHGlobal(pgKnownSubject);
+                pgKnownSubject = IntPtr.Zero;
+            }
+        }
     }
 }

@@ -219,7 +219,7 @@ namespace DordeTor.Feature.Frameworks.Browser.Screens
         private void LogConsoleMessages(object sender, ConsoleMessageEventArgs e)
         {
             // The source address may carry a token, so it is censored before logging.
-            Logger.LogInfo(string.Format("{0}:{1} {2}", e.Source.CensorTokenOnProduction(), e.Line, e.Message));
+            Logger.LogInfo(string.Format("{0}:{1} {2}", CensorTokenOnProduction(e.Source), e.Line, e.Message));
         }
 
         public async Task<object> AwaitPromise(string promiseProducingScript)

@@ -22,38 +22,32 @@ namespace DordeTor.Feature.Frameworks.ProjectHistory.Converters
 
             switch (a.AnnotationType)
             {
-                case AnnotationType.Hyperlink:
+                case AnnotationType.Link:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Hyperlink");
                 case AnnotationType.Pen:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Pen");
                 case AnnotationType.Text:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("TText");
-                case AnnotationType.Task:
-                    return ResourceHelper.FindResource<System.Windows.DataTemplate>("TaskTick");
                 case AnnotationType.Arrow:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("_ToolbarShapeArrowIcon");
-                case AnnotationType.LocationPhoto:
+                case AnnotationType.Photo:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Camera");
-                case AnnotationType.CloudRectangle:
+                case AnnotationType.Cloud:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("CloudRectangle");
                 case AnnotationType.Line:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Line");
                 case AnnotationType.Rectangle:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Rectangle");
-                case AnnotationType.Circle:
+                case AnnotationType.Ellipse:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Circle");
                 case AnnotationType.Stamp:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("XLarge");
-                case AnnotationType.RectangleArea:
+                case AnnotationType.RulerAreaRectangle:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("RectangleArea");
                 case AnnotationType.Ruler:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Ruler");
-                case AnnotationType.RulerArea:
+                case AnnotationType.RulerAreaPen:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("RulerArea");
-                // MasterSheet deliberately shares the "Ruler" template, so the two types render
-                // with the same icon.
-                case AnnotationType.MasterSheet:
-                    return ResourceHelper.FindResource<System.Windows.DataTemplate>("Ruler");
                 // None and any type not listed fall through to the "Master" template.
                 default: // None:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Master");

@@ -21,54 +21,35 @@ namespace DordeTor.Feature.Frameworks.ProjectHistory.Converters
 
             switch (type)
             {
-                // Batch renames and form events are grouped with the task events under the "Tasks"
-                // icon.
-                case ProjectHistoryEventType.BatchRenamed:
-                case ProjectHistoryEventType.FormCreated:
-                case ProjectHistoryEventType.FormSubmissionCreated:
-                case ProjectHistoryEventType.TaskCommentCreated:
-                case ProjectHistoryEventType.TaskCreated:
-                case ProjectHistoryEventType.TaskCompleted:
-                case ProjectHistoryEventType.TaskUpdated:
-                case ProjectHistoryEventType.TaskReopened:
+                case ProjectHistoryEventType.NewTask:
+                case ProjectHistoryEventType.TaskStatusChange:
+                case ProjectHistoryEventType.TaskOtherUpdate:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Tasks");
 
-                case ProjectHistoryEventType.Renamed:
+                case ProjectHistoryEventType.SheetsEdited:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Master");
 
-                // Batch adds and deletes share the "Sheet" icon.
-                case ProjectHistoryEventType.BatchAdded:
-                case ProjectHistoryEventType.BatchDeleted:
+                case ProjectHistoryEventType.Version:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Sheet");
 
-                case ProjectHistoryEventType.Commented:
+                case ProjectHistoryEventType.NewDocument:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("AddDocument");
 
-                case ProjectHistoryEventType.RfiAttachmentCreated:
-                case ProjectHistoryEventType.RfiAttachmentDeleted:
-                case ProjectHistoryEventType.RfiAttachmentUpdated:
-                case ProjectHistoryEventType.RfiClosed:
+                case ProjectHistoryEventType.RfiReferencesChanged:
+                case ProjectHistoryEventType.RfiStatusChanged:
                 case ProjectHistoryEventType.RfiCreated:
                 case ProjectHistoryEventType.RfiUpdated:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Rfis");
 
-                case ProjectHistoryEventType.FieldReportAttachmentCreated:
-                case ProjectHistoryEventType.FieldReportAttachmentDeleted:
+                case ProjectHistoryEventType.FieldReportReferenceAdded:
+                case ProjectHistoryEventType.FieldReportReferenceRemoved:
                 case ProjectHistoryEventType.FieldReportCreated:
-                case ProjectHistoryEventType.FieldReportCustomFieldCreated:
-                case ProjectHistoryEventType.FieldReportCustomFieldDeleted:
-                case ProjectHistoryEventType.FieldReportCustomFieldUpdated:
-                case ProjectHistoryEventType.FieldReportDeleted:
-                case ProjectHistoryEventType.FieldReportUpdated:
+                case ProjectHistoryEventType.FieldReportDiscarded:
+                case ProjectHistoryEventType.FieldReportUserUpdate:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("FieldReports");
 
-                case ProjectHistoryEventType.UserAddedToOrganization:
-                case ProjectHistoryEventType.UserAddedToProject:
-                case ProjectHistoryEventType.UserAddedToProjectBatch:
-                case ProjectHistoryEventType.UserRemovedFromOrganization:
-                case ProjectHistoryEventType.UserRemovedFromProject:
-                case ProjectHistoryEventType.UserRemovedFromProjectBatch:
-                case ProjectHistoryEventType.UserRoleChanged:
+                case ProjectHistoryEventType.AddCollaborator:
+                case ProjectHistoryEventType.RemoveCollaborator:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Team");
 
                 // Every event type not listed above, including any new enum member, shows

@@ -9,6 +9,7 @@ using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Ui.Utils;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
+using ReactiveUI;
 using SexyInject;
 
 namespace DordeTor.Feature.Frameworks.ProjectHistory.DetailDrawers
@@ -54,7 +55,7 @@ namespace DordeTor.Feature.Frameworks.ProjectHistory.DetailDrawers
             {
                 // Navigation goes through the hosting window, with the injected application passed
                 // on.
-                await Window.Navigate(navigationPath, new NavigationContext(Library.Navigation.NavigationType.MainSipeChange), application);
+                await Window.Navigate(navigationPath, new NavigationContext(Library.Navigation.NavigationType.ProjectHistoryEvent), application);
             }
         }
     }

@@ -38,7 +38,7 @@ namespace DordeTor.Feature.Frameworks.ProjectHistory.Screens
 
             // Selecting a row opens the detail drawer only when the project has this feature flag
             // enabled.
-            if (project.IsFeatureFlagEnabled(DordeTor.Foundation.Models.DordeTorProjectFeatureFlag.PgxProjectHistoryList))
+            if (project.IsFeatureFlagEnabled(DordeTor.Foundation.Models.DordeTorProjectFeatureFlag.ProjectHistoryDrawer))
             {
                 historyEventDataGrid.SelectionChanged += (o, e) => drawerManager.ShowEventDetail(ViewModel.SelectedHistoryEvent);
             }                       

@@ -311,7 +311,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Controls
                     case ReferenceType.Photo:
                         target = PhotoReferences.Select(x => x.Target);
                         break;
-                    case ReferenceType.Document:
+                    case ReferenceType.Attachment:
                         target = DocumentReferences.Select(x => x.Target);
                         break;
                     case ReferenceType.Snapshot:
@@ -349,7 +349,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Controls
                     // The form item schema is passed only for FormItemReferenceViewModel items,
                     // and null otherwise.
                     await DocumentService.OpenReference(target.ToArray(), viewModel.Target,
-                        ApplicationArea.References, true,
+                        ApplicationArea.Undefined, true,
                         viewModel.PreventEditMode,
                         (viewModel as FormItemReferenceViewModel)?.FormItemSchema);
                 }

@@ -279,7 +279,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 				if (ViewModel.ShowAttachmentTab)
 				{
 					visibleTabs++;
-					selectedTab = ViewModel.GetTab(ReferenceType.Documents);
+					selectedTab = ViewModel.GetTab(ReferenceType.Attachment);
 					attachmentsTabItem.Visibility = Visibility.Visible;
 					this.OneWayBind(ViewModel, vm => vm.FilteredAttachments.Count, v => v.attachmentsTabItem.Text,
 						count => string.Format(UnifiedResourceMapper.GetResource("DocumentsWithCountFormat"), count)).AddTo(disposables);
@@ -295,7 +295,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 				if (ViewModel.ShowSnapshotTab)
 				{
 					visibleTabs++;
-					selectedTab = ViewModel.GetTab(ReferenceType.Snapshots);
+					selectedTab = ViewModel.GetTab(ReferenceType.Snapshot);
 					snapshotsTabItem.Visibility = Visibility.Visible;
 					this.
 						OneWayBind(ViewModel, vm => vm.FilteredSnapshots, v => v.snapshotsListView.ItemsSource,
@@ -314,7 +314,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 				if (ViewModel.ShowPhotosTab)
 				{
 					visibleTabs++;
-					selectedTab = ViewModel.GetTab(ReferenceType.Photos);
+					selectedTab = ViewModel.GetTab(ReferenceType.Photo);
 					photosTabItem.Visibility = Visibility.Visible;
 					this.
 						OneWayBind(ViewModel, vm => vm.FilteredPhotos, v => v.photosListView.ItemsSource,
@@ -332,10 +332,10 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 				// ========= Tasks
 				// If the tab is allowed and the feature flag is on, show the tasks-or-issues tab
 				// and hook up the command buttons.
-				if (ViewModel.ShowTasksTab && _project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.TaskIssueMerge))
+				if (ViewModel.ShowTasksTab && _project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.TaskReferences))
 				{
 					visibleTabs++;
-					selectedTab = ViewModel.GetTab(ReferenceType.Tasks);
+					selectedTab = ViewModel.GetTab(ReferenceType.Task);
 					tasksTabItem.Visibility = Visibility.Visible;
 					this.
 						OneWayBind(ViewModel, vm => vm.FilteredTasks, v => v.tasksOrIssuesListView.ItemsSource,
@@ -357,7 +357,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 				if (ViewModel.ShowFormsTab)
 				{
 					visibleTabs++;
-					selectedTab = ViewModel.GetTab(ReferenceType.Forms);
+					selectedTab = ViewModel.GetTab(ReferenceType.Form);
 					formsTabItem.Visibility = Visibility.Visible;
 					this.OneWayBind(ViewModel, vm => vm.FilteredForms.Count, v => v.formsTabItem.Text, 
 						count => string.Format(Localization.Resources.FormsWithCountFormat, count)).AddTo(disposables);
@@ -366,7 +366,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 						using var templateDisposables = new CompositeDisposable();
 						var groupedTemplates = FieldReportLogViewModel.GetGroupedTemplates(_project, Observable.Empty<Unit>(), () => null, templateDisposables);
 						_newFieldReportDialog = _newFieldReportDialogFactory.Invoke(_ =>
-							new NewFieldReportDialog(projectTabs, _project, groupedTemplates, false));
+							new NewFieldReportDialog(projectTabs, _project, groupedTemplates, false, _ => { }));
 						// Set while the form dialog is open so ShowDialog can tell that the picker
 						// was closed for form creation and must be restored afterwards.
 						ViewModel.IsCreatingForm = true;
@@ -399,7 +399,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 				if (ViewModel.ShowSheetsTab)
 				{
 					visibleTabs++;
-					selectedTab = ViewModel.GetTab(ReferenceType.Sheets);
+					selectedTab = ViewModel.GetTab(ReferenceType.Sheet);
 					sheetsTabItem.Visibility = Visibility.Visible;
 					this.OneWayBind(ViewModel, vm => vm.FilteredSheets.Count, v => v.sheetsTabItem.Text, count => string.Format(Localization.Resources.SheetsWithCountFormat, count)).AddTo(disposables);
 				}
@@ -602,13 +602,13 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 		private async Task AddPhotoImpl()
 		{
 			var (paths, origin, tags) = FilePickerUtils.CaptureOrPickPhotos(_application, _project, _settings, _timeService, _cameraService,
-					FromApplicationLocation.AttachReferencePicker, true);
+					FromApplicationLocation.Reference, true);
 			var result = await ViewModel.AddPhoto(paths, origin, _photoReferencerType, tags);
 			if (result)
 			{
 				// A successful photo add closes the picker with Ok; otherwise the cancellation
 				// event is fired.
-				Close(DialogResult.Ok);
+				Close(DialogResult.Primary);
 			}
 			else
 			{
@@ -620,7 +620,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 		{
 			if (ViewModel.CanUploadAttachments)
 			{
-				var chosenFiles = FilePickerUtils.PickFiles(AcceptedFileTypes.All, true);
+				var chosenFiles = FilePickerUtils.PickFiles(AcceptedFileTypes.AttachmentFileTypes, true);
 				if (chosenFiles != null)
 				{
 					var result = await FilePickerUtils.TryProcessAttachmentFiles(
@@ -664,9 +664,9 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 			ViewModel.UploadedReferences.UnionWith(result.Attachments.Select(x => x.Uid));
 			// Wrapped in new item view models, so uid deduplication is needed: reference equality
 			// would not remove duplicates.
-			ViewModel.SelectedAttachments = ViewModel.SelectedAttachments.EmptyIfNull()
-			  .Union(result.Attachments.Select(attachment => new AttachmentItemViewModel(attachment as IDocument)))
-			  .DistinctBy(x => x.Attachment.Uid) // Don't select duplicates
+			ViewModel.SelectedAttachments = StreamExtensions.DistinctBy(ViewModel.SelectedAttachments.EmptyIfNull()
+			  .Union(result.Attachments.Select(attachment => new AttachmentItemViewModel(attachment as IDocument))),
+			  x => x.Attachment.Uid) // Don't select duplicates
 			  .ToImmutableList();
 			// Selecting uploaded files confirms the picker straight away through the primary
 			// command.
@@ -707,7 +707,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 			// command could run.
 			if (ViewModel.PrimaryCommand.SafeExecute())
 			{
-				Close(DialogResult.Ok);
+				Close(DialogResult.Primary);
 			}
 		}
 

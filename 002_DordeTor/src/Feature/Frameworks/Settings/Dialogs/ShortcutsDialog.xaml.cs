@@ -26,7 +26,7 @@ namespace DordeTor.Feature.Frameworks.Settings.Dialogs
 			this.ViewModel = new ShortcutsDialogViewModel()
 			{
 				Title = DordeTor.Localization.Resources.Shortcuts,
-				ButtonMode = DialogButtonMode.Close,
+				ButtonMode = DialogButtonMode.OneButton,
 				ShowCloseButton = true
 			};
 

@@ -82,7 +82,7 @@ namespace DordeTor.Feature.Frameworks.Settings.ViewModels
                         newInterval = interval;
                     }
 
-                    newInterval = newInterval.Clamp(1, int.MaxValue / 1000);
+                    newInterval = Math.Clamp(newInterval, 1, int.MaxValue / 1000);
                     settings.BackgroundSyncFrequency = newInterval;
                     settings.Save();
                     syncStateModel.PollFrequency = newInterval * 1000;
@@ -116,7 +116,7 @@ namespace DordeTor.Feature.Frameworks.Settings.ViewModels
                         interval = seconds;
                     }
 
-                    interval = interval.Clamp(1, int.MaxValue / 1000);
+                    interval = Math.Clamp(interval, 1, int.MaxValue / 1000);
                     settings.DeviceInfoDebounce = interval;
                     settings.Save();
                 })
@@ -143,7 +143,7 @@ namespace DordeTor.Feature.Frameworks.Settings.ViewModels
                         secondsToCheck = seconds;
                     }
 
-                    secondsToCheck = secondsToCheck.Clamp(1, int.MaxValue / 1000);
+                    secondsToCheck = Math.Clamp(secondsToCheck, 1, int.MaxValue / 1000);
                     ApplicationUpdateService.ApplicationUpdatePollFrequency = secondsToCheck * 1000;
                 })
                 .AddTo(disposables);

@@ -51,7 +51,7 @@ namespace DordeTor.Feature.Frameworks.Settings.Windows
             // and cannot be toggled from this window.
             var featureFlags = Enum.GetValues(typeof(FeatureFlag))
                 .OfType<FeatureFlag>()
-                .Except(new[] { FeatureFlag.Default, FeatureFlag.KeepLocalTelemetryVeryVerbose })
+                .Except(new[] { FeatureFlag.None })
                 .ToArray();
 
             foreach (var flag in featureFlags)
@@ -65,7 +65,7 @@ namespace DordeTor.Feature.Frameworks.Settings.Windows
 
                 Switch featureFlagSwitch = new Switch
                 {
-                    DefaultContent = BoolStateMode.Left,
+                    DefaultContent = BoolStateMode.None,
                     IsChecked = Configuration.IsFeatureFlagEnabled(flag),
                 };
 
@@ -133,7 +133,7 @@ namespace DordeTor.Feature.Frameworks.Settings.Windows
         {
             // The container window and the browser page come from injected constructors. They are
             // null if the window was created without them.
-            ContainerWindow container = containerWindowFactory(_ => new ContainerWindow());
+            ContainerWindow container = containerWindowFactory(_ => new ContainerWindow(false));
             SuspendableEmbeddedBrowserPage suspendableEmbeddedBrowserPage =
                 new SuspendableEmbeddedBrowserPage("https://github.com", embeddedBrowserConstructor);
             container.ScreenStack.PushScreen(suspendableEmbeddedBrowserPage);

@@ -35,7 +35,7 @@ namespace DordeTor.Feature.Frameworks.WhatsNew.Dialogs
 
             ViewModel = new WhatsNewDialogViewModel(application, newFeatureList, index, item => ShowNewFeatureItem(item))
             {
-                ButtonMode = Utils.Dialogs.DialogButtonMode.None,
+                ButtonMode = Utils.Dialogs.DialogButtonMode.NoButtons,
                 ShowCloseButton = true
             };
 
