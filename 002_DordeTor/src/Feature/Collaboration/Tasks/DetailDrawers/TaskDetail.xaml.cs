@@ -178,8 +178,8 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
 
         /// <summary>
         /// Binds the drawer while it is shown: the state watcher that refreshes the lists and
-        /// permissions, the task's editable fields two-way, the room and root cause sources, and
-        /// closing the drawers once the task is deleted.
+        /// permissions, the task's editable fields two-way, the room and root cause sources, the
+        /// photo list's Copy item, and closing the drawers once the task is deleted.
         /// </summary>
         private void WhenActivated(CompositeDisposable disposables, Action closeCommand)
         {
@@ -211,6 +211,13 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
                 .Where(isDeleted => isDeleted)
                 .Subscribe(_ => closeCommand?.Invoke())
                 .AddTo(disposables);
+
+            // Copy puts the selected photos' files on the clipboard.
+            copyMenuItem.Command = ReactiveCommandEx.Create(() => ClipboardFileUtils.CopyFilesToClipboard(photoList.SelectedItems
+                .OfType<PhotoItemViewModel>()
+                .Select(x => x.ImageItem.ImagePath)
+                .Where(System.IO.File.Exists)
+                .ToArray()));
 
             UpdateHeight();
         }
