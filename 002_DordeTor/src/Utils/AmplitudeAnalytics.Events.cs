@@ -151,7 +151,7 @@ namespace DordeTor.Utils
         /// Attachment views are always attributed to the View navigation source.
         /// </summary>
         private void OnAttachmentViewed(AttachmentViewedEventArgs x)
-            => Attachment_View(Library.NavigationSource.AttachmentLog, x.Entity.Uid, x.Path, x.Extension);
+            => Attachment_View(Library.NavigationSource.View, x.Entity.Uid, x.Path, x.Extension);
 
         /// <summary>
         /// The count covers every attachment, while the extensions are de-duplicated, so three PDFs
