@@ -106,6 +106,8 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
 
             this.addNoteLink.Click += this.AddNote_Click;
             this.pgAddNoteLink.Click += this.AddNote_Click;
+            this.addPhotoButton.Content = LocalizedStringForCreateReference(RelationshipEntityType.Photo);
+            this.addIssueButton.Content = LocalizedStringForCreateReference(RelationshipEntityType.Issue);
             this.addPhotoButton.Click += this.AddPhoto_Click;
             this.addIssueButton.Click += this.AddIssue_Click;
             this.deleteLink.Click += this.Delete_Click;
