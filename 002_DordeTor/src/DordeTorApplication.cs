@@ -181,7 +181,7 @@ namespace DordeTor {
 
             Projects = new ObservableCollection<ProjectSummary>();
             Analytics = analytics;
-            syncManagerFactory = context => new SyncManager(this);
+            syncManagerFactory = context => new SyncManager(CurrentProject?.Summary);
             
             MigrateSettings();
         }
@@ -228,7 +228,7 @@ namespace DordeTor {
                         DataModel.RecreateDatabase(clearPgSettings: true);
                     }
 
-                    var changer = new DatabaseChanger();
+                    var changer = new DatabaseChanger(null);
                     var mapper = new WireTypesToDbMapper(changer);
                     serverUser.Accept(mapper);
                     
@@ -293,7 +293,7 @@ namespace DordeTor {
         }
 
         public async Task<Project> LoadProject(ProjectSummary summary, bool userSkippedUpdate) {
-            var downloadProps = new PerformanceAnalytic();
+            var downloadProps = new PerformanceAnalytic(null, null);
             var project = await Task.Run(() => {
                 var stopwatch = Stopwatch.StartNew();
                 // Each project gets its own injection scope in which SyncManager is bound to a
@@ -304,6 +304,7 @@ namespace DordeTor {
                             .InitializeAfter(it => it.Instance<SyncManager>()(context => new SyncManager(summary, null)));
                 var projectBuilder = scope.Get<Constructor<Project, ProjectSummary>>();
                 var project = projectBuilder(summary).Initialize();
+                SyncManager = scope.Get<SyncManager>();
                 Logger.Instance.LogInfo($"Built Project {summary.Uid} in {stopwatch.Elapsed.TotalMilliseconds}ms");
 #pragma warning disable CS4014
                 // Device reporting and sync run as fire-and-forget work on the task pool, so

@@ -103,6 +103,9 @@ namespace DordeTor.Library
         Unknown,
 
         [EnumMember(Value = "photo_detail")]
-        PhotoDetail
+        PhotoDetail,
+
+        [EnumMember(Value = "view")]
+        View
     }
 }

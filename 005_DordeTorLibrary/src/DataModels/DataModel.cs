@@ -61,7 +61,10 @@ namespace DordeTor.Library.DataModels
 
         public UpdatePlansRepository UpdatePlans { get; }
 
-        public static void RecreateDatabase(bool resetAllProjects = true)
+        /// <summary>
+        /// clearPgSettings also empties the GalbeVan key-value store kept in the settings.
+        /// </summary>
+        public static void RecreateDatabase(bool resetAllProjects = true, bool clearPgSettings = false)
         {
             Logger.LogInfo("Deleting table data");
             using (var root = new RootDb())
@@ -81,6 +84,12 @@ namespace DordeTor.Library.DataModels
                         EmptyTables(proj, x => typeof(DbProjectObject).IsAssignableFrom(x));
                     }
                 }
+            }
+
+            if (clearPgSettings)
+            {
+                DordeTorSettings.Default.GalbeVanSettings = new System.Collections.Generic.Dictionary<string, string>();
+                DordeTorSettings.Default.Save();
             }
 
             Logger.LogInfo("Table data deletion complete");

@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using DordeTor.Components.Banners;
 using DordeTor.Components.Banners.Controls;
 using DordeTor.Controls;
 using DordeTor.Dialogs;
@@ -82,6 +83,102 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
         private readonly ObjectBank<SheetViewer> sheetViewerBank;
         private IDisposable ensureCanViewDialogDisposables;
         public IToastManager ToastManager { get; }
+
+        /// <summary>
+        /// The tabs of one open project: each tab's screen is built here with this view as its
+        /// window, and screens pushed from a tab go onto the container window's stack.
+        /// </summary>
+        public ProjectTabs(ContainerWindow window, Project project, IApplication application = null, DordeTorSettings settings = null,
+            BannerManagerViewModel bannerManagerViewModel = null,
+            Constructor<ProjectTabsViewModel> viewModelFactory = null,
+            Constructor<BannerManager> bannerManagerConstructor = null,
+            Constructor<ShortcutsDialog> shortcutsDialogFactory = null,
+            Constructor<ContainerWindow> containerWindowFactory = null,
+            Constructor<SheetViewer> sheetViewerFactory = null,
+            Constructor<DocumentService> documentServiceFactory = null,
+            Constructor<SuspendableProjectHubScreen> projectHubFactory = null,
+            Constructor<SuspendableSheetFinderScreen> sheetFinderFactory = null,
+            Constructor<SuspendableTaskLogScreen> taskLogFactory = null,
+            Constructor<SuspendableRfiLogScreen> rfiLogFactory = null,
+            Constructor<SuspendableWorkflowRfiLogScreen> workflowRfiLogFactory = null,
+            Constructor<SuspendableFieldReportLogScreen> fieldReportLogFactory = null,
+            Constructor<SuspendableAttachmentLog> attachmentLogFactory = null,
+            Constructor<SuspendablePhotoLogScreen> photoLogFactory = null,
+            Constructor<SuspendableSnapshotListScreen> snapshotListFactory = null,
+            Constructor<SuspendablePublishLogScreen> publishLogFactory = null,
+            Constructor<SuspendableSettingsScreen> settingsFactory = null,
+            Constructor<SuspendableWhatsNewScreen> whatsNewFactory = null,
+            Constructor<SuspendableTeamManagementScreen> teamManagementFactory = null,
+            Constructor<SuspendableProjectHistoryLogScreen> projectHistoryFactory = null) : base(window, application)
+        {
+            InitializeComponent();
+
+            this.project = project;
+            this.settings = settings;
+            this.bannerManagerConstructor = bannerManagerConstructor;
+            this.shortcutsDialogFactory = shortcutsDialogFactory;
+            this.taskLogFactory = taskLogFactory;
+            this.rfiLogFactory = rfiLogFactory;
+            this.workflowRfiLogFactory = workflowRfiLogFactory;
+            this.documentServiceFactory = documentServiceFactory;
+
+            ToastManager = new ToggleToastManager(new DordeTor.Ui.Toasts.ToastManager(tabContentToastPanel), ((IContainerWindow)window).ToastManager);
+            ScreenStack = new DelegatingScreenStack(this, window.ScreenStack);
+            ScreenStack.ChangingScreen += OnScreenStackChanging;
+            disposables.Add(() => ScreenStack.ChangingScreen -= OnScreenStackChanging);
+
+            containerWindowBank = new ObjectBank<ContainerWindow>(Dispatcher, () => containerWindowFactory(_ => new ContainerWindow(false))).AddTo(disposables);
+            sheetViewerBank = new ObjectBank<SheetViewer>(Dispatcher, () => sheetViewerFactory(_ => new SheetViewer(this))).AddTo(disposables);
+
+            Logout = ReactiveCommandEx.CreateFromTask(() => application.Logout());
+            RemoveProject = ReactiveCommandEx.CreateFromTask(RemoveExecuted);
+            RemoveSelfFromProject = ReactiveCommandEx.CreateFromTask(RemoveSelfFromProjectImpl);
+
+            ViewModel = viewModelFactory(_ => new ProjectTabsViewModel(project, new FeedbackSurveyManager(this, application.Events), bannerManagerViewModel)).AddTo(disposables);
+
+            navigationTabControl.Container = this;
+            navigationTabControl.IsHeaderPreferredExpanded = settings.TabMenuExpanded;
+            navigationTabControl.ExpanderPreferenceToggled += NavigationTabControlOnExpanderPreferenceToggled;
+            navigationTabControl.ItemReselected += ReselectTab;
+            navigationTabControl.SelectionChanged += NavigationTabControlOnSelectionChanged;
+
+            projectHubTab.HeaderText = Localization.Resources.Home;
+            sheetTab.HeaderText = Localization.Resources.Sheets;
+            rfiTab.HeaderText = Localization.Resources.Rfis;
+            fieldReportsTab.HeaderText = Localization.Resources.FieldReports;
+            documentTab.HeaderText = Localization.Resources.Documents;
+            photosTab.HeaderText = Localization.Resources.Photos;
+            snapshotTab.HeaderText = Localization.Resources.Snapshots;
+            publishTab.HeaderText = Localization.Resources.Publish;
+            settingsTab.HeaderText = Localization.Resources.Settings;
+            whatsNewTab.HeaderText = Localization.Resources.WhatsNew;
+            teamTab.HeaderText = Localization.Resources.Team;
+            projectHistoryTab.HeaderText = Localization.Resources.History;
+            notificationsTab.HeaderText = Localization.Resources.Notifications;
+
+            ProjectHub = navigationTabControl.SetTabContent(projectHubTab, projectHubFactory(_ => new SuspendableProjectHubScreen(project)), disposables);
+            SheetFinder = navigationTabControl.SetTabContent(sheetTab, sheetFinderFactory(_ => new SuspendableSheetFinderScreen(project,
+                (_, e) => OpenSheet(e.Sheet.Uid, e.NavigationSource, sheetTextSearchTerm: e.SearchTerm))), disposables);
+            SetupTasksTab(project);
+            SetupRfiLog(project.Summary);
+            FieldReportLog = navigationTabControl.SetTabContent(fieldReportsTab, fieldReportLogFactory(_ => new SuspendableFieldReportLogScreen(project)), disposables);
+            AttachmentLog = navigationTabControl.SetTabContent(documentTab, attachmentLogFactory(_ => new SuspendableAttachmentLog(project)), disposables);
+            PhotoLog = navigationTabControl.SetTabContent(photosTab, photoLogFactory(_ => new SuspendablePhotoLogScreen(project, true, null)), disposables);
+            SnapshotListScreen = navigationTabControl.SetTabContent(snapshotTab, snapshotListFactory(_ => new SuspendableSnapshotListScreen(project)), disposables);
+            PublishLog = navigationTabControl.SetTabContent(publishTab, publishLogFactory(_ => new SuspendablePublishLogScreen(project)), disposables);
+            SettingsScreen = navigationTabControl.SetTabContent(settingsTab, settingsFactory(_ => new SuspendableSettingsScreen(RemoveProject, RemoveSelfFromProject, false)), disposables);
+            WhatsNewScreen = navigationTabControl.SetTabContent(whatsNewTab, whatsNewFactory(_ => new SuspendableWhatsNewScreen(project, HasCaughtUpOnWhatsNewChanged)), disposables);
+            TeamManagementScreen = navigationTabControl.SetTabContent(teamTab, teamManagementFactory(_ => new SuspendableTeamManagementScreen(project)), disposables);
+            ProjectHistoryLog = navigationTabControl.SetTabContent(projectHistoryTab, projectHistoryFactory(_ => new SuspendableProjectHistoryLogScreen(project)), disposables);
+
+            // The notifications tab is an action button: it opens the action center drawer over
+            // the current tab instead of being selected.
+            notificationsTab.IsActionButton = true;
+            tabContentToastPanel.Children.Add(new ActionCenterDetail(this, ViewModel.ActionCenterViewModel));
+            navigationTabControl.ContentOverlayToggled += (_, _) => ViewModel.ActionCenterViewModel.IsOpen = !ViewModel.ActionCenterViewModel.IsOpen;
+
+            NavigationHandler = new ProjectTabsNavigationHandler(this);
+        }
 
         public IContainerWindow DialogHost => Window;
         public IScreenStack ScreenStack { get; }

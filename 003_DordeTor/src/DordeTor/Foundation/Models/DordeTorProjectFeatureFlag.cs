@@ -149,5 +149,6 @@ namespace DordeTor.Foundation.Models
         SvnPhotoRefsV2MobileSheet,
         SvnPhotoRefsV2MobileFiles,
         FormsLocations,
+        DocumentsRedesign,
     }
 }

@@ -197,7 +197,7 @@ namespace DordeTor.Feature.Admin.Login.Screens {
                 x => {
                     // Success is a flag set, so any result whose bits are all contained in it
                     // counts as a login.
-                    if (LoginResult.Success.HasFlag(x.Result)) {
+                    if (LoginResult.Success.HasFlag(x.loginResult)) {
                         // Set before signalling so that closing the window afterwards does not
                         // also report Cancelled.
                         loginSuccess = true;
@@ -205,8 +205,8 @@ namespace DordeTor.Feature.Admin.Login.Screens {
                         MainThreadServices.RunOnMainThread(() => Window.RemoveWithDescendants(this));
                     } else {
                         loginSuccess = false;
-                        if (!string.IsNullOrWhiteSpace(x.Message)) {
-                            ViewModel.ErrorMessage = x.Message;
+                        if (!string.IsNullOrWhiteSpace(x.Item2)) {
+                            ViewModel.ErrorMessage = x.Item2;
                         }
 
                         // On failure, screens pushed above this one by the method are popped so

@@ -64,7 +64,7 @@ namespace DordeTor.Feature.Admin.Login.Screens
 
             // Cancelling from the browser removes the screen before reporting Cancelled, so
             // listeners never see this screen still present.
-            this.Browser = browserConstructor(_ => new BrowserControl(onCancel: () =>
+            this.Browser = browserConstructor(_ => new BrowserControl("", true, null, () =>
             {
                 this.Window.RemoveWithDescendants(this);
                 this.finished.OnNext(LoginResult.Cancelled);
@@ -99,7 +99,7 @@ namespace DordeTor.Feature.Admin.Login.Screens
             }).AddTo(this.disposables);
             // Cookies are auto-saved and allowed to expire, which is why the stale ones are
             // deleted once the browser initializes.
-            this.BrowserStateManager = browserStateManagerConstructor(_ => new CefBrowserStateManager(Browser.Browser, this.ViewModel.Url, cookieCallback: new CookieCallback(autoSaveCookies: true, cookieExpires: true))).AddTo(this.disposables);
+            this.BrowserStateManager = browserStateManagerConstructor(_ => new CefBrowserStateManager(Browser.Browser, this.ViewModel.Url, cookieCallback: new CookieCallback(completed: true, success: true))).AddTo(this.disposables);
 
 
             //getting to this dordetor url
