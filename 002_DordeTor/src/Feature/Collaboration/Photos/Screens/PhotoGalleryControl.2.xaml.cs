@@ -74,6 +74,11 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
                 this.WhenAnyValue(x => x.ViewModel.GalleryItem, x => x.ViewModel.Rotation)
                     .Subscribe(_ => ShowCurrentItem())
                     .AddTo(disposables);
+                // Picking another version in the 360 minimap moves the gallery to it.
+                this.WhenAnyValue(x => x.panoMinimap.ViewModel.SelectedPhotoViewModel)
+                    .Where(selected => selected != null && selected != ViewModel.GalleryItem)
+                    .Subscribe(selected => ViewModel.GoToPhoto(selected))
+                    .AddTo(disposables);
                 this.WhenAnyValue(x => x.ViewModel.IsPhotoDetailsDrawerOpen)
                     .Subscribe(isOpen =>
                     {
@@ -107,6 +112,10 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             {
                 case ImageType.Photosphere:
                     panoImage.SetImage(item.ImagePath);
+                    // The minimap places the photo on its sheet when it belongs to a photo pin.
+                    panoMinimap.ViewModel.Application = application;
+                    panoMinimap.ViewModel.PhotoCollection = ViewModel.PhotoCollection;
+                    panoMinimap.ViewModel.SelectedPhotoViewModel = ViewModel.GalleryItem;
                     break;
                 case ImageType.Video:
                     videoPlayer.Source = new Uri(item.ImagePath);
