@@ -53,6 +53,30 @@ namespace SexyInject.Context
         }
 
         /// <summary>
+        /// Partial application in a factory lambda (x => x.Inject(a, b)): the result builds the type it
+        /// is converted to, the factory's T, with the given arguments; T's other parameters are resolved.
+        /// </summary>
+        public dynamic Inject(params object[] arguments) => new Injection(this, arguments);
+
+        private class Injection : System.Dynamic.DynamicObject
+        {
+            private readonly ResolverContext context;
+            private readonly object[] arguments;
+
+            public Injection(ResolverContext context, object[] arguments)
+            {
+                this.context = context;
+                this.arguments = arguments;
+            }
+
+            public override bool TryConvert(System.Dynamic.ConvertBinder binder, out object result)
+            {
+                result = context.Construct(binder.Type, arguments);
+                return true;
+            }
+        }
+
+        /// <summary>
         /// Builds type through the public constructor with the most parameters that the given
         /// arguments fit; each parameter takes the first unused given argument of its type (the
         /// declared givenTypes when known, so a null argument still finds its parameter), else is

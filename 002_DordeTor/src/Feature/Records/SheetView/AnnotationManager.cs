@@ -400,46 +400,46 @@ namespace DordeTor.Feature.Records.SheetView
             switch (keyEventArgs.Key)
             {
                 case Key.A:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Arrow, MouseToolShape.None);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Arrow, MouseToolShape.ShapeNone);
                     break;
                 case Key.C:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Callout, MouseToolShape.None);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Callout, MouseToolShape.ShapeNone);
                     break;
                 case Key.E:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Shape, MouseToolShape.Ellipse);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Shape, MouseToolShape.ShapeEllipse);
                     break;
                 case Key.H:
                     if (keyEventArgs.KeyboardDevice.Modifiers.HasFlag(ModifierKeys.Shift))
                     {
                         // Shift+H keeps the current shape unless it is Cross or lower in the enum,
                         // in which case Cloud is used. This relies on the MouseToolShape ordering.
-                        var shape = toolbar?.ViewModel?.ActiveToolShape ?? MouseToolShape.None;
-                        if (shape <= MouseToolShape.Cross) shape = MouseToolShape.Cloud;
+                        var shape = toolbar?.ViewModel?.ActiveToolShape ?? MouseToolShape.ShapeNone;
+                        if (shape <= MouseToolShape.ShapeCross) shape = MouseToolShape.ShapeHyperlinkCloud;
                         toolbar?.ViewModel?.SetActiveTool(MouseToolType.HyperLink, shape);
                     }
                     else
                     {
-                        toolbar?.ViewModel?.SetActiveTool(MouseToolType.Text, MouseToolShape.None);
+                        toolbar?.ViewModel?.SetActiveTool(MouseToolType.Text, MouseToolShape.ShapeNone);
                     }
 
                     break;
                 case Key.I:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Camera, MouseToolShape.None);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Camera, MouseToolShape.ShapeNone);
                     break;
                 case Key.L:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Shape, MouseToolShape.Line);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Shape, MouseToolShape.ShapeLine);
                     break;
                 case Key.P:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Pen, MouseToolShape.None);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Pen, MouseToolShape.ShapeNone);
                     break;
                 case Key.R:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Shape, MouseToolShape.Rectangle);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Shape, MouseToolShape.ShapeRectangle);
                     break;
                 case Key.T:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Note, MouseToolShape.None);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Note, MouseToolShape.ShapeNone);
                     break;
                 case Key.X:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Shape, MouseToolShape.Cross);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Shape, MouseToolShape.ShapeCross);
                     break;
                 case Key.S:
                     toolbar?.OpenStampMenu();
@@ -482,11 +482,11 @@ namespace DordeTor.Feature.Records.SheetView
 
             switch (dialogResult)
             {
-                case DialogResult.OK:
+                case DialogResult.Primary:
                     result = dialog.ViewModel.Measurement.Calibration;
                     break;
-                case DialogResult.Cancel:
-                case DialogResult.Track:
+                case DialogResult.Secondary:
+                case DialogResult.Optional:
                     toolbar?.ViewModel?.SetActiveTool(MouseToolType.None, false);
                     break;
             }
@@ -1090,12 +1090,12 @@ namespace DordeTor.Feature.Records.SheetView
                 var stampDialog = new DordeTor.Feature.Collaboration.Tasks.Dialogs.EditStampDefinitionDialog(application.Events, project, null);
                 var dialogResult = await window.ShowDialog(stampDialog);
 
-                if(dialogResult == DialogResult.OK)
+                if(dialogResult == DialogResult.Primary)
                 {
                     toolbar.ViewModel.FillStampDefinitions();
                 }
 
-                toolbar.ViewModel.ActivePopup = ToolbarPopupType.Stamp;
+                toolbar.ViewModel.ActivePopup = ToolbarPopupType.PunchPopup;
             });
         }
 

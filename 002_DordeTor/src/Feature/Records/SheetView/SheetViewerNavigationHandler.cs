@@ -38,17 +38,17 @@ namespace DordeTor.Feature.Records.SheetView
         {
             // A link of any type that carries a sheet_annotation query is accepted here, so the
             // query takes precedence over the object type.
-            bool handled = path.ObjectType == TaggableObjectType.sheet ||
-                path.ObjectType == TaggableObjectType.history_set ||
-                path.ObjectType == TaggableObjectType.sheet_annotation ||
-                path.Queries?.Get(TaggableObjectType.sheet_annotation.ToEnumMemberString()) != null;
+            bool handled = path.ObjectType == TaggableObjectType.Sheet ||
+                path.ObjectType == TaggableObjectType.HistorySet ||
+                path.ObjectType == TaggableObjectType.Annotation ||
+                path.Queries?.Get(TaggableObjectType.Annotation.ToEnumMemberString()) != null;
 
             if(handled)
             {
                 return true;
             }
 
-            if(path.ObjectType == TaggableObjectType.comment)
+            if(path.ObjectType == TaggableObjectType.Comment)
             {
                 using (ProjectContext projectContext = GalbeVanContext.Instance.ProjectContext(new ProjectUid(this.tabs.Project.Uid)))
                 {
@@ -76,7 +76,7 @@ namespace DordeTor.Feature.Records.SheetView
         {
             TaggableObjectType objectType = path.ObjectType;
             string objectUid = path.ObjectUid;
-            if (objectType == TaggableObjectType.comment)
+            if (objectType == TaggableObjectType.Comment)
             {
                 using (ProjectUid projectUid = new ProjectUid(this.tabs.Project.Uid))
                 {
@@ -103,9 +103,9 @@ namespace DordeTor.Feature.Records.SheetView
                     }
                 }
             }
-            else if (objectType == TaggableObjectType.sheet)
+            else if (objectType == TaggableObjectType.Sheet)
             {
-                string annotationUid = path.Queries?.Get(TaggableObjectType.sheet_annotation.ToEnumMemberString());
+                string annotationUid = path.Queries?.Get(TaggableObjectType.Annotation.ToEnumMemberString());
 
                 if (annotationUid != null)
                 {
@@ -126,7 +126,7 @@ namespace DordeTor.Feature.Records.SheetView
                     this.OpenSheet(objectUid);
                 }
             }
-            else if (objectType == TaggableObjectType.sheet_annotation)
+            else if (objectType == TaggableObjectType.Annotation)
             {
                 Annotation annotation = this.tabs.Project.GetAnnotationByUid(objectUid);
 
@@ -139,7 +139,7 @@ namespace DordeTor.Feature.Records.SheetView
 
                 this.tabs.OpenSheet(this.tabs.Project.SheetRepository.GetCurrentSet(annotation.Sheet), NavigationSource.Link, focus: new SheetItemFocus(annotation));
             }
-            else if (objectType == TaggableObjectType.history_set)
+            else if (objectType == TaggableObjectType.HistorySet)
             {
                 Library.Feature.Records.Sheets.ISheet sheet = this.tabs.Project.SheetRepository.GetCurrentForSheetHistory(objectUid);
 

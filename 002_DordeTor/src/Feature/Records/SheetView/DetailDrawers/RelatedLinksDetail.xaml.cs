@@ -68,7 +68,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                 }
                 else
                 {
-                    events.RelatedLinksSeeMore.Fire(TaggableObjectType.RfiLegacy);
+                    events.RelatedLinksSeeMore.Fire(TaggableObjectType.Rfi);
                     listDetailDrawer = listDetailFactory(_ => new ListDetail(ViewModel.LinkedRfis, selectLink));
 
                 }

@@ -51,7 +51,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             var createLayerViewModel = new TextBoxDialogViewModel(ViewModel.Project.Layers.ToList())
             {
                 Title = Localization.Resources.AddToNewLayer,
-                ButtonMode = DialogButtonMode.Ok | DialogButtonMode.Cancel,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Localization.Resources.Add,
                 TextBoxPlaceholderText = Localization.Resources.LayerName,
                 DuplicateErrorText = Localization.Resources.ThisLayerAlreadyExists
@@ -60,7 +60,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             var result = await DialogManager.ShowDialog(createLayerDialog);
             switch (result)
             {
-                case DialogResult.Ok:
+                case DialogResult.Primary:
                     var layerName = createLayerDialog.ViewModel.TextBoxText;
                     // Layers is replaced with a new collection from Add rather than changed in
                     // place. The new row is marked changed so it counts as an edit to save.

@@ -28,7 +28,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             {
                 Title = Localization.Resources.CalibrationDialogTitle,
                 Caption = Localization.Resources.CalibrationDialogCaption,
-                ButtonMode = DialogButtonMode.Ok | DialogButtonMode.Cancel,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Localization.Resources.Save
             };
 

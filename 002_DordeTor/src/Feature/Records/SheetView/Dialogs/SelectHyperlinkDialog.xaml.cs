@@ -72,7 +72,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                 DataContext = ViewModel = new HyperlinkPickerDialogViewModel(hyperlink.Project, sheetOnDemandImageDeployerContainer)
                 {
                     Title = Localization.Resources.DialogHyperlinkPickerTitle,
-                    ButtonMode = DialogButtonMode.Both,
+                    ButtonMode = DialogButtonMode.TwoButtons,
                     PrimaryButtonText = Localization.Resources.Select,
                     SecondaryButtonText = Localization.Resources.Cancel
                 }.AddTo(disposables);
@@ -327,7 +327,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             // A created RFI is selected only when the dialog was accepted and reported a uid.
             // Every other outcome, including acceptance without a uid, is recorded as a cancelled
             // creation.
-            if (createRfiResults is DialogResult.OK or DialogResult.Accept
+            if (createRfiResults is DialogResult.Primary
                 && dialog.CreatedRfiUid is { })
             {
                 // The lookup and selection run on the main thread, because the await above may
@@ -356,7 +356,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             drawerManager.OpenRfiDrawer(origin: null, area, hyperlink, suppressLegacyRfiPromo: false);
             // The legacy RFI flow opens the RFI drawer for this hyperlink and closes the picker
             // with OK without raising TargetPicked.
-            Close(DialogResult.OK);
+            Close(DialogResult.Primary);
         }
 
         private void AutoSelectNewAttachment(AttachmentResult result)
@@ -418,7 +418,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             var confirmed = ViewModel.PrimaryCommand.SafeExecute();
 
             if (confirmed)
-                Close(DialogResult.OK);
+                Close(DialogResult.Primary);
         }
 
         protected override void SetFocus()

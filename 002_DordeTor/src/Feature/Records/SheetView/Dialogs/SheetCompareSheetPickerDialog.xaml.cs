@@ -39,7 +39,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             ViewModel = new SheetCompareSheetPickerViewModel(baseSheet, application, sheetOnDemandImageDeployerContainer, openSheetCompare)
             {
                 Title = Localization.Resources.DialogSheetComparePickerTitle,
-                ButtonMode = DialogButtonMode.Ok | DialogButtonMode.Cancel,
+                ButtonMode = DialogButtonMode.TwoButtons,
                 PrimaryButtonText = Localization.Resources.Compare,
                 SecondaryButtonText = Localization.Resources.Cancel,
             };
@@ -91,7 +91,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             // for example with no sheet selected, it stays open.
             if (ViewModel.PrimaryCommand.SafeExecute())
             {
-                Close(DialogResult.Ok);
+                Close(DialogResult.Primary);
             }
         }
 

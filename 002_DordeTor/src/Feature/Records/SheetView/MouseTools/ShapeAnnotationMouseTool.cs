@@ -71,7 +71,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                         InitialZoom = initialZoom
                     }.GenerateAnnotation(tx, sheet);
                 case MouseToolType.Shape:
-                    if (activeToolShape == MouseToolShape.Line) {
+                    if (activeToolShape == MouseToolShape.ShapeLine) {
                         return new LineGenerator {
                             LineType = LineType.Line,
                             IsCalibration = false,

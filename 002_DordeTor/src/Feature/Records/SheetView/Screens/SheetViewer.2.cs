@@ -47,11 +47,11 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             // The observable passed in fires once the displayed sheet becomes current, letting the
             // dialog react without the user choosing.
             var result = await supersededSheetDialog.Invoke(navigationBindings, this.WhenAnyValue(x => x.ViewModel.CurrentSheet).Where(x => x.Sheet.IsCurrent).ToUnit());
-            if (result == DialogSupersededSheetChoice.GoToCurrentSheet)
+            if (result == DialogSupersededSheetChoice.OpenLatestSheet)
             {
                 await ViewModel.NavigateToCurrentSet.SafeExecuteAsync();
             }
-            else if(result == DialogSupersededSheetChoice.ShowMeWhatChanged)
+            else if(result == DialogSupersededSheetChoice.CompareWithLatestSheet)
             {
                 // Compares the first entry in Versions against the sheet on screen, so Versions is
                 // assumed non-empty and ordered with the version to compare against first.

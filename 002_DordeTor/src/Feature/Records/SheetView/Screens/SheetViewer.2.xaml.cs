@@ -210,8 +210,8 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                             .Select(x => x.Any(y => y));
 
 			sheetDoubleClicked = Observable.FromEventPattern<DoubleClickEventArgs>(
-				h => sheetImage.DoubleClicked += h,
-				h => sheetImage.DoubleClicked -= h);
+				h => sheetImage.DoubleClickEvent += h,
+				h => sheetImage.DoubleClickEvent -= h);
 
 			// Only selection changes that SheetWasClickedManually accepts reach the view model, so
 			// version changes made by the binding below do not loop back as user picks;
@@ -268,7 +268,6 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 			// model and annotation manager that receive it.
 			drawerManager = detailDrawerManagerFactory(x => x.Inject(sheetImage.ViewModel.SelectionManager,
 			                                                         sheetImage.ViewModel.BimObjectSelectionManager,
-			                                                         sheetImage.ViewModel.BimViewer,
 			                                                         application,
 			                                                         dataModel,
 			                                                         projectViewModel,
@@ -282,8 +281,6 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 		    ViewModel = viewModelFactory(x => x.Inject(application,
 		                                               sheetImage.ViewModel.SelectionManager,
 		                                               sheetImage.ViewModel.BimObjectSelectionManager,
-		                                               sheetImage.ViewModel.BimViewer,
-		                                               sheetImage.ViewModel.ImagePosition,
 		                                               versionDropdownChangedByUser,
 		                                               analytics,
 		                                               dataModel,

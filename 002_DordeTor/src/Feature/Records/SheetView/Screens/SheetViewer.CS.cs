@@ -351,7 +351,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 await Window.ShowDialog(snapDialog);
                 // Snapping is turned on only when the dialog leaves the PDF in the ready state.
                 // Otherwise it stays off.
-                if (snapDialog.PdfLoadStatus == PdfLoadStatus.PdfReady)
+                if (snapDialog.PdfLoadStatus == PdfLoadStatus.Success)
                 {
                     ViewModel.SetSnappingState(true);
                 }

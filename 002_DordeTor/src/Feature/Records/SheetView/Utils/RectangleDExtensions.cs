@@ -10,6 +10,16 @@ namespace DordeTor.Feature.Records.SheetView.Utils
             return new Rect(rectD.X, rectD.Y, rectD.Width, rectD.Height);
         }
 
+        public static RectangleD ToRectangleD(this Rect rect)
+        {
+            return new RectangleD(rect.X, rect.Y, rect.Width, rect.Height);
+        }
+
+        public static Point GetCenter(this Rect rect)
+        {
+            return new Point(rect.X + rect.Width / 2, rect.Y + rect.Height / 2);
+        }
+
         /// <summary>
         /// Clamps negative position and size values to zero; it does not clip the rectangle to any
         /// bounds.

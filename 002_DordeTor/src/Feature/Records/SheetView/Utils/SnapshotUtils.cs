@@ -43,7 +43,7 @@ namespace DordeTor.Feature.Records.SheetView.Utils
             return ImageService.SaveVisualToPngStream(element);
         }
 
-        public static RectangleD GetViewportRect(MultiScaleImage sheetImage)
+        public static RectangleD GetViewportRect(this MultiScaleImage sheetImage)
         {
             // Runs at Background priority, so the viewbox is read only after pending layout work
             // has finished.

@@ -44,21 +44,21 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             HideEverything = new SheetViewerFilterModel(Resources.HideEverything, SheetViewerFilterValue.HideEverything,
             x => false);
 
-            Published = new SheetViewerFilterModel(Resources.PublishedToProject, SheetViewerFilterValue.Published,
+            Published = new SheetViewerFilterModel(Resources.PublishedToProject, SheetViewerFilterValue.Master,
                 x => x.Visibility == AnnotationVisibility.Published);
 
-            Unpublished = new SheetViewerFilterModel(Resources.PersonalMarkups, SheetViewerFilterValue.Unpublished,
+            Unpublished = new SheetViewerFilterModel(Resources.PersonalMarkups, SheetViewerFilterValue.Personal,
                 x => x.Visibility == AnnotationVisibility.Unpublished);
 
             // Task status filters accept only stamps with a punch in that status. Every other
             // markup type is rejected.
-            TaskStatusOpen = new SheetViewerFilterModel(Resources.IssueStatusOpen, SheetViewerFilterValue.Open, x => x is Stamp {Punch: {Status: PunchStatus.Open}});
+            TaskStatusOpen = new SheetViewerFilterModel(Resources.IssueStatusOpen, SheetViewerFilterValue.TaskOpen, x => x is Stamp {Punch: {Status: PunchStatus.Open}});
 
-            TaskStatusInReview = new SheetViewerFilterModel(Resources.IssueStatusInReview, SheetViewerFilterValue.InReview, x => x is Stamp {Punch: {Status: PunchStatus.InReview}});
+            TaskStatusInReview = new SheetViewerFilterModel(Resources.IssueStatusInReview, SheetViewerFilterValue.TaskInReview, x => x is Stamp {Punch: {Status: PunchStatus.InReview}});
 
-            TaskStatusPending = new SheetViewerFilterModel(Resources.IssueStatusPending, SheetViewerFilterValue.Pending,x => x is Stamp {Punch: {Status: PunchStatus.Pending}});
+            TaskStatusPending = new SheetViewerFilterModel(Resources.IssueStatusPending, SheetViewerFilterValue.TaskPending,x => x is Stamp {Punch: {Status: PunchStatus.Pending}});
 
-            TaskStatusClosed = new SheetViewerFilterModel(Resources.IssueStatusClosed, SheetViewerFilterValue.Closed, x => x is Stamp {Punch: {Status: PunchStatus.Closed}});
+            TaskStatusClosed = new SheetViewerFilterModel(Resources.IssueStatusClosed, SheetViewerFilterValue.TaskClosed, x => x is Stamp {Punch: {Status: PunchStatus.Closed}});
 
             AnnotationTypeStamp = new SheetViewerFilterModel(Resources.MarkupTypeStamp, SheetViewerFilterValue.Stamp,
                 x => x.AnnotationType == AnnotationType.Stamp);
@@ -102,18 +102,18 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             AnnotationTypePhoto = new SheetViewerFilterModel(Resources.MarkupTypePhoto, SheetViewerFilterValue.Photo, x => x.AnnotationType==AnnotationType.Photo);
 
-            AnnotationColorRed = ColorFilter(SheetViewerFilterValue.ColorRed, ColorConstants.Red);
-            AnnotationColorOrange = ColorFilter(SheetViewerFilterValue.ColorOrange, ColorConstants.Orange);
-            AnnotationColorBrown = ColorFilter(SheetViewerFilterValue.ColorBrown, ColorConstants.Brown);
-            AnnotationColorYellow = ColorFilter(SheetViewerFilterValue.ColorYellow, ColorConstants.Yellow);
-            AnnotationColorOlive = ColorFilter(SheetViewerFilterValue.ColorOlive, ColorConstants.Olive);
-            AnnotationColorGreen = ColorFilter(SheetViewerFilterValue.ColorGreen, ColorConstants.Green);
-            AnnotationColorCyan = ColorFilter(SheetViewerFilterValue.ColorCyan, ColorConstants.Cyan);
-            AnnotationColorBlue = ColorFilter(SheetViewerFilterValue.ColorBlue, ColorConstants.Blue);
-            AnnotationColorPurple = ColorFilter(SheetViewerFilterValue.ColorPurple, ColorConstants.Purple);
-            AnnotationColorPink = ColorFilter(SheetViewerFilterValue.ColorPink, ColorConstants.Pink);
-            AnnotationColorLightGray = ColorFilter(SheetViewerFilterValue.ColorLightGray, ColorConstants.LightGray);
-            AnnotationColorBlack = ColorFilter(SheetViewerFilterValue.ColorBlack, ColorConstants.Black);
+            AnnotationColorRed = ColorFilter(SheetViewerFilterValue.Red, ColorConstants.Red);
+            AnnotationColorOrange = ColorFilter(SheetViewerFilterValue.Orange, ColorConstants.Orange);
+            AnnotationColorBrown = ColorFilter(SheetViewerFilterValue.Brown, ColorConstants.Brown);
+            AnnotationColorYellow = ColorFilter(SheetViewerFilterValue.Yellow, ColorConstants.Yellow);
+            AnnotationColorOlive = ColorFilter(SheetViewerFilterValue.Olive, ColorConstants.Olive);
+            AnnotationColorGreen = ColorFilter(SheetViewerFilterValue.Green, ColorConstants.Green);
+            AnnotationColorCyan = ColorFilter(SheetViewerFilterValue.Cyan, ColorConstants.Cyan);
+            AnnotationColorBlue = ColorFilter(SheetViewerFilterValue.Blue, ColorConstants.Blue);
+            AnnotationColorPurple = ColorFilter(SheetViewerFilterValue.Purple, ColorConstants.Purple);
+            AnnotationColorPink = ColorFilter(SheetViewerFilterValue.Pink, ColorConstants.Pink);
+            AnnotationColorLightGray = ColorFilter(SheetViewerFilterValue.LightGray, ColorConstants.LightGray);
+            AnnotationColorBlack = ColorFilter(SheetViewerFilterValue.Black, ColorConstants.Black);
 
             // Events are kept for the stamp group that is rebuilt when a category is added.
             this.events = events;
@@ -136,20 +136,20 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             Filters = new List<SheetViewerFilterGroupModel>
             {
-                new SheetViewerFilterGroupModel(Resources.Stamp, SheetViewerFilterGroupType.Stamps, events, punchDefinitionModels.ToArray()),
-                new(Resources.HideEverything, SheetViewerFilterGroupType.VisibilityAndEmpty, events, new[] {HideEverything}),
-                new(Resources.PublishedStatus, SheetViewerFilterGroupType.PublishedAndTemporary, events, new[] {Published, Unpublished}),
-                new(Resources.Tasks, SheetViewerFilterGroupType.Tasks, events,
+                new SheetViewerFilterGroupModel(Resources.Stamp, SheetViewerFilterGroupType.StampDefinition, events, punchDefinitionModels.ToArray()),
+                new(Resources.HideEverything, SheetViewerFilterGroupType.HideEverything, events, new[] {HideEverything}),
+                new(Resources.PublishedStatus, SheetViewerFilterGroupType.ShareStatus, events, new[] {Published, Unpublished}),
+                new(Resources.Tasks, SheetViewerFilterGroupType.TaskStatus, events,
                     new[]
                     {
-                        WatchedByMe = new SheetViewerFilterModel(Resources.WatchedByMe, SheetViewerFilterValue.WatchedByMe, x => x is Stamp {Punch: { } punch} && punch.Watchers.Select(user => user.Uid).Contains(project.DataModel.LoggedInUser.Uid))
+                        WatchedByMe = new SheetViewerFilterModel(Resources.WatchedByMe, SheetViewerFilterValue.Watching, x => x is Stamp {Punch: { } punch} && punch.Watchers.Select(user => user.Uid).Contains(project.DataModel.LoggedInUser.Uid))
                     }),
-                new(Resources.Tasks, SheetViewerFilterGroupType.Tasks, events,
+                new(Resources.Tasks, SheetViewerFilterGroupType.TaskStatus, events,
                     new[]
                     {
-                        AssignedToMe = new SheetViewerFilterModel(Resources.AssignedToMe, SheetViewerFilterValue.AssignedToMe, x => x is Stamp {Punch: {} punch} && punch.Assignees.Select(user => user.Uid).Contains(project.DataModel.LoggedInUser.Uid))
+                        AssignedToMe = new SheetViewerFilterModel(Resources.AssignedToMe, SheetViewerFilterValue.AssignedToYou, x => x is Stamp {Punch: {} punch} && punch.Assignees.Select(user => user.Uid).Contains(project.DataModel.LoggedInUser.Uid))
                     }),
-                new(Resources.Tasks, SheetViewerFilterGroupType.Tasks, events,
+                new(Resources.Tasks, SheetViewerFilterGroupType.TaskStatus, events,
                     new[]
                     {
                         TaskStatusOpen,
@@ -157,7 +157,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                         TaskStatusPending,
                         TaskStatusClosed
                     }),
-                new(Resources.Markups, SheetViewerFilterGroupType.MarkupTypes, events,
+                new(Resources.Markups, SheetViewerFilterGroupType.AnnotationType, events,
                     new[]
                     {
                         AnnotationTypeStamp,
@@ -175,7 +175,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                         AreaMeasurements,
                         AnnotationTypePhoto,
                     }),
-                new(Resources.Colors, SheetViewerFilterGroupType.Colors, events,
+                new(Resources.Colors, SheetViewerFilterGroupType.AnnotationColor, events,
                     (ColorFilters = new List<SheetViewerFilterModel>
                     {
                         AnnotationColorRed,
@@ -198,16 +198,16 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             // A single no-layer filter is created and reused by every rebuild, so it keeps its
             // active state when the project layers change. Layer filters sort by name, so "no
             // layer" takes its alphabetical place among them.
-            var noLayerFilter = new[]{new SheetViewerFilterModel(Resources.FilterNoLayer, SheetViewerFilterValue.HasLayers, z => z.Layers.IsEmpty)};
+            var noLayerFilter = new[]{new SheetViewerFilterModel(Resources.FilterNoLayer, SheetViewerFilterValue.Layer, z => z.Layers.IsEmpty)};
             project.WhenAnyValue(x => x.Layers).Select( x =>
-                x.Select(y => new SheetViewerFilterModel(y, SheetViewerFilterValue.HasLayers, z => z.Layers.Contains(y))).Union(noLayerFilter).OrderBy(filterModel => filterModel.Name).ToImmutableList())
+                x.Select(y => new SheetViewerFilterModel(y, SheetViewerFilterValue.Layer, z => z.Layers.Contains(y))).Union(noLayerFilter).OrderBy(filterModel => filterModel.Name).ToImmutableList())
                 .BindTo(Layers, x => x.Filters)
                 .AddTo(disposables);
             // Each rebuild of the layer list swaps every HasLayers entry in the denormalized list
             // for the new ones. The other entries keep their place, so their subscriptions
             // survive.
             this.WhenChanged(x => x.Layers.Filters).Subscribe(layerFilters =>
-                DenormalizedFilters = DenormalizedFilters.RemoveAll(x => x.Value==SheetViewerFilterValue.HasLayers)
+                DenormalizedFilters = DenormalizedFilters.RemoveAll(x => x.Value==SheetViewerFilterValue.Layer)
                     .AddRange(layerFilters)).AddTo(disposables);
             Filters.Add(Layers);
 
@@ -288,7 +288,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                 // category equals its abbreviation.
                 var definitionModel = new SheetViewerFilterModel<PunchDefinition>(args.Added.Name, SheetViewerFilterValue.Stamp,
                     x => (x as Stamp)?.Punch?.Category == args.Added.Abbreviation, args.Added);
-                var stampFilterGroupModel = Filters.Find(x => x.Type == SheetViewerFilterGroupType.Stamps);
+                var stampFilterGroupModel = Filters.Find(x => x.Type == SheetViewerFilterGroupType.StampDefinition);
                 var updatedRemovedStampFilterModels = stampFilterGroupModel.Filters.ToList();
                 updatedRemovedStampFilterModels.Add(definitionModel);
 
@@ -299,7 +299,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
                 //Update Denormalized Filters
                 var denormFilters = DenormalizedFilters.Remove(stampFilterGroupModel); // remove old filter, so it will be updated
-                var updatedStampFilterGroupModel = new SheetViewerFilterGroupModel(Resources.Stamp, SheetViewerFilterGroupType.Stamps, events, updatedRemovedStampFilterModels.ToArray());
+                var updatedStampFilterGroupModel = new SheetViewerFilterGroupModel(Resources.Stamp, SheetViewerFilterGroupType.StampDefinition, events, updatedRemovedStampFilterModels.ToArray());
 
                 // The rebuilt group goes to the end of Filters, not back to its first position.
                 Filters.Add(updatedStampFilterGroupModel);

@@ -1180,7 +1180,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             return Task.Run(async () =>
             {
                 var resource = new SheetPdfResource(CurrentSheet.PgSheet, CurrentSheet.PgSheet.PdfUri);
-                var status = PdfLoadStatus.ResourceDeployed;
+                var status = PdfLoadStatus.Success;
 
                 await SyncManager.WaitForSheetToSync((IResource) resource);
 
@@ -1225,7 +1225,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                                 {
                                     // A page with no vector lines is reported as its own status.
                                     // It is not treated as an error.
-                                    status = PdfLoadStatus.NoLinesAvailable;
+                                    status = PdfLoadStatus.NoDataInFile;
                                 }
                                 else
                                 {
@@ -1239,21 +1239,21 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                     catch (Exception e)
                     {
                         e.ReportAsWarning("Failed to load or parse PDF");
-                        status = PdfLoadStatus.CantReadPdf;
+                        status = PdfLoadStatus.ParseError;
                     }
                 }
                 else if (resource.DownloadStatus == DownloadStatus.Failed)
                 {
-                    status = PdfLoadStatus.DownloadFailed;
+                    status = PdfLoadStatus.FileNotFound;
                 }
                 else
                 {
-                    status = PdfLoadStatus.ResourceNotDeployed;
+                    status = PdfLoadStatus.FileNotFound;
                 }
 
                 // The failure event fires for every status except success. A cancel returns early
                 // and fires nothing.
-                if (status != PdfLoadStatus.ResourceDeployed)
+                if (status != PdfLoadStatus.Success)
                     events.SheetSnappingFail.Fire(new SheetSnappingEventArgs(CurrentSheet.Sheet.Uid, status));
 
                 return status;

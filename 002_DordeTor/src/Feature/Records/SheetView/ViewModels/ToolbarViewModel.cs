@@ -48,7 +48,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
         [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
         public bool IsActiveInteraction { get; }
         [ReactiveUI.Fody.Helpers.ReactiveAttribute]
-        public MouseToolShape ActiveToolShape { get; private set; } = MouseToolShape.Polyline;
+        public MouseToolShape ActiveToolShape { get; private set; } = MouseToolShape.ShapePolygon;
         [ReactiveUI.Fody.Helpers.ReactiveAttribute]
         public PunchDefinition ActiveStampDefinition { get; private set; } = null!;
         [ReactiveUI.Fody.Helpers.ReactiveAttribute]
@@ -154,12 +154,12 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                 .Select(x => x != MouseToolType.Pointer)
                 .CombineLatest(this.WhenAnyValue(x => x.ActivePopup).Select(x => x != ToolbarPopupType.None), (a, b) => a || b)
                 .ToPropertyEx(this, x => x.IsActiveInteraction);
-            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.Measurement).ToPropertyEx(this, x => x.IsMeasurementPopupOpen);
-            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.Cloud).ToPropertyEx(this, x => x.IsCloudPopupOpen);
-            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.Shape).ToPropertyEx(this, x => x.IsShapePopupOpen);
-            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.Color).ToPropertyEx(this, x => x.IsColorPopupOpen);
-            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.Hyperlink).ToPropertyEx(this, x => x.IsHyperlinkPopupOpen);
-            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.Stamp).ToPropertyEx(this, x => x.IsStampPopupOpen);
+            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.MeasurementPopup).ToPropertyEx(this, x => x.IsMeasurementPopupOpen);
+            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.CloudPopup).ToPropertyEx(this, x => x.IsCloudPopupOpen);
+            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.ShapePopup).ToPropertyEx(this, x => x.IsShapePopupOpen);
+            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.ColorPopup).ToPropertyEx(this, x => x.IsColorPopupOpen);
+            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.HyperlinkPopup).ToPropertyEx(this, x => x.IsHyperlinkPopupOpen);
+            this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.PunchPopup).ToPropertyEx(this, x => x.IsStampPopupOpen);
             this.WhenAnyValue(x => x.ActivePopup).Select(x => x == ToolbarPopupType.ToolLock).ToPropertyEx(this, x => x.IsToolLockPopupOpen);
             // Any change of active tool releases the tool lock.
             this.WhenAnyValue(x => x.ActiveTool).Subscribe(_ => IsToolLocked = false);
@@ -201,7 +201,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             }
             this.popups = new Dictionary<ToolbarPopupType, ToolbarPopup>()
             {
-                [ToolbarPopupType.Measurement] = new ToolbarPopup(ToolbarPopupType.Measurement, new[] {MouseToolType.MeasureRectangleArea, MouseToolType.MeasureRuler},
+                [ToolbarPopupType.MeasurementPopup] = new ToolbarPopup(ToolbarPopupType.MeasurementPopup, new[] {MouseToolType.MeasureRectangleArea, MouseToolType.MeasureRuler},
                     popup =>
                     {
                         // The flag is true when the remembered tool is Calibration and calibration
@@ -211,11 +211,11 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                         // the popup has no default.
                         return IsMeasurementAllowed ? ToolDefaultResult.Create(MouseToolType.MeasureRectangleArea, isCalibrated) : IsCalibrationAllowed ? ToolDefaultResult.Create(MouseToolType.MeasureCalibration, isCalibrated) : ToolDefaultResult.None();
                     }),
-                [ToolbarPopupType.Cloud] = new ToolbarPopup(ToolbarPopupType.Cloud, new[] {MouseToolType.Polyline, MouseToolType.PolylineArc}),
-                [ToolbarPopupType.Shape] = new ToolbarPopup(ToolbarPopupType.Shape, new[] {MouseToolType.Shape}),
-                [ToolbarPopupType.Color] = new ToolbarPopup(ToolbarPopupType.Color, new MouseToolType[0]),
-                [ToolbarPopupType.Hyperlink] = new ToolbarPopup(ToolbarPopupType.Hyperlink, new[] {MouseToolType.HyperLink}),
-                [ToolbarPopupType.Stamp] = new ToolbarPopup(ToolbarPopupType.Stamp, new[] {MouseToolType.Punch}, popup => GetStampDefinitionImpl(false) ),
+                [ToolbarPopupType.CloudPopup] = new ToolbarPopup(ToolbarPopupType.CloudPopup, new[] {MouseToolType.Polyline, MouseToolType.PolylineArc}),
+                [ToolbarPopupType.ShapePopup] = new ToolbarPopup(ToolbarPopupType.ShapePopup, new[] {MouseToolType.Shape}),
+                [ToolbarPopupType.ColorPopup] = new ToolbarPopup(ToolbarPopupType.ColorPopup, new MouseToolType[0]),
+                [ToolbarPopupType.HyperlinkPopup] = new ToolbarPopup(ToolbarPopupType.HyperlinkPopup, new[] {MouseToolType.HyperLink}),
+                [ToolbarPopupType.PunchPopup] = new ToolbarPopup(ToolbarPopupType.PunchPopup, new[] {MouseToolType.Punch}, popup => GetStampDefinitionImpl(false) ),
                 [ToolbarPopupType.ToolLock] = new ToolbarPopup(ToolbarPopupType.ToolLock, new MouseToolType[0]),
             };
         }
@@ -239,7 +239,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                 // Only a popup-opened default, with no new definition, is marked as defaulted.
                 toolDefaultResult = ToolDefaultResult.Create(MouseToolType.Punch, stampDefinition, !newStampDefinitionCreated);
             }
-            var popup = popups.Get(ToolbarPopupType.Stamp);
+            var popup = popups.Get(ToolbarPopupType.PunchPopup);
             // After a new definition is created, the Stamp popup remembers it as its last
             // selection.
             if (popup != null && newStampDefinitionCreated)
@@ -256,7 +256,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
         public void SetActiveTool(MouseToolType tool, bool toolDefaultedFromPopupOpen = false)
         {
-            SetActiveTool(tool, MouseToolShape.Cloud, null!, toolDefaultedFromPopupOpen);
+            SetActiveTool(tool, MouseToolShape.ShapeHyperlinkCloud, null!, toolDefaultedFromPopupOpen);
         }
         
         public void SetActiveTool(MouseToolType tool, MouseToolShape shape, bool toolDefaultedFromPopupOpen = false)
@@ -266,14 +266,14 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
         
         public void SetActiveTool(MouseToolType tool, PunchDefinition stampDefinition, bool toolDefaultedFromPopupOpen = false)
         {
-            SetActiveTool(tool, MouseToolShape.Cloud, stampDefinition, toolDefaultedFromPopupOpen);
+            SetActiveTool(tool, MouseToolShape.ShapeHyperlinkCloud, stampDefinition, toolDefaultedFromPopupOpen);
         }
 
         private void SetActiveTool(MouseToolType tool, MouseToolShape toolShape, PunchDefinition stampDefinition, bool toolDefaultedFromPopupOpen)
         {
-            // MouseToolShape.Cloud acts as "no shape" here, which is what the overloads without a
+            // MouseToolShape.ShapeHyperlinkCloud acts as "no shape" here, which is what the overloads without a
             // shape pass. Shape and HyperLink therefore need a real shape.
-            if ((tool == MouseToolType.Shape || tool == MouseToolType.HyperLink) && toolShape == MouseToolShape.Cloud)
+            if ((tool == MouseToolType.Shape || tool == MouseToolType.HyperLink) && toolShape == MouseToolShape.ShapeHyperlinkCloud)
             {
                 throw new InvalidOperationException("Can't set Shape or HyperLink tool without specifying ShapeTool");
             }
@@ -359,7 +359,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                     && ActiveTool != MouseToolType.Pan
                     && ActiveTool != MouseToolType.MeasureCalibration)
                 {
-                    OpenPopup(ToolbarPopupType.Color);
+                    OpenPopup(ToolbarPopupType.ColorPopup);
                 }
             }
         }
@@ -409,7 +409,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             if (ActivePopup == popup)
             {
                 ActivePopup = ToolbarPopupType.None;
-                SetActiveTool(MouseToolType.Pointer, MouseToolShape.Cloud, null!, toolDefaultedFromPopupOpen: true);
+                SetActiveTool(MouseToolType.Pointer, MouseToolShape.ShapeHyperlinkCloud, null!, toolDefaultedFromPopupOpen: true);
             }
             else
             {

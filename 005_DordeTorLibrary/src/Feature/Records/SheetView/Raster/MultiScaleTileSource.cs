@@ -97,24 +97,35 @@ namespace DordeTor.Library.Feature.Records.SheetView.Raster
         }
 
         /// <summary>
-        /// The tiles that cover the given area of the full image, from the coarsest level up to
-        /// the given one, so that coarser tiles fill the view while finer ones load.
+        /// The tiles of one level that cover the given area of the full image.
+        /// </summary>
+        public IEnumerable<Tile> VisibleTiles(RectangleD area, int level)
+        {
+            var scale = ScaleAtLevel(level);
+            var firstColumn = Math.Max(0, (int)Math.Floor(area.Left * scale / TileSize.Width));
+            var lastColumn = Math.Min(ColumnsAtLevel(level) - 1, (int)Math.Floor(area.Right * scale / TileSize.Width));
+            var firstRow = Math.Max(0, (int)Math.Floor(area.Top * scale / TileSize.Height));
+            var lastRow = Math.Min(RowsAtLevel(level) - 1, (int)Math.Floor(area.Bottom * scale / TileSize.Height));
+            for (var row = firstRow; row <= lastRow; row++)
+            {
+                for (var column = firstColumn; column <= lastColumn; column++)
+                {
+                    yield return new Tile(ImageIdentifier, level, column, row);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The tiles that cover the given area, from the coarsest level up to the given one, so
+        /// that coarser tiles fill the view while finer ones load.
         /// </summary>
         public IEnumerable<Tile> VisibleTilesUntilFill(RectangleD area, int level)
         {
             for (var current = 0; current <= Math.Min(level, MaxLevel); current++)
             {
-                var scale = ScaleAtLevel(current);
-                var firstColumn = Math.Max(0, (int)Math.Floor(area.Left * scale / TileSize.Width));
-                var lastColumn = Math.Min(ColumnsAtLevel(current) - 1, (int)Math.Floor(area.Right * scale / TileSize.Width));
-                var firstRow = Math.Max(0, (int)Math.Floor(area.Top * scale / TileSize.Height));
-                var lastRow = Math.Min(RowsAtLevel(current) - 1, (int)Math.Floor(area.Bottom * scale / TileSize.Height));
-                for (var row = firstRow; row <= lastRow; row++)
+                foreach (var tile in VisibleTiles(area, current))
                 {
-                    for (var column = firstColumn; column <= lastColumn; column++)
-                    {
-                        yield return new Tile(ImageIdentifier, current, column, row);
-                    }
+                    yield return tile;
                 }
             }
         }

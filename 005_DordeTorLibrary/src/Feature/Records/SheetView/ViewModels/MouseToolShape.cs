@@ -18,5 +18,10 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         ShapeHyperlinkCloud,
 
         ShapePolygon,
+
+        /// <summary>
+        /// The polygon tool drawing a diamond (no other shape stands for it).
+        /// </summary>
+        Diamond,
     }
 }

@@ -92,6 +92,12 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         [EnumMember(Value = "light_gray")]
         LightGray,
         [EnumMember(Value = "black")]
-        Black
+        Black,
+
+        /// <summary>
+        /// Hides every annotation (the value of the HideEverything group; no other value stands for it).
+        /// </summary>
+        [EnumMember(Value = "hide_everything")]
+        HideEverything
     }
 }

@@ -63,8 +63,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 var height = shape.RawFrame.Height - halfThickness * 2.0;
                 // Clamping keeps the rectangle from collapsing or going negative when the frame is
                 // thinner than twice the thickness.
-                width = MathExtensions.Clamp(width, SheetVisual.MinSize, double.MaxValue);
-                height = MathExtensions.Clamp(height, SheetVisual.MinSize, double.MaxValue);
+                width = DoubleExtensions.Clamp(width, SheetVisual.MinSize, double.MaxValue);
+                height = DoubleExtensions.Clamp(height, SheetVisual.MinSize, double.MaxValue);
 
                 return new Rect(halfThickness, halfThickness, width, height);
             }
@@ -118,8 +118,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
             var width = shape.RawFrame.Width - thickness * 2.0;
             var height = shape.RawFrame.Height - thickness * 2.0;
-            width = MathExtensions.Clamp(width, SheetVisual.MinSize, double.MaxValue);
-            height = MathExtensions.Clamp(height, SheetVisual.MinSize, double.MaxValue);
+            width = DoubleExtensions.Clamp(width, SheetVisual.MinSize, double.MaxValue);
+            height = DoubleExtensions.Clamp(height, SheetVisual.MinSize, double.MaxValue);
             
             // The width label is placed using WidthMeasurementTextY, which reads the previous
             // widthMeasurement height. The first pass after construction therefore has no text
@@ -148,7 +148,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             get
             {
                 var height = shape.RawFrame.Height - thickness * 2.0;
-                height = MathExtensions.Clamp(height, SheetVisual.MinSize, double.MaxValue);
+                height = DoubleExtensions.Clamp(height, SheetVisual.MinSize, double.MaxValue);
                 var measurementY = height + 2.0 * thickness;
 
                 // If no width text exists yet, the text height counts as zero.
@@ -165,7 +165,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             get
             {
                 var width = shape.RawFrame.Width - thickness * 2.0;
-                width = MathExtensions.Clamp(width, SheetVisual.MinSize, double.MaxValue);
+                width = DoubleExtensions.Clamp(width, SheetVisual.MinSize, double.MaxValue);
                 var measurementX = width + 2.0 * thickness;
 
                 return measurementX + (TextTopSpacingPasses * heightMeasurement?.Text.Height ?? 0.0);
@@ -222,8 +222,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         public override Size Measure(Size availableSize)
         {
-            Width = MathExtensions.Clamp(shape.RawFrame.Width, SheetVisual.MinSize, double.MaxValue);
-            Height = MathExtensions.Clamp(shape.RawFrame.Height, SheetVisual.MinSize, double.MaxValue);
+            Width = DoubleExtensions.Clamp(shape.RawFrame.Width, SheetVisual.MinSize, double.MaxValue);
+            Height = DoubleExtensions.Clamp(shape.RawFrame.Height, SheetVisual.MinSize, double.MaxValue);
 
             return new Size(Width, Height);
         }

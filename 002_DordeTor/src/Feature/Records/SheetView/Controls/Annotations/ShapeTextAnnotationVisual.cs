@@ -241,7 +241,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         public override void HoveredChanged(HoverState state)
         {
-            IsHovered = state == HoverState.Entered;
+            IsHovered = state == HoverState.Hovered;
             // Only link text changes colour on hover. It is skipped before the first layout
             // because texts is empty then.
             if (texts.Count > 0 && link != null)
@@ -258,7 +258,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 case PressedState.Pressed:
                     IsPressed = true;
                     break;
-                case PressedState.Released:
+                case PressedState.NotPressed:
                     IsPressed = false;
                     break;
             }

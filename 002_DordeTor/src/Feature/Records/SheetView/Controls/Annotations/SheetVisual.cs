@@ -16,6 +16,16 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
     /// </summary>
     public abstract class SheetVisual : ISheetVisual
     {
+        /// <summary>
+        /// The smallest width and height a sized annotation keeps, so that its frame never collapses.
+        /// </summary>
+        public const double MinSize = 1.0;
+
+        /// <summary>
+        /// The typeface of the text drawn in annotations.
+        /// </summary>
+        public static readonly Typeface AnnotationTypeface = new Typeface(SystemFonts.MessageFontFamily, FontStyles.Normal, FontWeights.Normal, FontStretches.Normal);
+
         private double left;
         private double top;
         private double width;

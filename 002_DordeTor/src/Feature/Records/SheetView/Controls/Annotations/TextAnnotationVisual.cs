@@ -182,7 +182,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         public override void HoveredChanged(Library.Feature.Records.SheetView.ViewModels.HoverState state)
         {
-            if (state == Library.Feature.Records.SheetView.ViewModels.HoverState.Over)
+            if (state == Library.Feature.Records.SheetView.ViewModels.HoverState.Hovered)
             {
                 IsHovered = true;
             }
@@ -199,10 +199,10 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         {
             switch (state)
             {
-                case Library.Feature.Records.SheetView.ViewModels.PressedState.Press:
+                case Library.Feature.Records.SheetView.ViewModels.PressedState.Pressed:
                     IsPressed = true;
                     break;
-                case Library.Feature.Records.SheetView.ViewModels.PressedState.Release:
+                case Library.Feature.Records.SheetView.ViewModels.PressedState.NotPressed:
                     IsPressed = false;
                     break;
             }

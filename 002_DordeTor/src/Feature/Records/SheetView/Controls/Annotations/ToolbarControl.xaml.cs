@@ -446,19 +446,19 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                         {
                             switch (this.ViewModel.ActiveToolShape)
                             {
-                                case MouseToolShape.Rectangle:
+                                case MouseToolShape.ShapeRectangle:
                                     this.ViewModel.ActiveShapeToolBrush = (DataTemplate)this.FindResource("Rectangle");
                                     break;
 
-                                case MouseToolShape.Ellipse:
+                                case MouseToolShape.ShapeEllipse:
                                     this.ViewModel.ActiveShapeToolBrush = (DataTemplate)this.FindResource("Circle");
                                     break;
 
-                                case MouseToolShape.Line:
+                                case MouseToolShape.ShapeLine:
                                     this.ViewModel.ActiveShapeToolBrush = (DataTemplate)this.FindResource("Line");
                                     break;
 
-                                case MouseToolShape.Cross:
+                                case MouseToolShape.ShapeCross:
                                     this.ViewModel.ActiveShapeToolBrush = (DataTemplate)this.FindResource("XLarge");
                                     break;
                             }
@@ -509,12 +509,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         private void ShapeSelect_Click(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.TogglePopup(ToolbarPopupType.Shape);
+            this.ViewModel.TogglePopup(ToolbarPopupType.ShapePopup);
         }
 
         private void ShapeRectangle_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.Shape, MouseToolShape.Rectangle);
+            this.ViewModel.SetActiveTool(MouseToolType.Shape, MouseToolShape.ShapeRectangle);
         }
 
         private void ShapePolygon_Clicked(object sender, RoutedEventArgs e)
@@ -524,12 +524,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         private void ShapeEllipse_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.Shape, MouseToolShape.Ellipse);
+            this.ViewModel.SetActiveTool(MouseToolType.Shape, MouseToolShape.ShapeEllipse);
         }
 
         private void ShapeLine_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.Shape, MouseToolShape.Line);
+            this.ViewModel.SetActiveTool(MouseToolType.Shape, MouseToolShape.ShapeLine);
         }
 
         private void ShapeArrow_Clicked(object sender, RoutedEventArgs e)
@@ -539,12 +539,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         private void ShapeCross_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.Shape, MouseToolShape.Cross);
+            this.ViewModel.SetActiveTool(MouseToolType.Shape, MouseToolShape.ShapeCross);
         }
 
         private void ColorSelect_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.TogglePopup(ToolbarPopupType.Color);
+            this.ViewModel.TogglePopup(ToolbarPopupType.ColorPopup);
         }
 
         private void Color_Clicked(object sender, RoutedEventArgs e)
@@ -560,27 +560,27 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         private void HyperlinkSelect_Click(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.TogglePopup(ToolbarPopupType.Hyperlink);
+            this.ViewModel.TogglePopup(ToolbarPopupType.HyperlinkPopup);
         }
 
         private void HyperlinkRectangle_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.HyperLink, MouseToolShape.Rectangle);
+            this.ViewModel.SetActiveTool(MouseToolType.HyperLink, MouseToolShape.ShapeRectangle);
         }
 
         private void HyperlinkEllipse_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.HyperLink, MouseToolShape.Ellipse);
+            this.ViewModel.SetActiveTool(MouseToolType.HyperLink, MouseToolShape.ShapeEllipse);
         }
 
         private void HyperlinkCloud_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.HyperLink, MouseToolShape.Cloud);
+            this.ViewModel.SetActiveTool(MouseToolType.HyperLink, MouseToolShape.ShapeHyperlinkCloud);
         }
 
         private void MeasurementSelect_Click(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.TogglePopup(ToolbarPopupType.Measurement);
+            this.ViewModel.TogglePopup(ToolbarPopupType.MeasurementPopup);
         }
 
         private void MeasurementRectangleArea_Clicked(object sender, RoutedEventArgs e)
@@ -628,7 +628,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         /// </summary>
         public void OpenStampMenu()
         {
-            this.ViewModel.TogglePopup(ToolbarPopupType.Stamps);
+            this.ViewModel.TogglePopup(ToolbarPopupType.PunchPopup);
             // The first item is focused before the active definition is selected, so the keyboard
             // handlers below apply straight away.
             this.stampDefinitionList.FocusFirstItem();
@@ -692,7 +692,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         private void CloudSelect_Click(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.TogglePopup(ToolbarPopupType.Cloud);
+            this.ViewModel.TogglePopup(ToolbarPopupType.CloudPopup);
         }
 
         private void ShapeCloud_Clicked(object sender, RoutedEventArgs e)

@@ -72,7 +72,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
 					// loops safe.
 					foreach (AnnotationHost item in ea?.EventArgs?.OldItems ?? Array.Empty<AnnotationHost>())
 					{
-						item.SelectedChanged(SelectionState.Unselected);
+						item.SelectedChanged(SelectionState.NotSelected);
 						this.hostsThatThinkTheyAreSelected = this.hostsThatThinkTheyAreSelected.Remove(item);
 					}
 
@@ -94,7 +94,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
 						{
 							if (!selectedSet.Contains(host))
 							{
-								host.SelectedChanged(SelectionState.Unselected);
+								host.SelectedChanged(SelectionState.NotSelected);
 								this.hostsThatThinkTheyAreSelected = this.hostsThatThinkTheyAreSelected.Remove(host);
 							}
 						}
