@@ -41,6 +41,10 @@ namespace DordeTor.Library.Primitives
 
         public bool Equals(PointD other) => X == other.X && Y == other.Y;
 
+        public static bool operator ==(PointD a, PointD b) => a.Equals(b);
+
+        public static bool operator !=(PointD a, PointD b) => !a.Equals(b);
+
         public static PointD operator +(PointD a, PointD b) => new PointD(a.X + b.X, a.Y + b.Y);
 
         public static PointD operator -(PointD a, PointD b) => new PointD(a.X - b.X, a.Y - b.Y);

@@ -14,6 +14,10 @@ namespace DordeTor.Library.Primitives
             Height = height;
         }
 
+        public static bool operator ==(SizeD a, SizeD b) => a.Width == b.Width && a.Height == b.Height;
+
+        public static bool operator !=(SizeD a, SizeD b) => !(a == b);
+
         public static SizeD operator -(SizeD a, SizeD b) => new SizeD(a.Width - b.Width, a.Height - b.Height);
 
         public static SizeD operator /(SizeD a, double divisor) => new SizeD(a.Width / divisor, a.Height / divisor);

@@ -48,75 +48,75 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                 this.WhenAnyValue(v => v.ViewModel)
                     .BindTo(this, v => v.DataContext)
                     .AddTo(disposables);
-                ViewModel
-                    .OneWayBind(this, vm => vm.AnnotationColors, v => v.annotationColorsList.ItemsSource)
+                this
+                    .OneWayBind(ViewModel, vm => vm.AnnotationColors, v => v.annotationColorsList.ItemsSource)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.CloudAnnotationsText, v => v.cloudTextBlock.Text)
+                this
+                    .OneWayBind(ViewModel, vm => vm.CloudAnnotationsText, v => v.cloudTextBlock.Text)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.ArrowAnnotationsText, v => v.arrowTextBlock.Text)
+                this
+                    .OneWayBind(ViewModel, vm => vm.ArrowAnnotationsText, v => v.arrowTextBlock.Text)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.PenAnnotationsText, v => v.penTextBlock.Text)
+                this
+                    .OneWayBind(ViewModel, vm => vm.PenAnnotationsText, v => v.penTextBlock.Text)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.HighlighterAnnotationsText, v => v.highlighterTextBlock.Text)
+                this
+                    .OneWayBind(ViewModel, vm => vm.HighlighterAnnotationsText, v => v.highlighterTextBlock.Text)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.TextAnnotationsText, v => v.textTextBlock.Text)
+                this
+                    .OneWayBind(ViewModel, vm => vm.TextAnnotationsText, v => v.textTextBlock.Text)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.ShapeAnnotationsText, v => v.shapeTextBlock.Text)
+                this
+                    .OneWayBind(ViewModel, vm => vm.ShapeAnnotationsText, v => v.shapeTextBlock.Text)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.HyperlinkAnnotationsText, v => v.hyperlinkTextBlock.Text)
+                this
+                    .OneWayBind(ViewModel, vm => vm.HyperlinkAnnotationsText, v => v.hyperlinkTextBlock.Text)
                     .AddTo(disposables);
-                ViewModel
-                    .OneWayBind(this, vm => vm.StampAnnotationsText, v => v.stampTextBlock.Text)
+                this
+                    .OneWayBind(ViewModel, vm => vm.StampAnnotationsText, v => v.stampTextBlock.Text)
                     .AddTo(disposables);
-                ViewModel
-                    .OneWayBind(this, vm => vm.PhotoAnnotationsText, v => v.photoTextBlock.Text)
-                    .AddTo(disposables);
-
-                ViewModel
-                    .OneWayBind(this, vm => vm.CalibrationAnnotationsText, v => v.calibrationTextBlock.Text)
+                this
+                    .OneWayBind(ViewModel, vm => vm.PhotoAnnotationsText, v => v.photoTextBlock.Text)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.MeasurementSeparatorVisibility, v => v.measurementSeparator.Visibility)
-                    .AddTo(disposables);
-                ViewModel
-                    .OneWayBind(this, vm => vm.AreaSeparatorVisibility, v => v.areaSeparator.Visibility)
+                this
+                    .OneWayBind(ViewModel, vm => vm.CalibrationAnnotationsText, v => v.calibrationTextBlock.Text)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.MeasurementAnnotationsText, v => v.measurementTextBlock.Text)
+                this
+                    .OneWayBind(ViewModel, vm => vm.MeasurementSeparatorVisibility, v => v.measurementSeparator.Visibility)
+                    .AddTo(disposables);
+                this
+                    .OneWayBind(ViewModel, vm => vm.AreaSeparatorVisibility, v => v.areaSeparator.Visibility)
+                    .AddTo(disposables);
+
+                this
+                    .OneWayBind(ViewModel, vm => vm.MeasurementAnnotationsText, v => v.measurementTextBlock.Text)
                     .AddTo(disposables);
 
                 // CanMultiEditTasks is bound straight to Visibility, so it must already be a
                 // Visibility value or go through a converter.
-                ViewModel
-                    .OneWayBind(this, vm => vm.CanMultiEditTasks, v => v.multiEditTaskHyperlinkTextBlock.Visibility)
+                this
+                    .OneWayBind(ViewModel, vm => vm.CanMultiEditTasks, v => v.multiEditTaskHyperlinkTextBlock.Visibility)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.OpenMultiEdit, v => v.multiEditTaskHyperlink.Command)
+                this
+                    .OneWayBind(ViewModel, vm => vm.OpenMultiEdit, v => v.multiEditTaskHyperlink.Command)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.OpenTaskReportWizard, v => v.multiShareTaskHyperlink.Command)
+                this
+                    .OneWayBind(ViewModel, vm => vm.OpenTaskReportWizard, v => v.multiShareTaskHyperlink.Command)
                     .AddTo(disposables);
 
-                ViewModel
-                    .OneWayBind(this, vm => vm.OpenPhotoReportWizard, v => v.multiSharePhotoHyperlink.Command)
+                this
+                    .OneWayBind(ViewModel, vm => vm.OpenPhotoReportWizard, v => v.multiSharePhotoHyperlink.Command)
                     .AddTo(disposables);
 
                 // One grouping rule is shared by both the length and area views: items are grouped

@@ -13,6 +13,7 @@ using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Utils;
 using DordeTor.Utils;
+using DordeTor.Library.Primitives;
 using DordeTor.Utils.Mentions;
 using Annotation = DordeTor.Library.DataModels.Annotation;
 

@@ -109,7 +109,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
 
         public override bool MouseDown(Point position)
         {
-            var ah = this.SheetImage.PickVisual<AnnotationHost>(x => x?.SheetVisual is PolygonVertexVisual, this.SheetImage.ToSheetViewerCoordinates(position));
+            var ah = this.SheetImage.PickVisual(x => x?.SheetVisual is PolygonVertexVisual, this.SheetImage.ToSheetViewerCoordinates(position));
             this.SheetImage.PressedAnnotation = ah.FirstOrDefault();
             return true;
         }
@@ -176,7 +176,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                 this.activeLine.Invalidate();
             }
 
-            var ah = this.SheetImage.PickVisual<AnnotationHost>(
+            var ah = this.SheetImage.PickVisual(
                             x => x?.SheetVisual is PolygonVertexVisual,
                              this.SheetImage.ToSheetViewerCoordinates(position)).ToArray();
             var hovered = ah.FirstOrDefault();

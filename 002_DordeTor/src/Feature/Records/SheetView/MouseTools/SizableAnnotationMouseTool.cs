@@ -6,6 +6,7 @@ using DordeTor.Feature.Records.SheetView.Controls;
 using DordeTor.Feature.Records.SheetView.Controls.Annotations;
 using DordeTor.Feature.Records.SheetView.Utils;
 using DordeTor.Library.DataModels;
+using DordeTor.Library.Primitives;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Utils;
 

@@ -84,7 +84,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         {
             var oldElements = DrawingElements;
 
-            DrawingElements = stroke.ToSystemColor().GetFromColor();
+            DrawingElements = GetFromColor(stroke.ToSystemColor());
 
             // Keeps the previous pen thickness, dash, line caps and join so that only the colour
             // changes. The first call uses the defaults for that colour.
@@ -165,7 +165,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             {
                 if (l.Target == null)
                 {
-                    ToolTip = DordeTor.Localization.Resources.EmptyLink;
+                    ToolTip = global::DordeTor.Localization.Resources.EmptyLink;
                     return;
                 }
                 switch (l.LinkType)
@@ -173,14 +173,14 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                     case LinkType.Attachment:
                         if (l.Target is Attachment a)
                         {
-                            ToolTip = $"{DordeTor.Localization.Resources.LinkToDocument}:\n{a.Name}";
+                            ToolTip = $"{global::DordeTor.Localization.Resources.LinkToDocument}:\n{a.Name}";
                             return;
                         }
                         break;
                     case LinkType.Sheet:
                         if (l.Target is Sheet s)
                         {
-                            ToolTip = $"{DordeTor.Localization.Resources.LinkToSheet}:\n{s.Name}";
+                            ToolTip = $"{global::DordeTor.Localization.Resources.LinkToSheet}:\n{s.Name}";
                             return;
                         }
                         break;
@@ -192,10 +192,10 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                             var assignedTo = rfi.AssignedToUids.Count switch
                             {
                                 0 => "",
-                                1 => $"{DordeTor.Localization.Resources.AssignedTo} {rfi.Assignees}",
-                                _ => $"{DordeTor.Localization.Resources.AssignedTo} {rfi.AssignedTo.First()?.FullName} {DordeTor.Localization.Resources.Plus}{PluralLists.UserPluralForms.ToCountAndObject(rfi.AssignedToUids.Count - 1)}"
+                                1 => $"{global::DordeTor.Localization.Resources.AssignedTo} {rfi.Assignees}",
+                                _ => $"{global::DordeTor.Localization.Resources.AssignedTo} {rfi.AssignedTo.First()?.FullName} {global::DordeTor.Localization.Resources.Plus}{PluralLists.UserPluralForms.ToCountAndObject(rfi.AssignedToUids.Count - 1)}"
                             };
-                            ToolTip = $"{DordeTor.Localization.Resources.LinkToRfi}:\n{$"{rfi.Title} (#{rfi.RfiNumber})\n"}{rfi.Status.EffectiveLabel}\n{assignedTo}";
+                            ToolTip = $"{global::DordeTor.Localization.Resources.LinkToRfi}:\n{$"{rfi.Title} (#{rfi.RfiNumber})\n"}{rfi.Status.EffectiveLabel}\n{assignedTo}";
                             return;
                         }
                         break;
@@ -204,12 +204,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                         {
                             // The number prefix appears only when Number is set.
                             var number = workflowRfi.Number is not null ? (workflowRfi.RfiNumber + " ") : "";
-                            ToolTip = $"{DordeTor.Localization.Resources.LinkToRfi}:\n{ number}{workflowRfi.Title}\n{DordeTor.Localization.Resources.Status}: {workflowRfi.Status.EffectiveLabel}\n{DordeTor.Localization.Resources.BallInCourt}: {workflowRfi.BallInCourtString}";
+                            ToolTip = $"{global::DordeTor.Localization.Resources.LinkToRfi}:\n{ number}{workflowRfi.Title}\n{global::DordeTor.Localization.Resources.Status}: {workflowRfi.Status.EffectiveLabel}\n{global::DordeTor.Localization.Resources.BallInCourt}: {workflowRfi.BallInCourtString}";
                             return;
                         }
                         break;
                 }
-                ToolTip = DordeTor.Localization.Resources.EmptyLink;
+                ToolTip = global::DordeTor.Localization.Resources.EmptyLink;
                 return;
             }
             else if (Annotation is MeasurementAnnotation annotation)
@@ -219,7 +219,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 {
                     // An Area shows the area label; any other derived size is labelled as a
                     // length.
-                    var modeName = annotation.DerivedSize is Area ? DordeTor.Localization.Resources.Area : DordeTor.Localization.Resources.Length;
+                    var modeName = annotation.DerivedSize is Area ? global::DordeTor.Localization.Resources.Area : global::DordeTor.Localization.Resources.Length;
                     ToolTip = modeName + ": " + annotation.DerivedSize.DisplayString().ToString(true);
                 }
                 else

@@ -210,7 +210,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
     /// the end. OnEndpointChanged runs once at the end for both changes.
     /// </summary>
     public void SetStartAndEndPoints(IChangeTrackingTransaction tx, PointD start, PointD end,
-      bool snap)
+      bool snap = false)
     {
       if (start != line.Start)
       {

@@ -26,7 +26,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         protected ComputedText measurementText;
         private LineSnapBehavior lineSnapper;
         
-        public LineVisual(LineType type, PointD start, PointD end, Action onScaleUpdated, LineSnapBehavior lineSnapper = null)
+        public LineVisual(LineType type, PointD start, PointD end, Action onScaleUpdated = null, LineSnapBehavior lineSnapper = null)
         {
             Type = type;
             OnScaleUpdated = onScaleUpdated;
@@ -203,7 +203,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 return;
             }
 
-            string displayString = DerivedSize?.DisplayString().ToString(withUnits: true, useWhitespace: false);
+            string displayString = DerivedSize?.DisplayString().ToString(true);
 
             measurementText = ComputeTextOnLine(ActiveBrush, StartPoint, EndPoint, DefaultFontSize, Scale, displayString);
         }

@@ -244,9 +244,9 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         public override void SetColor(Color stroke, bool invalidate = true)
         {
             DrawingElements = DordeTorColors.GetFromColor(stroke.ToSystemColor());
-            DrawingElements = DrawingElements.ChangePen(thickness, startLineCap: PenLineCap.Round,
-                endLineCap: PenLineCap.Round,
-                dashStyle: null, penLineJoin: null);
+            DrawingElements = DrawingElements.ChangePen(thickness, startCap: PenLineCap.Round,
+                endCap: PenLineCap.Round,
+                dashStyle: null, join: null);
             UpdateTopLeft();
             if (invalidate)
             {
@@ -343,7 +343,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 penGeometry.Transform = new TranslateTransform(ActivePen.Thickness, ActivePen.Thickness);
                 if (DrawingElements != null)
                 {
-                    DrawingElements = DrawingElements.ChangePen(newThickness, startLineCap: null, endLineCap: null, dashStyle: null, penLineJoin: null);
+                    DrawingElements = DrawingElements.ChangePen(newThickness, startCap: null, endCap: null, dashStyle: null, join: null);
                     UpdateTopLeft();
                     if (invalidate)
                     {

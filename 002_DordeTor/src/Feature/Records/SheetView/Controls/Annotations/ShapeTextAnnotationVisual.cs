@@ -10,6 +10,7 @@ using DordeTor.Library.DataModels.Annotations;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Utils;
 using DordeTor.Utils.Extensions;
+using DordeTor.Feature.Records.SheetView.Utils;
 using ReactiveUI;
 
 namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
@@ -310,8 +311,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         public override Size Measure(Size availableSize)
         {
-            Width = MathExtensions.Clamp(shape.RawFrame.Width, 0, double.MaxValue);
-            Height = MathExtensions.Clamp(shape.RawFrame.Height, 0, double.MaxValue);
+            Width = DoubleExtensions.Clamp(shape.RawFrame.Width, 0, double.MaxValue);
+            Height = DoubleExtensions.Clamp(shape.RawFrame.Height, 0, double.MaxValue);
 
             return new Size(Width, Height);
         }

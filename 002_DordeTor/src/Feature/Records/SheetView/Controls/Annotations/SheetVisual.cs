@@ -22,6 +22,16 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         public const double MinSize = 1.0;
 
         /// <summary>
+        /// Device-independent pixels in a typographic point (96 / 72).
+        /// </summary>
+        public const double PointToDIP = 96.0 / 72.0;
+
+        /// <summary>
+        /// The largest font size of annotation text, however far the sheet is zoomed out.
+        /// </summary>
+        public const double MaxTextSize = 72.0;
+
+        /// <summary>
         /// The typeface of the text drawn in annotations.
         /// </summary>
         public static readonly Typeface AnnotationTypeface = new Typeface(SystemFonts.MessageFontFamily, FontStyles.Normal, FontWeights.Normal, FontStretches.Normal);
@@ -53,13 +63,13 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         public double Left
         {
             get => left;
-            protected set => Set(ref left, value);
+            set => Set(ref left, value);
         }
 
         public double Top
         {
             get => top;
-            protected set => Set(ref top, value);
+            set => Set(ref top, value);
         }
 
         public double Width
@@ -82,9 +92,9 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             set => Set(ref isVisible, value);
         }
 
-        public bool IsHovered { get; private set; }
+        public bool IsHovered { get; protected set; }
 
-        public bool IsPressed { get; private set; }
+        public bool IsPressed { get; protected set; }
 
         public bool IsSelected
         {

@@ -241,12 +241,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             if (shouldBeDashed && DrawingElements.PenDashStyle != DashStyles.Dash)
             {
                 DrawingElements = DrawingElements.ChangePen(
-                    penDashStyle: DashStyles.Dash);
+                    dashStyle: DashStyles.Dash);
             }
             else if (!shouldBeDashed && DrawingElements.PenDashStyle != DashStyles.Solid)
             {
                 DrawingElements = DrawingElements.ChangePen(
-                    penDashStyle: DashStyles.Solid);
+                    dashStyle: DashStyles.Solid);
             }
         }
 

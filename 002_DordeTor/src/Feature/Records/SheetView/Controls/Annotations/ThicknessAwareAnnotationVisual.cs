@@ -27,7 +27,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
                 if (DrawingElements != null)
                 {
-                    DrawingElements = DrawingElements.ChangePen(penThickness: thickness);
+                    DrawingElements = DrawingElements.ChangePen(thickness: thickness);
 
                     if (invalidate)
                     {

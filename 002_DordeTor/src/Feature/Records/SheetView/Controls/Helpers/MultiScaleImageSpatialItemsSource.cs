@@ -15,6 +15,7 @@ using DordeTor.Feature.Records.SheetView.Controls.ZoomableCanvas;
 using DordeTor.Library.Feature.Records.SheetView.Raster;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Utils;
+using DordeTor.Feature.Records.SheetView.Utils;
 using Point = System.Windows.Point;
 using DordeTor.Utils.Extensions;
 

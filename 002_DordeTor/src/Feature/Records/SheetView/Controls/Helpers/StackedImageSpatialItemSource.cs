@@ -12,6 +12,7 @@ using DordeTor.Library.Feature.Records.SheetView.Raster;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Primitives;
 using DordeTor.Utils;
+using DordeTor.Feature.Records.SheetView.Utils;
 using Point = System.Windows.Point;
 
 namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
