@@ -61,7 +61,10 @@ namespace DordeTor.Library.DataModels.Annotations
         Pen,
         Highlight,
         RulerLength,
-        RulerArea
+        RulerArea,
+        // The sketch and drawings-redline pens of the sheet viewer (no other member stands for them).
+        SketchPen,
+        DrawingsRedline
     }
 
     public enum ShapeType

@@ -962,7 +962,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 				}
 
 				events.AnnotationsSelected.Fire(new AnnotationsSelectedEventArgs(adds.Length,
-					SelectionSource.Drag));
+					SelectionSource.Lasso));
 			}
 		}
 
@@ -1256,7 +1256,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 				// Telemetry
 				if (connectorsSelected > 0)
 				{
-					events.AnnotationsSelected.Fire(new AnnotationsSelectedEventArgs(connectorsSelected, SelectionSource.Click));
+					events.AnnotationsSelected.Fire(new AnnotationsSelectedEventArgs(connectorsSelected, SelectionSource.Normal));
 				}
 			}
 

@@ -63,25 +63,18 @@ namespace DordeTor.Feature.Records.SheetView.Converters
 		}
 
 		/// <summary>
-		/// Arrow and Bubble pens reuse the freehand visual; an unmatched pen type is dropped
-		/// without a log entry.
+		/// An unmatched pen type is dropped without a log entry.
 		/// </summary>
 		public void VisitPen(Pen pen)
 		{
 			IAnnotationVisual visual = null;
 			switch (pen.PenType)
 			{
-				case PenType.Freehand:
+				case PenType.Pen:
 					visual = new PenAnnotationVisual(pen);
 					break;
-				case PenType.Highlighter:
+				case PenType.Highlight:
 					visual = new HighlighterAnnotationVisual(pen);
-					break;
-				case PenType.Arrow:
-					visual = new PenAnnotationVisual(pen);
-					break;
-				case PenType.Bubble:
-					visual = new PenAnnotationVisual(pen);
 					break;
 			}
 
@@ -127,7 +120,7 @@ namespace DordeTor.Feature.Records.SheetView.Converters
 					break;
 				// Unknown shapes are drawn as rectangles, so only a type missing from this switch
 				// reaches the warning.
-				case ShapeType.Unknown:
+				case ShapeType.None:
 					visual = new RectAnnotationVisual(shape);
 					break;
 			}

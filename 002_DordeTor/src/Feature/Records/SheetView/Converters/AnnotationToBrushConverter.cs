@@ -3,6 +3,7 @@ using System.Windows.Data;
 using System.Windows.Media;
 
 using DordeTor.Library.DataModels.Annotations;
+using Annotation = DordeTor.Library.DataModels.Annotation;
 using DordeTor.Ui;
 using DordeTor.Ui.Utils;
 

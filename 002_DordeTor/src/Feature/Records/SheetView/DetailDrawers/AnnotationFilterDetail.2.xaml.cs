@@ -47,7 +47,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
 
             // The parameter is set once rather than bound, so ClearFilters always learns the clear
             // came from this panel and not from elsewhere.
-            detailDrawer.ActionButtonCommandParameter = AnnotationFilterClearSource.FilterPanel;
+            detailDrawer.ActionButtonCommandParameter = AnnotationFilterClearSource.Drawer;
             this.OneWayBind(ViewModel,
                 vm => vm.ClearFilters,
                 v => v.detailDrawer.ActionButtonCommand)

@@ -76,7 +76,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                 new BimGoto3dEventArgs(
                     sheet.Project.Uid,
                     sheet.Uid,
-                    BimGoto3dSource.ElementList,
+                    BimGoto3dSource.Categories,
                     ViewModel.BimObject.FriendlyName(),
                     ViewModel.Category.Name));
             ViewIn3dClicked?.Invoke(this, new ViewIn3dEventArgs(ViewModel.BimObject));

@@ -92,7 +92,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                 new BimGoto3dEventArgs(
                     sheet.Project.Uid,
                     sheet.Uid,
-                    BimGoto3dSource.ElementDetails,
+                    BimGoto3dSource.Properties,
                     ViewModel.BimObject.FriendlyName(),
                     String.Empty));
             ViewIn3dClicked?.Invoke(this, new ViewIn3dEventArgs(ViewModel.BimObject));

@@ -41,7 +41,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
         private readonly Constructor<RfiDetail> rfiDetailFactory;
         private readonly Constructor<HyperlinkDetail> hyperlinkDetailFactory;
         private readonly DordeTor.Library.Events.DordeTorEvents events;
-        private readonly ApplicationArea sheetArea = ApplicationArea.SheetViewer;
+        private readonly ApplicationArea sheetArea = ApplicationArea.SheetView;
         private readonly Constructor<PhotoAnnotationDetail> photoAnnotationDetailConstructor;
         private readonly Constructor<CalibrationDetail> calibrationDetailFactory;
         private readonly Constructor<BimPropertyCategoriesDetail> bimPropertyCategoriesDetailConstructor;

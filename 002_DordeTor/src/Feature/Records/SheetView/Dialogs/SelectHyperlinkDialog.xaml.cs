@@ -39,7 +39,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
     {
         private readonly Link hyperlink;
         private readonly IApplication application;
-        private readonly ApplicationArea area = ApplicationArea.Drawing;
+        private readonly ApplicationArea area = ApplicationArea.SheetView;
         private readonly SheetViewerDrawerManager drawerManager;
         private readonly Constructor<CreateOrEditWorkflowRfiDialog> createWorkflowRfiDialogFactory;
         private readonly ProjectTabs projectTabs;
@@ -322,7 +322,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
         {
             var dialog = createWorkflowRfiDialogFactory(_ => new CreateOrEditWorkflowRfiDialog(
                 projectTabs: projectTabs,
-                source: WorkflowRfiSource.LinkEditor));
+                source: WorkflowRfiSource.Hyperlink));
             var createRfiResults = await DialogManager.ShowDialog(Window, dialog);
             // A created RFI is selected only when the dialog was accepted and reported a uid.
             // Every other outcome, including acceptance without a uid, is recorded as a cancelled
@@ -347,7 +347,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             }
             else
             {
-                application.Events.WorkflowRfiCreationCanceled.Fire(WorkflowRfiSource.LinkEditor);
+                application.Events.WorkflowRfiCreationCanceled.Fire(WorkflowRfiSource.Hyperlink);
             }
         }
 

@@ -201,7 +201,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
 
             visual?.Invalidate();
 
-            Events.EntityCreated.Fire(annotation, ApplicationArea.Sheet, Toolbar.IsToolLocked, IsSnappingEnabled);
+            Events.EntityCreated.Fire(annotation, ApplicationArea.SheetView, Toolbar.IsToolLocked, IsSnappingEnabled);
         }
 
         public override void Select(MouseToolType toolType)

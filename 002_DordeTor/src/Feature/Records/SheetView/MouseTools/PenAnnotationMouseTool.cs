@@ -107,8 +107,8 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             // including plain Pen, gives an Annotation pen.
             var penType = tool.Toolbar.ActiveTool is MouseToolType.DrawingsRedlinePen or MouseToolType.DrawingsRedlinePenNote ? PenType.DrawingsRedline
                         : tool.Toolbar.ActiveTool is MouseToolType.SketchPen or MouseToolType.SketchPenNote ? PenType.SketchPen
-                        : tool.Toolbar.ActiveTool == MouseToolType.Highlighter ? PenType.Highlighter
-                        : PenType.Annotation;
+                        : tool.Toolbar.ActiveTool == MouseToolType.Highlighter ? PenType.Highlight
+                        : PenType.Pen;
 
             tool.ViewModel.Project.Edit(tx =>
             {

@@ -360,8 +360,8 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             //This sets the type of this.activeLine when using Polyline or Cloud Tools.   
             var lineType = this.Toolbar.ActiveTool switch
             {
-                MouseToolType.Polyline => LineType.Straight,
-                MouseToolType.Cloud => LineType.Straight,
+                MouseToolType.Polyline => LineType.Line,
+                MouseToolType.Cloud => LineType.Line,
                 _ => LineType.Ruler,
 
             };

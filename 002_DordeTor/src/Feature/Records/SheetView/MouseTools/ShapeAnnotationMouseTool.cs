@@ -65,7 +65,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                     }.GenerateAnnotation(tx, sheet);
                 case MouseToolType.Distance:
                     return new LineGenerator {
-                        LineType = LineType.Measure,
+                        LineType = LineType.Ruler,
                         IsCalibration = false,
                         Color = Toolbar.ActiveColor.ToDordeTorColor(),
                         InitialZoom = initialZoom

@@ -95,7 +95,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             var st = (Stamp) stampGenerator.GenerateObject(tx, sheet.Project, sheet);
             // A new stamp for a task that was not stamp-based, or for a master task, has its
             // visibility changed when that action is allowed.
-            if (shouldChangeVisibility && st.IsActionAllowed(AnnotationActions.ModifyVisibleOnMaster))
+            if (shouldChangeVisibility && st.IsActionAllowed(AnnotationActions.PushMaster))
             {
                 st.ChangeVisibility(tx);
             }

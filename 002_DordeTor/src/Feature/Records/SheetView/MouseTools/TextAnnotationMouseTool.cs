@@ -48,7 +48,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
 
             var textAnnotation = (Text) annotation;
             // Sizes are tried from largest to smallest, so the largest one that fits is chosen.
-            foreach (var textSize in new[] {TextSize.Huge, TextSize.Medium, TextSize.Small})
+            foreach (var textSize in new[] {TextSize.Large, TextSize.Medium, TextSize.Small})
             {
                 if (TextAnnotationVisual.Fits(textAnnotation, originalScale, sheetSize, textSize, OnTruncate))
                 {

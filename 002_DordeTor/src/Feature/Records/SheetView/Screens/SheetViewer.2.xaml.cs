@@ -165,7 +165,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             // AddVisualToSheetImpl again.
             visualAdder = new LruCache<ISheetVisual, Task<AnnotationHost>>(visualAdderCacheCapacity, AddVisualToSheetImpl);
             
-            ActiveArea = ApplicationArea.Stage;
+            ActiveArea = ApplicationArea.SheetView;
 
 			toolbar.WindowContent = (Panel)screenControl.Content;
 			// The image is created in code rather than XAML, so it is registered by name next so
@@ -658,7 +658,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 				Settings.Default.WereTwoCyclesOnSnapInfoShown = false;
 			});
 
-			clearFilterButton.CommandParameter = AnnotationFilterClearSource.Toolbar;
+			clearFilterButton.CommandParameter = AnnotationFilterClearSource.Badge;
 
 			this.WhenAnyValue(x => x.ViewModel.Filter.ClearFilters)
 				.BindTo(this, v => v.clearFilterButton.Command)

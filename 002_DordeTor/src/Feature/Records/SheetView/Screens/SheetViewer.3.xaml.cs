@@ -225,14 +225,14 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 
             switch (link.LinkType)
             {
-                case LinkType.SHEET:
+                case LinkType.Sheet:
                 {
                     Logger.LogInfo($"Opening link {link.Uid} => {link.LinkType}:{link.Target.Uid}");
-                    projectTabs.OpenSheet(link.Target.Uid, NavigationSource.LINK);
+                    projectTabs.OpenSheet(link.Target.Uid, NavigationSource.Link);
                     break;
                 }
 
-                case LinkType.ATTACHMENT:
+                case LinkType.Attachment:
                 {
                     var document = (Document?) link.Target;
                     var resource = document.Resource;
@@ -256,13 +256,13 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                     break;
                 }
 
-                case LinkType.RFI:
+                case LinkType.Rfi:
                 {
                     var rfi = (Rfi?) link.Target;
                     drawerManager.OpenRfiDrawer(rfi, ActiveArea);
                     break;
                 }
-                case LinkType.WORKFLOW_RFI:
+                case LinkType.WorkflowRfi:
                 {
                     // This is a hard cast, unlike the nullable casts above; the target must be a
                     // WorkflowRfi.
@@ -307,8 +307,8 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 .ToArray();
             // All returns true on an empty array, so an empty selection takes the task-report
             // branch.
-            var allTaskAnnotations = taskSelectionArray.All(x => x == AnnotationType.STAMP);
-            var allPhotoAnnotations = taskSelectionArray.All(x => x == AnnotationType.PHOTO);
+            var allTaskAnnotations = taskSelectionArray.All(x => x == AnnotationType.Stamp);
+            var allPhotoAnnotations = taskSelectionArray.All(x => x == AnnotationType.Photo);
             switch (allTaskAnnotations)
             {
                 case true:
@@ -329,10 +329,10 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         {
             switch (reportType)
             {
-                case ReportType.TaskReport:
+                case ReportType.Tasks:
                     await OpenTaskReportGenerator();
                     break;
-                case ReportType.PhotoReport:
+                case ReportType.Photos:
                     await OpenPhotoReportWizard();
                     break;
                 default:
@@ -367,7 +367,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 UpdateTasks();
 
                 // show the current count of punches on sheets
-                var allSheetStampVisuals = this.WhenAnyValue(x => x.ViewModel.Filters.AnnotationVisuals).Select(x => x.OfType<IAnnotationVisual>().Where(visual => visual.Annotation.AnnotationType == AnnotationType.STAMP));
+                var allSheetStampVisuals = this.WhenAnyValue(x => x.ViewModel.Filters.AnnotationVisuals).Select(x => x.OfType<IAnnotationVisual>().Where(visual => visual.Annotation.AnnotationType == AnnotationType.Stamp));
                 var totalTasksCount = allSheetStampVisuals.Select(visuals => visuals.Count());
                 // The filtered count always yields -1, once on each change of the sheet stamps or
                 // the active filters.
@@ -406,7 +406,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 return Application.Current.Dispatcher.Invoke(() =>
                     sheetImage.ViewModel.SelectionManager.Selected
                         .Select(x => x.Annotation?.Annotation)
-                        .Where(x => x is Stamp && x.AnnotationType == AnnotationType.STAMP)
+                        .Where(x => x is Stamp && x.AnnotationType == AnnotationType.Stamp)
                         .Select(x => ((Stamp) x).Punch)
                         .ToArray());
             }
@@ -414,7 +414,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             // With nothing selected, this uses every visible stamp that carries a punch, after the
             // active filters.
             return ViewModel?.Filters.AnnotationVisuals.OfType<IAnnotationVisual>().Where(x =>
-                x.IsVisible && x.Annotation.AnnotationType == AnnotationType.STAMP && ((Stamp) x.Annotation).Punch != null
+                x.IsVisible && x.Annotation.AnnotationType == AnnotationType.Stamp && ((Stamp) x.Annotation).Punch != null
             ).Select(y => ((Stamp) y.Annotation).Punch).ToArray();
         }
 
@@ -422,7 +422,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         {
             var annotationVisuals = this.WhenAnyValue(x => x.ViewModel.Filters.AnnotationVisuals)
                 .Select(x => x.OfType<IAnnotationVisual>()
-                    .Where(visual => visual.Annotation.AnnotationType == AnnotationType.PHOTO));
+                    .Where(visual => visual.Annotation.AnnotationType == AnnotationType.Photo));
 
             // The photo list is worked out again whenever the selection, the photo markups or the
             // active filters change.

@@ -192,9 +192,9 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             var isMouseLocation = pastePoint == nullMousePoint;
             PasteLocation pasteLocation = PasteLocation.SameSheet;
             if (!isSameProject)
-                pasteLocation = PasteLocation.OtherProject;
+                pasteLocation = PasteLocation.DifferentProject;
             else if (!isSameSheet)
-                pasteLocation = PasteLocation.SameProject;
+                pasteLocation = PasteLocation.DifferentSheet;
             application.Events.AnnotationsPasted.Fire(new AnnotationsPastedEventArgs(pastedAnnotations.Count, annotationTypesList, isMouseLocation, pasteLocation));
 
             // Selection is queued at Background priority so that it runs after the pasted
@@ -312,7 +312,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                     var workflowRfiArgs = new WorkflowRfiBaseEventArgs()
                     {
                         RfiUid = workflowRfi.Uid,
-                        Source = WorkflowRfiSource.Sidebar
+                        Source = WorkflowRfiSource.RelatedLinks
                     };
 
                     Window.PushScreen<WorkflowRfiDetailScreen>(new SuspendableWorkflowRfiDetailScreen(workflowRfi, workflowRfiArgs, workflowRfiDetailScreenFactory: workflowRfiDetailScreenFactory));

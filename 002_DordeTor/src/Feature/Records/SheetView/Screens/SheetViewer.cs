@@ -261,7 +261,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
     {
       // Guarded by the same lock as CreateVisual, so adding visuals and filling the visual cache
       // never interleave.
-      lock (this.critSec)
+      lock (critSec)
       {
         // The host is looked up on the dispatcher at Background priority, after layout has had a
         // chance to create the presenter's child. The task yields null when the presenter is
@@ -295,7 +295,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 
     public IAnnotationVisual? CreateVisual(Annotation annotation)
     {
-      lock (this.critSec)
+      lock (critSec)
       {
         // Visuals are cached per annotation, so repeated calls return the same visual instance.
         // Single() throws if the converter yields zero or more than one visual for an annotation.

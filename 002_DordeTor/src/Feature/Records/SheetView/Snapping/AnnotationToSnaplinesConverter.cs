@@ -29,10 +29,8 @@ namespace DordeTor.Feature.Records.SheetView.Snapping
             var shape = link as Shape;
             switch (shape.ShapeType) {
             case ShapeType.Rectangle:
-            case ShapeType.Circle:
+            case ShapeType.Ellipse:
             case ShapeType.Cloud:
-            case ShapeType.Polygon:
-            case ShapeType.Calloutbox:
                 AddRect(link.RawFrame);
                 break;
             }
@@ -62,10 +60,8 @@ namespace DordeTor.Feature.Records.SheetView.Snapping
         {
             switch (shape.ShapeType) {
             case ShapeType.Rectangle:
-            case ShapeType.Circle:
+            case ShapeType.Ellipse:
             case ShapeType.Cloud:
-            case ShapeType.Polygon:
-            case ShapeType.Calloutbox:
                 AddRect(shape.RawFrame);
                 break;
             }

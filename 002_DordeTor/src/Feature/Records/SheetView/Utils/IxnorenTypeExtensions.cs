@@ -22,14 +22,14 @@ namespace DordeTor.Feature.Records.SheetView.Utils
                 IxnorenType.Image => Resources.MarkupTypeImage,
                 IxnorenType.Line => Resources.MarkupTypeLine,
                 IxnorenType.Pen => Resources.MarkupTypePen,
-                IxnorenType.Photo => Resources.MarkupTypeCamera,
+                IxnorenType.PhotoStamp => Resources.MarkupTypeCamera,
                 IxnorenType.Polygon => Resources.MarkupTypePolygon,
                 IxnorenType.Polyline => Resources.MarkupTypePolyline,
-                IxnorenType.Rectangle => Resources.MarkupTypeRectangle,
+                IxnorenType.Rect => Resources.MarkupTypeRectangle,
                 IxnorenType.ReviewStamp => Resources.MarkupTypeReviewStamp,
                 IxnorenType.Stamp => Resources.MarkupTypeStamp,
                 IxnorenType.Text => Resources.MarkupTypeText,
-                IxnorenType.Cross => Resources.MarkupTypeCross,
+                IxnorenType.X => Resources.MarkupTypeCross,
                 _ => null,
             };
 

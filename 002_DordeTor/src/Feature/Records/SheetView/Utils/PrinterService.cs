@@ -280,13 +280,13 @@ namespace DordeTor.Feature.Records.SheetView.Utils
             var textBlockHeader = new DordeTor.Ui.TextBlock()
             {
                 Text = header,
-                Type = FontTypes.LargeBlackBold
+                Type = FontTypes.Title
             };
 
             var textBlockFooter = new DordeTor.Ui.TextBlock()
             {
                 Text = footer,
-                Type = FontTypes.LargeBlackBold
+                Type = FontTypes.Title
             };
 
             // Font size

@@ -45,10 +45,10 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             x => false);
 
             Published = new SheetViewerFilterModel(Resources.PublishedToProject, SheetViewerFilterValue.Master,
-                x => x.Visibility == AnnotationVisibility.Published);
+                x => x.Visibility == AnnotationVisibility.Master);
 
             Unpublished = new SheetViewerFilterModel(Resources.PersonalMarkups, SheetViewerFilterValue.Personal,
-                x => x.Visibility == AnnotationVisibility.Unpublished);
+                x => x.Visibility == AnnotationVisibility.User);
 
             // Task status filters accept only stamps with a punch in that status. Every other
             // markup type is rejected.
@@ -67,7 +67,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                 x => x is Pen {PenType: PenType.Pen});
 
             AnnotationTypeHighlight = new SheetViewerFilterModel(Resources.MarkupTypeHighlight, SheetViewerFilterValue.Highlight,
-                x => x is Pen {PenType: PenType.Highlighter});
+                x => x is Pen {PenType: PenType.Highlight});
 
             AnnotationTypeText = new SheetViewerFilterModel(Resources.MarkupTypeText, SheetViewerFilterValue.Text,
                 x => x.AnnotationType == AnnotationType.Text);
@@ -96,9 +96,9 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             // Ruler and its measurement type count as one filter, and the same goes for area
             // below.
-            RulerMeasurements = new SheetViewerFilterModel(Resources.MarkupTypeRuler, SheetViewerFilterValue.Ruler, x => x.AnnotationType==AnnotationType.Ruler || x.AnnotationType==AnnotationType.RulerMeasurement);
+            RulerMeasurements = new SheetViewerFilterModel(Resources.MarkupTypeRuler, SheetViewerFilterValue.Ruler, x => x.AnnotationType==AnnotationType.Ruler || x.AnnotationType==AnnotationType.Ruler);
 
-            AreaMeasurements = new SheetViewerFilterModel(Resources.MarkupTypeArea, SheetViewerFilterValue.Area, x => x.AnnotationType==AnnotationType.Area || x.AnnotationType==AnnotationType.AreaMeasurement);
+            AreaMeasurements = new SheetViewerFilterModel(Resources.MarkupTypeArea, SheetViewerFilterValue.Area, x => x.AnnotationType==AnnotationType.RulerAreaRectangle || x.AnnotationType==AnnotationType.RulerAreaRectangle);
 
             AnnotationTypePhoto = new SheetViewerFilterModel(Resources.MarkupTypePhoto, SheetViewerFilterValue.Photo, x => x.AnnotationType==AnnotationType.Photo);
 

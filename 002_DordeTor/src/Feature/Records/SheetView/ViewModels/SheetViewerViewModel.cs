@@ -342,7 +342,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             // A missing sheet or a null favourite flag both read as not a favourite.
             this.WhenAnyValue(x => x.CurrentSheet.Sheet.IsFavorite)
                 .Select(x => x == true)
-                .ToPropertyEx(this, x => x.IsFavorite, false, RxApp.MainThreadScheduler)
+                .ToPropertyEx(this, x => x.IsFavorite, false, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             var exportSheets = exportSheetOptionsModelFactory(
@@ -386,7 +386,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             var availablePhotos = Filters.WhenAnyValue(x => x.AnnotationVisuals)
                 .Select(x => x.OfType<IAnnotationVisual>()
-                    .Count(visual => visual.Annotation.AnnotationType == AnnotationType.Photos));
+                    .Count(visual => visual.Annotation.AnnotationType == AnnotationType.Photo));
 
             currentSheetObservable
                 .Select(x => x.HistorySet?.Current)
@@ -447,7 +447,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             this.WhenAnyValue(x => x.ShareSheetViewModel.IsOpen, x => x.StaplePackDetailViewModel.IsOpen,
                     (share, export) => new {share, export})
                 .Select(openDrawers => openDrawers.export || openDrawers.share)
-                .ToPropertyEx(this, x => x.IsSharing, false, RxApp.MainThreadScheduler)
+                .ToPropertyEx(this, x => x.IsSharing, false, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             // Debounce download indicator so it doesn't flash when loading cached data
@@ -523,12 +523,12 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             // Update sheet and comment versions when sheet is toggled from the dropdown
             versionDropdownChangedByUser
-                .Subscribe(v => events.SheetVersionChanged.Fire(new SheetVersionChangedEventArgs(v.Sheet, VersionNavigationSource.Preview)))
+                .Subscribe(v => events.SheetVersionChanged.Fire(new SheetVersionChangedEventArgs(v.Sheet, VersionNavigationSource.ArrowKey)))
                 .AddTo(disposables);
 
             // Update sheet and comment versions when sheets are toggled from the toolbar navigation
             Observable.Merge(NavigateToPreviousVersion, NavigateToNextVersion)
-                .Subscribe(v => events.SheetVersionChanged.Fire(new SheetVersionChangedEventArgs(v.Sheet, VersionNavigationSource.MainView)))
+                .Subscribe(v => events.SheetVersionChanged.Fire(new SheetVersionChangedEventArgs(v.Sheet, VersionNavigationSource.DropDown)))
                 .AddTo(disposables);
 
             this.WhenAnyValue(x => x.SheetCollection.Current)
@@ -690,8 +690,8 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                     (isCurrent, downloadStatus, sheetStatus) => (isCurrent, downloadStatus, sheetStatus));
 
             bimState
-                .Select(result => result.isCurrent && result.downloadStatus == DownloadStatus.Downloaded &&
-                                  (result.sheetStatus == BimSheetStatus.Simplified || result.sheetStatus == BimSheetStatus.NotSimplified))
+                .Select(result => result.isCurrent && result.downloadStatus == DownloadStatus.Completed &&
+                                  (result.sheetStatus == BimSheetStatus.Success || result.sheetStatus == BimSheetStatus.None))
                 .ToPropertyEx(this, vm => vm.CanEnterBimMode, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
@@ -708,17 +708,17 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
                     switch (result.downloadStatus)
                     {
-                        case DownloadStatus.Unavailable:
-                            return Resources.BimButtonTooltipNoData;
-                        case DownloadStatus.NotDownloaded:
-                        case DownloadStatus.Downloading:
-                            return Resources.BimButtonTooltipStillDownloading;
-                        case DownloadStatus.InProgress:
                         case DownloadStatus.Failed:
-                        case DownloadStatus.Canceled:
+                            return Resources.BimButtonTooltipNoData;
+                        case DownloadStatus.Pending:
+                        case DownloadStatus.Started:
+                            return Resources.BimButtonTooltipStillDownloading;
+                        case DownloadStatus.Started:
+                        case DownloadStatus.Failed:
+                        case DownloadStatus.Cancelled:
                             return Resources.BimButtonTooltipFailed;
                         default:
-                            if (result.sheetStatus == BimSheetStatus.SimplificationFailed)
+                            if (result.sheetStatus == BimSheetStatus.Failure)
                             {
                                 return Resources.BimButtonTooltipSimplificationFailed;
                             }
@@ -751,7 +751,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                     if (sheet?.PgSheet?.HistorySet?.Current?.Bim != null)
                     {
                         bool isSheetCurrent = sheet.Sheet.IsCurrent;
-                        bool isModelDownloaded = sheet.PgSheet.Bim?.Model?.Resource.DownloadStatus == DownloadStatus.Downloaded;
+                        bool isModelDownloaded = sheet.PgSheet.Bim?.Model?.Resource.DownloadStatus == DownloadStatus.Completed;
 
                         application.Events.BimButtonViewed.Fire(new BimButtonViewEventArgs(Project.Uid, sheet.Sheet.Uid, isSheetCurrent && isModelDownloaded));
 
@@ -762,7 +762,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                         {
                             modelDownloadSubscription = sheet
                                 .WhenChanged(x => x.PgSheet.Bim.Model.Resource.DownloadStatus)
-                                .Where(status => status == DownloadStatus.Downloaded)
+                                .Where(status => status == DownloadStatus.Completed)
                                 .Subscribe(_ => application.Events.BimButtonViewed.Fire(new BimButtonViewEventArgs(Project.Uid, sheet.Sheet.Uid, true)))
                                 .AddTo(disposables);
                         }
@@ -905,14 +905,14 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
         private SheetVersionViewModel NavigateToPreviousSheetImpl()
         {
             var sheet = SheetCollection.MoveToPrevious();
-            events.EntityViewed.Fire(sheet, NavigationSource.SheetPreviewPreviousSheet, false);
+            events.EntityViewed.Fire(sheet, NavigationSource.Previous, false);
             return new SheetVersionViewModel(sheet, true);
         }
 
         private SheetVersionViewModel NavigateToNextSheetImpl()
         {
             var sheet = SheetCollection.MoveToNext();
-            events.EntityViewed.Fire(sheet, NavigationSource.SheetPreviewNextSheet, false);
+            events.EntityViewed.Fire(sheet, NavigationSource.Next, false);
             return new SheetVersionViewModel(sheet, true);
         }
 
@@ -1117,7 +1117,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             if (sheet == null) return;
 
             sheet.ToggleFavorite();
-            events.SheetFavoriteChanged.Fire(new SheetFavoritedEventArgs(sheet, sheet.IsFavorite, NavigationSource.SheetPreviewFavorite));
+            events.SheetFavoriteChanged.Fire(new SheetFavoritedEventArgs(sheet, sheet.IsFavorite, NavigationSource.Sheet));
         }
         
         private void ToggleHideEverythingImpl()
@@ -1134,7 +1134,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             // Master annotations are checked for the AddMaster action, and other annotations for
             // RemoveMaster.
-            var isActionAllowed = ActionBarIsMaster ? annotation.IsActionAllowed(AnnotationActions.AddMaster) : annotation.IsActionAllowed(AnnotationActions.RemoveMaster);
+            var isActionAllowed = ActionBarIsMaster ? annotation.IsActionAllowed(AnnotationActions.PushMaster) : annotation.IsActionAllowed(AnnotationActions.RemoveMaster);
             ShowMasterActionBar = !isAutoLinks && isActionAllowed;
 
             if (annotation is Text || annotation is Link || annotation is Photos || annotation is Stamp)
@@ -1267,7 +1267,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             SnappingEnabled = state;
             // The snapper's state is kept in step with SnappingEnabled.
-            lineSnapper.SnapState = SnappingEnabled ? SnapState.Enabled : SnapState.Disabled;
+            lineSnapper.SnapState = SnappingEnabled ? SnapState.SnapToContent : SnapState.Disabled;
 
             if (fireEvent)
             {
@@ -1277,7 +1277,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
         private void ToggleBimModeImpl()
         {
-            application.Events.BimButtonClicked.Fire(new BimButtonClickEventArgs(Project.Uid, CurrentSheet.Sheet.Uid, true, BimModeEnabled ? BimModeVisibility.Before : BimModeVisibility.After));
+            application.Events.BimButtonClicked.Fire(new BimButtonClickEventArgs(Project.Uid, CurrentSheet.Sheet.Uid, true, BimModeEnabled ? BimModeVisibility.Off : BimModeVisibility.On));
 
             if (BimModeEnabled)
             {

@@ -197,7 +197,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             void whenStampDefinitionUpdated(PunchDefinition? activeTool)
             {
                 ((DordeTor.Library.Events.Dialogs.DialogEvents<DialogEvent<PunchDefinition>, DialogEvent<PunchDefinition>, ContextDialogEvent<PunchDefinition, PunchDefinition>, DialogEvent<PunchDefinition>>)
-                    application.Events.Dialogs.StampDefinitionPicker).Committed.Fire(ApplicationArea.Ui, activeTool);
+                    application.Events.Dialogs.StampDefinitionPicker).Committed.Fire(ApplicationArea.Undefined, activeTool);
             }
             this.popups = new Dictionary<ToolbarPopupType, ToolbarPopup>()
             {

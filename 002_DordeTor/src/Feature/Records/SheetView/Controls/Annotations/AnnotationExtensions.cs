@@ -2,7 +2,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 {
     using System.Linq;
     using System.Threading.Tasks;
-    using Dialogs;
+    using DordeTor.Dialogs;
     using Feature.Collaboration.Tasks.Utils;
     using Library.DataModels;
     using Library.DataModels.Annotations;
@@ -42,8 +42,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             var areAnnotationsUnmaster = annotations.All(x => x.IsMasterAnnotation);
 
             var isAllowed = areAnnotationsUnmaster
-                ? (System.Func<Annotation, bool>) (annotation => annotation.IsActionAllowed(AnnotationActions.Unmaster))
-                : (annotation => annotation.IsActionAllowed(AnnotationActions.Master));
+                ? (System.Func<Annotation, bool>) (annotation => annotation.IsActionAllowed(AnnotationActions.PushMaster))
+                : (annotation => annotation.IsActionAllowed(AnnotationActions.PushMaster));
 
             if (!areAnnotationsUnmaster)
             {

@@ -15,6 +15,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
     using Ui.Utils;
     using Color = DordeTor.Utils.Color.Color;
     using Pen = System.Windows.Media.Pen;
+    using LocalizationResources = DordeTor.Localization.Resources;
     using DordeTor.Utils.Extensions;
 
     /// <summary>
@@ -165,7 +166,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             {
                 if (l.Target == null)
                 {
-                    ToolTip = global::DordeTor.Localization.Resources.EmptyLink;
+                    ToolTip = LocalizationResources.EmptyLink;
                     return;
                 }
                 switch (l.LinkType)
@@ -173,14 +174,14 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                     case LinkType.Attachment:
                         if (l.Target is Attachment a)
                         {
-                            ToolTip = $"{global::DordeTor.Localization.Resources.LinkToDocument}:\n{a.Name}";
+                            ToolTip = $"{LocalizationResources.LinkToDocument}:\n{a.Name}";
                             return;
                         }
                         break;
                     case LinkType.Sheet:
                         if (l.Target is Sheet s)
                         {
-                            ToolTip = $"{global::DordeTor.Localization.Resources.LinkToSheet}:\n{s.Name}";
+                            ToolTip = $"{LocalizationResources.LinkToSheet}:\n{s.Name}";
                             return;
                         }
                         break;
@@ -192,10 +193,10 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                             var assignedTo = rfi.AssignedToUids.Count switch
                             {
                                 0 => "",
-                                1 => $"{global::DordeTor.Localization.Resources.AssignedTo} {rfi.Assignees}",
-                                _ => $"{global::DordeTor.Localization.Resources.AssignedTo} {rfi.AssignedTo.First()?.FullName} {global::DordeTor.Localization.Resources.Plus}{PluralLists.UserPluralForms.ToCountAndObject(rfi.AssignedToUids.Count - 1)}"
+                                1 => $"{LocalizationResources.AssignedTo} {rfi.Assignees}",
+                                _ => $"{LocalizationResources.AssignedTo} {rfi.AssignedTo.First()?.FullName} {LocalizationResources.Plus}{PluralLists.UserPluralForms.ToCountAndObject(rfi.AssignedToUids.Count - 1)}"
                             };
-                            ToolTip = $"{global::DordeTor.Localization.Resources.LinkToRfi}:\n{$"{rfi.Title} (#{rfi.RfiNumber})\n"}{rfi.Status.EffectiveLabel}\n{assignedTo}";
+                            ToolTip = $"{LocalizationResources.LinkToRfi}:\n{$"{rfi.Title} (#{rfi.RfiNumber})\n"}{rfi.Status.EffectiveLabel}\n{assignedTo}";
                             return;
                         }
                         break;
@@ -204,12 +205,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                         {
                             // The number prefix appears only when Number is set.
                             var number = workflowRfi.Number is not null ? (workflowRfi.RfiNumber + " ") : "";
-                            ToolTip = $"{global::DordeTor.Localization.Resources.LinkToRfi}:\n{ number}{workflowRfi.Title}\n{global::DordeTor.Localization.Resources.Status}: {workflowRfi.Status.EffectiveLabel}\n{global::DordeTor.Localization.Resources.BallInCourt}: {workflowRfi.BallInCourtString}";
+                            ToolTip = $"{LocalizationResources.LinkToRfi}:\n{ number}{workflowRfi.Title}\n{LocalizationResources.Status}: {workflowRfi.Status.EffectiveLabel}\n{LocalizationResources.BallInCourt}: {workflowRfi.BallInCourtString}";
                             return;
                         }
                         break;
                 }
-                ToolTip = global::DordeTor.Localization.Resources.EmptyLink;
+                ToolTip = LocalizationResources.EmptyLink;
                 return;
             }
             else if (Annotation is MeasurementAnnotation annotation)
@@ -219,7 +220,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 {
                     // An Area shows the area label; any other derived size is labelled as a
                     // length.
-                    var modeName = annotation.DerivedSize is Area ? global::DordeTor.Localization.Resources.Area : global::DordeTor.Localization.Resources.Length;
+                    var modeName = annotation.DerivedSize is Area ? LocalizationResources.Area : LocalizationResources.Length;
                     ToolTip = modeName + ": " + annotation.DerivedSize.DisplayString().ToString(true);
                 }
                 else

@@ -111,7 +111,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 // filled triangle.
                 ShaftEndPoint = new Point(EndPoint.X + unit * cosAngle, EndPoint.Y + unit * sinAngle);
             }
-            else if (Type == LineType.Measurement)
+            else if (Type == LineType.Ruler)
             {
                 ComputeMeasurementText();
             }
@@ -198,7 +198,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         protected virtual void ComputeMeasurementText()
         {
-            if (Type != LineType.Measurement)
+            if (Type != LineType.Ruler)
             {
                 return;
             }
@@ -283,11 +283,11 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             bool hasRulerHatch,
             PathGeometry cloudGeometry = null)
         {
-            if (lineType == LineType.Straight)
+            if (lineType == LineType.Line)
             {
                 dc.DrawLine(pen, start, end);
             }
-            else if (lineType == LineType.Measurement)
+            else if (lineType == LineType.Ruler)
             {
                 dc.DrawLine(pen, start, end);
 

@@ -51,8 +51,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         {
             base.WhenActivated(disposables);
 
-            if (penAnnotation.PenType == PenType.Measurement ||
-                penAnnotation.PenType == PenType.MeasurementArea)
+            if (penAnnotation.PenType == PenType.RulerLength ||
+                penAnnotation.PenType == PenType.RulerArea)
             {
                 penAnnotation.PropertyChanged += OnPenPropertyChanged;
                 disposables.Add(() => penAnnotation.PropertyChanged -= OnPenPropertyChanged);
@@ -97,7 +97,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             penFigure.Segments.Add(penSegment);
             penGeometry.Figures.Add(penFigure);
 
-            if (penAnnotation.PenType == PenType.Measurement || penAnnotation.PenType == PenType.MeasurementArea)
+            if (penAnnotation.PenType == PenType.RulerLength || penAnnotation.PenType == PenType.RulerArea)
             {
                 ComputeMeasurementText();
                 UpdateTooltip();
@@ -165,21 +165,21 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         /// </summary>
         protected void ComputeMeasurementText()
         {
-            if ((penAnnotation.PenType != PenType.Measurement && penAnnotation.PenType != PenType.MeasurementArea) ||
+            if ((penAnnotation.PenType != PenType.RulerLength && penAnnotation.PenType != PenType.RulerArea) ||
                 penGeometry == null)
             {
                 return;
             }
 
             var textSize = 0.0;
-            if (penAnnotation.PenType == PenType.Measurement)
+            if (penAnnotation.PenType == PenType.RulerLength)
             {
                 // A length label scales with the zoom at which it was drawn, and an area label
                 // scales with the current scale. Both are capped at MaxTextSize. The label may be
                 // infinite when InitialZoom or Scale is zero, so it is replaced with MaxTextSize.
                 textSize = Math.Min(MaxTextSize, 34.5 / penAnnotation.InitialZoom);
             }
-            else if (penAnnotation.PenType == PenType.MeasurementArea)
+            else if (penAnnotation.PenType == PenType.RulerArea)
             {
                 textSize = Math.Min(MaxTextSize, 13.5 / Scale);
             }
@@ -188,7 +188,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 System.Globalization.CultureInfo.CurrentUICulture, FlowDirection.LeftToRight, SheetVisual.AnnotationTypeface, double.IsInfinity(textSize) ? MaxTextSize : textSize, ActiveBrush ?? Brushes.Black);
             var origin = new Point(0, 0);
 
-            if (penAnnotation.PenType == PenType.Measurement)
+            if (penAnnotation.PenType == PenType.RulerLength)
             {
                 // A line that is one unit or thinner in either direction keeps its label at the
                 // origin instead of the midpoint along the path.
@@ -201,7 +201,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 origin.X -= measurementText.Width / 2.0;
                 origin.Y -= measurementText.Height / 2.0;
             }
-            else if (penAnnotation.PenType == PenType.MeasurementArea)
+            else if (penAnnotation.PenType == PenType.RulerArea)
             {
                 // The area label centres on the polygon centroid, taken in the same offset
                 // coordinates as the geometry.
@@ -217,14 +217,14 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         public override void Render(DrawingContext dc, bool isEditing)
         {
             Brush toFill = null;
-            if (penAnnotation.PenType == PenType.MeasurementArea)
+            if (penAnnotation.PenType == PenType.RulerArea)
             {
                 toFill = DrawingElements.TransparentBrush;
             }
 
             dc.DrawGeometry(toFill, ActivePen, penGeometry);
 
-            if (penAnnotation.PenType == PenType.Measurement)
+            if (penAnnotation.PenType == PenType.RulerLength)
             {
                 // A mostly opaque white box behind the length label keeps it readable over the
                 // sheet. Area labels get no box.
@@ -235,7 +235,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 dc.Pop();
             }
 
-            if (penAnnotation.PenType == PenType.Measurement || penAnnotation.PenType == PenType.MeasurementArea)
+            if (penAnnotation.PenType == PenType.RulerLength || penAnnotation.PenType == PenType.RulerArea)
             {
                 dc.DrawText(measurementText, measurementTextOrigin);
             }

@@ -158,7 +158,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
             // A layout is built for every size so that the size picked later, and the one a link
             // asked for, always have an entry in texts.
-            var sizes = new[] {TextSize.XSmall, TextSize.Small, TextSize.Medium, TextSize.Large};
+            var sizes = new[] {TextSize.ExtraSmall, TextSize.Small, TextSize.Medium, TextSize.Large};
             foreach (var size in sizes)
             {
                 var fontSizeDip = GetFontSizeInDIP(sheetSize, size);
@@ -185,17 +185,17 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
             // Picks the largest size whose single-line width fits the available lines. XSmall is
             // the fallback even when it overflows, and is then trimmed with an ellipsis.
-            foreach (var size in new[] {TextSize.Large, TextSize.Medium, TextSize.Small, TextSize.XSmall})
+            foreach (var size in new[] {TextSize.Large, TextSize.Medium, TextSize.Small, TextSize.ExtraSmall})
             {
                 var fits = this.texts[size].Fits(MaxTextWidth);
-                if (size == TextSize.XSmall || fits)
+                if (size == TextSize.ExtraSmall || fits)
                 {
                     this.fontSize = size;
                     break;
                 }
             }
 
-            foreach (var size in new[] {TextSize.Large, TextSize.Medium, TextSize.Small, TextSize.XSmall})
+            foreach (var size in new[] {TextSize.Large, TextSize.Medium, TextSize.Small, TextSize.ExtraSmall})
             {
                 // FormattedText rejects a zero max width, so the width is kept at least 1. The
                 // height is at least one line, so one line always shows.
@@ -213,7 +213,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             double fontSizeDip = sheetSize.Height;
             switch (fontSize)
             {
-                case TextSize.XSmall:
+                case TextSize.ExtraSmall:
                     fontSizeDip *= XSmallFontRatio;
                     break;
                 case TextSize.Small:

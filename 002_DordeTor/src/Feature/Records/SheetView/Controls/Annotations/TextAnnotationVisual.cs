@@ -319,7 +319,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
             switch (fontSize)
             {
-                case TextSize.XSmall:
+                case TextSize.ExtraSmall:
                     size *= XSmallFontRatio;
                     break;
                 case TextSize.Small:

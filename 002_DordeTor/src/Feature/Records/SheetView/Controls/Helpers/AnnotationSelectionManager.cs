@@ -56,7 +56,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
 			IsResizing = false;
 			IsMoving = false;
 			// Starts false until the touch-mode stream yields, and updates on the main thread.
-			touchMode.ToPropertyEx(this, vm => vm.IsTouchMode, false, RxApp.MainThreadScheduler);
+			touchMode.ToPropertyEx(this, vm => vm.IsTouchMode, false, scheduler: RxApp.MainThreadScheduler);
 			Selected = new ObservableCollectionEx<AnnotationHost>();
 			hostsThatThinkTheyAreSelected = ImmutableList<AnnotationHost>.Empty;
 
@@ -147,7 +147,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
 								{
 									foreach (var annotation in Selected.Select(x => x.Annotation.Annotation))
 									{
-										events.EntityEdited.Fire(annotation, ApplicationArea.Feature, tx);
+										events.EntityEdited.Fire(annotation, ApplicationArea.Undefined, tx);
 									}
 								});
 								tx.Commit();
@@ -177,7 +177,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
 								{
 									foreach (var annotation in Selected.Select(x => x.Annotation.Annotation))
 									{
-										events.EntityEdited.Fire(annotation, ApplicationArea.Feature, tx);
+										events.EntityEdited.Fire(annotation, ApplicationArea.Undefined, tx);
 									}
 								});
 								tx.Commit();

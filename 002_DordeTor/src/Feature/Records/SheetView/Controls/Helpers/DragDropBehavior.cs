@@ -204,7 +204,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
                 panel.Children.Add(new Image { Width = 130, Height = 130, Source = graphics, });
 
                 panel.Children.Add(
-                    new TextBlock { Type = FontTypes.Large, Text = popupMessage, Margin = (Thickness)FindResource("SmallTop"), });
+                    new TextBlock { Type = FontTypes.Title, Text = popupMessage, Margin = (Thickness)FindResource("SmallTop"), });
 
                 adornerGrid.Children.Add(panel);
                 this.contentPresenter.Content = adornerGrid;
