@@ -962,14 +962,14 @@ namespace DordeTor.Feature.Records.SheetView
             sheetViewer.ViewModel.ShowMasterSelected = selected.Length != 0
                 && selected
                 .Any(annotation => allMaster
-                    ? annotation.Annotation?.Annotation?.IsActionAllowed(Library.Utils.AnnotationActions.Unmaster) ?? false
-                    : annotation.Annotation?.Annotation?.IsActionAllowed(Library.Utils.AnnotationActions.Master) ?? false);
+                    ? annotation.Annotation?.Annotation?.IsActionAllowed(Library.Utils.AnnotationActions.PushMaster) ?? false
+                    : annotation.Annotation?.Annotation?.IsActionAllowed(Library.Utils.AnnotationActions.PushMaster) ?? false);
             
             sheetViewer.ViewModel.ShowDeleteSelected = selected.Length != 0
                                                        && selected.Any(x =>
                                                            x.Annotation?.Annotation?.IsPersonalAnnotation == true
                                                                    && selected.Any(annotation => annotation.Annotation?.Annotation?.IsActionAllowed(AnnotationActions
-                                                                       .Remove) ?? false));
+                                                                       .Delete) ?? false));
 
             sheetViewer.ViewModel.ShowEditLayersSelected = selected.Length != 0
                 && selected

@@ -56,7 +56,7 @@ namespace DordeTor.Feature.Records.SheetView
                     {
                         // A comment qualifies only when it is a task comment whose task has an
                         // active stamp, because Navigate opens the sheet of that stamp.
-                        if (comment is { Type: Foundation.Models.CommentType.Task_Comment })
+                        if (comment is { Type: Foundation.Models.CommentType.Task })
                         {
                             Punch task = this.tabs.Project.GetTaskByUid(comment?.DestinationUid);
                             return task?.ActiveStamp != null;

@@ -63,7 +63,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                 // names the same RFI kind so the two stay in step.
                 if (ViewModel.Project.Summary.HasRfisV2())
                 {
-                    events.RelatedLinksSeeMore.Fire(TaggableObjectType.RfiV2);
+                    events.RelatedLinksSeeMore.Fire(TaggableObjectType.WorkflowRfi);
                     listDetailDrawer = listDetailFactory(_ => new ListDetail(ViewModel.LinkedWorkflowRfis, selectLink));
                 }
                 else

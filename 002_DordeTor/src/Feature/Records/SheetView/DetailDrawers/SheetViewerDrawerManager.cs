@@ -388,14 +388,14 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                         var photosDrawer = this.photoAnnotationDetailConstructor.Invoke(_ => new PhotoAnnotationDetail(this.events, this.sheetArea, photos));
                         photosDrawer.PhotoClicked += this.PhotoClickedHandler;
                         photosDrawer.AddPhotosRequested += (sender, args) => this.OnAddPhotos(photosDrawer,
-                            FromApplicationLocation.SheetViewer, null, annotation.Sheet, this.application, this.sheetArea, this.settings,
+                            FromApplicationLocation.Reference, null, annotation.Sheet, this.application, this.sheetArea, this.settings,
                             this.timeService, this.cameraService);
 
                         // A new photo annotation starts the add-photos flow at once; later
                         // requests come from the drawer's event.
                         if (isNew)
                         {
-                            this.OnAddPhotos(photosDrawer, FromApplicationLocation.SheetViewer, null, annotation.Sheet, this.application, this.sheetArea, this.settings,
+                            this.OnAddPhotos(photosDrawer, FromApplicationLocation.Reference, null, annotation.Sheet, this.application, this.sheetArea, this.settings,
                                  this.timeService, this.cameraService);
                         }
 
@@ -415,7 +415,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
 
                             stampDrawer.PhotoClicked += this.PhotoClickedHandler;
                             stampDrawer.AddPhotosRequested += (sender, args) => this.OnAddPhotos(stampDrawer,
-                                FromApplicationLocation.SheetViewer, null, annotation.Sheet, this.application, this.sheetArea, this.settings,
+                                FromApplicationLocation.Reference, null, annotation.Sheet, this.application, this.sheetArea, this.settings,
                                 this.timeService, this.cameraService);
 
                             drawer = stampDrawer;

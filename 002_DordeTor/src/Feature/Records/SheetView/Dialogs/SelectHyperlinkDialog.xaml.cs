@@ -300,7 +300,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             if (canUploadFiles == false)
                 return;
 
-            var files = FilePickerUtils.PickFiles(AcceptedFileTypes.Images | AcceptedFileTypes.Docs);
+            var files = FilePickerUtils.PickFiles(AcceptedFileTypes.AttachmentFileTypes);
             // A null result from the picker means the user cancelled, and nothing is uploaded.
             if (files == null)
                 return;

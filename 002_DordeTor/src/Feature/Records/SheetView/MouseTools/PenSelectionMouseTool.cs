@@ -51,7 +51,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
         {
             Mouse.Capture(null);
             View.RemoveVisual(visual);
-            Events.AnnotationsSelected.Fire(new AnnotationsSelectedEventArgs(SheetImage.ViewModel.SelectionManager.Selected.Count, DordeTor.Library.Analytics.SelectionSource.Pen));
+            Events.AnnotationsSelected.Fire(new AnnotationsSelectedEventArgs(SheetImage.ViewModel.SelectionManager.Selected.Count, DordeTor.Library.Analytics.SelectionSource.Lasso));
         }
 
         public override void Select(MouseToolType toolType)

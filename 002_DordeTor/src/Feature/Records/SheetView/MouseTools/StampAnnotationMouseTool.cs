@@ -15,7 +15,7 @@ using DordeTor.Library.DataModels.Annotations;
 namespace DordeTor.Feature.Records.SheetView.MouseTools
 {
     /// <summary>
-    /// Places a stamp on a sheet. Unrestricted mode also creates a new task, while TouchStamp mode
+    /// Places a stamp on a sheet. Unrestricted mode also creates a new task, while PlaceStamp mode
     /// attaches the stamp to an existing task and moves it if it already has one.
     /// </summary>
     [MouseTool(MouseToolType.Punch)]
@@ -76,8 +76,8 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                     };
                     stampGenerator.PunchGenerator = projectObjectGenerator;
                     break;
-                case SheetEditMode.TouchStamp:
-                    // TouchStamp with no task creates nothing.
+                case SheetEditMode.PlaceStamp:
+                    // PlaceStamp with no task creates nothing.
                     if (taskForSheetAssociation == null) return null;
                     shouldChangeVisibility = !taskForSheetAssociation.IsStampBased || taskForSheetAssociation.IsMaster();
                     oldColor = taskForSheetAssociation.ActiveStamp?.Color;
@@ -106,8 +106,8 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             }
 
             if (mode == SheetEditMode.Unrestricted) {
-                Events.EntityCreated.Fire(st.Punch, Library.Events.ApplicationArea.Binder, Toolbar.IsToolLocked,
-                    Library.Events.EntityCreationSource.Button, sheet.Uid);
+                Events.EntityCreated.Fire(st.Punch, Library.Events.ApplicationArea.SheetView, Toolbar.IsToolLocked,
+                    Library.Events.EntityCreationSource.Sheet, sheet.Uid);
             }
             
             return st;
@@ -119,18 +119,18 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
         }
 
         /// <summary>
-        /// Setting a task or a callback switches to TouchStamp mode; only SetModeUnrestricted
+        /// Setting a task or a callback switches to PlaceStamp mode; only SetModeUnrestricted
         /// switches back.
         /// </summary>
         public void SetTask(Punch task)
         {
-            mode = SheetEditMode.TouchStamp;
+            mode = SheetEditMode.PlaceStamp;
             taskForSheetAssociation = task;
         }
 
         public void SetCallback(PlaceStampCallback stampPlacedCallback)
         {
-            mode = SheetEditMode.TouchStamp;
+            mode = SheetEditMode.PlaceStamp;
             this.stampPlacedCallback = stampPlacedCallback;
         }
     }

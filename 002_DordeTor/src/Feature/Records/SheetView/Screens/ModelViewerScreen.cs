@@ -57,7 +57,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 
             // The download priority is raised to CurrentView so this model downloads ahead of
             // other items while it is on screen.
-            resource.ChangePriority(application.DownloadManager, Library.Network.DownloadPriority.CurrentView, true)
+            resource.ChangePriority(application.DownloadManager, Library.Network.DownloadPriority.Highest, true)
                 .RunAsync();
         }
 

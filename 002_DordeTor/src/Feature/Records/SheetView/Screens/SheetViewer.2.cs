@@ -55,7 +55,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             {
                 // Compares the first entry in Versions against the sheet on screen, so Versions is
                 // assumed non-empty and ordered with the version to compare against first.
-                OpenSheetCompare(ViewModel.Versions.First().Sheet, ViewModel.CurrentSheet.Sheet, SheetCompareControlEventArgs.SheetCompareSource.SupersededToast);
+                OpenSheetCompare(ViewModel.Versions.First().Sheet, ViewModel.CurrentSheet.Sheet, SheetCompareControlEventArgs.SheetCompareSource.SupersededSheetDialog);
             }
         }
 

@@ -543,7 +543,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 
 			relatedLinks.Command = ReactiveCommandEx.Create(ToggleRelatedLinks);
 
-			if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.BimEnabled))
+			if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.BimModelSupport))
 			{
 				this.OneWayBind(ViewModel, vm => vm.BimModePossible, v => v.bimButton.Visibility, possible => possible.ToVisibility())
 					.AddTo(disposables);

@@ -271,7 +271,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                     {
                         RfiUid = rfi.Uid,
                         SearchTerm = null,
-                        Source = Library.Events.WorkflowRfis.WorkflowRfiSource.Link,
+                        Source = Library.Events.WorkflowRfis.WorkflowRfiSource.Hyperlink,
                     };
                     Window.PushScreen(new SuspendableWorkflowRfiDetailScreen(
                         rfi,

@@ -360,7 +360,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         
         private void OpenSheetCompare(ISheet baseSheet, ISheet toCompare)
         {
-            OpenSheetCompare(baseSheet, toCompare, SheetCompareControlEventArgs.SheetCompareSource.VmDefault);
+            OpenSheetCompare(baseSheet, toCompare, SheetCompareControlEventArgs.SheetCompareSource.CompareButton);
         }
         
         public void OpenSheetCompare(ISheet baseSheet, ISheet toCompare, SheetCompareControlEventArgs.SheetCompareSource source)

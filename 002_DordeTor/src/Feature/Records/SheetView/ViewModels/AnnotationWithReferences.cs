@@ -29,7 +29,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
         {
             // The container type is always Feature for annotations.
             return new ReferenceEventSearchedArgs(
-                ReferenceContainerType.Feature, 
+                ReferenceContainerType.Markup, 
                 this.Uid, type, 
                 this.referenceCount, 
                 searchTerms);

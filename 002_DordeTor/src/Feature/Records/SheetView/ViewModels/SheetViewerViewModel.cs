@@ -845,7 +845,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             searchMatchesChanged.Where(_ => !string.IsNullOrEmpty(SearchString))
                 .Subscribe(_ => 
                 {
-                    events.SheetViewSearched.Fire(new SheetSearchEventArgs(CurrentSheet.Sheet.Uid, SearchString, SheetSearchEventArgs.SheetSearchType.Query));
+                    events.SheetViewSearched.Fire(new SheetSearchEventArgs(CurrentSheet.Sheet.Uid, SearchString, SheetSearchEventArgs.SheetSearchType.Text));
                 })
                 .AddTo(disposables);
 
@@ -853,7 +853,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             searchMatchesChanged.Where(_ => !string.IsNullOrEmpty(SearchString) && SearchMatches?.Any() != true)
                 .Subscribe(_ => 
                 {
-                    events.SheetViewSearchEmptyResults.Fire(new SheetSearchEventArgs(CurrentSheet.Sheet.Uid, SearchString, SheetSearchEventArgs.SheetSearchType.Query));
+                    events.SheetViewSearchEmptyResults.Fire(new SheetSearchEventArgs(CurrentSheet.Sheet.Uid, SearchString, SheetSearchEventArgs.SheetSearchType.Text));
                 })
                 .AddTo(disposables);
         }
@@ -997,12 +997,12 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             using (var analyticTimeSpan = analytics.AnnotationsLoadPerformance(Project.Uid, sheet.Sheet.Uid, 
                 (time) => $"Loaded {annotationVisuals?.Count ?? 0} annotations for sheet {sheetToLoad} in {time.TotalMilliseconds}ms"))
             {
-                using (DordeTorLogger.Benchmark(analyticTimeSpan, AnalyticsKey.IAnnotationVisuals, (time) => $"Converted {annotationVisuals?.Count ?? 0} annotations for sheet {sheetToLoad} in {time.TotalMilliseconds}ms"))
+                using (DordeTorLogger.Benchmark(analyticTimeSpan, AnalyticsKey.AnnotationsDurationMilliseconds, (time) => $"Converted {annotationVisuals?.Count ?? 0} annotations for sheet {sheetToLoad} in {time.TotalMilliseconds}ms"))
                 {
                     annotationVisuals = SheetMarkups.LoadAnnotationsV1(sheet.PgSheet.Annotations, lineSnapper).Cast<ISheetVisual>().ToList();
                 }
 
-                analyticTimeSpan.Add(AnalyticsKey.AnnotationCount, annotationVisuals.Count);
+                analyticTimeSpan.Add(AnalyticsKey.NumberOfAnnotations, annotationVisuals.Count);
             }
 
             // Publishes the loaded visuals to the filters, which updates the stamp filters and the

@@ -40,7 +40,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
             // ToDictionary throws if two visuals share a DbId.
             this.visualsByDbId = visuals.ToDictionary(x => x.DbId);
 
-            if (reason == BimCandidateSelectionChangedReason.Clicked)
+            if (reason == BimCandidateSelectionChangedReason.Click)
             {
                 // When clicked, the contextMenu interferes and we want to reset the main selection
                 this.Selection?.SetSelected(false);

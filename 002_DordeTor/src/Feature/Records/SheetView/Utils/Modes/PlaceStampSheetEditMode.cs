@@ -43,7 +43,7 @@ namespace DordeTor.Feature.Records.SheetView.Utils.Modes
 
         private void InitializeVariables()
         {
-            Mode = Library.Utils.SheetEditMode.StampPlacement;
+            Mode = Library.Utils.SheetEditMode.PlaceStamp;
             MenuBarEnabled = false;
             VersonsComboboxEnabled = false;
             RelatedLinksEnabled = false;
