@@ -97,7 +97,7 @@ namespace DordeTor.Feature.Records.SheetView
 
                                 // Assumes the active stamp is set, which CanHandleNavigation
                                 // checked before routing here.
-                                this.tabs.OpenSheet(this.tabs.Project.SheetRepository.GetCurrentSet(punch.ActiveStamp.Sheet), NavigationSource.Link, focus: new SheetItemFocus(punch.ActiveStamp, comment.Uid.UidString));
+                                this.tabs.OpenSheet(this.tabs.Project.SheetRepository.GetCurrentSet(punch.ActiveStamp.Sheet), NavigationSource.Link, initialSheetItemFocus: new SheetItemFocus(punch.ActiveStamp, comment.Uid.UidString));
                             }
                         }
                     }
@@ -119,7 +119,7 @@ namespace DordeTor.Feature.Records.SheetView
                         return Task.CompletedTask;
                     }
 
-                    this.tabs.OpenSheet(this.tabs.Project.SheetRepository.GetCurrentSet(annotation.Sheet), NavigationSource.Link, focus: new SheetItemFocus(annotation));
+                    this.tabs.OpenSheet(this.tabs.Project.SheetRepository.GetCurrentSet(annotation.Sheet), NavigationSource.Link, initialSheetItemFocus: new SheetItemFocus(annotation));
                 }
                 else
                 {
@@ -137,7 +137,7 @@ namespace DordeTor.Feature.Records.SheetView
                     throw new ProjectItemNotFoundException(typeof(Annotation).Name, objectUid);
                 }
 
-                this.tabs.OpenSheet(this.tabs.Project.SheetRepository.GetCurrentSet(annotation.Sheet), NavigationSource.Link, focus: new SheetItemFocus(annotation));
+                this.tabs.OpenSheet(this.tabs.Project.SheetRepository.GetCurrentSet(annotation.Sheet), NavigationSource.Link, initialSheetItemFocus: new SheetItemFocus(annotation));
             }
             else if (objectType == TaggableObjectType.HistorySet)
             {

@@ -363,7 +363,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
         /// </summary>
         public static SheetViewerFilterModel ColorFilter(SheetViewerFilterValue value, Color color)
         {
-            var name = color.GetNameFromColor();
+            var name = DordeTor.Utils.Color.ColorConstants.GetNameFromColor(color);
             var colorBrush = new SolidColorBrush(color.ToSystemColor());
             return new SheetViewerFilterModel<SolidColorBrush>(name, value, x => x.Color == color, colorBrush);
         }

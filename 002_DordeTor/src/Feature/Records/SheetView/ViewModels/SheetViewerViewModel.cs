@@ -708,12 +708,11 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
                     switch (result.downloadStatus)
                     {
-                        case DownloadStatus.Failed:
+                        case DownloadStatus.NotRequired:
                             return Resources.BimButtonTooltipNoData;
                         case DownloadStatus.Pending:
                         case DownloadStatus.Started:
                             return Resources.BimButtonTooltipStillDownloading;
-                        case DownloadStatus.Started:
                         case DownloadStatus.Failed:
                         case DownloadStatus.Cancelled:
                             return Resources.BimButtonTooltipFailed;

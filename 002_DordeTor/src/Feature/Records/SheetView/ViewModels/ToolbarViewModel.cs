@@ -187,7 +187,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             var colorChanged = this.WhenAnyValue(x => x.ActiveColor);
             // Every option watches ActiveColor, so each one can follow whether it matches the
             // current colour.
-            Colors = new ObservableCollectionEx<ColorOption<System.Windows.Media.Color>>(ColorConstants.AvailableColors.Select(x => new ColorOption<System.Windows.Media.Color>(colorChanged, x.ToSystemColor(), ColorConstants.GetNameFromColor(x))).ToList());
+            Colors = new ObservableCollectionEx<ColorOption<System.Windows.Media.Color>>(ColorConstants.AnnotationColors().Select(x => new ColorOption<System.Windows.Media.Color>(colorChanged, x.ToSystemColor(), ColorConstants.GetNameFromColor(x))).ToList());
             // This is assigned to the field directly, so it raises no notifications and does not
             // write back to the application.
             userSelectedColor=application.LastToolbarColor?.ToSystemColor()??DordeTor.Ui.Utils.ColorExtensions.ToSystemColor(Annotation.DefaultColor);

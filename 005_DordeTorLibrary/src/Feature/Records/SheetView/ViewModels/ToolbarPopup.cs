@@ -22,7 +22,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 
         public PunchDefinition LastSelectedStampDefinition { get; set; }
 
-        private ToolbarPopup(ToolbarPopupType type, MouseToolType[] tools)
+        public ToolbarPopup(ToolbarPopupType type, MouseToolType[] tools)
         {
             Type = type;
             Tools = tools;

@@ -210,13 +210,13 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                            new Point(rect.Width + thickness, WidthMeasurementTextY),
                            TickSize,
                            widthMeasurement, 
-                           isMeasurementLine: true);
+                           LineType.Ruler, false, false);
                 LineVisual.RenderLine(dc, measurementPen,
                            new Point(HeightMeasurementTextX, thickness),
                            new Point(HeightMeasurementTextX, rect.Height + thickness),
                            TickSize,
                            heightMeasurement,
-                           isMeasurementLine: true);
+                           LineType.Ruler, false, false);
             }
         }
 
