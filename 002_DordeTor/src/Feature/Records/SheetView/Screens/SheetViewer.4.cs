@@ -1,0 +1,42 @@
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows;
+using DordeTor.Library.Analytics;
+
+namespace DordeTor.Feature.Records.SheetView.Screens
+{
+    /// <summary>
+    /// The clipboard and selection commands of the sheet viewer, over the copy, paste and select
+    /// implementations in the other parts of the class.
+    /// </summary>
+    public partial class SheetViewer
+    {
+        /// <summary>
+        /// Where the mouse last was over the sheet image; a paste lands there.
+        /// </summary>
+        private Point lastMousePosition;
+
+        /// <summary>
+        /// Ctrl+C.
+        /// </summary>
+        private void CopySelectedAnnotation() => CopySelectedAnnotationsImpl(CopyMethod.Shortcut);
+
+        /// <summary>
+        /// The copy buttons of the action bar and of the multiple selection.
+        /// </summary>
+        private void CopySelectedAnnotations() => CopySelectedAnnotationsImpl(CopyMethod.Popover);
+
+        private Task PasteClipboard() => PasteAnnotationsImpl(lastMousePosition);
+
+        private Task PasteClipboardInPlace() => PasteAnnotationsImpl(lastMousePosition, true);
+
+        /// <summary>
+        /// Selects every annotation that the filters show.
+        /// </summary>
+        private void SelectAll() => Select(sheetImage.ZoomableCanvas?.GetAllAnnotations()
+            .Where(x => x.Annotation?.IsVisible == true)
+            .ToArray() ?? new Controls.AnnotationHost[0]);
+
+        private void DeselectAll() => sheetImage.ViewModel.SelectionManager.DeselectAll();
+    }
+}
