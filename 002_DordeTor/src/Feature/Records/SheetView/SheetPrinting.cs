@@ -81,7 +81,7 @@ namespace DordeTor.Feature.Records.SheetView
                     case ImageFormat.Bmp:
                         encoder = new BmpBitmapEncoder();
                         break;
-                    case ImageFormat.Jpeg:
+                    case ImageFormat.Jpg:
                         encoder = new JpegBitmapEncoder();
                         break;
                     // Formats without their own case fall through to PNG.

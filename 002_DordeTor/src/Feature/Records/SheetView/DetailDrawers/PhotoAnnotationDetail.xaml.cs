@@ -162,7 +162,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
             if (ViewModel is not null && ViewModel.IsAddPhotoAllowed)
             {
                 var photoFiles = args.DroppedFiles.Select(file => file.FullName).ToArray();
-                await AddPhotos(photoFiles, ImageOrigin.Drag);
+                await AddPhotos(photoFiles, ImageOrigin.Folder);
             }
             else
             {

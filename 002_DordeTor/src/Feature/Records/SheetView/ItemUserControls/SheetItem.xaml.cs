@@ -46,7 +46,7 @@ namespace DordeTor.Feature.Records.SheetView.ItemUserControls
         {
             sheetName.Text = ViewModel.SheetTitle;
             version.Text = ViewModel.Sheet.VersionSetName;
-            createDate.Text = ViewModel.Sheet.VersionSetIssuanceDate.ToSimpleDateFormat(excludeTime: false);
+            createDate.Text = ViewModel.Sheet.VersionSetIssuanceDate.ToSimpleDateAndTimeFormat();
             expandChevronIcon.IconTemplate = ViewModel.IsExpanded
                 ? chevronUp
                 : chevronDown;

@@ -111,7 +111,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                 case MouseToolType.MeasureRuler:
                     return new LineGenerator
                     {
-                        LineType = LineType.InfiniteFinite,
+                        LineType = LineType.Ruler,
                         IsCalibration = Toolbar.ActiveTool == MouseToolType.MeasureCalibration,
                         Color = Toolbar.ActiveColor.ToDordeTorColor(),
                         InitialZoom = initialZoom

@@ -231,11 +231,11 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
         {
             if (DordeTorSettings.Default.EscapeClosesPage)
             {
-                this.ViewModel.Close.SafeExecute(executedFromKeyboard: false);
+                this.ViewModel.Close.SafeExecute();
             }
             else if (this.Window.IsFullScreen)
             {
-                this.Window.ToggleFullScreen.SafeExecute(executedFromKeyboard: true);
+                this.Window.ToggleFullScreen.SafeExecute();
             }
         }
 

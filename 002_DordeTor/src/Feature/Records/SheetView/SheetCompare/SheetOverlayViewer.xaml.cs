@@ -112,7 +112,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
 
             var shareDetailViewModel = shareSheetViewModelFactory
                 .Invoke(_ => new ShareSheetDetailViewModel(this.project, snapshotService, PrintSheet, PrintRalnonoSheet,
-                    PrepareForSnapshot, ShowSnapshotPreview, ShowRalnonoSnapshotPreview))
+                    PrepareForSnapshot, ShowSnapshotPreview, ShowRalnonoSnapshotPreview, null))
                 .AddTo(disposables);
 
             // This ViewModel gets loadTiles.IsExecuting, so loadTiles must already exist at this
@@ -773,7 +773,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
         private void PrintRalnonoSheet(MemoryStream stream)
         {
             printerService.Print(project, stream, baseSheet, overlaySheet,
-                $"Comparing sheets {baseSheet.Name} and {overlaySheet.Name}");
+                $"Comparing sheets {baseSheet.Name} and {overlaySheet.Name}", PageOrientation.Landscape);
         }
 
         private ISheet GetBaseSheet()
@@ -798,7 +798,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
         private async Task<MemoryStream> SaveVisual()
         {
             MemoryStream result = await this.Dispatcher.InvokeAsync(() =>
-                this.sheetImagePlaceholder.SaveSheetVisualToStream(), DispatcherPriority.Background);
+                SnapshotUtils.SaveSheetVisualToStream(this.sheetImagePlaceholder), DispatcherPriority.Background);
             return result;
         }
 
@@ -969,7 +969,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
                                 snapshottingTask.FromDerived<Snapshot, IPhotoGalleryItem>(),
                                 CloseMarkupScreen,
                                 ApplicationArea.SheetView,
-                                ImageMarkupType.SHEET));
+                                ImageMarkupType.Snapshot, false));
             await DoSnapshotFlash(markupScreen);
         }
 
@@ -1020,7 +1020,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
                         var path = new NavigationPath(
                             snapshot.Project.Uid,
                             snapshot,
-                            new NavigationContext(NavigationType.Push));
+                            new NavigationContext(NavigationType.Unknown));
                         this.Window.Open(path);
                     }));
             }

@@ -35,7 +35,7 @@ namespace DordeTor.Feature.Records.SheetView.Windows
             // for the same file.
             this.data = TileDataSource.Load("pugViewer_" + pugFile, pugFile);
 
-            this.image = new MultiScaleImage(application.Events);
+            this.image = new MultiScaleImage(application.Events, null);
             // Registering the name lets name lookups in this window resolve "image", since it is
             // created in code rather than in XAML.
             RegisterName("image", this.image);
