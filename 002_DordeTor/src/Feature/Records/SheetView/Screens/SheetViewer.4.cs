@@ -1,6 +1,8 @@
+using System;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
+using Autodesk.RALNONO.AnalyticsLib;
 using DordeTor.Library.Analytics;
 
 namespace DordeTor.Feature.Records.SheetView.Screens
@@ -38,5 +40,26 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             .ToArray() ?? new Controls.AnnotationHost[0]);
 
         private void DeselectAll() => sheetImage.ViewModel.SelectionManager.DeselectAll();
+
+        /// <summary>
+        /// Publishes the selected annotations from the action bar.
+        /// </summary>
+        private Task MasterSelectedAnnotationsImpl() => annotationManager.MasterSelectedAnnotations(PublishLocation.ActionMenu);
+
+        /// <summary>
+        /// Deletes the selected annotations (the action bar's and the drawer's delete).
+        /// </summary>
+        private Task DeleteSelectedAnnotationImpl() => annotationManager.DeleteSelectedAnnotations(EditLocation.ActionMenu);
+
+        /// <summary>
+        /// Shows the action bar buttons that the selection allows.
+        /// </summary>
+        private void UpdateActionBarVisibility()
+        {
+            annotationManager.UpdateActionBar();
+            annotationManager.UpdateMultiActionBar();
+        }
+
+        private void UpdateActionBarVisibility(object sender, EventArgs e) => UpdateActionBarVisibility();
     }
 }
