@@ -117,7 +117,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
         /// Opens a drawer that supports creating and viewing RFIs
         /// </summary>
         /// <param name="rfi">A new instance of a DordeTor.Library.DataModels.Rfi instance that has been created when requested by the user</param>
-        public void OpenRfiDrawer(Rfi rfi, ApplicationArea area, Link setAsLinkTargetOnCreate, bool stackDrawer = false)
+        public void OpenRfiDrawer(Rfi rfi, ApplicationArea area, Link setAsLinkTargetOnCreate = null, bool stackDrawer = false)
         {
             if (this.HasOpenDrawer)
             {

@@ -84,11 +84,11 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                     // The old sheet is read before the active stamp is removed, because it decides
                     // whether the event fired is Added or Moved.
                     var oldSheetUid = taskForSheetAssociation.ActiveStamp?.Sheet.Uid;
-                    taskForSheetAssociation.Project.Edit(removeTx => taskForSheetAssociation.RemoveActiveStamp(removeTx, Events));
+                    taskForSheetAssociation.Project.Edit(removeTx => taskForSheetAssociation.RemoveActiveStamp(removeTx, Events, Library.Events.ApplicationArea.SheetView));
                     tx.Set(taskForSheetAssociation, x => x.IsStampBased, true);
                     if (oldSheetUid == null) 
-                        Events.TaskStampAdded.Fire(TaskEditStampEventArgs.FromTask(taskForSheetAssociation));
-                    else Events.TaskStampMoved.Fire(TaskMoveStampEventArgs.FromTask(taskForSheetAssociation, oldSheetUid));
+                        Events.TaskStampAdded.Fire(TaskEditStampEventArgs.FromTask(Library.Events.ApplicationArea.SheetView, taskForSheetAssociation));
+                    else Events.TaskStampMoved.Fire(TaskMoveStampEventArgs.FromTask(Library.Events.ApplicationArea.SheetView, taskForSheetAssociation, oldSheetUid));
                     break;
             }
             
