@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
@@ -31,6 +32,17 @@ namespace DordeTor.Library.Tests
             Assert.Equal("Tower A", SqlRetryUtils.RootDb(db => db.Projects.Single(x => x.Uid == projectUid).Name));
             Assert.Equal("Leak in ceiling", SqlRetryUtils.ProjectDb(projectUid, db => db.Punches.Single().Title));
             Assert.Contains(Configuration.ProjectDbFile(projectUid), DatabaseContext.ProjectDbFiles);
+        }
+
+        [Fact]
+        public void OnlyFilesNamedByAProjectUidWithTheDbExtensionCountAsProjectDatabases()
+        {
+            var projectUid = Guid.NewGuid().ToString();
+            foreach (var name in new[] { projectUid + ".db", projectUid + ".txt", "notes.db", projectUid + ".DB" })
+                File.WriteAllText(Path.Combine(Configuration.DbFilesFolder, name), "");
+
+            var listed = DatabaseContext.ProjectDbFiles.Select(Path.GetFileName).Where(x => x.StartsWith(projectUid) || x == "notes.db");
+            Assert.Equal(new[] { projectUid + ".db" }, listed);
         }
     }
 }

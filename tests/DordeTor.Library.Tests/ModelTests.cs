@@ -92,5 +92,14 @@ namespace DordeTor.Library.Tests
             Assert.Equal("task-1", plan.TargetUid);
             Assert.Contains(plan.Changes, x => Equals(x.NewValue, "Leak fixed"));
         }
+
+        [Fact]
+        public void AChangeNoPlanMakerTakesFailsTheEditAndQueuesNothing()
+        {
+            var summary = LoadTask().Project.Summary;
+
+            Assert.Throws<PlanException>(() => summary.Edit(tx => tx.Set(summary, x => x.Name, "Tower D")));
+            Assert.DoesNotContain(dataModel.UpdatePlans.GetPlans(), x => x.ProjectUid == projectUid);
+        }
     }
 }
