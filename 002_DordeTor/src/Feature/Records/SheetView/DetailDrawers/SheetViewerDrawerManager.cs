@@ -466,7 +466,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                 drawer.Drawer.ShareCommand = this.ShareAnnotation;
                 this.AddDrawer(drawer, forceOpenDrawer);
                 // The view is reported only when a drawer was actually opened.
-                this.application.Events.EntityViewed.Fire(annotation, area: this.sheetArea, navigationAction: NavigationAction.ClickedInSite);
+                this.application.Events.EntityViewed.Fire(annotation, area: this.sheetArea, navigationAction: NavigationAction.Open);
             }
         }
 

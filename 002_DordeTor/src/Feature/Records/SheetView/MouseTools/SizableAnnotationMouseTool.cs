@@ -107,7 +107,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             // Reset runs only if MouseUp really moved the state to Done, which returns the tool to
             // Inactive so the next press is accepted.
             var moveType = state.MoveNext(ToolEvent.MouseUp, position);
-            if (moveType.moved) {
+            if (moveType.Transitioned) {
                 state.MoveNext(ToolEvent.Reset);
             }
             return true;

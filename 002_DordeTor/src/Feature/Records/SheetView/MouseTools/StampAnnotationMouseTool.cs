@@ -72,7 +72,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                         Category = Toolbar.ActiveStampDefinition.Abbreviation,
                         // Default to pin
                         IsStampBased = true, 
-                        TypeId = TaskType.Pin.ToEnumMemberString()
+                        TypeId = TaskType.Issue.ToEnumMemberString()
                     };
                     stampGenerator.PunchGenerator = projectObjectGenerator;
                     break;

@@ -26,7 +26,7 @@ namespace DordeTor.Feature.Records.SheetView.Utils
             // ReSharper disable once AccessToDisposedClosure
             using (new ActionDisposable(() => annotations.OfType<IDisposable>().DisposeAll()))
             {
-                return SheetPrinting.RenderSheet(sheet, annotations, ImageFormat.LossyBlingMacState, cropArea, 1, scale);
+                return SheetPrinting.RenderSheet(sheet, annotations, ImageFormat.Jpg, cropArea, 1, scale);
             }
         }
 

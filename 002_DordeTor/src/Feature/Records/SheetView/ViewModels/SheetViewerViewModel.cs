@@ -654,7 +654,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             // Each time we show the survey, store that the user has seen it so they don't see it on subsequent app-runs
             async Task ShowSurvey()
             {
-                await SurveyManager.ShowSurvey(FeedbackSurveyType.SheetViewSearch);
+                await SurveyManager.ShowSurvey(FeedbackSurveyType.SheetViewSearch, ApplicationArea.SheetView);
                 settings.HasSeenSheetViewSearchSurvey = true;
                 settings.Save();
             }
@@ -968,7 +968,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             // The annotations loaded for rendering are disposed once the image has been produced.
             using (var disposable = new ActionDisposable(() => annotations.OfType<IDisposable>().DisposeAll()))
             {
-                return SheetPrinting.RenderSheet(CurrentSheet.Sheet, annotations, ImageFormat.PNG);
+                return SheetPrinting.RenderSheet(CurrentSheet.Sheet, annotations, ImageFormat.Png);
             }
         }
 
