@@ -226,7 +226,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 		    // Seeded with an empty array so subscribers get a value before the first selection
 		    // change.
 		    var selectedAnnotations = sheetImage.ViewModel.SelectionManager.Selected.Changed()
-		        .Select(_ => sheetImage.ViewModel.SelectionManager.Selected.Select(annotation => annotation.Annotation).ToImmutableArray())
+		        .Select(_ => sheetImage.ViewModel.SelectionManager.Selected.Select(annotation => annotation.Annotation.Annotation).ToImmutableArray())
 		        .StartWith(ImmutableArray<Annotation>.Empty);
 
 		    var pasteMenuItem = new MenuItem

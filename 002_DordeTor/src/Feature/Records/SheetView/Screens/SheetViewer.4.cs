@@ -42,6 +42,13 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         private void DeselectAll() => sheetImage.ViewModel.SelectionManager.DeselectAll();
 
         /// <summary>
+        /// Whether a version pick came from the user (the drop-down open or the box in keyboard
+        /// focus) rather than from the binding that follows the current sheet.
+        /// </summary>
+        private bool SheetWasClickedManually(System.Windows.Controls.SelectionChangedEventArgs e) =>
+            e.AddedItems.Count > 0 && (versionsCombobox.IsDropDownOpen || versionsCombobox.IsKeyboardFocusWithin);
+
+        /// <summary>
         /// Publishes the selected annotations from the action bar.
         /// </summary>
         private Task MasterSelectedAnnotationsImpl() => annotationManager.MasterSelectedAnnotations(PublishLocation.ActionMenu);
