@@ -264,7 +264,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 
 			multipleTaskDetailViewModel = multipleTaskDetailViewModelFactory(x => x.Inject(selectedTasks, project));
 
-			// The drawer manager needs the selection managers and BIM viewer owned by sheetImage,
+			// The drawer manager needs the selection managers owned by sheetImage,
 			// so it can only be built after sheetImage exists, and it must exist before the view
 			// model and annotation manager that receive it.
 			drawerManager = detailDrawerManagerFactory(x => x.Inject(sheetImage.ViewModel.SelectionManager,
@@ -276,8 +276,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 			                                                         this.projectTabs,
 			                                                         sheetImage.ViewModel,
 			                                                         multipleTaskDetailViewModel,
-			                                                         multipleTaskDetailViewModelFactory,
-			                                                         (DrawingOffsetAndScaleProvider) CalculateDrawingOffsetAndScale));
+			                                                         multipleTaskDetailViewModelFactory));
 
 		    ViewModel = viewModelFactory(x => x.Inject(application,
 		                                               sheetImage.ViewModel.SelectionManager,
