@@ -397,7 +397,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 
 			// Insert(0) puts the snap button first; when the photos button is added below it is
 			// inserted ahead of snap, so photos ends up leftmost.
-			if (!project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.PingOnMentionEnabled))
+			if (!project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.DisableSnapToContent))
 			{
 				var snapButton = MenuBarButton.CreateSnap(toggleSnapSetting,
 					this.WhenAnyValue(x => x.ViewModel.SnappingEnabled))

@@ -345,7 +345,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         {
             // When the export flag is off, the wizard dialog is used. When it is on, the export
             // drawer is used.
-            if (!project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.exportTaskList))
+            if (!project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.GgIssueExport))
             {
                 var tasks = new ObservableCollectionEx<Punch>();
 
