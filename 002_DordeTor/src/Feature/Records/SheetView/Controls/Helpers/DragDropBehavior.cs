@@ -379,7 +379,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
 
             // Duplicates are removed by full path, so nested or repeated drops give each entry
             // once.
-            return list.Where(x => x != null).DistinctBy(x => x.FullName);
+            return Enumerable.DistinctBy(list.Where(x => x != null), x => x.FullName);
         }
     }
 }
