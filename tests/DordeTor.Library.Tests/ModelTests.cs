@@ -101,5 +101,24 @@ namespace DordeTor.Library.Tests
             Assert.Throws<PlanException>(() => summary.Edit(tx => tx.Set(summary, x => x.Name, "Tower D")));
             Assert.DoesNotContain(dataModel.UpdatePlans.GetPlans(), x => x.ProjectUid == projectUid);
         }
+
+        [Fact]
+        public void AProjectListedWithoutAProfileKeepsTheAddressStoredBefore()
+        {
+            WireProjectListItem Listed(string name, WireProjectProfile profile) =>
+                new WireProjectListItem { Uid = projectUid, Name = name, Profile = profile, CreatedDate = DateTime.UtcNow, UpdatedDate = DateTime.UtcNow };
+
+            MapFromServer(Listed("Tower B", new WireProjectProfile { City = "Oslo" }));
+            MapFromServer(Listed("Tower B2", null));
+
+            var stored = SqlRetryUtils.RootDb(db => db.Projects.Single(x => x.Uid == projectUid));
+            Assert.Equal(("Tower B2", "Oslo"), (stored.Name, stored.City));
+        }
+
+        [Fact]
+        public void ThePushDriverReportsSuccessForAnOperationWhosePlanIsGoneSoTheQueueDropsIt()
+        {
+            Assert.True(driver.PerformOperation(Guid.NewGuid().ToString(), projectUid).Success());
+        }
     }
 }

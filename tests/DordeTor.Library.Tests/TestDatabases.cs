@@ -1,23 +1,21 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using DordeTor.Library.Database;
 
 namespace DordeTor.Library.Tests
 {
     /// <summary>
-    /// Points the program's data folders at one temporary folder (LOCALAPPDATA, which Configuration
-    /// reads, and its settable database folder), makes the SynonymTokenizer.dll stand-in findable
+    /// Points the program's data and database folders into the temporary LOCALAPPDATA folder
+    /// (Configuration's settable folders), makes the SynonymTokenizer.dll stand-in findable
     /// by SQLite's extension loader, and runs the program's start-up (Setup, then the root database) once.
     /// </summary>
     public static class TestDatabases
     {
-        public static readonly string Folder = Directory.CreateTempSubdirectory("dordetor-libtests-").FullName;
-
         static TestDatabases()
         {
-            Environment.SetEnvironmentVariable("LOCALAPPDATA", Folder);
-            Configuration.RootDataDirectory = Path.Combine(Folder, "DordeTor");
+            Configuration.RootDataDirectory = Path.Combine(Environment.GetEnvironmentVariable("LOCALAPPDATA"), "DordeTor");
             Configuration.DbFilesFolder = Configuration.RootDataDirectory;
             Directory.CreateDirectory(Configuration.DbFilesFolder);
             NativeLibrary.Load(Path.Combine(AppContext.BaseDirectory, "SynonymTokenizer.dll"));
@@ -27,6 +25,17 @@ namespace DordeTor.Library.Tests
         }
 
         public static void Use() { }
+    }
+
+    internal static class LocalAppData
+    {
+        /// <summary>
+        /// Runs as the test assembly loads, before any test reaches Configuration, whose static
+        /// constructor reads LOCALAPPDATA.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void PointAtATemporaryFolder() =>
+            Environment.SetEnvironmentVariable("LOCALAPPDATA", Directory.CreateTempSubdirectory("dordetor-libtests-").FullName + Path.DirectorySeparatorChar);
     }
 
     [CollectionDefinition(Name)]
