@@ -341,7 +341,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                         rfisListView.SelectedItem = rfiToSelect;
                         // If the new RFI is not yet in FilteredWorkflowRfis, nothing is selected
                         // and the primary command is not run.
-                        ViewModel.PrimaryCommand.SafeExecute(async: true);
+                        ViewModel.PrimaryCommand.SafeExecute();
                     }
                 });
             }
@@ -380,7 +380,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                         // Executing the primary command raises TargetPicked for the item just
                         // selected, so a successful upload completes the pick without a second
                         // click.
-                        ViewModel.PrimaryCommand.SafeExecute(async: true);
+                        ViewModel.PrimaryCommand.SafeExecute();
                     }
                 }, DispatcherPriority.Background);
             }

@@ -184,7 +184,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             });
             // Speed doubles with each step of the multiplier, so a held key speeds up the move: a
             // multiplier of 3 moves 8 units per press, and 7 (the cap passed here) moves 128.
-            command.TimeToMultiplier(7).Subscribe(multiplier => speed = Math.Pow(2, multiplier));
+            command.TimeToMultiplier(7, TimeSpan.FromMilliseconds(200)).Subscribe(multiplier => speed = Math.Pow(2, multiplier));
             // Speed goes back to 1 only after a full second with no presses, so short pauses keep
             // the built-up speed.
             command.Throttle(TimeSpan.FromSeconds(1))
@@ -456,7 +456,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         {
             // The given markups are loaded as V1 and drawn onto the current sheet.
             return SheetPrinting.RenderSheet(ViewModel.CurrentSheet.PgSheet,
-                SheetMarkups.LoadAnnotationsV1(annotations));
+                SheetMarkups.LoadAnnotationsV1(annotations, null));
         }
 
         private void RemoveAnnotationVisual(IAnnotationVisual visual)
