@@ -224,13 +224,13 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         }
         private Task OpenSnapshotMarkup(Task<Snapshot> snapshottingTask)
         {
-            Window.PushScreen<ImageMarkup>(imageMarkupFactory.Invoke(_ => new SuspendableImageMarkupScreen(project, snapshottingTask.FromDerived<Snapshot, IPhotoGalleryItem>(), MarkupClosed, ActiveArea, mode: ImageMarkupType.NewSnapshot)));
+            Window.PushScreen<ImageMarkup>(imageMarkupFactory.Invoke(_ => new SuspendableImageMarkupScreen(project, snapshottingTask.FromDerived<Snapshot, IPhotoGalleryItem>(), MarkupClosed, ActiveArea, ImageMarkupType.Snapshot, false)));
             return Task.FromResult(Unit.Default);
         }
 
         private Task ShowRalnonoSnapshotPreview(Task<System.IO.MemoryStream> snapshottingTask)
         {
-            Window.PushScreen<RalnonoSnapshotPreview>(ralnonoSnapshotPreviewFactory.Invoke(_ => new SuspendableRalnonoSnapshotPreviewScreen (project, snapshottingTask, ViewModel.CurrentSheet.Sheet)));
+            Window.PushScreen<RalnonoSnapshotPreview>(ralnonoSnapshotPreviewFactory.Invoke(_ => new SuspendableRalnonoSnapshotPreviewScreen (project, snapshottingTask, ViewModel.CurrentSheet.Sheet, null)));
             return Task.FromResult(Unit.Default);
         }
 
@@ -287,7 +287,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 if (link is SheetViewModel sheetViewModel)
                 {
                     Logger.LogInfo($"Opening sheet {sheetViewModel.Sheet.Uid}");
-                    projectTabs.OpenSheet(sheetViewModel.Sheet.Uid);
+                    projectTabs.OpenSheet(sheetViewModel.Sheet.Uid, NavigationSource.Link);
                 }
                 else if (link is DocumentViewModel docViewModel)
                 {
@@ -315,7 +315,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                         Source = WorkflowRfiSource.RelatedLinks
                     };
 
-                    Window.PushScreen<WorkflowRfiDetailScreen>(new SuspendableWorkflowRfiDetailScreen(workflowRfi, workflowRfiArgs, workflowRfiDetailScreenFactory: workflowRfiDetailScreenFactory));
+                    Window.PushScreen<WorkflowRfiDetailScreen>(new SuspendableWorkflowRfiDetailScreen(workflowRfi, workflowRfiArgs, null, workflowRfiDetailScreenFactory));
                 }
 
                 
