@@ -68,5 +68,10 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         }
 
         private void UpdateActionBarVisibility(object sender, EventArgs e) => UpdateActionBarVisibility();
+
+        /// <summary>
+        /// The drawer's open-link button opens the selected hyperlink's target, as the action bar's does.
+        /// </summary>
+        private async void OnOpenHyperlink(object sender, EventArgs e) => await OpenLinkImpl();
     }
 }
