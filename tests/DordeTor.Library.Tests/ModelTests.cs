@@ -116,9 +116,17 @@ namespace DordeTor.Library.Tests
         }
 
         [Fact]
-        public void ThePushDriverReportsSuccessForAnOperationWhosePlanIsGoneSoTheQueueDropsIt()
+        public void ADeletedOperationsPlanIsGoneAndItsOperationThenSucceedsSoTheQueueDropsIt()
         {
-            Assert.True(driver.PerformOperation(Guid.NewGuid().ToString(), projectUid).Success());
+            var (project, task) = LoadTask();
+            project.Edit(tx => tx.Set(task, x => x.Title, "Leak fixed"));
+            SpinWait.SpinUntil(() => !driver.HasPlansPendingSubmit(), TimeSpan.FromSeconds(10));
+            var plan = dataModel.UpdatePlans.GetPlans().Single(x => x.ProjectUid == projectUid);
+
+            driver.Delete(plan.Uid, projectUid);
+
+            Assert.DoesNotContain(dataModel.UpdatePlans.GetPlans(), x => x.Uid == plan.Uid);
+            Assert.True(driver.PerformOperation(plan.Uid, projectUid).Success());
         }
     }
 }

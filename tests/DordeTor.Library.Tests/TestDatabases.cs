@@ -34,8 +34,12 @@ namespace DordeTor.Library.Tests
         /// constructor reads LOCALAPPDATA.
         /// </summary>
         [ModuleInitializer]
-        internal static void PointAtATemporaryFolder() =>
-            Environment.SetEnvironmentVariable("LOCALAPPDATA", Directory.CreateTempSubdirectory("dordetor-libtests-").FullName + Path.DirectorySeparatorChar);
+        internal static void PointAtATemporaryFolder()
+        {
+            var folder = Directory.CreateTempSubdirectory("dordetor-libtests-").FullName;
+            Environment.SetEnvironmentVariable("LOCALAPPDATA", folder + Path.DirectorySeparatorChar);
+            AppDomain.CurrentDomain.ProcessExit += (_, _) => Directory.Delete(folder, true);
+        }
     }
 
     [CollectionDefinition(Name)]
