@@ -62,7 +62,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
 
             BetaFeedbackHyperlink.Command = ReactiveCommandEx.Create(async () =>
             {
-                await ((DordeTorWindow)Window).OpenFeedbackDialog(applicationArea: ApplicationArea.SnapToDialog, isBetaFeature: true);
+                await ((DordeTorWindow)Window).OpenFeedbackDialog(ApplicationArea.SnapToDialog);
             });
 
             Loaded += SnapToLinesDialog_Loaded;
