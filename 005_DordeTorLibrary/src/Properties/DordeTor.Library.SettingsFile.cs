@@ -113,6 +113,9 @@ namespace DordeTor.Library.Properties
         [DataMember(Name = "SheetViewSearchCount")]
         public uint? SheetViewSearchCount;
 
+        [DataMember(Name = "WereTwoCyclesOnSnapInfoShown")]
+        public bool? WereTwoCyclesOnSnapInfoShown;
+
         [DataMember(Name = "HasSeenWatcherSurvey")]
         public bool? HasSeenWatcherSurvey;
 

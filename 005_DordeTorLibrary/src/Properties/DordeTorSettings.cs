@@ -326,6 +326,12 @@ namespace DordeTor.Library.Properties
             set => SynchronizedRaiseAndSetIfChanged(ref store.HasSeenSheetViewSearchSurvey, value);
         }
 
+        public bool WereTwoCyclesOnSnapInfoShown
+        {
+            get => store.WereTwoCyclesOnSnapInfoShown.GetValueOrDefault();
+            set => SynchronizedRaiseAndSetIfChanged(ref store.WereTwoCyclesOnSnapInfoShown, value);
+        }
+
         public uint WatcherModificationCount
         {
             get => store.WatcherModificationCount.GetValueOrDefault();

@@ -58,7 +58,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 ("NativeBridge", nativeBridge)
             };
             browser = browserConstructor((context) =>
-                new BrowserControl(ModelViewerUrl, false, objectsToBind));
+                new BrowserControl(ModelViewerUrl, false, objectsToBind, exitBimMode));
             
             var requestHandler = new BimModelViewerRequestHandler();
             // If the render process dies, the view cannot recover. The event is fired with the

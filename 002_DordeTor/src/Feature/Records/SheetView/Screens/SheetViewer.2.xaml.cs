@@ -156,6 +156,8 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             this.photoReportSettingsViewModelConstructor = photoReportSettingsViewModelConstructor;
 			this.relatedLinksDetailFactory = relatedLinksDetailFactory;
 			this.workflowRfiDetailScreenFactory = workflowRfiDetailScreenFactory;
+			this.modelViewerScreenFactory = modelViewerScreenFactory;
+			this.photoLogFactory = photoLogFactory;
 		    // Must run before anything below touches named XAML elements such as toolbar,
 		    // screenControl, versionsCombobox or the action bar buttons; they are null until the
 		    // markup is loaded.
@@ -405,7 +407,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 				buttons.Insert(0, snapButton);
 			}
 
-		    if (Library.Configuration.IsFeatureFlagEnabled(FeatureFlag.Photos))
+		    if (Library.Configuration.IsFeatureFlagEnabled(FeatureFlag.PhotoLogFromSheet))
 		    {
 				var photos = ReactiveCommandEx.Create(PhotosButtonTapped);
 
@@ -436,12 +438,11 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 
 			sheetImage.ViewModel.BimObjectSelectionManager.CandidateSelectionChanged += BimObjectSelectionManager_CandidateSelectionChanged;
 
-			// Starting a pan closes any open popover; the returned awaiter is discarded, so the
-			// close is not awaited and its errors are not observed here.
+			// Starting a pan closes any open toolbar popup.
 			sheetImage.ViewModel
 				.WhenChanged(x => x.IsPanning)
 				.Where(x => x)
-				.Subscribe(x => drawerManager.CloseIfOpenPopover().ConfigureAwait(false).GetAwaiter())
+				.Subscribe(x => toolbar.ViewModel.HideAllPopups())
 				.AddTo(disposables);
 
 			// Any change to BIM mode, on or off, collapses the disambiguation menu, as does
@@ -655,7 +656,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 			// opens.
 			disposables.Add(() =>
 			{
-				Settings.Default.WereTwoCyclesOnSnapInfoShown = false;
+				Library.Properties.DordeTorSettings.Default.WereTwoCyclesOnSnapInfoShown = false;
 			});
 
 			clearFilterButton.CommandParameter = AnnotationFilterClearSource.Badge;
@@ -669,14 +670,14 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 				.AddTo(disposables);
 
             // Any selection change, drawer disable toggle, tool lock change or user-closed popover
-            // closes an open callout popup.
+            // closes an open toolbar popup.
             Observable.Merge(AnnotationSelectionChanged,
                             this.WhenAnyValue(x => x.AreDetailDrawersDisabled)
                                 .ToUnit(),
                             annotationManager.WhenAnyValue(x => x.ToolbarViewModel.IsToolLocked)
                                              .ToUnit(),
                             drawerManager.WhenAnyObservable(x => x.PopoverDrawerClosedByUserAction))
-					.Subscribe(_ => SevenBirdsToolbar.CloseCalloutPopupIfActive())
+					.Subscribe(_ => toolbar.ViewModel.HideAllPopups())
 					.AddTo(disposables);
 
 			this.WhenAnyObservable(x => x.ViewModel.FocusOnItem)

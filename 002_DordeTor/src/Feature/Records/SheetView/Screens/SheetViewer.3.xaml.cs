@@ -19,6 +19,7 @@ using DordeTor.Feature.Records.Documents.Services;
 using DordeTor.Feature.Records.Markups;
 using DordeTor.Feature.Records.SheetView.Controls;
 using DordeTor.Feature.Records.SheetView.Controls.Annotations;
+using DordeTor.Feature.Records.SheetView.Controls.Helpers;
 using DordeTor.Feature.Records.SheetView.DetailDrawers;
 using DordeTor.Feature.Records.SheetView.Utils;
 using DordeTor.Feature.Records.SheetView.Utils.Modes;
@@ -68,11 +69,12 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             // added markup is handled.
             if (args.Added != null)
             {
-                RxApp.MainThreadScheduler.InvokeAsync(async () => { await AddVisual(args.Added); });
+                RxApp.MainThreadScheduler.InvokeAsync(async () => { await AddAnnotationToSheet(args.Added); });
             }
             else if (args.Removed != null)
             {
-                RxApp.MainThreadScheduler.InvokeAsync(() => RemoveVisual(args.Removed));
+                RxApp.MainThreadScheduler.InvokeAsync(() => RemoveVisual(((MultiScaleImageSpatialItemsSource?) sheetImage.Source)?.SheetVisuals
+                    .OfType<IAnnotationVisual>().FirstOrDefault(x => x.Annotation == args.Removed)));
                 // Related links are refreshed only when the removed markup is a link.
                 if (args.Removed is Link)
                 {
@@ -355,7 +357,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                     var taskAnnotations = GetTasksToExport();
                     if (taskAnnotations != null)
                     {
-                        tasks.AddEntries(taskAnnotations);
+                        tasks.AddRange(taskAnnotations);
                     }
                 }
 
@@ -374,13 +376,14 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 var totalFilteredTasksCount = Observable.Merge(allSheetStampVisuals.ToUnit(), ViewModel.Filters.ActiveFiltersChanged).SelectMany(_ => Observable.Return(-1));
 
                 using (var createTaskReportWizardViewModel = createtaskReportWizardViewModelFactory(_ => new TaskReportWizardDialogViewModel(
-                    project,
-                    ViewModel.ProjectSettings,
                     tasks,
-                    multipleTaskDetailViewModel,
-                    annotationManager.SelectTask,
+                    GetStampPunches,
                     totalTasksCount,
-                    totalFilteredTasksCount)))
+                    totalFilteredTasksCount,
+                    NavigationSource.Sheet,
+                    () => GenerateFilteredSheetPrint(GetVisibleAnnotations()),
+                    GetCurrentPgSheet,
+                    project)))
                 {
                     await Window.ShowDialog(new TaskReportWizardDialog(createTaskReportWizardViewModel));
                     selectionChangedSubscription.Dispose();
@@ -430,9 +433,9 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 .Select((queryParameters) => { return GetPhotosToExport(); });
 
             var viewModel = photoReportSettingsViewModelConstructor(_ => new PhotoReportSettingsViewModel(
-                project,
-                ViewModel.ProjectSettings,
+                ViewModel.CurrentSheet.Sheet.Uid,
                 currentPhotoAnnotationWatcher,
+                project,
                 new Action<PhotoReportOptionsDetailViewModel>((exportPhotoReportViewModel) => ShowPhotoExportDrawer(exportPhotoReportViewModel))
             ));
             var drawer = new PhotoReportSettingsDetail(viewModel);

@@ -37,6 +37,7 @@ using DordeTor.Library.Feature.Records.Sheets;
 using DordeTor.Library.Feature.Records.Snapshots;
 using DordeTor.Library.Feature.Records.SheetView.Resources;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
+using DordeTor.Library.Navigation;
 using DordeTor.Library.Primitives;
 using DordeTor.Library.Resources;
 using DordeTor.Library.Snapshots;
@@ -58,9 +59,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         {
             var numberOfSelectedAnnotations = sheetImage.ViewModel.SelectionManager.Selected.Count;
 
-            // Measure-count annotations are never copied. The event below still reports the
-            // selection count before this filter.
-            var selectedAnnotations = sheetImage.ViewModel.SelectionManager.Selected.Where(x => x.Annotation.RenderType != RenderType.MeasureCount).ToArray();
+            var selectedAnnotations = sheetImage.ViewModel.SelectionManager.Selected.ToArray();
 
             if (selectedAnnotations.Length > 0)
             {
@@ -240,20 +239,10 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             {
                 // The toast is delayed so that it shows after the markup screen has closed.
                 await Task.Delay(TimeSpan.FromMilliseconds(Constants.ToastDelay));
+                // The toast's action opens the saved snapshot, as the sheet compare viewer's does.
                 Window.ToastManager.SnapshotAdded(result.SnapshotWasEmailed, ReactiveCommandEx.Create(() =>
                 {
-                    application.Events.Project.IrregularSnapshotOpenedFromToast.Fire((snapshot, new SnapshotMarkupResultEventArgs(result)));
-                    var normalizationStartTime = DateTime.UtcNow;
-                    // Normalization runs off the UI thread. Success and failure are only reported
-                    // through events, and the subscription is never disposed here.
-                    var taskHandle = SnapshotMarkup.NormalizeSnapshot<Snapshot, InteractiveMarkup>(application, snapshot, null)
-                        .SubscribeOn(ConcurrencyHelper.DisconnectedScheduler)
-                        .Subscribe(result => {
-                            var normalizationEndTime = DateTime.UtcNow;
-                            application.Events.Project.SnapshotMarkupMissingFrameNormalized.Fire((result.Item1, new SnapshotNormalizerEventArgs(result.Item2, normalizationEndTime - normalizationStartTime)));
-                        }, exception =>
-                            application.Events.Project.SnapshotMarkupMissingFrameNormalizationFailure.Fire((snapshot, exception)));
-
+                    Window.Open(new NavigationPath(snapshot.Project.Uid, snapshot, new NavigationContext(NavigationType.Unknown)));
                 }));
             }
         }
@@ -388,7 +377,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             if (index < 0)
                 index = 0;
 
-            var photoGalleryViewModel = photoGalleryViewModelFactory(_ => new PhotoGalleryViewModel(photoCollection, index, ActiveArea, false, project: project));
+            var photoGalleryViewModel = photoGalleryViewModelFactory(_ => new PhotoGalleryViewModel(photoCollection, index, ActiveArea, false, false, false, project));
             Window.PushScreen<PhotoGalleryControl>(suspendablePhotoGalleryFactory(_ => new SuspendablePhotoGallery(photoGalleryViewModel, ActiveArea)));
         }
     }

@@ -449,7 +449,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 
             // Because this can open during a selection, which normally triggers multiple updates, we need
             // to tell the filter manager to immediately calculate even filtered out annotations.
-            this.ViewModel.Filter.UpdatedAfterSelection();
+            this.ViewModel.Filter.Filters.ApplyFilters();
           }
 
           this.sheetImage.CanvasAnnotationsRealized += ShowDialog;

@@ -196,6 +196,17 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
         public IFeedbackSurveyManager SurveyManager { get; set; }
 
+        /// <summary>
+        /// Set by the view: hooks it to each sheet that becomes current, with disposables that end
+        /// when the next sheet replaces it.
+        /// </summary>
+        public Action<SheetVersionViewModel, System.Reactive.Disposables.CompositeDisposable> EnterViewerImpl { get; set; }
+
+        /// <summary>
+        /// Set by the view: unhooks it from the sheet that stops being current.
+        /// </summary>
+        public Action ExitViewerImpl { get; set; }
+
         public SyncDownloadManager SyncManager { get; }
 
         public ShareSheetDetailViewModel ShareSheetViewModel { get; }
@@ -629,6 +640,22 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                         RelatedLinksDetailViewModel?.Dispose();
                         bimPropertyDb?.Dispose();
                     });
+
+            // The view leaves the previous sheet and enters each new current sheet.
+            var currentSheetDisposables = new System.Reactive.Disposables.SerialDisposable().AddTo(disposables);
+            this.WhenAnyValueNotNull(x => x.CurrentSheet)
+                .Subscribe(sheet =>
+                {
+                    if (currentSheetDisposables.Disposable != null)
+                    {
+                        ExitViewerImpl?.Invoke();
+                    }
+
+                    var sheetDisposables = new System.Reactive.Disposables.CompositeDisposable();
+                    currentSheetDisposables.Disposable = sheetDisposables;
+                    EnterViewerImpl?.Invoke(sheet, sheetDisposables);
+                })
+                .AddTo(disposables);
 
             // Trigger loading
             this.WhenAnyValueNotNull(x => x.CurrentSheet)
