@@ -19,6 +19,7 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Media3D;
 using JetBrains.Annotations;
+using DordeTor.Components.StaplePack.DetailDrawers;
 using DordeTor.DetailDrawers;
 using DordeTor.DetailDrawers.DetailEventArgs;
 using DordeTor.Feature.Collaboration.Photos.Screens;
@@ -49,6 +50,7 @@ using DordeTor.Library.ViewModels.Detail.StaplePacks;
 using static DordeTor.Library.ViewModels.Dialog.DialogList;
 using DordeTor.Localization;
 using DordeTor.Ui;
+using DordeTor.Ui.Toasts;
 using DordeTor.Ui.Utils;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
@@ -141,7 +143,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 	        this.projectViewModel = projectViewModel;
 	        // Built from projectTabs rather than the project parameter order, so the document
 	        // service always targets the project of the tab that hosts this viewer.
-	        documentService = documentServiceFactory(x => x.Inject(this.projectTabs.ViewModel.Project, application));
+	        documentService = documentServiceFactory(_ => new DocumentService(this.projectTabs, this.projectTabs.ToastManager, application));
 	        this.sheetOnDemandImageDeployerContainer = sheetOnDemandImageDeployerContainer;
 			this.sheetOverlayFactory = sheetOverlayFactory;
             this.shareSheetDetailFactory = shareSheetDetailFactory;
@@ -264,34 +266,41 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 		        .ChainSchedule(ReactiveUI.RxApp.MainThreadScheduler)
 		        .AddTo(disposables);
 
-			multipleTaskDetailViewModel = multipleTaskDetailViewModelFactory(x => x.Inject(selectedTasks, project));
+			multipleTaskDetailViewModel = multipleTaskDetailViewModelFactory(_ => new MultipleTaskDetailViewModel(project,
+				selectedTasks,
+				AnnotationSelectionChanged,
+				ApplicationArea.SheetView,
+				new FeedbackSurveyManager(projectTabs, application.Events),
+				(sheetUid, source, callback) => projectTabs.PlaceStampWithCallback(sheetUid, source, callback)));
 
 			// The drawer manager needs the selection managers owned by sheetImage,
 			// so it can only be built after sheetImage exists, and it must exist before the view
 			// model and annotation manager that receive it.
-			drawerManager = detailDrawerManagerFactory(x => x.Inject(sheetImage.ViewModel.SelectionManager,
-			                                                         sheetImage.ViewModel.BimObjectSelectionManager,
-			                                                         application,
-			                                                         dataModel,
-			                                                         projectViewModel,
-			                                                         project,
-			                                                         this.projectTabs,
-			                                                         sheetImage.ViewModel,
-			                                                         multipleTaskDetailViewModel,
-			                                                         multipleTaskDetailViewModelFactory));
+			drawerManager = detailDrawerManagerFactory(_ => new SheetViewerDrawerManager(DetailDrawerContainer,
+			                                                                              project,
+			                                                                              multipleTaskDetailViewModel,
+			                                                                              this.projectTabs,
+			                                                                              application: application));
 
-		    ViewModel = viewModelFactory(x => x.Inject(application,
-		                                               sheetImage.ViewModel.SelectionManager,
-		                                               sheetImage.ViewModel.BimObjectSelectionManager,
+		    ViewModel = viewModelFactory(_ => new SheetViewerViewModel(project,
+		                                               lineSnapper,
+		                                               isPerformingSheetAction,
 		                                               versionDropdownChangedByUser,
-		                                               analytics,
-		                                               dataModel,
-		                                               project,
-		                                               projectViewModel,
-		                                               syncStateModel,
-		                                               sheetImage.Source,
-		                                               drawerManager,
-		                                               isPerformingSheetAction));
+		                                               SaveSheetVisual,
+		                                               GetViewPortRect,
+		                                               flash => PrepareForSnapshot(flash),
+		                                               OpenSnapshotMarkup,
+		                                               ShowRalnonoSnapshotPreview,
+		                                               ToggleExportSheet,
+		                                               OpenReportWizardImpl,
+		                                               toast => Window.ToastManager.ShowToast(toast),
+		                                               (toast, path) => Window.ToastManager.MessageAndFileHyperlink(toast, path),
+		                                               () => drawerManager.StackDrawer(new StaplePackDetail(ViewModel.ExportTasks)),
+		                                               selectedAnnotations,
+		                                               GetTasksToExport,
+		                                               analytics: analytics,
+		                                               application: application,
+		                                               projectViewModel: projectViewModel));
 
 		    toolbar.ViewModel = new ToolbarViewModel(application, project);
             toolbar.DataContext = toolbar.ViewModel;

@@ -40,7 +40,6 @@ using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Navigation;
 using DordeTor.Library.Primitives;
 using DordeTor.Library.Resources;
-using DordeTor.Library.Snapshots;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail.StaplePacks;
 using static DordeTor.Library.ViewModels.Dialog.DialogList;
