@@ -37,6 +37,12 @@ namespace DordeTor.Library.DataModels
 		// Maintain the legacy highlighter stroke thickness for display
 		public const double HighlighterStrokeThickness = 60d;
 
+		/// <summary>
+		/// The colour of a new markup when no toolbar colour was picked yet: the first colour of the
+		/// markup palette.
+		/// </summary>
+		public static readonly Color DefaultColor = ColorConstants.Red;
+
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] private readonly string _objectName = Resources.Annotation;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] private readonly TaggableObjectType _objectType = TaggableObjectType.Annotation;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] private readonly string _richName = Resources.Annotation;

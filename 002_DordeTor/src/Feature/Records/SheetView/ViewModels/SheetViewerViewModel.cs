@@ -1155,7 +1155,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
         {
             var isAutoLinks = annotation.IsAutoHyperlink();
 
-            ShowOpenLinkActionBar = annotation is Link && ((Link)annotation).LinkType == LinkType.Internal && ((Link)annotation).Target != null;
+            ShowOpenLinkActionBar = annotation is Link && ((Link)annotation).LinkType != LinkType.None && ((Link)annotation).Target != null;
             ActionBarIsMaster = annotation.IsMasterAnnotation;
 
             // Master annotations are checked for the AddMaster action, and other annotations for

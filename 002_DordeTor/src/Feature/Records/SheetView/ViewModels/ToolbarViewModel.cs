@@ -119,9 +119,9 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             Project = project;
             // The initial selection is the last stored toolbar colour, or the annotation default
             // when none is stored.
-            SelectionColor = DordeTor.Ui.Utils.ColorExtensions.ToSystemColor(application.LastToolbarColor ?? Annotation.DefaultColor);
+            SelectionColor = DordeTor.Ui.Utils.ColorExtensions.ToSystemColor(application.LastToolbarColor.A != 0 ? application.LastToolbarColor : Annotation.DefaultColor);
             // Stamps are kept ordered by Position, ascending.
-            StampDefinitionTypes = new DerivedCollection<PunchDefinition>(Project.Stamps.Values, (stamp1, stamp2) => stamp1.Position - stamp2.Position);
+            StampDefinitionTypes = Project.PunchDefinitions.DeriveOrder(stamp => stamp.Position);
             // A tool button also shows as selected while its popup is open, even before the tool
             // itself is active.
             this.WhenAnyValue(x => x.ActiveTool)
@@ -190,7 +190,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             Colors = new ObservableCollectionEx<ColorOption<System.Windows.Media.Color>>(ColorConstants.AnnotationColors().Select(x => new ColorOption<System.Windows.Media.Color>(colorChanged, x.ToSystemColor(), ColorConstants.GetNameFromColor(x))).ToList());
             // This is assigned to the field directly, so it raises no notifications and does not
             // write back to the application.
-            userSelectedColor=application.LastToolbarColor?.ToSystemColor()??DordeTor.Ui.Utils.ColorExtensions.ToSystemColor(Annotation.DefaultColor);
+            userSelectedColor=DordeTor.Ui.Utils.ColorExtensions.ToSystemColor(application.LastToolbarColor.A != 0 ? application.LastToolbarColor : Annotation.DefaultColor);
             // Each change of stamp definition, including the initial value at subscription, is
             // fired as committed on the stamp picker dialog events.
             this.WhenAnyValue(x => x.ActiveStampDefinition).Subscribe(whenStampDefinitionUpdated);
