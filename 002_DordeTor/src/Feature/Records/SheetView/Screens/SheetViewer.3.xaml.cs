@@ -69,7 +69,12 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             // added markup is handled.
             if (args.Added != null)
             {
-                RxApp.MainThreadScheduler.InvokeAsync(async () => { await AddAnnotationToSheet(args.Added); });
+                // A markup placed while a mode rolls back on placement ends that mode.
+                RxApp.MainThreadScheduler.InvokeAsync(async () =>
+                {
+                    await AddAnnotationToSheet(args.Added);
+                    AnnotationCreated?.Invoke(args.Added);
+                });
             }
             else if (args.Removed != null)
             {
