@@ -407,7 +407,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                         if (stamp.Punch != null)
                         {
                             // Open drawer for punches (Note: This stamp type is a punch.)
-                            var stampDrawer = this.taskDetailFactory.Invoke(_ => new TaskDetail(stamp.Punch, this.projectTabs, this.sheetArea, this.toastManager, this.MasterAnnotation, this.CloseAll, creationSourceArgs: new TaskCreationSourceEventArgs
+                            var stampDrawer = this.taskDetailFactory.Invoke(_ => new TaskDetail(stamp.Punch, this.projectTabs, this.sheetArea, this.toastManager, this.MasterAnnotation, this.CloseAll, false, creationSourceEventArgs: new TaskCreationSourceEventArgs
                             {
                                 Source = EntityCreationSource.Sheet,
                                 SourceUid = annotation.Sheet?.Uid,
@@ -466,7 +466,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                 drawer.Drawer.ShareCommand = this.ShareAnnotation;
                 this.AddDrawer(drawer, forceOpenDrawer);
                 // The view is reported only when a drawer was actually opened.
-                this.application.Events.EntityViewed.Fire(annotation, area: this.sheetArea, navigationAction: NavigationAction.Open);
+                this.application.Events.EntityViewed.Fire(annotation, area: this.sheetArea, action: NavigationAction.Open);
             }
         }
 

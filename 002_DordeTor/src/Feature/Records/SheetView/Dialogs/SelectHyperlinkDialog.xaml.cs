@@ -114,10 +114,10 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                     switch (ViewModel.SelectedTab)
                     {
                         case HyperLinkPickerTab.Sheets:
-                            target = ((SheetItemViewModel)sheetsListView.SelectedItem)?.Sheet;
+                            target = (ILinkTarget)((SheetItemViewModel)sheetsListView.SelectedItem)?.Sheet;
                             break;
                         case HyperLinkPickerTab.Attachments:
-                            target = ((AttachmentItemViewModel)attachmentsListView.SelectedItem)?.Attachment;
+                            target = (ILinkTarget)((AttachmentItemViewModel)attachmentsListView.SelectedItem)?.Attachment;
                             break;
                         case HyperLinkPickerTab.Rfis:
                             // Items in the RFI list are cast directly because both RFI item
@@ -287,7 +287,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             attachmentsListView.ItemConfirmed += OnItemConfirmed;
             rfisListView.ItemConfirmed += OnItemConfirmed;
 
-            var droppy = new DragDropBehavior(AcceptedFiles.Attachments, multi_select: true);
+            var droppy = new DragDropBehavior(AcceptedFiles.Attachments);
             droppy.DropCompleteWithFileInfo += Dragdrop_DropComplete;
             droppy.Attach(attachmentsListView);
         }
@@ -312,7 +312,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             // ConfigureAwait(false) means the rest of this method may run off the UI thread.
             // AutoSelectNewAttachment therefore goes through Dispatcher.Invoke before it touches
             // the list view or the view model.
-            var result = await FilePickerUtils.TryProcessAttachmentFiles(project, events, filesInfo, area).ConfigureAwait(false);
+            var result = await FilePickerUtils.TryProcessAttachmentFiles(project, events, filesInfo, area, AttachmentNamespace.Documents).ConfigureAwait(false);
             if (result.HasFailures || result.Attachments.Count == 0)
                 return;
             AutoSelectNewAttachment(result);
@@ -321,6 +321,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
         private async Task CreateWorkflowRfiImpl()
         {
             var dialog = createWorkflowRfiDialogFactory(_ => new CreateOrEditWorkflowRfiDialog(
+                rfi: null,
                 projectTabs: projectTabs,
                 source: WorkflowRfiSource.Hyperlink));
             var createRfiResults = await DialogManager.ShowDialog(Window, dialog);
@@ -353,7 +354,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
 
         private void CreateRfiImpl()
         {
-            drawerManager.OpenRfiDrawer(origin: null, area, hyperlink, suppressLegacyRfiPromo: false);
+            drawerManager.OpenRfiDrawer(null, area, hyperlink);
             // The legacy RFI flow opens the RFI drawer for this hyperlink and closes the picker
             // with OK without raising TargetPicked.
             Close(DialogResult.Primary);
@@ -401,7 +402,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                 return;
             }
 
-            var result = await FilePickerUtils.TryProcessAttachmentFiles(hyperlink.Project, application.Events, files, area);
+            var result = await FilePickerUtils.TryProcessAttachmentFiles(hyperlink.Project, application.Events, files, area, AttachmentNamespace.Documents);
 
             // Stop on any failure or an empty result. A batch that partly uploaded is then not
             // auto-selected, so nothing is picked from a mixed outcome.

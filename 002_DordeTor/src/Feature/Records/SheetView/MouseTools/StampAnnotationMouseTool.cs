@@ -46,7 +46,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             // answering no cancels placement.
             if (taskForSheetAssociation?.IsStampBased ?? false)
             {
-                var result = await GetMoveStampConfirmationDialog(ConfirmationWindow.AllowedConfirmationOptions.YesNo);
+                var result = await GetMoveStampConfirmationDialog(1);
                 if (!result) return;
             }
 

@@ -28,6 +28,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
     {
         private readonly bool foldersAllowed;
         private readonly bool foldersIncluded;
+        private readonly bool stopBubbling;
 
         public string[] AcceptedDropFiles { get; }
 
@@ -40,8 +41,9 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
         /// be lower case. An empty array makes every drag show no effect and every drop yield no
         /// files.
         /// </summary>
-        public DragDropBehavior(string[] acceptable, bool foldersAllowed = false, bool foldersIncluded = false)
+        public DragDropBehavior(string[] acceptable, bool foldersAllowed = false, bool foldersIncluded = false, bool stopBubbling = false)
         {
+            this.stopBubbling = stopBubbling;
             this.foldersAllowed = foldersAllowed;
             this.foldersIncluded = foldersIncluded;
             AcceptedDropFiles = acceptable;
@@ -97,6 +99,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
         private void Element_Drop(object sender, DragEventArgs e)
         {
             var uiElement = (UIElement)sender;
+            // Keeps the drop from also reaching the elements under this one.
+            e.Handled |= stopBubbling;
 
             // The work is deferred to background priority so that Drop returns quickly and the OLE
             // drag source is not blocked while folders are walked.
@@ -333,7 +337,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
                     // foldersAllowed is true.
                     list.AddRange(this.GetFileInfoTree(fileNames)
                         .Where(fileInfo => AcceptedDropFiles.Contains(fileInfo.Extension.ToLower())
-                                               && IoHelpers.IsFileValidUpload(fileInfo)
+                                               && IoHelpers.IsFileValidUpload(fileInfo, 1048576000) // the attachment and sheet upload limit
                                            || fileInfo.Attributes.HasFlag(FileAttributes.Directory) && foldersAllowed));
                 }
             }
