@@ -5,3 +5,4 @@ using System.Windows.Markup;
 [assembly: ThemeInfo(ResourceDictionaryLocation.None, ResourceDictionaryLocation.SourceAssembly)]
 
 [assembly: XmlnsDefinition("http://schemas.planacademy.com/winfx/2021/xaml/presentation", "DordeTor.Ui")]
+[assembly: XmlnsDefinition("http://schemas.planacademy.com/winfx/2021/xaml/presentation", "DordeTor.Ui.Converters")]

@@ -65,11 +65,9 @@ namespace ReactiveUI.Fody
                 WriteError($"[Reactive] {type.FullName}.{property.Name} must be an instance property with a setter.", setter ?? property.GetMethod);
                 return;
             }
+            // Only classes that are reactive objects are woven; on others the attribute does nothing.
             if (!IsReactiveObject(type))
-            {
-                WriteError($"[Reactive] {type.FullName}.{property.Name}: {type.Name} does not implement ReactiveUI.IReactiveObject.", setter);
                 return;
-            }
 
             var self = SelfType(type);
             var call = new GenericInstanceMethod(raiseAndSetIfChanged);

@@ -8,5 +8,8 @@ namespace DordeTor.Feature.Lifecycle.ActionCener.Controls
     /// This gives the XAML root a non-generic base type.
     /// </summary>
     public class NotificationGroupBase : ViewForUserControl<UserEvent, NotificationGroup>
-    { }
+    {
+        /// <summary>The text preset the group's XAML names for its items.</summary>
+        public string PresetName { get; set; }
+    }
 }
