@@ -273,9 +273,8 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 				new FeedbackSurveyManager(projectTabs, application.Events),
 				(sheetUid, source, callback) => projectTabs.PlaceStampWithCallback(sheetUid, source, callback)));
 
-			// The drawer manager needs the selection managers owned by sheetImage,
-			// so it can only be built after sheetImage exists, and it must exist before the view
-			// model and annotation manager that receive it.
+			// The drawer manager places its drawers in the screen's drawer container, and it must
+			// exist before the view model and annotation manager that receive it.
 			drawerManager = detailDrawerManagerFactory(_ => new SheetViewerDrawerManager(DetailDrawerContainer,
 			                                                                              project,
 			                                                                              multipleTaskDetailViewModel,
