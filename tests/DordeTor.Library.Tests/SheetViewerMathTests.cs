@@ -1,0 +1,112 @@
+using System;
+using System.IO;
+using System.Linq;
+using DordeTor.Library.Feature.Records.SheetView.Raster;
+using DordeTor.Library.Primitives;
+
+namespace DordeTor.Library.Tests
+{
+    /// <summary>
+    /// The sheet viewer's math that needs no WPF type: RectangleD as the viewer clips and stores
+    /// areas, and MultiScaleTileSource's levels, tile numbering and visible-tile queries.
+    /// </summary>
+    public class SheetViewerMathTests
+    {
+        /// <summary>
+        /// The tile math lives in the base class; the stored sheet's tile source (002's
+        /// TileDataSource) adds only the reading of tile images, which these tests do not need.
+        /// </summary>
+        private class SheetTiles : MultiScaleTileSource
+        {
+            public SheetTiles(int imageWidth, int imageHeight, int tileSize)
+                : base("sheet", imageWidth, imageHeight, tileSize, tileSize)
+            {
+            }
+
+            public override bool TryGetTileImageStream(int tileLevel, int tilePositionX, int tilePositionY, out Stream stream)
+            {
+                stream = null;
+                return false;
+            }
+
+            public override bool TryGetTileName(int tileLevel, int tilePositionX, int tilePositionY, out string tileName)
+            {
+                tileName = null;
+                return false;
+            }
+        }
+
+        [Fact]
+        public void Intersect_ClipsToTheOverlapAndTouchingRectanglesIntersect()
+        {
+            var view = new RectangleD(0, 0, 10, 10);
+            view.Intersect(new RectangleD(new PointD(15, 5), new PointD(5, 2)));
+            Assert.Equal(new RectangleD(5, 2, 5, 3), view);
+            Assert.Equal(new PointD(7.5, 3.5), view.GetCenter());
+
+            Assert.True(new RectangleD(0, 0, 10, 10).IntersectsWith(new RectangleD(10, 0, 5, 5)));
+            Assert.False(new RectangleD(0, 0, 10, 10).IntersectsWith(new RectangleD(10.5, 0, 5, 5)));
+        }
+
+        [Fact]
+        public void StoredText_RoundTripsAndMalformedTextIsRefused()
+        {
+            var frame = new RectangleD(1.5, -2, 300.25, 40);
+            Assert.Equal("1.5,-2,300.25,40", frame.ToString());
+            Assert.Equal(frame, RectangleD.Parse(frame.ToString()));
+            Assert.Equal(new PointD(0.5, 7), PointD.Parse(" 0.5, 7"));
+
+            Assert.Throws<FormatException>(() => RectangleD.Parse("1,2,3"));
+            Assert.Throws<FormatException>(() => PointD.Parse("1,x"));
+        }
+
+        [Fact]
+        public void Tiles_AreNumberedCoarsestLevelFirstRowByRow()
+        {
+            // Level 0 is 500 x 300 (2 x 2 tiles), level 1 the full 1000 x 600 (4 x 3 tiles).
+            var tiles = new SheetTiles(1000, 600, 256);
+            Assert.Equal(16, tiles.TileCount);
+
+            var first = tiles.TileFromIndex(4);
+            Assert.Equal((1, 0, 0), (first.Level, first.Row, first.Column));
+            var last = tiles.TileFromIndex(15);
+            Assert.Equal((1, 2, 3), (last.Level, last.Row, last.Column));
+            var second = tiles.TileFromIndex(1);
+            Assert.Equal((0, 0, 1), (second.Level, second.Row, second.Column));
+
+            Assert.All(Enumerable.Range(0, tiles.TileCount), i => Assert.Equal(i, tiles.GetTileIndex(tiles.TileFromIndex(i))));
+        }
+
+        [Fact]
+        public void GetLevel_TakesTheCoarsestLevelThatDoesNotEnlarge()
+        {
+            var tiles = new SheetTiles(1000, 600, 256);
+            Assert.Equal(0, tiles.GetLevel(0.5));
+            Assert.Equal(1, tiles.GetLevel(0.6));
+            Assert.Equal(1, tiles.GetLevel(3));
+            // The whole sheet in a 500 x 400 view is at half size.
+            Assert.Equal(0, tiles.GetLevel(500, 400));
+        }
+
+        [Fact]
+        public void VisibleTiles_CoverTheAreaAtTheLevelsScaleWithinTheImage()
+        {
+            var tiles = new SheetTiles(1000, 600, 256);
+
+            var full = tiles.VisibleTiles(new RectangleD(300, 0, 300, 100), 1).ToArray();
+            Assert.Equal(new[] { (0, 1), (0, 2) }, full.Select(t => (t.Row, t.Column)));
+
+            // Level 0 halves the area: 150..300 falls in columns 0 and 1.
+            var half = tiles.VisibleTiles(new RectangleD(300, 0, 300, 100), 0).ToArray();
+            Assert.Equal(new[] { (0, 0), (0, 1) }, half.Select(t => (t.Row, t.Column)));
+
+            // An area past the image's edge keeps to its last row and column.
+            var edge = tiles.VisibleTiles(new RectangleD(900, 500, 500, 500), 1).ToArray();
+            Assert.Equal(new[] { (1, 3), (2, 3) }, edge.Select(t => (t.Row, t.Column)));
+
+            // Until fill: the coarse tiles first, then the fine ones.
+            var fill = tiles.VisibleTilesUntilFill(new RectangleD(300, 0, 300, 100), 1).ToArray();
+            Assert.Equal(half.Concat(full), fill);
+        }
+    }
+}
