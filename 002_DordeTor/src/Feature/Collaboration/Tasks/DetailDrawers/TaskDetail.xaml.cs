@@ -158,6 +158,8 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
             }
 
             roomComboBox.DropDownOpened += LocationOnDropDownOpened;
+            // A typed location is saved when the box loses focus.
+            roomComboBox.LostFocus += ViewModel.AddPotentialRoomIfNew;
 
             // A modal drawer places the stamp through a callback so the caller gets the result,
             // otherwise the stamp is placed directly against the linked task.
@@ -195,6 +197,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
             this.Bind(ViewModel, vm => vm.SelectedSheet, v => v.sheetComboBox.SelectedItem).AddTo(disposables);
             this.Bind(ViewModel, vm => vm.StampDefinition, v => v.categoryComboBox.SelectedItem).AddTo(disposables);
             this.Bind(ViewModel, vm => vm.SelectedRoom, v => v.roomComboBox.SelectedItem).AddTo(disposables);
+            this.Bind(ViewModel, vm => vm.PotentialRoom, v => v.roomComboBox.Text).AddTo(disposables);
             this.Bind(ViewModel, vm => vm.StartDate, v => v.startDateDatePicker.SelectedDate).AddTo(disposables);
             this.Bind(ViewModel, vm => vm.DueDate, v => v.dueDateDatePicker.SelectedDate).AddTo(disposables);
             this.Bind(ViewModel, vm => vm.SelectedRootCause, v => v.rootCauseComboBox.SelectedItem).AddTo(disposables);

@@ -61,7 +61,8 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
 			Constructor<WorkflowRfiLogViewModel> viewModelFactory = null,
 			Constructor<WorkflowRfiDrawerManager> drawerManagerFactory = null,
 			Constructor<CreateOrEditWorkflowRfiDialog> createWorkflowRfiDialogFactory = null,
-			Constructor<WorkflowRfiDetailScreen> workflowRfiDetailScreenFactory = null)
+			Constructor<WorkflowRfiDetailScreen> workflowRfiDetailScreenFactory = null,
+			Constructor<EmbeddedBrowserPage> embeddedBrowserConstructor = null)
 			: base(projectTabs, application)
 		{
 			this.projectTabs = projectTabs;
@@ -93,6 +94,11 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
 			MenuBar.Items = new[] { filterButton, shareButton }.ToImmutableList();
 			this.Bind(ViewModel, vm => vm.Filter.SearchText, v => v.MenuBar.SearchText).AddTo(disposables);
 			clearFilterEmptyStateButton.Command = ViewModel.Filter.ClearAll;
+			// Admins are told how to enable the web experience, others to ask their admins.
+			blockingStateAdminDescriptionText.Visibility = project.UserCanManageRfis.ToVisibility();
+			blockingStateNonAdminDescriptionText.Visibility = project.UserCanManageRfis.ToVisibilityInverted();
+			planWebHyperlink.Command = ReactiveCommandEx.Create(() => projectTabs.PushScreen(
+				new SuspendableEmbeddedBrowserPage(Configuration.WorkflowRfiLoginRedirectUrl(project.Uid), embeddedBrowserConstructor)));
 
 			this.OneWayBind(ViewModel, vm => vm.ShowProjectEmptyState, v => v.workflowRfiProjectEmptyState.Visibility).AddTo(disposables);
 			this.OneWayBind(ViewModel, vm => vm.ShowFilterEmptyState, v => v.workflowRfiFilterEmptyState.Visibility).AddTo(disposables);

@@ -23,7 +23,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
         {
             Title = Resources.DialogCreateTaskTitle;
 
-            ButtonMode = DialogButtonMode.OneButton;
+            ButtonMode = DialogButtonMode.TwoButtons;
 
             PrimaryButtonText = Resources.Done;
             SecondaryButtonText = Resources.Cancel;
