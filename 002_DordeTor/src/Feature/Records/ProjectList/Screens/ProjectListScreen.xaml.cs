@@ -133,10 +133,8 @@ namespace DordeTor.Feature.Records.ProjectList.Screens {
 					filterTextBox.FullFocus();
 				}));
 
-				// Skip(1) ignores the value emitted on subscription, so only a later change closes
-				// the screen.
-				ViewModel.WhenAnyValue(x => x.CloseScreen)
-					.Skip(1)
+				// The view model executes CloseScreen once it has opened a project.
+				ViewModel.CloseScreen
 					.Subscribe(_ => window.RemoveWithDescendants(this))
 					.AddTo(disposables);
 			});
