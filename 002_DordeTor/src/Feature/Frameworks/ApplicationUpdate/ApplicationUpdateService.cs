@@ -198,12 +198,12 @@ namespace DordeTor.Feature.Frameworks.ApplicationUpdate
             // Alert user if there is a required update and quit.
             if (IsUpdateRequired)
             {
-                // The dialog must run on the UI thread. After it closes, shutdown starts an
-                // interactive install.
+                // The dialog must run on the UI thread. After it closes, the download is awaited
+                // and shutdown starts an interactive install.
                 RxApp.MainThreadScheduler.Invoke(async () =>
                 {
                     await DialogHelper.UpdateRequired();
-                    application.UpdateService.InstallUpdateIfAvailable();
+                    await application.UpdateService.DownloadAndInstallUpdate();
                 });
             }
 
@@ -442,7 +442,7 @@ namespace DordeTor.Feature.Frameworks.ApplicationUpdate
                                 application.Shutdown();
                                 break;
                             case UpdateRequiredResult.Update:
-                                application.UpdateService.InstallUpdateIfAvailable();
+                                await application.UpdateService.DownloadAndInstallUpdate();
                                 break;
                             case UpdateRequiredResult.DownloadUpdate:
                                 browserService.OpenUrl("https://www.vendor-site.example/windows/");
