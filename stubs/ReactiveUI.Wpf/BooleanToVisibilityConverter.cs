@@ -1,4 +1,4 @@
-// Working replacement for ReactiveUI.WPF: Bind and OneWayBind of a bool (or bool?) to a Visibility without a
+// Working replacement for ReactiveUI.WPF: OneWayBind of a bool (or bool?) to a Visibility without a
 // selector: true shows, false and null collapse.
 using System;
 using System.Windows;

@@ -1,7 +1,7 @@
 // Working replacement for ReactiveUI.WPF: RxApp.MainThreadScheduler runs its work on the WPF application's
 // dispatcher (the UI thread), in the order it was scheduled. System.Reactive's own DispatcherScheduler is built
-// only for Windows 10 target platforms, not for the net10.0-windows build the parts use. Before the
-// application exists there is no UI thread yet: work then runs on the calling thread.
+// only for Windows 10 target platforms, not for net10.0-windows, which 010 and this assembly build for. Before
+// the application exists there is no UI thread yet: work then runs on the calling thread.
 using System;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;

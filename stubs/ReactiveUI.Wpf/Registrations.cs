@@ -9,7 +9,6 @@ namespace ReactiveUI.Wpf {
             registerFunction ( () => new FrameworkElementActivationFetcher (), typeof ( IActivationForViewFetcher ) );
             registerFunction ( () => new DependencyPropertyObservableForProperty (), typeof ( ICreatesObservableForProperty ) );
             registerFunction ( () => new BooleanToVisibilityConverter (), typeof ( IBindingTypeConverter ) );
-            registerFunction ( () => new VisibilityToBooleanConverter (), typeof ( IBindingTypeConverter ) );
             RxApp.MainThreadScheduler=new DispatcherMainThreadScheduler ();
         }
     }
