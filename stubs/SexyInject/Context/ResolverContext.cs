@@ -9,7 +9,7 @@ namespace SexyInject.Context
 {
     public class ResolverContext
     {
-        private readonly HashSet<Type> resolving = new HashSet<Type>();
+        private readonly HashSet<Type> constructing = new HashSet<Type>();
         private readonly Dictionary<Type, object> resolved = new Dictionary<Type, object>();
 
         public ResolverContext(Registry registry)
@@ -25,19 +25,10 @@ namespace SexyInject.Context
         {
             if (Registry.CachesPerResolution && resolved.TryGetValue(type, out var cached))
                 return cached;
-            if (!resolving.Add(type))
-                throw new ResolveException($"{type} depends on itself");
-            try
-            {
-                var result = ResolveCore(type);
-                if (Registry.CachesPerResolution)
-                    resolved[type] = result;
-                return result;
-            }
-            finally
-            {
-                resolving.Remove(type);
-            }
+            var result = ResolveCore(type);
+            if (Registry.CachesPerResolution)
+                resolved[type] = result;
+            return result;
         }
 
         private object ResolveCore(Type type)
@@ -77,10 +68,11 @@ namespace SexyInject.Context
         }
 
         /// <summary>
-        /// Builds type through the public constructor with the most parameters that the given
-        /// arguments fit; each parameter takes the first unused given argument of its type (the
+        /// Builds type through the public or internal constructor with the most parameters that the
+        /// given arguments fit; each parameter takes the first unused given argument of its type (the
         /// declared givenTypes when known, so a null argument still finds its parameter), else is
-        /// resolved, else (when optional) keeps its default.
+        /// resolved (a binding first: a type that is being built answers through its binding, and
+        /// depends on itself only when it is built again), else (when optional) keeps its default.
         /// </summary>
         public object Construct(Type type, params object[] given) => Construct(type, given, null);
 
@@ -88,7 +80,22 @@ namespace SexyInject.Context
         {
             if (type.IsAbstract || type.IsInterface)
                 throw new ResolveException($"{type} is not a class that can be built");
-            var constructors = type.GetConstructors()
+            if (!constructing.Add(type))
+                throw new ResolveException($"{type} depends on itself");
+            try
+            {
+                return ConstructCore(type, given, givenTypes);
+            }
+            finally
+            {
+                constructing.Remove(type);
+            }
+        }
+
+        private object ConstructCore(Type type, object[] given, Type[] givenTypes)
+        {
+            var constructors = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                .Where(x => x.IsPublic || x.IsAssembly)
                 .OrderByDescending(x => x.GetParameters().Length);
             ResolveException failure = null;
             foreach (var constructor in constructors)
