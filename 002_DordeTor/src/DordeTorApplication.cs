@@ -33,6 +33,7 @@ using DordeTor.Library.Events.Dialogs;
 using DordeTor.Library.Exceptions;
 using DordeTor.Library.Feature.Admin.Login;
 using DordeTor.Library.Feature.Frameworks.ApplicationUpdate;
+using DordeTor.Library.Feature.Frameworks.Browser;
 using DordeTor.Library.Feature.Frameworks.WhatsNew.Contentful;
 using DordeTor.Library.Feature.Records.Documents;
 using DordeTor.Library.Network;
@@ -162,7 +163,10 @@ namespace DordeTor {
                                    ISettings settings,
                                    IPushNotificationService pushNotificationService,
                                    IAnalytics analytics,
-                                   DordeTorEvents events) {
+                                   DordeTorEvents events,
+                                   IGalbeVan galbeVan,
+                                   IPushOperationDriver operationDriver,
+                                   IBrowserService browserService) {
             DataModel = dataModel;
             DordeTorApi = dordeTorApi;
             ProjectListSyncManager = projectListSyncManager;
@@ -171,13 +175,15 @@ namespace DordeTor {
             ContentfulManager = contentfulManager;
             Events = events;
             SyncStateModel = new SyncStateModel(this, dataModel, projectListSyncManager, userSyncManager,
-                projectViewModel, null, settings);
+                projectViewModel, browserService, settings);
             ProjectViewModel = projectViewModel;
             UpdateService = updateService;
             Settings = settings;
             this.machineInfo = machineInfo;
             this.credentialManager = credentialManager;
             this.pushNotificationService = pushNotificationService;
+            GalbeVan = galbeVan;
+            OperationDriver = operationDriver;
 
             Projects = new ObservableCollection<ProjectSummary>();
             Analytics = analytics;
@@ -305,6 +311,7 @@ namespace DordeTor {
                 var projectBuilder = scope.Get<Constructor<Project, ProjectSummary>>();
                 var project = projectBuilder(summary).Initialize();
                 SyncManager = scope.Get<SyncManager>();
+                CurrentProject = project;
                 Logger.Instance.LogInfo($"Built Project {summary.Uid} in {stopwatch.Elapsed.TotalMilliseconds}ms");
 #pragma warning disable CS4014
                 // Device reporting and sync run as fire-and-forget work on the task pool, so
@@ -320,6 +327,7 @@ namespace DordeTor {
                     // skip the update; the background item sync runs on the same thread right
                     // after SyncProject returns.
                     if (project.Summary.IsSyncRequired && userSkippedUpdate == false) { 
+                        syncCancellationSource = new CancellationTokenSource();
                         SyncManager.SyncProject(syncCancellationSource, state => {}, downloadProps);
                         LoadProjectBackgroundSyncItems(syncCancellationSource);
                     }
