@@ -354,7 +354,7 @@ namespace DordeTor
                 // This must be done on the main thread because the client is a singleton that
                 // controls authentication for the application - changing the credentials isn't something we
                 // want happening at the same time as an unrelated http request.
-                loggedIn = result.HasFlag(LoginResult.Success);
+                loggedIn = (result & LoginResult.Success) != 0;
                 requestLogout = result == LoginResult.RequestLogout;
 
                 if (loggedIn)
