@@ -31,6 +31,7 @@ using DordeTor.Services;
 using DordeTor.Utils;
 using DordeTor.Utils.Loggers;
 using DordeTor.Dialogs;
+using DordeTor.Components.Banners;
 using SexyInject;
 using SexyInject.Context;
 using System;
@@ -196,6 +197,9 @@ namespace DordeTor
 
             Bind<DordeTorEvents>(x => x.To().Cache(Cache.Singleton));
             Bind<ISettings>(x => x.To(DordeTorSettings.Default).Cache(Cache.Singleton));
+            // ProjectTabs takes the settings by their class and its banner view model, built each time.
+            Bind<DordeTorSettings>(x => x.To(DordeTorSettings.Default));
+            Bind<BannerManagerViewModel>(x => x.To());
 
             // The lambda returns the static CredentialManager.Instance, so the container hands out
             // that object rather than creating one.
