@@ -1,7 +1,9 @@
 // Plain stand-in of the native GalbeVan core (GalbeVan.dll). The real core is a native library that
 // hands back its table of exported functions; this one hands back a table of the same layout whose
 // every entry answers with the default of its return type (zero, false, a null handle, no string).
-// It computes nothing, keeps no data and makes no calls of its own.
+// It computes nothing and keeps no data; its one call of its own is the end of a project sync: the
+// status callback that StartProjectSync is given is called once, with no status (no data), as the
+// core reports a sync's final state, so the code that waits for that end goes on.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -80,6 +82,8 @@ namespace CodeGen
         /// </summary>
         private static IntPtr EntryFor(Type delegateType)
         {
+            if (delegateType?.Name == "Func_StartProjectSync")
+                return (IntPtr)(delegate* unmanaged[Cdecl]<nint, nint, nint, nint, byte, nint, nint, void>)&StartProjectSync;
             var returnType = delegateType?.GetMethod("Invoke")?.ReturnType;
             if (returnType == typeof(void))
                 return (IntPtr)(delegate* unmanaged[Cdecl]<void>)&ReturnNothing;
@@ -88,6 +92,16 @@ namespace CodeGen
             if (returnType == typeof(double))
                 return (IntPtr)(delegate* unmanaged[Cdecl]<double>)&ReturnDouble;
             return (IntPtr)(delegate* unmanaged[Cdecl]<nint>)&ReturnZero;
+        }
+
+        /// <summary>
+        /// (project context, sync id, option, global context, on device, status callback, download
+        /// task state callback): the sync ends at once, reported through the status callback.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+        private static void StartProjectSync(nint projectContext, nint syncUniqueId, nint option, nint globalContext, byte onDevice, nint statusCallback, nint downloadTaskStateCallback)
+        {
+            ((delegate* unmanaged[Cdecl]<nint, void>)statusCallback)(0);
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
