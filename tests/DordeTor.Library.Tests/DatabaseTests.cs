@@ -44,5 +44,14 @@ namespace DordeTor.Library.Tests
             var listed = DatabaseContext.ProjectDbFiles.Select(Path.GetFileName).Where(x => x.StartsWith(projectUid) || x == "notes.db");
             Assert.Equal(new[] { projectUid + ".db" }, listed);
         }
+
+        [Fact]
+        public void TheShippedSheetSearchSynonymsFillTheTokenizersDictionaryInLowerCase()
+        {
+            var pairs = new System.Collections.Generic.List<(string, string)>();
+            new SynonymProvider().FillDictionary((key, value) => pairs.Add((key, value)));
+
+            Assert.Equal(new[] { ("elev", "elevation") }, pairs);
+        }
     }
 }
