@@ -38,9 +38,10 @@ namespace DordeTor.Utils.Tests
         }
 
         [Fact]
-        public void ButtonsCloseTheDialogWithTheirResult()
+        public void ADialogIsOpenFromItsStartAndAnyButtonCommandClosesItWithItsResult()
         {
-            var dialog = new DialogViewModelBase("caption") { IsOpen = true };
+            var dialog = new DialogViewModelBase("caption");
+            Assert.True(dialog.IsOpen);
             DialogResult? closedWith = null;
             dialog.CloseCommand.Subscribe(x => closedWith = x);
 
@@ -49,12 +50,19 @@ namespace DordeTor.Utils.Tests
             Assert.Equal(DialogResult.Secondary, closedWith);
             Assert.Equal(DialogResult.Secondary, dialog.Result);
             Assert.False(dialog.IsOpen);
+
+            var submitted = 0;
+            var replaced = new DialogViewModelBase("caption");
+            replaced.PrimaryCommand = ReactiveCommandEx.Create(() => submitted++);
+            replaced.PrimaryCommand.Execute().Subscribe();
+            Assert.Equal((1, DialogResult.Primary, false), (submitted, replaced.Result, replaced.IsOpen));
         }
 
         [Fact]
         public void ButtonsKeepTheDialogOpenWhenTheirFlagIsOffAndEscapeNeedsPermission()
         {
-            var dialog = new DialogViewModelBase("caption") { IsOpen = true, PrimaryAutomaticallyClosesDialog = false };
+            var dialog = new DialogViewModelBase("caption") { PrimaryAutomaticallyClosesDialog = false };
+            dialog.PrimaryCommand = ReactiveCommandEx.Create(() => { });
 
             dialog.PrimaryCommand.Execute().Subscribe();
             dialog.EscapeCommand.Execute().Subscribe();

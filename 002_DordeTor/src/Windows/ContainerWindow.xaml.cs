@@ -126,7 +126,11 @@ namespace DordeTor.Windows {
                 this.Left = windowPosition.Left;
             }
 
-            this.WindowState = (System.Windows.WindowState)windowPosition.WindowState;
+            // From here on the window follows its position model (which ArrangeWindows and OffsetFrom
+            // set) and the model the window, so Listen stores the user's moves: Left, Top, Width and
+            // Height through ContainerWindow.xaml's bindings, the state here (two enum types).
+            windowPosition.WhenAnyValue(x => x.WindowState).Subscribe(state => this.WindowState = (System.Windows.WindowState)state).AddTo(this.disposables);
+            this.StateChanged += (_, _) => windowPosition.WindowState = (DordeTor.Utils.WindowState)this.WindowState;
 
             // The stack and its watcher are created after the view model, so the first
             // OnScreenStackChanged sees a fully set up window.

@@ -1,6 +1,9 @@
+using System;
 using System.Reactive;
+using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 using DordeTor.Utils;
+using DordeTor.Utils.Extensions;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 
@@ -33,9 +36,9 @@ namespace DordeTor.Utils.Dialogs
 		[Reactive] public string OptionalButtonText { get; set; }
 		[Reactive] public string SecondaryButtonText { get; set; }
 
-		public object PrimaryButtonContent { get; set; } = new object();
-		public object OptionalButtonContent { get; set; } = new object();
-		public object SecondaryButtonContent { get; set; } = new object();
+		public object PrimaryButtonContent { get; set; }
+		public object OptionalButtonContent { get; set; }
+		public object SecondaryButtonContent { get; set; }
 
 		[Reactive] public ReactiveCommand<Unit, Unit> PrimaryCommand { get; set; }
 		[Reactive] public ReactiveCommand<Unit, Unit> OptionalCommand { get; set; }
@@ -47,16 +50,22 @@ namespace DordeTor.Utils.Dialogs
 		[Reactive] public DialogResult Result { get; set; }
 
 		/// <summary>
-		/// The button commands run the Process* actions below; subclasses may replace them.
+		/// A dialog counts as open from its construction, as the view's IsOpen binding starts from
+		/// this value. Whichever command a button holds, subclasses' included, the Process* action
+		/// of that button runs after each of its executions.
 		/// </summary>
 		public DialogViewModelBase(string caption)
 		{
 			Caption = caption;
-			PrimaryCommand = ReactiveCommandEx.Create(ProcessPrimaryAction);
-			OptionalCommand = ReactiveCommandEx.Create(ProcessOptionalAction);
-			SecondaryCommand = ReactiveCommandEx.Create(ProcessSecondaryAction);
+			IsOpen = true;
+			PrimaryCommand = ReactiveCommandEx.Create();
+			OptionalCommand = ReactiveCommandEx.Create();
+			SecondaryCommand = ReactiveCommandEx.Create();
 			CloseCommand = ReactiveCommand.Create<DialogResult, DialogResult>(ProcessClose);
 			EscapeCommand = ReactiveCommandEx.Create(ProcessEscape);
+			this.WhenAnyValue(x => x.PrimaryCommand).Where(x => x != null).Switch().Subscribe(_ => ProcessPrimaryAction()).AddTo(disposables);
+			this.WhenAnyValue(x => x.OptionalCommand).Where(x => x != null).Switch().Subscribe(_ => ProcessOptionalAction()).AddTo(disposables);
+			this.WhenAnyValue(x => x.SecondaryCommand).Where(x => x != null).Switch().Subscribe(_ => ProcessSecondaryAction()).AddTo(disposables);
 		}
 
 		/// <summary>

@@ -31,7 +31,7 @@ namespace DordeTor.Ui.Dialogs
                 // on deactivation, so signals fired outside that window are ignored.
                 this.WhenActivated(
                     disposables => close
-                        .Select(_ => DialogResult.Secondary)
+                        .Select(_ => DialogResult.Escaped)
                         .SafeInvokeCommand(viewModel.CloseCommand)
                         .AddTo(disposables));
             }

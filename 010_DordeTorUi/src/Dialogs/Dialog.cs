@@ -87,9 +87,9 @@ namespace DordeTor.Ui.Dialogs
         public static readonly DependencyProperty PrimaryCommandProperty = DependencyProperty.Register("PrimaryCommand", typeof(ReactiveCommand<Unit, Unit>), typeof(Dialog), new PropertyMetadata(null));
         public static readonly DependencyProperty OptionalCommandProperty = DependencyProperty.Register("OptionalCommand", typeof(ReactiveCommand<Unit, Unit>), typeof(Dialog), new PropertyMetadata(null));
         public static readonly DependencyProperty SecondaryCommandProperty = DependencyProperty.Register("SecondaryCommand", typeof(ReactiveCommand<Unit, Unit>), typeof(Dialog), new PropertyMetadata(null));
-        public static readonly DependencyProperty PrimaryButtonTextProperty = DependencyProperty.Register("PrimaryButtonText", typeof(string), typeof(Dialog), new PropertyMetadata(null));
+        public static readonly DependencyProperty PrimaryButtonTextProperty = DependencyProperty.Register("PrimaryButtonText", typeof(string), typeof(Dialog), new PropertyMetadata(null, ButtonTextChanged));
         public static readonly DependencyProperty OptionalButtonTextProperty = DependencyProperty.Register("OptionalButtonText", typeof(string), typeof(Dialog), new PropertyMetadata(null));
-        public static readonly DependencyProperty SecondaryButtonTextProperty = DependencyProperty.Register("SecondaryButtonText", typeof(string), typeof(Dialog), new PropertyMetadata(null));
+        public static readonly DependencyProperty SecondaryButtonTextProperty = DependencyProperty.Register("SecondaryButtonText", typeof(string), typeof(Dialog), new PropertyMetadata(null, ButtonTextChanged));
         public static readonly DependencyProperty PrimaryButtonContentProperty = DependencyProperty.Register("PrimaryButtonContent", typeof(object), typeof(Dialog), new PropertyMetadata(null));
         public static readonly DependencyProperty OptionalButtonContentProperty = DependencyProperty.Register("OptionalButtonContent", typeof(object), typeof(Dialog), new PropertyMetadata(null));
         public static readonly DependencyProperty SecondaryButtonContentProperty = DependencyProperty.Register("SecondaryButtonContent", typeof(object), typeof(Dialog), new PropertyMetadata(null));
@@ -99,7 +99,7 @@ namespace DordeTor.Ui.Dialogs
         // This binds two-way by default, so closing from inside the dialog writes false back to
         // the bound view model.
         public static readonly DependencyProperty IsOpenProperty = DependencyProperty.Register("IsOpen", typeof(bool), typeof(Dialog), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, IsOpenedChanged));
-        public static readonly DependencyProperty ResultProperty = DependencyProperty.Register("Result", typeof(DialogResult), typeof(Dialog), new FrameworkPropertyMetadata(DialogResult.Secondary));
+        public static readonly DependencyProperty ResultProperty = DependencyProperty.Register("Result", typeof(DialogResult), typeof(Dialog), new FrameworkPropertyMetadata(DialogResult.Escaped));
         public static readonly DependencyProperty CanEscapeDialogProperty = DependencyProperty.Register("CanEscapeDialog", typeof(bool), typeof(Dialog), new PropertyMetadata(true));
         public static readonly DependencyProperty ButtonsAutomaticallyCloseDialogProperty = DependencyProperty.Register("ButtonsAutomaticallyCloseDialog", typeof(bool), typeof(Dialog), new PropertyMetadata(true));
         public static readonly DependencyProperty ShowMaskProperty = DependencyProperty.Register("ShowMask", typeof(bool), typeof(Dialog), new FrameworkPropertyMetadata(true, FrameworkPropertyMetadataOptions.AffectsRender));
@@ -583,7 +583,7 @@ namespace DordeTor.Ui.Dialogs
             // closes the dialog, and only when escaping is allowed.
             if (ReferenceEquals(e.OriginalSource, this.partOverlay) && this.CanEscapeDialog)
             {
-                this.Close(DialogResult.Secondary);
+                this.Close(DialogResult.Escaped);
                 e.Handled = true;
             }
         }
@@ -687,6 +687,15 @@ namespace DordeTor.Ui.Dialogs
             dialog.SetSeparatorVisibility();
         }
 
+        /// <summary>
+        /// A text cleared after construction, as the view model's unset text bound over the
+        /// default, gets the default again.
+        /// </summary>
+        private static void ButtonTextChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            ((Dialog)d).SetDefaultButtonText();
+        }
+
         private static void ButtonModeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             var dialog = (Dialog)d;
@@ -770,7 +779,7 @@ namespace DordeTor.Ui.Dialogs
 
         protected virtual void PartCloseButtonOnClick(object sender, RoutedEventArgs routedEventArgs)
         {
-            this.Close(DialogResult.Secondary);
+            this.Close(DialogResult.Escaped);
         }
 
         protected virtual void SetFocus()

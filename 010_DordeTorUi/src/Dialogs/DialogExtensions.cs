@@ -24,14 +24,14 @@ namespace DordeTor.Ui.Dialogs
 
             if (dialogViewModelBase.ButtonMode == DialogButtonMode.TwoButtons || dialogViewModelBase.ButtonMode == DialogButtonMode.ThreeButtons)
             {
-                secondaryButton = new MessageBoxExButton(dialogViewModelBase.SecondaryButtonText);
+                secondaryButton = new MessageBoxExButton(dialogViewModelBase.SecondaryButtonText ?? dialog.SecondaryButtonText);
             }
 
             if (dialogViewModelBase.ButtonMode == DialogButtonMode.ThreeButtons || dialogViewModelBase.ButtonMode == DialogButtonMode.TwoButtons || dialogViewModelBase.ButtonMode == DialogButtonMode.OneButton)
             {
                 // The primary button is marked as the default, so it is the one chosen by the
-                // Enter key.
-                primaryButton = new MessageBoxExButton(dialogViewModelBase.PrimaryButtonText).Default;
+                // Enter key. An unset text takes the dialog's default label (OK, Cancel).
+                primaryButton = new MessageBoxExButton(dialogViewModelBase.PrimaryButtonText ?? dialog.PrimaryButtonText).Default;
             }
 
             var result  = MessageBoxEx.Show(dialogViewModelBase.Title, dialogViewModelBase.Caption, MessageBoxType.Question, primaryButton, secondaryButton, optionalButton);

@@ -135,6 +135,9 @@ namespace DordeTor.Ui.Dialogs
         private static Task<DialogResult> ShowDialogInternalAsync(Dialog dialog, Panel container, Window window)
         {
             dialog.container = container;
+            // The dialog and its mask cover every row of the container (the grid keeps the span
+            // within its rows).
+            Grid.SetRowSpan(dialog, int.MaxValue);
             container.Children.Add(dialog);
 
             // The count is read before the close handler is attached, but it is written only after
