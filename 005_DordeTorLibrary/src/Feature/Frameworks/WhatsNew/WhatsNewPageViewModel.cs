@@ -54,6 +54,10 @@ namespace DordeTor.Library.Feature.Frameworks.WhatsNew
                 .Subscribe(LoadEntries)
                 .AddTo(disposables);
 
+            // The page starts the sync it waits for; while another page's sync runs, this call
+            // returns at once and that sync's end loads this page too.
+            ContentfulManager.SyncNewFeatureList().RunAsync();
+
             // Take(1) means the unseen flag reflects only the first collection built; later
             // reloads do not recompute it.
             this

@@ -6,6 +6,8 @@ namespace DordeTor.Feature.Admin.UserManagement.Dialogs
     using System.Windows;
     using System.Windows.Controls;
     using DordeTor.Utils.Extensions;
+    using DordeTor.Library.DataModels;
+    using DordeTor.Library.Events;
     using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
     using DordeTor.Localization;
     using DordeTor.Ui;
@@ -23,6 +25,25 @@ namespace DordeTor.Feature.Admin.UserManagement.Dialogs
 
     public partial class BatchInviteUsersDialog : BatchInviteUsersDialogBase, IDialog
     {
+        /// <summary>
+        /// Built by InviteRealUsersDialog's factory, with the current project and the events from
+        /// the registry; the typed text becomes email tokens through the view model's IsEmail.
+        /// </summary>
+        public BatchInviteUsersDialog(Project project, DordeTorEvents events = null)
+        {
+            InitializeComponent();
+
+            ViewModel = new BatchInviteUsersDialogViewModel(events, ConfirmInviteMultipleUsers, project)
+            {
+                Title = DordeTor.Localization.Resources.InviteUsersWindowTitle,
+                ButtonMode = DialogButtonMode.TwoButtons,
+                PrimaryButtonText = DordeTor.Localization.Resources.Invite
+            };
+            inviteesTextBox.TokenMatcher = BatchInviteUsersDialogViewModel.IsEmail;
+
+            this.WhenActivated(disposables => Bind(disposables));
+        }
+
         /// <summary>
         /// Wires the token box to the view model; each subscription is added to the given
         /// disposables so it ends with them.

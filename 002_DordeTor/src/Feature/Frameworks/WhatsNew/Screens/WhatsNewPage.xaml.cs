@@ -4,6 +4,7 @@ using DordeTor.Feature.Frameworks.ProjectTabs;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Frameworks.WhatsNew;
 using DordeTor.Library.Feature.Frameworks.WhatsNew.Contentful;
+using DordeTor.Ui;
 using DordeTor.Utils.Extensions;
 using DordeTor.Windows;
 using ReactiveUI;
@@ -23,9 +24,12 @@ namespace DordeTor.Feature.Frameworks.WhatsNew.Screens
     /// The project tab listing the new features: searchable list, the selected feature's text, and
     /// the caught-up state reported to the tabs while unseen features remain.
     /// </summary>
-    public partial class WhatsNewPage : WhatsNewPageBase, ITab
+    public partial class WhatsNewPage : WhatsNewPageBase, ITab, IScreenContainer
     {
         private readonly Action<bool> hasCaughtUpOnWhatsNewChanged;
+
+        public ScreenMenuBar MenuBar => screen.MenuBar;
+        public System.Windows.Controls.Panel DetailDrawerContainer => screen.DetailDrawerContainer;
 
         public WhatsNewPage(IContainerWindow window, Project project, Action<bool> hasCaughtUpOnWhatsNewChanged, IApplication application = null, ContentfulManager contentfulManager = null, Constructor<WhatsNewPageViewModel> viewModelFactory = null) : base(window, application)
         {

@@ -49,9 +49,13 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 			AllDatabaseUsers = project.Users.Select(x => x.User).ToArray();
 
 			Title = Resources.InviteNewUsers;
-			ButtonMode = DialogButtonMode.TwoButtons;
+			ButtonMode = DialogButtonMode.ThreeButtons;
 			PrimaryButtonText = Resources.Invite;
 			SecondaryButtonText = Resources.Cancel;
+			// The optional button opens the batch invite dialog over this one; this one closes
+			// (Optional) once that has closed.
+			OptionalButtonText = Resources.BatchInviteUsers;
+			OptionalCommand = ReactiveCommandEx.CreateFromTask(ShowBatchInviteDialog);
 			PrimaryAutomaticallyClosesDialog = false;
 			PrimaryCommand = ReactiveCommandEx.CreateFromTask(async () =>
 			{
