@@ -332,7 +332,7 @@ namespace DordeTor.Feature.Records.SheetView
         public void OnSheetChanged(ISheet newSheet, bool hasLinks)
         {
             // Switching sheets always drops back to the pointer tool.
-            toolbar?.ViewModel?.SetActiveTool(MouseToolType.None, false);
+            toolbar?.ViewModel?.SetActiveTool(MouseToolType.Pointer, false);
             var marginSize = ResourceHelper.FindResource<double>("SmallUnit", 16.0);
 
             Thickness toolbarMargin;
@@ -379,13 +379,13 @@ namespace DordeTor.Feature.Records.SheetView
 
         public bool ResetToPointer()
         {
-            var toolChanged = toolbar.ViewModel.ActiveTool != MouseToolType.None;
+            var toolChanged = toolbar.ViewModel.ActiveTool != MouseToolType.Pointer;
             if (toolChanged)
             {
                 // The current tool is told it is inactive before the switch so it can release any
                 // in-progress state.
                 mouseToolsByType.Get(toolbar.ViewModel.ActiveTool)?.OnActivated(false);
-                toolbar.ViewModel.SetActiveTool(MouseToolType.None, false);
+                toolbar.ViewModel.SetActiveTool(MouseToolType.Pointer, false);
             }
 
             return toolChanged;
@@ -436,7 +436,7 @@ namespace DordeTor.Feature.Records.SheetView
                     toolbar?.ViewModel?.SetActiveTool(MouseToolType.Shape, MouseToolShape.ShapeRectangle);
                     break;
                 case Key.T:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Note, MouseToolShape.ShapeNone);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Text, MouseToolShape.ShapeNone);
                     break;
                 case Key.X:
                     toolbar?.ViewModel?.SetActiveTool(MouseToolType.Shape, MouseToolShape.ShapeCross);
@@ -487,7 +487,7 @@ namespace DordeTor.Feature.Records.SheetView
                     break;
                 case DialogResult.Secondary:
                 case DialogResult.Optional:
-                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.None, false);
+                    toolbar?.ViewModel?.SetActiveTool(MouseToolType.Pointer, false);
                     break;
             }
 
@@ -515,9 +515,9 @@ namespace DordeTor.Feature.Records.SheetView
             mouseTool?.Select(activeTool);
             lastToolType = activeTool;
 
-            // Any tool other than the one for None counts as creating an annotation. UpdateCursors
+            // Any tool other than the pointer's counts as creating an annotation. UpdateCursors
             // reads this to show the cross cursor.
-            if (mouseTool != mouseToolsByType.Get(MouseToolType.None))
+            if (mouseTool != mouseToolsByType.Get(MouseToolType.Pointer))
             {
                 sheetImage.ViewModel.SelectionManager.IsCreatingAnnotation = true;
             }
@@ -739,7 +739,7 @@ namespace DordeTor.Feature.Records.SheetView
             // The bar shows only with exactly one selected annotation, drawers enabled, no sheet
             // action running and the pointer tool active.
             shouldShowActionBar &= !sheetViewer.ViewModel.IsPerformingSheetAction;
-            shouldShowActionBar = shouldShowActionBar && toolbar.ViewModel.ActiveTool == MouseToolType.None;
+            shouldShowActionBar = shouldShowActionBar && toolbar.ViewModel.ActiveTool == MouseToolType.Pointer;
             // PointToScreen below throws for a visual that is not connected to a presentation
             // source, so such hosts never show the bar.
             shouldShowActionBar = shouldShowActionBar && PresentationSource.FromVisual(annotationHost) != null;
@@ -962,7 +962,7 @@ namespace DordeTor.Feature.Records.SheetView
             sheetViewer.ViewModel.ShowMasterSelected = selected.Length != 0
                 && selected
                 .Any(annotation => allMaster
-                    ? annotation.Annotation?.Annotation?.IsActionAllowed(Library.Utils.AnnotationActions.PushMaster) ?? false
+                    ? annotation.Annotation?.Annotation?.IsActionAllowed(Library.Utils.AnnotationActions.RemoveMaster) ?? false
                     : annotation.Annotation?.Annotation?.IsActionAllowed(Library.Utils.AnnotationActions.PushMaster) ?? false);
             
             sheetViewer.ViewModel.ShowDeleteSelected = selected.Length != 0
@@ -1177,7 +1177,7 @@ namespace DordeTor.Feature.Records.SheetView
         public void SetEditModeUnrestricted()
         {
             toolbar.SetAllToolsVisible();
-            toolbar.ViewModel.SetActiveTool(MouseToolType.None, true);
+            toolbar.ViewModel.SetActiveTool(MouseToolType.Pointer, true);
 
             // The stamp tool exists only if a type is registered for MouseToolType.Punch.
             if (mouseToolsByType.ContainsKey(MouseToolType.Punch))

@@ -122,7 +122,10 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
                 ReactiveCommandEx.Create(() => UpdateFilterDrawer(!ViewModel.Filter.IsOpen)), this.WhenAnyValue(x => x.ViewModel.Filter.IsOpen)).AddTo(disposables);
             var shareButton = MenuBarButton.CreateShare(ReactiveCommandEx.Create(ShowSheetStaplePackOptionDetail),
                 this.WhenAnyValue(x => x.ViewModel.ShareSheetsOptions.IsOpen)).AddTo(disposables);
-            MenuBar.Items = new[] { filterButton, shareButton }.ToImmutableList();
+            // Info (Edit where sheets may be updated) opens and closes the selection's detail drawer.
+            var detailButton = MenuBarButton.CreateEdit(ReactiveCommandEx.Create(this.WhenAnyValue(x => x.ViewModel.SelectedSheets).Select(sheets => sheets?.Count > 0), ToggleSheetDetailDrawer),
+                null, project.IsActionAllowed(PermissionType.SheetsUpdate)).AddTo(disposables);
+            MenuBar.Items = new[] { filterButton, detailButton, shareButton }.ToImmutableList();
 
             uploadButton.Command = ReactiveCommandEx.CreateFromTask(UploadSheetsImpl);
             dragdrop = new DragDropBehavior(AcceptedFiles.Pdf);

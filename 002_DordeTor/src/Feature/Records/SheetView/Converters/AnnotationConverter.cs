@@ -63,7 +63,8 @@ namespace DordeTor.Feature.Records.SheetView.Converters
 		}
 
 		/// <summary>
-		/// An unmatched pen type is dropped without a log entry.
+		/// The rulers, sketch and redline pens reuse the freehand visual; an unmatched pen type is
+		/// dropped without a log entry.
 		/// </summary>
 		public void VisitPen(Pen pen)
 		{
@@ -75,6 +76,12 @@ namespace DordeTor.Feature.Records.SheetView.Converters
 					break;
 				case PenType.Highlight:
 					visual = new HighlighterAnnotationVisual(pen);
+					break;
+				case PenType.RulerLength:
+				case PenType.RulerArea:
+				case PenType.SketchPen:
+				case PenType.DrawingsRedline:
+					visual = new PenAnnotationVisual(pen);
 					break;
 			}
 
@@ -121,6 +128,7 @@ namespace DordeTor.Feature.Records.SheetView.Converters
 				// Unknown shapes are drawn as rectangles, so only a type missing from this switch
 				// reaches the warning.
 				case ShapeType.None:
+				case ShapeType.AreaRectangle:
 					visual = new RectAnnotationVisual(shape);
 					break;
 			}

@@ -22,7 +22,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
     /// One class serves all the freehand pen kinds; the pen type comes from the active tool when
     /// each stroke is collected.
     /// </summary>
-    [MouseTool(MouseToolType.Pen, MouseToolType.Highlighter, MouseToolType.SketchPen, MouseToolType.DrawingsRedlinePen)]
+    [MouseTool(MouseToolType.Pen, MouseToolType.Highlighter, MouseToolType.SketchPen, MouseToolType.DrawingsRedlinePen, MouseToolType.MeasureFreeform, MouseToolType.MeasureFreeformArea)]
     public class PenAnnotationMouseTool : AnnotationMouseTool
     {
         /// <summary>
@@ -108,6 +108,8 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             var penType = tool.Toolbar.ActiveTool is MouseToolType.DrawingsRedlinePen or MouseToolType.DrawingsRedlinePenNote ? PenType.DrawingsRedline
                         : tool.Toolbar.ActiveTool is MouseToolType.SketchPen or MouseToolType.SketchPenNote ? PenType.SketchPen
                         : tool.Toolbar.ActiveTool == MouseToolType.Highlighter ? PenType.Highlight
+                        : tool.Toolbar.ActiveTool is MouseToolType.MeasureFreeform or MouseToolType.PolygonRuler ? PenType.RulerLength
+                        : tool.Toolbar.ActiveTool is MouseToolType.MeasureFreeformArea or MouseToolType.PolygonArea ? PenType.RulerArea
                         : PenType.Pen;
 
             tool.ViewModel.Project.Edit(tx =>
@@ -158,7 +160,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             InkCanvas.Visibility = Visibility.Visible;
             switch (toolType)
             {
-                case MouseToolType.DrawingsRedlinePen or MouseToolType.Pen or MouseToolType.SketchPen or MouseToolType.DrawingsRedlinePenNote or MouseToolType.SketchPenNote or MouseToolType.SketchPenNoteEditor:
+                case MouseToolType.DrawingsRedlinePen or MouseToolType.Pen or MouseToolType.SketchPen or MouseToolType.DrawingsRedlinePenNote or MouseToolType.SketchPenNote or MouseToolType.SketchPenNoteEditor or MouseToolType.MeasureFreeform or MouseToolType.MeasureFreeformArea:
                     InkCanvas.DefaultDrawingAttributes.IsHighlighter = false;
                     // Regular pens draw a 1.5-unit opaque line. The highlighter draws 30 units in
                     // the transparent variant of the colour.
@@ -193,7 +195,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                     break;
                 // Unlike Select, this list leaves out the note and editor variants, so a colour
                 // change there does not update the ink colour.
-                case MouseToolType.DrawingsRedlinePen or MouseToolType.Pen or MouseToolType.SketchPen:
+                case MouseToolType.DrawingsRedlinePen or MouseToolType.Pen or MouseToolType.SketchPen or MouseToolType.MeasureFreeform or MouseToolType.MeasureFreeformArea:
                     InkCanvas.DefaultDrawingAttributes.Color = DordeTorColors.GetFromColor(color).Brush.Color;
                     break;
             }

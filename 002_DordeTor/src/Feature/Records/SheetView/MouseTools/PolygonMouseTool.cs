@@ -29,7 +29,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
     /// rubber-band line follows the mouse from the last vertex until the shape is completed or
     /// cancelled.
     /// </summary>
-    [MouseTool(MouseToolType.Polyline, MouseToolType.Polygon, MouseToolType.PolylineWithHatch, MouseToolType.Cloud)]
+    [MouseTool(MouseToolType.Polyline, MouseToolType.Polygon, MouseToolType.PolygonRuler, MouseToolType.Cloud, MouseToolType.PolygonArea)]
     public class PolygonMouseTool : AnnotationMouseTool
     {
         #region private fields
@@ -77,12 +77,12 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
         /// Polygons and clouds need three vertices to enclose an area; polylines need two.
         /// </summary>
         private int MinPoints => this.Toolbar?.ActiveTool == MouseToolType.Polygon ||
-                                 this.Toolbar?.ActiveTool == MouseToolType.Cloud
+                                 this.Toolbar?.ActiveTool == MouseToolType.Cloud || this.Toolbar?.ActiveTool == MouseToolType.PolygonArea
             ? 3
             : 2;
 
         private bool AutoClose => this.Toolbar?.ActiveTool == MouseToolType.Polygon ||
-                                  this.Toolbar?.ActiveTool == MouseToolType.Cloud;
+                                  this.Toolbar?.ActiveTool == MouseToolType.Cloud || this.Toolbar?.ActiveTool == MouseToolType.PolygonArea;
 
         #endregion
 
@@ -201,7 +201,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
         private void CancelImpl()
         {
             this.ClearPolyPoints();
-            this.Toolbar.SetActiveTool(MouseToolType.None, false);
+            this.Toolbar.SetActiveTool(MouseToolType.Pointer, false);
         }
         
         private void PolygonCompleteImpl()
@@ -313,7 +313,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
         private void AddMarker(PointD canvasPoint, double  clickRadius)
         {
             var isFirst = this.polyPointMarkers.Count == 0;
-            var canCloseOnAny = this.Toolbar.ActiveTool == MouseToolType.PolylineWithHatch || Toolbar.ActiveTool == MouseToolType.Polyline;
+            var canCloseOnAny = this.Toolbar.ActiveTool == MouseToolType.PolygonRuler || Toolbar.ActiveTool == MouseToolType.Polyline;
             // Polygons and clouds close only from the first marker; polylines can finish from any
             // vertex.
             Action onClick = () =>

@@ -12,7 +12,7 @@ using DordeTor.Library.Utils;
 
 namespace DordeTor.Feature.Records.SheetView.MouseTools
 {
-    [MouseTool(MouseToolType.Shape, MouseToolType.HyperLink, MouseToolType.CustomRectangle, MouseToolType.Distance)]
+    [MouseTool(MouseToolType.Shape, MouseToolType.HyperLink, MouseToolType.CustomRectangle, MouseToolType.MeasureRectangleArea)]
     public class ShapeAnnotationMouseTool : SizableAnnotationMouseTool
     {
         protected override void SetAnnotationFrame(IChangeTrackingTransaction tx, Annotation annotation, IAnnotationVisual visual, Size sheetSize, double originalScale)
@@ -52,8 +52,9 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             var activeToolShape = Toolbar.ActiveToolShape;
             switch (activeTool) {
                 case MouseToolType.CustomRectangle:
+                case MouseToolType.MeasureRectangleArea:
                     return new ShapeGenerator {
-                        ShapeType = ShapeType.Rectangle,
+                        ShapeType = activeTool == MouseToolType.MeasureRectangleArea ? ShapeType.AreaRectangle : ShapeType.Rectangle,
                         Color = Toolbar.ActiveColor.ToDordeTorColor(),
                         InitialZoom = initialZoom
                     }.GenerateAnnotation(tx, sheet);
@@ -63,7 +64,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                         Color = Toolbar.ActiveColor.ToDordeTorColor(),
                         InitialZoom = initialZoom
                     }.GenerateAnnotation(tx, sheet);
-                case MouseToolType.Distance:
+                case MouseToolType.MeasureRuler:
                     return new LineGenerator {
                         LineType = LineType.Ruler,
                         IsCalibration = false,
@@ -85,7 +86,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                         InitialZoom = initialZoom
                     }.GenerateAnnotation(tx, sheet);
                 // Reached only for a tool listed in no case above; the attribute on this class
-                // limits it to the four handled tools.
+                // limits it to the handled tools.
                 default:
                     throw new ArgumentOutOfRangeException(nameof(activeToolShape), $"Unexpected tool shape: {activeToolShape}");
             }

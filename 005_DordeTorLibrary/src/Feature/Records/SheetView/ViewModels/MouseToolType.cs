@@ -57,16 +57,13 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 
         /// <summary>
         /// Tools the sheet viewer's toolbar and mouse tools name that none of the above stands
-        /// for: no tool, the angle measure, the plain rectangle, the measured distance, open
-        /// polylines (plain, hatched, arced), the sketch and redline pens with their note forms,
-        /// hiding, notes, the volume/radius/count rulers, the tool lock, panning and the plain line.
+        /// for: the angle measure, the plain rectangle, open polylines (plain, arced), the sketch
+        /// and redline pens with their note forms, hiding, the volume/radius/count rulers, the
+        /// tool lock and panning.
         /// </summary>
-        None,
         MeasurementLineAngular,
         CustomRectangle,
-        Distance,
         Polyline,
-        PolylineWithHatch,
         PolylineArc,
         SketchPen,
         SketchPenNote,
@@ -74,13 +71,11 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         DrawingsRedlinePen,
         DrawingsRedlinePenNote,
         Hide,
-        Note,
         RulerVolume,
         RulerRadius,
         RulerCount,
         ToolLock,
         Pan,
-        Line,
 
         // The eraser of the snapshot image markup screen (its drawing tool is Pen).
         ImageMarkupErase,

@@ -109,7 +109,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                             break;
 
                         case MouseToolType.MeasureCalibration:
-                        case MouseToolType.Line:
+                        case MouseToolType.MeasureRuler:
                         case MouseToolType.MeasureFreeform:
                         case MouseToolType.MeasureRectangleArea:
                         case MouseToolType.MeasureFreeformArea:
@@ -605,7 +605,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         private void MeasurementLine_Clicked(object sender, RoutedEventArgs e)
         {
-            this.ViewModel.SetActiveTool(MouseToolType.Line);
+            this.ViewModel.SetActiveTool(MouseToolType.MeasureRuler);
         }
 
         private void MeasurementFreeform_Clicked(object sender, RoutedEventArgs e)
