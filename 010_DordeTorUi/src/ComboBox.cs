@@ -108,7 +108,7 @@ namespace DordeTor.Ui
                 "CustomSearchMaxLength",
                 typeof(int),
                 typeof(ComboBox),
-                new PropertyMetadata(null));
+                new PropertyMetadata(0));
 
         public static readonly DependencyProperty CustomSearchTextProperty =
             DependencyProperty.Register(
@@ -119,7 +119,7 @@ namespace DordeTor.Ui
 
         public static readonly DependencyProperty IsCustomSearchTextContainsSearchProperty =
             DependencyProperty.Register("IsCustomSearchTextContainsSearch", typeof(bool), typeof(ComboBox),
-                new PropertyMetadata(null));
+                new PropertyMetadata(false));
 
         public TextBox CustomSearchTextBox { get; set; }
 

@@ -22,6 +22,11 @@ namespace DordeTor.Ui
         /// </summary>
         protected readonly CompositeDisposable disposables = new CompositeDisposable();
 
+        static MenuBarButton()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(MenuBarButton), new FrameworkPropertyMetadata(typeof(MenuBarButton)));
+        }
+
         public static readonly DependencyProperty IconTemplateProperty = DependencyProperty.Register(
             "IconTemplate",
             typeof(DataTemplate),

@@ -10,6 +10,11 @@ namespace DordeTor.Ui
     /// </summary>
     public class PlaceholderControl : ContentControl
     {
+        static PlaceholderControl()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(PlaceholderControl), new FrameworkPropertyMetadata(typeof(PlaceholderControl)));
+        }
+
         public static readonly DependencyProperty TitleProperty = DependencyProperty.Register("Title", 
             typeof(string), typeof(PlaceholderControl), new FrameworkPropertyMetadata(""));
         public static readonly DependencyProperty CaptionProperty = DependencyProperty.Register("Caption",

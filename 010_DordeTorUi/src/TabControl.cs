@@ -6,6 +6,11 @@ namespace DordeTor.Ui
 {
     public class TabControl : System.Windows.Controls.TabControl
     {
+        static TabControl()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(TabControl), new FrameworkPropertyMetadata(typeof(TabControl)));
+        }
+
         /// <summary>
         /// By default both the headers and the body show.
         /// </summary>
