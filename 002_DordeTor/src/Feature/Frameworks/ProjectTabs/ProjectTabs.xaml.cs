@@ -174,6 +174,9 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             // The notifications tab is an action button: it opens the action center drawer over
             // the current tab instead of being selected.
             notificationsTab.IsActionButton = true;
+            // The tabs' badges: unseen notifications, and what's new not yet caught up on.
+            ViewModel.WhenAnyValue(x => x.ActionCenterViewModel.HasUnseenMessages).ObserveOn(RxApp.MainThreadScheduler).BindTo(notificationsTab, x => x.HasNotification).AddTo(disposables);
+            ViewModel.WhenAnyValue(x => x.HasCaughtUpOnWhatsNew).Select(x => !x).ObserveOn(RxApp.MainThreadScheduler).BindTo(whatsNewTab, x => x.HasNotification).AddTo(disposables);
             tabContentToastPanel.Children.Add(new ActionCenterDetail(this, ViewModel.ActionCenterViewModel));
             navigationTabControl.ContentOverlayToggled += (_, _) => ViewModel.ActionCenterViewModel.IsOpen = !ViewModel.ActionCenterViewModel.IsOpen;
 
