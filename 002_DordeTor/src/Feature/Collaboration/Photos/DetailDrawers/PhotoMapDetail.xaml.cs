@@ -1,4 +1,5 @@
 using DordeTor.DetailDrawers;
+using DordeTor.Feature.Collaboration.Photos.ItemUserControls;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Library.Navigation;
@@ -13,6 +14,7 @@ using System;
 using System.Collections.Immutable;
 using System.Reactive.Disposables;
 using System.Linq;
+using System.Windows;
 using DordeTor.Utils.Extensions;
 
 namespace DordeTor.Feature.Collaboration.Photos.DetailDrawers
@@ -48,6 +50,19 @@ namespace DordeTor.Feature.Collaboration.Photos.DetailDrawers
             InitializeComponent();
 
             ShowPhotoGallery = showPhotoGallery;
+
+            // Each photo shows as a PhotoPinItem whose photo and sheet links reach this drawer's
+            // handlers; a pin loaded again is not subscribed twice.
+            var pinFactory = new FrameworkElementFactory(typeof(PhotoPinItem));
+            pinFactory.AddHandler(LoadedEvent, new RoutedEventHandler((sender, _) =>
+            {
+                var pin = (PhotoPinItem)sender;
+                pin.PhotoClickEventHandler -= PhotoClicked;
+                pin.PhotoClickEventHandler += PhotoClicked;
+                pin.ViewSheetEventHandler -= ViewOnSheetClicked;
+                pin.ViewSheetEventHandler += ViewOnSheetClicked;
+            }));
+            photosItemsControl.ItemTemplate = new DataTemplate { VisualTree = pinFactory };
 
             this.WhenActivated(disposables =>
             {
