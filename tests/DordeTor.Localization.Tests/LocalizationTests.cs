@@ -24,6 +24,13 @@ namespace DordeTor.Localization.Tests
         }
 
         [Fact]
+        public void PluralHelpersGiveTheCountAndTheWord()
+        {
+            Assert.Equal("5 " + Resources.PluralFormTasks2, PluralLists.TaskPluralForms.ToCountAndObject(5));
+            Assert.Equal("1 " + Resources.PluralFormSheets1, PluralLists.SheetPluralForms.ToCountAndObjectSelected(1));
+        }
+
+        [Fact]
         public void PluralListsOtherThanTwoFormsThrow()
         {
             Assert.Throws<InvalidOperationException>(() => new[] { "a", "b", "c" }.ToCountAndObject(2));
