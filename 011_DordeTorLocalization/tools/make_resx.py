@@ -262,7 +262,7 @@ def formatted_keys(texts, alias):
                 found = [k for e in assigned(s, expr, min(outer, default=0), pos) for k in keys_of(e)]
             for k in found:
                 uses[k].append((p, s.count('\n', 0, pos) + 1, count, None))
-            if not found and count and '"' not in expr:
+            if not found and count and not re.search(r'"|^null$|\w\s+\w+$', expr) and re.search(r'(\w+)\W*$', expr).group(1) not in members:
                 untraced.append((p, s.count('\n', 0, pos) + 1, ' '.join(expr.split())[:70]))
         for m in re.finditer(r'NumberFormat\.Format\s*=', s):
             for k in keys_of(s[m.end():statement_end(s, m.end())]):
@@ -276,7 +276,6 @@ def formatted_keys(texts, alias):
         for other in alias.get(key, ()):
             uses[other] += uses[key]
     return uses, untraced
-
 
 
 def caller_texts():
