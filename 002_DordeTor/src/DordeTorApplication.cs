@@ -166,7 +166,8 @@ namespace DordeTor {
                                    DordeTorEvents events,
                                    IGalbeVan galbeVan,
                                    IPushOperationDriver operationDriver,
-                                   IBrowserService browserService) {
+                                   IBrowserService browserService,
+                                   INetworkStatus networkStatus) {
             DataModel = dataModel;
             DordeTorApi = dordeTorApi;
             ProjectListSyncManager = projectListSyncManager;
@@ -184,6 +185,7 @@ namespace DordeTor {
             this.pushNotificationService = pushNotificationService;
             GalbeVan = galbeVan;
             OperationDriver = operationDriver;
+            NetworkStatus = networkStatus;
 
             Projects = new ObservableCollection<ProjectSummary>();
             Analytics = analytics;
