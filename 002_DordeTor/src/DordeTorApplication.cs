@@ -302,6 +302,7 @@ namespace DordeTor {
 
         public async Task<Project> LoadProject(ProjectSummary summary, bool userSkippedUpdate) {
             var downloadProps = new PerformanceAnalytic(null, null);
+            var syncEnded = new TaskCompletionSource<bool>();
             var project = await Task.Run(() => {
                 var stopwatch = Stopwatch.StartNew();
                 // Each project gets its own injection scope in which SyncManager is bound to a
@@ -316,9 +317,9 @@ namespace DordeTor {
                 CurrentProject = project;
                 Logger.Instance.LogInfo($"Built Project {summary.Uid} in {stopwatch.Elapsed.TotalMilliseconds}ms");
 #pragma warning disable CS4014
-                // Device reporting and sync run as fire-and-forget work on the task pool, so
-                // LoadProject returns the built project without waiting for either. A failed
-                // device report is logged and does not stop the sync.
+                // Device reporting and sync run on the task pool; LoadProject waits for the end of
+                // the sync (syncEnded) only for a project not yet on the device. A failed device
+                // report is logged and does not stop the sync.
                 Observable.Start(async () => {
                     try {
                         await DeviceInfoUpdate(project);
@@ -327,17 +328,55 @@ namespace DordeTor {
                     }
                     // Sync only starts when the summary says it is needed and the user did not
                     // skip the update; the background item sync runs on the same thread right
-                    // after SyncProject returns.
+                    // after a sync that completed.
                     if (project.Summary.IsSyncRequired && userSkippedUpdate == false) { 
                         syncCancellationSource = new CancellationTokenSource();
-                        SyncManager.SyncProject(syncCancellationSource, state => {}, downloadProps);
-                        LoadProjectBackgroundSyncItems(syncCancellationSource);
+                        if (await LoadProjectSync(project, downloadProps)) {
+                            syncEnded.SetResult(true);
+                            LoadProjectBackgroundSyncItems(syncCancellationSource);
+                        }
                     }
+                    syncEnded.TrySetResult(false);
                 }, RxApp.TaskpoolScheduler);
 #pragma warning restore CS4014
                 return project;
             });
+            if (!summary.IsProjectDownloaded) {
+                await syncEnded.Task;
+            }
             return project;
+        }
+
+        /// <summary>
+        /// The foreground sync: fires the download or update events, shows the sync dialog that
+        /// fits a failure, and clears the syncing flag that ContainerWindow.Open set, unless
+        /// another project has been opened since. True when the sync completed.
+        /// </summary>
+        private async Task<bool> LoadProjectSync(Project project, PerformanceAnalytic downloadProps) {
+            var summary = project.Summary;
+            var isDownload = !summary.IsProjectDownloaded;
+            (isDownload ? Events.ProjectDownload : Events.ProjectUpdate).Fire(summary.Uid);
+            try {
+                SyncManager.SyncProject(syncCancellationSource, state => {}, downloadProps);
+                (isDownload ? Events.ProjectDownloadComplete : Events.ProjectUpdateComplete).Fire(summary.Uid);
+                return true;
+            } catch (Exception ex) when (ex.Is<OperationCanceledException>()) {
+                // The project list's cancel button reads Cancel for a download and Skip otherwise.
+                if (isDownload) {
+                    Events.ProjectUpdateCanceled.Fire();
+                } else {
+                    Events.ProjectUpdateSkipped.Fire(ApplicationArea.ProjectList);
+                }
+            } catch (Exception ex) when (ex.Is<SyncConflictException>()) {
+                RxApp.MainThreadScheduler.InvokeBlocking(() => syncConflictDialog(SyncStateModel));
+            } catch (Exception ex) {
+                await (ex.IsNetworkFailureException() ? syncNoNetworkDialog(summary) : syncGenericErrorDialog(summary));
+            } finally {
+                if (CurrentProject == project) {
+                    ProjectViewModel.IsSyncing = false;
+                }
+            }
+            return false;
         }
 
         private void LoadProjectBackgroundSyncItems(CancellationTokenSource cancellationTokenSource) {

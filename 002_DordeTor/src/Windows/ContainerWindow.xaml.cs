@@ -402,6 +402,9 @@ namespace DordeTor.Windows {
             });
 
             if (!projectLoadSuccess) {
+                // As OpenProjectTabs, the list replaces the whole stack: the list the project was
+                // opened from closes itself (CloseScreen) with all above it.
+                this.ScreenStack.Clear();
                 this.TrySelectProject(false);
             }
             else {

@@ -85,6 +85,7 @@ namespace DordeTor.Library.DataModels
 
         /// <summary>
         /// userSkippedUpdate carries the user's choice to open a project without updating first.
+        /// A project not yet on the device is returned once its download has ended.
         /// </summary>
         Task<Project> LoadProject(ProjectSummary summary, bool userSkippedUpdate);
 
