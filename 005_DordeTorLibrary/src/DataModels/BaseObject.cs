@@ -14,6 +14,7 @@ namespace DordeTor.Library.DataModels
     public abstract class BaseObject
     {
         [PropertyId("3fe85568-cbff-4278-b14d-1f1aeaefb9e9")]
+        [WireProperty("Id")]
         public virtual string Uid { get; set; }
 
         public override string ToString()

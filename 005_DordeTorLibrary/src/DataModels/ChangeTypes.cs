@@ -10,7 +10,9 @@ namespace DordeTor.Library.DataModels
     {
         /// <summary>
         /// Create and Delete together cancel out to None; otherwise a Create or a Delete wins, and
-        /// any other change counts as an Update. No changes at all give <paramref name="noChanges"/>.
+        /// any Update makes it an Update. Adds and removes alone (a list of the target edited, such
+        /// as references) give None, which the plan makers send with the list's own tasks. No
+        /// changes at all give <paramref name="noChanges"/>.
         /// </summary>
         public static ChangeType DeriveChangeType(this IEnumerable<RootObjectChange> changes, ChangeType noChanges = ChangeType.None)
         {
@@ -35,7 +37,7 @@ namespace DordeTor.Library.DataModels
                 return ChangeType.Create;
             if (isDeleted)
                 return ChangeType.Delete;
-            return ChangeType.Update;
+            return types.Contains(ChangeType.Update) ? ChangeType.Update : ChangeType.None;
         }
     }
 }

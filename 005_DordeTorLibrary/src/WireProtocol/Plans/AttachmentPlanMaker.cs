@@ -50,9 +50,6 @@ namespace DordeTor.Library.WireProtocol.Plans
                     // if we create and then delete, we don't need to generate any api task
                     case ChangeType.None:
                         break;
-                    // For new attachments do nothing because the creation of the attachment will also create the metadata.
-                    case ChangeType.Create:
-                        break;
                     // For updates, do not bother tracking all the modified metadata, just push the Name. The position
                     // of the attachment is tracked as the z-index on the owning sheet.
                     case ChangeType.Update:
@@ -110,6 +107,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 
                     // For created documents create a task to upload the file itself, create the metadata and then
                     // begin the process of creating all the versions.
+                    case ChangeType.Create:
                     case ChangeType.Complete:
                         // The upload task is built in every create case, but it is never passed to
                         // the plan here and only holds the task data.
@@ -213,6 +211,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                         break;
                     // For attachments that are removed, we need to remove them properly from related objects and clean
                     // up the remaining metadata for the remaining versions
+                    case ChangeType.Delete:
                     case ChangeType.Remove:
                         if (attachment is Document documentToRemove)
                         {
@@ -236,7 +235,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                         break;
                 }
 
-                // This runs for every case, including None and Create, which produce no API task.
+                // This runs for every case, including None, which produces no API task.
                 plan.IncrementUserVersion();
                 // Taking the changes marks them as consumed, so other plan makers do not build
                 // tasks for the same changes again.

@@ -47,6 +47,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 
                     switch (changeType)
                     {
+                        case ChangeType.Create:
                         case ChangeType.Add:
                             var wireTask = Map<WirePunch>(task, upcomingChanges);
                             // A stamp whose update points at this new item marks the item as

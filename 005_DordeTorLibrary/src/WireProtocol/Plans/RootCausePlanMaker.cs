@@ -69,6 +69,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                             context.TakeChanges(changes);
                             break;
                         }
+                    case ChangeType.Delete:
                     case ChangeType.Remove:
                         updatePlan.MakeDordeTorApiTask(UpdateTaskType.DordeTorApiCall, category, changes,
                             capi => capi.DeleteRootCauseCategory(category.Project.Uid, category.Uid));
@@ -150,6 +151,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                             context.TakeChanges(changes);
                             break;
                         }
+                    case ChangeType.Delete:
                     case ChangeType.Remove:
                         {
                             // Delete a root cause on Donald

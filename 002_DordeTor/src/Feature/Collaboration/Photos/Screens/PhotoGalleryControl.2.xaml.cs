@@ -50,6 +50,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             this.settings = settings;
             InitializeComponent();
             DataContext = ViewModel = viewModel;
+            videoPlayerControlBar.VideoPlayer = videoPlayer;
             viewModel.ShowFileDownloadedToast = (toast, path) => projectTabs.ToastManager.MessageAndFileHyperlink(toast, path);
 
             drawerManager = drawerManagerFactory(_ => new PhotoGalleryDrawerManager(drawerGrid, projectTabs, viewModel.Project, area, application.Events));
@@ -71,9 +72,13 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
                 this.OneWayBind(ViewModel, vm => vm.Title, v => v.titleLabel.Text).AddTo(disposables);
                 this.OneWayBind(ViewModel, vm => vm.IsMarkupAllowed, v => v.markupButton.Visibility).AddTo(disposables);
                 this.OneWayBind(ViewModel, vm => vm.IsRotateAllowed, v => v.rotateButton.Visibility).AddTo(disposables);
-                this.WhenAnyValue(x => x.ViewModel.GalleryItem, x => x.ViewModel.Rotation)
+                // The full image is downloaded after the item is shown, so its ImageUrl shows it again.
+                this.WhenAnyValue(x => x.ViewModel.GalleryItem, x => x.ViewModel.Rotation, x => x.ViewModel.GalleryItem.ImageUrl)
                     .Subscribe(_ => ShowCurrentItem())
                     .AddTo(disposables);
+                // The back button, Close and the view model's own closing (its last photo deleted)
+                // take the gallery off the window.
+                ViewModel.Close.Subscribe(_ => Window.RemoveWithDescendants(this)).AddTo(disposables);
                 // Picking another version in the 360 minimap moves the gallery to it.
                 this.WhenAnyValue(x => x.panoMinimap.ViewModel.SelectedPhotoViewModel)
                     .Where(selected => selected != null && selected != ViewModel.GalleryItem)
@@ -98,11 +103,12 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
         private void ShowCurrentItem()
         {
             var item = ViewModel.GalleryItem?.ImageItem;
+            var imagePath = ViewModel.GalleryItem?.ImageUrl ?? item?.ImagePath;
             var imageType = ViewModel.ImageType;
             imageGrid.Visibility = (imageType != ImageType.Photosphere && imageType != ImageType.Video).ToVisibility();
             a360Container.Visibility = (imageType == ImageType.Photosphere).ToVisibility();
             videoContainer.Visibility = (imageType == ImageType.Video).ToVisibility();
-            if (item?.ImagePath == null || !System.IO.File.Exists(item.ImagePath))
+            if (imagePath == null || !System.IO.File.Exists(imagePath))
             {
                 image.Source = null;
                 return;
@@ -111,22 +117,22 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             switch (imageType)
             {
                 case ImageType.Photosphere:
-                    panoImage.SetImage(item.ImagePath);
+                    panoImage.SetImage(imagePath);
                     // The minimap places the photo on its sheet when it belongs to a photo pin.
                     panoMinimap.ViewModel.Application = application;
                     panoMinimap.ViewModel.PhotoCollection = ViewModel.PhotoCollection;
                     panoMinimap.ViewModel.SelectedPhotoViewModel = ViewModel.GalleryItem;
                     break;
                 case ImageType.Video:
-                    videoPlayer.Source = new Uri(item.ImagePath);
-                    RotateVideo(item.ImagePath);
+                    videoPlayer.Source = new Uri(imagePath);
+                    RotateVideo(imagePath);
                     ResetVideo();
                     break;
                 default:
                     var bitmap = new System.Windows.Media.Imaging.BitmapImage();
                     bitmap.BeginInit();
                     bitmap.CacheOption = System.Windows.Media.Imaging.BitmapCacheOption.OnLoad;
-                    bitmap.UriSource = new Uri(item.ImagePath);
+                    bitmap.UriSource = new Uri(imagePath);
                     bitmap.Rotation = (System.Windows.Media.Imaging.Rotation)(((ViewModel.Rotation % 360 + 360) % 360) / 90);
                     bitmap.EndInit();
                     image.Source = bitmap;

@@ -53,6 +53,7 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 					foreach (var member in group.Users.Where(x => !selectedUsers.Contains(x.User)).ToList())
 					{
 						tx.Remove(group, x => x.Users, member);
+						tx.Delete(member);
 					}
 
 					foreach (var user in selectedUsers.Where(user => group.Users.All(x => x.User != user)))
