@@ -89,5 +89,86 @@ namespace DordeTor.Library.Tests
             Assert.Equal("Crack in slab", SqlRetryUtils.ProjectDb(project.Uid, db => db.Punches.Single(x => x.Uid == task.Uid).Title));
             Assert.Equal(new[] { "CreatePunch", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(task.Uid));
         }
+        /// <summary>The machine Program.Main hands the API clients, whose headers a document's download address reads.</summary>
+        private class Machine : IMachineInfo
+        {
+            public ulong RamInMbs => 8192;
+            public bool TouchPresent => false;
+            public bool StylusPresent => false;
+            public string Manufacturer => "Maker";
+            public string Model => "Model 1";
+            public int MonitorCount => 1;
+            public string MonitorSizes => "1920 x 1080";
+            public bool IsSurface => false;
+            public string GetOsInfo() => "Linux";
+            public string VideoCard => "none";
+        }
+
+        [Fact]
+        public void AnUploadedDocumentIsStoredAndPlannedForUploadAndCreation()
+        {
+            GlobalApiClientSettings.Shared.MachineInfo ??= new Machine();
+            var root = Load(new Folder(project) { Uid = "9942CF08-E2B6-4477-A2D6-204575244FC1", Name = "Documents" }, x => project.Attachments.Add(x));
+            var file = new FileInfo(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt"));
+            File.WriteAllText(file.FullName, "Pour schedule");
+            Document document = null;
+
+            project.Edit(tx => document = project.AddSelectedAttachmentsFromFile(new DordeTorEvents(), new FileSystemInfo[] { file }, root, tx, AttachmentNamespace.Documents).Attachments.OfType<Document>().Single());
+
+            Assert.Equal(file.Name, SqlRetryUtils.ProjectDb(project.Uid, db => db.Attachments.Single(x => x.Uid == document.Uid).Name));
+            Assert.Equal(new[] { nameof(UpdateTaskType.UploadAttachment), "CreateDocument", nameof(UpdateTaskType.ApplyChanges), nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(document.Uid));
+        }
+
+        [Fact]
+        public void AReferenceAddedToAnRfiIsStoredAndSent()
+        {
+            var task = Load(new Punch(project) { Uid = "task-7", Title = "Leak" }, x => project.Punches.Add(x));
+            var rfi = Load(new Rfi(project) { Uid = "rfi-1" }, x => project.Rfis.Add(x));
+
+            project.Edit(tx =>
+            {
+                var reference = tx.Create<RfiReference>(project);
+                tx.Set(reference, x => x.Uid, "reference-1");
+                tx.Set(reference, x => x.TargetUid, task.Uid);
+                tx.Set(reference, x => x.Type, DataModels.ReferenceType.Task);
+                tx.Set(reference, x => x.Target, (IReferenceTarget)task);
+                tx.Add(rfi, x => x.References, reference);
+            });
+
+            Assert.Equal(rfi.Uid, SqlRetryUtils.ProjectDb(project.Uid, db => db.RfiReferences.Single(x => x.Uid == "reference-1").RfiId));
+            Assert.Equal(new[] { "AddRfiReference" }, StoredCalls(rfi.Uid));
+        }
+
+        [Fact]
+        public void ADeletedRootCauseIsSentAsADelete()
+        {
+            var category = Load(new RootCauseCategory(project) { Uid = "category-1" }, x => project.RootCauseCategories.Add(x));
+            var rootCause = Load(new RootCause(project) { Uid = "cause-1", Category = category }, x => project.RootCauses.Add(x));
+
+            project.Edit(tx =>
+            {
+                tx.Remove(project, x => x.RootCauses, rootCause);
+                tx.Delete(rootCause);
+            });
+
+            Assert.Equal(new[] { "DeleteRootCause", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(rootCause.Uid));
+        }
+        [Fact]
+        public void AMemberRemovedFromAGroupIsSentAsARemoval()
+        {
+            var bo = Load(new ProjectUser(project) { Uid = "project-user-2", User = new User(dataModel) { Uid = "user-2" } }, x => project.Users.Add(x));
+            var group = Load(new UserGroup(project) { Uid = "group-1", Name = "Site" }, x => project.UserGroupsIncludingDeleted.Add(x));
+            var membership = Load(new UserGroupMember(project) { Uid = "member-1", User = bo, UserGroup = group }, x => group.Users.Add(x));
+
+            // GroupDetailViewModel.ManageUserGroupMembers' edit for a member left out of the picked users
+            // (the view model itself loads WPF's Visibility).
+            project.Edit(tx =>
+            {
+                tx.Remove(group, x => x.Users, membership);
+                tx.Delete(membership);
+            });
+
+            Assert.Equal(new[] { "DeleteUserFromUserGroup", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(membership.Uid));
+        }
     }
 }
