@@ -9,6 +9,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.ProjectObjectGenerators;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Collaboration.Photos;
+using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.Plans;
@@ -78,6 +79,23 @@ namespace DordeTor.Library.Tests
             var photo = Assert.Single(added.Result);
             Assert.Equal("Site", SqlRetryUtils.ProjectDb(project.Uid, db => db.Photos.Single(x => x.Uid == photo.Uid).Title));
             Assert.Equal(new[] { nameof(UpdateTaskType.UploadPhoto), "PutPhoto", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(photo.Uid));
+        }
+
+        [Fact]
+        public void APhotoAddedToATaskIsStoredAndPlannedAsATaskPhoto()
+        {
+            var task = Load(new Punch(project) { Uid = "task-9", Title = "Leak" }, x => project.Punches.Add(x));
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            File.WriteAllBytes(file, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+            var photos = new PhotosViewModel<Punch, PunchPhoto>(project, task, ApplicationArea.TaskLog, x => x.Photos,
+                new CopyingImageService(), new DordeTorEvents(), make => make(null));
+
+            var added = photos.AddSelectedPhotos(new[] { file }, ImageOrigin.Library);
+
+            Assert.True(added.Wait(TimeSpan.FromSeconds(20)));
+            var taskPhoto = (PunchPhoto)Assert.Single(added.Result);
+            Assert.Equal(taskPhoto.Photo.Uid, SqlRetryUtils.ProjectDb(project.Uid, db => db.PunchPhotos.Single(x => x.Uid == taskPhoto.Uid).PhotoId));
+            Assert.Equal(new[] { nameof(UpdateTaskType.UploadPhoto), "AddPunchPhoto", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(taskPhoto.Photo.Uid));
         }
 
         [Fact]

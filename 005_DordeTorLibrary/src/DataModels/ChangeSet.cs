@@ -47,7 +47,9 @@ namespace DordeTor.Library.DataModels
                     Uid = rootChange.Uid,
                     TargetUid = rootChange.Target.Uid,
                     TargetType = rootChange.Target.GetModelType(),
-                    Property = rootChange.Property,
+                    // Named on the target's own type, as a stored change is read back, so an
+                    // override's DbProperty (PunchPhoto.Photo over PhotoItem.Photo) is the one written.
+                    Property = rootChange.Property == null ? null : DordeTor.Utils.Class.Get(rootChange.Target.GetModelType()).GetProperty(rootChange.Property.Name),
                     ChangeType = rootChange.ChangeType,
                     OldValue = ToStoredValue(typeConverter, context, rootChange.OldValue),
                     NewValue = ToStoredValue(typeConverter, context, rootChange.NewValue),
