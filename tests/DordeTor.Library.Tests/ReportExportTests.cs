@@ -2,8 +2,12 @@ using System;
 using System.IO;
 using System.Linq;
 using ClosedXML.Excel;
+using DocumentFormat.OpenXml.Packaging;
 using DordeTor.Library.DataModels.Reports;
+using DordeTor.Library.Events;
+using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Library.Reports;
+using DordeTor.Library.Reports.ReportTemplates;
 using DordeTor.Library.Reports.Utils;
 using DordeTor.Library.Utils;
 using DordeTor.Utils;
@@ -61,6 +65,34 @@ namespace DordeTor.Library.Tests
             Assert.Equal("", sheet.Cell(3, (int)TaskColumn.Color).GetString());
             Assert.Equal(new DateTime(2026, 3, 4), sheet.Cell(2, (int)TaskColumn.DueDate).GetDateTime());
             Assert.Equal("mailto:ana@example.com", sheet.Cell(2, (int)TaskColumn.CreatedBy).GetHyperlink().ExternalAddress.ToString());
+        }
+
+        [Fact]
+        public void WordReportsAreWrittenFromEachOfTheirEmbeddedTemplates()
+        {
+            var templates = TemplateRegistry.GetOfReportType(ReportType.Tasks).Concat(TemplateRegistry.GetOfReportType(ReportType.Photos)).ToArray();
+
+            Assert.Equal(4, templates.Length);
+            foreach (var template in templates)
+            {
+                var path = Path.Combine(folder, template.FileName);
+                ReportFactory.Create(template.ReportType, Context(), FileExtension.Docx, new[] { Task(1, "Leak in ceiling", "#FF0000") }, project, template).Create(path, null).Wait();
+                using var document = WordprocessingDocument.Open(path, false);
+                Assert.NotNull(document.MainDocumentPart.Document.Body);
+            }
+        }
+
+        [Fact]
+        public void TheTaskImportTemplateDownloadsAsAWorkbookWithTheTaskHeaderRow()
+        {
+            var path = Path.Combine(folder, "template.xlsx");
+            var wizard = new TaskImportWizardDialogViewModel(null, new DordeTorEvents(), null,
+                (string title, string fileName, FileExtension extension, out string filePath) => (filePath = path) != null);
+
+            wizard.DownloadTemplate.Execute().Subscribe();
+
+            using var workbook = new XLWorkbook(path);
+            Assert.Equal("Title", workbook.Worksheets.Single().Cell(1, 1).GetString());
         }
 
         [Fact]

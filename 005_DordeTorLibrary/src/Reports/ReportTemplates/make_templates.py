@@ -22,7 +22,7 @@ def write(path, parts):
 def types(overrides):
     return (f'<Types xmlns="{PKG}content-types"><Default Extension="rels" ContentType="application/vnd.openxmlformats-package.relationships+xml"/>'
             f'<Default Extension="xml" ContentType="application/xml"/>'
-            + "".join(f'<Override PartName="/{p}" ContentType="application/vnd.openxmlformats-officedocument.{t}.main+xml"/>' for p, t in overrides) + "</Types>")
+            + "".join(f'<Override PartName="/{p}" ContentType="application/vnd.openxmlformats-officedocument.{t}+xml"/>' for p, t in overrides) + "</Types>")
 
 
 def rels(items):
@@ -32,7 +32,7 @@ def rels(items):
 
 for title in ["Standard Issue Report", "Issue Report - 3 photos", "Standard Photo Report", "Photo Report - 3 photos"]:
     write(os.path.join(HERE, title + ".docx"), [
-        ("[Content_Types].xml", types([("word/document.xml", "wordprocessingml.document")])),
+        ("[Content_Types].xml", types([("word/document.xml", "wordprocessingml.document.main")])),
         ("_rels/.rels", rels([("officeDocument", "word/document.xml")])),
         ("word/document.xml", '<w:document xmlns:w="http://schemas.openxmlformats.org/wordprocessingml/2006/main"><w:body>'
                               f'<w:p><w:r><w:t>{escape(title)}</w:t></w:r></w:p><w:sectPr/></w:body></w:document>'),
@@ -42,7 +42,7 @@ headers = ["Title", "Description", "Status", "Type", "Assignees", "Watchers", "L
            "Task List", "Stamp", "Has Cost Impact", "Cost Impact", "Has Schedule Impact", "Schedule Impact"]
 cells = "".join(f'<c r="{chr(65 + i)}1" t="inlineStr"><is><t>{escape(h)}</t></is></c>' for i, h in enumerate(headers))
 write(os.path.join(TASKS, "DordeTorTasksImportTemplate.xlsx"), [
-    ("[Content_Types].xml", types([("xl/workbook.xml", "spreadsheetml.sheet"), ("xl/worksheets/sheet1.xml", "spreadsheetml.worksheet")])),
+    ("[Content_Types].xml", types([("xl/workbook.xml", "spreadsheetml.sheet.main"), ("xl/worksheets/sheet1.xml", "spreadsheetml.worksheet")])),
     ("_rels/.rels", rels([("officeDocument", "xl/workbook.xml")])),
     ("xl/workbook.xml", f'<workbook xmlns="{SML}" xmlns:r="{DOC}"><sheets><sheet name="Tasks" sheetId="1" r:id="rId1"/></sheets></workbook>'),
     ("xl/_rels/workbook.xml.rels", rels([("worksheet", "worksheets/sheet1.xml")])),
