@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Autodesk.RALNONO.AnalyticsLib;
+using DordeTor.Foundation.Models;
+using DordeTor.Library.DataModels;
+using DordeTor.Library.DataModels.ProjectObjectGenerators;
+using DordeTor.Library.Events;
+using DordeTor.Library.Feature.Collaboration.Photos;
+using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
+using DordeTor.Library.Utils;
+using DordeTor.Library.WireProtocol;
+using DordeTor.Library.WireProtocol.Plans;
+
+namespace DordeTor.Library.Tests
+{
+    /// <summary>
+    /// Edits of a project as its screens make them, through project.Edit, the plan makers, the
+    /// project database and the stored update plans (DataModel and ClientPushOperationDriver as in
+    /// ModelTests).
+    /// </summary>
+    [Collection(DatabaseCollection.Name)]
+    public class EditPlanTests
+    {
+        private readonly DataModel dataModel;
+        private readonly ClientPushOperationDriver driver;
+        private readonly Project project;
+
+        public EditPlanTests()
+        {
+            TestDatabases.Use();
+            DataModel model = null;
+            driver = new ClientPushOperationDriver(new Lazy<IApplication>(() => null), new Lazy<DataModel>(() => model));
+            dataModel = model = new DataModel(new DordeTorEvents(), new Lazy<IPushOperationDriver>(() => driver), null);
+            dataModel.LoggedInUser = new User(dataModel) { Uid = "user-1", Email = "ana@example.com", IsLoggedInUser = true };
+            var summary = new ProjectSummary(dataModel, driver, new DordeTorEvents(), null) { Uid = Guid.NewGuid().ToString() };
+            project = summary.Project = new Project(summary);
+        }
+
+        /// <summary>The API methods of the plans stored for the target, once the driver has queued them.</summary>
+        private string[] StoredCalls(string targetUid)
+        {
+            SpinWait.SpinUntil(() => !driver.HasPlansPendingSubmit(), TimeSpan.FromSeconds(10));
+            return dataModel.UpdatePlans.GetPlans().Where(x => x.ProjectUid == project.Uid && x.TargetUid == targetUid)
+                .SelectMany(x => x.Tasks).Select(x => x.Data.GetValueOrDefault(DordeTorApiTaskMaker.MethodName) as string ?? x.Type.ToString()).ToArray();
+        }
+
+        private T Load<T>(T item, Action<T> attach) where T : TrackedObject
+        {
+            using (project.DisableTracking())
+                attach(item);
+            return item;
+        }
+
+        /// <summary>Reads a picked image as the image service does and writes its thumbnail as a copy.</summary>
+        private class CopyingImageService : IImageService
+        {
+            public ImageInfo GetImageInfo(string file) => new ImageInfo(file, "Site", new FileInfo(file).Length, 4, 3, null, null, null, Utils.ImageType.Normal);
+            public void CreateThumbnail(ImageInfo photo, string output, int maxSide, ImageFormat imageFormat = ImageFormat.Jpg) => File.Copy(photo.FilePath, output);
+            public byte[] GetImageAsJpegBytes(string filePath) => throw new NotSupportedException();
+            public byte[] GetImageAsJpegBytes(byte[] imageAsBytes) => throw new NotSupportedException();
+            public byte[] ResizeImageByteArray(byte[] imageAsBytes, int maxSide) => throw new NotSupportedException();
+            public byte[] GetImagePlaceholder() => throw new NotSupportedException();
+            public byte[] ForceImageOrientation(MemoryStream memoryStream, ImageOrientation orientation) => throw new NotSupportedException();
+        }
+
+        [Fact]
+        public void APhotoAddedToTheGalleryIsStoredAndPlannedForUpload()
+        {
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            File.WriteAllBytes(file, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+            var adder = new PhotoAdder(project, ApplicationArea.PhotoLog, new CopyingImageService(), new DordeTorEvents());
+
+            var added = adder.AddSelectedGalleryPhotos(new[] { file }, ImageOrigin.Library, PhotoReferencerType.Asset);
+
+            Assert.True(added.Wait(TimeSpan.FromSeconds(20)));
+            var photo = Assert.Single(added.Result);
+            Assert.Equal("Site", SqlRetryUtils.ProjectDb(project.Uid, db => db.Photos.Single(x => x.Uid == photo.Uid).Title));
+            Assert.Equal(new[] { nameof(UpdateTaskType.UploadPhoto), "PutPhoto", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(photo.Uid));
+        }
+
+        [Fact]
+        public void APhotoAddedToATaskIsStoredAndPlannedAsATaskPhoto()
+        {
+            var task = Load(new Punch(project) { Uid = "task-9", Title = "Leak" }, x => project.Punches.Add(x));
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            File.WriteAllBytes(file, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+            var photos = new PhotosViewModel<Punch, PunchPhoto>(project, task, ApplicationArea.TaskLog, x => x.Photos,
+                new CopyingImageService(), new DordeTorEvents(), make => make(null));
+
+            var added = photos.AddSelectedPhotos(new[] { file }, ImageOrigin.Library);
+
+            Assert.True(added.Wait(TimeSpan.FromSeconds(20)));
+            var taskPhoto = (PunchPhoto)Assert.Single(added.Result);
+            Assert.Equal(taskPhoto.Photo.Uid, SqlRetryUtils.ProjectDb(project.Uid, db => db.PunchPhotos.Single(x => x.Uid == taskPhoto.Uid).PhotoId));
+            Assert.Equal(new[] { nameof(UpdateTaskType.UploadPhoto), "AddPunchPhoto", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(taskPhoto.Photo.Uid));
+        }
+
+        [Fact]
+        public void ANewTaskIsStoredAndPlannedForCreation()
+        {
+            Punch task = null;
+            project.Edit(tx => task = (Punch)new PunchGenerator { Title = "Crack in slab" }.GenerateObject(tx, project, null));
+
+            Assert.Equal("Crack in slab", SqlRetryUtils.ProjectDb(project.Uid, db => db.Punches.Single(x => x.Uid == task.Uid).Title));
+            Assert.Equal(new[] { "CreatePunch", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(task.Uid));
+        }
+        /// <summary>The machine Program.Main hands the API clients, whose headers a document's download address reads.</summary>
+        private class Machine : IMachineInfo
+        {
+            public ulong RamInMbs => 8192;
+            public bool TouchPresent => false;
+            public bool StylusPresent => false;
+            public string Manufacturer => "Maker";
+            public string Model => "Model 1";
+            public int MonitorCount => 1;
+            public string MonitorSizes => "1920 x 1080";
+            public bool IsSurface => false;
+            public string GetOsInfo() => "Linux";
+            public string VideoCard => "none";
+        }
+
+        [Fact]
+        public void AnUploadedDocumentIsStoredAndPlannedForUploadAndCreation()
+        {
+            GlobalApiClientSettings.Shared.MachineInfo ??= new Machine();
+            var root = Load(new Folder(project) { Uid = "9942CF08-E2B6-4477-A2D6-204575244FC1", Name = "Documents" }, x => project.Attachments.Add(x));
+            var file = new FileInfo(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt"));
+            File.WriteAllText(file.FullName, "Pour schedule");
+            Document document = null;
+
+            project.Edit(tx => document = project.AddSelectedAttachmentsFromFile(new DordeTorEvents(), new FileSystemInfo[] { file }, root, tx, AttachmentNamespace.Documents).Attachments.OfType<Document>().Single());
+
+            Assert.Equal(file.Name, SqlRetryUtils.ProjectDb(project.Uid, db => db.Attachments.Single(x => x.Uid == document.Uid).Name));
+            Assert.Equal(new[] { nameof(UpdateTaskType.UploadAttachment), "CreateDocument", nameof(UpdateTaskType.ApplyChanges), nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(document.Uid));
+        }
+
+        [Fact]
+        public void AReferenceAddedToAnRfiIsStoredAndSent()
+        {
+            var task = Load(new Punch(project) { Uid = "task-7", Title = "Leak" }, x => project.Punches.Add(x));
+            var rfi = Load(new Rfi(project) { Uid = "rfi-1" }, x => project.Rfis.Add(x));
+
+            project.Edit(tx =>
+            {
+                var reference = tx.Create<RfiReference>(project);
+                tx.Set(reference, x => x.Uid, "reference-1");
+                tx.Set(reference, x => x.TargetUid, task.Uid);
+                tx.Set(reference, x => x.Type, DataModels.ReferenceType.Task);
+                tx.Set(reference, x => x.Target, (IReferenceTarget)task);
+                tx.Add(rfi, x => x.References, reference);
+            });
+
+            Assert.Equal(rfi.Uid, SqlRetryUtils.ProjectDb(project.Uid, db => db.RfiReferences.Single(x => x.Uid == "reference-1").RfiId));
+            Assert.Equal(new[] { "AddRfiReference" }, StoredCalls(rfi.Uid));
+        }
+
+        [Fact]
+        public void ADeletedRootCauseIsSentAsADelete()
+        {
+            var category = Load(new RootCauseCategory(project) { Uid = "category-1" }, x => project.RootCauseCategories.Add(x));
+            var rootCause = Load(new RootCause(project) { Uid = "cause-1", Category = category }, x => project.RootCauses.Add(x));
+
+            project.Edit(tx =>
+            {
+                tx.Remove(project, x => x.RootCauses, rootCause);
+                tx.Delete(rootCause);
+            });
+
+            Assert.Equal(new[] { "DeleteRootCause", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(rootCause.Uid));
+        }
+        [Fact]
+        public void AMemberRemovedFromAGroupIsSentAsARemoval()
+        {
+            var bo = Load(new ProjectUser(project) { Uid = "project-user-2", User = new User(dataModel) { Uid = "user-2" } }, x => project.Users.Add(x));
+            var group = Load(new UserGroup(project) { Uid = "group-1", Name = "Site" }, x => project.UserGroupsIncludingDeleted.Add(x));
+            var membership = Load(new UserGroupMember(project) { Uid = "member-1", User = bo, UserGroup = group }, x => group.Users.Add(x));
+
+            // GroupDetailViewModel.ManageUserGroupMembers' edit for a member left out of the picked users
+            // (the view model itself loads WPF's Visibility).
+            project.Edit(tx =>
+            {
+                tx.Remove(group, x => x.Users, membership);
+                tx.Delete(membership);
+            });
+
+            Assert.Equal(new[] { "DeleteUserFromUserGroup", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(membership.Uid));
+        }
+    }
+}
