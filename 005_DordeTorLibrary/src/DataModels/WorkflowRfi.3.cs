@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Immutable;
+using System.Linq;
 using DordeTor.Library.Database;
 using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
 using DordeTor.Library.ViewModels;
 using DordeTor.Library.WireProtocol;
+using ReactiveUI;
 
 namespace DordeTor.Library.DataModels
 {
@@ -47,26 +49,68 @@ namespace DordeTor.Library.DataModels
         /// Reactive raises change notifications when the list is replaced, not when it is mutated,
         /// so callers must assign a new ImmutableList to refresh bound views.
         /// </summary>
-        [ReactiveUI.Fody.Helpers.Reactive]
-        public ImmutableList<UserViewModel> BallInCourtViewModels { get; private set; }
+        public ImmutableList<UserViewModel> BallInCourtViewModels
+        {
+            get => ballInCourtUserModels;
+            private set => this.RaiseAndSetIfChanged(ref ballInCourtUserModels, value);
+        }
 
-        [ReactiveUI.Fody.Helpers.Reactive]
-        public ImmutableList<UserViewModel> ReviewerViewModels { get; private set; }
+        public ImmutableList<UserViewModel> ReviewerViewModels
+        {
+            get => reviewerModels;
+            private set => this.RaiseAndSetIfChanged(ref reviewerModels, value);
+        }
 
-        [ReactiveUI.Fody.Helpers.Reactive]
-        public ImmutableList<UserViewModel> WatcherViewModels { get; private set; }
+        public ImmutableList<UserViewModel> WatcherViewModels
+        {
+            get => watcherModels;
+            private set => this.RaiseAndSetIfChanged(ref watcherModels, value);
+        }
 
-        public ImmutableList<WorkflowRfiHistoryEvent> HistoryEvents { get; set; }
+        public ImmutableList<WorkflowRfiHistoryEvent> HistoryEvents { get => historyEvents; set => historyEvents = value; }
 
         /// <summary>
         /// Private setters keep these lists assignable only inside this partial class.
         /// </summary>
         public ImmutableList<User> Managers { get; private set; }
 
-        public ImmutableList<User> Reviewers { get; private set; }
+        public ImmutableList<User> Reviewers
+        {
+            get => reviewers;
+            private set
+            {
+                reviewers = value;
 
-        public ImmutableList<User> Watchers { get; set; }
+                // Passing null here throws on Select. The uid setters only assign a list built
+                // from a non-null uid list, so direct callers must pass a list, at least an empty
+                // one.
+                ReviewerViewModels = reviewers.Select(MapUser).ToImmutableList();
+            }
+        }
 
-        public ImmutableList<User> BallInCourtUsers { get; private set; }
+        public ImmutableList<User> Watchers
+        {
+            get => watchers;
+            set
+            {
+                watchers = value;
+
+                WatcherViewModels = watchers.Select(MapUser).ToImmutableList();
+            }
+        }
+
+        public ImmutableList<User> BallInCourtUsers
+        {
+            get => ballInCourtUsers;
+            private set
+            {
+                ballInCourtUsers = value;
+
+                BallInCourtViewModels = ballInCourtUsers.Select(MapUser).ToImmutableList();
+                // For example, two users "A" and "B" give "A\nB". An empty list gives an empty
+                // string.
+                BallInCourtString = string.Join("\n", BallInCourtViewModels.Select(x => x.DisplayString));
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
+using System.Linq;
 using System.Diagnostics;
 using Newtonsoft.Json;
 using DordeTor.Library.Database;
@@ -53,6 +54,45 @@ namespace DordeTor.Library.DataModels
         public User DistributedBy { get; private set; }
 
         public User AnsweredDirectlyBy { get; private set; }
+
+        [JsonIgnore] public string AnswerSummary { get; set; }
+
+        public int? UpvoteCount { get; set; }
+
+        // Raw text of the answer, not intended to be displayed
+        public string AnswerText { get; set; }
+
+        public int ReferenceCount { get; set; }
+
+        public DateTime? CreatedAtProject { get; set; }
+
+        public DateTime? VoidedAtProject { get; set; }
+
+        public DateTime? UpdatedAtProject { get; set; }
+
+        public string UiState { get; set; }
+
+        public DateTime? SubmittedAtProject { get; set; }
+
+        public DateTime? SentForReviewAtProject { get; set; }
+
+        public DateTime? DistributedAtProject { get; set; }
+
+        public DateTime? AnsweredDirectlyAtProject { get; set; }
+
+        public DateTime? CreatedAtMobile { get; set; }
+
+        public DateTime? VoidedAtMobile { get; set; }
+
+        public DateTime? UpdatedAtMobile { get; set; }
+
+        public DateTime? SubmittedAtMobile { get; set; }
+
+        public DateTime? SentForReviewAtMobile { get; set; }
+
+        public ImmutableList<UserViewModel> ManagerViewModels { get; set; }
+
+        public string CreatedByName { get; set; }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private ImmutableList<WorkflowRfiAnswer> answers = ImmutableList<WorkflowRfiAnswer>.Empty;
@@ -204,5 +244,80 @@ namespace DordeTor.Library.DataModels
 
         public ReferenceEventSearchedArgs CreateReferenceSearchEventArgs(ReferenceType type, string searchTerms) =>
             new ReferenceEventSearchedArgs(ReferenceContainerType.WorkflowRfi, Uid, type, References.Count, searchTerms);
+
+        //  what it should be via the state
+        private void UpdateBallInCourtUsers()
+        {
+            // A null Status or a null WorkflowState leaves BallInCourtUids unchanged rather than
+            // clearing it. Any workflow state added later must get a case here, or setting Status
+            // throws.
+            switch (Status?.WorkflowState)
+            {
+                case null:
+                    break;
+                case RfiWorkflowState.Draft:
+                case RfiWorkflowState.DraftReturned:
+                {
+                    // With no submitter yet, a draft keeps whatever ball-in-court list it already
+                    // had, so a stale list can survive a move back to a draft state.
+                    if (SubmitterUid != null)
+                    {
+                        // Results in a one-element list that holds only the submitter.
+                        BallInCourtUids = ImmutableList<string>.Empty.Add(SubmitterUid);
+                    }
+
+                    break;
+                }
+                case RfiWorkflowState.DraftWithManager:
+                case RfiWorkflowState.Answered:
+                {
+                    // This is the same list instance as ManagerUids and is resolved from it at
+                    // this moment. Setting ManagerUids later does not refresh ball-in-court until
+                    // Status changes again.
+                    BallInCourtUids = ManagerUids;
+                    break;
+                }
+                case RfiWorkflowState.SentToReviewer:
+                {
+                    BallInCourtUids = ReviewerUids;
+                    break;
+                }
+                case RfiWorkflowState.Distributed:
+                case RfiWorkflowState.DraftAnswered:
+                case RfiWorkflowState.Voided:
+                {
+                    // Terminal or answered-draft states leave nobody responsible. Setting an empty
+                    // list still runs the setter, so BallInCourtUsers and BallInCourtString are
+                    // rebuilt as empty.
+                    BallInCourtUids = ImmutableList<string>.Empty;
+                    break;
+                }
+                default:
+                    throw new SwitchCaseNotHandledException($"Attempting to set the BallInCourtUids value of a WorkflowRfi but " +
+                                                            $"there is no matching switch-case for the current {nameof(Status)}'s " +
+                                                            $"{nameof(RfiWorkflowState)}: {Status.WorkflowState}");
+            }
+        }
+
+        private void UpdateRfiNumber()
+        {
+            // this will be called from background thread (sometimes), 
+            // whereas the `createdAt` property can only be accessed
+            // from the main thread
+            MainThreadServices.RunOnMainThread(() => {
+                // The capture reads the fields when this runs on the main thread, not when it was
+                // queued. Two quick changes can therefore both build from the latest number and
+                // createdAt.
+                RfiNumber = new WorkflowRfiNumber(number, createdAt);
+            });
+        }
+
+        private UserViewModel MapUser(User x)
+        {
+            IUser user = project.AllProjectAssociatedUsers.FirstOrDefault(y => y.UserUid == x.Uid);
+            // Prefers the project's associated-user entry with the matching uid, which may carry
+            // project-specific data. The plain User is the fallback when there is no match.
+            return new UserViewModel(user ?? x);
+        }
     }
 }

@@ -70,19 +70,5 @@ namespace DordeTor.Library.DataModels
                 missingAttachments = context.Api.GetMissingAttachmentResources(context.Project.Uid, uids).RunSyncOnPool();
             return DordeTor.Library.DataModels.Utils.ReferenceUtils.SetHideableObjectsAsHidden<WireAttachment>(missingAttachments);
         }
-
-        private void UpdateBallInCourtUsers()
-        {
-            // Uids that fail IsValidUid are dropped before the lookup in _users. Any entry that is
-            // not a User comes out of the cast as null and stays in the list.
-            BallInCourtUsers = BallInCourtUids.Where(IsValidUid).Select(x => _users[x] as User).ToImmutableList();
-        }
-
-        private void UpdateRfiNumber()
-        {
-            // A null or whitespace prefix gives the bare number, so 42 stays "42". With prefix
-            // "RFI-" it becomes "RFI-42", with no separator added.
-            RfiNumberFormatted = _people.RfiNumberPrefix.IsNullOrWhitespace() ? RfiNumber.ToString() : $"{_people.RfiNumberPrefix}{RfiNumber}";
-        }
     }
 }

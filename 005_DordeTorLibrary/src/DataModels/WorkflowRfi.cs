@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Immutable;
+using System.Linq;
 using DordeTor.Library.Database;
 using DordeTor.Library.TypeConverters;
 using DordeTor.Library.ViewModels;
@@ -46,14 +47,41 @@ namespace DordeTor.Library.DataModels
         [DbProperty("StatusId")]
         [WireProperty(typeof(WireWorkflowRfiStatus), nameof(WireWorkflowRfiStatus.Id))]
         [LocalizedDisplayName("Status")]
-        public WorkflowRfiStatus Status { get; set; }
+        public WorkflowRfiStatus Status
+        {
+            get => status;
+            set
+            {
+                // The check compares references, not values. An equal status passed as a new
+                // instance still triggers a ball-in-court recompute, which uses the Submitter,
+                // Manager and Reviewer uids as they stand at that moment.
+                if (ReferenceEquals(status, value)) return;
+
+                status = value;
+
+                UpdateBallInCourtUsers();
+            }
+        }
 
         /// <summary>
         /// Number of the RFI in the project.
         /// </summary>
         [DbProperty("Number")]
         [WireProperty(nameof(Number))]
-        public int? Number { get; set; }
+        public int? Number
+        {
+            get => number;
+            set
+            {
+                if (number == value) return;
+
+                number = value;
+
+                // Number and createdAt together make up RfiNumber, so a change to either one
+                // rebuilds it.
+                UpdateRfiNumber();
+            }
+        }
 
         /// <summary>
         ///     Subject of RFI.
@@ -74,7 +102,7 @@ namespace DordeTor.Library.DataModels
         /// </summary>
         [WireProperty(nameof(Answers))]
         [DbContainerProperty("WorkflowRfiId")]
-        public ImmutableList<WorkflowRfiAnswer> Answers { get; set; }
+        public ImmutableList<WorkflowRfiAnswer> Answers { get => answers; set => answers = value; }
 
         /// <summary>
         /// Revision number of the RFI, stored in the "Revision" column and sent under the same
@@ -96,7 +124,7 @@ namespace DordeTor.Library.DataModels
         /// </summary>
         [WireProperty(nameof(References))]
         [DbContainerProperty("WorkflowRfiId")]
-        public ImmutableHashSet<WorkflowRfiReference> References { get; set; }
+        public ImmutableHashSet<WorkflowRfiReference> References { get => rfiReferences; set => rfiReferences = value; }
 
         /// <summary>
         /// Order property. Specifies the order of RFI.
@@ -108,7 +136,20 @@ namespace DordeTor.Library.DataModels
         /// </summary>
         [DbProperty("CreatedAt")]
         [WireProperty(nameof(CreatedAt))]
-        public DateTime? CreatedAt { get; set; }
+        public DateTime? CreatedAt
+        {
+            get => createdAt;
+            set
+            {
+                // Skips the RfiNumber rebuild and the main-thread dispatch when the value is
+                // unchanged.
+                if (this.createdAt == value) return;
+
+                createdAt = value;
+
+                UpdateRfiNumber();
+            }
+        }
 
         /// <summary>
         /// A list of users who are the managers of a RFI.
@@ -116,13 +157,42 @@ namespace DordeTor.Library.DataModels
         [DbProperty("Managers")]
         [WireProperty("Managers")]
         [TypeConverter(typeof(WireRfiAssignedToConverter), TypeConversionMode.ModelToWire)]
-        public ImmutableList<string> ManagerUids { get; set; }
+        public ImmutableList<string> ManagerUids
+        {
+            get => managerUids;
+            set
+            {
+                managerUids = value;
+
+                if (managerUids != null)
+                {
+                    // Uids that don't resolve to a project user are dropped, so Managers can be
+                    // shorter than ManagerUids. Setting null leaves the previously resolved
+                    // Managers in place.
+                    Managers = managerUids.Select(x => Project.GetUserByUid(x)).Where(x => x != null).ToImmutableList();
+                }
+            }
+        }
 
         /// <summary>
         /// A list of users who are the reviewers of a RFI.
         /// </summary>
         [WireProperty("Reviewers")]
         [DbProperty("Reviewers")]
-        public ImmutableList<string> ReviewerUids { get; set; }
+        public ImmutableList<string> ReviewerUids
+        {
+            get => reviewerUids;
+            set
+            {
+                reviewerUids = value;
+
+                if (reviewerUids != null)
+                {
+                    // The Reviewers setter maps each user to a view model right away, so this list
+                    // and ReviewerViewModels stay aligned.
+                    Reviewers = reviewerUids.Select(x => Project.GetUserByUid(x)).Where(x => x != null).ToImmutableList();
+                }
+            }
+        }
     }
 }
