@@ -18,6 +18,18 @@ namespace DordeTor.Utils.Extensions
     {
         public static IObservable<T> ObserveOnUI<T>(this IObservable<T> observable) => observable.ObserveOn(RxApp.MainThreadScheduler);
 
+        /// <summary>
+        /// Gathers the items that come within milliseconds of each other, at most count of them, and passes each
+        /// non-empty group on as one list.
+        /// </summary>
+        public static IObservable<IList<T>> BufferAndMerge<T>(this IObservable<T> observable, int milliseconds, int count) =>
+            observable.Buffer(TimeSpan.FromMilliseconds(milliseconds), count).Where(x => x.Count > 0);
+
+        /// <summary>
+        /// A task that completes with the next item.
+        /// </summary>
+        public static System.Threading.Tasks.Task<T> TakeTask<T>(this IObservable<T> observable) => System.Reactive.Threading.Tasks.TaskObservableExtensions.ToTask(observable.Take(1));
+
         public static IObservable<Unit> ToUnit<T>(this IObservable<T> observable)
         {
             return observable.Select(x => Unit.Default);

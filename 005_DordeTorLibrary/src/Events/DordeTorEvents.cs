@@ -552,6 +552,12 @@ namespace DordeTor.Library.Events
         public DordeTorEvent FieldReportReplacePdf = new DordeTorEvent();
         public DordeTorEvent FieldReportPgFormRowDeleted = new DordeTorEvent();
         public DordeTorEvent FieldReportExportDownloaded = new DordeTorEvent();
+        /// <summary>True while the issues router's modal dialog is open, false once it closes.</summary>
+        public DordeTorEvent<bool> IssuesRouterDialogOpen = new DordeTorEvent<bool>();
+        /// <summary>Asks for the shared object's (a field report's) resource to be loaded again.</summary>
+        public DordeTorEvent<FieldReport> ForceReloadOfSharableObject = new DordeTorEvent<FieldReport>();
+        /// <summary>True when a calculated form row has an error, false once every row is clear.</summary>
+        public DordeTorEvent<bool> CaptureCalculationError = new DordeTorEvent<bool>();
         #endregion
 
         #region Workflow RFIs

@@ -100,9 +100,9 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
 
 			defaultManagerComboBox.ItemsSource = ViewModel.ProjectUsers;
 			defaultReviewerComboBox.ItemsSource = ViewModel.ProjectAndRestrictedUsers;
-			this.OneWayBind(ViewModel, vm => vm.SelectedDefaultManager, v => v.defaultManagerComboBox.SelectedItem).AddTo(disposables);
-			this.OneWayBind(ViewModel, vm => vm.SelectedDefaultReviewer, v => v.defaultReviewerComboBox.SelectedItem).AddTo(disposables);
-			this.OneWayBind(ViewModel, vm => vm.DefaultReviewPeriod, v => v.defaultReviewPeriodText.Text).AddTo(disposables);
+			this.Bind(ViewModel, vm => vm.SelectedDefaultManager, v => v.defaultManagerComboBox.SelectedItem).AddTo(disposables);
+			this.Bind(ViewModel, vm => vm.SelectedDefaultReviewer, v => v.defaultReviewerComboBox.SelectedItem).AddTo(disposables);
+			this.Bind(ViewModel, vm => vm.DefaultReviewPeriod, v => v.defaultReviewPeriodText.Text).AddTo(disposables);
 			defaultReviewPeriodText.TextChanged += (sender, _) => DefaultReviewPeriod_TextChanged(sender);
 			defaultReviewPeriodText.LostFocus += (sender, _) => DefaultReviewPeriod_LostFocus(sender);
 			defaultReviewPeriodText.KeyDown += (_, args) => DefaultReviewPeriod_KeyDown(args);

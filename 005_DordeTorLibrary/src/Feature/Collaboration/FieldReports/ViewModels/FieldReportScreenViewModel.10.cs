@@ -32,7 +32,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 			new FieldReportsDetailSubview(optionsViewAccessor: container => new FieldReportOptionsDetailViewModel(
 				fieldReport: fieldReport,
 				showStaplePackDrawer: view.ShowStaplePackDrawer,
-				syncingDialogEnabler: view.ShowProjectSyncingDialog,
+				showProjectSyncingDialog: view.ShowProjectSyncingDialog,
 				project: this.project,
 				application: application),
 			staplePackViewAccessor: _ => new StaplePackDetailViewModel(
@@ -132,7 +132,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 		{
 			HeaderReportDate = this.fieldReport.ReportDate?.ToShortDateString();
 			// Weather shows as loading because a new date makes earlier weather data stale.
-			SetWeatherProgress(isLoading: true, showNoNetworkIndicator: false);
+			SetWeatherProgress(isFieldReportReloaded: true);
 			
 			project.Edit(tx =>
 			{
@@ -174,7 +174,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 						if(!x)
 						{
 							ShowNoNetworkIndicator = true;
-							SetWeatherProgress(isLoading: false, showNoNetworkIndicator: true);
+							SetWeatherProgress();
 						}
 					})
 					.AddTo(this.CompositeDisposable);

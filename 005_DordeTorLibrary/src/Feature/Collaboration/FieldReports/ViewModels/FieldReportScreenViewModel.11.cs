@@ -38,10 +38,10 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                     {
                         SavePgFormValueChange(dynamicValue: valueToSave, layoutItem: item.Key);
                     }
-                    // Finds the cached entry whose Key matches the field within the field's
-                    // schema. If none matches, the result is null.
+                    // Finds the cached entry, within the field's schema, that is the object being
+                    // saved. If none matches, the result is null.
                     dynamic existingFormValue = DynamicFormValuesBySchema.Get(item.Key.Schema)
-                        .FirstOrDefault(b => ((dynamic)b).Key == item.Key.Key);
+                        .FirstOrDefault(b => ReferenceEquals(b, (object)valueObject));
                     // The cached entry is listed here while its properties are overwritten, so
                     // change handlers can treat these writes as coming from the save itself. If a
                     // property setter throws, the entry is never removed.

@@ -148,13 +148,13 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 .DeriveProjection(x => new AssignableViewModel(x))
                 .AddTo(disposables);
 
-            // Only a non-null selection that carries an Assignable is written back to the report.
-            // The Assignable is cast to User, so contributors are expected to be users.
+            // Only a non-null selection that carries an Assignable goes on, through the reassign
+            // dialog, to be saved on the report.
             this.WhenChanged(x => x.Assignee)
                 .Where(x => x != null && x.Assignable != null)
                 .Subscribe(_ =>
                 {
-                    fieldReport.Assignee = (User)Assignee.Assignable;
+                    checkAndShowAssigneeChangeDialog();
                 })
                 .AddTo(disposables);
 

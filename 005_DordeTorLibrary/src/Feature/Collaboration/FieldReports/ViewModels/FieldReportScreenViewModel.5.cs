@@ -393,6 +393,9 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 DynamicFormValuesBySchema.Add(table.Key, table.Value);
             }
 
+            // A field's edited answers and notes are saved as they change.
+            subscribeToFieldValueChanges(fieldValuesBySchema);
+
             foreach (var item in fieldValuesBySchema)
             {
                 DynamicFormValuesBySchema.Add(item.Key.Schema, item.Value);

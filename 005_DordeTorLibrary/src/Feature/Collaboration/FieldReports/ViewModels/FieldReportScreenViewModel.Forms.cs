@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
 using DordeTor.Library.DataModels;
+using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Detail;
 using DordeTor.Utils;
 using DordeTor.Utils.Extensions;
@@ -60,10 +61,10 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 								.Select(x => Task.Delay(100)));
 						}
 
-						SaveFieldReportBasedOnValueChanged();
+						OnAttributedFieldValueChanged(valueObject, e, item, valueObject);
 					}
 
-					Observable.FromEventPattern<PropertyChangedEventArgs>(valueObject, nameof(INotifyPropertyChanged.PropertyChanged))
+					ExpandoObjectUtils.PropertyChanged(valueObject)
 						.Where(x => !ObjectsToPauseChanges.Any(pausedObject => ((dynamic) valueObject).RowUid == ((dynamic) pausedObject).RowUid))
 						.Subscribe(args => observeObjEvents(args.EventArgs));
 				}
