@@ -1,9 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Immutable;
 using System.Linq;
+using System.Reactive.Linq;
+using System.Reflection;
 using System.Threading;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.DataModels;
+using DordeTor.Library.DataModels.PgForms.Layout;
+using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
 using DordeTor.Library.Events;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
@@ -68,6 +73,114 @@ namespace DordeTor.Library.Tests
                 project.Punches.Add(task);
             dataModel.Projects.Reload(task);
             return (project, task);
+        }
+
+        private class OnTheMainThread : IMainThreadService
+        {
+            public bool IsOnMainThread => true;
+        }
+
+        /// <summary>
+        /// A workflow RFI as the server sends it, reloaded into the model as the log and the detail
+        /// screen read it: its users, ball in court and number follow from the stored uids.
+        /// </summary>
+        [Fact]
+        public void AReloadedWorkflowRfiDerivesItsUsersBallInCourtAndNumber()
+        {
+            MainThreadServices.Instance = new OnTheMainThread();
+            var (project, _) = LoadTask();
+            var (submitter, manager) = ((User)dataModel.LoggedInUser, new User(dataModel) { Uid = "user-2", FirstName = "Mia" });
+            project.RegisterUserByUid(submitter);
+            project.RegisterUserByUid(manager);
+            MapFromServer(new WireWorkflowRfi
+            {
+                Id = "rfi-1", StatusUid = "status-1", Number = 7, Title = "Door height", CreatedAt = DateTime.UtcNow,
+                Managers = new List<WirePointer> { new WirePointer { Uid = "user-2" } }, Reviewers = new List<WirePointer>(),
+                Watchers = new List<WirePointer>(), Submitter = new WirePointer { Uid = "user-1" },
+                BallInCourt = new List<WirePointer> { new WirePointer { Uid = "user-2" } },
+            });
+            var rfi = new WorkflowRfi(project) { Uid = "rfi-1" };
+            using (project.DisableTracking())
+            {
+                project.WorkflowRfiStatuses.Add(new WorkflowRfiStatus(project) { Uid = "status-1", WorkflowState = RfiWorkflowState.DraftWithManager });
+                project.WorkflowRfis.Add(rfi);
+            }
+
+            dataModel.Projects.Reload(rfi);
+
+            Assert.Equal(new[] { manager }, rfi.Managers);
+            Assert.Equal(submitter, rfi.SubmittedBy);
+            Assert.Equal(new[] { manager }, rfi.BallInCourtUsers);
+            Assert.Equal("user-2", Assert.Single(rfi.BallInCourtViewModels).ObjectUid);
+            Assert.Empty(rfi.ReviewerViewModels);
+            Assert.Equal("0007", rfi.RfiNumber.ToString());
+            Assert.Empty(rfi.Answers);
+        }
+
+        /// <summary>
+        /// Answers what the test names and the type's default otherwise: the application, the screen's view and the
+        /// network status, which the program hands the field report screen from the WPF side.
+        /// </summary>
+        public class Answering : DispatchProxy
+        {
+            private Dictionary<string, object> answers;
+
+            public static T Make<T>(params (string Member, object Answer)[] answers)
+            {
+                var proxy = Create<T, Answering>();
+                ((Answering)(object)proxy).answers = answers.ToDictionary(x => "get_" + x.Member, x => x.Answer);
+                return proxy;
+            }
+
+            protected override object Invoke(MethodInfo method, object[] args) =>
+                answers.TryGetValue(method.Name, out var answer) ? answer
+                : method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+        }
+
+        /// <summary>
+        /// A draft field report with one text field, opened in its screen's view model; typing an answer into the
+        /// field's value object, as the form's text box does, stores it and queues the report's update.
+        /// </summary>
+        [Fact]
+        public void AnAnswerTypedIntoAFieldReportIsStoredAndQueued()
+        {
+            MainThreadServices.Instance = new OnTheMainThread();
+            var (project, _) = LoadTask();
+            var user = (User)dataModel.LoggedInUser;
+            user.IsLoggedInUser = true;
+            project.RegisterUserByUid(user);
+            var role = new Role(project) { Uid = "role-1" };
+            var type = new FieldReportType(project, new Dictionary<Role, List<FieldReportPermissionType>> { [role] = new() { FieldReportPermissionType.Submit } },
+                new Dictionary<string, List<FieldReportPermissionType>>()) { Uid = "type-1" };
+            var form = new PgFormFile(project)
+            {
+                Uid = "form-1", Values = ImmutableHashSet<PgFormValue>.Empty,
+                Layout = new Form { Children = new Item[] { new Field { Type = ItemType.Field, Schema = "site", ValueName = ValuedItem.GenericTextValueName } } },
+            };
+            var report = new FieldReport(project)
+            {
+                Uid = "report-1", FieldReportType = type, Form = form, Status = FieldReportStatus.Draft, CreatedBy = user, CreatedAt = DateTime.UtcNow,
+            };
+            using (project.DisableTracking())
+            {
+                project.Users.Add(new ProjectUser(project) { Uid = "project-user-1", User = user, Role = role });
+                form.Schemas.Add(new PgFormSchemaInstance(project) { Form = form, Schema = new PgFormSchema(project) { Uid = "schema-1", SchemaName = "site" } });
+                project.FieldReports.Add(report);
+            }
+            var application = Answering.Make<IApplication>(("DataModel", dataModel), ("Events", new DordeTorEvents()));
+            var view = Answering.Make<FieldReportScreenViewModel.IViewDependencies>(("HasOpenDialogChanged", Observable.Never<bool>()), ("EvaluateActions", (Action)(() => { })));
+            var screen = new FieldReportScreenViewModel(report, view, application.Events, null, application, null, _ => null, _ => null,
+                Answering.Make<INetworkStatus>(("IsAvailable", true)));
+
+            dynamic answer = screen.DynamicFormValuesBySchema["site"].First();
+            answer.text_val = "Dry, 14 degrees";
+            SpinWait.SpinUntil(() => SqlRetryUtils.ProjectDb(projectUid, db => db.PgFormValues.Any()) && !driver.HasPlansPendingSubmit(), TimeSpan.FromSeconds(10));
+
+            var stored = SqlRetryUtils.ProjectDb(projectUid, db => db.PgFormValues.Single());
+            Assert.Equal((ValuedItem.GenericTextValueName, "Dry, 14 degrees"), (stored.ValueName, stored.Value));
+            var plan = Assert.Single(dataModel.UpdatePlans.GetPlans(), x => x.ProjectUid == projectUid);
+            Assert.Equal("report-1", plan.TargetUid);
+            Assert.Contains(plan.Changes, x => Equals(x.NewValue, "Dry, 14 degrees"));
         }
 
         [Fact]

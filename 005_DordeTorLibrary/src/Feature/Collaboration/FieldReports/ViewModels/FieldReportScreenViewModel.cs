@@ -59,8 +59,8 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         /// Tasks still updating the report, held alongside singleSemaphore so that updates can be
         /// awaited or serialized.
         /// </summary>
-        private List<Task> updatingTasks;
-        private SemaphoreSlim singleSemaphore;
+        private List<Task> updatingTasks = new List<Task>();
+        private SemaphoreSlim singleSemaphore = new SemaphoreSlim(1, 1);
         private IEnumerable<DataModels.PgForms.Layout.Item> allLayoutItems;
         /// <summary>
         /// Set once the first poll has run, so the first poll can be told apart from later ones.
@@ -155,7 +155,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         /// <summary>
         /// Objects whose change notifications are to be paused while the report is updated.
         /// </summary>
-        public List<object> ObjectsToPauseChanges { get; }
+        public List<object> ObjectsToPauseChanges { get; } = new List<object>();
 
         /// <summary>
         /// Throws when Users holds no logged-in entry or more than one, since Single never returns
