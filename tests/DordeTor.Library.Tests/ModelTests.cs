@@ -9,7 +9,9 @@ using DordeTor.Library.Database.Changers;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.PgForms.Layout;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
+using DordeTor.Library.Feature.Controls.WorkflowRFIs;
 using DordeTor.Library.Events;
+using DordeTor.Library.Events.WorkflowRfis;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.Mappers;
@@ -115,6 +117,41 @@ namespace DordeTor.Library.Tests
             Assert.Empty(rfi.ReviewerViewModels);
             Assert.Equal("0007", rfi.RfiNumber.ToString());
             Assert.Empty(rfi.Answers);
+        }
+
+        /// <summary>
+        /// A workflow RFI sent to its manager from the create dialog's model: the model's submitter and
+        /// manager are derived from the uids it sets, it is stored and its create request is queued.
+        /// </summary>
+        [Fact]
+        public void AWorkflowRfiCreatedInTheDialogIsStoredAndQueuedWithItsSubmitterAndManager()
+        {
+            MainThreadServices.Instance = new OnTheMainThread();
+            var (project, _) = LoadTask();
+            var user = (User)dataModel.LoggedInUser;
+            user.IsLoggedInUser = true;
+            project.RegisterUserByUid(user);
+            project.Summary.WorkflowRfiDefaultManagers = ImmutableHashSet.Create(new EntityIdentifier { Uid = "user-1" });
+            using (project.DisableTracking())
+            {
+                project.Users.Add(new ProjectUser(project) { Uid = "user-1", User = user, Role = new Role(project) { Uid = "role-1" } });
+                project.WorkflowRfiStatuses.Add(new WorkflowRfiStatus(project) { Uid = "status-1", WorkflowState = RfiWorkflowState.Draft });
+                project.WorkflowRfiStatuses.Add(new WorkflowRfiStatus(project) { Uid = "status-2", WorkflowState = RfiWorkflowState.DraftWithManager });
+            }
+            var dialog = new CreateOrEditWorkflowRfiDialogViewModel(project, WorkflowRfiSource.WorkflowRfiLog, events: new DordeTorEvents())
+            {
+                RfiTitle = "Door height", Question = "Which height applies to the fire doors?",
+            };
+
+            dialog.PrimaryCommand.Execute().Subscribe();
+            SpinWait.SpinUntil(() => !driver.HasPlansPendingSubmit(), TimeSpan.FromSeconds(10));
+
+            var rfi = Assert.Single(project.WorkflowRfis);
+            Assert.Equal((user, user), (rfi.SubmittedBy, Assert.Single(rfi.Managers)));
+            Assert.Equal("Door height", SqlRetryUtils.ProjectDb(projectUid, db => db.WorkflowRfis.Single(x => x.Uid == dialog.RfiUid).Title));
+            var plan = Assert.Single(dataModel.UpdatePlans.GetPlans(), x => x.ProjectUid == projectUid);
+            Assert.Equal(dialog.RfiUid, plan.TargetUid);
+            Assert.Contains(plan.Changes, x => Equals(x.NewValue, "Door height"));
         }
 
         /// <summary>

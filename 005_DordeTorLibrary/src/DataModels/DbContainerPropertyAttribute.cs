@@ -45,9 +45,9 @@ namespace DordeTor.Library.DataModels
             var childType = GetChildDbType(containerProperty);
             var attrib = containerProperty.GetCustomAttributes(typeof(DbContainerPropertyAttribute), true)
                 .Single() as DbContainerPropertyAttribute;
-            // Array containers have no back-reference, so null is returned; otherwise the named
-            // property on the child type is looked up and may be null if absent.
-            return (attrib.Type, attrib.Type == DbContainerPropertyType.Array ? null : childType.GetProperty(attrib.DbBackReferenceProperty));
+            // Only Child containers name a back-reference; Global and Array ones give null. A named
+            // property is looked up on the child type and may be null if absent.
+            return (attrib.Type, attrib.Type != DbContainerPropertyType.Child ? null : childType.GetProperty(attrib.DbBackReferenceProperty));
         }
     }
 }
