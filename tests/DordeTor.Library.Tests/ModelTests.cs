@@ -13,6 +13,7 @@ using DordeTor.Library.Feature.Controls.WorkflowRFIs;
 using DordeTor.Library.Events;
 using DordeTor.Library.Events.WorkflowRfis;
 using DordeTor.Library.Utils;
+using DordeTor.Library.ViewModels.Dialog;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.Mappers;
 
@@ -175,20 +176,20 @@ namespace DordeTor.Library.Tests
         }
 
         /// <summary>
-        /// A draft field report with one text field, opened in its screen's view model; typing an answer into the
-        /// field's value object, as the form's text box does, stores it and queues the report's update.
+        /// A draft field report with one text field, as the field report log opens it in its screen's view model, where
+        /// the signed-in user and a colleague may submit.
         /// </summary>
-        [Fact]
-        public void AnAnswerTypedIntoAFieldReportIsStoredAndQueued()
+        private (FieldReport Report, FieldReportScreenViewModel Screen, User Colleague) OpenFieldReport(bool allowDraftAssignee)
         {
             MainThreadServices.Instance = new OnTheMainThread();
             var (project, _) = LoadTask();
             var user = (User)dataModel.LoggedInUser;
+            var colleague = new User(dataModel) { Uid = "user-2", FirstName = "Mia" };
             user.IsLoggedInUser = true;
-            project.RegisterUserByUid(user);
             var role = new Role(project) { Uid = "role-1" };
             var type = new FieldReportType(project, new Dictionary<Role, List<FieldReportPermissionType>> { [role] = new() { FieldReportPermissionType.Submit } },
-                new Dictionary<string, List<FieldReportPermissionType>>()) { Uid = "type-1" };
+                new Dictionary<string, List<FieldReportPermissionType>> { ["user-2"] = new() { FieldReportPermissionType.Submit } })
+                { Uid = "type-1", AllowDraftAssignee = allowDraftAssignee };
             var form = new PgFormFile(project)
             {
                 Uid = "form-1", Values = ImmutableHashSet<PgFormValue>.Empty,
@@ -196,18 +197,30 @@ namespace DordeTor.Library.Tests
             };
             var report = new FieldReport(project)
             {
-                Uid = "report-1", FieldReportType = type, Form = form, Status = FieldReportStatus.Draft, CreatedBy = user, CreatedAt = DateTime.UtcNow,
+                Uid = "report-1", FieldReportType = type, Form = form, Status = FieldReportStatus.Draft, CreatedBy = user, Assignee = user, CreatedAt = DateTime.UtcNow,
             };
             using (project.DisableTracking())
             {
                 project.Users.Add(new ProjectUser(project) { Uid = "project-user-1", User = user, Role = role });
+                project.Users.Add(new ProjectUser(project) { Uid = "project-user-2", User = colleague, Role = new Role(project) { Uid = "role-2" } });
                 form.Schemas.Add(new PgFormSchemaInstance(project) { Form = form, Schema = new PgFormSchema(project) { Uid = "schema-1", SchemaName = "site" } });
                 project.FieldReports.Add(report);
             }
             var application = Answering.Make<IApplication>(("DataModel", dataModel), ("Events", new DordeTorEvents()));
-            var view = Answering.Make<FieldReportScreenViewModel.IViewDependencies>(("HasOpenDialogChanged", Observable.Never<bool>()), ("EvaluateActions", (Action)(() => { })));
-            var screen = new FieldReportScreenViewModel(report, view, application.Events, null, application, null, _ => null, _ => null,
-                Answering.Make<INetworkStatus>(("IsAvailable", true)));
+            var view = Answering.Make<FieldReportScreenViewModel.IViewDependencies>(("HasOpenDialogChanged", Observable.Never<bool>()),
+                ("EvaluateActions", (Action)(() => { })), ("ReassignDialog", (DialogList.FieldReportReAssignDialog)(() => System.Threading.Tasks.Task.FromResult(true))));
+            return (report, new FieldReportScreenViewModel(report, view, application.Events, null, application, null, _ => null, _ => null,
+                Answering.Make<INetworkStatus>(("IsAvailable", true))), colleague);
+        }
+
+        /// <summary>
+        /// Typing an answer into the field's value object, as the form's text box does, stores it and queues the
+        /// report's update.
+        /// </summary>
+        [Fact]
+        public void AnAnswerTypedIntoAFieldReportIsStoredAndQueued()
+        {
+            var (_, screen, _) = OpenFieldReport(allowDraftAssignee: false);
 
             dynamic answer = screen.DynamicFormValuesBySchema["site"].First();
             answer.text_val = "Dry, 14 degrees";
@@ -218,6 +231,21 @@ namespace DordeTor.Library.Tests
             var plan = Assert.Single(dataModel.UpdatePlans.GetPlans(), x => x.ProjectUid == projectUid);
             Assert.Equal("report-1", plan.TargetUid);
             Assert.Contains(plan.Changes, x => Equals(x.NewValue, "Dry, 14 degrees"));
+        }
+
+        /// <summary>
+        /// Picking another assignee, once the reassign dialog is confirmed, stores the new assignee and queues it.
+        /// </summary>
+        [Fact]
+        public void AReassignedFieldReportIsStoredAndQueued()
+        {
+            var (report, screen, colleague) = OpenFieldReport(allowDraftAssignee: true);
+
+            screen.Assignee = screen.Assignables.Single(x => x.Assignable is ProjectUser { User: var user } && user == colleague);
+            SpinWait.SpinUntil(() => report.Assignee == colleague && !driver.HasPlansPendingSubmit(), TimeSpan.FromSeconds(10));
+
+            Assert.Equal("user-2", SqlRetryUtils.ProjectDb(projectUid, db => db.FieldReports.Single().Assignee));
+            Assert.Contains(Assert.Single(dataModel.UpdatePlans.GetPlans(), x => x.ProjectUid == projectUid).Changes, x => Equals(x.NewValue, "user-2"));
         }
 
         [Fact]
