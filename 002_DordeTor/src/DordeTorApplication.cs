@@ -320,6 +320,8 @@ namespace DordeTor {
                 // Device reporting and sync run on the task pool; LoadProject waits for the end of
                 // the sync (syncEnded) only for a project not yet on the device. A failed device
                 // report is logged and does not stop the sync.
+                // Created before the device report, so a cancel pressed during it reaches the sync.
+                syncCancellationSource = new CancellationTokenSource();
                 Observable.Start(async () => {
                     try {
                         await DeviceInfoUpdate(project);
@@ -330,7 +332,6 @@ namespace DordeTor {
                     // skip the update; the background item sync runs on the same thread right
                     // after a sync that completed.
                     if (project.Summary.IsSyncRequired && userSkippedUpdate == false) { 
-                        syncCancellationSource = new CancellationTokenSource();
                         if (await LoadProjectSync(project, downloadProps)) {
                             syncEnded.SetResult(true);
                             LoadProjectBackgroundSyncItems(syncCancellationSource);
