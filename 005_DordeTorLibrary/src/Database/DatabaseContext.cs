@@ -65,9 +65,7 @@ namespace DordeTor.Library.Database
             var dbConnection = (SQLiteConnection) Connection.Connection;
             dbConnection.EnableExtensions(true);
             dbConnection.LoadExtension("SQLite.Interop.dll", "sqlite3_fts5_init");
-            // The Linux build of SQLite.Interop has JSON built in and exports no sqlite3_json_init.
-            if (OperatingSystem.IsWindows())
-                dbConnection.LoadExtension("SQLite.Interop.dll", "sqlite3_json_init");
+            dbConnection.LoadExtension("SQLite.Interop.dll", "sqlite3_json_init");
             dbConnection.LoadExtension("SynonymTokenizer.dll", "fts5_synonymtokenizer_init");
         }
 
