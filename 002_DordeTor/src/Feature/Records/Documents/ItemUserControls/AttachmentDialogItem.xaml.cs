@@ -20,9 +20,10 @@ namespace DordeTor.Feature.Records.Documents.ItemUserControls
             this.WhenActivated(disposables =>
             {
                 // DataContext is expected to be a FileSystemInfo; StartWith handles a context that
-                // was already set before activation.
+                // was already set before activation. A row the list detaches (a Reset) gets WPF's
+                // disconnected sentinel, which is skipped.
                 this.Events().DataContextChanged
-                    .Select(x => (FileSystemInfo)x.NewValue)
+                    .Select(x => x.NewValue).OfType<FileSystemInfo>()
                     .StartWith((FileSystemInfo)DataContext)
                     .Subscribe(fileInfo =>
                     {
