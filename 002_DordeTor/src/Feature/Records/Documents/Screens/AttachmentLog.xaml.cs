@@ -91,6 +91,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
             MenuBar.Items = new[] { shareButton }.ToImmutableList();
 
             MenuBar.PlaceholderSearchText = UnifiedResourceMapper.GetResource("CueTextAttachmentSearch");
+            emptyState.Title = UnifiedResourceMapper.GetResource("DocumentsPlaceholderTitle");
 
             this.Bind(ViewModel, vm => vm.Filter, v => v.MenuBar.SearchText).AddTo(disposables);
             this.SafeOneWayBind(v => v.ViewModel.FolderLocation, v => v.folderLocation.Text).AddTo(disposables);
@@ -164,6 +165,9 @@ namespace DordeTor.Feature.Records.Documents.Screens
                 this.WhenAnyValue(x => x.ViewModel.CanUploadAttachments),
                 CreateFolderImpl);
             this.uploadButton.Command = addAttachmentCommand;
+            // Opens the selected documents, as Return does below.
+            this.openButton.Command = ReactiveCommandEx.CreateFromTask(() =>
+                documentService.OpenAttachment(ViewModel.SelectedRows.OfType<IDocument>(), ApplicationArea.AttachmentLog));
 
             Window.MouseLeaveObservable
                 .ObserveOn(RxApp.MainThreadScheduler)

@@ -90,6 +90,9 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
             this.OneWayBind(ViewModel, vm => vm.Filter.SheetTiles, v => v.sheetGridView.ItemsSource).AddTo(disposables);
             this.OneWayBind(ViewModel, vm => vm.Filter.SheetTiles, v => v.sheetListView.ItemsSource).AddTo(disposables);
             this.OneWayBind(ViewModel, vm => vm.Filter.ShowNoResults, v => v.emptyState.Visibility).AddTo(disposables);
+            this.OneWayBind(ViewModel, vm => vm.Filter.SearchOrFiltersActive, v => v.emptyState.Title,
+                filtered => filtered ? DordeTor.Localization.Resources.SheetNoResultsText : DordeTor.Localization.Resources.SheetsPlaceholderTitle).AddTo(disposables);
+            this.OneWayBind(ViewModel, vm => vm.Filter.NoResultsCaption, v => v.emptyState.Caption).AddTo(disposables);
             this.OneWayBind(ViewModel, vm => vm.Filter.SearchOrFiltersActive, v => v.clearSearch.Visibility).AddTo(disposables);
             this.OneWayBind(ViewModel, vm => vm.Filter.SeeAlsoButtonText, v => v.sheetTextAlsoTextBlock.Text).AddTo(disposables);
             this.WhenAnyValue(x => x.ViewModel.Filter.SearchFilter)
