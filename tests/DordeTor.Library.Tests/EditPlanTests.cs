@@ -107,6 +107,23 @@ namespace DordeTor.Library.Tests
             Assert.Equal("Crack in slab", SqlRetryUtils.ProjectDb(project.Uid, db => db.Punches.Single(x => x.Uid == task.Uid).Title));
             Assert.Equal(new[] { "CreatePunch", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(task.Uid));
         }
+        [Fact]
+        public void AfterARestartWithASheetUploadQueuedAnEditIsSaved()
+        {
+            var pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            File.WriteAllBytes(pdf, new byte[] { 0x25, 0x50, 0x44, 0x46 });
+            var uploadGroup = project.AddSelectedSheetsFromFile(new DordeTorEvents(), new[] { pdf }).UploadGroup;
+            Assert.Equal(new[] { nameof(UpdateTaskType.UploadSheets), "CreateAndProcessUploadGroup", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(uploadGroup.Uid));
+
+            // The program started again over the same databases: a new data model and push driver,
+            // which load the stored plans at their first save.
+            var restarted = new EditPlanTests();
+            Punch task = null;
+            restarted.project.Edit(tx => task = (Punch)new PunchGenerator { Title = "Crack in slab" }.GenerateObject(tx, restarted.project, null));
+
+            Assert.Equal(new[] { "CreatePunch", nameof(UpdateTaskType.IncrementUserVersion) }, restarted.StoredCalls(task.Uid));
+        }
+
         /// <summary>The machine Program.Main hands the API clients, whose headers a document's download address reads.</summary>
         private class Machine : IMachineInfo
         {

@@ -12,6 +12,10 @@ namespace DordeTor.Library.WireProtocol
         [DataMember(Name = "s3_key")]
         public string S3Key { get; set; }
 
+        public WireUploadGroupProcessRequestFile()
+        {
+        }
+
         public WireUploadGroupProcessRequestFile(string s3Key)
         {
             S3Key = s3Key;
