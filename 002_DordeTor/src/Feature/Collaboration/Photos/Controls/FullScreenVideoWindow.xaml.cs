@@ -22,6 +22,9 @@ namespace DordeTor.Feature.Collaboration.Photos.Controls
             this.position = position;
 
             InitializeComponent();
+            videoPlayerControlBar.VideoPlayer = videoPlayer;
+            // The bar's clock runs until its video ends; leaving full screen earlier stops it.
+            Closed += (_, __) => videoPlayerControlBar.Dispose();
 
             videoPlayer.Source = source;
             videoPlayer.IsMuted = isInitiallyMuted;
