@@ -9,7 +9,7 @@ namespace DordeTor.Feature.Records.Documents.Dialogs
         {
             InitializeComponent();
             // The same instance serves as both the binding context and the view model, so XAML
-            // bindings such as ConfirmCommand resolve to it.
+            // bindings such as PrimaryCommand resolve to it.
             DataContext = ViewModel = new ProjectFilesDontSyncDialogViewModel();
         }
     }
