@@ -256,7 +256,9 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
 
         private void OnViewModelChanged(FieldReportLogViewModel viewModel)
         {
-            ViewModel = viewModel;
+            // The view model is the screen's DataContext too, so the header check box reads its
+            // AreAllChecked.
+            DataContext = ViewModel = viewModel;
             newReportButton.Command = ViewModel.NewReport;
 
             // Drawers owned by the previous manager are closed before it is replaced.
