@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Immutable;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -10,6 +11,7 @@ using DordeTor.Library.DataModels.ProjectObjectGenerators;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Collaboration.Photos;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
+using DordeTor.Library.Primitives;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.Plans;
@@ -107,6 +109,43 @@ namespace DordeTor.Library.Tests
             Assert.Equal("Crack in slab", SqlRetryUtils.ProjectDb(project.Uid, db => db.Punches.Single(x => x.Uid == task.Uid).Title));
             Assert.Equal(new[] { "CreatePunch", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(task.Uid));
         }
+        /// <summary>A pen stroke as PenAnnotationMouseTool.Create stores it.</summary>
+        private DataModels.Annotations.Pen DrawPen()
+        {
+            var sheet = Load(new Sheet(project) { Uid = "sheet-1" }, x => project.Sheets.Add(x));
+            DataModels.Annotations.Pen pen = null;
+            project.Edit(tx => pen = (DataModels.Annotations.Pen)new PenGenerator
+            {
+                PenType = DataModels.Annotations.PenType.Pen, Points = ImmutableList.Create(new PointD(10, 10), new PointD(40, 30)), InitialZoom = 1
+            }.GenerateAnnotation(tx, sheet));
+            return pen;
+        }
+
+        [Fact]
+        public void APenMarkupIsStoredAndPlannedForCreation()
+        {
+            var pen = DrawPen();
+
+            Assert.Equal(AnnotationType.Pen, SqlRetryUtils.ProjectDb(project.Uid, db => db.Annotations.Single(x => x.Uid == pen.Uid).Type));
+            Assert.Equal(new[] { "CreateAnnotation", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(pen.Uid));
+        }
+
+        [Fact]
+        public void AMovedPenMarkupIsStoredAndSentAsAnUpdate()
+        {
+            var pen = DrawPen();
+
+            // PenAnnotationVisual.Move's edits, committed as AnnotationSelectionManager commits a drag.
+            project.Edit(tx =>
+            {
+                tx.Set(pen, x => x.Points, pen.Points.Select(p => new PointD(p.X + 5, p.Y)).ToImmutableList());
+                tx.Set(pen, x => x.RawFrame, new RectangleD(pen.RawFrame.X + 5, pen.RawFrame.Y, pen.RawFrame.Width, pen.RawFrame.Height));
+            });
+
+            Assert.Equal(pen.RawFrame.X, SqlRetryUtils.ProjectDb(project.Uid, db => db.Annotations.Single(x => x.Uid == pen.Uid).RawFrameX));
+            Assert.Equal(new[] { "CreateAnnotation", nameof(UpdateTaskType.IncrementUserVersion), "UpdateAnnotations", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(pen.Uid));
+        }
+
         /// <summary>The machine Program.Main hands the API clients, whose headers a document's download address reads.</summary>
         private class Machine : IMachineInfo
         {

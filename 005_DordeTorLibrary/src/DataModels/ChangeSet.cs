@@ -46,10 +46,13 @@ namespace DordeTor.Library.DataModels
                     RootObjectChange = rootChange,
                     Uid = rootChange.Uid,
                     TargetUid = rootChange.Target.Uid,
-                    TargetType = rootChange.Target.GetModelType(),
+                    // The target's own type (a Pen, not its model type Annotation), as a stored
+                    // change is read back and its annotation type derived.
+                    TargetType = rootChange.Target.GetType(),
                     // Named on the target's own type, as a stored change is read back, so an
-                    // override's DbProperty (PunchPhoto.Photo over PhotoItem.Photo) is the one written.
-                    Property = rootChange.Property == null ? null : DordeTor.Utils.Class.Get(rootChange.Target.GetModelType()).GetProperty(rootChange.Property.Name),
+                    // override's DbProperty (PunchPhoto.Photo over PhotoItem.Photo) and a
+                    // subclass's property (Pen.PenType) are the ones written.
+                    Property = rootChange.Property == null ? null : DordeTor.Utils.Class.Get(rootChange.Target.GetType()).GetProperty(rootChange.Property.Name),
                     ChangeType = rootChange.ChangeType,
                     OldValue = ToStoredValue(typeConverter, context, rootChange.OldValue),
                     NewValue = ToStoredValue(typeConverter, context, rootChange.NewValue),
