@@ -231,7 +231,7 @@ namespace DordeTor.Feature.Records.SheetView
                     toolbar.ViewModel.HideAllPopups();
                     if (toolbar.ViewModel.IsToolLocked)
                     {
-                        toolbar.ViewModel.OpenPopup(ToolbarPopupType.Toolbox);
+                        toolbar.ViewModel.OpenPopup(ToolbarPopupType.ToolLock);
                     }
                 })
                 .AddTo(disposables);
@@ -302,9 +302,9 @@ namespace DordeTor.Feature.Records.SheetView
 
         public void OnWindowActivated()
         {
-            if (toolbar.ViewModel.IsToolLocked && toolbar.ViewModel.ActivePopup != ToolbarPopupType.Toolbox)
+            if (toolbar.ViewModel.IsToolLocked && toolbar.ViewModel.ActivePopup != ToolbarPopupType.ToolLock)
             {
-                toolbar.ViewModel.OpenPopup(ToolbarPopupType.Toolbox);
+                toolbar.ViewModel.OpenPopup(ToolbarPopupType.ToolLock);
             }
 
             // window.IsActive is passed rather than true, so the tool receives the real activation

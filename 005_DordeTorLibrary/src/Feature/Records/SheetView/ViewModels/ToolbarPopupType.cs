@@ -13,10 +13,5 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         ToolLock,
         MeasurementPopup,
         CloudPopup,
-
-        /// <summary>
-        /// The toolbox that reopens while the tool lock is on (no other popup stands for it).
-        /// </summary>
-        Toolbox,
     }
 }
