@@ -29,7 +29,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
     /// rubber-band line follows the mouse from the last vertex until the shape is completed or
     /// cancelled.
     /// </summary>
-    [MouseTool(MouseToolType.Polyline, MouseToolType.Polygon, MouseToolType.PolygonRuler, MouseToolType.Cloud, MouseToolType.PolygonArea)]
+    [MouseTool(MouseToolType.Polyline, MouseToolType.Polygon, MouseToolType.PolygonRuler, MouseToolType.Cloud, MouseToolType.PolygonArea, MouseToolType.PolygonCloud)]
     public class PolygonMouseTool : AnnotationMouseTool
     {
         #region private fields
@@ -76,12 +76,12 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
         /// <summary>
         /// Polygons and clouds need three vertices to enclose an area; polylines need two.
         /// </summary>
-        private int MinPoints => this.Toolbar?.ActiveTool == MouseToolType.Polygon ||
+        private int MinPoints => this.Toolbar?.ActiveTool == MouseToolType.Polygon || this.Toolbar?.ActiveTool == MouseToolType.PolygonCloud ||
                                  this.Toolbar?.ActiveTool == MouseToolType.Cloud || this.Toolbar?.ActiveTool == MouseToolType.PolygonArea
             ? 3
             : 2;
 
-        private bool AutoClose => this.Toolbar?.ActiveTool == MouseToolType.Polygon ||
+        private bool AutoClose => this.Toolbar?.ActiveTool == MouseToolType.Polygon || this.Toolbar?.ActiveTool == MouseToolType.PolygonCloud ||
                                   this.Toolbar?.ActiveTool == MouseToolType.Cloud || this.Toolbar?.ActiveTool == MouseToolType.PolygonArea;
 
         #endregion
@@ -225,7 +225,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
 
                         // create dataModel annotation breaking polyline into individual lines				
                         ImmutableList<PointD> lineToDraw;
-                        if (this.Toolbar.ActiveTool == MouseToolType.Cloud)
+                        if (this.Toolbar.ActiveTool is MouseToolType.Cloud or MouseToolType.PolygonCloud)
                         {
                             // we need to break the rounded polyline into multiple straight lines
                             lineToDraw = this.CreateCloudPolygonList();
@@ -361,7 +361,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             var lineType = this.Toolbar.ActiveTool switch
             {
                 MouseToolType.Polyline => LineType.Line,
-                MouseToolType.Cloud => LineType.Line,
+                MouseToolType.Cloud or MouseToolType.PolygonCloud => LineType.Line,
                 _ => LineType.Ruler,
 
             };

@@ -12,7 +12,7 @@ using DordeTor.Library.Utils;
 
 namespace DordeTor.Feature.Records.SheetView.MouseTools
 {
-    [MouseTool(MouseToolType.Shape, MouseToolType.HyperLink, MouseToolType.CustomRectangle, MouseToolType.MeasureRectangleArea)]
+    [MouseTool(MouseToolType.Shape, MouseToolType.HyperLink, MouseToolType.CustomRectangle, MouseToolType.MeasureRectangleArea, MouseToolType.Arrow)]
     public class ShapeAnnotationMouseTool : SizableAnnotationMouseTool
     {
         protected override void SetAnnotationFrame(IChangeTrackingTransaction tx, Annotation annotation, IAnnotationVisual visual, Size sheetSize, double originalScale)
@@ -65,8 +65,9 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                         InitialZoom = initialZoom
                     }.GenerateAnnotation(tx, sheet);
                 case MouseToolType.MeasureRuler:
+                case MouseToolType.Arrow:
                     return new LineGenerator {
-                        LineType = LineType.Ruler,
+                        LineType = activeTool == MouseToolType.Arrow ? LineType.Arrow : LineType.Ruler,
                         IsCalibration = false,
                         Color = Toolbar.ActiveColor.ToDordeTorColor(),
                         InitialZoom = initialZoom
