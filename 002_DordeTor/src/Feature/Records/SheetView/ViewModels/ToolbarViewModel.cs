@@ -148,6 +148,11 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                 .ToPropertyEx(this, x => x.IsMeasurementToolSelected);
             this.WhenAnyValue(x => x.IsToolLocked)
                 .ToPropertyEx(this, x => x.IsToolLockSelected);
+            // Calibration is allowed only while the loaded sheet has no calibration, so measuring
+            // is allowed once it has one.
+            this.WhenAnyValue(x => x.IsCalibrationAllowed)
+                .Select(x => !x)
+                .ToPropertyEx(this, x => x.IsMeasurementAllowed);
             // An interaction is active whenever a tool other than Pointer is chosen or any popup
             // is open.
             this.WhenAnyValue(x => x.ActiveTool)
