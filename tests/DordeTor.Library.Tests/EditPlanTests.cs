@@ -100,15 +100,6 @@ namespace DordeTor.Library.Tests
             Assert.Equal(new[] { nameof(UpdateTaskType.UploadPhoto), "AddPunchPhoto", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(taskPhoto.Photo.Uid));
         }
 
-        [Fact]
-        public void ANewTaskIsStoredAndPlannedForCreation()
-        {
-            Punch task = null;
-            project.Edit(tx => task = (Punch)new PunchGenerator { Title = "Crack in slab" }.GenerateObject(tx, project, null));
-
-            Assert.Equal("Crack in slab", SqlRetryUtils.ProjectDb(project.Uid, db => db.Punches.Single(x => x.Uid == task.Uid).Title));
-            Assert.Equal(new[] { "CreatePunch", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(task.Uid));
-        }
         /// <summary>A pen stroke as PenAnnotationMouseTool.Create stores it.</summary>
         private DataModels.Annotations.Pen DrawPen()
         {
@@ -146,6 +137,15 @@ namespace DordeTor.Library.Tests
             Assert.Equal(new[] { "CreateAnnotation", nameof(UpdateTaskType.IncrementUserVersion), "UpdateAnnotations", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(pen.Uid));
         }
 
+        [Fact]
+        public void ANewTaskIsStoredAndPlannedForCreation()
+        {
+            Punch task = null;
+            project.Edit(tx => task = (Punch)new PunchGenerator { Title = "Crack in slab" }.GenerateObject(tx, project, null));
+
+            Assert.Equal("Crack in slab", SqlRetryUtils.ProjectDb(project.Uid, db => db.Punches.Single(x => x.Uid == task.Uid).Title));
+            Assert.Equal(new[] { "CreatePunch", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(task.Uid));
+        }
         /// <summary>The machine Program.Main hands the API clients, whose headers a document's download address reads.</summary>
         private class Machine : IMachineInfo
         {
