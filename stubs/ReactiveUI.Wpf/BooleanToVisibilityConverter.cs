@@ -1,5 +1,5 @@
-// Working replacement for ReactiveUI.WPF: OneWayBind of a bool (or bool?) to a Visibility without a
-// selector: true shows, false and null collapse.
+// Working replacement for ReactiveUI.WPF: binds a bool (or bool?) to a Visibility without a selector, both ways:
+// true shows, false and null collapse; Visible reads back as true, Collapsed and Hidden as false.
 using System;
 using System.Windows;
 using ReactiveUI;
@@ -7,11 +7,13 @@ using ReactiveUI;
 namespace ReactiveUI.Wpf {
     internal class BooleanToVisibilityConverter : IBindingTypeConverter {
         public int GetAffinityForObjects ( Type fromType, Type toType ) =>
-            ( fromType==typeof ( bool )||fromType==typeof ( bool? ) )&&toType==typeof ( Visibility ) ? 10 : 0;
+            IsBool ( fromType )&&toType==typeof ( Visibility )||fromType==typeof ( Visibility )&&IsBool ( toType ) ? 10 : 0;
 
         public bool TryConvert ( object from, Type toType, object conversionHint, out object result ) {
-            result=from is true ? Visibility.Visible : Visibility.Collapsed;
+            result=from is Visibility visibility ? (object) ( visibility==Visibility.Visible ) : from is true ? Visibility.Visible : Visibility.Collapsed;
             return true;
         }
+
+        private static bool IsBool ( Type type ) => type==typeof ( bool )||type==typeof ( bool? );
     }
 }
