@@ -327,6 +327,12 @@ namespace DordeTor.Localization {
             }
         }
 
+        public static string Mute {
+            get {
+                return ResourceManager.GetString("Mute", resourceCulture);
+            }
+        }
+        
         public static string MyActionItems {
             get {
                 return ResourceManager.GetString("MyActionItems", resourceCulture);
@@ -982,6 +988,12 @@ namespace DordeTor.Localization {
             }
         }
         
+        public static string Pause {
+            get {
+                return ResourceManager.GetString("Pause", resourceCulture);
+            }
+        }
+        
         public static string PdfDownloaded {
             get {
                 return ResourceManager.GetString("PdfDownloaded", resourceCulture);
@@ -1454,6 +1466,12 @@ namespace DordeTor.Localization {
         public static string DordeTorTaskSpreadsheet {
             get {
                 return ResourceManager.GetString("DordeTorTaskSpreadsheet", resourceCulture);
+            }
+        }
+        
+        public static string Play {
+            get {
+                return ResourceManager.GetString("Play", resourceCulture);
             }
         }
         

@@ -928,6 +928,12 @@ namespace DordeTor.Localization
             }
         }
 
+        public static string Unmute {
+            get {
+                return ResourceManager.GetString("Unmute", resourceCulture);
+            }
+        }
+        
         public static string Unnamed {
             get {
                 return ResourceManager.GetString("Unnamed", resourceCulture);
