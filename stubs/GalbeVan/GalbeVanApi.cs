@@ -1,9 +1,14 @@
 // Plain stand-in of the native GalbeVan core (GalbeVan.dll). The real core is a native library that
 // hands back its table of exported functions; this one hands back a table of the same layout whose
-// every entry answers with the default of its return type (zero, false, a null handle, no string).
+// entries answer with the default of their return type (zero, false, a null handle, no string), except
+// where the code keeps what the core returns as a handle: the C# interop object
+// (galbevan.cSharpInterop.CSharpInterop), a project's binary resource downloader
+// (galbevan.projectContext.Get_BinaryResourceDownloader) and the type of a finished sync's status
+// (galbevan.sync.project.projectSyncStatus.complete.Type) answer a non-zero handle, and
+// IsInstance(ref, type) answers whether the type is such a handle. Every list is empty (its size is 0).
 // It computes nothing and keeps no data; its one call of its own is the end of a project sync: the
-// status callback that StartProjectSync is given is called once, with no status (no data), as the
-// core reports a sync's final state, so the code that waits for that end goes on.
+// status callback that StartProjectSync is given is called once, as the core reports a sync's final
+// state, with a status that is (by IsInstance) a finished sync with no errors, so the sync completes.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -35,7 +40,7 @@ namespace CodeGen
                     var size = Marshal.SizeOf(tableType);
                     table = Marshal.AllocHGlobal(size);
                     new Span<byte>((void*)table, size).Clear();
-                    Fill(tableType, table);
+                    Fill(tableType, table, "");
                     Tables[tableType] = table;
                 }
                 return table;
@@ -46,7 +51,7 @@ namespace CodeGen
         /// Writes an entry into every pointer slot of a table struct, descending into the nested
         /// tables that it holds by value.
         /// </summary>
-        private static void Fill(Type tableType, IntPtr at)
+        private static void Fill(Type tableType, IntPtr at, string path)
         {
             foreach (var field in tableType.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
             {
@@ -54,11 +59,11 @@ namespace CodeGen
                 var type = field.FieldType;
                 if (type == typeof(IntPtr) || type.IsPointer)
                 {
-                    Marshal.WriteIntPtr(slot, EntryFor(FindDelegate(tableType, field.Name)));
+                    Marshal.WriteIntPtr(slot, EntryFor(FindDelegate(tableType, field.Name), path + field.Name));
                 }
                 else if (type.IsValueType && !type.IsPrimitive && !type.IsEnum)
                 {
-                    Fill(type, slot);
+                    Fill(type, slot, path + field.Name + ".");
                 }
             }
         }
@@ -78,12 +83,19 @@ namespace CodeGen
         /// <summary>
         /// Arguments are left unread, so an entry only has to match the way its result comes back:
         /// nothing, a floating-point register, or an integer register (which also carries bools,
-        /// pointers, strings and the one-handle structs).
+        /// pointers, strings and the one-handle structs). The slot's path in the table picks the
+        /// entries that answer a handle.
         /// </summary>
-        private static IntPtr EntryFor(Type delegateType)
+        private static IntPtr EntryFor(Type delegateType, string path)
         {
             if (delegateType?.Name == "Func_StartProjectSync")
                 return (IntPtr)(delegate* unmanaged[Cdecl]<nint, nint, nint, nint, byte, nint, nint, void>)&StartProjectSync;
+            if (path == "isInstancePtr")
+                return (IntPtr)(delegate* unmanaged[Cdecl]<nint, nint, nint>)&IsInstance;
+            if (path.EndsWith("galbevan.cSharpInterop.cSharpInteropPtr", StringComparison.Ordinal)
+                || path.EndsWith("galbevan.projectContext.get_BinaryResourceDownloaderPtr", StringComparison.Ordinal)
+                || path.EndsWith("galbevan.sync.project.projectSyncStatus.complete.typePtr", StringComparison.Ordinal))
+                return (IntPtr)(delegate* unmanaged[Cdecl]<nint>)&ReturnHandle;
             var returnType = delegateType?.GetMethod("Invoke")?.ReturnType;
             if (returnType == typeof(void))
                 return (IntPtr)(delegate* unmanaged[Cdecl]<void>)&ReturnNothing;
@@ -111,6 +123,12 @@ namespace CodeGen
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         private static nint ReturnZero() => 0;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+        private static nint ReturnHandle() => 1;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+        private static nint IsInstance(nint reference, nint type) => type != 0 ? 1 : 0;
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         private static float ReturnSingle() => 0f;
