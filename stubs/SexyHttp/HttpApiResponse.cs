@@ -22,7 +22,8 @@ namespace SexyHttp
         public Uri ResponseUri { get; }
     }
 
-    public class HttpHandlerResponse
+    /// <summary>A value, as its callers take it: a failed call leaves its default, whose ApiResponse is null.</summary>
+    public struct HttpHandlerResponse
     {
         public HttpHandlerResponse(HttpApiResponse apiResponse, TimeSpan requestWriteTime, TimeSpan responseReadTime)
         {

@@ -133,6 +133,24 @@ namespace DordeTor.Library.Integration.Tests
         }
 
         [Fact]
+        public async Task UnreachableServerFailsAsARetryableNetworkFailureAfterItsTries()
+        {
+            server.Dispose();
+            DordeTorApiClient.Settings.BackoffBase = 0;
+            try
+            {
+                var failure = await Assert.ThrowsAsync<NetworkFailureException>(() => DordeTorApiClient.Instance.SyncTasks("p1"));
+
+                Assert.Equal((0, true), ((int)failure.StatusCode, failure.IsRetryable));
+                Assert.IsType<WebException>(failure.InnerException);
+            }
+            finally
+            {
+                DordeTorApiClient.Settings.BackoffBase = 2;
+            }
+        }
+
+        [Fact]
         public async Task AnswerOfATypeTheCallDidNotAcceptFails()
         {
             server.Answer(200, "<html>captive portal</html>", "text/html");

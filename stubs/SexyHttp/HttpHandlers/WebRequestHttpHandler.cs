@@ -52,6 +52,12 @@ namespace SexyHttp.HttpHandlers
                 var apiResponse = new HttpApiResponse(response.StatusCode, body, headers, response.RequestMessage?.RequestUri);
                 return new HttpHandlerResponse(apiResponse, writeTime, readTime);
             }
+            catch (HttpRequestException e)
+            {
+                // No answer came (no connection, no name, a broken transfer): reported as a web request's
+                // transport failure is, which the callers retry.
+                throw new WebException(e.Message, e, WebExceptionStatus.ConnectFailure, null);
+            }
             finally
             {
                 if (client != sharedClient)
