@@ -144,6 +144,7 @@ namespace DordeTor {
                         SyncDownloadManager = new SyncDownloadManager(value, Analytics, DownloadManager);
                     }
                     Logger.LogInfo("CurrentProject value changed" + (value == null ? " to null" : ""));
+                    DebugState.Instance.Project = value;
                     this.RaiseAndSetIfChanged(ref currentProject, value);
                 }
             }
@@ -303,6 +304,7 @@ namespace DordeTor {
         public async Task<Project> LoadProject(ProjectSummary summary, bool userSkippedUpdate) {
             var downloadProps = new PerformanceAnalytic(null, null);
             var syncEnded = new TaskCompletionSource<bool>();
+            var isDownload = !summary.IsProjectDownloaded;
             var project = await Task.Run(() => {
                 var stopwatch = Stopwatch.StartNew();
                 // Each project gets its own injection scope in which SyncManager is bound to a
@@ -342,8 +344,10 @@ namespace DordeTor {
 #pragma warning restore CS4014
                 return project;
             });
-            if (!summary.IsProjectDownloaded) {
-                await syncEnded.Task;
+            // The model built before a first download holds none of what the sync stored (its users
+            // among them), so after that sync the project is built again from the database.
+            if (isDownload && await syncEnded.Task) {
+                project = CurrentProject = project.Initialize();
             }
             return project;
         }
