@@ -25,6 +25,19 @@ CREATE TABLE [Migrations] (
     [Applied] datetime
 );
 
+CREATE TABLE [NewFeatures] (
+    [Uid] nvarchar NOT NULL PRIMARY KEY,
+    [Title] nvarchar,
+    [Detail] nvarchar,
+    [IntroducedInVersion] nvarchar,
+    [ImageUrl] nvarchar,
+    [ImageTitle] nvarchar,
+    [UserFeatureFlag] nvarchar,
+    [ProjectFeatureFlag] nvarchar,
+    [AnalyticsId] nvarchar,
+    [Seen] bit
+);
+
 CREATE TABLE [Projects] (
     [Uid] nvarchar NOT NULL PRIMARY KEY,
     [VerifiedMaxCommentSequenceNumber] bigint,
