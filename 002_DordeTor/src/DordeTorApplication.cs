@@ -344,8 +344,8 @@ namespace DordeTor {
 #pragma warning restore CS4014
                 return project;
             });
-            // The model built before a first download holds none of what the sync stored (its users
-            // among them), so after that sync the project is built again from the database.
+            // The model built before a first download holds only what the project list stored (the
+            // signed-in member), so after that sync the project is built again from the database.
             if (isDownload && await syncEnded.Task) {
                 project = CurrentProject = project.Initialize();
             }
