@@ -587,10 +587,9 @@ namespace DordeTor.Library.Feature.Records.SheetFinder
                 return false;
             }
 
-            // Only marks the tag as selected. The caller must call ComputeTags for the sheet list
-            // to reflect the change.
+            // Marks the tag as selected and recomputes the sheet list, as SelectVersionSet does.
             filter.IsSelected = true;
-            
+            ComputeTags();
             return true;
         }
 
