@@ -261,7 +261,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
         public void SetActiveTool(MouseToolType tool, bool toolDefaultedFromPopupOpen = false)
         {
-            SetActiveTool(tool, MouseToolShape.ShapeHyperlinkCloud, null!, toolDefaultedFromPopupOpen);
+            SetActiveTool(tool, MouseToolShape.ShapeNone, null!, toolDefaultedFromPopupOpen);
         }
         
         public void SetActiveTool(MouseToolType tool, MouseToolShape shape, bool toolDefaultedFromPopupOpen = false)
@@ -271,14 +271,14 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
         
         public void SetActiveTool(MouseToolType tool, PunchDefinition stampDefinition, bool toolDefaultedFromPopupOpen = false)
         {
-            SetActiveTool(tool, MouseToolShape.ShapeHyperlinkCloud, stampDefinition, toolDefaultedFromPopupOpen);
+            SetActiveTool(tool, MouseToolShape.ShapeNone, stampDefinition, toolDefaultedFromPopupOpen);
         }
 
         private void SetActiveTool(MouseToolType tool, MouseToolShape toolShape, PunchDefinition stampDefinition, bool toolDefaultedFromPopupOpen)
         {
-            // MouseToolShape.ShapeHyperlinkCloud acts as "no shape" here, which is what the overloads without a
+            // MouseToolShape.ShapeNone acts as "no shape" here, which is what the overloads without a
             // shape pass. Shape and HyperLink therefore need a real shape.
-            if ((tool == MouseToolType.Shape || tool == MouseToolType.HyperLink) && toolShape == MouseToolShape.ShapeHyperlinkCloud)
+            if ((tool == MouseToolType.Shape || tool == MouseToolType.HyperLink) && toolShape == MouseToolShape.ShapeNone)
             {
                 throw new InvalidOperationException("Can't set Shape or HyperLink tool without specifying ShapeTool");
             }
@@ -414,7 +414,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             if (ActivePopup == popup)
             {
                 ActivePopup = ToolbarPopupType.None;
-                SetActiveTool(MouseToolType.Pointer, MouseToolShape.ShapeHyperlinkCloud, null!, toolDefaultedFromPopupOpen: true);
+                SetActiveTool(MouseToolType.Pointer, MouseToolShape.ShapeNone, null!, toolDefaultedFromPopupOpen: true);
             }
             else
             {
