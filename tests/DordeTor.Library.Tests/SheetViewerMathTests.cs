@@ -2,13 +2,15 @@ using System;
 using System.IO;
 using System.Linq;
 using DordeTor.Library.Feature.Records.SheetView.Raster;
+using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Primitives;
 
 namespace DordeTor.Library.Tests
 {
     /// <summary>
     /// The sheet viewer's math that needs no WPF type: RectangleD as the viewer clips and stores
-    /// areas, and MultiScaleTileSource's levels, tile numbering and visible-tile queries.
+    /// areas, MultiScaleTileSource's levels, tile numbering and visible-tile queries, and the
+    /// toolbar popups' default tools.
     /// </summary>
     public class SheetViewerMathTests
     {
@@ -34,6 +36,23 @@ namespace DordeTor.Library.Tests
                 tileName = null;
                 return false;
             }
+        }
+
+        /// <summary>
+        /// The hyperlink, shape, cloud and colour popups have no default: opening one sets no tool
+        /// until a tool was picked in it, which it then offers again.
+        /// </summary>
+        [Fact]
+        public void APopupWithoutDefault_OffersNoToolUntilOneWasPicked()
+        {
+            var popup = new ToolbarPopup(ToolbarPopupType.HyperlinkPopup, new[] {MouseToolType.HyperLink});
+            Assert.False(popup.GetDefault().HasDefault);
+
+            popup.LastSelectedToolType = MouseToolType.HyperLink;
+            popup.LastSelectedShape = MouseToolShape.ShapeHyperlinkCloud;
+            var lastPick = popup.GetDefault();
+            Assert.True(lastPick.HasDefault);
+            Assert.Equal(MouseToolShape.ShapeHyperlinkCloud, lastPick.Shape);
         }
 
         [Fact]

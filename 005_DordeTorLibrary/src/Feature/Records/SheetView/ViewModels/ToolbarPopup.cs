@@ -51,11 +51,11 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         /// <summary>
         /// The function wins when present. If the result allows it and a tool was picked earlier,
         /// the last pick (tool, shape, stamp) replaces the computed default. A missing last shape
-        /// becomes the enum default.
+        /// becomes the enum default. A popup with neither a function nor a fixed default has none.
         /// </summary>
         public virtual ToolDefaultResult GetDefault()
         {
-            var result = defaultSelectionFunc?.Invoke(this) ?? defaultSelection;
+            var result = defaultSelectionFunc?.Invoke(this) ?? defaultSelection ?? ToolDefaultResult.None();
 
             return result.UseLastSelectedToolFirst && LastSelectedToolType.HasValue ? new ToolDefaultResult(true, LastSelectedToolType.Value, LastSelectedShape.GetValueOrDefault(), LastSelectedStampDefinition) : result;
         }
