@@ -495,6 +495,24 @@ namespace DordeTor.Localization {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Project files are kept online only and are not synced to this computer..
+        /// </summary>
+        public static string ProjectFilesDontSyncModalBody {
+            get {
+                return ResourceManager.GetString("ProjectFilesDontSyncModalBody", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Project files don't sync.
+        /// </summary>
+        public static string ProjectFilesDontSyncModalHeader {
+            get {
+                return ResourceManager.GetString("ProjectFilesDontSyncModalHeader", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         /// This history message may hold placeholders that the caller fills in. The matching "Null"
         /// key below is a separate entry, so both need translating.
         /// </summary>

@@ -11,6 +11,7 @@ using DordeTor.Library.DataModels.ProjectObjectGenerators;
 using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Collaboration.Photos;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
+using DordeTor.Library.Feature.Records.Documents;
 using DordeTor.Library.Primitives;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
@@ -191,6 +192,24 @@ namespace DordeTor.Library.Tests
 
             Assert.Equal(file.Name, SqlRetryUtils.ProjectDb(project.Uid, db => db.Attachments.Single(x => x.Uid == document.Uid).Name));
             Assert.Equal(new[] { nameof(UpdateTaskType.UploadAttachment), "CreateDocument", nameof(UpdateTaskType.ApplyChanges), nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(document.Uid));
+        }
+
+        /// <summary>
+        /// The documents screen's folder list: the project-files entry at its top runs the screen's info callback, and
+        /// the list opens on All documents.
+        /// </summary>
+        [Fact]
+        public void TheDocumentsFolderListOpensOnAllDocumentsBelowAProjectFilesEntryThatShowsItsInfo()
+        {
+            var root = Load(new Folder(project) { Uid = "9942CF08-E2B6-4477-A2D6-204575244FC1", Name = "Documents" }, x => project.Attachments.Add(x));
+            Load(new ProjectUser(project) { Uid = "project-user-1", User = (User)dataModel.LoggedInUser, Role = new Role(project) { Uid = "role-1" } }, x => project.Users.Add(x));
+            var shown = 0;
+            var log = new AttachmentLogViewModel(project, new DordeTorEvents(), () => { shown++; return System.Threading.Tasks.Task.CompletedTask; });
+
+            var placeholder = Assert.IsType<ProjectFilesPlaceholder>(log.FoldersCollection[0]);
+            Assert.Equal(new IFolder[] { placeholder, log.SelectedFolder, root }, log.FoldersCollection);
+            placeholder.ShowInfo.Execute().Subscribe();
+            Assert.Equal(1, shown);
         }
 
         [Fact]

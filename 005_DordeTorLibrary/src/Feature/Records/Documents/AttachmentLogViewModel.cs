@@ -100,13 +100,14 @@ namespace DordeTor.Library.Feature.Records.Documents
 
             FoldersCollection = new IFolder[]
             {
+                new ProjectFilesPlaceholder(Project, showProjectFilesPlaceholderInfo),
                 allDocumentsFolder,
                 Project.AttachmentRepository.RootFolder
             };
 
             // Starts on the all-documents entry, so the first list shows every non-folder
             // attachment in the project.
-            SelectedFolder = FoldersCollection.First();
+            SelectedFolder = allDocumentsFolder;
 
             // The folder filter re-evaluates on each SelectedFolder change, while the search
             // filter waits for the typing debounce before re-running.
