@@ -411,8 +411,9 @@ namespace DordeTor.Feature.Records.SheetView
                 case Key.H:
                     if (keyEventArgs.KeyboardDevice.Modifiers.HasFlag(ModifierKeys.Shift))
                     {
-                        // Shift+H keeps the current shape unless it is Cross or lower in the enum or has no link form
-                        // (after HyperlinkCloud); then Cloud is used. This relies on the MouseToolShape ordering.
+                        // Shift+H keeps the current shape unless it is Cross or lower in the enum,
+                        // or has no link form (after HyperlinkCloud); then Cloud is used. This
+                        // relies on the MouseToolShape ordering.
                         var shape = toolbar?.ViewModel?.ActiveToolShape ?? MouseToolShape.ShapeNone;
                         if (shape <= MouseToolShape.ShapeCross || shape > MouseToolShape.ShapeHyperlinkCloud) shape = MouseToolShape.ShapeHyperlinkCloud;
                         toolbar?.ViewModel?.SetActiveTool(MouseToolType.HyperLink, shape);
