@@ -54,7 +54,7 @@ namespace DordeTor.Diagnostics {
         DeployResourceStream("DordeTor.Diagnostics." + interopName, System.IO.Path.Combine(x86Dir, interopName));
 
         // Re-launch the program from the temp dir
-        Process.Start(tmpDebugFile);
+        Process.Start(tmpDebugFile, string.Join(" ", commandLineArgs.Select(a => "\"" + a + "\"")));
       } else {
         // The crash report window takes priority over the main diagnostics window.
         if (commandLineArgs.Any(x => x == "/CrashReport")) {
