@@ -37,9 +37,9 @@ namespace DordeTor.Diagnostics.DataCollectors
             var localTemp = new DirectoryInfo(Path.GetTempPath());
             var windowsLocal = System.Environment.GetFolderPath(System
                 .Environment
-                .SpecialFolder.LocalApplicationData);
-            // Uses LocalApplicationData\Temp and falls back to Path.GetTempPath only when that
-            // folder is missing.
+                .SpecialFolder.CommonApplicationData);
+            // Uses CommonApplicationData\Temp, where an elevated install writes its logs, and falls
+            // back to Path.GetTempPath only when that folder is missing.
             var temp = new DirectoryInfo(Path.Combine(windowsLocal, "Temp"));
             if (!temp.Exists)
                 temp = localTemp;

@@ -42,7 +42,7 @@ namespace DordeTor.Diagnostics.DataCollectors
         {
             Directory.CreateDirectory(destination);
             DirectoryInfo tempDir = new DirectoryInfo(Path.GetTempPath());
-            var localAppDataDir = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            var localAppDataDir = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
             var installTempDir = new DirectoryInfo(Path.Combine(localAppDataDir, "Temp"));
             // Falls back to the process TEMP, which is then marked as copied and is not copied
             // again below.
