@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Management;
+using System.Runtime.ExceptionServices;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -49,18 +50,33 @@ namespace DordeTor.Diagnostics.DataCollectors
         public override async Task Collect(DirectoryInfo outputDir)
         {
             var waiter = new ManualResetEvent(false);
-            // An async lambda given to Thread returns at its first await, so the ManualResetEvent,
-            // not the thread's end, signals that collection is done.
-            var thread = new Thread(async () => { 
-                await OnCollect(outputDir);
-                waiter.Set();
+            Exception error = null;
+            // The thread waits for OnCollect to end, then the ManualResetEvent signals that
+            // collection is done, also when OnCollect throws.
+            var thread = new Thread(() => { 
+                try
+                {
+                    OnCollect(outputDir).GetAwaiter().GetResult();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+                finally
+                {
+                    waiter.Set();
+                }
             });
             
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            // This blocks the calling thread with no timeout; if OnCollect throws, Set is never
-            // reached and the wait does not return.
+            // This blocks the calling thread with no timeout; an exception from OnCollect is
+            // rethrown here to the caller.
             waiter.WaitOne(); 
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
         }
 
         private async Task OnCollect(DirectoryInfo outputDir)

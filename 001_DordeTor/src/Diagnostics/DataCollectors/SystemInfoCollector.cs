@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Management;
+using System.Runtime.ExceptionServices;
 using System.Security;
 using System.Security.Principal;
 using System.Text;
@@ -34,21 +35,36 @@ namespace DordeTor.Diagnostics.DataCollectors
         {
             // The calling thread blocks until OnCollect signals this event.
             ManualResetEvent _waiter = new ManualResetEvent(false);
-            Thread t = new Thread(async () =>
+            Exception error = null;
+            Thread t = new Thread(() =>
             {
-                await OnCollect(outputDir);
-                _waiter.Set();
+                try
+                {
+                    OnCollect(outputDir).GetAwaiter().GetResult();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+                finally
+                {
+                    _waiter.Set();
+                }
             });
             t.SetApartmentState(ApartmentState.STA); // DumpMonitorDetails requires this.
             t.Start();
             _waiter.WaitOne();
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
         }
 
         private async Task OnCollect(DirectoryInfo outputDir)
         {
             StringBuilder systemInfo = new StringBuilder();
 
-            await base.Collect(outputDir);
+            base.Collect(outputDir).GetAwaiter().GetResult();
 
             systemInfo.Clear();
 
