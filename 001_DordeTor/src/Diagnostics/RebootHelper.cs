@@ -68,14 +68,14 @@ namespace DordeTor.Diagnostics {
     }
 
     /// <summary>
-    /// True only when the key exists and the named value is present; a failed read counts as
+    /// True only when the key exists and the named subkey is present; a failed read counts as
     /// absent.
     /// </summary>
     private static bool RegistryKeyExists(string keyName, string valueName) {
       try {
         RegistryKey subkey = Registry.LocalMachine.OpenSubKey(keyName);
         if (subkey != null) {
-          object result = subkey.GetValue(valueName);
+          object result = subkey.OpenSubKey(valueName);
           return result != null;
         }
       }
