@@ -43,7 +43,10 @@ namespace DordeTor.Diagnostics
                 {
                     // Returns when the mutex is acquired, meaning the app has closed, or when
                     // Abort sets the quit event.
-                    WaitHandle.WaitAny(new WaitHandle[] { mutex, quitEvent });
+                    if (WaitHandle.WaitAny(new WaitHandle[] { mutex, quitEvent }) == 0)
+                    {
+                        mutex.ReleaseMutex();
+                    }
                 }
                 catch (AbandonedMutexException) // thrown when the mutex's thread is destroyed without releasing it first
                 {
@@ -52,8 +55,7 @@ namespace DordeTor.Diagnostics
                 }
                 finally
                 {
-                    // The calling code may not know how many times the mutex has been acquired by the calling thread,
-                    // so the mutex is simply disposed to avoid an exception from releasing it.
+                    // Ownership taken by the wait is released above, so the mutex handle is simply disposed here.
                     mutex.Dispose();
                 }
             });
