@@ -53,6 +53,8 @@ namespace DordeTor.Components.Comments.Controls
         private void WhenActivated(CompositeDisposable disposables)
         {
             whenActivatedDisposable = disposables;
+            viewModelDisposables.Dispose();
+            viewModelDisposables = new CompositeDisposable();
             ViewModel?.AddStateWatcherIfMutable(() => OnViewModelUpdated()).AddTo(viewModelDisposables);
 
             message.NavigationWindow = Window;
