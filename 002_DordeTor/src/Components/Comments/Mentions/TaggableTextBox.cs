@@ -87,8 +87,11 @@ namespace DordeTor.Components.Comments.Mentions
         {
             base.OnApplyTemplate();
 
-            // Applying the template always replaces any matcher set earlier with the default.
-            TokenMatcher = DefaultTokenMatcher;
+            // Applying the template sets the default matcher only when none was set earlier.
+            if (TokenMatcher == null)
+            {
+                TokenMatcher = DefaultTokenMatcher;
+            }
         }
 
         protected override void OnPreviewTextInput(TextCompositionEventArgs e)
