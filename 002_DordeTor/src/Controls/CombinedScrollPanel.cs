@@ -363,8 +363,7 @@ namespace DordeTor.Controls
                 isOffsetSet = true;
             }
 
-            // Stored before any clamp on the last child, so VerticalOffset can be larger than the
-            // position actually shown.
+            // Stored again after the loop, once any clamp on the last child has been applied.
             scrollBarOffset = offset;
 
             // childStart counts along the combined extent, with each scrollable child using its
@@ -454,6 +453,8 @@ namespace DordeTor.Controls
                 }
             }
 
+
+            scrollBarOffset = offset;
 
             // InvalidateMeasure also runs a new measure and arrange, so ArrangeOverride picks up
             // the new panelOffset.
