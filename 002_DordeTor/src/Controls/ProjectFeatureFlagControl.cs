@@ -21,9 +21,12 @@ namespace DordeTor.Controls
         private static void OnFlagPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             var control = (ProjectFeatureFlagControl)d;
-            // Setting Flag back to null throws here, because unboxing null to the non-nullable
-            // enum fails.
-            var flag = (DordeTorProjectFeatureFlag)e.NewValue;
+            // A null Flag leaves the content hidden.
+            if (!(e.NewValue is DordeTorProjectFeatureFlag flag))
+            {
+                control.FlagEnabled = false;
+                return;
+            }
             var app = (App)Application.Current;
             var project = app.DordeTorApplication.CurrentProject;
             // With no current project, the content stays hidden; the value is not refreshed when
