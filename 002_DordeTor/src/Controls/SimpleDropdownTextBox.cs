@@ -220,6 +220,7 @@ namespace DordeTor.Controls
             TextChanged += OnTextChanged;
             PreviewKeyDown += OnPreviewKeyDown;
             Unloaded += TextBoxUnloaded;
+            Loaded += TextBoxLoaded;
 
             // Pastes are forced to Unicode text so no formatting or objects enter the Document.
             DataObject.AddPastingHandler(this, OnPaste);
@@ -366,6 +367,17 @@ namespace DordeTor.Controls
                 }
             }
             IsDropDownOpen = false;
+        }
+
+        private void TextBoxLoaded(object sender, RoutedEventArgs e)
+        {
+            if (Content != null && ClearButton != null && ActionButton != null)
+            {
+                ClearButton.Click -= ClearButtonOnClick;
+                ClearButton.Click += ClearButtonOnClick;
+                ActionButton.Click -= ActionButtonOnClick;
+                ActionButton.Click += ActionButtonOnClick;
+            }
         }
 
         protected virtual void TextBoxUnloaded(object sender, RoutedEventArgs e)
