@@ -24,11 +24,11 @@ namespace DordeTor.Controls
         private static void OnFlagPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             var control = (UserFeatureFlagControl)d;
-            var userFeatureFlag = (DordeTorUserFeatureFlag)e.NewValue;
+            var userFeatureFlag = (DordeTorUserFeatureFlag?)e.NewValue;
 
             // With no data model loaded, the flag counts as disabled. A later login does not
             // refresh it.
-            var flagEnabled = ((App)Application.Current).DordeTorApplication.DataModel?.LoggedInUser.IsFeatureFlagEnabled(userFeatureFlag) ?? false;
+            var flagEnabled = userFeatureFlag.HasValue && (((App)Application.Current).DordeTorApplication.DataModel?.LoggedInUser.IsFeatureFlagEnabled(userFeatureFlag.Value) ?? false);
             control.FlagEnabled = flagEnabled;
         }
     }
