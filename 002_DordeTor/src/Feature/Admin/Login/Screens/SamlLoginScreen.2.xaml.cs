@@ -104,10 +104,13 @@ namespace DordeTor.Feature.Admin.Login.Screens
 
         private static SamlEventArgs ParseEventArgsFromSamlRedirect(string address)
         {
-            // The text after the redirect prefix is split on both '&' and '=', so index 0 is the
-            // success flag and index 2 is the value of the second parameter. For example,
-            // "true&token=abc" splits into ["true", "token", "abc"].
-            var paramsAndValues = address.Substring(samlRedirectUrl.Length).Split('&', '=');
+            // The text after the redirect prefix is split at the first '&', so index 0 is the
+            // success flag and the value of the second parameter is everything after its first '='.
+            // For example, "true&token=abc" gives "true" and "abc".
+            var paramsAndValues = address.Substring(samlRedirectUrl.Length).Split(new[] { '&' }, 2);
+            var secondValue = paramsAndValues.Length > 1 && paramsAndValues[1].IndexOf('=') >= 0
+                ? paramsAndValues[1].Substring(paramsAndValues[1].IndexOf('=') + 1)
+                : "";
 
             // A flag that bool.TryParse rejects gives a failure with a fixed message rather than
             // an exception.
@@ -115,9 +118,9 @@ namespace DordeTor.Feature.Admin.Login.Screens
             {
                 if (b)
                 {
-                    return new SamlEventArgs(true, paramsAndValues[2], "");
+                    return new SamlEventArgs(true, secondValue, "");
                 }
-                return new SamlEventArgs(false, "", paramsAndValues[2]);
+                return new SamlEventArgs(false, "", secondValue);
             }
 
             return new SamlEventArgs(false, "", "Unable to parse the callback URL.");
