@@ -106,23 +106,31 @@ namespace DordeTor.Feature.Admin.Login
                     async () =>
                     {
                         var success = false;
-                        // If a login screen is already showing, this completes with false instead
-                        // of opening another.
-                        if (!this.isLoginInProgress())
+                        try
                         {
-                            var credentials = this.credentialManager!.GetCredentials();
-                            if (credentials.Type == Oxygen)
+                            // If a login screen is already showing, this completes with false instead
+                            // of opening another.
+                            if (!this.isLoginInProgress())
                             {
-                                success = await this.RefreshOxygenToken();
-                            }
+                                var credentials = this.credentialManager!.GetCredentials();
+                                if (credentials.Type == Oxygen)
+                                {
+                                    success = await this.RefreshOxygenToken();
+                                }
 
-                            if (!success)
-                            {
-                                // Tokens are cleared before the interactive login, so a failed
-                                // login leaves no stale tokens behind.
-                                this.credentialManager.ClearUserTokens();
-                                success = await this.login();
+                                if (!success)
+                                {
+                                    // Tokens are cleared before the interactive login, so a failed
+                                    // login leaves no stale tokens behind.
+                                    this.credentialManager.ClearUserTokens();
+                                    success = await this.login();
+                                }
                             }
+                        }
+                        catch (Exception ex)
+                        {
+                            Logger.LogInfo($"Obtaining a new access token failed: {ex}");
+                            success = false;
                         }
 
                         // Completes and clears under the lock, so a caller arriving next starts a
