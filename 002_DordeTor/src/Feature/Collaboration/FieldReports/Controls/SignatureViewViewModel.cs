@@ -57,9 +57,9 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
             ShowAddSignatureDialog = ReactiveCommand.CreateFromTask(
                 async () =>
                 {
-                    // analytics defaults to null but is called without a null check. The commands
-                    // assume a non-null value was supplied.
-                    analytics.Track(new PgFormAddSignature());
+                    // analytics defaults to null. The commands skip tracking when no value was
+                    // supplied.
+                    analytics?.Track(new PgFormAddSignature());
 
                     var response = await showSignatureDialogImpl.Invoke(signatureData);
                     return response;
@@ -68,7 +68,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
             ShowEditSignatureDialog = ReactiveCommand.CreateFromTask(
                 async () =>
                 {
-                    analytics.Track(new PgFormEditSignature());
+                    analytics?.Track(new PgFormEditSignature());
 
                     var response = await showSignatureDialogImpl.Invoke(signatureData);
                     return response;
