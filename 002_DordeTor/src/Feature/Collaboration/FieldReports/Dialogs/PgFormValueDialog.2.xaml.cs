@@ -62,6 +62,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
 
                     var observables = new List<IObservable<Unit>>();
                     valueNamesByComboBox.Clear();
+                    this.contentWrapPanel.Children.Clear();
                     var controls = new List<Control>();
                     // Columns whose index is in this set get a right margin so that two adjacent
                     // numeric fields can share one row of the wrap panel.
