@@ -142,7 +142,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
                 {
                     // The viewBox matches the width and height, so the path coordinates stay in
                     // canvas units. All strokes are joined into one path.
-                    string svgData = $"<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"{SvgWidth}\" height=\"{SvgHeight}\" viewBox=\"0 0 {SvgWidth} {SvgHeight}\"><path d=\"{string.Join(" ", StrokeGeometries)}\" /></svg>";
+                    string svgData = FormattableString.Invariant($"<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"{SvgWidth}\" height=\"{SvgHeight}\" viewBox=\"0 0 {SvgWidth} {SvgHeight}\"><path d=\"{string.Join(" ", StrokeGeometries)}\" /></svg>");
                     newSvg = Base64.Encode(svgData);
                 }
                 else
