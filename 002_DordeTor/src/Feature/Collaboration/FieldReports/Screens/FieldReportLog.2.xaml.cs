@@ -109,13 +109,15 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 .Subscribe(x => application.Events.FieldReportLogSort.Fire(x.Column.Header.ToString()))
                 .AddTo(disposables);
 
-            // WPF raises Sorting before the grid applies the new direction. The SortDirection
-            // copied here is therefore the column's direction before the click.
+            // WPF raises Sorting before the grid applies the new direction. The direction stored
+            // here is therefore worked out from the column's direction before the click.
             fieldReportList.Events()
                 .Sorting
                 .Subscribe(x =>
                 {
-                    ViewModel.SortDirection = x.Column.SortDirection;
+                    ViewModel.SortDirection = x.Column.SortDirection == System.ComponentModel.ListSortDirection.Ascending
+                        ? System.ComponentModel.ListSortDirection.Descending
+                        : System.ComponentModel.ListSortDirection.Ascending;
                     ViewModel.SortColumn = x.Column.SortMemberPath;
                 })
                 .AddTo(disposables);
