@@ -621,7 +621,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
         private void SetupPgForm()
         {
             sectionsContainer.Children.Clear();
-            var layoutChildren = ViewModel.FormFile?.Layout.Children.OfType<Section>();
+            var layoutChildren = (ViewModel.FormFile?.Layout.Children.OfType<Section>()).EmptyIfNull();
             foreach (var section in layoutChildren)
             {
                 var sectionView = GetSectionView(section);
@@ -745,7 +745,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             ViewModel.WhenAnyValue(x => x.PdfResource.DownloadStatus)
                        .Where(_ => ViewModel.HasPdf)
                        .ObserveOn(RxApp.MainThreadScheduler)
-                       .Subscribe(SetPdfDependentControls)
+                       .Subscribe(_ => SetPdfDependentControls())
                        .AddTo(disposables);
         }
 
