@@ -33,7 +33,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Controls
             // sources play unrotated.
             if (source.IsAbsoluteUri)
             {
-                RotateVideo(source.AbsolutePath);
+                RotateVideo(source.LocalPath);
             }
         }
 
