@@ -97,8 +97,8 @@ namespace DordeTor.Feature.Collaboration.Photos.Controls
             InitializeComponent();
             disposables.Add(() => mouseMoveShow?.Dispose());
             disposables.Add(() => mouseMoveHide?.Dispose());
-            disposables.Add(() => VideoPlayer.MediaEnded -= VideoPlayerOnMediaEnded);
-            disposables.Add(() => VideoPlayer.MediaOpened -= VideoPlayerOnMediaOpened);
+            disposables.Add(() => { if (VideoPlayer != null) VideoPlayer.MediaEnded -= VideoPlayerOnMediaEnded; });
+            disposables.Add(() => { if (VideoPlayer != null) VideoPlayer.MediaOpened -= VideoPlayerOnMediaOpened; });
             disposables.Add(() => clockTimer?.Dispose());
         }
 
