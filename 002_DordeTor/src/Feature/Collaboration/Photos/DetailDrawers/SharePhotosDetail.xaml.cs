@@ -70,10 +70,10 @@ namespace DordeTor.Feature.Collaboration.Photos.DetailDrawers
                    .AddTo(disposables);
 
                 // Fires the usage event each time IsOpen turns true, with the photo count at that
-                // moment. application defaults to null, so this needs it supplied.
+                // moment. application defaults to null, in which case no event fires.
                 this.WhenAnyValue(x => x.ViewModel.IsOpen)
                     .Where(isOpen => isOpen)
-                    .Subscribe(_ => application.Events.SharePhotosViewed.Fire(ViewModel.PhotosToExport.Count))
+                    .Subscribe(_ => application?.Events.SharePhotosViewed.Fire(ViewModel.PhotosToExport.Count))
                     .AddTo(disposables);
             });
         }
