@@ -208,15 +208,15 @@ namespace DordeTor.Feature.Collaboration.Photos.Equirectangular
             var pointStart = new Point(direction1.Value.Photos.RawFrame.X, direction1.Value.Photos.RawFrame.Y);
             var pointEnd = new Point(direction2.Value.Photos.RawFrame.X, direction2.Value.Photos.RawFrame.Y);
             var endPos1 = new Point(
-                direction1.Value.Photos.RawFrame.X + (Math.Cos(direction1.Value.Direction) * distanceFromPhoto),
-                direction1.Value.Photos.RawFrame.Y + (Math.Sin(direction1.Value.Direction) * distanceFromPhoto)
+                direction1.Value.Photos.RawFrame.X + (Math.Cos(direction1.Value.Direction * Math.PI / 180) * distanceFromPhoto),
+                direction1.Value.Photos.RawFrame.Y + (Math.Sin(direction1.Value.Direction * Math.PI / 180) * distanceFromPhoto)
                 );
             var endPos2 = new Point(
-                direction2.Value.Photos.RawFrame.X + (Math.Cos(direction2.Value.Direction) * distanceFromPhoto),
-                direction2.Value.Photos.RawFrame.Y + (Math.Sin(direction2.Value.Direction) * distanceFromPhoto)
+                direction2.Value.Photos.RawFrame.X + (Math.Cos(direction2.Value.Direction * Math.PI / 180) * distanceFromPhoto),
+                direction2.Value.Photos.RawFrame.Y + (Math.Sin(direction2.Value.Direction * Math.PI / 180) * distanceFromPhoto)
                 );
 
-            GeometryHelper.FindIntersection(pointStart, pointEnd, endPos1, endPos2, out var isIntersecting, out var intersectionPoint);
+            GeometryHelper.FindIntersection(pointStart, endPos1, pointEnd, endPos2, out var isIntersecting, out var intersectionPoint);
             if (!isIntersecting)
                 return false;
 
@@ -288,21 +288,21 @@ namespace DordeTor.Feature.Collaboration.Photos.Equirectangular
 
         private void SetPhotos(Photos photo, PhotoItemViewModel viewModel)
         {
-            ViewModel.SelectedPhotoViewModel = viewModel;
             // Only 360 items are listed, newest user-created date first.
             ViewModel.PhotoCollection = new ObservableCollection<PhotoItemViewModel>(photo.Items
                 .Where(y => y.Is360)
                 .Select(x => new PhotoItemViewModel(x, ViewModel.Application))
                 .OrderByDescending(x => x.ImageItem.UserCreatedDate));
+            ViewModel.SelectedPhotoViewModel = viewModel ?? ViewModel.PhotoCollection.FirstOrDefault();
             // Resets the cone until the markers for the new spot recompute its angle.
             rotateTransform.Angle = 0;
         }
 
         private void MouseClickUp(Photos photo)
         {
-            // Reads the first version of the collection still in place, before SetPhotos replaces
-            // it with the clicked spot's items.
-            var viewModel = ViewModel.PhotoCollection.FirstOrDefault();
+            // No version is passed, so SetPhotos selects the first version of the clicked spot's
+            // items.
+            PhotoItemViewModel viewModel = null;
             SetPhotos(photo, viewModel);
         }
 
