@@ -30,6 +30,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Equirectangular
         /// </summary>
         private readonly MeshGeometry3D sphereMesh = GeometryHelper.CreateSphereMesh(40, 20, 10);
         private ImageBrush? panoImageBrush;
+        private int imageRequestId;
         private Point lastPosition;
         private bool IsMouseInteracting;
         /// <summary>
@@ -80,10 +81,16 @@ namespace DordeTor.Feature.Collaboration.Photos.Equirectangular
             // Decoding runs off the UI thread; only the await and the brush and visual work below
             // run on the dispatcher.
             var loadImageTask = Task.Run(() => ImageLoader.LoadPanoImage(imageUri));
+            var request = ++this.imageRequestId;
 
             _ = this.Dispatcher.InvokeAsync(async() =>
             {
                 var (panoImageSource, pixelInfo) = await loadImageTask;
+                if (request != this.imageRequestId)
+                {
+                    return;
+                }
+
                 this.panoImageBrush = new ImageBrush(panoImageSource);
 
                 // Non-360 images use the start angles from pixelInfo; 360 panos and images without
