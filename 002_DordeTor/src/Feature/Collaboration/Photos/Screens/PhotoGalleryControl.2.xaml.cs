@@ -151,9 +151,9 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             {
                 mi.Open(url);
                 // The rotation is read from the first video stream only. A missing or non-numeric
-                // value leaves the current angle unchanged, so a previous video's rotation can
-                // carry over.
+                // value leaves the angle at zero.
                 var value = mi.Get(StreamKind.Video, 0, MediaInfoRotationPropertyName, InfoKind.Text, InfoKind.Name);
+                this.videoPlayerRotation.Angle = 0;
                 if (double.TryParse(value, out var rotation))
                 {
                     DordeTor.Utils.Loggers.Logger.LogInfo($"Rotated video {rotation} degrees");
