@@ -24,7 +24,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Converters
 
         public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            var createdDate = (DateTime?)values[0];
+            var createdDate = values[0] as DateTime?;
             if (!createdDate.HasValue)
             {
                 return Visibility.Collapsed;
