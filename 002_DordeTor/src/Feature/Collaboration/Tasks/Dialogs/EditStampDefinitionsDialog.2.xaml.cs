@@ -114,8 +114,16 @@ namespace DordeTor.Feature.Collaboration.Tasks.Dialogs {
                 // project's list and then deleted in the same edit.
                 if (await DialogHelper.ConfirmDeleteStampDefinition(stampDefinition.Name)) {
                     ViewModel.Project.Edit(tx => {
+                        var remaining = ViewModel.StampDefinitions.Where(x => x != stampDefinition).OrderBy(x => x.Position).ToList();
                         tx.Remove(ViewModel.Project, p => p.PunchDefinitionsWithoutGeneral, stampDefinition);
                         tx.Delete(stampDefinition);
+
+                        // Remaining items are renumbered so each Position matches its index.
+                        for (int i = 0; i < remaining.Count; i++) {
+                            if (remaining[i].Position != i) {
+                                tx.Set(remaining[i], x => x.Position, i);
+                            }
+                        }
                     });
                     
                     events.DeleteStampDefinition.Fire();
