@@ -16,9 +16,9 @@ using ReactiveUI.Fody.Helpers;
 namespace DordeTor.Feature.Collaboration.Tasks.Dialogs
 {
     /// <summary>
-    /// The second type argument is LayersDialog, not EditStampDefinitionsDialog.
+    /// The second type argument is EditStampDefinitionsDialog.
     /// </summary>
-    public class EditStampDefinitionsDialogBase : ViewForDialog<EditStampDefinitionsDialogViewModel, LayersDialog>
+    public class EditStampDefinitionsDialogBase : ViewForDialog<EditStampDefinitionsDialogViewModel, EditStampDefinitionsDialog>
     {
     }
 }
