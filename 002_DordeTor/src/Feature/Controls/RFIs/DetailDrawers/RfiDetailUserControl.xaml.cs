@@ -208,8 +208,8 @@ namespace DordeTor.Feature.Controls.RFIs.DetailDrawers
                 .AddTo(disposables);
 
             // Height tracking only lives while the view is active. Deactivation disposes the tab
-            // subscription and the parent height subscription. The parentScrollViewer field stays
-            // set, so after reactivation under the same parent no new height subscription is made.
+            // subscription and the parent height subscription. The parentScrollViewer field is
+            // cleared too, so reactivation under the same parent subscribes to its height again.
             this.WhenActivated(disposables =>
             {
                 UpdateHeight();
@@ -221,6 +221,8 @@ namespace DordeTor.Feature.Controls.RFIs.DetailDrawers
                 disposables.Add(() =>
                 {
                     parentScrollViewerSubscription?.Dispose();
+                    parentScrollViewerSubscription = null;
+                    parentScrollViewer = null;
                 });
             }).AddTo(this.disposables);
         }
