@@ -1,6 +1,6 @@
-// Plain stand-in for the event arguments and the JavaScript object repository of CefSharp that 002 reads: they
-// carry what a browser would report; no browser raises them here. The repository only remembers the names
-// registered with it.
+// Plain stand-in for the event arguments, the script response and the JavaScript object repository of CefSharp
+// that 002 reads: they carry what a browser would report; no browser raises them here. The repository only
+// remembers the names registered with it.
 using System;
 using System.Collections.Generic;
 using CefSharp.Event;
@@ -49,6 +49,13 @@ namespace CefSharp
     public class JavascriptException
     {
         public string Message { get; }
+    }
+
+    public class JavascriptResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public object Result { get; set; }
     }
 
     public interface IJavascriptObjectRepository

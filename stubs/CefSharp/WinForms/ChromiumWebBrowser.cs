@@ -48,9 +48,9 @@ namespace CefSharp.WinForms
         {
         }
 
-        public Task EvaluateScriptAsync(string script)
+        public Task<JavascriptResponse> EvaluateScriptAsync(string script)
         {
-            return Task.CompletedTask;
+            return Task.FromResult(new JavascriptResponse { Success = true });
         }
 
         public void ShowDevTools(IWindowInfo windowInfo)

@@ -67,10 +67,15 @@ namespace DordeTor.Feature.Frameworks.Browser.JavascriptBridges
                 }})();
             ";
             // The value comes back through the complete/errored callbacks, not through this
-            // evaluation's return value.
-            await browser.EvaluateScriptAsync(promiseWrapJavascriptInvoke);
+            // evaluation's return value; a failed evaluation faults the task unless a callback
+            // already settled it.
+            var evaluationResponse = await browser.EvaluateScriptAsync(promiseWrapJavascriptInvoke);
+            if (!evaluationResponse.Success && currentlyRunningTasks.Remove(promiseId)) {
+                currentTaskWaitingForDelete.TrySetException(new Exception(evaluationResponse.Message));
+            }
 
-            // Completes only when the script calls complete or errored with this id.
+            // Completes when the script calls complete or errored with this id, or the evaluation
+            // fails.
             var deleteCompletedResult = await currentTaskWaitingForDelete.Task;
             return deleteCompletedResult;
         }
