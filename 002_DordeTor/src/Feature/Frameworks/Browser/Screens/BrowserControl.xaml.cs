@@ -387,7 +387,7 @@ namespace DordeTor.Feature.Frameworks.Browser.Screens
 
         private void RemoveHandlers(Dictionary<string, Func<IRequest, IResourceHandler>> handlers)
         {
-            this.application.CefSharpHandlers.RemoveRange(handlers);
+            this.application?.CefSharpHandlers.RemoveRange(handlers);
         }
 
         private string GetBrowserScopedRoute(string route)
