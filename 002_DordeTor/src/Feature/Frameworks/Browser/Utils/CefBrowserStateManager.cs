@@ -107,9 +107,8 @@ namespace DordeTor.Feature.Frameworks.Browser.Utils
                 })
                 .AddTo(disposables);
 
-            // NetworkStatus is dereferenced here and in Load, so the constructor needs a non-null
-            // network status despite the default.
-            if (NetworkStatus.IsAvailable)
+            // Without a network status the network is treated as available.
+            if (NetworkStatus?.IsAvailable ?? true)
             {
                 IsLoading = true;
             }
@@ -249,7 +248,7 @@ namespace DordeTor.Feature.Frameworks.Browser.Utils
 
             // When offline, Url is still recorded so the network-regained handler can load it
             // later.
-            if (NetworkStatus.IsAvailable)
+            if (NetworkStatus?.IsAvailable ?? true)
             {
                 Logger.LogInfo($"CefBrowserStateManager Loading url: {url}");
                 browser.Load(url);
