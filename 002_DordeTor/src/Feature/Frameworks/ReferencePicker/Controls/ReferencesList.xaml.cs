@@ -323,7 +323,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Controls
                         // drawer action is set.
                         if (!(viewModel.Target is Punch punch))
                         {
-                            break;
+                            return;
                         }
 
                         ShowTaskDrawer?.Invoke(punch);
