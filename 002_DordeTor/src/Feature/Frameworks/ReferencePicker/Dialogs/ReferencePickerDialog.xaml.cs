@@ -374,9 +374,10 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 						var dialogResult = await DialogManager.ShowDialog(Window, _newFieldReportDialog);
 						ViewModel.IsCreatingForm = false;
 						var newForm = _newFieldReportDialog.ViewModel.CreatedFieldReport ?? _newFieldReportDialog.ViewModel.SelectedExistingDraft;
-						if (newForm != null)
+						var newFormItem = newForm == null ? null : ViewModel.AllForms.FirstOrDefault(x => x.Form.Uid == newForm.Uid);
+						if (newFormItem != null)
 						{
-							formsListView.SelectedItems.Add(newForm);
+							formsListView.SelectedItems.Add(newFormItem);
 						}
 					}).AddTo(disposables);
 					// Copies selections from the view model into the list, such as on restore.
