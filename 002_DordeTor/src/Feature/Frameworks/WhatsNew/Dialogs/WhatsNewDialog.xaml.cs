@@ -25,6 +25,7 @@ namespace DordeTor.Feature.Frameworks.WhatsNew.Dialogs
     public partial class WhatsNewDialog : WhatsNewDialogBase, Ui.Dialogs.IDialog
     {
         readonly GifAnimator gifAnimator;
+        int loadVersion;
 
         public WhatsNewDialog(IApplication application, List<NewFeatureEntry> newFeatureList, int index)
         {
@@ -79,6 +80,8 @@ namespace DordeTor.Feature.Frameworks.WhatsNew.Dialogs
             // Queued on the dispatcher so the control updates run on the UI thread.
             Dispatcher.InvokeAsync(async () =>
             {
+                var version = ++loadVersion;
+
                 // Stop the previous entry's animation first so its frames stop drawing into the
                 // image.
                 gifAnimator.Unload();
@@ -92,6 +95,11 @@ namespace DordeTor.Feature.Frameworks.WhatsNew.Dialogs
                 if (isLoading)
                 {
                     var img = await LoadBitmapSourceForItem(item);
+
+                    if (version != loadVersion)
+                    {
+                        return;
+                    }
 
                     if (item.IsAnimated())
                     {
