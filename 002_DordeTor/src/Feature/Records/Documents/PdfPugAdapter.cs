@@ -134,8 +134,8 @@ namespace DordeTor.Feature.Records.Documents
                 int[] resolutions = {50, 100};
                 foreach (int resolution in resolutions)
                 {
-                    double widthPx = Size.Width * resolution / 100;
-                    double heightPx = Size.Height * resolution / 100;
+                    double widthPx = (int)(Size.Width * resolution / 100);
+                    double heightPx = (int)(Size.Height * resolution / 100);
 
                     for (int i = 0, yPos = 0; yPos < heightPx; i += 1, yPos += TileHeight)
                     {
