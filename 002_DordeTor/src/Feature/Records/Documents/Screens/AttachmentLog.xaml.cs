@@ -181,7 +181,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
                     // Document and never leave the window this way.
                     if (ViewModel.IsDragging && 
                         ViewModel.MouseDownAttachment is Document document &&
-                        (point.X < 0 || point.Y < 0 || point.X > Width || point.Y > Height))
+                        (point.X < 0 || point.Y < 0 || point.X > ActualWidth || point.Y > ActualHeight))
                     {
                         ClipboardFileUtils.BeginDragDrop(attachmentList, new[] {document.Path});
                         ViewModel.IsDragging = false;
@@ -349,7 +349,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
             // An item pressed in the list or tree is moved when the button is released over a
             // folder row or a tree node. Both targets are checked in turn. Each move goes through
             // IsNewParentValid and is applied by changing the item's Parent inside a project edit.
-            subfolderDockPanel.Events().PreviewMouseUp.Where(_ => viewModel.CanUploadAttachments).Subscribe(e =>
+            subfolderDockPanel.Events().PreviewMouseUp.Subscribe(e =>
             {
                 // A release with no drag in progress, such as an ordinary click, leaves the
                 // hierarchy unchanged.
@@ -362,6 +362,11 @@ namespace DordeTor.Feature.Records.Documents.Screens
                 // empty space therefore still ends the drag and hides the popup.
                 viewModel.IsDragging = false;
                 viewModel.IsShowingDrag = false;
+
+                if (!viewModel.CanUploadAttachments)
+                {
+                    return;
+                }
 
                 var origSource = (DependencyObject)e.OriginalSource;
                 var attachmentListRow = origSource.FindAncestorOrSelf<DataGridRow>();
