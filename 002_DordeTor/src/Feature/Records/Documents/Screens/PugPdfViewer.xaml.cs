@@ -87,7 +87,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
             }
             // Loaded after initialisation because the library cannot open documents before that;
             // the page count used below comes from this instance.
-            document = PdfDocument.Load(ViewModel.PdfPath);
+            document = PdfDocument.Load(ViewModel.PdfPath).AddTo(disposables);
             
             // Uses application.Events, so this constructor needs a non-null application despite
             // the default parameter.
@@ -267,6 +267,12 @@ namespace DordeTor.Feature.Records.Documents.Screens
 
                 RxApp.MainThreadScheduler.Invoke(() =>
                 {
+                    // A newer page request supersedes this one; its own render updates the view.
+                    // A viewer closed meanwhile has disposed the document, so nothing is shown.
+                    if (page != currentPage || disposables.IsDisposed)
+                    {
+                        return;
+                    }
                     var sheetVisuals = new System.Collections.Generic.List<ISheetVisual>();
                     var spatialItemsSource = new MultiScaleImageSpatialItemsSource(pugAdapter.Size.Width, pugAdapter.Size.Height, tileData, sheetVisuals);            
                     var pageString = "";
