@@ -1,3 +1,4 @@
+using System;
 using System.Reactive.Disposables;
 using System.Windows;
 using DordeTor.Library.Feature.Records.ProjectList;
@@ -31,16 +32,14 @@ namespace DordeTor.Feature.Records.ProjectList.ItemUserControls
 
         private void WhenActivated(CompositeDisposable disposables)
         {
-            var vm = ViewModel;
-            // Activation can come before a DataContext is set; with no view model there is nothing
-            // to watch yet.
-            if (vm == null)
-            {
-                return;
-            }
+            // Activation can come before a DataContext is set, and the context can change while
+            // active, so the watcher follows the current view model.
+            var watcher = new SerialDisposable();
+            disposables.Add(watcher);
 
             // The watcher is tied to the activation lifetime so it is released on deactivation.
-            vm.AddStateWatcher(OnStateUpdated).AddTo(disposables);
+            disposables.Add(this.WhenAnyValue(x => x.ViewModel)
+                .Subscribe(vm => watcher.Disposable = vm?.AddStateWatcher(OnStateUpdated)));
         }
 
         private void OnStateUpdated()
