@@ -950,7 +950,7 @@ namespace DordeTor.Feature.Records.SheetView
             // count toward the total.
             sheetViewer.ViewModel.AllAnnotationsSelected = selected.Length
                                                            == sheetViewer.ViewModel.CurrentSheet
-                                                               .PgSheet?.Annotations?.Count;
+                                                               ?.PgSheet?.Annotations?.Count;
 
             var autoHyperlinks = new List<AnnotationHost>();
             selected = selected.FilterAutoHyperlinks(autoHyperlinks).ToArray();
