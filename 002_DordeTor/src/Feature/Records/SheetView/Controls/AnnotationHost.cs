@@ -34,6 +34,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 
 		public ViewModelActivator Activator { get; } = new ViewModelActivator();
 
+		private readonly SerialDisposable _sheetVisualActivation = new SerialDisposable();
+
 		public bool IsNewAnnotation { get; set; }
 
 		public AnnotationHost()
@@ -76,7 +78,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 			// A null new value attaches nothing and does not trigger a redraw.
 			if (oldValue != newValue && newValue != null)
 			{
-				sheetViewer.WhenActivated(disposables =>
+				sheetViewer._sheetVisualActivation.Disposable = sheetViewer.WhenActivated(disposables =>
 				{
 					newValue.Invalidated += sheetViewer.Visual_Invalidated;
 					// Unhooking here keeps an old visual from invalidating this host after
