@@ -122,8 +122,9 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         }
         
         /// <summary>
-        /// Returns false when nothing is deletable or when a stamps-only removal is cancelled. With
-        /// silentDelete no dialog asks for confirmation, and stamps are deleted forever.
+        /// Returns false when nothing is deletable, when the confirmation is declined or when a
+        /// stamps-only removal is cancelled. With silentDelete no dialog asks for confirmation, and
+        /// stamps are deleted forever.
         /// </summary>
         public static async Task<bool> DeleteAnnotations(this Annotation[] annotations, DordeTorEvents events, ApplicationArea area, bool silentDelete = false)
         {
@@ -156,7 +157,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 {
                     events.Dialogs.DeleteAnnotation.Cancelled.Fire(area, annotation);
                 }
-                return true;
+                return false;
             }
 
             // In a mixed selection the plain annotations are deleted first. The stamps then get
