@@ -200,8 +200,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             if (stamp.Punch.Assignees.Any())
             {
                 assignees = "\n" + Localization.Resources.AssignedTo + " " +
-                            string.Join(", ", task.Project.Users
-                                .Where(x => task.Assignees.Select(y => y.Uid)
+                            string.Join(", ", stamp.Punch.Project.Users
+                                .Where(x => stamp.Punch.Assignees.Select(y => y.Uid)
                                     .Contains(x.User.Uid))
                                 .Select(x => x.FullName));
             }
