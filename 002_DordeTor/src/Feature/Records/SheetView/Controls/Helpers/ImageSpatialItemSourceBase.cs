@@ -64,14 +64,16 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
         }
 
         /// <summary>
-        /// Reads without taking cacheLock, so it can run while another thread is inside CacheTile.
+        /// Reads under cacheLock, so it waits while another thread is inside CacheTile.
         /// </summary>
         protected bool TryGetCachedTile(string tileId, out BitmapSource tile)
         {
-            if (tileCache.ContainsKey(tileId))
+            lock (cacheLock)
             {
-                tile = tileCache[tileId];
-                return true;
+                if (tileCache.TryGetValue(tileId, out tile))
+                {
+                    return true;
+                }
             }
 
             tile = null;
