@@ -152,7 +152,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
 
             // We need to save off the index of the collection is being added to for the events.
             // If we query calculate inside the event, the collection will already be update.
-            var addingAt = Count;
+            var addingAt = _tileSource.TileCount + _annotationSource.Count;
             _annotationSource.Add(annotation);
             RebuildAnnotationIds();
             
