@@ -702,10 +702,9 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 
 			var scale = offsetAndScale.Z;
 
-			// Exact equality with 1.5 is only reached when a clamp or an earlier step has set the
-			// scale to that value. Array.Find returns 0 when no step is larger, and the clamp
-			// below then raises that 0 to OriginalScale.
-			if (scale == zoomSteps.Last())
+			// A scale at or above 1.5 has no larger step to move to. Array.Find returns 0 when no
+			// step is larger, and the clamp below then raises that 0 to OriginalScale.
+			if (scale >= zoomSteps.Last())
 			{
 				return;
 			}
@@ -1110,6 +1109,16 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 			}
 
 			return stack;
+		}
+
+		protected override void OnPreviewMouseUp(MouseButtonEventArgs e)
+		{
+			if (e.ChangedButton == MouseButton.Middle && ViewModel.IsPanning)
+			{
+				PanAndZoomEnd();
+			}
+
+			base.OnPreviewMouseUp(e);
 		}
 
 		protected override void OnPreviewMouseLeftButtonUp(MouseButtonEventArgs e)
