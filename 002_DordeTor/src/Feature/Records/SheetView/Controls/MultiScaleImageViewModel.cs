@@ -48,7 +48,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls {
 					.Where(_ => image.Source?.RenderTileSource != null)
 					.Select(scale => image.Source.RenderTileSource.GetLevel(scale));
 
-			thumbnailLevel.ObserveOn(RxApp.MainThreadScheduler)
+			thumbnailLevel.Take(1).ObserveOn(RxApp.MainThreadScheduler)
 				.Where(x => image.Source != null)
 				.Subscribe(level => image.Source.CurrentLevel = level);
 
