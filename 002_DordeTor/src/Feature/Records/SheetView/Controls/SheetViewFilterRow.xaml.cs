@@ -37,13 +37,14 @@ namespace DordeTor.Feature.Records.SheetView.Controls
             // set DataContext.
             DataContextChanged += SheetViewFilterRow_DataContextChanged;
             this.WhenActivated(disposables => {
+                DataContextChanged -= SheetViewFilterRow_DataContextChanged;
+                DataContextChanged += SheetViewFilterRow_DataContextChanged;
                 this.Bind(ViewModel, vm => vm.IsActive, v => v.checkbox.IsChecked).DisposeWith(disposables);
 
                 this.OneWayBind(ViewModel, vm => vm.Name, v => v.text.Text)
                     .DisposeWith(disposables);
 
-                // The handler is removed on deactivation; it is attached in the constructor, so
-                // reactivation does not re-add it.
+                // The handler is removed on deactivation; each activation attaches it again.
                 disposables.Add(() => {
                     DataContextChanged -= SheetViewFilterRow_DataContextChanged;
                 });
