@@ -77,7 +77,11 @@ namespace DordeTor.Feature.Records.SheetView.Controls {
 		}
 
 		private void RenderTile() {
+			if (visual != null) {
+				RemoveVisualChild(visual);
+			}
 			visual = new DrawingVisual();
+			AddVisualChild(visual);
 			// Size is the image size times Scale, e.g. a 256 wide source at 0.5 gives 128.
 			Width = Source.Width * Scale;
 			Height = Source.Height * Scale;
@@ -93,6 +97,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls {
 			context.Close();
 			if (OverlaySource != null) {
 				Effect = GetEffectFromMode();
+			} else {
+				Effect = null;
 			}
 
 			// Cache resolution is the inverse of Scale, e.g. Scale 0.25 caches at 4, so the bitmap
