@@ -119,10 +119,9 @@ namespace DordeTor.Feature.Records.SheetView.Controls.ZoomableCanvas
 		}
 
 		protected override Point GetClickablePointCore() {
-			var bounds = GetBoundingRectangle();
-			// Half of the screen-sized bounds is passed to PointToScreen as a local point, which
-			// lands on the centre only when the canvas scale is 1.
-			return visual.PointToScreen(new Point(bounds.Width / 2, bounds.Height / 2));
+			// Half of the unscaled layout size is passed to PointToScreen as a local point, so it
+			// lands on the centre at any canvas scale.
+			return visual.PointToScreen(new Point(visual.ActualWidth / 2, visual.ActualHeight / 2));
 		}
 
 		protected override void SetFocusCore() {
