@@ -29,9 +29,9 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             ViewModel = new LayersDialogViewModel(annotations, cannotUpdateDialog);
             Loaded += OnLoaded;
 
-            // The secondary command passes true, so cancelling a layer created from the button
-            // also closes the whole dialog, not just the prompt.
-            ViewModel.SecondaryCommand = ReactiveCommandEx.Create(async () => await CreateLayer(true));
+            // The secondary command passes false, so cancelling a layer created from the button
+            // closes only the prompt, not the whole dialog.
+            ViewModel.SecondaryCommand = ReactiveCommandEx.Create(async () => await CreateLayer(false));
         }
 
         private async void OnLoaded(object sender, RoutedEventArgs routedEventArgs)
