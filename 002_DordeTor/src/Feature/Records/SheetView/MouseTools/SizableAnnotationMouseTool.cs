@@ -148,15 +148,24 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             // captured may still be false while an earlier AddVisualToSheet is pending; the check
             // inside the lock makes sure only one continuation takes the capture.
             if (!captured) {
+                var visual = dragCreateAnnotation;
                 View.AddVisualToSheet(dragCreateAnnotation).ContinueWith(task => {
                     lock(critSec) {
-                        if (task.Result == null || captured) {
+                        if (task.Result == null || captured || dragCreateAnnotation != visual) {
                             return;
                         }
                         captured = true;
                     }
                     task.Result.IsNewAnnotation = true;
                     Dispatcher.InvokeAsync(() => {
+                        // The drag may have ended meanwhile, e.g. a calibration line's mouse-up
+                        // released the capture for its dialog; then the capture is not taken.
+                        if (state.CurrentState != ToolState.Creating || dragCreateAnnotation != visual) {
+                            lock (critSec) {
+                                captured = false;
+                            }
+                            return;
+                        }
                         MouseEventHandler lostMouseCapture = null;
                         // If capture is lost mid-drag, the drag is finished at the last known
                         // point so the tool does not stay stuck in Creating; the handler
