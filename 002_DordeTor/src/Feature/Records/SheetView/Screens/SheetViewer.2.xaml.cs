@@ -358,8 +358,6 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 			moveAnnotationUp = AcceleratingMove(0, -1);
 			moveAnnotationDown = AcceleratingMove(0, +1);
 
-			var pasteInPlaceCommand = ReactiveCommandEx.CreateFromTask(PasteClipboardInPlace);
-
             // These bindings are kept in a collection here rather than attached, so they only act
             // while applied elsewhere.
             selectedAnnotationBindings = new InputBindingCollection()
@@ -368,7 +366,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 				new InputBinding(moveAnnotationLeft, new KeyGesture(Key.Left)),
 				new InputBinding(moveAnnotationDown, new KeyGesture(Key.Down)),
 				new InputBinding(moveAnnotationUp, new KeyGesture(Key.Up)),
-				new InputBinding(pasteInPlaceCommand, new KeyGesture(Key.Delete)),
+				new InputBinding(deleteSelectedAnnotation, new KeyGesture(Key.Delete)),
                 new InputBinding(copySelectedAnnotation, new KeyGesture(Key.C, ModifierKeys.Control))
             };
 			// Compare is only enabled while the view model reports sheet compare as enabled;
