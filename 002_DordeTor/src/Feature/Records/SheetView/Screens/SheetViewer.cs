@@ -445,6 +445,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         {
           void ShowDialog(object sender, EventArgs args)
           {
+            this.sheetImage.CanvasAnnotationsRealized -= ShowDialog;
             this.SelectAnnotation(uid);
 
             // Because this can open during a selection, which normally triggers multiple updates, we need
@@ -453,8 +454,8 @@ namespace DordeTor.Feature.Records.SheetView.Screens
           }
 
           this.sheetImage.CanvasAnnotationsRealized += ShowDialog;
-          // Removed on dispose; note the handler is not removed after its first run, so it fires
-          // on every later realization until then.
+          // The handler unhooks itself after its first run, and is also removed on dispose in case
+          // the annotations are never realized.
           disposables.Add(() => this.sheetImage.CanvasAnnotationsRealized -= ShowDialog);
         }
       }
