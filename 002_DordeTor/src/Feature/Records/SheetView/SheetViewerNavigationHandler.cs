@@ -150,6 +150,18 @@ namespace DordeTor.Feature.Records.SheetView
 
                 this.tabs.OpenSheet(this.tabs.Project.SheetRepository.GetCurrentSet(sheet), NavigationSource.Link);
             }
+            else
+            {
+                string annotationUid = path.Queries?.Get(TaggableObjectType.Annotation.ToEnumMemberString());
+                Annotation annotation = annotationUid != null ? this.tabs.Project.GetAnnotationByUid(annotationUid) : null;
+
+                if (annotation == null)
+                {
+                    throw new ProjectItemNotFoundException(typeof(Annotation).Name, annotationUid);
+                }
+
+                this.tabs.OpenSheet(this.tabs.Project.SheetRepository.GetCurrentSet(annotation.Sheet), NavigationSource.Link, initialSheetItemFocus: new SheetItemFocus(annotation));
+            }
     
             return Task.CompletedTask;
         }
