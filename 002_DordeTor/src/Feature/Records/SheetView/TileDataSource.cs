@@ -94,9 +94,9 @@ namespace DordeTor.Feature.Records.SheetView
                     }
                 }
 
-                // Note that imageHeight is passed as the tile width and imageWidth as the tile
+                // Note that imageWidth is passed as the tile width and imageHeight as the tile
                 // height.
-                return new TileDataSource(imageIdentifier, imageWidth * zoom100.Columns, imageHeight * zoom100.Rows, imageHeight, imageWidth, zoom50, zoom100)
+                return new TileDataSource(imageIdentifier, imageWidth * zoom100.Columns, imageHeight * zoom100.Rows, imageWidth, imageHeight, zoom50, zoom100)
                 {
                     pugReader = reader
                 };
