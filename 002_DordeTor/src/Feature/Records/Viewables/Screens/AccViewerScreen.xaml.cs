@@ -58,7 +58,7 @@ namespace DordeTor.Feature.Records.Viewables.Screens
             browser = browserConstructor(_ => new BrowserControl(GetUrl(), false, objectsToBind, popView));
 
             var requestHandler = new AccViewerRequestHandler();
-            requestHandler.RenderProcessTerminated += (_, __) => popView();
+            requestHandler.RenderProcessTerminated += (_, __) => Dispatcher.BeginInvoke((Action)popView);
 
             browser.Browser.RequestHandler = requestHandler;
 
