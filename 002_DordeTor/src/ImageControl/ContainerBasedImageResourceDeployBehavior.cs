@@ -23,6 +23,7 @@ namespace DordeTor.ImageControl
         public static readonly DependencyProperty DeployingVisibilityTargetProperty;
         public static readonly DependencyProperty ForceDownloadButtonProperty;
         public static readonly DependencyProperty UseThumbnailProperty;
+        private static readonly DependencyProperty ForceDownloadHandlerProperty = DependencyProperty.RegisterAttached("ForceDownloadHandler", typeof(RoutedEventHandler), typeof(ContainerBasedImageResourceDeployBehavior));
 
         /// <summary>
         /// Model and Container both call Prioritize when they change, so they may be set in either
@@ -89,21 +90,18 @@ namespace DordeTor.ImageControl
             Image image = (Image)obj;
 
             if (e.OldValue is Button oldValue)
-                oldValue.Click -= (sender, args) =>
-                {
-                    IOnDemandImageDeployerContainer c = GetContainer(image);
-
-                    Prioritize(image, c, GetModel(obj), GetUseThumbnail(obj), true);
-                };
+                oldValue.Click -= (RoutedEventHandler)image.GetValue(ForceDownloadHandlerProperty);
 
             if (e.NewValue is Button newValue)
             {
-                newValue.Click += (sender, args) =>
+                RoutedEventHandler handler = (sender, args) =>
                 {
                     IOnDemandImageDeployerContainer container = GetContainer(image);
 
                     Prioritize(image, container, GetModel(obj), GetUseThumbnail(obj), true);
                 };
+                image.SetValue(ForceDownloadHandlerProperty, handler);
+                newValue.Click += handler;
 
                 // Visibility is refreshed only when a button is attached, not when one is removed.
                 UpdateForceDownloadButtonVisibility(obj);
@@ -217,7 +215,11 @@ namespace DordeTor.ImageControl
                         BackgroundImageLoadBehavior.SetUrl(image, url);
                     });
                 else
-                    image.Dispatcher.Invoke(() => BackgroundImageLoadBehavior.SetUrl(image, null));
+                    image.Dispatcher.Invoke(() =>
+                    {
+                        if (item == GetModel(image))
+                            BackgroundImageLoadBehavior.SetUrl(image, null);
+                    });
             });
         }
 
