@@ -32,9 +32,8 @@ namespace DordeTor.Test
 
             List<string> headerKeys = new List<string>();
             List<string> headerValues = new List<string>();
-            // These headers come from the sent request message, not the response, yet the replay
-            // side adds them as response headers.
-            foreach (var header in response.RequestMessage.Headers)
+            // These headers come from the response, and the replay side adds them as response headers.
+            foreach (var header in response.Headers)
             {
                 headerKeys.Add(header.Key);
                 headerValues.Add(string.Join(", ", header.Value));
