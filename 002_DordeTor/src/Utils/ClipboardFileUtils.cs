@@ -13,7 +13,7 @@ namespace DordeTor.Utils
 	{
 		/// <summary>
 		/// Clears the clipboard first, then publishes a file drop list, plus an image when exactly
-		/// one photo or video is copied so image-aware programs can paste it.
+		/// one photo is copied so image-aware programs can paste it. A video has no image decoder.
 		/// </summary>
 		public static void CopyFilesToClipboard(params string[] filePaths)
 		{
@@ -21,7 +21,7 @@ namespace DordeTor.Utils
 
 			var clipboardObject = new DataObject();
 
-			if (filePaths.Length == 1 && AcceptedFiles.PhotosOrVideos.Contains(Path.GetExtension(filePaths[0]).ToLower()))
+			if (filePaths.Length == 1 && AcceptedFiles.Photos.Contains(Path.GetExtension(filePaths[0]).ToLower()))
 			{
 				// OnLoad reads the whole file now, so the frame does not depend on the file stream
 				// staying open.
