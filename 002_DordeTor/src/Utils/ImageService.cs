@@ -102,9 +102,8 @@ namespace DordeTor.Utils
             double height = pic.PixelHeight;
 
             var metadata = pic.Metadata as BitmapMetadata;
-            // Metadata is assumed present here; a frame without BitmapMetadata throws instead of
-            // returning null.
-            var format = (metadata!.Format).ToLower();
+            // A frame without BitmapMetadata has no format and returns null.
+            var format = (metadata?.Format)?.ToLower();
             if (format != "png" && format != "jpg" && format != "jpeg")
             {
                 return null;
@@ -248,7 +247,7 @@ namespace DordeTor.Utils
             var height = source.RenderSize.Height * scale;
             var width = source.RenderSize.Width * scale;
             var rtb = new RenderTargetBitmap((int)width, (int)height, 96, 96, PixelFormats.Pbgra32);
-            rtb.Render(source);
+            rtb.Render(scale == 1 ? (Visual)source : ScaleAndReplaceTransparancy(source, scale));
 
             encoder.Frames.Add(BitmapFrame.Create(rtb));
             encoder.Save(outputStream);
