@@ -167,8 +167,8 @@ namespace DordeTor.Utils
                 return;
             }
 
-            // Unlike the success switch, NavigationContext is not null-checked here.
-            switch (path.NavigationContext.NavigationType)
+            // As in the success switch, a null NavigationContext fires no events.
+            switch (path.NavigationContext?.NavigationType)
             {
                 case NavigationType.StartupArguments:
                 case NavigationType.StartupArgumentsWithSync:
