@@ -41,6 +41,7 @@ namespace DordeTor.Windows {
     public partial class ContainerWindow : ContainerWindowBase, IContainerWindow, IToastContainer, IDialogContainer {
         private readonly DordeTor.Ui.Toasts.ToastManager toastManager;
         private bool processingClose = false;
+        private bool closeConfirmed = false;
         private CompositeDisposable currentScreenDisposables;
         private CompositeDisposable disposables = new CompositeDisposable();
         private readonly IAnalytics analytics;
@@ -147,7 +148,7 @@ namespace DordeTor.Windows {
         }
 
         private void SetupCommandBindings() {
-            void Search(object _, ExecutedRoutedEventArgs __) => this.ScreenStack.CurrentScreen.OpenSearch();
+            void Search(object _, ExecutedRoutedEventArgs __) => this.ScreenStack.CurrentScreen?.OpenSearch();
 
             var reload = new RoutedCommand {
                 InputGestures = {
@@ -168,7 +169,7 @@ namespace DordeTor.Windows {
                 new CommandBinding(ApplicationCommands.Open, async (_, __) => {
                     // Open and New only act while project tabs are showing, so the shortcuts do
                     // nothing on the project list.
-                    if (this.CurrentView.Screen is ProjectTabs) {
+                    if (this.CurrentView?.Screen is ProjectTabs) {
                         await this.OpenExecuted(true);
                     }
                 }),
@@ -183,12 +184,12 @@ namespace DordeTor.Windows {
                 new CommandBinding(ApplicationCommands.Find, Search),
                 new CommandBinding(NavigationCommands.Search, Search),
                 new CommandBinding(ApplicationCommands.New, (_, __) => {
-                    if (this.CurrentView.Screen is ProjectTabs screen) {
+                    if (this.CurrentView?.Screen is ProjectTabs screen) {
                         screen.NewWindow(null);
                     }
                 }),
                 new CommandBinding(reload, async (_, __) => {
-                    if (this.CurrentView.Screen is ProjectTabs screen) {
+                    if (this.CurrentView?.Screen is ProjectTabs screen) {
                         await screen.ReloadProjectExecuted();
                     }
                 }),
@@ -259,13 +260,18 @@ namespace DordeTor.Windows {
 
         /// <summary>
         /// Two-pass close: the first call cancels and asks asynchronously; a confirmed path calls
-        /// Close again, which passes through because processingClose is set. AutoClosing skips
-        /// every prompt.
+        /// Close again, which passes through because closeConfirmed is set; other close requests
+        /// while asking are cancelled. AutoClosing skips every prompt.
         /// </summary>
         protected override void OnClosing(CancelEventArgs e) {
-            if (this.processingClose || this.AutoClosing) {
+            if (this.closeConfirmed || this.AutoClosing) {
                 base.OnClosing(e);
                 this.application.WindowClosing(this);
+                return;
+            }
+
+            if (this.processingClose) {
+                e.Cancel = true;
                 return;
             }
 
@@ -297,6 +303,7 @@ namespace DordeTor.Windows {
                 }
 
                 if (shouldContinue) {
+                    this.closeConfirmed = true;
                     this.Close();
                 }
                 else {
