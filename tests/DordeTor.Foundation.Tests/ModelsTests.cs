@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
 using DordeTor.Foundation.ClientOperationDriver;
 using DordeTor.Foundation.Models;
 using DordeTor.Foundation.Network;
@@ -26,6 +28,17 @@ namespace DordeTor.Foundation.Tests
             Assert.True(ProjectSyncState.TerminalStates.HasFlag(ProjectSyncState.CompleteWithError));
             Assert.True(ProjectSyncState.TerminalStates.HasFlag(ProjectSyncState.Canceled));
             Assert.False(ProjectSyncState.TerminalStates.HasFlag(ProjectSyncState.RunningNonBlocking));
+        }
+
+        [Fact]
+        public async Task ASyncThatFailsToStartDoesNotHoldUpTheProjectsNextSync()
+        {
+            var projectUid = Guid.NewGuid().ToString();
+            await Assert.ThrowsAnyAsync<Exception>(() => Native.ProjectSync("first", projectUid, SyncOption.Full, false, CancellationToken.None, null));
+
+            var next = Native.ProjectSync("next", projectUid, SyncOption.Full, false, CancellationToken.None, null);
+
+            Assert.Same(next, await Task.WhenAny(next, Task.Delay(5000)));
         }
 
         [Fact]

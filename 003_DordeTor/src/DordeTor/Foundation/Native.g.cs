@@ -306,8 +306,17 @@ namespace DordeTor.Foundation
             // If there is a pre-existing sync task lets wait for the previous one to complete
             if (startTask != null) await startTask;
 
-            syncTaskRunner!.SyncStarting(syncUniqueId, projectUid, cancellationToken);
-            var statuses = StartSyncAndWatchStatus(syncUniqueId, projectUid, option, onDevice, cancellationToken, downloadTaskStateCallback);
+            IObservable<ProjectSyncState> statuses;
+            try
+            {
+                syncTaskRunner!.SyncStarting(syncUniqueId, projectUid, cancellationToken);
+                statuses = StartSyncAndWatchStatus(syncUniqueId, projectUid, option, onDevice, cancellationToken, downloadTaskStateCallback);
+            }
+            catch
+            {
+                syncComplete.TrySetResult(false);
+                throw;
+            }
 
             statuses.FirstAsync(currentState => ProjectSyncState.TerminalStates.HasFlag(currentState))
                 .Take(1)
@@ -409,17 +418,13 @@ namespace DordeTor.Foundation
             var projectUidNative = new ProjectUid(projectUid).AddTo(disposables);
             var projectContext = GalbeVanContext!.ProjectContext(projectUidNative).AddTo(disposables);
 
-            var registration = cancellationToken.Register(() =>
-            {
-                Logger.LogInfo("Sync cancelled because of cancellationToken");
-                projectContext.ProjectSync.CancelBlocking();
-                disposables.Dispose();
-            });
+            var registration = default(CancellationTokenRegistration);
+            var terminalReached = false;
 
             new ActionDisposable(() =>
             {
                 registration.Dispose();
-                subject.OnNext(ProjectSyncState.Canceled);
+                if (!terminalReached) subject.OnNext(ProjectSyncState.Canceled);
                 subjectHandle.Free();
                 statusUpdatedHandle.Free();
                 downloadTaskStateHandle.Free();
@@ -429,6 +434,7 @@ namespace DordeTor.Foundation
                 .Take(1)
                 .Subscribe(status =>
                 {
+                    terminalReached = true;
                     disposables.Dispose();
                 });
 
@@ -440,6 +446,17 @@ namespace DordeTor.Foundation
                 Marshal.GetFunctionPointerForDelegate(statusUpdated),
                 Marshal.GetFunctionPointerForDelegate(downloadTaskStateImpl)
             );
+
+            // Registered after the start, as a token already cancelled runs the callback at once.
+            // A sync that has ended by then (the core may report the end during the start) has
+            // freed its context already.
+            registration = cancellationToken.Register(() =>
+            {
+                if (terminalReached) return;
+                Logger.LogInfo("Sync cancelled because of cancellationToken");
+                projectContext.ProjectSync.CancelBlocking();
+                disposables.Dispose();
+            });
 
             return subject;
         }
