@@ -31,8 +31,8 @@ namespace DordeTor.Foundation.Network
                 MockApiCall.GetAllComments, (false, 200, "[]")
             },
 			{
-                // The doubled braces stay literal here because this is not an interpolated string.
-                MockApiCall.GetUnreadComments, (false, 200, "{{ user_id: \"123\", project: \"abcd-1234\", unread_counts: {{ }} }}")
+                // Braces are single here because this is not an interpolated string.
+                MockApiCall.GetUnreadComments, (false, 200, "{ \"user_id\": \"123\", \"project\": \"abcd-1234\", \"unread_counts\": { } }")
             },
             {
                 MockApiCall.UserFeatueFlagSync, (false, 200, "{\"flags\": [] }")
