@@ -358,6 +358,11 @@ namespace DordeTor.Foundation.Network
                 {
                     // NO-OP just couldn't read response values
                 }
+                finally
+                {
+                    stream?.Dispose();
+                    webException.Response.Dispose();
+                }
             }
         }
 
