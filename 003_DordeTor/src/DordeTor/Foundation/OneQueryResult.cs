@@ -246,11 +246,25 @@ namespace DordeTor.Foundation
                 Logger.LogWarning("Running one query result on main thread.");
             }
 
-            using var items = Native.Interop.OneQueryItem(queryWrapper.query.Ref);
-            // SingleOrDefault throws if the query yields more than one row, and gives default when
-            // it yields none.
-            Result = items.ToList(converter).SingleOrDefault();
-            OnPropertyChanged(nameof(Result));
+            bool resultAssigned = false;
+            try
+            {
+                using var items = Native.Interop.OneQueryItem(queryWrapper.query.Ref);
+                // SingleOrDefault throws if the query yields more than one row, and gives default when
+                // it yields none.
+                var newResult = items.ToList(converter).SingleOrDefault();
+                resultAssigned = true;
+                Result = newResult;
+                OnPropertyChanged(nameof(Result));
+            }
+            catch (Exception) when (!resultAssigned)
+            {
+                lock (updateLock)
+                {
+                    resultsAreUpdating = false;
+                }
+                throw;
+            }
         }
 
         protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)

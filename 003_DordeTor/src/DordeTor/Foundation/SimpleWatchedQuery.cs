@@ -79,10 +79,23 @@ namespace DordeTor.Foundation
                 Logger.LogWarning("Running simple watched query on main thread.");
             }
 
-            using (var itemList = Native.Interop.ListQueryItems(queryWrapper.query.Ref))
+            bool itemsAssigned = false;
+            try
             {
-               var items = itemList.ToList(converter);
-               SetStorage(items);
+                using (var itemList = Native.Interop.ListQueryItems(queryWrapper.query.Ref))
+                {
+                   var items = itemList.ToList(converter);
+                   itemsAssigned = true;
+                   SetStorage(items);
+                }
+            }
+            catch (Exception) when (!itemsAssigned)
+            {
+                lock (updateLock)
+                {
+                    resultsAreUpdating = false;
+                }
+                throw;
             }
         }
 
