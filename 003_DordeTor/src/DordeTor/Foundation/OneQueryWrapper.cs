@@ -88,10 +88,18 @@ namespace DordeTor.Foundation
             if (Native.ThreadDispatcher.IsOnMainThread())
             {
                 // The task is not awaited, so the observable is returned before the item is
-                // emitted, and an exception inside the task is not surfaced to the caller.
+                // emitted, and an exception inside the task reaches subscribers through OnError.
                 Task.Run(() =>
                     {
-                        item = ItemAndDispose();
+                        try
+                        {
+                            item = ItemAndDispose();
+                        }
+                        catch (Exception e)
+                        {
+                            observable.OnError(e);
+                            return;
+                        }
                         observable.OnNext(item);
                         observable.OnCompleted();
                     }

@@ -44,6 +44,14 @@ namespace DordeTor.Foundation.QueryHelpers
             }
         }
 
+        internal void OnError(Exception error)
+        {
+            if (!isDisposed)
+            {
+                replaySubject.OnError(error);
+            }
+        }
+
         public IDisposable Subscribe(IObserver<T> observer)
         {
             var disposable = replaySubject.Subscribe(observer);
