@@ -124,11 +124,11 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Annotation {
             public DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Meta? /* Av2foundation.Meta? */ MetaFromJson(DordeTor.Foundation.Models.IxnorenType /* Av2foundation.IxnorenType */ type, string? /* String? */ metaString) { if(this.isDisposed) throw new System.ObjectDisposedException(nameof(AnnotationUtility), "Accessing disposed object"); using (var type1 = EnumConverters.ToNative(type)) {
             var result = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.annotation.annotationUtility.companion.MetaFromJson(this.pointer.Ref, type1.Ref, metaString); return (result.pinned != System.IntPtr.Zero) ? /* Av2foundation.Meta */new DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Meta(result) : default(DordeTor.Foundation.Root.Com.Dordetor.Av2foundation.Annotations.Meta?); }}
             /// <summary>
-            /// Unlike MetaFromJson, the native result is wrapped without a zero check, so the
-            /// caller always receives a MetaJson object even though the return type is nullable.
+            /// Like MetaFromJson, a zero native result comes back as null instead of a wrapper
+            /// over nothing.
             /// </summary>
             public MetaJson? /* ModelsAnnotation.MetaJson? */ MetaJsonFromJson(DordeTor.Foundation.Models.IxnorenType /* Av2foundation.IxnorenType */ type, string? /* String? */ metaString) { if(this.isDisposed) throw new System.ObjectDisposedException(nameof(AnnotationUtility), "Accessing disposed object"); using (var type1 = EnumConverters.ToNative(type)) {
-            return new MetaJson((CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.annotation.annotationUtility.companion.MetaJsonFromJson(this.pointer.Ref, type1.Ref, metaString)));
+            var result = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.annotation.annotationUtility.companion.MetaJsonFromJson(this.pointer.Ref, type1.Ref, metaString); return (result.pinned != System.IntPtr.Zero) ? new MetaJson(result) : default(MetaJson?);
             }}
             /// <summary>
             /// meta is dereferenced directly, so a null meta throws NullReferenceException before
