@@ -217,7 +217,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues
             {
                 // The converted lists only need to live for the length of the call; the using
                 // blocks release them once the native object is built.
-                return Lib.instance.kotlin.root.com.dordetor.galbevan.models.issues.options.Options_.Invoke(custom.pointer.Ref, __0.Ref, __1.Ref);
+                return Lib.instance.kotlin.root.com.dordetor.galbevan.models.issues.options.Options_.Invoke((custom?.pointer ?? new KotlinRef<ModelsIssuesCustom__Internal>()).Ref, __0.Ref, __1.Ref);
             }
         }
 
@@ -243,7 +243,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Issues
             {
                 // The returned Options wraps a new native object; this instance and its cached
                 // values are left unchanged.
-                return new Options(Lib.instance.kotlin.root.com.dordetor.galbevan.models.issues.options.Copy.Invoke(pointer.Ref, custom.pointer.Ref, __0.Ref, __1.Ref));
+                return new Options(Lib.instance.kotlin.root.com.dordetor.galbevan.models.issues.options.Copy.Invoke(pointer.Ref, (custom?.pointer ?? new KotlinRef<ModelsIssuesCustom__Internal>()).Ref, __0.Ref, __1.Ref));
             }
         }
 
