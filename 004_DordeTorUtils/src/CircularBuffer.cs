@@ -35,9 +35,9 @@ namespace DordeTor.Utils
             // without it.
             lock (putLock)
             {
-                // The loop, not a single Dequeue, keeps Size at most Capacity; e.g. capacity 3
+                // The loop, not a single Dequeue, keeps Size at most Capacity (one when Capacity is 0); e.g. capacity 3
                 // holding a,b,c, Put(d) leaves b,c,d.
-                while (queue.Count >= Capacity)
+                while (queue.Count > 0 && queue.Count >= Capacity)
                 {
                     queue.Dequeue();
                 }
