@@ -262,13 +262,13 @@ namespace DordeTor.Utils.Collections
                 case NotifyCollectionChangedAction.Replace:
                 case NotifyCollectionChangedAction.Remove:
                 case NotifyCollectionChangedAction.Move:
-                    // OldItems and NewItems are each numbered from their own start in consecutive
-                    // steps; every change is applied right after the one before it, so later
-                    // indexes see earlier removals.
+                    // OldItems all use their start index and NewItems are numbered from their own
+                    // start in consecutive steps; every change is applied right after the one before
+                    // it, so later indexes see earlier removals.
                     var oldIndex = senderIndex + args.OldStartingIndex;
                     foreach (TSource item in args.OldItems.EmptyIfNull())
                     {
-                        changes.Add((item, oldIndex++, false));
+                        changes.Add((item, oldIndex, false));
                     }
 
                     var newIndex = senderIndex + args.NewStartingIndex;
@@ -439,7 +439,10 @@ namespace DordeTor.Utils.Collections
             {
                 lock (this.locker)
                 {
+                    var old = this.storage[index];
                     this.storage[index] = value;
+                    this.RemoveFromSet(old);
+                    this.AddToSet(value);
                 }
             }
         }
