@@ -128,9 +128,9 @@ namespace DordeTor.Utils.Collections
                              select y);
                 }
             }
-            // The projection owns the flat list, and disposeSources2 decides whether disposing the
-            // projection also disposes it.
-            var collection = new ProjectionCollection<TSource, TDerived>(disposeSources2, disposeItems, selector);
+            // The projection owns the flat list and always disposes it; disposeSources2 decides, in
+            // the flat list's callback, whether the outer source is disposed as well.
+            var collection = new ProjectionCollection<TSource, TDerived>(true, disposeItems, selector);
             collection.Connect(flat);
             return collection;
         }
