@@ -27,6 +27,18 @@ namespace DordeTor.Utils.Tests
         }
 
         [Fact]
+        public void ProjectionDropsEveryCopyOfARepeatedItem()
+        {
+            var source = new ObservableCollection<string> { "a", "a" };
+            var upper = source.DeriveProjection(x => x.ToUpper());
+
+            source.Remove("a");
+            source.Remove("a");
+
+            Assert.Empty(upper);
+        }
+
+        [Fact]
         public void BulkChangesRaiseOneNotificationAndCancelAddThenRemove()
         {
             var collection = new ObservableCollectionEx<string>(new[] { "a" });

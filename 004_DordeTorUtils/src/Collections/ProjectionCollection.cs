@@ -9,9 +9,10 @@ namespace DordeTor.Utils.Collections
     {
         /// <summary>
         /// Maps each source item to its projection so removal finds the same derived instance.
-        /// Equal source items share one key, so a second equal item replaces the first mapping.
+        /// Equal source items share one key, so projections of further equal items are kept in duplicates.
         /// </summary>
         readonly Dictionary<TSource, TDerived> map = new Dictionary<TSource, TDerived>();
+        readonly Dictionary<TSource, Stack<TDerived>> duplicates = new Dictionary<TSource, Stack<TDerived>>();
         readonly bool disposeItems;
         readonly Func<TSource, TDerived> selector;
 
@@ -24,7 +25,14 @@ namespace DordeTor.Utils.Collections
         protected override void SourceAdded(TSource item, int index)
         {
             var value = selector(item);
-            map[item] = value;
+            if (map.ContainsKey(item))
+            {
+                if (duplicates.TryGetValue(item, out var extra) == false)
+                    duplicates[item] = extra = new Stack<TDerived>();
+                extra.Push(value);
+            }
+            else
+                map[item] = value;
             Add(value);
         }
 
@@ -40,8 +48,18 @@ namespace DordeTor.Utils.Collections
             }
             // The mapping is removed before the value is disposed, so a disposed value is never
             // looked up again.
-            var value = map[item];
-            map.Remove(item);
+            TDerived value;
+            if (duplicates.TryGetValue(item, out var extra))
+            {
+                value = extra.Pop();
+                if (extra.Count == 0)
+                    duplicates.Remove(item);
+            }
+            else
+            {
+                value = map[item];
+                map.Remove(item);
+            }
             Remove(value);
             if (disposeItems == true)
             {
