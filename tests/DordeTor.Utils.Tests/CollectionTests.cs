@@ -2,6 +2,9 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Linq;
+using System.Reactive;
+using System.Reactive.Linq;
+using System.Reactive.Subjects;
 using DordeTor.Utils;
 using DordeTor.Utils.Collections;
 using DordeTor.Utils.Extensions;
@@ -36,6 +39,20 @@ namespace DordeTor.Utils.Tests
             source.Remove("a");
 
             Assert.Empty(upper);
+        }
+
+        [Fact]
+        public void FilterStopsWatchingARepeatedItemOnceItIsRemoved()
+        {
+            var source = new ObservableCollection<string> { "a", "a" };
+            var changed = new Subject<Unit>();
+            var filtered = source.DeriveFilter(x => true, _ => changed.StartWith(Unit.Default));
+
+            source.Remove("a");
+            source.Remove("a");
+            changed.OnNext(Unit.Default);
+
+            Assert.Empty(filtered);
         }
 
         [Fact]

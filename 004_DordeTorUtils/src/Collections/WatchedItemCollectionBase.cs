@@ -52,6 +52,11 @@ namespace DordeTor.Utils.Collections
                     return;
                 }
 
+                if (subscriptions.TryGetValue(item, out var previous))
+                {
+                    previous.Dispose();
+                }
+
                 var valueObservable = itemWatcherFactory(item);
                 var subscription = valueObservable.Subscribe(value =>
                 {
