@@ -92,7 +92,7 @@ namespace DordeTor.Utils.Extensions
 
             DateTime now = System.DateTime.Now;
 
-            if ((now - timestamp).TotalDays < 2)
+            if (timestamp.Date >= now.Date.AddDays(-1))
             {
                 if (timestamp.Day == now.Day)
                 {
@@ -132,7 +132,7 @@ namespace DordeTor.Utils.Extensions
             // local date.
             var datePart = showTodayInsteadOfDate && timestamp.Date == System.DateTime.Today
                 ? Resources.Today.ToLower()
-                : timestamp.ToSimpleDateFormat(useShortDate: useShortDate);
+                : timestamp.ToSimpleDateFormat(convertToLocal: false, useShortDate: useShortDate);
 
             const string timeFormat = "t";
 
@@ -154,7 +154,7 @@ namespace DordeTor.Utils.Extensions
                 case DateStyle.Rfi:
                     // Rfi measures from today's local midnight. NoTimezone reduces both
                     // sides to bare dates.
-                    dueDateA = GetBeginningOfRfiDate(DateTime.Now);
+                    dueDateA = GetBeginningOfRfiDate(DateTime.Now).ToLocalTime();
                     dueDateB = timestamp.ToLocalTime();
                     break;
                 case DateStyle.NoTimezone:
