@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
@@ -72,6 +74,19 @@ namespace DordeTor.Utils.Tests
             collection.Remove("e");
             collection.EndUpdate();
             Assert.Empty(raised);
+        }
+
+        [Fact]
+        public void AFailedAddRangeEndsItsBatch()
+        {
+            var collection = new ObservableCollectionEx<string>();
+            var raised = 0;
+            collection.CollectionChanged += (_, e) => raised++;
+
+            Assert.Throws<InvalidCastException>(() => collection.AddRange((IEnumerable)new object[] { 1 }));
+            collection.Add("a");
+
+            Assert.Equal(1, raised);
         }
 
         [Fact]

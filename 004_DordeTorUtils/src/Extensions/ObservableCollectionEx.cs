@@ -73,11 +73,17 @@ namespace DordeTor.Utils.Extensions
             // untouched.
             CheckReentrancy();
             BeginUpdate();
-            foreach (var item in items)
+            try
             {
-                base.Add(item);
+                foreach (var item in items)
+                {
+                    base.Add(item);
+                }
             }
-            EndUpdate();
+            finally
+            {
+                EndUpdate();
+            }
         }
 
         public void RemoveRange(IEnumerable items)
@@ -92,13 +98,19 @@ namespace DordeTor.Utils.Extensions
 
             CheckReentrancy();
             BeginUpdate();
-            foreach (var item in items)
+            try
             {
-                // Items not in the collection are skipped, and only the first match of each is
-                // removed.
-                base.Remove(item);
+                foreach (var item in items)
+                {
+                    // Items not in the collection are skipped, and only the first match of each
+                    // is removed.
+                    base.Remove(item);
+                }
             }
-            EndUpdate();
+            finally
+            {
+                EndUpdate();
+            }
         }
 
         public void Set(IEnumerable<T> items)
@@ -108,12 +120,18 @@ namespace DordeTor.Utils.Extensions
 
             CheckReentrancy();
             BeginUpdate();
-            // The nested AddRange ends its own batch without flushing because the depth is still
-            // above zero. The Clear and the adds go out together at the outer EndUpdate, so
-            // listeners see one Reset.
-            Clear();
-            AddRange(items);
-            EndUpdate();
+            try
+            {
+                // The nested AddRange ends its own batch without flushing because the depth is
+                // still above zero. The Clear and the adds go out together at the outer EndUpdate,
+                // so listeners see one Reset.
+                Clear();
+                AddRange(items);
+            }
+            finally
+            {
+                EndUpdate();
+            }
         }
 
         public void BeginUpdate()
@@ -183,6 +201,7 @@ namespace DordeTor.Utils.Extensions
                     if (addChange != null)
                     {
                         changes.Remove(addChange);
+                        changesByKey.Remove((NotifyCollectionChangedAction.Add, (T)e.OldItems[0], e.OldStartingIndex));
                         return;
                     }
 
@@ -193,9 +212,10 @@ namespace DordeTor.Utils.Extensions
                 else if (e.Action == NotifyCollectionChangedAction.Add)
                 {
                     var removeChange = changesByKey.Get((NotifyCollectionChangedAction.Remove, (T)e.NewItems[0], e.NewStartingIndex));
-                    if (removeChange != null)
+                    if (removeChange != null && changes.Count > 0 && changes[changes.Count - 1] == removeChange)
                     {
                         changes.Remove(removeChange);
+                        changesByKey.Remove((NotifyCollectionChangedAction.Remove, (T)e.NewItems[0], e.NewStartingIndex));
                         return;
                     }
 
