@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Reactive.Concurrency;
+using System.Threading.Tasks;
 using DordeTor.Utils;
 using DordeTor.Utils.Dialogs;
+using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Mentions;
 using ReactiveUI;
 using ColorValue = DordeTor.Utils.Color.Color;
@@ -72,6 +75,17 @@ namespace DordeTor.Utils.Tests
             dialog.EscapeCommand.Execute().Subscribe();
             Assert.False(dialog.IsOpen);
             Assert.Equal(DialogResult.Escaped, dialog.Result);
+        }
+
+        [Fact]
+        public void InvokeAsyncFaultsItsTaskWhenTheActionFaults()
+        {
+            var scheduler = new HistoricalScheduler();
+            var task = scheduler.InvokeAsync(() => Task.FromException(new InvalidOperationException()));
+
+            scheduler.Start();
+
+            Assert.IsType<InvalidOperationException>(task.Exception?.InnerException);
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace DordeTor.Utils.Extensions
         public static Task InvokeAsync(this IScheduler scheduler, Func<Task> action)
         {
             // The task completes only after the awaited action finishes. If the action throws, the
-            // result is never set, so the task never completes.
+            // task faults with that exception.
             var completionSource = new TaskCompletionSource<object>();
 
             scheduler.ScheduleAsync(
@@ -22,8 +22,15 @@ namespace DordeTor.Utils.Extensions
                 InvokeNow,
                 async (IScheduler _, Unit unit, CancellationToken __) => 
                 { 
-                    await action(); 
-                    completionSource.SetResult(null);
+                    try
+                    {
+                        await action(); 
+                        completionSource.SetResult(null);
+                    }
+                    catch (Exception ex)
+                    {
+                        completionSource.SetException(ex);
+                    }
                     return Disposable.Empty; 
                 });
             return completionSource.Task;
@@ -66,10 +73,17 @@ namespace DordeTor.Utils.Extensions
                 InvokeNow,
                 (IScheduler _, Unit unit) =>
                 {
-                    tcs.SetResult(action());
+                    try
+                    {
+                        tcs.SetResult(action());
+                    }
+                    catch (Exception ex)
+                    {
+                        tcs.SetException(ex);
+                    }
                     return Disposable.Empty;
                 });
-            // An exception from the action leaves tcs unset, so this wait does not end.
+            // An exception from the action faults tcs, so this wait rethrows it.
             return tcs.Task.Result;
         }
 
@@ -82,7 +96,14 @@ namespace DordeTor.Utils.Extensions
                 InvokeNow,
                 (IScheduler _, Unit unit) =>
                 {
-                    tcs.SetResult(action());
+                    try
+                    {
+                        tcs.SetResult(action());
+                    }
+                    catch (Exception ex)
+                    {
+                        tcs.SetException(ex);
+                    }
                     return Disposable.Empty;
                 });
             // Unlike InvokeBlocking, the caller awaits instead of blocking a thread.
@@ -98,9 +119,16 @@ namespace DordeTor.Utils.Extensions
                 InvokeNow,
                 (IScheduler _, Unit unit) =>
                 {
-                    action();
-                    // Reached only if the action returns normally.
-                    completionSource.SetResult(null);
+                    try
+                    {
+                        action();
+                        // Reached only if the action returns normally.
+                        completionSource.SetResult(null);
+                    }
+                    catch (Exception ex)
+                    {
+                        completionSource.SetException(ex);
+                    }
                     return Disposable.Empty;
                 });
             return completionSource.Task;
