@@ -252,6 +252,10 @@ namespace DordeTor.Utils.Extensions
                 for (int i = 0; i < words.Length; i++)
                 {
                     var word = words[i];
+                    if (!word.Any(Char.IsLetter))
+                    {
+                        titleCaseBuilder.Append(word);
+                    }
                     for (var j = 0; j < word.Length; j++)
                     {
                         if (Char.IsLetter(word[j]))
