@@ -63,7 +63,7 @@ namespace DordeTor.Utils.Extensions
                 }
 
                 waiter.Set();
-            }, cancellationToken);
+            });
 
             // The token is checked only once, before waiting, so a later cancellation does not
             // stop the wait.
@@ -117,7 +117,7 @@ namespace DordeTor.Utils.Extensions
                 }
 
                 waiter.Set();
-            }, cancellationToken);
+            });
 
             if (cancellationToken.IsCancellationRequested)
             {
