@@ -81,7 +81,8 @@ namespace DordeTor.Utils
                             storage.Remove(item);
                             storage.Add(item);
 
-                            newIndexForEvent = storage.Count - 1;
+                            newIndexForEvent = 0;
+                            indexForEvent = storage.Count - 1 - oldIndex;
                             moved = true;
                         }
                     }
