@@ -31,7 +31,8 @@ namespace DordeTor.Utils
         public bool IsRunning { get; private set; } = false;
         public bool IsCompleted { get; private set; } = false;
         /// <summary>
-        /// Binary semaphore guarding the subject and the subscription list. It is released through
+        /// Binary semaphore guarding subscription changes, the subscription list and the tick count;
+        /// emission to observers runs outside it. It is released through
         /// ActionDisposable, so an exception inside still frees it.
         /// </summary>
         readonly Semaphore synchronizationWaiter = new Semaphore(1, 1);
@@ -53,7 +54,11 @@ namespace DordeTor.Utils
         void Start()
         {
             IsRunning = true;
-            var timeSpan = getInterval(iteration, default(TimeSpan));
+            ScheduleTick(getInterval(iteration, default(TimeSpan)));
+        }
+
+        void ScheduleTick(TimeSpan timeSpan)
+        {
             scheduler.Schedule(Unit.Default, timeSpan, (a, unit) =>
             {
                 // Once completed, the pending callback stops the chain and clears IsRunning
@@ -61,8 +66,7 @@ namespace DordeTor.Utils
                 if (!IsCompleted)
                 {
                     OnNext(unit);
-                    timeSpan = getInterval(iteration, timeSpan);
-                    scheduler.Schedule(Unit.Default, timeSpan, (aa, unit2) => Start());
+                    ScheduleTick(getInterval(iteration, timeSpan));
                 }
                 else
                 {
@@ -113,7 +117,6 @@ namespace DordeTor.Utils
             synchronizationWaiter.WaitOne();
             using (new ActionDisposable(() => synchronizationWaiter.Release()))
             {
-                subject.OnNext(value);
                 // Saturates at uint.MaxValue instead of wrapping to 0, so getInterval never sees
                 // the count restart.
                 if (iteration < uint.MaxValue)
@@ -121,6 +124,7 @@ namespace DordeTor.Utils
                     ++iteration;
                 }
             }
+            subject.OnNext(value);
         }
 
         /// <summary>

@@ -89,6 +89,18 @@ namespace DordeTor.Utils.Tests
         }
 
         [Fact]
+        public void VariableIntervalTicksOnceEachInterval()
+        {
+            var scheduler = new HistoricalScheduler();
+            var ticks = 0;
+            using var subscription = new VariableInterval((_, _) => TimeSpan.FromSeconds(10), scheduler).Subscribe(_ => ticks++);
+
+            scheduler.AdvanceBy(TimeSpan.FromSeconds(30));
+
+            Assert.Equal(3, ticks);
+        }
+
+        [Fact]
         public void ReactivePropertiesNotifyWhenAnyValueSubscribers()
         {
             var dialog = new DialogViewModelBase("caption");
