@@ -225,6 +225,10 @@ namespace DordeTor.Library
 
                     AddPlansToPgf(nonRejectedPlans);
                 }
+                catch (Exception e)
+                {
+                    e.ReportAsError("Error submitting plans");
+                }
                 finally
                 {
                     lock (lastSubmitTaskLockObject)
