@@ -139,6 +139,17 @@ namespace DordeTor.Library.Tests
         }
 
         [Fact]
+        public void AMasteredPenMarkupIsStoredAsMaster()
+        {
+            var pen = DrawPen();
+
+            // AnnotationExtensions.MasterAnnotation's edit.
+            project.Edit(tx => pen.ChangeVisibility(tx));
+
+            Assert.Equal(AnnotationVisibility.Master, SqlRetryUtils.ProjectDb(project.Uid, db => db.Annotations.Single(x => x.Uid == pen.Uid).Visibility));
+        }
+
+        [Fact]
         public void ANewTaskIsStoredAndPlannedForCreation()
         {
             Punch task = null;

@@ -183,10 +183,9 @@ namespace DordeTor.Library.DataModels
 			// still unchanged.
 			bool requiresRemove = ChangeVisibilityWillCauseRemove();
 
-			// Writes the same value the flags already hold; nextVisibility is derived the same
-			// way, so this never flips master and personal. Its effect comes from the transaction
-			// and from any removal below.
-			tx.Set<Annotation, AnnotationVisibility>(this, x => x.Visibility, IsMasterAnnotation ? AnnotationVisibility.Master : AnnotationVisibility.User);
+			// Writes the opposite of the current visibility; nextVisibility is derived the same
+			// way, so this flips master and personal.
+			tx.Set<Annotation, AnnotationVisibility>(this, x => x.Visibility, IsMasterAnnotation ? AnnotationVisibility.User : AnnotationVisibility.Master);
 
 			// The remove from Sheet.Annotations is recorded before the delete so the sheet's
 			// collection never points at a deleted annotation within the same transaction.
@@ -202,8 +201,8 @@ namespace DordeTor.Library.DataModels
 		public virtual bool ChangeVisibilityWillCauseRemove()
 		{
 			AnnotationVisibility nextVisibility = IsMasterAnnotation
-				? AnnotationVisibility.Master
-				: AnnotationVisibility.User;
+				? AnnotationVisibility.User
+				: AnnotationVisibility.Master;
 
 			bool willRemove = false;
 			// Owner is matched by exact string equality of emails, so the comparison is
