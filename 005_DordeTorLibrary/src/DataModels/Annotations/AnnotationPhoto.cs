@@ -215,7 +215,7 @@ namespace DordeTor.Library.DataModels.Annotations
             tx.Set(this, (AnnotationPhoto x) => x.Photo, null);
             // The photo is dropped from the project only after this link is cleared, and only when
             // no annotation photo or punch photo still refers to it.
-            if (photo.AnnotationPhotos.Count == 0 && photo.PunchPhotos.Count == 0)
+            if (photo != null && photo.AnnotationPhotos.Count == 0 && photo.PunchPhotos.Count == 0)
             {
                 tx.Remove(base.Project, (Project x) => x.Photos, photo);
                 tx.Delete(photo);
