@@ -16,6 +16,20 @@ namespace DordeTor.Library.DataModels.Annotations
 
         private bool rulerHasBeenSetup;
 
+        private Action unsubscribeSheet;
+
+        private void SubscribeToSheet()
+        {
+            unsubscribeSheet?.Invoke();
+            unsubscribeSheet = null;
+            var sheet = Sheet;
+            if (sheet != null)
+            {
+                sheet.PropertyChanged += Sheet_PropertyChanged;
+                unsubscribeSheet = () => sheet.PropertyChanged -= Sheet_PropertyChanged;
+            }
+        }
+
         public bool IsMeasurement => (AnnotationType == AnnotationType.Ruler || AnnotationType == AnnotationType.RulerAreaPen || AnnotationType == AnnotationType.RulerAreaRectangle || AnnotationType == AnnotationType.RulerLengthPen);
 
         public override string AnnotationTypeName
@@ -80,6 +94,10 @@ namespace DordeTor.Library.DataModels.Annotations
             // A new Sheet can have a different active calibration, so the size is recalculated.
             if (propertyChangedEventArgs.PropertyName == nameof(this.Sheet))
             {
+                if (rulerHasBeenSetup)
+                {
+                    SubscribeToSheet();
+                }
                 CalculateDerivedSize();
             }
         }
@@ -116,7 +134,9 @@ namespace DordeTor.Library.DataModels.Annotations
             // The flag is set before subscribing, so a second call returns early even if this call
             // throws.
             rulerHasBeenSetup = true;
-            Sheet.PropertyChanged += Sheet_PropertyChanged;
+            var sheet = Sheet;
+            sheet.PropertyChanged += Sheet_PropertyChanged;
+            unsubscribeSheet = () => sheet.PropertyChanged -= Sheet_PropertyChanged;
             CalculateDerivedSize();
         }
     }
