@@ -16,7 +16,7 @@ namespace DordeTor.Library.DataModels
         Pending,
         [EnumMember(Value = "success")]
         Success,
-        [EnumMember(Value = "failure ")]
+        [EnumMember(Value = "failure")]
         Failure
     }
 }
