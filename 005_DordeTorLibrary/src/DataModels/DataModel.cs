@@ -278,10 +278,10 @@ namespace DordeTor.Library.DataModels
         {
             Task.Run(() =>
             {
-                // Queues and downloads are restarted only when maintenance mode is switched on,
+                // Queues and downloads are restarted only when maintenance mode is switched off,
                 // not on other property changes.
                 if (e.PropertyName == nameof(GlobalApiClientSettings.Shared.MaintenanceModeModel.MaintenanceModeEnabled)
-                    && GlobalApiClientSettings.Shared.MaintenanceModeModel.MaintenanceModeEnabled)
+                    && !GlobalApiClientSettings.Shared.MaintenanceModeModel.MaintenanceModeEnabled)
                 {
                     ProcessOnDevicePushQueues();
                     using (var newBrdManager = GalbeVanContext.Instance.BrdManager())
