@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reactive;
 using System.Reactive.Linq;
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
@@ -82,7 +83,7 @@ namespace DordeTor.Library.DataModels
 
                 // StartWith makes the join run once straight away, so LinksString is filled before
                 // the first change arrives.
-                links.Changed().StartWith().Subscribe(() => this.LinksString = links.JoinStringListByNewLine());
+                links.Changed().StartWith(Unit.Default).Subscribe(() => this.LinksString = links.JoinStringListByNewLine());
 
                 return links;
             });
