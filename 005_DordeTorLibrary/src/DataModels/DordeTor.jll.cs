@@ -64,7 +64,7 @@ namespace DordeTor.Library.DataModels
 		[DbProperty(nameof(DownloadTypes))]
 		public DownloadTypes DownloadTypes { get; set; }
 
-		[DbProperty(nameof(DbProject))]
+		[DbProperty(nameof(RequiredFeatures))]
 		public ImmutableHashSet<string> RequiredFeatures { get; set; }
 	}
 }
