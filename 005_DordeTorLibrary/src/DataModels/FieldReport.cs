@@ -362,7 +362,7 @@ namespace DordeTor.Library.DataModels
                 tx.Set(newFieldReport, x => x.Description, description);
                 tx.Set(newFieldReport, x => x.Notes, notes ?? "");
                 tx.Set(newFieldReport, x => x.CreatedAt, DateTime.UtcNow);
-                tx.Set(newFieldReport, x => x.CreatedBy, CreatedBy);
+                tx.Set(newFieldReport, x => x.UserCreatedAt, DateTime.UtcNow);
                 tx.Set(newFieldReport, x => x.CreatedBy, CreatedBy);
                 tx.Set(newFieldReport, x => x.UpdatedBy, CreatedBy);
                 // The creator is assignee only when the type allows draft assignees; otherwise the
