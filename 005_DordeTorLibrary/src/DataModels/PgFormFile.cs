@@ -124,10 +124,12 @@ namespace DordeTor.Library.DataModels
                         // The primary field was previously the “Notes” field. Now it's a `Field`, but this will keep backwards compatibility with older versions.
                         if (child is Field primaryField)
                         {
-                            // Each Field is also indexed under "notes" for older readers; a second
-                            // Field in the same schema, or a value literally named "notes", makes
-                            // this Add throw.
-                            data.Add((schema, "notes"), valuedItem);
+                            // Each Field is also indexed under "notes" for older readers; the first
+                            // entry under "notes" in a schema is kept.
+                            if (!data.ContainsKey((schema, "notes")))
+                            {
+                                data.Add((schema, "notes"), valuedItem);
+                            }
                         }
                     }
                 }
