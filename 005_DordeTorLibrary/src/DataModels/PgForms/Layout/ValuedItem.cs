@@ -107,10 +107,10 @@ namespace DordeTor.Library.DataModels.PgForms.Layout
                     double hoursInMilliseconds = 0;
                     // TimeSpan.FromMilliseconds overflows beyond TimeSpan.MaxValue, so whole
                     // MaxValue-sized chunks are peeled off first and their hours added directly.
-                    while (millisecondsValue >= TimeSpan.MaxValue.TotalMilliseconds)
+                    if (millisecondsValue >= TimeSpan.MaxValue.TotalMilliseconds)
                     {
-                        hoursInMilliseconds += TimeSpan.MaxValue.TotalHours;
-                        millisecondsValue -= TimeSpan.MaxValue.TotalMilliseconds;
+                        hoursInMilliseconds += Math.Floor(millisecondsValue / TimeSpan.MaxValue.TotalMilliseconds) * TimeSpan.MaxValue.TotalHours;
+                        millisecondsValue = double.IsPositiveInfinity(millisecondsValue) ? 0 : millisecondsValue % TimeSpan.MaxValue.TotalMilliseconds;
                     }
 
                     // The remainder now fits in a TimeSpan. For example, 5,400,000 ms gives 1.5
@@ -137,10 +137,10 @@ namespace DordeTor.Library.DataModels.PgForms.Layout
                 case Layout.ItemValueFormatting.RoundedHours when formattedValue is double:
                     hoursValue = (double)formattedValue;
                     double millisecondsInHours = 0;
-                    while (hoursValue >= TimeSpan.MaxValue.TotalHours)
+                    if (hoursValue >= TimeSpan.MaxValue.TotalHours)
                     {
-                        millisecondsInHours += TimeSpan.MaxValue.TotalMilliseconds;
-                        hoursValue -= TimeSpan.MaxValue.TotalHours;
+                        millisecondsInHours += Math.Floor(hoursValue / TimeSpan.MaxValue.TotalHours) * TimeSpan.MaxValue.TotalMilliseconds;
+                        hoursValue = double.IsPositiveInfinity(hoursValue) ? 0 : hoursValue % TimeSpan.MaxValue.TotalHours;
                     }
 
                     // For example, 1.5 hours gives 5,400,000 ms.
