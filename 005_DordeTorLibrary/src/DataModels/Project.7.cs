@@ -265,10 +265,10 @@ namespace DordeTor.Library.DataModels
             else if(CurrentVersionSet == args.Removed)
             {
                 // The current set was removed, so the newest one is found again among the
-                // remaining sets. Max throws if VersionSets is now empty. Single throws if two
-                // sets share the top sort key.
+                // remaining sets. Max throws if VersionSets is now empty. If two sets share
+                // the top sort key, the first of them is taken.
                 var currentSortKey = VersionSets.Max(x => x.SortKey());
-                CurrentVersionSet = VersionSets.Single(x => x.SortKey().Equals(currentSortKey));
+                CurrentVersionSet = VersionSets.First(x => x.SortKey().Equals(currentSortKey));
             }
         }
 
