@@ -129,9 +129,9 @@ namespace DordeTor.Library.DataModels {
 
             if (obj is IProjectUser other) {
                 // Orders project users by their role's label with an ordinal comparison, so
-                // ordering is case-sensitive and culture-independent. Both roles must be set; a
-                // user without a role, such as a restricted user, is not handled here.
-                return string.Compare(Role.EffectiveLabel, other.Role.EffectiveLabel, StringComparison.Ordinal);
+                // ordering is case-sensitive and culture-independent. A user without a role, such
+                // as a restricted user, is ordered before users with a role.
+                return string.Compare(Role?.EffectiveLabel, other.Role?.EffectiveLabel, StringComparison.Ordinal);
             }
 
             // Any non-project-user object is ordered after this user, unless this user is invited,
