@@ -258,6 +258,17 @@ namespace DordeTor.Library.Tests
         }
 
         [Fact]
+        public void AWireTaskSentWithoutAPhotoListIsStored()
+        {
+            var task = Task("task-2", 5, "Cracked tile");
+            task.PhotoIds = null;
+
+            MapFromServer(task);
+
+            Assert.Equal("Cracked tile", SqlRetryUtils.ProjectDb(projectUid, db => db.Punches.Single(x => x.Uid == "task-2").Title));
+        }
+
+        [Fact]
         public void AnOfflineTaskEditBecomesAQueuedUpdatePlan()
         {
             var (project, task) = LoadTask();

@@ -418,7 +418,7 @@ namespace DordeTor.Library.DataModels
                 syncState.IsComplete = !response.MoreData;
                 // Photo uids are collected from every page, then those already stored are removed,
                 // so only photos not yet present are requested.
-                referencedPhotoUids.UnionWith(response.Current.Data.SelectMany(x => x.PhotoIds));
+                referencedPhotoUids.UnionWith(response.Current.Data.Where(x => x.PhotoIds != null).SelectMany(x => x.PhotoIds));
                 syncState.Token = response.NextSyncToken;
                 context.PerformanceAnalytic?.AddToValue(AnalyticsKey.NumberOfAnnotations, response.Current.Data.Length);
                 UpdateProgress();

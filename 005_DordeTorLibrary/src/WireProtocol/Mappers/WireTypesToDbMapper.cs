@@ -197,7 +197,7 @@ namespace DordeTor.Library.WireProtocol.Mappers
 
         public void VisitPunch(WirePunch punch)
         {
-            foreach (var photoId in punch.PhotoIds)
+            foreach (var photoId in punch.PhotoIds.EmptyIfNull())
             {
                 changer.Upsert<DbPunchPhoto>(o =>
                 {
@@ -205,9 +205,9 @@ namespace DordeTor.Library.WireProtocol.Mappers
                     o.Set(x => x.PhotoId, photoId);
                 });
             }
-            // Photo links are written and preserved before the task row itself. An empty PhotoIds
-            // list preserves nothing for this task.
-            changer.Preserve(DatabaseChanger.PreservePunchPhotos, punch.Id, punch.PhotoIds.ToArray());
+            // Photo links are written and preserved before the task row itself. An empty or null
+            // PhotoIds list preserves nothing for this task.
+            changer.Preserve(DatabaseChanger.PreservePunchPhotos, punch.Id, punch.PhotoIds.EmptyIfNull().ToArray());
 
             changer.Upsert<DbPunch>(o =>
             {
