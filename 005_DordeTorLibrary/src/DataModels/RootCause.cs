@@ -61,7 +61,7 @@ namespace DordeTor.Library.DataModels
             // cancelled run keeps the pages already written.
             while (!tokenSyncState.IsComplete && !context.CancellationToken.IsCancellationRequested)
             {
-                var response = context.Capi.SyncRootCauses(context.Project.Uid).RunSyncOnPool();
+                var response = context.Capi.SyncRootCauses(context.Project.Uid, tokenSyncState.Token).RunSyncOnPool();
 
                 // Each page is mapped and committed before the next request, so earlier pages stay
                 // in the database if a later request fails.

@@ -107,11 +107,11 @@ namespace DordeTor.Library.WireProtocol
         Task<WireRestrictedUserResponse?> GetRestrictedUsers(string projectUid, int limit, int skip, [Name("include_deleted")] bool includeDeleted = false);
 
         /// <summary>
-        /// Returns categories with their root causes in one response and takes no sync token, so
-        /// each call reads everything.
+        /// Returns categories with their root causes, a page at a time; the token of the last page
+        /// asks for the next one.
         /// </summary>
-        [Get("projects/{projectUid}/root_causes_/sync")]
-        Task<WireRootCauseResponse?> SyncRootCauses(string projectUid);
+        [Get("projects/{projectUid}/root_causes_/sync?sync_token={syncToken}")]
+        Task<WireRootCauseResponse?> SyncRootCauses(string projectUid, [Name("sync_token")] string? syncToken = null);
         
         [Post("projects/{projectUid}/root_causes")]
         Task<WireRootCauseCategory?> CreateRootCauseCategory(string projectUid, WireRootCauseCategory wireCategory);
