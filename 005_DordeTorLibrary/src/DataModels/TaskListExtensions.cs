@@ -188,19 +188,21 @@ namespace DordeTor.Library.DataModels
             {
                 var task = (Punch) sender;
 
-                // The filter is evaluated once against the task's current state and reused for
-                // both the status update and the IssueList move.
+                // The filter is evaluated once against the task's current state and decides
+                // membership after a status change or an IssueList move.
                 var taskMatchesFilter = addPredicate(task);
-                if (taskMatchesFilter)
+                if (args.Property.Name == nameof(Punch.Status) && taskList.Punches.Contains(task))
                 {
-                    // Status changes only affect counts while the task passes the filter.
+                    // Status changes only affect counts while the task is in the list; the list is
+                    // searched for status changes alone, not on every property change.
                     base.TaskOnPropertyValueChanged(sender, args);
                 }
 
                 switch (args.Property.Name)
                 {
-                    // Moving a task to another issue list can bring it into or out of this virtual
-                    // list.
+                    // Changing a task's status or moving it to another issue list can bring it into
+                    // or out of this virtual list.
+                    case nameof(Punch.Status):
                     case nameof(Punch.IssueList):
                         if (taskMatchesFilter)
                         {
