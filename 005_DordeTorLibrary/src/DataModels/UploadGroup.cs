@@ -104,7 +104,7 @@ public class UploadGroup : ProjectObject
     /// One entry per separator-delimited path, e.g. "a.pdf;b.pdf" gives 2; an empty string still
     /// counts as 1.
     /// </summary>
-    public int FileCount => PdfFilePath.Split(PdfFilePathSeparator).Length;
+    public int FileCount => PdfFilePath?.Split(PdfFilePathSeparator).Length ?? 0;
     
     public UploadGroup(Project project) : base(project)
     {
