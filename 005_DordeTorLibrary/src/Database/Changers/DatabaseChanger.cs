@@ -427,11 +427,17 @@ namespace DordeTor.Library.Database.Changers
         {
             if (changes.Count > 0 || statements.Count > 0)
             {
-                // The whole batch runs inside the retry helper. If a deadlock or timeout retry
-                // happens after a previous attempt already cleared statements or changes, the
-                // later attempt may have less to do.
+                // The whole batch runs inside the retry helper. Statements and changes are cleared
+                // only at the end of a pass, so a deadlock or timeout retry runs them again, and
+                // starts again from the counts before the first pass.
+                var counts = Counts.ToArray();
                 SqlRetryUtils.RetryOnDeadlockAndTimeouts(ProjectUid, db =>
                 {
+                    foreach (var (type, value) in counts)
+                    {
+                        Counts[type] = value;
+                    }
+
                     Execute(db, deleteOrphanedPlans);
                 });
             }
@@ -445,7 +451,6 @@ namespace DordeTor.Library.Database.Changers
             if (statements.Count > 0)
             {
                 PerformStatements(db);
-                statements.Clear();
             }
 
             if (changes.Count > 0)
@@ -470,6 +475,8 @@ namespace DordeTor.Library.Database.Changers
                 keepUids?.Clear();
                 changes.Clear();
             }
+
+            statements.Clear();
         }
 
         private void PerformStatements(DatabaseContext db)
@@ -803,11 +810,11 @@ namespace DordeTor.Library.Database.Changers
                     var temporaryTableName = "TMP_UserUids";
                     using (db.Connection.LoadIntoTempTable(db.Transaction, temporaryTableName, preservedUids, "nvarchar(512)"))
                     {
-                        db.Connection.Execute($"UPDATE {typedDbUser} SET {typedDbUser.Column(x => x.ProjectUserReferences)} = {typedDbUser.Column(x => x.ProjectUserReferences)} - 1 WHERE {typedDbUser.Column(x => x.Uid)} IN (SELECT Value FROM {temporaryTableName})");
+                        db.Connection.Execute($"UPDATE {typedDbUser} SET {typedDbUser.Column(x => x.ProjectUserReferences)} = {typedDbUser.Column(x => x.ProjectUserReferences)} - 1 WHERE {typedDbUser.Column(x => x.Uid)} IN (SELECT Value FROM {temporaryTableName})", transaction: db.Transaction);
                     }
 
                     // This selects every user with a count of 0, not only the users touched above.
-                    var usersToDelete = db.Connection.Query<string>($"SELECT {typedDbUser.Column(x => x.Uid)} FROM {typedDbUser} WHERE {typedDbUser.Column(x => x.ProjectUserReferences)} = 0").ToArray();
+                    var usersToDelete = db.Connection.Query<string>($"SELECT {typedDbUser.Column(x => x.Uid)} FROM {typedDbUser} WHERE {typedDbUser.Column(x => x.ProjectUserReferences)} = 0", transaction: db.Transaction).ToArray();
                     Delete<DbUser>(usersToDelete);
                 }
             }
@@ -950,10 +957,10 @@ namespace DordeTor.Library.Database.Changers
                 DeleteByUids<DbFieldReport>(db, orphanedPlanIds, deletedFieldReportUids);
             }
 
-            var preservedUploadGroups = changes.Get(typeof(DbUploadGroup))?.PreservedChildren.Values.ToList();
+            var preservedUploadGroups = changes.Get(typeof(DbUploadGroup))?.PreservedEntities;
             if (preservedUploadGroups.AnyAndNotNull())
             {
-                // This reads PreservedChildren of DbUploadGroup, not PreservedEntities.
+                // This reads PreservedEntities of DbUploadGroup.
                 var deletedUploadGroupUids = db.Bulk<DbUploadGroup>().GetDeletedUids(preservedUploadGroups.SelectMany(x => x.PreservedUids).ToArray());
                 preservedUploadGroups.Clear();
                 Delete<DbUploadGroup>(deletedUploadGroupUids);
