@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
 using DordeTor.Library.DataModels;
 
@@ -71,9 +72,27 @@ namespace DordeTor.Library.Database
         /// </summary>
         public ProjectDb Db { get; }
 
+        private readonly bool _ownsDb;
+
         // This constructor creates its own internal ProjectDb instance
         public ProjectDbContext(string projectUid) : this(new ProjectDb(projectUid))
-        { }
+        {
+            _ownsDb = true;
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
+            if (_ownsDb)
+                Db.Connection.Dispose();
+        }
+
+        public override async ValueTask DisposeAsync()
+        {
+            await base.DisposeAsync();
+            if (_ownsDb)
+                Db.Connection.Dispose();
+        }
 
         // This constructor uses an existing ProjectDb instance
         protected ProjectDbContext(ProjectDb db) : base(new DbContextOptionsBuilder<ProjectDbContext>().UseSqlite(db.Connection).Options)

@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
 using DordeTor.Library.DataModels;
 
@@ -18,9 +19,27 @@ namespace DordeTor.Library.Database
         /// </summary>
         public RootDb Db { get; }
 
+        private readonly bool _ownsDb;
+
         // This constructor creates its own internal RootDb instance
         public RootDbContext() : this(new RootDb())
-        { }
+        {
+            _ownsDb = true;
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
+            if (_ownsDb)
+                Db.Connection.Dispose();
+        }
+
+        public override async ValueTask DisposeAsync()
+        {
+            await base.DisposeAsync();
+            if (_ownsDb)
+                Db.Connection.Dispose();
+        }
 
         // This constructor uses an existing RootDb instance
         public RootDbContext(RootDb db) : base(new DbContextOptionsBuilder<RootDbContext>().UseSqlite(db.Connection).Options)
