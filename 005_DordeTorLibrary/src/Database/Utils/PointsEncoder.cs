@@ -41,6 +41,11 @@ namespace DordeTor.Library.Database.Utils
 		[NotNull]
 		public static ImmutableList<PointD> Decode(string points)
 		{
+			if (points.Length == 0)
+			{
+				return ImmutableList<PointD>.Empty;
+			}
+
 			// ReSharper disable once InvokeAsExtensionMethod
 			return Enumerable.Select<List<double>, PointD>(
 					// ReSharper disable once InvokeAsExtensionMethod
