@@ -516,11 +516,11 @@ namespace DordeTor.Library.Events
         /// only. Any member declared as a public field is never initialized or subscribed by this
         /// class.
         /// </summary>
-        public DordeTorEvent<FieldReportFilterEventArgs> FieldReportLogFiltered = new DordeTorEvent<FieldReportFilterEventArgs>();
+        public DordeTorEvent<FieldReportFilterEventArgs> FieldReportLogFiltered { get; } = new DordeTorEvent<FieldReportFilterEventArgs>();
         #endregion
 
         #region Field Report Export Events
-        public DordeTorEvent<FieldReportExportEventArgs> FieldReportExportCreated = new DordeTorEvent<FieldReportExportEventArgs>();
+        public DordeTorEvent<FieldReportExportEventArgs> FieldReportExportCreated { get; } = new DordeTorEvent<FieldReportExportEventArgs>();
         #endregion Field Report Export Events
 
         #region FieldReports 
@@ -530,34 +530,34 @@ namespace DordeTor.Library.Events
             = new DordeTorEvent<FieldReportStatusChangedEventArgs>();
         #endregion
         #region FieldReport Existing Draft
-        public DordeTorEvent<int> FieldReportExistingDraftsViewed = new DordeTorEvent<int>();
-        public DordeTorEvent<ExistingDraftModalAction> FieldReportExistingDraftsAction = new DordeTorEvent<ExistingDraftModalAction>();
+        public DordeTorEvent<int> FieldReportExistingDraftsViewed { get; } = new DordeTorEvent<int>();
+        public DordeTorEvent<ExistingDraftModalAction> FieldReportExistingDraftsAction { get; } = new DordeTorEvent<ExistingDraftModalAction>();
         #endregion
 
         #region FieldReport References Missing Message
-        public DordeTorEvent<int> FieldReportReferencesMissingMessageShown = new DordeTorEvent<int>();
+        public DordeTorEvent<int> FieldReportReferencesMissingMessageShown { get; } = new DordeTorEvent<int>();
         #endregion
 
         #region Field Report Reminder Preferences
-        public DordeTorEvent<bool> FieldReportLiveSynced = new DordeTorEvent<bool>();
+        public DordeTorEvent<bool> FieldReportLiveSynced { get; } = new DordeTorEvent<bool>();
         #endregion
 
         #region Field Reports Additional Event
         public DordeTorEvent<FieldReportQuickFilterEventArgs> FieldReportQuickFiltered { get; } = new DordeTorEvent<FieldReportQuickFilterEventArgs>();
         #endregion
 
-        public DordeTorEvent<FieldReportEventArgs> FieldReportAssigneeChangeComplete = new DordeTorEvent<FieldReportEventArgs>();
-        public DordeTorEvent FieldReportAssigneeChangeView = new DordeTorEvent();
-        public DordeTorEvent FieldReportDownloadPdf = new DordeTorEvent();
-        public DordeTorEvent FieldReportReplacePdf = new DordeTorEvent();
-        public DordeTorEvent FieldReportPgFormRowDeleted = new DordeTorEvent();
-        public DordeTorEvent FieldReportExportDownloaded = new DordeTorEvent();
+        public DordeTorEvent<FieldReportEventArgs> FieldReportAssigneeChangeComplete { get; } = new DordeTorEvent<FieldReportEventArgs>();
+        public DordeTorEvent FieldReportAssigneeChangeView { get; } = new DordeTorEvent();
+        public DordeTorEvent FieldReportDownloadPdf { get; } = new DordeTorEvent();
+        public DordeTorEvent FieldReportReplacePdf { get; } = new DordeTorEvent();
+        public DordeTorEvent FieldReportPgFormRowDeleted { get; } = new DordeTorEvent();
+        public DordeTorEvent FieldReportExportDownloaded { get; } = new DordeTorEvent();
         /// <summary>True while the issues router's modal dialog is open, false once it closes.</summary>
-        public DordeTorEvent<bool> IssuesRouterDialogOpen = new DordeTorEvent<bool>();
+        public DordeTorEvent<bool> IssuesRouterDialogOpen { get; } = new DordeTorEvent<bool>();
         /// <summary>Asks for the shared object's (a field report's) resource to be loaded again.</summary>
-        public DordeTorEvent<FieldReport> ForceReloadOfSharableObject = new DordeTorEvent<FieldReport>();
+        public DordeTorEvent<FieldReport> ForceReloadOfSharableObject { get; } = new DordeTorEvent<FieldReport>();
         /// <summary>True when a calculated form row has an error, false once every row is clear.</summary>
-        public DordeTorEvent<bool> CaptureCalculationError = new DordeTorEvent<bool>();
+        public DordeTorEvent<bool> CaptureCalculationError { get; } = new DordeTorEvent<bool>();
         #endregion
 
         #region Workflow RFIs
@@ -621,7 +621,7 @@ namespace DordeTor.Library.Events
         #endregion
 
         #region Mini Thumbnails Events
-        public DordeTorEvent<SheetViewLayoutType> SheetViewLayoutChanged = new DordeTorEvent<SheetViewLayoutType>();
+        public DordeTorEvent<SheetViewLayoutType> SheetViewLayoutChanged { get; } = new DordeTorEvent<SheetViewLayoutType>();
         #endregion
 
         #region Stamps
