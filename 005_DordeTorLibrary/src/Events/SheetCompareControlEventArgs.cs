@@ -6,14 +6,14 @@ namespace DordeTor.Library.Events
     public class SheetCompareControlEventArgs : EventArgs
     {
         /// <summary>
-        /// The DataMember names give the wire strings, for example CompareButton is sent as
+        /// The EnumMember values give the wire strings, for example CompareButton is sent as
         /// "compare_tool".
         /// </summary>
         public enum SheetCompareSource
         {
-            [DataMember(Name = "compare_tool")]
+            [EnumMember(Value = "compare_tool")]
             CompareButton,
-            [DataMember(Name = "superseded_dialog")]
+            [EnumMember(Value = "superseded_dialog")]
             SupersededSheetDialog,
         }
 
