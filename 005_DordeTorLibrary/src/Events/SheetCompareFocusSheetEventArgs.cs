@@ -6,13 +6,13 @@ namespace DordeTor.Library.Events
     public class SheetCompareFocusSheetEventArgs : EventArgs
     {
         /// <summary>
-        /// Start and End are sent as "start" and "end" through DataMember.
+        /// Start and End are sent as "start" and "end" through EnumMember.
         /// </summary>
         public enum ActionType
         {
-            [DataMember(Name = "start")]
+            [EnumMember(Value = "start")]
             Start,
-            [DataMember(Name = "end")]
+            [EnumMember(Value = "end")]
             End,
         }
 
