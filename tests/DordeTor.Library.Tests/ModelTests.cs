@@ -8,6 +8,7 @@ using System.Threading;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.PgForms.Layout;
+using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
 using DordeTor.Library.Feature.Controls.WorkflowRFIs;
 using DordeTor.Library.Events;
@@ -246,6 +247,18 @@ namespace DordeTor.Library.Tests
 
             Assert.Equal("user-2", SqlRetryUtils.ProjectDb(projectUid, db => db.FieldReports.Single().Assignee));
             Assert.Contains(Assert.Single(dataModel.UpdatePlans.GetPlans(), x => x.ProjectUid == projectUid).Changes, x => Equals(x.NewValue, "user-2"));
+        }
+
+        /// <summary>
+        /// Addresses typed into the batch invite field become tokens once the field loses focus, as when Invite is
+        /// clicked, the last one too though no comma follows it.
+        /// </summary>
+        [Fact]
+        public void AddressesTypedIntoTheInviteFieldAreAllTakenWhenItLosesFocus()
+        {
+            var tokens = BatchInviteUsersDialogViewModel.IsEmail("ana@example.com, mia@example.com", inFocus: false);
+
+            Assert.Equal(new[] { "ana@example.com", "mia@example.com" }, tokens.Select(x => ((EmailTokenViewModel)x.TokenViewModel).TokenText));
         }
 
         [Fact]

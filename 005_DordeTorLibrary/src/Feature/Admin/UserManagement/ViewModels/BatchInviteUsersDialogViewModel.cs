@@ -182,7 +182,7 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
                         currentIndex = idx + 1;
                     }
 
-                    if (delimiterFound)
+                    if (delimiterFound || !inFocus)
                     {
                         // The raw match keeps its delimiters so that the view can replace that
                         // exact text. The token holds the address with delimiters stripped.
