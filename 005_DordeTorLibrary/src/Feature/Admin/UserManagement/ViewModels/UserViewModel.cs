@@ -105,7 +105,7 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
 
         public override int GetHashCode()
         {
-            return ObjectUid?.GetHashCode() ?? 0;
+            return Email?.GetHashCode() ?? 0;
         }
 
         public static bool operator ==(UserViewModel left, UserViewModel right)
