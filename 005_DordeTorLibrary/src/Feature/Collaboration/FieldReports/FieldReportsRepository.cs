@@ -197,7 +197,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
 
                 BuildFieldReportFiles(
                     fieldReport.Project,
-                    new[] {dbFieldReportFile},
+                    dbFieldReportFile == null ? new DbFieldReportFile[0] : new[] {dbFieldReportFile},
                     out var fieldReportFilesById);
 
                 fieldReportFile = fieldReportFilesById.FirstOrDefault().Value;
@@ -228,12 +228,11 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
                 fieldReport.UpdatedAt = dbFieldReport.UpdatedAt;
                 fieldReport.UpdatedBy = fieldReport.Project.GetUserByUid(dbFieldReport.UpdatedBy);
                 fieldReport.CreatedBy = fieldReport.Project.GetUserByUid(dbFieldReport.CreatedBy);
-                // This reads FieldReportType before the next line reassigns it, so the assignee
-                // rule uses the report's previous type.
-                fieldReport.Assignee = fieldReport.FieldReportType.AllowDraftAssignee
+                // The type is assigned first, so the assignee rule uses the report's current type.
+                fieldReport.FieldReportType = fieldReport.Project.GetFieldReportTypeByUid(dbFieldReport.FieldReportTypeId);
+                fieldReport.Assignee = fieldReport.FieldReportType?.AllowDraftAssignee == true
                     ? fieldReport.Project.GetUserByUid(dbFieldReport.Assignee ?? dbFieldReport.CreatedBy)
                     : null;
-                fieldReport.FieldReportType = fieldReport.Project.GetFieldReportTypeByUid(dbFieldReport.FieldReportTypeId);
                 fieldReport.UserCreatedAt = dbFieldReport.UserCreatedAt;
                 fieldReport.CreatedAt = dbFieldReport.CreatedAt;
                 fieldReport.LastFetchedAt = dbFieldReport.LastFetchedAt ?? dbFieldReport.CreatedAt;
@@ -430,8 +429,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
                     Uid = fieldReportFile.Uid
                 };
 
-                // Add throws on a duplicate uid. A null entry in files also throws here, which
-                // FullReload can pass when the file row is missing.
+                // Add throws on a duplicate uid. A null entry in files also throws here.
                 fieldReportFiles.Add(file.Uid, file);
             }
         }
