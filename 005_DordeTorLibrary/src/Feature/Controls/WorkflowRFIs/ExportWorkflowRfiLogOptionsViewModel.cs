@@ -302,7 +302,7 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
                 new WireCreateTypedStaplePackRequest
                 {
                     WorkflowRfis = rfiUids,
-                    ReportUtcOffset = TimeZoneInfo.Local.BaseUtcOffset.Hours,
+                    ReportUtcOffset = TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).Hours,
                     Type = StaplePackTypes.WorkflowRfi,
                     ExportFileType = StaplePackFileTypes.Csv,
                 };

@@ -209,14 +209,14 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
                 }
             }
 
-            // ReportUtcOffset takes only whole hours of the base offset, so a zone at +5:30 sends
-            // 5, and daylight saving is not applied.
+            // ReportUtcOffset takes only whole hours of the current offset, so a zone at +5:30
+            // sends 5.
             return new WireCreateTypedStaplePackRequest
             {
                 Type = StaplePackTypes.Staple,
                 IncludeMasterAnnotations = IncludePublishedMarkup,
                 IncludeUserAnnotations = IncludePersonalMarkup,
-                ReportUtcOffset = TimeZoneInfo.Local.BaseUtcOffset.Hours,
+                ReportUtcOffset = TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).Hours,
                 Sheets = selectedSheets.Select(x => x.Uid).ToArray(),
                 AnnotationUids = annotations?.Select(x => x.Annotation.Uid).ToList(),
                 ExportFileType = StaplePackFileTypes.Pdf

@@ -189,7 +189,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 IncludePhotos = ShowReferencesPanel && ShowPhotos && IncludePhotos,
                 IncludeSnapshots = ShowReferencesPanel && ShowSnapshots && IncludeSnapshots,
                 IncludeTasks = ShowReferencesPanel && ShowTasks && IncludeTasks,
-                ReportUtcOffset = Convert.ToInt32(TimeZoneInfo.Local.BaseUtcOffset.TotalMinutes),
+                ReportUtcOffset = Convert.ToInt32(TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).TotalMinutes),
                 ExportFileType = ExportType,
                 NumberOfFieldReports = numberOfFieldReports
             };
