@@ -50,7 +50,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 
             // Any change on the expando raises notifications for every derived property, because
             // all of them read through the replaced Storage.
-            signature.PropertyChangedObservable()
+            disposables.Add(signature.PropertyChangedObservable()
                 .Subscribe(x =>
                 {
                     // State changes on the expando are suspended while the notifications are
@@ -63,7 +63,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(UpdatedAt)));
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(SignatureUpdatedBy)));
                     }
-                });
+                }));
         }
 
         public void Save(IUserModel actor, string name, string svgVal)
