@@ -181,7 +181,9 @@ namespace DordeTor.Library.Feature.Collaboration.Photos
                         // The model is built first. Then both resources are marked deployed
                         // because their files already exist locally, so nothing tries to download
                         // them.
-                        var photoModel = createModelAndSetInfo(tx, this.project, newPhoto);
+                        var photoModel = createModelAndSetInfo != null
+                            ? createModelAndSetInfo(tx, this.project, newPhoto)
+                            : (TPhotoModel)(IPhotoGalleryItem)newPhoto;
 
                         ((PhotoResource)newPhoto.ThumbnailResource).MarkDeployed();
                         ((PhotoResource)newPhoto.Resource).MarkDeployed();
@@ -206,7 +208,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos
                 });
                 // Creation events fire only after the edit has returned.
                 foreach (var photo in finishedPhotos) {
-                    this.events.EntityCreated.Fire((IProjectObject)photo, this.area);
+                    this.events?.EntityCreated.Fire((IProjectObject)photo, this.area);
                 }
 
                 this.events?.PhotosCreated.Fire(new PhotosCreatedEventArgs(finishedPhotos.Select(x=>(IPhotoGalleryItem)x).ToList(), this.area, imageOrigin));
@@ -226,16 +228,20 @@ namespace DordeTor.Library.Feature.Collaboration.Photos
                         var invalid = invalidPhotos.Where(x => x.Reason == FileUploadErrorReason.InvalidFile).Select(x=>Path.GetFileName(x.Item)).ToArray();
                         var unknown = invalidPhotos.Where(x=>x.Reason == FileUploadErrorReason.UnknownFailure).Select(x=>Path.GetFileName(x.Item)).ToArray();
                         
-                        if (tooLarge.Any()) {
+                        if (tooLarge.Any() && this.errorMediaTooLarge != null) {
                             await this.errorMediaTooLarge(tooLarge);
                         }
-                        if (invalid.Any()) {
+                        if (invalid.Any() && this.errorPhotosInvalid != null) {
                             await this.errorPhotosInvalid(invalid);
                         }
-                        if (unknown.Any()) {
+                        if (unknown.Any() && this.errorPhotosFailure != null) {
                             await this.errorPhotosFailure(unknown);
                         }
                     });
+                }
+            }).ContinueWith(t => {
+                if (t.IsFaulted) {
+                    photoCompletionSource.TrySetException(t.Exception.InnerExceptions);
                 }
             });
 
