@@ -82,6 +82,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
             Capture = ReactiveCommandEx.Create(notCaptured, () => {
                 // The path is built before PhotoCaptured flips so anything reacting to the flag
                 // already sees the new FilePath.
+                PhotoCaptureTime = timeService.Now;
                 CreateFilePath();
                 PhotoCaptured = true;
             });
