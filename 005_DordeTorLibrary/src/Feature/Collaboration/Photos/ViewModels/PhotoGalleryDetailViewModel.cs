@@ -182,7 +182,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                 snapshot.Project.Edit(tx =>
                     {
                         tx.Set(snapshot, x => x.Title, newTitle);
-                        events.EntityEdited.Fire(snapshot, area, tx);
+                        events?.EntityEdited.Fire(snapshot, area, tx);
                     }
                 );
             }
@@ -194,7 +194,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                     photo.Project.Edit(tx =>
                         {
                             tx.Set(photo, x => x.Title, newTitle);
-                            events.EntityEdited.Fire(photo, area, tx);
+                            events?.EntityEdited.Fire(photo, area, tx);
                         }
                     );
                 }
