@@ -266,6 +266,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
         }
         private async Task<bool> DeleteSnapshot(Snapshot snapshot)
         {
+            var galleryItem = GalleryItem;
             if (!await snapshotsDeleteDialog(snapshot.DisplayTitle))
             {
                 return false;
@@ -273,10 +274,10 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
             Project.Edit(snapshot.Delete);
             events.EntityRemoved.Fire(snapshot, area);
 
-            // The shown view model is removed from both lists, so it does not reappear from the
-            // starting list.
-            PhotoCollection.Remove(GalleryItem);
-            startPhotos.Remove(GalleryItem);
+            // The confirmed snapshot's view model is removed from both lists, so it does not
+            // reappear from the starting list.
+            PhotoCollection.Remove(galleryItem);
+            startPhotos.Remove(galleryItem);
             return true;
         }
 
@@ -285,16 +286,17 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
             if (GalleryItem?.ImageItem is IDeletablePhotoGalleryItem imageItem)
             {
                 string uid = GalleryItem.ImageItem.Uid;
+                var photo = GalleryItem.ImageItem;
 
                 // The Uid and item are captured before awaiting, so later steps refer to the photo
                 // that was confirmed.
-                if (!await confirmPhotoDeleteDialog(GalleryItem.ImageItem.Title))
+                if (!await confirmPhotoDeleteDialog(photo.Title))
                 {
-                    events.Dialogs.DeletePhoto.Cancelled.Fire(area, GalleryItem?.ImageItem);
+                    events.Dialogs.DeletePhoto.Cancelled.Fire(area, photo);
                     return false;
                 }
 
-                Project.Edit(((IDeletablePhotoGalleryItem)GalleryItem.ImageItem).Delete);
+                Project.Edit(imageItem.Delete);
 
                 // Every view model sharing the deleted Uid goes, in both the starting list and the
                 // shown list. Distinct avoids removing the same instance twice. ToArray takes a
@@ -311,7 +313,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                     startPhotos.Remove(item);
                 }
 
-                events.PhotoDeleted.Fire(new PhotoDeletedEventArgs(GalleryItem.ImageItem, area));
+                events.PhotoDeleted.Fire(new PhotoDeletedEventArgs(photo, area));
                 return true;
             }
 
@@ -321,6 +323,11 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
         private void NextImpl()
         {
             RemoveDeletedPhotos();
+            if (PhotoCollection.Count == 0)
+            {
+                Close.SafeExecute();
+                return;
+            }
             // Next wraps from the last photo to the first.
             CurrentPhotoIndex = (CurrentPhotoIndex + 1) % PhotoCollection.Count;
             var photoViewModel = PhotoCollection[CurrentPhotoIndex];
@@ -330,6 +337,11 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
         private void PreviousImpl()
         {
             RemoveDeletedPhotos();
+            if (PhotoCollection.Count == 0)
+            {
+                Close.SafeExecute();
+                return;
+            }
             // Previous wraps from the first photo to the last.
             if ((CurrentPhotoIndex - 1) < 0)
             {
