@@ -85,8 +85,8 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
             application,
             dordetorApi)
         {
-            // Chains to the gallery constructor with photos null, so gallery-only members such as
-            // ItemsDescription throw a NullReferenceException for an annotation report.
+            // Chains to the gallery constructor with photos null, so gallery-only members must
+            // check IsAnnotationReport before reading photos.
             this.photoAnnotations = photoAnnotations ?? throw new ArgumentException("photoAnnotations is null");
             this.sheetUid = sheetUid ?? throw new ArgumentException("sheetUid is null");
         }
@@ -233,7 +233,9 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
         public string DownloadItemButtonTitle => Resources.DownloadPdf;
 
         // This method prepares a text list of photos that will be included in the report.
-        public string ItemsDescription => "photos: " + string.Join(", ", photos.Select(x => x.Uid));
+        public string ItemsDescription => IsAnnotationReport
+            ? "photos: " + photoAnnotations.Sum(x => x.Items?.Count ?? 0)
+            : "photos: " + string.Join(", ", photos.Select(x => x.Uid));
 
         public async Task DownloadFile(IExport file, Action<string> showToast, Action<string,string> showFileDownloadedToast, DialogList.SaveFileDialog saveFileDialog)
         {
