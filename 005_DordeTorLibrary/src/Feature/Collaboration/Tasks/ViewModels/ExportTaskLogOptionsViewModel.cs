@@ -194,7 +194,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 			{
 				Filters = filters,
 				Filename = Filename,
-				UtcOffsetMinutes = (int) TimeZoneInfo.Local.BaseUtcOffset.TotalMinutes,
+				UtcOffsetMinutes = (int) TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).TotalMinutes,
 				Description = Description,
 				Customizations = customizations
 			};
@@ -215,7 +215,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 				Filename = Filename,
 				Description = Description,
 				EmailTo = string.IsNullOrEmpty(EmailTo) ? null : EmailTo.Split(','),
-				ReportUtcOffset = (int) TimeZoneInfo.Local.BaseUtcOffset.TotalMinutes,
+				ReportUtcOffset = (int) TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).TotalMinutes,
 				SortBy = SelectedSortBy.WireSortColumnName,
 				SortOrder = SelectedSortOrder.ToEnumMemberString(),
 				TaskUids = getTasksToExport().Select(x => x.Uid).ToArray()
