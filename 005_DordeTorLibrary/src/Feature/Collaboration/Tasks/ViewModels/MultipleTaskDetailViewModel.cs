@@ -801,20 +801,24 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 if (selectedStatus != null)
                 {
                     var oldStatus = task.Status;
+                    var statusWritten = false;
                     if (canChangeStatusToClosed && selectedStatus == PunchStatus.Closed)
                     {
                         tx.Set(task, x => x.Status, (PunchStatus) selectedStatus);
+                        statusWritten = true;
                     }
                     else if (canChangeStatusOtherThanClosed && selectedStatus != PunchStatus.Closed)
                     {
                         tx.Set(task, x => x.Status, (PunchStatus) selectedStatus);
+                        statusWritten = true;
                     }
 
-                    // ClosedDate is set to the current UTC time when the new status is Closed. It
-                    // is cleared to null when a task that was Closed gets another status.
+                    // When the status was written, ClosedDate is set to the current UTC time if the
+                    // new status is Closed. It is cleared to null when a task that was Closed gets
+                    // another status.
                     var punchWasClosed = oldStatus == PunchStatus.Closed;
                     var punchIsClosed = selectedStatus == PunchStatus.Closed;
-                    if (punchWasClosed || punchIsClosed)
+                    if (statusWritten && (punchWasClosed || punchIsClosed))
                     {
                         var time = (DateTime?) (punchIsClosed ? DateTime.UtcNow : (DateTime?) null);
                         tx.Set(task, x => x.ClosedDate, time);
