@@ -456,9 +456,10 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 };
             }
 
-            // TaskLists is rebuilt each time List changes. RegisterTo replaces the subscription of
-            // the ordering it discards.
+            // TaskLists is rebuilt each time List changes. The ordering of the previous rebuild is
+            // disposed before RegisterTo keeps the new one.
             this.WhenAnyValue(x => x.List)
+                .Do(_ => allTaskListsSubscription?.Dispose())
                 .Select(list => project.IssueLists
                                        .DeriveOrder(new NaturalSortComparer<ITaskList>(x => x.Name,
                                             StringComparer.InvariantCultureIgnoreCase))
@@ -468,7 +469,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 .AddTo(disposables);
 
             // Disposes the ordering from the last rebuild when the view model is disposed.
-            allTaskListsSubscription.AddTo(disposables);
+            disposables.Add(() => allTaskListsSubscription?.Dispose());
 
             // Assignees and Watchers.
             Assignees = new ObservableCollectionEx<AssignableViewModel>();
