@@ -391,7 +391,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
             if (SelectedRootCause != null && SelectedRootCause.Uid != task.RootCause?.Uid) return false;
 
-            if (selectedAssigneeUids.Count > 0)
+            if (selectedAssigneeUids.Count > 0 || taskUnassignedSelected)
             {
                 // Group assignees are expanded to their member user uids, so selecting a user also
                 // matches tasks assigned to a group that contains that user. Direct assignee uids,
@@ -426,7 +426,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 }
             }
 
-            if (selectedWatchersUids.Count > 0)
+            if (selectedWatchersUids.Count > 0 || taskUnassignedWatcherSelected)
             {
                 var userIdsInGroups =
                     task
