@@ -378,7 +378,7 @@ namespace DordeTor.Library.Feature.Controls.RFIs
             var newReferences = (changeEvent.NewItems)?.Cast<ReferenceViewModel>().Select(x => x.Target);
             var deletedReferences =
                 (changeEvent.OldItems)?.Cast<ReferenceViewModel>().SelectMany(x =>
-                    Rfi.References.Where(y => y.TargetUid == x.Target.ReferenceTargetUid));
+                    Rfi.References.Where(y => y.TargetUid == x.Target.ReferenceTargetUid)).ToList();
 
             if (newReferences?.Any() == true)
             {
