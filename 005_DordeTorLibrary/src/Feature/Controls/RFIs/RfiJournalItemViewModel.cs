@@ -59,6 +59,7 @@ namespace DordeTor.Library.Feature.Controls.RFIs {
 
         public string ChangesText { get; private set; }
 
+        [Reactive]
         public string NewValue { get; private set; }
 
         /// <summary>
