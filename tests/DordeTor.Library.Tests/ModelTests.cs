@@ -6,6 +6,7 @@ using System.Reactive.Linq;
 using System.Reflection;
 using System.Threading;
 using DordeTor.Library.Database.Changers;
+using DordeTor.Library.Database.Utils;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.PgForms.Layout;
 using DordeTor.Library.Feature.Admin.UserManagement.ViewModels;
@@ -154,6 +155,41 @@ namespace DordeTor.Library.Tests
             var plan = Assert.Single(dataModel.UpdatePlans.GetPlans(), x => x.ProjectUid == projectUid);
             Assert.Equal(dialog.RfiUid, plan.TargetUid);
             Assert.Contains(plan.Changes, x => Equals(x.NewValue, "Door height"));
+        }
+
+        /// <summary>
+        /// A plain draft sent to its manager from the edit dialog, with the manager unchanged, stores the
+        /// manager as the ball in court.
+        /// </summary>
+        [Fact]
+        public void ADraftWorkflowRfiSentToItsManagerStoresTheManagerAsBallInCourt()
+        {
+            MainThreadServices.Instance = new OnTheMainThread();
+            var (project, _) = LoadTask();
+            var (user, manager) = ((User)dataModel.LoggedInUser, new User(dataModel) { Uid = "user-2", FirstName = "Mia" });
+            user.IsLoggedInUser = true;
+            project.RegisterUserByUid(user);
+            project.RegisterUserByUid(manager);
+            project.Summary.WorkflowRfiDefaultManagers = ImmutableHashSet.Create(new EntityIdentifier { Uid = "user-2" });
+            using (project.DisableTracking())
+            {
+                project.Users.Add(new ProjectUser(project) { Uid = "user-1", User = user, Role = new Role(project) { Uid = "role-1" } });
+                project.Users.Add(new ProjectUser(project) { Uid = "user-2", User = manager, Role = new Role(project) { Uid = "role-2" } });
+                project.WorkflowRfiStatuses.Add(new WorkflowRfiStatus(project) { Uid = "status-1", WorkflowState = RfiWorkflowState.Draft });
+                project.WorkflowRfiStatuses.Add(new WorkflowRfiStatus(project) { Uid = "status-2", WorkflowState = RfiWorkflowState.DraftWithManager });
+            }
+            var create = new CreateOrEditWorkflowRfiDialogViewModel(project, WorkflowRfiSource.WorkflowRfiLog, events: new DordeTorEvents())
+            {
+                RfiTitle = "Door height", Question = "Which height applies to the fire doors?",
+            };
+            create.OptionalCommand.Execute().Subscribe();
+
+            new CreateOrEditWorkflowRfiDialogViewModel(project, WorkflowRfiSource.WorkflowRfiLog, Assert.Single(project.WorkflowRfis), new DordeTorEvents())
+                .PrimaryCommand.Execute().Subscribe();
+            SpinWait.SpinUntil(() => !driver.HasPlansPendingSubmit(), TimeSpan.FromSeconds(10));
+
+            Assert.Equal(new[] { "user-2" }, RfiAssignedToEncoder.Decode(SqlRetryUtils.ProjectDb(projectUid,
+                db => db.WorkflowRfis.Single(x => x.Uid == create.RfiUid).BallInCourtUids)));
         }
 
         /// <summary>

@@ -354,9 +354,9 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
                     tx.Set(rfi, x => x.Question, Question);
                 }
 
-                // Managers and the ball in court are rewritten only when the manager changes. A
-                // status change alone leaves the ball in court where it was.
-                if (SelectedManager.User.Uid != rfi.ManagerUids.First())
+                // Managers and the ball in court are rewritten when the manager changes or when a
+                // plain draft is submitted.
+                if (SelectedManager.User.Uid != rfi.ManagerUids.First() || didSubmit)
                 {
                     var ballInCourtUids = statusToSet.WorkflowState == RfiWorkflowState.Draft
                         ? new[] {loggedInUser.Uid}
