@@ -202,8 +202,9 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
       // invalid; empty or non-numeric text is kept in the box but never saved.
       this
         .WhenChanged(x => x.DefaultReviewPeriod)
+        .Select(x => (value: x, loading: loadingFromDb))
         .Throttle(Constants.TypingDebounce, RxApp.MainThreadScheduler)
-        .Where(x => !HasInvalidReviewPeriod && int.TryParse(x, out _) && !loadingFromDb)
+        .Where(t => !HasInvalidReviewPeriod && int.TryParse(t.value, out _) && !t.loading)
         .Subscribe(_ => SaveNewDefault(WorkflowRfiSettingsFields.ReviewPeriod))
         .AddTo(disposables);
 
