@@ -70,11 +70,11 @@ namespace DordeTor.Library.Feature.Frameworks.ProjectHistory {
                             : Resources.ProjectHistoryNewTaskNull;
                         break;
                     case ProjectHistoryEventType.TaskStatusChange:
-                        // With no old status the format gets only the task text and the new
-                        // status; the resource string must then not reference a third placeholder.
+                        // With no old status a lowercased "none" stands in for the old status name.
                         // NewTaskStatus is read without a null check on both branches.
                         if (@event.OldTaskStatus == null) {
                             EventText = string.Format(Resources.ProjectHistoryChangeTaskStatus, GetTaskText(@event.Task),
+                                Resources.None.ToLower(System.Globalization.CultureInfo.CurrentCulture),
                                 EncodeText(@event.NewTaskStatus.StatusName));
                         }
                         else {
