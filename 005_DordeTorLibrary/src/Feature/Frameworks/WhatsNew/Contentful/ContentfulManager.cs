@@ -113,9 +113,15 @@ namespace DordeTor.Library.Feature.Frameworks.WhatsNew.Contentful
             Synced = false;
             SyncCancellationTokenSource = new CancellationTokenSource();
 
-            var result = await PerformSync(SyncCancellationTokenSource.Token);
-            
-            SyncInProgress = false;
+            bool result;
+            try
+            {
+                result = await PerformSync(SyncCancellationTokenSource.Token);
+            }
+            finally
+            {
+                SyncInProgress = false;
+            }
             this.Synced = result;
             return result;
         }
