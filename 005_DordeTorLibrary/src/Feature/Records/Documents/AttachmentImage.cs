@@ -70,9 +70,9 @@ namespace DordeTor.Library.Feature.Records.Documents
         public bool IsRotateAllowed => !Is360;
 
         /// <summary>
-        /// Compared with the dot included, while FileExtension has the leading dot removed.
+        /// Compared without the dot, as FileExtension has the leading dot removed.
         /// </summary>
-        public bool IsVideo => Attachment.FileExtension == ".mp4";
+        public bool IsVideo => Attachment.FileExtension == "mp4";
 
         /// <summary>
         /// Without a project, markup is denied.
