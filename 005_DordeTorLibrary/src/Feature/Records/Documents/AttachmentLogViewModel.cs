@@ -120,10 +120,11 @@ namespace DordeTor.Library.Feature.Records.Documents
                 .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
-            // Recomputes the select-all state when the search text changes, because the visible
-            // set may no longer match the selection.
+            // Recomputes the select-all state when the search text changes, after the same debounce
+            // as the list filter, because the visible set may no longer match the selection.
             this
                 .WhenAnyValue(x => x.Filter)
+                .Throttle(Constants.TypingDebounce, RxApp.MainThreadScheduler)
                 .ObserveOn(RxApp.MainThreadScheduler)
                 .Subscribe(() =>
                 {
