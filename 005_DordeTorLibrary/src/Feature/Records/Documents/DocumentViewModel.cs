@@ -33,7 +33,7 @@ namespace DordeTor.Library.Feature.Records.Documents {
 
         public Document Document { get; }
 
-        public string Description => Document.Name;
+        public string Description => Document?.Name ?? Name;
 
         public string Uid => Document?.Uid;
 
