@@ -278,7 +278,11 @@ namespace DordeTor.Library.Feature.Records.ProjectList
             }
             catch (Exception e)
             {
-                await itemSaveFailedDialog(Resources.MarkupItemSnapshotName);
+                snapshot = null;
+                if (itemSaveFailedDialog != null)
+                {
+                    await itemSaveFailedDialog(Resources.MarkupItemSnapshotName);
+                }
                 e.ReportAsWarning("Snapshot failed to save");
             }
 
