@@ -55,7 +55,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         public void UpdatePermissions()
         {
             // A published markup needs RemoveMaster, an unpublished one needs PushMaster.
-            var acceptPublish = IsMaster
+            var acceptPublish = Annotation.IsMasterAnnotation
                 ? Annotation.IsActionAllowed(AnnotationActions.RemoveMaster)
                 : Annotation.IsActionAllowed(AnnotationActions.PushMaster) ;
             // The publish button is never shown in the TaskLog area, whatever the permissions.
