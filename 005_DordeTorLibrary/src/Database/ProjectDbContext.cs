@@ -84,14 +84,14 @@ namespace DordeTor.Library.Database
         {
             base.Dispose();
             if (_ownsDb)
-                Db.Connection.Dispose();
+                Db.Dispose();
         }
 
         public override async ValueTask DisposeAsync()
         {
             await base.DisposeAsync();
             if (_ownsDb)
-                Db.Connection.Dispose();
+                Db.Dispose();
         }
 
         // This constructor uses an existing ProjectDb instance
