@@ -129,8 +129,16 @@ namespace DordeTor.Library.Feature.Records.Snapshots
                 return;
             }
 
-            // Reading Result rethrows any failure of the image task here rather than in the
-            // caller.
+            // A failed or cancelled image leaves nothing to mark up, so markup ends with no item.
+            if (completedItem.IsFaulted || completedItem.IsCanceled)
+            {
+                completedItem.Exception?.ReportAsWarning("Image for markup failed to load");
+                IsSavingImageItem = false;
+                MarkupCompleted?.Invoke(this, new ImageMarkupResult(null, false));
+                return;
+            }
+
+            // Failures are handled above, so Result holds the finished item here.
             ImageMarkupItem = completedItem.Result;
             CreationDate = ImageMarkupItem.CreationDateString;
             Title = GetDefaultTitle(IsMarkingUpExistingItem, ImageMarkupItem.Title, AttachmentImage != null);
