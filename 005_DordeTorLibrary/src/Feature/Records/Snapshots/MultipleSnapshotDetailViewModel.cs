@@ -65,7 +65,7 @@ namespace DordeTor.Library.Feature.Records.Snapshots
                 // sent.
                 foreach (var snapshot in Snapshots)
                 {
-                    application.Events.SnapshotEmailSent.Fire(snapshot.SnapshotType);
+                    application?.Events.SnapshotEmailSent.Fire(snapshot.SnapshotType);
                 }
 
                 // The confirmation appears only after a successful send; failures stay silent

@@ -125,7 +125,7 @@ namespace DordeTor.Library.Feature.Records.Snapshots
 
             if (successful)
             {
-                application.Events.SnapshotEmailSent.Fire(Snapshot.SnapshotType);
+                application?.Events.SnapshotEmailSent.Fire(Snapshot.SnapshotType);
                 emailSentToast();
             }
         }
