@@ -46,7 +46,7 @@ WHERE {t.Column<int>(x => x.RowId)} = (SELECT MAX({t.Column<int>(x => x.RowId)})
                     // and we are NOT porting from legacy (all these 3 conditions below need to be satisfied)
                     // we dont need to apply the migrations one by one.
                     // just copy the already migrated file from the filesystem and reset db connection.
-                    bool useMigratedTemplate = db.PortLegacyData == null && allMigrationsTemplateDb != null && db.DbFile != allMigrationsTemplateDb && File.Exists(allMigrationsTemplateDb);
+                    bool useMigratedTemplate = portLegacyData == null && db.PortLegacyData == null && allMigrationsTemplateDb != null && db.DbFile != allMigrationsTemplateDb && File.Exists(allMigrationsTemplateDb);
                     if (useMigratedTemplate) {
                         Logger.LogInfo("Applying migrations for db " + db.DbFile + " by copying the template db file at " + allMigrationsTemplateDb);
                         File.Copy(allMigrationsTemplateDb, db.DbFile, true);
