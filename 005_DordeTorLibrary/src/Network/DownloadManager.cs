@@ -418,10 +418,18 @@ namespace DordeTor.Library.Network
 
         private async Task DownloadObjectImpl(DownloadItem item)
         {
-            // Returns without completing the task or adjusting activeDownloads, since the
-            // try/finally below is never entered.
+            // The try/finally below is never entered, so the task is completed and the slot
+            // released here.
             if (item.Resource.Url == null)
             {
+                item.Status = DownloadStatus.Failed;
+                item.CompletionSource.TrySetResult(item.Status);
+                lock (this.critSec)
+                {
+                    this.activeDownloads--;
+                    this.inProgressDownloads.Remove(item.Resource);
+                }
+                this.resetEvent.Set();
                 return;
             }
 
