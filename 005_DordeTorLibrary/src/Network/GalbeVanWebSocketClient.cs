@@ -39,7 +39,7 @@ namespace DordeTor.Library.Network
             webSocketClientImpl.MessageReceived.Select(x => new WorkaroundResponseMessage(x)).ObserveOn(TaskPoolScheduler.Default)
                 .Synchronize(locker).Subscribe(HandleMessage).AddTo(disposables);
             webSocketClientImpl.ReconnectionHappened.ObserveOn(TaskPoolScheduler.Default).Synchronize(locker)
-                .Subscribe(OnConnected).AddTo(disposables);
+                .Subscribe(_ => OnConnected()).AddTo(disposables);
             webSocketClientImpl.DisconnectionHappened.ObserveOn(TaskPoolScheduler.Default).Synchronize(locker)
                 .Subscribe(OnDisconnected).AddTo(disposables);
 
