@@ -27,8 +27,8 @@ namespace DordeTor.Library.Network
             if (method == HttpMethod.Post) return Method.Post;
             if (method == HttpMethod.Put) return Method.Put;
             if (method == HttpMethod.Delete) return Method.Delete;
-            // Patch maps to Method.Delete.
-            if (method == HttpMethod.Patch) return Method.Delete;
+            // Patch maps to Method.Patch.
+            if (method == HttpMethod.Patch) return Method.Patch;
 
             throw new NotImplementedException("There is not a native method associated with: " + method.ToString());
         }
