@@ -50,6 +50,10 @@ namespace DordeTor.Library.Network
                     await authenticator.ObtainProxyCredentials(responseUri);
 
                     var creds = credentialManager?.GetProxyCredentials();
+                    if (creds == null)
+                    {
+                        throw;
+                    }
                     // Takes the credentials just saved by the prompt and uses them for the retry.
                     Proxy.Credentials = new NetworkCredential(creds.UserName, creds.Password);
                 }
