@@ -90,12 +90,13 @@ namespace DordeTor.Library.Network
                         var chain =
                             new InterceptorChain<CancellableHttpRequest, HttpResponseMessage>(RequestInterceptors, MakeNetworkRequest);
                         response = await chain.Start(new CancellableHttpRequest(request, cancellationToken));
-                        // A failed chunk is logged but does not stop the loop; only the last
-                        // chunk's status decides whether the attempt succeeded.
+                        // A failed chunk is logged and ends the attempt; its status then decides
+                        // that the attempt failed.
                         if ((int) response.StatusCode >= (int) HttpStatusCode.BadRequest)
                         {
                             var message = await response.Content.ReadAsStringAsync();
                             Logger.LogInfo("Error uploading asset to OSS: " + message);
+                            break;
                         }
                     }
                 }
