@@ -212,8 +212,8 @@ namespace DordeTor.Library.Reports
 				}
 
 				stringBuilder.Append("</html>");
-				// ASCII encoding turns every non-ASCII character into '?'.
-				byte[] docBytes = Encoding.ASCII.GetBytes(stringBuilder.ToString());
+				// UTF-8 with a byte order mark keeps every character intact and identifies the encoding.
+				byte[] docBytes = Encoding.UTF8.GetPreamble().Concat(Encoding.UTF8.GetBytes(stringBuilder.ToString())).ToArray();
 				e.Element.AsSubDocument()
 				 .Value = docBytes;
 			}
