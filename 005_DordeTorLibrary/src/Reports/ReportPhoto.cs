@@ -19,7 +19,7 @@ namespace DordeTor.Library.Reports
         {
             // Converts to JPEG before resizing, so the resizer always gets JPEG bytes.
             var bytes = ImageService.GetImageAsJpegBytes(filePath);
-            bytes = ImageService.ResizeImageByteArray(bytes, 400);
+            bytes = ImageService.ResizeImageByteArray(bytes, maxSide);
             return bytes;
         }
 
