@@ -60,7 +60,7 @@ namespace DordeTor.Library.Reports
                     sheetNameFormat = Resources.ReportIssueSheetName;
                     break;
                 default:
-                    sheetNameFormat = "({0}})";
+                    sheetNameFormat = "({0})";
                     break;
             }
             var dayFormat = string.Format("M");
