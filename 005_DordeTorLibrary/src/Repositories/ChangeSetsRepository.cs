@@ -110,7 +110,7 @@ namespace DordeTor.Library.Repositories
                             break;
                         case ChangeType.Remove:
                             change.OldValue = dbChange.OldValue;
-                            change.NewValueType = change.Property.PropertyType.GetGenericArgument(typeof(IList<>), 0);
+                            change.OldValueType = change.Property.PropertyType.GetGenericArgument(typeof(IList<>), 0);
                             break;
                     }
                 }
