@@ -166,7 +166,7 @@ namespace DordeTor.Library.Repositories
                             // field of a composite value.
                             var modelInnerProp = propInfo.PropertyType.GetProperty(attr.ModelInnerProperty);
 
-                            changeValue = modelInnerProp.GetValue(changeValue);
+                            changeValue = changeValue == null ? null : modelInnerProp.GetValue(changeValue);
                         }
 
                         // Second conversion, from the model value into the column's CLR type.
@@ -267,8 +267,8 @@ namespace DordeTor.Library.Repositories
             // these uids are dropped below so a deleted row is never upserted back.
             var deletedUids = new HashSet<string>(allChanges.Where(x => x.ChangeType == ChangeType.Delete).Select(x => GetDbUid(x)));
             // Changes are grouped per target row and per kind, so one uid can yield both a delete
-            // group and an upsert group; sorting on Destructive (false before true is reversed by
-            // orderby on bool, so false comes first) decides their order.
+            // group and an upsert group; sorting on Destructive (descending, so true comes
+            // first) decides their order.
             var changesByDbUid = (from x in allChanges
                                   group x by new
                                   {
@@ -278,7 +278,7 @@ namespace DordeTor.Library.Repositories
                                   }
                             into x
                                   where x.Key.DbType != null && (x.Key.Destructive || !deletedUids.Contains(x.Key.Uid)) // skip non-destructive changes for entities that will be deleted. Destructive changes are necessary to delete references.
-                                  orderby x.Key.Destructive // Carry out all destructive changes as possible first. This lets us transfer UIDs from deleted items into a new item. e.g. Deleting one Location and replacing it with another in one syncup.
+                                  orderby x.Key.Destructive descending // Carry out all destructive changes as possible first. This lets us transfer UIDs from deleted items into a new item. e.g. Deleting one Location and replacing it with another in one syncup.
                                   select x).ToList();
 
             // Each group produces exactly one Delete or one Upsert call on the changer; nothing
