@@ -307,6 +307,20 @@ namespace DordeTor.Library.Tests
         }
 
         [Fact]
+        public void AnOpenTaskWhoseRowASyncDeletedReloadsUnchanged()
+        {
+            var (_, task) = LoadTask();
+            var changer = new DatabaseChanger(projectUid, "user-1");
+            changer.Delete<Database.DbPunch>(task.Uid);
+            changer.Execute(deleteOrphanedPlans: false);
+
+            // The push driver's TaskCompleted reloads the task its plan targeted.
+            task.Reload();
+
+            Assert.Equal("Leak in ceiling", task.Title);
+        }
+
+        [Fact]
         public void AWireTaskSentWithoutAPhotoListIsStored()
         {
             var task = Task("task-2", 5, "Cracked tile");

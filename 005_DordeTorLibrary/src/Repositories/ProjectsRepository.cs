@@ -2891,7 +2891,8 @@ namespace DordeTor.Library.Repositories
 				photos = new Photos(project);
 			}
 
-			// On reload this appends to the existing items.
+			// On reload the existing items are replaced by the mapped items.
+			photos.Items.Clear();
 			photos.Items.AddRange(
 				photosByAnnotationId.GetOrAdd(
 					dbAnnotation.Uid,
@@ -2919,7 +2920,7 @@ namespace DordeTor.Library.Repositories
 
 			stamp.Sheet = sheetById[dbAnnotation.SheetId];
 			// A stamp whose task is missing is kept with no task, and the problem is logged.
-			if (tasksById.ContainsKey(dbAnnotation.PunchId))
+			if (dbAnnotation.PunchId == null || tasksById.ContainsKey(dbAnnotation.PunchId))
 			{
 				stamp.Punch = dbAnnotation.PunchId == null
 					? null
@@ -3136,8 +3137,8 @@ namespace DordeTor.Library.Repositories
 			using (var db = task.Project.Summary.CreateDbContext())
 			{
 				var dbTask = db.Punches.SingleOrDefault(x => x.Uid == task.Uid);
-				var dbAnnotation = db.Annotations.FirstOrDefault(x=> x.PunchId == dbTask.Uid);
-				var dbFieldReportReference = db.FieldReportReferences.FirstOrDefault(x => x.TargetUid == dbTask.Uid);
+				var dbAnnotation = db.Annotations.FirstOrDefault(x=> x.PunchId == task.Uid);
+				var dbFieldReportReference = db.FieldReportReferences.FirstOrDefault(x => x.TargetUid == task.Uid);
 
 				// Visibility sets hold at most this task's own id, which is enough because only
 				// this task is checked.
@@ -3235,7 +3236,7 @@ namespace DordeTor.Library.Repositories
 		{
 			using (var db = rfi.Project.Summary.CreateDbContext())
 			{
-				var dbRfi = db.Rfis.Single(x => x.Uid == rfi.Uid);
+				var dbRfi = db.Rfis.SingleOrDefault(x => x.Uid == rfi.Uid);
 
 				if (dbRfi != null)
 				{
@@ -3362,6 +3363,10 @@ namespace DordeTor.Library.Repositories
 			{
 				DbWorkflowRfiAnswer dbAnswer =
 					db.WorkflowRfiAnswers.SingleOrDefault(x => x.Uid == answer.Uid);
+				if (dbAnswer == null)
+				{
+					return;
+				}
 				using (answer.DisableStateChanges())
 				{
 					answer.CreatedByUid = dbAnswer.CreatedByUid;
