@@ -85,6 +85,25 @@ namespace DordeTor.Library.Tests
         }
 
         [Fact]
+        public void APatchedPhotoPlanIsStoredAgainWithEachChangeOnce()
+        {
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            File.WriteAllBytes(file, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+            var added = new PhotoAdder(project, ApplicationArea.PhotoLog, new CopyingImageService(), new DordeTorEvents())
+                .AddSelectedGalleryPhotos(new[] { file }, ImageOrigin.Library, PhotoReferencerType.Asset);
+            Assert.True(added.Wait(TimeSpan.FromSeconds(20)));
+            var photo = (Photo)Assert.Single(added.Result);
+            StoredCalls(photo.Uid);
+
+            // PhotosGenerator.GenerateChildPhotos' patch of a saved plan, which saves the plan again.
+            var plan = driver.UpdatePlans().Values.FindPlanFor(photo);
+            plan.PatchPlan<Photo>(dataModel, photo.Uid, patcher => patcher.Patch(UpdateTaskType.UploadPhoto, "PhotoUid", "ImagePendingFilePath", file));
+
+            var stored = dataModel.UpdatePlans.GetPlan(plan.Uid);
+            Assert.Equal(plan.Tasks.Select(x => x.Changes.Count), stored.Tasks.Select(x => x.Changes.Count));
+        }
+
+        [Fact]
         public void APhotoAddedToATaskIsStoredAndPlannedAsATaskPhoto()
         {
             var task = Load(new Punch(project) { Uid = "task-9", Title = "Leak" }, x => project.Punches.Add(x));

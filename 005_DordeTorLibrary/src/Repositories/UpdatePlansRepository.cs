@@ -328,6 +328,7 @@ namespace DordeTor.Library.Repositories
             });
 
             var typeConversionContext = new TypeConversionContext(updatePlan.ProjectUid, TypeConversionMode.UpdateDataToDatabase);
+            var existingLinkUids = GetLinkUids();
             for (var i = 0; i < updatePlan.Tasks.Count; i++)
             {
                 var updateTask = updatePlan.Tasks[i];
@@ -357,9 +358,9 @@ namespace DordeTor.Library.Repositories
                     {
                         o.Set(x => x.ChangeId, change.Uid);
                         o.Set(x => x.TaskId, updateTask.Uid);
-                        // Each save upserts link rows under new uids, so saving the same plan
-                        // twice adds duplicate links.
-                        o.Set(x => x.Uid, Guid.NewGuid().ToString());
+                        // An existing link row for the same task and change keeps its uid, so
+                        // saving the same plan again updates links rather than adding new ones.
+                        o.Set(x => x.Uid, existingLinkUids.TryGetValue((updateTask.Uid, change.Uid), out var linkUid) ? linkUid : Guid.NewGuid().ToString());
                     });
             }
 
@@ -367,6 +368,13 @@ namespace DordeTor.Library.Repositories
             // together. HasBeenSaved is set only after Execute returns.
             changer.Execute(true);
             updatePlan.HasBeenSaved = true;
+        }
+
+        private static Dictionary<(string TaskId, string ChangeId), string> GetLinkUids()
+        {
+            using var db = new RootDb(null, null);
+            return db.Connection.QueryEntities<DbUpdateChange>().GroupBy(x => (x.TaskId, x.ChangeId))
+                .ToDictionary(x => x.Key, x => x.First().Uid);
         }
     }
 }
