@@ -103,7 +103,7 @@ namespace DordeTor.Library.Repositories
 
 		/// <summary>
 		/// Refreshes the given instance from the row matched by email. When several rows share that
-		/// email, the last one returned is used.
+		/// email, the last one returned whose Uid matches the given user is used.
 		/// </summary>
 		public void Reload(User user)
 		{
@@ -114,7 +114,7 @@ namespace DordeTor.Library.Repositories
 			                                                                                         },
 			                                                                                         new { email = user.Email }
 			                                                                                        )
-			                                                                  .LastOrDefault()
+			                                                                  .LastOrDefault(x => x.Uid == user.Uid)
 			               );
 
 			// A missing record leaves the user untouched and only logs a warning.
