@@ -179,26 +179,28 @@ namespace DordeTor.Library.Resources
             try
             {
                 var pugSourcePath = Configuration.GalbeVanResource(processingModel.ParentModel.RelativeFilePath);
-                var pugReader = PugReader.Open(pugSourcePath);
-                // SingleOrDefault throws if more than one entry ends in _t.png; that exception is
-                // caught below and reported as a failure.
-                var stream = pugReader.Index.SingleOrDefault(x => x.Name.EndsWith("_t.png"));
-
-                if (stream == null)
+                using (var pugReader = PugReader.Open(pugSourcePath))
                 {
-                    var message = $"Unable to locate thumbnail entry in pug file {pugSourcePath}";
-                    new InvalidDataException(message).ReportAsWarning(message);
-                    return false;
-                }
+                    // SingleOrDefault throws if more than one entry ends in _t.png; that exception is
+                    // caught below and reported as a failure.
+                    var stream = pugReader.Index.SingleOrDefault(x => x.Name.EndsWith("_t.png"));
 
-                // The destination folder may not exist yet for a new sheet, and File.Create does
-                // not create it.
-                Directory.CreateDirectory(Path.GetDirectoryName(destinationPugThumbnailImageFile));
-                using (var outStream = File.Create(destinationPugThumbnailImageFile))
-                {
-                    pugReader.GetFile(stream).CopyTo(outStream);
+                    if (stream == null)
+                    {
+                        var message = $"Unable to locate thumbnail entry in pug file {pugSourcePath}";
+                        new InvalidDataException(message).ReportAsWarning(message);
+                        return false;
+                    }
+
+                    // The destination folder may not exist yet for a new sheet, and File.Create does
+                    // not create it.
+                    Directory.CreateDirectory(Path.GetDirectoryName(destinationPugThumbnailImageFile));
+                    using (var outStream = File.Create(destinationPugThumbnailImageFile))
+                    {
+                        pugReader.GetFile(stream).CopyTo(outStream);
+                    }
+                    return true;
                 }
-                return true;
             }
             catch (Exception e)
             {
