@@ -121,9 +121,9 @@ namespace DordeTor.Library.Sync
 
         public static string GeneratePendingFileName(string? directory = null, string? extension = null)
         {
-            // A null directory leaves the pending folder itself as the target, since Path.Combine
-            // ignores null.
-            return GenerateFileName(Path.Combine(Configuration.GetPendingFolder(), directory), extension);
+            // A null directory leaves the pending folder itself as the target, since it is combined
+            // as an empty path.
+            return GenerateFileName(Path.Combine(Configuration.GetPendingFolder(), directory ?? string.Empty), extension);
         }
 
         private static string GenerateFileName(string directory, string? extension)
