@@ -96,7 +96,7 @@ namespace DordeTor.Library.Sync
             lock (syncLock)
             {
                 cancellation = new CancellationTokenSource();
-                runningSyncTask = Task.Run(async () => await SyncProjectList(loggedInUser, cancellation.Token), cancellation.Token);
+                runningSyncTask = Task.Run(async () => await SyncProjectList(loggedInUser, cancellation.Token), CancellationToken.None);
             }
 
             var projectCount = await runningSyncTask;
@@ -261,11 +261,12 @@ namespace DordeTor.Library.Sync
                     }
 
                     var newProject = project == null;
-                    // The project is saved again only when it is new or when one of these server
-                    // fields differs from the local copy. Required features are compared
-                    // regardless of order.
+                    // The project is saved again only when it is new, when it has new user events,
+                    // or when one of these server fields differs from the local copy. Required
+                    // features are compared regardless of order.
                     var needsUpdate =
                         project == null ||
+                        wireUserEventsByProject.ContainsKey(wireProject.Uid) ||
                         project.PersonalAnnotationsVersion.Server != wireProject.PersonalAnnotationsVersion || // We need to force this value to be updated
                         project.Street1 != wireProject.Profile?.Street1 ||
                         project.Street2 != wireProject.Profile?.Street2 ||
