@@ -43,6 +43,8 @@ namespace DordeTor.Library.Sync
 
             // Setup Tasks
             Download = new Task(() => TryDownloadAll(), cancellationToken, TaskCreationOptions.LongRunning);
+            // If Download is cancelled before its body runs, mark the queue complete so SaveAll can finish.
+            Download.ContinueWith(_ => savingQueue.CompleteAdding(), TaskContinuationOptions.OnlyOnCanceled);
             // Save gets no cancellation token; it stops only when the queue is marked complete and
             // empty, so items already queued are still saved after a cancel.
             Save = new Task(SaveAll, TaskCreationOptions.LongRunning);
