@@ -96,8 +96,8 @@ namespace DordeTor.Library.Sync
 			{
 				exception = new AggregateException(exceptions);
 			}
-			// This method never returns normally, it always throws.
-			throw new KotlinSyncException("Error during GalbeVan sync", exception);
+			// The exception is returned to the caller rather than thrown.
+			return new KotlinSyncException("Error during GalbeVan sync", exception);
 		}
 
 		public async Task Run(string syncUniqueId, string projectUid, DownloadTask task)
