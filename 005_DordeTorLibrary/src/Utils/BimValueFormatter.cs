@@ -174,7 +174,7 @@ namespace DordeTor.Library.Utils
                 {
                     var x = (string)value;
                     var arrayList = x.Split(' ');
-                    var selectedStrings = arrayList.Select(x => FormatValueWithUnits(double.Parse(x), units, PropertyType.Double, precision));
+                    var selectedStrings = arrayList.Select(x => FormatValueWithUnits(double.Parse(x, CultureInfo.InvariantCulture), units, PropertyType.Double, precision));
                     result = string.Join(", ", selectedStrings);
                     return result;
                 }
