@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
+using DordeTor.Library.DataModels;
 using DordeTor.Library.Utils;
 
 namespace DordeTor.Library.Tests
@@ -32,6 +33,30 @@ namespace DordeTor.Library.Tests
             Assert.Equal("Tower A", SqlRetryUtils.RootDb(db => db.Projects.Single(x => x.Uid == projectUid).Name));
             Assert.Equal("Leak in ceiling", SqlRetryUtils.ProjectDb(projectUid, db => db.Punches.Single().Title));
             Assert.Contains(Configuration.ProjectDbFile(projectUid), DatabaseContext.ProjectDbFiles);
+        }
+
+        [Fact]
+        public void DeletingRfisAndTasksKeepsOnlyTheRfiAndPhotoThatAMarkupStillUses()
+        {
+            var projectUid = Guid.NewGuid().ToString();
+            var changer = new DatabaseChanger(projectUid);
+            foreach (var (rfi, task, photo) in new[] { ("rfi-linked", "task-roof", "photo-roof"), ("rfi-unlinked", "task-wall", "photo-wall") })
+            {
+                changer.Upsert<DbRfi>(o => o.Set(x => x.Uid, rfi));
+                changer.Upsert<DbPunch>(o => o.Set(x => x.Uid, task));
+                changer.Upsert<DbPhoto>(o => o.Set(x => x.Uid, photo));
+                changer.Upsert<DbPunchPhoto>(o => { o.Set(x => x.PunchId, task); o.Set(x => x.PhotoId, photo); });
+            }
+            changer.Upsert<DbAnnotation>(o => { o.Set(x => x.Uid, "markup-roof"); o.Set(x => x.LinkToRfiId, "rfi-linked"); });
+            changer.Upsert<DbAnnotationPhoto>(o => { o.Set(x => x.AnnotationId, "markup-roof"); o.Set(x => x.PhotoId, "photo-roof"); });
+            changer.Execute();
+
+            changer.Delete<DbRfi>("rfi-linked", "rfi-unlinked");
+            changer.Delete<DbPunch>("task-roof", "task-wall");
+            changer.Execute();
+
+            Assert.Equal(new[] { "rfi-linked" }, SqlRetryUtils.ProjectDb(projectUid, db => db.Rfis.Select(x => x.Uid).ToArray()));
+            Assert.Equal(new[] { "photo-wall" }, SqlRetryUtils.ProjectDb(projectUid, db => db.Photos.Where(x => x.IsHidden).Select(x => x.Uid).ToArray()));
         }
 
         [Fact]

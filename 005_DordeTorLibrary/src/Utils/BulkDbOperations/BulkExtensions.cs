@@ -286,13 +286,13 @@ WHERE {dependent.IdToDependency} IN (SELECT Value FROM {uidsTableName});
                     {
                         // When any required dependent exists, the staged uids are trimmed before
                         // the delete. Each EXISTS clause checks whether a dependent row references
-                        // any staged uid at all, not the uid on the current row.
+                        // the uid on the current row.
                         var removeUidsWithDependencySql = $@"
 DELETE FROM {uidsTableName}
 WHERE
     {string.Join(" OR ", dependents.Select(dependent =>$@"
         EXISTS (
-            SELECT 1 FROM {dependent.DependentTable} WHERE {dependent.IdToDependency} IN (SELECT Value FROM {uidsTableName})
+            SELECT 1 FROM {dependent.DependentTable} WHERE {dependent.IdToDependency} = {uidsTableName}.Value
         )"))};
 ";
                         connection.Execute(removeUidsWithDependencySql, transaction: transaction);
@@ -314,8 +314,8 @@ SELECT Value FROM {outputTableName};
             }
 
             /// <summary>
-            /// Returns the listed uids that exist in this table, provided the NOT EXISTS checks
-            /// find no dependent row referencing any of the listed ids. An empty list returns an
+            /// Returns the listed uids that exist in this table and that no dependent row
+            /// references, as checked by NOT EXISTS for each uid. An empty list returns an
             /// empty array without a query.
             /// </summary>
             public string[] GetOrphanedUids(string[] ids, IReadOnlyList<DbDeleteDependent> dependents)
@@ -337,7 +337,7 @@ WHERE
     Uid in (SELECT Value FROM {idsTableName}) AND
     {string.Join(" AND ", dependents.Select(x => $@"
             NOT EXISTS (
-                SELECT 1 FROM {x.DependentTable} WHERE {x.DependentTable}.{x.IdToDependency} IN (SELECT Value FROM {idsTableName})
+                SELECT 1 FROM {x.DependentTable} WHERE {x.DependentTable}.{x.IdToDependency} = {table}.Uid
             )"))};
 ";
                     return connection.Query<string>(sql, transaction: transaction).ToArray();
