@@ -134,7 +134,7 @@ namespace DordeTor.Library.Utils.BulkDbOperations
                 var updateColumns = columns.Except(keyColumns);
 
                 var array = group.ToArray();
-                var builder = new BulkUpsertMergeStatement(entityType, keyColumns, updateColumns, changes,
+                var builder = new BulkUpsertMergeStatement(entityType, keyColumns, updateColumns, array,
                                                            projectUid);
                 try
                 {
