@@ -196,6 +196,9 @@ WHERE
                             // Now, we go one by one and log the actual values that caused the exception
 
                             foreach (var insert in inserts) {
+                                if (nonIdColumns.OfType<BulkUpsertEntityColumn>().Any(x => x.IsConditionalInsert && insert[x.Name] == null)) {
+                                    continue;
+                                }
                                 var individualCommand = $@"
 INSERT INTO {table} ({string.Join(", ", nonIdColumns.Select(x => $"[{x.Name}]"))})
 VALUES ({string.Join(", ", nonIdColumns.Select(x => $"@{x.Name}"))})
@@ -213,12 +216,13 @@ VALUES ({string.Join(", ", nonIdColumns.Select(x => $"@{x.Name}"))})
                                                 .SingleOrDefault();
 
                                             // If every referenced row exists, this row's error is
-                                            // not rethrown here.
+                                            // rethrown after the loop.
                                             if (refEntity == null) {
                                                 throw new Exception($"FK violation saving to {table}: {relationship.Value.Column.Name} points to {refUid} which does not exist in table {refMetaData.TableName}", ie);
                                             }
                                         }
                                     }
+                                    throw;
                                 }
                             }
                         } else {
