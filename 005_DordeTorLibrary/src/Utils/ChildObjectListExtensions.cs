@@ -59,11 +59,8 @@ namespace DordeTor.Library.Utils
             // Does not yet support mutable keys.
             var subscriptions = new Dictionary<T, IDisposable>();
 
-            list.ChildObjectListCollectionChanged += (sender, args) =>
-            {
-                if (args.Added != null)
+            Action<T> add = o =>
                 {
-                    var o = args.Added;
 
                     // This section could avoid invoking the property if the pk arrives in the added object otherwise.
                     // To make this work, we need a way to specialize ChildObjectList<T> so that T uses TrackedObject<T>.
@@ -95,6 +92,18 @@ namespace DordeTor.Library.Utils
                         var unsub = o.WhenAnyValue(property).Subscribe(onChanged);
                         subscriptions[o] = unsub;
                     }
+                };
+
+            foreach (var item in list)
+            {
+                add(item);
+            }
+
+            list.ChildObjectListCollectionChanged += (sender, args) =>
+            {
+                if (args.Added != null)
+                {
+                    add(args.Added);
                 }
 
                 if (args.Removed != null)
