@@ -27,7 +27,7 @@ namespace DordeTor.Library.Utils.Comparers
             // SortDirection is applied.
             if (mall1.Status == UserStatus.Invited)
             {
-                return 1;
+                return mall2.Status == UserStatus.Invited ? 0 : 1;
             }
 
             if (mall2.Status == UserStatus.Invited)
