@@ -29,14 +29,14 @@ namespace DordeTor.Library.Utils
 
 		public static DateTimeSpan FromTimeSpan(TimeSpan timeSpan)
 		{
-			// Only the Hours through Milliseconds parts are copied, so a span of exactly one day
-			// passes the check but becomes all zeros.
+			// The Days through Milliseconds parts are copied, so a span of exactly one day
+			// becomes one day.
 			if (timeSpan.TotalDays > 1)
 			{
 				throw new ArgumentException("Can only create a DateTimeSpan for a TimeSpan that represents an interval less than or equal to one day.", nameof(timeSpan));
 			}
 
-			return new DateTimeSpan(0, 0, 0, timeSpan.Hours, timeSpan.Minutes, timeSpan.Seconds, timeSpan.Milliseconds);
+			return new DateTimeSpan(0, 0, timeSpan.Days, timeSpan.Hours, timeSpan.Minutes, timeSpan.Seconds, timeSpan.Milliseconds);
 		}
 
 		public override bool Equals(object obj)
