@@ -195,10 +195,10 @@ namespace DordeTor.Library.Utils.Entities
                 return "bit";
             }
 
-            // short maps to "tinyint".
+            // short maps to "smallint".
             if (columnType == typeof(short))
             {
-                return "tinyint";
+                return "smallint";
             }
 
             if (columnType == typeof(long))
