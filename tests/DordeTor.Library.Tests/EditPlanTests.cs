@@ -120,6 +120,28 @@ namespace DordeTor.Library.Tests
             Assert.Equal(new[] { nameof(UpdateTaskType.UploadPhoto), "AddPunchPhoto", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(taskPhoto.Photo.Uid));
         }
 
+        /// <summary>
+        /// A picked photo's taken time, as the image service reads it: DateTimeOriginal 10:00 at
+        /// OffsetTimeOriginal +02:00 is 08:00 UTC.
+        /// </summary>
+        [Fact]
+        public void APhotosTakenTimeWithATimeZoneOffsetIsReadAsUtc()
+        {
+            var tiff = new MemoryStream();
+            var w = new BinaryWriter(tiff);
+            w.Write("II*\0"u8); w.Write(8);
+            // IFD0 holds only the pointer to the Exif sub-IFD at 26, which holds both tags.
+            w.Write((ushort)1); w.Write((ushort)0x8769); w.Write((ushort)4); w.Write(1); w.Write(26); w.Write(0);
+            w.Write((ushort)2); w.Write((ushort)0x9003); w.Write((ushort)2); w.Write(20); w.Write(56);
+            w.Write((ushort)0x9011); w.Write((ushort)2); w.Write(7); w.Write(76); w.Write(0);
+            w.Write("2024:05:01 10:00:00\0+02:00\0"u8);
+            var app1 = "Exif\0\0"u8.ToArray().Concat(tiff.ToArray()).ToArray();
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            File.WriteAllBytes(file, new byte[] { 0xFF, 0xD8, 0xFF, 0xE1, 0, (byte)(app1.Length + 2) }.Concat(app1).Concat(new byte[] { 0xFF, 0xD9 }).ToArray());
+
+            Assert.Equal(new DateTime(2024, 5, 1, 8, 0, 0), Utils.Exif.ImageExifData.GetDateTaken(file));
+        }
+
         /// <summary>A pen stroke as PenAnnotationMouseTool.Create stores it.</summary>
         private DataModels.Annotations.Pen DrawPen()
         {

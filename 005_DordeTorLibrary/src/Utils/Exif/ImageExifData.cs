@@ -383,7 +383,7 @@ namespace DordeTor.Library.Utils.Exif
         }
 
         /// <summary>
-        /// Adds the signed offset, e.g. 10:00 with "+02:00" gives 12:00. Whole-hour and fractional
+        /// Subtracts the signed offset, e.g. 10:00 with "+02:00" gives 08:00. Whole-hour and fractional
         /// offsets both go through TotalHours.
         /// </summary>
         private static bool TryOffsetDateTaken(Directory directory, int offsetTag, DateTime result, out DateTime? dateTakenUtc)
@@ -394,7 +394,7 @@ namespace DordeTor.Library.Utils.Exif
                 DateTimeOffset.TryParseExact(offset, "zzz", CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateTimeOffset))
             {
                 var timeZoneOffset = dateTimeOffset.Offset;
-                dateTakenUtc = result.AddHours(timeZoneOffset.TotalHours);
+                dateTakenUtc = result.AddHours(-timeZoneOffset.TotalHours);
 
                 return true;
             }
