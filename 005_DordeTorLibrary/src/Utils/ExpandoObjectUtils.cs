@@ -61,21 +61,21 @@ namespace DordeTor.Library.Utils
         {
             var result = new List<ExpandoObject>();
             // ToDictionary throws on a duplicate key. Two values with the same schema and value
-            // name, or just the same value name in the next line, fail here before the row check
-            // runs.
+            // name fail here before the row check runs; for a shared value name alone, the next
+            // line keeps the first value.
             var valuesBySchemaAndValueName = valuesToApply?.ToDictionary(x => (x.Schema.SchemaName, x.ValueName));
-            var valuesByValueName = valuesToApply?.ToDictionary(x => x.ValueName);
+            var valuesByValueName = valuesToApply?.GroupBy(x => x.ValueName).ToDictionary(g => g.Key, g => g.First());
 
             // Every value must share one RowUid, because the whole call builds a single form row.
             // Zero or one distinct RowUid passes; two or more throws.
             Argument.Validate((valuesToApply?.Select(x => x.RowUid).Distinct().Count() ?? 0) < 2, nameof(valuesToApply), "CreateOrUpdateFormValueExpandoObject only handles one pg form value row at a time. " + "The passed in values contain more than one rowUid.");
 
             dynamic? tableRow = null;
+            // When no values are passed, one fresh Guid is made for the call, so the objects
+            // built in one call share a RowUid.
+            var rowUid = valuesToApply?.FirstOrDefault()?.RowUid ?? Guid.NewGuid().ToString();
             foreach (var layoutItem in layoutItems)
             {
-                // When no values are passed, each layout item gets its own fresh Guid, so the
-                // objects built in one call do not share a RowUid.
-                var rowUid = valuesToApply?.FirstOrDefault()?.RowUid ?? Guid.NewGuid().ToString();
                 // If any item is a Column, every item in the call, including non-column items, is
                 // folded into one table row instead of producing per-field objects.
                 var containsColumns = layoutItems.Any(x => x is Column);
