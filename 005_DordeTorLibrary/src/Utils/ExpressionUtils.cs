@@ -17,7 +17,11 @@ namespace DordeTor.Library.Utils
         {
             var propertyInfo = GetPropertyFromExpression(source, property);
             object value = propertyInfo.GetValue(source, null);
-            return (TValue) value;
+            if (value is TValue || value == null)
+            {
+                return (TValue) value;
+            }
+            return (TValue) Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(TValue)) ?? typeof(TValue));
         }
 
         public static void SetValue<TSource, TValue>(
