@@ -39,7 +39,7 @@ namespace DordeTor.Library.Utils
         {
             unchecked
             {
-                return ((Name != null ? Name.GetHashCode() : 0) * 397) ^ ReversedPosition ?? 0;
+                return Name != null ? Name.GetHashCode() : 0;
             }
         }
 
