@@ -46,6 +46,7 @@ namespace DordeTor.Library.Utils
         public static IEnumerable<T> UntilNextPageNull<T>(PaginatedSourcePageMethod<T> paginatedSource, int pageSize, int offset = 0)
             where T : WireBaseObject
         {
+            var startOffset = offset;
             while (true)
             {
                 WirePageList<T> pageResult;
@@ -55,6 +56,8 @@ namespace DordeTor.Library.Utils
                 }
                 catch (NetworkFailureException)
                 {
+                    if (offset != startOffset)
+                        throw;
                     yield break;
                 }
 
