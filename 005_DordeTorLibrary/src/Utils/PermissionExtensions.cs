@@ -162,9 +162,9 @@ namespace DordeTor.Library.Utils
                     }
                     else
                     {
-                        // Any non-master annotation is editable by anyone. Master annotations need
+                        // Any non-master annotation is editable by its creator. Master annotations need
                         // the annotation update role.
-                        isActionAllowedBase = hasAnnotationsUpdateRole || (isStampMaster == false);
+                        isActionAllowedBase = hasAnnotationsUpdateRole || (isStampMaster == false && sameCreator);
                     }
                     break;
 
