@@ -21,6 +21,10 @@ namespace DordeTor.Library.Utils
             bool useThumbnail, bool addToQueue = false)
         {
             var resource = ItemResource(item, useThumbnail);
+            if (resource == null)
+            {
+                return null;
+            }
             return await PrioritizePhoto(downloadManager, resource, isDeploying, addToQueue);
         }
 
