@@ -14,9 +14,9 @@ namespace DordeTor.Library.Utils {
         public override bool CanWrite => this.source.CanWrite;
         public override long Length => this.source.Length;
         /// <summary>
-        /// Position is a plain stored value and is not passed through to the source stream.
+        /// Position reports the offset moved through this wrapper; setting it seeks the source stream.
         /// </summary>
-        public override long Position { get; set; }
+        public override long Position { get => this.offset; set => this.Seek(value, SeekOrigin.Begin); }
 
         private readonly Stream source;
         private readonly int threshold;
