@@ -36,6 +36,10 @@ namespace DordeTor.Library.Utils
                     builder.Append(url);
                     builder.Append(initialSeparator);
                     builder.Append(newPair);
+                    if (valuesQueue.Count == 0)
+                    {
+                        yield return builder.ToString();
+                    }
                 }
                 else
                 {
@@ -44,8 +48,8 @@ namespace DordeTor.Library.Utils
                     currentSeparator = '&';
                     if (valuesQueue.Count == 0)
                     {
-                        // The final URL is yielded only on this branch; if the last value starts a
-                        // new URL above, that URL is never yielded.
+                        // The final URL is yielded here, or above when the last value starts a
+                        // new URL.
                         yield return builder.ToString();
                     }
                 }
