@@ -1,15 +1,23 @@
 using System;
+using System.Collections.Generic;
+using System.Collections.Immutable;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using ClosedXML.Excel;
 using DocumentFormat.OpenXml.Packaging;
+using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.Reports;
 using DordeTor.Library.Events;
+using DordeTor.Library.Feature.Records.Documents;
 using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Library.Reports;
 using DordeTor.Library.Reports.ReportTemplates;
 using DordeTor.Library.Reports.Utils;
 using DordeTor.Library.Utils;
+using DordeTor.Library.ViewModels.Detail.StaplePacks;
+using DordeTor.Library.WireProtocol;
 using DordeTor.Utils;
 using DordeTor.Utils.Color;
 
@@ -93,6 +101,33 @@ namespace DordeTor.Library.Tests
 
             using var workbook = new XLWorkbook(path);
             Assert.Equal("Title", workbook.Worksheets.Single().Cell(1, 1).GetString());
+        }
+
+        /// <summary>The server's answer to an attachment pack's creation and to each poll of it: the pack failed.</summary>
+        public class FailedPackApi : DispatchProxy
+        {
+            protected override object Invoke(MethodInfo method, object[] args) => System.Threading.Tasks.Task.FromResult(new WireStaplePack
+            {
+                Id = "pack-1", Urls = new Dictionary<string, string> { ["planweb"] = "https://example.com/pack-1" }, Status = WireStaplePack.StaplePackStatus.Error,
+            });
+        }
+
+        /// <summary>
+        /// An attachment export the server reports as failed, opened in its drawer as the documents screen does, ends
+        /// failed instead of generating forever.
+        /// </summary>
+        [Fact]
+        public void AnAttachmentExportTheServerFailsEndsFailed()
+        {
+            var summary = new ProjectSummary(new DataModel(new DordeTorEvents(), new Lazy<IPushOperationDriver>(() => null), null), null, new DordeTorEvents(), null) { Uid = "p1" };
+            var pack = new AttachmentStaplePackType(ImmutableList<Attachment>.Empty, Answers.For<IApplication>(("Events", new DordeTorEvents())),
+                DispatchProxy.Create<IDordeTorApi, FailedPackApi>());
+            var export = new StaplePackDetailViewModel(new Project(summary), pack, _ => { }, (_, _) => { }, requiresInternetDialog: () => System.Threading.Tasks.Task.CompletedTask,
+                saveFileDialog: (string title, string fileName, FileExtension extension, out string filePath) => (filePath = null) != null);
+
+            export.IsOpen = true;
+
+            Assert.True(SpinWait.SpinUntil(() => export.ExportState == ProgressState.Failed, TimeSpan.FromSeconds(10)));
         }
 
         [Fact]

@@ -142,7 +142,7 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
                     .Select(x => !string.IsNullOrEmpty(x)),
                 () =>
                 {
-                    copyTextToClipboard(ShareUrl);
+                    copyTextToClipboard?.Invoke(ShareUrl);
                     showToast(Resources.LinkCopied);
                     // Export is null until polling completes, but ShareUrl is set earlier. The
                     // placeholder covers copying the link in that gap.
@@ -225,6 +225,7 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
                     catch (Exception exception)
                     {
                         System.Console.Write(exception);
+                        throw;
                     }
                 }
                 catch (NetworkFailureException ex)
@@ -241,7 +242,7 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
                     });
                     return;
                 }
-            }, TaskCreationOptions.LongRunning);
+            }, TaskCreationOptions.LongRunning).Unwrap();
         }
 
         public delegate void CopyTextToClipboard(object text);
