@@ -175,9 +175,9 @@ namespace DordeTor.Library.ViewModels.Dialog
             var pdfSelectedObs = this.WhenAnyValue(x => x.IsPdfReportTypeSelected);
 
             // Word and PDF reports are blocked when the item count is over the limit. This value
-            // is only re-evaluated when IsOverItemCountLimit changes, not when the report type
-            // changes.
-            var limitSatisfied = this.WhenAnyValue(x => x.IsOverItemCountLimit).Select((bool isOverLimit) =>
+            // is re-evaluated when IsOverItemCountLimit or the Word or PDF selection changes.
+            var limitSatisfied = this.WhenAnyValue(x => x.IsOverItemCountLimit, x => x.IsDocReportTypeSelected,
+                x => x.IsPdfReportTypeSelected, (isOverLimit, _, __) => isOverLimit).Select((bool isOverLimit) =>
             {
                 if (isOverLimit && (IsDocReportTypeSelected || IsPdfReportTypeSelected))
                 {
@@ -483,20 +483,22 @@ namespace DordeTor.Library.ViewModels.Dialog
                     // still missing produces an error dialog instead of a report with gaps.
                     await waitForMissingResources;
 
+                    bool generated = false;
                     // Check if there are still downloads in progress.
                     if (GetMissingResources(items).Any())
                     {
                         await RxApp.MainThreadScheduler.InvokeAsync(() => CouldNotCreateReportDialog());
+                        VisiblePageIndex = originalPageIndex;
+                        SavePath = null;
                     }
                     else
                     {
-                        await GenerateAndSaveReport();
+                        generated = await GenerateAndSaveReport();
                     }
 
-                    // This branch returns true even when the report could not be created or saving
-                    // failed. The caller therefore marks the report as Complete in those cases
-                    // too.
-                    return true;
+                    // This branch returns false when the report could not be created or saving
+                    // failed, so the caller marks the report as Failed in those cases.
+                    return generated;
                 }
             }
 
