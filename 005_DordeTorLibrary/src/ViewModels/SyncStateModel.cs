@@ -775,8 +775,8 @@ namespace DordeTor.Library.ViewModels
                     // Each failed operation is rolled back before removal, and the list is then
                     // disposed.
                     var failed = x?.FailedOperations();
-                    failed.ForEach(op => x.RollbackAndRemoveFailedOperation(op));
-                    failed.DisposeAll();
+                    failed?.ForEach(op => x.RollbackAndRemoveFailedOperation(op));
+                    failed?.DisposeAll();
                 });
             }
 
@@ -906,7 +906,7 @@ namespace DordeTor.Library.ViewModels
                 var downloadTasks = Categories.Where(x => x.Type == SyncCategoryType.Download).ToArray();
                 total = downloadTasks.Sum(x => x.Total);
                 done = downloadTasks.Sum(x => x.Done);
-                ProgressExcludingUploads = (int)((done / total) * 100);
+                ProgressExcludingUploads = total > 0 ? (int)((done / total) * 100) : 0;
 
                 // The taskbar shows progress only when there are downloads. An upload-only sync
                 // leaves it at None.
