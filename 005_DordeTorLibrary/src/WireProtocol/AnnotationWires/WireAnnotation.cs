@@ -139,10 +139,9 @@ namespace DordeTor.Library.WireProtocol.AnnotationWires
             {
                 return 1;
             }
-            // A missing own sequence number counts as 0, while the other side is compared as a
-            // nullable, and a null nullable sorts lowest. With seq 5 against a null seq the result
-            // is positive; with null against 3 the result is negative.
-            return SequenceNumber.GetValueOrDefault().CompareTo(other.SequenceNumber);
+            // Both sides are compared as nullables, and a null nullable sorts lowest. With seq 5
+            // against a null seq the result is positive; with null against 3 the result is negative.
+            return Nullable.Compare(SequenceNumber, other.SequenceNumber);
         }
 
         public override string ToString()
