@@ -144,7 +144,7 @@ namespace DordeTor.Library.WireProtocol
       DataCenterLocation.US);
 
     /// <summary>
-    /// AuProduction reuses some non-AU addresses, such as the qa login address and the dev photo
+    /// AuProduction reuses some non-AU addresses, such as the US login address and the dev photo
     /// backend.
     /// </summary>
     public static DordeTorEnvironment AuProduction = new DordeTorEnvironment(
@@ -154,7 +154,7 @@ namespace DordeTor.Library.WireProtocol
       new Uri("https://feedback-prod.example/"),
       new Uri("https://io.prod-au.example/"),
       new Uri("https://assets.prod-au.example/"),
-      new Uri("https://cloud.qa.example/"),
+      new Uri("https://cloud.prod-us.example/"),
       new Uri("https://developer.prod.example"),
       new Uri("https://photos-dev.example/"),
       WindowsForgeClientIdProduction,
