@@ -40,8 +40,8 @@ namespace DordeTor.Library.WireProtocol.Instrumentations
 
         public override Task<object?> GetResult(HttpApiRequest request, HttpHandlerResponse response)
         {
-            // Any status up to and including 400 counts as success, so 400 itself returns true.
-            return Task.FromResult<object?>((int)response.ApiResponse.StatusCode <= 400);
+            // Any status below 400 counts as success.
+            return Task.FromResult<object?>((int)response.ApiResponse.StatusCode < 400);
         }
     }
 }
