@@ -97,6 +97,14 @@ namespace DordeTor.Library.WireProtocol.JsonConverters
             {
                 return reader.Value == null ? (double?) null : Convert.ChangeType(reader.Value, typeof(double));
             }
+            else if(objectType == typeof(int))
+            {
+                return Convert.ChangeType(reader.Value, typeof(int));
+            }
+            else if(objectType == typeof(int?))
+            {
+                return reader.Value == null ? (int?) null : Convert.ChangeType(reader.Value, typeof(int));
+            }
             else
             {
                 return reader.Value;
