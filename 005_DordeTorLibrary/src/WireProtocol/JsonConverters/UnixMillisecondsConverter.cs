@@ -35,8 +35,12 @@ namespace DordeTor.Library.WireProtocol.JsonConverters
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
             long longValue;
-            // A null token throws at ToString; an unparsable value becomes MinAllowedDate, not
+            // A null token reads as null; an unparsable value becomes MinAllowedDate, not
             // null.
+            if (reader.TokenType == JsonToken.Null || reader.Value == null)
+            {
+                return null;
+            }
             if (long.TryParse(reader.Value.ToString(), out longValue))
             {
                 return Converters.FromMongoTimeStamp(longValue);
