@@ -18,7 +18,12 @@ namespace DordeTor.Library.WireProtocol.JsonConverters
         {
             int intValue;
             // Values past Int32 range, non-numeric strings and fractional seconds all fall through
-            // to the epoch; a null token throws at ToString.
+            // to the epoch; a null token reads as null.
+            if (reader.Value == null)
+            {
+                return null;
+            }
+
             if (Int32.TryParse(reader.Value.ToString(), out intValue))
             {
                 return Converters.FromUnixTimeStamp(intValue);
