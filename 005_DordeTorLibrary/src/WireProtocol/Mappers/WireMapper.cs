@@ -33,7 +33,7 @@ namespace DordeTor.Library.WireProtocol.Mappers
             // Filter out the Add/Remove changes that also have another change for the same property
             // We will only need one conversion in that case.
             var filteredChanges = changes
-                .Where(x => x.ChangeType == ChangeType.Add || x.ChangeType == ChangeType.Remove)
+                .Where(x => (x.ChangeType == ChangeType.Add || x.ChangeType == ChangeType.Remove) && x.Property?.GetCustomAttributes<WirePropertyAttribute>(false)?.Any(y => y.IsIgnored) != true)
                 .GroupBy(x => x.Property)
                 .Select(x => x.FirstOrDefault())
                 .Where(x => x != null);
