@@ -42,11 +42,14 @@ namespace DordeTor.Library.WireProtocol.Mappers
         {
             DbPhoto existingDbPhoto = _queryCache.Get<DbPhoto>(_wirePhoto.Uid);
             DatabaseId databaseId;
-            // The cached row is updated in place only when the wire version is not newer; a newer
-            // wire version, or a missing row, gets a fresh id built from the wire uid instead.
-            if (existingDbPhoto != null && _wirePhoto.Version <= existingDbPhoto.Version)
+            // The cached row keeps its id and is updated in place only when the wire version is
+            // newer; a missing row gets a fresh id built from the wire uid instead.
+            if (existingDbPhoto != null)
             {
-                _changer.Update(existingDbPhoto, _wirePhoto.GetDiff(existingDbPhoto));
+                if (_wirePhoto.Version > existingDbPhoto.Version)
+                {
+                    _changer.Update(existingDbPhoto, _wirePhoto.GetDiff(existingDbPhoto));
+                }
                 databaseId = existingDbPhoto.Id;
             }
             else
