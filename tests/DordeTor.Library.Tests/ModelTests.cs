@@ -332,6 +332,16 @@ namespace DordeTor.Library.Tests
         }
 
         [Fact]
+        public void AnRfiJournalUpdateOfAnUnknownPropertyIsSkippedAndTheRestOfThePageStored()
+        {
+            MapFromServer(new WireRfiJournalEntry { EntityUid = "rfi-1", Action = JournalAction.Updated, Property = "no_such_field", Sequence = 1 },
+                Task("task-2", 5, "Cracked tile"));
+
+            Assert.Equal("Cracked tile", SqlRetryUtils.ProjectDb(projectUid, db => db.Punches.Single(x => x.Uid == "task-2").Title));
+            Assert.Empty(SqlRetryUtils.ProjectDb(projectUid, db => db.RfiJournalEntries.ToList()));
+        }
+
+        [Fact]
         public void AnOfflineTaskEditBecomesAQueuedUpdatePlan()
         {
             var (project, task) = LoadTask();

@@ -175,7 +175,7 @@ namespace DordeTor.Library.WireProtocol.Mappers
         }
 
         /// <summary>
-        /// Applies one history entry to the RFI and always records the entry itself afterwards.
+        /// Applies one history entry to the RFI and records the entry itself afterwards.
         /// propertyId, oldValue and newValue stay null for every action except Updated.
         /// </summary>
         public void VisitRfiJournalEntry(WireRfiJournalEntry journalEntry)
@@ -197,13 +197,14 @@ namespace DordeTor.Library.WireProtocol.Mappers
                     break;
                 case JournalAction.Updated:
                     var wireProperty = journalEntry.Property.GetWireProperty<WireRfi>();
-                    // An unknown property is only reported as a warning and execution does not
-                    // stop here. The GetDataModelProperty call on the next lines still runs with a
-                    // null wireProperty.
+                    // An unknown property is reported as a warning and the entry is skipped: a
+                    // stored update without a property would break the RFI's history list.
                     if (wireProperty == null)
                     {
                         new InvalidJournalEntryException($"Journal entry described an update for property {journalEntry.Property}, which was not found on WireRfi")
                             .ReportAsWarning("Invalid journal entry");
+                        currentRfiUid = null;
+                        return;
                     }
                     
                     var typeConversionContext = new TypeConversionContext(changer.ProjectUid, TypeConversionMode.ChangeToDatabase);
