@@ -271,6 +271,24 @@ namespace DordeTor.Library.Tests
         }
 
         /// <summary>
+        /// Changing an answer already stored, as the form's text box does, stores the new answer and queues it.
+        /// </summary>
+        [Fact]
+        public void AnAnswerChangedInAFieldReportIsStoredAndQueued()
+        {
+            var (_, screen, _) = OpenFieldReport(allowDraftAssignee: false);
+            dynamic answer = screen.DynamicFormValuesBySchema["site"].First();
+            answer.text_val = "Dry, 14 degrees";
+            SpinWait.SpinUntil(() => SqlRetryUtils.ProjectDb(projectUid, db => db.PgFormValues.Any()) && !driver.HasPlansPendingSubmit(), TimeSpan.FromSeconds(10));
+
+            answer.text_val = "Wet, 9 degrees";
+            SpinWait.SpinUntil(() => SqlRetryUtils.ProjectDb(projectUid, db => db.PgFormValues.Single().Value) == "Wet, 9 degrees" && !driver.HasPlansPendingSubmit(), TimeSpan.FromSeconds(10));
+
+            Assert.Equal("Wet, 9 degrees", SqlRetryUtils.ProjectDb(projectUid, db => db.PgFormValues.Single()).Value);
+            Assert.Contains(dataModel.UpdatePlans.GetPlans(), x => x.TargetUid == "report-1" && x.Changes.Any(c => Equals(c.NewValue, "Wet, 9 degrees")));
+        }
+
+        /// <summary>
         /// Picking another assignee, once the reassign dialog is confirmed, stores the new assignee and queues it.
         /// </summary>
         [Fact]

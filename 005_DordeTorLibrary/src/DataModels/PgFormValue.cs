@@ -178,11 +178,11 @@ namespace DordeTor.Library.DataModels
         public static PgFormValue SaveValues(ChangeTrackingTransaction tx, PgFormValue valueToSave, PgFormFile form, string uid, string rowUid, string pgFormColumnName, PgFormSchema schema, object value, int? rowRank = null, bool alwaysSendRowRank = false)
         {
             tx.Set(valueToSave, x => x.Uid, uid);
-            // Row uid and value name are set as keys, so together they identify which field in
-            // which row this answer belongs to.
+            // Row uid, value name and schema are set as keys, so together they identify which
+            // field in which row this answer belongs to.
             tx.SetKey(valueToSave, x => x.RowUid, rowUid);
             tx.SetKey(valueToSave, x => x.ValueName, pgFormColumnName);
-            tx.Set(valueToSave, x => x.Schema, schema);
+            tx.SetKey(valueToSave, x => x.Schema, schema);
             tx.Set(valueToSave, x => x.Form, form);
             if (alwaysSendRowRank)
             {

@@ -141,7 +141,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                         tx.SetKey<PgFormValue, string>(pgFormValue, x => x.RowUid, pgFormValue.RowUid);
                         tx.SetKey<PgFormValue, string>(pgFormValue, x => x.ValueName, pgFormValue.ValueName);
                         tx.SetKey<PgFormValue, int?>(pgFormValue, x => x.RowRank, pgFormValue.RowRank);
-                        tx.Set<PgFormValue, PgFormSchema>(pgFormValue, x => x.Schema, pgFormValue.Schema);
+                        tx.SetKey<PgFormValue, PgFormSchema>(pgFormValue, x => x.Schema, pgFormValue.Schema);
                         tx.Set<PgFormValue, bool>(pgFormValue, x => x.Deleted, true);
                     }
 
