@@ -102,10 +102,10 @@ namespace DordeTor.Library.WireProtocol.Plans
                             }
                             break;
                         case ChangeType.Update:
-                            // SingleOrDefault throws if more than one change in the set has the
-                            // same property name.
-                            var wireAssignedUpdate = uploadCountChanges.SingleOrDefault(x => x.Property?.Name == "Assignees");
-                            var wireWatchersUpdate = uploadCountChanges.SingleOrDefault(x => x.Property?.Name == "Watchers");
+                            // The IsStampBased lookup throws if more than one change in the set
+                            // matches it.
+                            var wireAssignedUpdate = uploadCountChanges.FirstOrDefault(x => x.Property?.Name == "Assignees");
+                            var wireWatchersUpdate = uploadCountChanges.FirstOrDefault(x => x.Property?.Name == "Watchers");
                             var wireStampSwitchUpdate = uploadCountChanges
                                 .SingleOrDefault(x => x.Property?.Name == "IsStampBased" &&
                                                       !Convert.ToBoolean(x.NewValue));
