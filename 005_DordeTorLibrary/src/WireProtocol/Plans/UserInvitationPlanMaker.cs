@@ -57,11 +57,14 @@ namespace DordeTor.Library.WireProtocol.Plans
                 }
                 else if (lastChangeType == ChangeType.Update)
                 {
-                    // An Update to Removed status sends a removal with no UserUid set, unlike the
+                    // An Update to Removed status sends a removal with the UserUid set, like the
                     // Delete branch.
                     if (invitation.Status == UserStatus.Removed)
                     {
-                        var removeUser = new WireRemoveUserFromProject();
+                        var removeUser = new WireRemoveUserFromProject
+                        {
+                            UserUid = invitation.Uid,
+                        };
                         DordeTorApiTaskMaker.MakeDordeTorApiTask(updatePlan, invitation, changes, api => api.RemoveUser(invitation.Project.Uid, removeUser));
                     }
                     else
