@@ -16,6 +16,7 @@ using DordeTor.Library.Primitives;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.Plans;
+using DordeTor.Library.WireProtocol.TaskProcessors;
 
 namespace DordeTor.Library.Tests
 {
@@ -214,6 +215,23 @@ namespace DordeTor.Library.Tests
             restarted.project.Edit(tx => task = (Punch)new PunchGenerator { Title = "Crack in slab" }.GenerateObject(tx, restarted.project, null));
 
             Assert.Equal(new[] { "CreatePunch", nameof(UpdateTaskType.IncrementUserVersion) }, restarted.StoredCalls(task.Uid));
+        }
+
+        [Fact]
+        public void AnUploadedSheetFilesKeyGoesIntoItsQueuedUploadGroup()
+        {
+            var pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            File.WriteAllBytes(pdf, new byte[] { 0x25, 0x50, 0x44, 0x46 });
+            var uploadGroup = project.AddSelectedSheetsFromFile(new DordeTorEvents(), new[] { pdf }).UploadGroup;
+            StoredCalls(uploadGroup.Uid);
+            var upload = dataModel.UpdatePlans.GetPlans().Single(x => x.TargetUid == uploadGroup.Uid).Tasks.Single(x => x.Type == UpdateTaskType.UploadSheets);
+
+            // What ClientPushOperationDriver does once the file is on the server.
+            upload.Result = new[] { "sheets/key-1.pdf" };
+            new UploadSheetsTaskProcessor().CompleteTask(upload, dataModel, null);
+
+            var request = (WireUploadGroupProcessRequest)upload.Plan.Tasks.Single(x => x.Type == UpdateTaskType.DordeTorApiCall).Data.Values.Single(x => x is WireBaseObject);
+            Assert.Equal("sheets/key-1.pdf", request.Files.Single().S3Key);
         }
 
         /// <summary>The machine Program.Main hands the API clients, whose headers a document's download address reads.</summary>

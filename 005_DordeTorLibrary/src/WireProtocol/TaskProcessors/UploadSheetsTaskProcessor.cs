@@ -131,10 +131,10 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
                 var uploadGroupFileRequest = uploadGroupProcessRequest.Files[i];
                 
                 uploadGroupFileRequest.S3Key = filename;
-                // The single S3Key change ends up holding the last filename, because each pass
-                // overwrites it.
+                // UploadGroup.S3Key is one string, so the change holds this file's key as a string;
+                // each file's own key is the one sent, in its file request above.
                 s3KeyChange.NewValue = filename;
-                s3KeyChange.NewValueType = filenames.GetType();
+                s3KeyChange.NewValueType = filename.GetType();
                 
                 dataModel.ChangeSets.Save(changeSet);
 
