@@ -42,7 +42,7 @@ namespace DordeTor.Library.WireProtocol
             }
 
             // If we've found a match, return the result
-            if (wirePropertyAttribute != null)
+            if (wirePropertyAttribute != null && wirePropertyAttribute.Name != null)
             {
                 // Returns null when wireClass has no property with the mapped name.
                 return wireClass.GetProperty(wirePropertyAttribute.Name);
@@ -115,17 +115,20 @@ namespace DordeTor.Library.WireProtocol
 
             public DataModelPropertyCache()
             {
-                // Reads only the single WirePropertyAttribute on each property. Class-specific
-                // attributes are not looked at here.
+                // Reads the WirePropertyAttributes on each property, preferring one that names
+                // the wire class over a generic one.
                 PropertyInfo[] properties = typeof(TDataModel).GetProperties();
-                foreach(var tup in properties.Select(x => new {PropertyInfo = x, WirePropertyAttribute = x.GetCustomAttribute<WirePropertyAttribute>() })
+                foreach(var tup in properties.Select(x => new {PropertyInfo = x, WirePropertyAttribute = x.GetCustomAttributes<WirePropertyAttribute>().FirstOrDefault() })
                     .Where(x => x.WirePropertyAttribute != null))
                 {
                     Type wireClass = typeof(TDataModel).GetWireType();
-                    // GetProperty returns null for a name that does not exist on the wire type, so
-                    // such entries end up keyed by null.
-                    PropertyInfo wirePropInfo = wireClass.GetProperty(tup.WirePropertyAttribute.Name);
-                    this.propertiesByWirePropertyInfo[wirePropInfo] = tup.PropertyInfo;
+                    // GetWireProperty returns null for a name that does not exist on the wire type
+                    // or for an attribute without a name, so such entries are skipped.
+                    PropertyInfo wirePropInfo = tup.PropertyInfo.GetWireProperty(wireClass);
+                    if (wirePropInfo != null)
+                    {
+                        this.propertiesByWirePropertyInfo[wirePropInfo] = tup.PropertyInfo;
+                    }
                 }
             }
 
