@@ -3,18 +3,18 @@ using System.Runtime.Serialization;
 namespace DordeTor.Library.WireProtocol
 {
     /// <summary>
-    /// Members carry DataMember names, not EnumMember values.
+    /// Members carry EnumMember values as their wire names.
     /// </summary>
     [DataContract]
     public enum WireUserStatus
     {
-        [DataMember(Name = "joined")]
+        [EnumMember(Value = "joined")]
         Joined,
 
-        [DataMember(Name = "invited")]
+        [EnumMember(Value = "invited")]
         Invited,
 
-        [DataMember(Name = "removed")]
+        [EnumMember(Value = "removed")]
         Removed
     }
 }
