@@ -154,18 +154,24 @@ namespace DaldeNex.Sqlite
                 // Ordering by the autoincrement Id returns items in submission order; count is
                 // pasted into the SQL, so it must be an integer the caller controls.
                 string peekSql = $"SELECT * FROM [{TableName}] WHERE FailCount {whereClauseFailed} ORDER BY Id LIMIT {count}";
-                using (SQLiteCommand command = new SQLiteCommand(peekSql, connection))
+                try
                 {
-                    using (SQLiteDataReader reader = command.ExecuteReader())
+                    using (SQLiteCommand command = new SQLiteCommand(peekSql, connection))
                     {
-                        while (reader.Read())
+                        using (SQLiteDataReader reader = command.ExecuteReader())
                         {
-                            string json = reader["WireActionJson"].ToString();
-                            yield return JsonConvert.DeserializeObject<T>(json, this.jsonSerializerSettings);
+                            while (reader.Read())
+                            {
+                                string json = reader["WireActionJson"].ToString();
+                                yield return JsonConvert.DeserializeObject<T>(json, this.jsonSerializerSettings);
+                            }
                         }
                     }
                 }
-                connection.Close();
+                finally
+                {
+                    connection.Close();
+                }
             }
         }
 
