@@ -24,6 +24,7 @@ namespace DaldeNex.Queue
         private readonly CancellationTokenSource cancellationtokenSource;
         private readonly object locker = new object();
         private bool isNetworkOnline = true;
+        private volatile bool processingStarted;
         private readonly AutoResetEvent itemAdded;
 
 
@@ -53,6 +54,7 @@ namespace DaldeNex.Queue
             }
 
             // Mark the queue processor as started
+            processingStarted = true;
             started.Set();
 
             // Start the task that will process the queue and allow it to be controlled by the cancellation token source
@@ -128,13 +130,16 @@ namespace DaldeNex.Queue
                 // attempt.
                 count = queue.Count;
             }
-            if (count > 0)
+            if (count > 0 && processingStarted)
             {
-                // Indicate that this processor is not finished, wait until it is
-                stopped.Reset();
+                lock (locker)
+                {
+                    // Indicate that this processor is not finished, wait until it is
+                    stopped.Reset();
 
-                // Make sure that the while loop is entered (eg. if it hasn't started at all)
-                started.Set();
+                    // Make sure that the while loop is entered (eg. if it hasn't started at all)
+                    started.Set();
+                }
 
                 // Wait here until the ProcessAsync indicates that it has nothing left, aka is stopped.
                 stopped.WaitOne();
@@ -149,13 +154,13 @@ namespace DaldeNex.Queue
                 lock (locker)
                 {
                     count = queue.Count;
-                }
-                // An empty queue parks the loop and releases any Flush waiting on stopped.
-                if (count == 0)
-                {
-                    // Indicate that this queue processor is stopped
-                    started.Reset();
-                    stopped.Set();
+                    // An empty queue parks the loop and releases any Flush waiting on stopped.
+                    if (count == 0)
+                    {
+                        // Indicate that this queue processor is stopped
+                        started.Reset();
+                        stopped.Set();
+                    }
                 }
 
                 // Effectively pausing the while loop until other threads indicate that there are items to process
