@@ -53,5 +53,29 @@ namespace DaldeNex.Tests
             Assert.Equal("company-7", (string)sent[1][0]["groupId"]);
             Assert.Equal(0, client.Queue.Count);
         }
+
+        [Fact]
+        public void ItemFailedWhileOfflineIsSentOnceALaterItemGoesThrough()
+        {
+            var online = false;
+            var delivered = new System.Collections.Concurrent.ConcurrentBag<string>();
+            using var client = new Client(new Configuration("write-key"), new SimpleMemoryQueueFactory<WireBaseAction>(), items =>
+            {
+                if (online)
+                    foreach (var item in items)
+                        delivered.Add(item.MessageId);
+                return System.Threading.Tasks.Task.FromResult(online);
+            });
+
+            var group = client.CreateGroup("company-7", "user-1");
+            group.Fire();
+            client.Flush();
+            online = true;
+            client.CreateTrack("sheet.open", "user-1").Fire();
+            client.Flush();
+
+            Assert.Contains(group.MessageId, delivered);
+            Assert.Equal(0, client.Queue.Count);
+        }
     }
 }

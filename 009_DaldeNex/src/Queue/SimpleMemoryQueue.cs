@@ -145,14 +145,14 @@ namespace DaldeNex.Queue
             {
                 // remove the succeeded items from the front of the failed items
                 var successItemList = items.ToList();
-                // Dequeues from the front until every listed item is found, so an unlisted item
+                // Failed items are removed only while the front one is listed. The pending queue is
+                // dequeued from the front until every listed item is found, so an unlisted item
                 // ahead of them is dropped too; this assumes the items match the order Peek
                 // returned.
-                while (failedItems.Any() && successItemList.Any())
+                while (failedItems.Any() && successItemList.Any() && successItemList.Contains(failedItems.Peek()))
                 {
                     var item = failedItems.Dequeue();
-                    if (successItemList.Contains(item))
-                        successItemList.Remove(item);
+                    successItemList.Remove(item);
                 }
 
                 // then remove the remaining succeeded items from the front of the queue
