@@ -21,6 +21,7 @@ namespace DordeTor.Ui.AutomationPeers
                 .GetChildrenCore()
                 .EmptyIfNull()
                 .Concat(AutomationPeerHelper.GetChildPeers(Owner))
+                .Distinct()
                 .ToList();
         }
     }
