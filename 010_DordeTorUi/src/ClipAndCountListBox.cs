@@ -113,7 +113,7 @@ namespace DordeTor.Ui {
                         }
                     }
 
-                    var itemWidth = Math.Min(item.DesiredSize.Width, remainingWidth);
+                    var itemWidth = Math.Max(0.0, Math.Min(item.DesiredSize.Width, remainingWidth));
                     // Remeasuring at the narrower width lets the item trim its content inside the
                     // arrange call itself.
                     item.Measure(new Size(itemWidth, arrangeBounds.Height));
