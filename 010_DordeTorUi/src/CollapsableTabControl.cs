@@ -129,10 +129,10 @@ namespace DordeTor.Ui
 
         protected override void OnSelectionChanged(SelectionChangedEventArgs e)
         {
-            // Assumes every added item is a CollapsableHeaderTabItem and that a selection was
-            // added; the OriginalSource check ignores selection events bubbling up from nested
-            // selectors.
-            if (((CollapsableHeaderTabItem)e.AddedItems[0]).IsActionButton &&
+            // Assumes every added item is a CollapsableHeaderTabItem; the OriginalSource check
+            // ignores selection events bubbling up from nested selectors.
+            if (e.AddedItems.Count > 0 &&
+                ((CollapsableHeaderTabItem)e.AddedItems[0]).IsActionButton &&
                 e.OriginalSource == this &&
                 !overridingSelection)
             {
