@@ -296,7 +296,13 @@ public class ContentBubble : ContentControl
                 // change is replayed on Loaded; each such change adds another handler.
                 if (!IsLoaded)
                 {
-                        Loaded += (s, e) => SetOpenStateAnimations((bool)args.NewValue);
+                        RoutedEventHandler replay = null;
+                        replay = (s, e) =>
+                        {
+                                Loaded -= replay;
+                                SetOpenStateAnimations((bool)args.NewValue);
+                        };
+                        Loaded += replay;
                         return;
                 }
 
