@@ -134,7 +134,7 @@ public class ContentWithTitle : ContentControl
         private static void TitleTextChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
                 var ctl = (ContentWithTitle)d;
-                ctl.titleTextBlock?.UpdateVisibilityFromContent(e.NewValue as string);
+                ctl.titleTextBlock?.UpdateVisibilityFromContent(ctl.Title);
         }
 
         private static void FontTypeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -168,7 +168,7 @@ public class ContentWithTitle : ContentControl
         {
                 var ctl = (ContentWithTitle)d;
                 // Changes made before the template is applied are not pushed to the text blocks.
-                if (ctl.titleTextBlock != null)
+                if (ctl.subtitleTextBlock != null)
                 {
                         ctl.subtitleTextBlock.Foreground = (Brush)e.NewValue;
                 }
