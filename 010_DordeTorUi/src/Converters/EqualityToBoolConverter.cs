@@ -22,9 +22,9 @@ namespace DordeTor.Ui.Converters
             if (values != null && values.Any())
             {
                 var firstValue = values.First();
-                // The comparison is by reference on boxed objects, so two equal boxed numbers such
-                // as 5 and 5 compare unequal.
-                returnValue = values.All(x => x == firstValue);
+                // The comparison is by value on boxed objects, so two equal boxed numbers such
+                // as 5 and 5 compare equal.
+                returnValue = values.All(x => object.Equals(x, firstValue));
             }
             return this.IsInverter ? !returnValue : returnValue;
         }
