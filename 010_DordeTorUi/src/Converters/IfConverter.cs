@@ -24,7 +24,7 @@ namespace DordeTor.Ui.Converters
 
             // special case where the bound property does not return a bool but we want to test for truthiness using the comparison value
             if (values.Length == 4)
-                comparison = values[0].Equals(values[3]);
+                comparison = Equals(values[0], values[3]);
 
             comparison = IsInverter ? !comparison : comparison;
 
