@@ -107,8 +107,6 @@ public class CrunchStackPanel : Panel
                                         offsetX = 0;
                                 }
 
-                                ((FrameworkElement)uiElement).Width = crunchedWidth;
-
                                 uiElement.Arrange(new Rect(new Point(offsetX, 0), new Size(crunchedWidth, bounds.Height)));
                         }
                 }
