@@ -142,7 +142,7 @@ namespace DordeTor.Ui
       var bulkSelectedItemsList = this.SelectedItemsList as IBulkOperationObservableCollection;
       // When one item replaces another, the replacement goes into the removed item's slot so its
       // position is kept.
-      if (addedItems.Count == 1 && e.RemovedItems.Count == 1 && this.SelectedItemsList.Count > 0)
+      if (addedItems.Count == 1 && e.RemovedItems.Count == 1 && this.SelectedItemsList.Count > 0 && this.SelectedItemsList.Contains(e.RemovedItems[0]))
         this.SelectedItemsList[this.SelectedItemsList.IndexOf(e.RemovedItems[0])] = addedItems[0];
       else if (addedItems.Count == 1 && e.RemovedItems.Count == 0)
         this.SelectedItemsList.Add(addedItems[0]);
