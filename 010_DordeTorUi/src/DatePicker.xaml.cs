@@ -98,13 +98,13 @@ namespace DordeTor.Ui
         }
       }
 
-      // The selection handler is attached only if past dates are blocked when the control loads.
+      // The selection handler is always attached; blackouts are evaluated only if past dates are blocked.
       if (this.BlackoutPastDates)
       {
         EvaluateBlackoutDates(this);
-
-        this.SelectedDateChanged += this.DatePicker_SelectedDateChanged;
       }
+
+      this.SelectedDateChanged += this.DatePicker_SelectedDateChanged;
 
       if (this.calendarPopup != null)
       {
@@ -142,12 +142,12 @@ namespace DordeTor.Ui
 
     private void DatePicker_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
     {
+      // Pushes the new date out to the binding. The property callback clears the blackouts, so
+      // they are rebuilt right after when BlackoutPastDates is on.
+      this.SelectedDateBindable = this.SelectedDate;
+
       if (this.BlackoutPastDates)
       {
-        // Pushes the new date out to the binding only when BlackoutPastDates is on. The property
-        // callback clears the blackouts, so they are rebuilt right after.
-        this.SelectedDateBindable = this.SelectedDate;
-
         EvaluateBlackoutDates(this);
       }
     }
@@ -164,6 +164,7 @@ namespace DordeTor.Ui
       if (this.calendarTodayButton != null)
       {
         this.calendarTodayButton.Click -= this.CalendarTodayButton_Click;
+        this.calendarTodayButton = null;
       }
 
       if (this.calendarPopup != null)
