@@ -1161,6 +1161,11 @@ namespace DordeTor.Ui
             {
                 closeAnimation.KeyFrames[0].Value = OpenWidth;
             }
+
+            if (openWithZeroDuration != null)
+            {
+                openWithZeroDuration.To = OpenWidth;
+            }
         }
 
 
