@@ -83,20 +83,26 @@ namespace DordeTor.Ui.Dialogs {
             var escapeKeyBinding = new InputBinding(viewModelBase.EscapeCommand, new KeyGesture(Key.Escape));
             
             // On every change of IsOpen to true, the window's key and command bindings are
-            // superseded again; the returned disposables join the shared bag, so they are released
-            // only when the whole binding set is disposed, not when the dialog closes.
+            // superseded again; the returned disposables are held per open and released when the
+            // dialog closes or the whole binding set is disposed.
+            var openBindings = new SerialDisposable();
+            openBindings.AddTo(disposables);
             dialog.WhenAnyValue(x => x.ViewModelBase.IsOpen).Subscribe(
                 isOpen => {
                     if (isOpen) {
-                        dialog.SupersedeWindowKeyBindings(out var keyStack).AddTo(disposables);
+                        var openSession = new CompositeDisposable();
+                        openBindings.Disposable = openSession;
+                        dialog.SupersedeWindowKeyBindings(out var keyStack).AddTo(openSession);
                         // Escape is pushed before the dialog's own KeyBindings, so the dialog's
                         // shortcuts sit on top of the stack and Escape underneath.
                         keyStack.Push(new InputBindingCollection { escapeKeyBinding });
                         keyStack.Push(dialog.KeyBindings);
-                        dialog.SupersedeWindowCommandBindings(out var commandBindings).AddTo(disposables);
+                        dialog.SupersedeWindowCommandBindings(out var commandBindings).AddTo(openSession);
                         // An empty CommandBindingCollection is pushed so the window's command
                         // bindings stop applying while the dialog is open.
                         commandBindings.Push(new CommandBindingCollection());
+                    } else {
+                        openBindings.Disposable = null;
                     }
                 }).AddTo(disposables);
                 
