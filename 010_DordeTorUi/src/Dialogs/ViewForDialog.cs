@@ -44,7 +44,7 @@ namespace DordeTor.Ui.Dialogs
                         // view that held it.
                         if (DataContext != ViewModel)
                         {
-                           (DataContext as DialogViewModelBase)?.Dispose();
+                           (ReadLocalValue(DataContextProperty) as DialogViewModelBase)?.Dispose();
                         }
 
                         // DataContext is kept in step with ViewModel, so XAML bindings always see
