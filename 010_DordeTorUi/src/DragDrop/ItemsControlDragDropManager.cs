@@ -163,6 +163,8 @@ namespace DordeTor.Ui.DragDrop
         private DateTime lastPreviewDragOverEvent = DateTime.MinValue;
         private double totalOffsetX;
         private double totalOffsetY;
+        private double dragStartOffsetX;
+        private double dragStartOffsetY;
 
         /// <summary>
         /// Runs after DoDragDrop returns, whether the drag ended in a drop or was cancelled.
@@ -180,8 +182,17 @@ namespace DordeTor.Ui.DragDrop
             if (adornerLayer != null)
             {
                 adornerLayer.Remove(dragAdorner);
-                adornerLayer.Remove(insertAdorner);
                 dragAdorner = null;
+            }
+
+            RemoveInsertAdorner();
+        }
+
+        private void RemoveInsertAdorner()
+        {
+            if (insertAdorner != null)
+            {
+                AdornerLayer.GetAdornerLayer(itemsControl)?.Remove(insertAdorner);
                 insertAdorner = null;
             }
         }
@@ -306,6 +317,9 @@ namespace DordeTor.Ui.DragDrop
             // Re-reads the cursor at drag start, so the ghost's offsets measure from where the
             // drag began rather than from the button press.
             ptMouseDown = MouseUtilities.GetMousePosition(itemsControl);
+            var startScrollViewer = itemsControl.FirstVisualChildOfType<ScrollViewer>();
+            dragStartOffsetX = startScrollViewer?.HorizontalOffset ?? 0;
+            dragStartOffsetY = startScrollViewer?.VerticalOffset ?? 0;
             return layer;
         }
 
@@ -548,8 +562,8 @@ namespace DordeTor.Ui.DragDrop
                 }
 
                 // These offsets are added into the ghost's position in UpdateDragAdornerLocation.
-                totalOffsetY = scrollViewer.VerticalOffset;
-                totalOffsetX = scrollViewer.HorizontalOffset;
+                totalOffsetY = scrollViewer.VerticalOffset - dragStartOffsetY;
+                totalOffsetX = scrollViewer.HorizontalOffset - dragStartOffsetX;
             }
         }
 
@@ -618,6 +632,8 @@ namespace DordeTor.Ui.DragDrop
                 ItemUnderDragCursor = null;
             }
 
+            RemoveInsertAdorner();
+
             // The effect stays None unless a later path sets it, so every early return reports no
             // drop.
             e.Effects = DragDropEffects.None;
@@ -642,9 +658,9 @@ namespace DordeTor.Ui.DragDrop
                 throw new Exception("A ItemsControl managed by ItemsControlDragDropManager must have its ItemsSource set to an IList.");
             }
 
-            // indexToSelect comes from the last press in this control. -1 is treated as an item
-            // dragged in from elsewhere.
-            var oldIndex = indexToSelect;
+            // indexToSelect applies only while this control's own drag is in progress. -1 is
+            // treated as an item dragged in from elsewhere.
+            var oldIndex = IsDragInProgress ? indexToSelect : -1;
             var newIndex = FindInsertionIndex(itemsControl, e);
             if (newIndex < 0)
             {
@@ -691,7 +707,7 @@ namespace DordeTor.Ui.DragDrop
                     if (oldIndex > -1)
                     {
                         // Move keeps the same instance instead of removing and re-adding it.
-                        itemObservableCollection.Move(oldIndex, newIndex);
+                        itemObservableCollection.Move(oldIndex, newIndex > oldIndex ? newIndex - 1 : newIndex);
                     }
                     else
                     {
