@@ -128,10 +128,12 @@ namespace DordeTor.Ui {
 
                 // The reflection cleanup runs after base disposal, so it clears what the library
                 // left behind once its own teardown is done.
-                base.Dispose ( isDisposing );
-
-                MicrosoftMapHacks.RemoveConfigurationReferences ( this );
-                MicrosoftMapHacks.RemoveAnimationDriverEvents ( this );
+                try {
+                    base.Dispose ( isDisposing );
+                } finally {
+                    MicrosoftMapHacks.RemoveConfigurationReferences ( this );
+                    MicrosoftMapHacks.RemoveAnimationDriverEvents ( this );
+                }
             } catch ( NullReferenceException ) {
                 // this exception is expected. this weird stuff is happening within v3.0.0.65 of the assembly.
             }
