@@ -91,10 +91,9 @@ namespace DordeTor.Ui
                 {
                     break;
                 }
-                var row = Grid.GetRow(child);
-                var col = Grid.GetColumn(child);
-                // This assumes Grid.Row and Grid.Column fall within the defined rows and columns.
-                // An out-of-range index throws here.
+                var row = Math.Min(Grid.GetRow(child), lastRow);
+                var col = Math.Min(Grid.GetColumn(child), lastColumn);
+                // Grid.Row and Grid.Column are clamped to the defined rows and columns, as Grid does.
                 childColsList[col]++;
                 childRowsList[row]++;
 
@@ -112,8 +111,8 @@ namespace DordeTor.Ui
             foreach (var child in children)
             {
                 // add margins to children so that they are evenly spaced apart from each other
-                var row = Grid.GetRow(child);
-                var col = Grid.GetColumn(child);
+                var row = Math.Min(Grid.GetRow(child), lastRow);
+                var col = Math.Min(Grid.GetColumn(child), lastColumn);
                 var thickness = new Thickness(0, 0, 0, 0);
                 // Each side gets half the gap, so two adjacent children together give the full
                 // margin. For example, with an 8 margin, 4 + 4 = 8. Outer edges get nothing.
