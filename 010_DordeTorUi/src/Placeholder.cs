@@ -43,6 +43,8 @@ namespace DordeTor.Ui
         {
             var control = (Control)d;
 
+            control.Loaded -= ControlLoaded;
+            control.Unloaded -= ControlUnloaded;
             control.Loaded += ControlLoaded;
             control.Unloaded += ControlUnloaded;
 
@@ -52,7 +54,8 @@ namespace DordeTor.Ui
 
             if (control.IsLoaded)
             {
-                SetupPlaceholder(control);
+                RemovePlaceholder(control);
+                ControlLoaded(control, null);
             }
         }
 
@@ -207,9 +210,9 @@ namespace DordeTor.Ui
         {
             if (itemsControls.TryGetValue(sender, out var itemsControl))
             {
-                // Only e.ItemCount of the change decides here. The control's visibility is not
+                // Only the control's current item count decides here. The control's visibility is not
                 // checked.
-                if (e.ItemCount > 0)
+                if (itemsControl.Items.Count > 0)
                 {
                     RemovePlaceholder(itemsControl);
                 }
@@ -339,9 +342,9 @@ namespace DordeTor.Ui
                 var textDependencyProperty = GetTextDependencyProperty(control);
                 if (textDependencyProperty == null)
                 {
-                    // A control with no known text property, such as a plain ItemsControl, is
-                    // treated as empty.
-                    return true;
+                    // A control with no known text property is treated as empty, except an
+                    // ItemsControl, which is empty only when it has no items.
+                    return !(control is System.Windows.Controls.ItemsControl itemsControl) || itemsControl.Items.Count == 0;
                 }
                 value = control.GetValue(textDependencyProperty)?.ToString();
             }
