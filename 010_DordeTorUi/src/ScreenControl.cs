@@ -21,6 +21,10 @@ namespace DordeTor.Ui
 
 		private bool initalized = false;
 
+		private Grid fullScreenHeader;
+
+		private ContentControl menuBarHost;
+
 		/// <summary>
 		/// The menu bar is created here so callers can set its items and search properties before
 		/// the template and layout exist.
@@ -71,15 +75,34 @@ namespace DordeTor.Ui
 
 		/// <summary>
 		/// Changes before initialization are ignored because the grid does not exist yet. Each
-		/// change after it adds rows and a header again, whichever mode is now set.
+		/// change after it removes any existing header and rows, and adds them again only in full-screen mode.
 		/// </summary>
 		private static void OnModeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
 			ScreenControl screenControl = (ScreenControl)d;
 			if (screenControl.initalized)
 			{
-				screenControl.SetupFullScreenControls();
+				screenControl.RemoveFullScreenControls();
+				if (screenControl.Mode == ScreenControlMode.FullScreen)
+				{
+					screenControl.SetupFullScreenControls();
+				}
 			}
+		}
+
+		private void RemoveFullScreenControls()
+		{
+			if (fullScreenHeader == null)
+			{
+				return;
+			}
+			menuBarHost.Content = null;
+			containerGrid.Children.Remove(fullScreenHeader);
+			containerGrid.RowDefinitions.Clear();
+			contentPresenter.ClearValue(Grid.RowProperty);
+			DetailDrawerContainer.ClearValue(Grid.RowProperty);
+			fullScreenHeader = null;
+			menuBarHost = null;
 		}
 
 		/// <summary>
@@ -133,6 +156,7 @@ namespace DordeTor.Ui
 			}
 			Grid.SetColumnSpan(grid, 2);
 			containerGrid.Children.Add(grid);
+			fullScreenHeader = grid;
 			Button button = new Button
 			{
 				Width = ResourceHelper.ExtraLargeUnit,
@@ -171,6 +195,7 @@ namespace DordeTor.Ui
 				Content = MenuBar
 			};
 			Grid.SetColumn(contentControl, 2);
+			menuBarHost = contentControl;
 			grid.Children.Add(contentControl);
 			this.contentPresenter.SetValue(Grid.RowProperty, 1);
 			DetailDrawerContainer.SetValue(Grid.RowProperty, 1);
