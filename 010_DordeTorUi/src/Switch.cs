@@ -45,9 +45,9 @@ namespace DordeTor.Ui
         {
             if (stateTextBlock is not null)
             {
-                // Text shows only when a DefaultContent mode is chosen and no Content is set.
-                // IsChecked must have a value here.
-                if (DefaultContent != BoolStateMode.None && !HasContent)
+                // Text shows only when a DefaultContent mode is chosen, no Content is set and
+                // IsChecked has a value.
+                if (DefaultContent != BoolStateMode.None && !HasContent && IsChecked.HasValue)
                 {
                     stateTextBlock.Text = IsChecked.Value.ToStateModeString(DefaultContent);
                 }
