@@ -563,6 +563,9 @@ namespace DordeTor.Ui
             if (ActionButton != null)
                 ActionButton.Click += ActionButtonOnClick;
 
+            DataObject.RemovePastingHandler(this, PastingHandler);
+            DataObject.AddPastingHandler(this, PastingHandler);
+
             // This is checked on each load, because the same instance can be re-parented.
             isWithinComboBox = this.FindAncestorOrSelf<ComboBox>() != null;
 
@@ -734,8 +737,7 @@ namespace DordeTor.Ui
         }
 
         /// <summary>
-        /// ActiveState is not assigned here, so it keeps whatever the previously applied theme or
-        /// error left in it.
+        /// ActiveState uses the same colours as HoverState in this theme.
         /// </summary>
         private void SetDarkThemeState()
         {
@@ -750,6 +752,12 @@ namespace DordeTor.Ui
             HoverState.Foreground = (Brush) FindResource("WhiteBrush");
             HoverState.PlaceholderForeground = (Brush) FindResource("Charcoal200Brush");
             HoverState.ButtonTheme = ButtonTheme.GhostDark;
+
+            ActiveState.Background = (Brush) FindResource("Blue700Brush");
+            ActiveState.BorderBrush = (Brush) FindResource("Blue700Brush");
+            ActiveState.Foreground = (Brush) FindResource("WhiteBrush");
+            ActiveState.PlaceholderForeground = (Brush) FindResource("Charcoal200Brush");
+            ActiveState.ButtonTheme = ButtonTheme.GhostDark;
 
             DisabledState.Background = Brushes.Transparent;
             DisabledState.BorderBrush = Brushes.Transparent;
