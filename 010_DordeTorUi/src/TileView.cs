@@ -185,8 +185,8 @@ namespace DordeTor.Ui
         private static void TileHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             var tileView = (TileView) d;
-            tileView.MinHeight = ((double) e.NewValue + tileView.VerticalTileMargin) * tileView.MinRowCount;
-            tileView.MaxHeight = ((double) e.NewValue + tileView.VerticalTileMargin) * tileView.MaxRowCount;
+            tileView.MinHeight = (tileView.TileHeight + tileView.VerticalTileMargin) * tileView.MinRowCount;
+            tileView.MaxHeight = (tileView.TileHeight + tileView.VerticalTileMargin) * tileView.MaxRowCount;
         }
 
         private static void MinRowCountChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -202,11 +202,11 @@ namespace DordeTor.Ui
         }
 
         /// <summary>
-        /// Synchronous wrapper that always selects the item; the bool result is discarded.
+        /// Wrapper that always selects the item; the bool result is discarded.
         /// </summary>
         public void ScrollIntoView(object item)
         {
-            this.ScrollIntoViewWhenReady(item).RunSyncOnPool();
+            _ = this.ScrollIntoViewWhenReady(item);
         }
 
         /// <summary>
@@ -232,6 +232,11 @@ namespace DordeTor.Ui
             {
                 // We need to check at the time we received the event is actually the item was generated to
                 // avoid false scrolling.
+                if (itemsPanel == null)
+                {
+                    itemsPanel = VisualTreeEx.FirstVisualChildOfType<VirtualizingTilePanel>(this);
+                }
+
                 if (ActualWidth == 0 ||
                     ActualHeight == 0 ||
                     itemsPanel?.ItemContainerGenerator as ItemContainerGenerator == null ||
