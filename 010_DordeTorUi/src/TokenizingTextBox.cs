@@ -369,8 +369,10 @@ namespace DordeTor.Ui
 
         protected override void OnLostFocus(RoutedEventArgs e)
         {
+            base.OnLostFocus(e);
             var text = new TextRange(Document.ContentStart, Document.ContentEnd).Text;
             PerformTokenMatch(text, false);
+            PickState();
         }
 
         private void OnTokenTextChanged(object sender, TextChangedEventArgs e)
