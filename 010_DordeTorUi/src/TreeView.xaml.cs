@@ -98,6 +98,16 @@ namespace DordeTor.Ui
                     return;
                 }
 
+                // A null value deselects the current item without searching the tree.
+                if (e.NewValue == null) {
+                    treeView.pendingSelection = null;
+                    var selectedContainer = FindSelectedContainer(treeView);
+                    if (selectedContainer != null) {
+                        selectedContainer.IsSelected = false;
+                    }
+                    return;
+                }
+
                 // Every new value replaces the previous pending selection, so an earlier request
                 // that never completed is dropped along with its recorded expansions.
                 treeView.pendingSelection = new PendingSelection(e.NewValue);
@@ -108,6 +118,27 @@ namespace DordeTor.Ui
                     newSelection.MakeSelectedItem();
                 }
             }
+        }
+
+        /// <summary>
+        /// Returns the selected container among the already generated containers, without expanding any.
+        /// </summary>
+        private static TreeViewItem FindSelectedContainer(System.Windows.Controls.ItemsControl parent)
+        {
+            foreach (object item in parent.Items) {
+                var container = parent.ItemContainerGenerator.ContainerFromItem(item) as TreeViewItem;
+                if (container == null) {
+                    continue;
+                }
+                if (container.IsSelected) {
+                    return container;
+                }
+                var found = FindSelectedContainer(container);
+                if (found != null) {
+                    return found;
+                }
+            }
+            return null;
         }
 
         /// <summary>
