@@ -35,8 +35,8 @@ namespace DordeTor.Ui.Utils
         {
             var border = VisualTreeHelper.GetChild(listBox, 0) as Border;
             var scroller = border?.Child as ScrollViewer;
-            // Scrolls to a fixed offset of 300, not to the actual end of the content.
-            scroller?.ScrollToVerticalOffset(300);
+            // Scrolls to the actual end of the content.
+            scroller?.ScrollToBottom();
         }
     }
 }
