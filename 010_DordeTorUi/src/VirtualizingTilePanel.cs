@@ -197,18 +197,21 @@ namespace DordeTor.Ui
         protected override void OnItemsChanged(object sender, ItemsChangedEventArgs args)
         {
             ((IScrollInfo)this).SetVerticalOffset(0);
-            // A removal only takes out the matching child. The method returns here, so neither a
-            // relayout nor the base handler runs for it.
+            // A removal takes out the matching child, then the layout is rebuilt as for other
+            // changes.
             if (args.Action == NotifyCollectionChangedAction.Remove)
             {
                 var index = itemsGenerator.IndexFromGeneratorPosition(args.Position);
                 if (index > -1)
                 {
-                    // The position is relative to children array, not the items
-                    RemoveInternalChildRange(index, 1);
+                    // The index is an item index, so the child is looked up by its tag
+                    var removed = InternalChildren.OfType<UIElement>()
+                        .FirstOrDefault(x => x is ListViewItem && GetVirtualItemIndex(x) == index);
+                    if (removed != null)
+                    {
+                        RemoveInternalChildRange(InternalChildren.IndexOf(removed), 1);
+                    }
                 }
-
-                return;
             }
             else if (args.Action == NotifyCollectionChangedAction.Reset)
             {
@@ -456,7 +459,8 @@ namespace DordeTor.Ui
                     var currentSection = sectionHeaderIndexes.LastOrDefault(sectionIndex => sectionIndex <= index);
                     // When the item shares a row with the first item of its section, the scroll
                     // goes to the header instead, so the header stays in view above the item.
-                    if (itemLayouts[index].Row == itemLayouts[currentSection].Row)
+                    if (sectionHeaderLayouts.ContainsKey(currentSection) &&
+                        itemLayouts[index].Row == itemLayouts[currentSection].Row)
                     {
                         // if in the same row as the header then there is now a spread, so we offset to fix
                         offset = sectionHeaderLayouts[currentSection].Top;
@@ -922,6 +926,7 @@ namespace DordeTor.Ui
             panel.sectionHeaderIndexes = sections.Select(x => x.Key).ToList();
             panel.sectionHeaderDataContexts = sections.ToDictionary(x => x.Key, x => x.Value);
             panel.UpdateLayoutInformation(panel.viewportSize);
+            panel.InvalidateMeasure();
         }
         #endregion
     }
