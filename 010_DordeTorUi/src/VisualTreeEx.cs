@@ -103,9 +103,9 @@ public static class VisualTreeEx
     /// </summary>
     public static T? FirstVisualChildOfType<T>(this Visual parent) where T : Visual
     {
-        // SingleOrDefault throws if more than one descendant of T exists, so this suits only a
-        // unique match.
-        return FindVisualDescendants<T>(parent).SingleOrDefault();
+        // FirstOrDefault returns the first descendant of T in depth-first pre-order, or null if
+        // none exists.
+        return FindVisualDescendants<T>(parent).FirstOrDefault();
     }
     
     /// <summary>
