@@ -29,7 +29,7 @@ public class WindowIcon : ContentControl
         // Shows the system menu at the click point, converted to screen coordinates.
         if (e.ClickCount == 1 && e.ChangedButton == MouseButton.Right)
         {
-            var point = PointToScreen(e.GetPosition(this));
+            var point = PresentationSource.FromVisual(this).CompositionTarget.TransformFromDevice.Transform(PointToScreen(e.GetPosition(this)));
             SystemCommands.ShowSystemMenu(window, point);
         }
 
