@@ -221,9 +221,9 @@ namespace DordeTor.Ui
                 this.Zoom(e.ManipulationOrigin, scale - 1.0);
             }
 
-            // Both axes must be nonzero, so a purely horizontal or purely vertical drag is
-            // ignored.
-            if (e.DeltaManipulation.Translation.X != 0.0 && e.DeltaManipulation.Translation.Y != 0.0)
+            // A move along either axis pans, so a purely horizontal or purely vertical drag is
+            // applied.
+            if (e.DeltaManipulation.Translation.X != 0.0 || e.DeltaManipulation.Translation.Y != 0.0)
             {
                 var st = this.GetTranslateTransform(this.child);
                 this.Move(
