@@ -29,13 +29,22 @@ namespace DordeTor.Library.DataModels
         {
             var property = GetProperty(prop);
             var oldValue = property.GetValue(obj);
-            // Setting the value a property already holds records nothing, unless this transaction
-            // created the object and has not set the property yet: a new object's first values,
-            // a null too, are part of what it is created with (a later patch looks them up).
-            if (Equals(oldValue, value) && !(ChangeSet.Changes.Any(x => x.Target == obj && x.ChangeType == ChangeType.Create)
-                                             && !ChangeSet.Changes.Any(x => x.Target == obj && x.Property?.Name == property.Name)))
+            // Setting the value a property already holds records nothing, except a new object's
+            // first value.
+            if (Equals(oldValue, value) && !IsFirstSetOfNewObject(obj, property))
                 return;
             Apply(obj, property, ChangeType.Update, oldValue, value);
+        }
+
+        /// <summary>
+        /// Whether this transaction created the object and has not set the property yet: a new
+        /// object's first values, a null too, are part of what it is created with, and a later
+        /// patch looks them up.
+        /// </summary>
+        private bool IsFirstSetOfNewObject(TrackedObject obj, PropertyInfo property)
+        {
+            return ChangeSet.Changes.Any(x => x.Target == obj && x.ChangeType == ChangeType.Create)
+                && !ChangeSet.Changes.Any(x => x.Target == obj && x.Property?.Name == property.Name);
         }
 
         /// <summary>
