@@ -79,20 +79,18 @@ namespace DaldeNex
         /// </summary>
         public static T WithOptions<T>(this T baseAction, Options options) where T : WireBaseAction
         {
-            var obj = (WireBaseAction) baseAction;
-            var num = options.Timestamp;
-            string str;
-            if (!num.HasValue)
+            var timestamp = options.Timestamp;
+            string timestampText;
+            if (!timestamp.HasValue)
             {
-                str = null;
+                timestampText = null;
             }
             else
             {
-                var valueOrDefault = num.GetValueOrDefault();
-                str = valueOrDefault.ToString("o");
+                timestampText = timestamp.GetValueOrDefault().ToString("o");
             }
 
-            obj.Timestamp = str ?? DateTime.Now.ToString("o");
+            baseAction.Timestamp = timestampText ?? DateTime.Now.ToString("o");
             // Context, Integrations and AnonymousId are taken as references, and a null
             // AnonymousId clears one set before.
             baseAction.Context = options.Context;
