@@ -43,7 +43,7 @@ namespace DaldeNex.Sqlite
             {
                 // The default file is relative to the working directory; FailIfMissing is why the
                 // file is created first when absent.
-                connectionString = $"Data Source={"DaldeNex.db"}; Version=3; FailIfMissing=True; Foreign Keys=True;";
+                connectionString = "Data Source=DaldeNex.db; Version=3; FailIfMissing=True; Foreign Keys=True;";
                 if (!File.Exists("DaldeNex.db"))
                 {
                     SQLiteConnection.CreateFile("DaldeNex.db");
