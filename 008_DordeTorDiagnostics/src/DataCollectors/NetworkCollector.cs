@@ -130,11 +130,11 @@ namespace DordeTor.Diagnostics.DataCollectors
                 // The four HttpClient attempts cover every pairing of useProxy and
                 // useDefaultCredentials; each label must match the flags actually passed.
                 var client = new HttpClient(new ClientHandler(useProxy: true, useDefaultCredentials: false));
-                var result1 = await client.GetAsync(testUri);
+                var response = await client.GetAsync(testUri);
                 // A reachable service that returns an error status is reported as a failure, the
                 // same as a network error.
-                result1.EnsureSuccessStatusCode();
-                var content = await result1.Content.ReadAsStringAsync();
+                response.EnsureSuccessStatusCode();
+                var content = await response.Content.ReadAsStringAsync();
                 result.Append("Connected to DordeTor via proxy with HttpClient UseProxy=true UseDefaultCredentials=false:")
                     .Append(Environment.NewLine)
                     .AppendLine(content);
@@ -150,9 +150,9 @@ namespace DordeTor.Diagnostics.DataCollectors
             try
             {
                 var client = new HttpClient(new ClientHandler(useProxy: true, useDefaultCredentials: true));
-                var result1 = await client.GetAsync(testUri);
-                result1.EnsureSuccessStatusCode();
-                var content = await result1.Content.ReadAsStringAsync();
+                var response = await client.GetAsync(testUri);
+                response.EnsureSuccessStatusCode();
+                var content = await response.Content.ReadAsStringAsync();
                 result.Append("Connected to DordeTor via proxy with HttpClient UseProxy=true UseDefaultCredentials=true:")
                     .Append(Environment.NewLine)
                     .AppendLine(content);
@@ -168,9 +168,9 @@ namespace DordeTor.Diagnostics.DataCollectors
             try
             {
                 var client = new HttpClient(new ClientHandler(useProxy: false, useDefaultCredentials: true));
-                var result1 = await client.GetAsync(testUri);
-                result1.EnsureSuccessStatusCode();
-                var content = await result1.Content.ReadAsStringAsync();
+                var response = await client.GetAsync(testUri);
+                response.EnsureSuccessStatusCode();
+                var content = await response.Content.ReadAsStringAsync();
                 // This label says "via proxy" although useProxy is false, so read the flag values
                 // in the label, not the wording.
                 result.Append("Connected to DordeTor via proxy with HttpClient UseProxy=false UseDefaultCredentials=true:")
@@ -188,9 +188,9 @@ namespace DordeTor.Diagnostics.DataCollectors
             try
             {
                 var client = new HttpClient(new ClientHandler(useProxy: false, useDefaultCredentials: false));
-                var result1 = await client.GetAsync(testUri);
-                result1.EnsureSuccessStatusCode();
-                var content = await result1.Content.ReadAsStringAsync();
+                var response = await client.GetAsync(testUri);
+                response.EnsureSuccessStatusCode();
+                var content = await response.Content.ReadAsStringAsync();
                 result.Append("Connected to DordeTor via proxy with HttpClient UseProxy=false UseDefaultCredentials=false:")
                     .Append(Environment.NewLine)
                     .AppendLine(content);
