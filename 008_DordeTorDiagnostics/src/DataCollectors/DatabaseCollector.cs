@@ -44,9 +44,9 @@ namespace DordeTor.Diagnostics.DataCollectors
 
                 SaveData(databaseData.ToString());
             }
-            catch (Exception e2)
+            catch (Exception e)
             {
-                SaveData("Error collecting DordeTor data:\n" + e2);
+                SaveData("Error collecting DordeTor data:\n" + e);
             }
         }
 

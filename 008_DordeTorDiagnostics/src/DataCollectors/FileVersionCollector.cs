@@ -53,9 +53,9 @@ namespace DordeTor.Diagnostics.DataCollectors
                 // fail for the same reason.
                 SaveData(fileVersions.ToString());
             }
-            catch (Exception e2)
+            catch (Exception e)
             {
-                SaveData("Error getting DordeTor file versions:\n" + e2);
+                SaveData("Error getting DordeTor file versions:\n" + e);
             }
         }
 
