@@ -146,9 +146,9 @@ namespace DordeTor.Diagnostics.DataCollectors
             var systemInfo = new StringBuilder();
 
             var deviceClass = new ManagementClass(wmiClass);
-            var deviceClassInstanceCount = deviceClass.GetInstances();
+            var deviceClassInstances = deviceClass.GetInstances();
             // Classes with no instances give an empty section rather than an error.
-            if (deviceClassInstanceCount.Count > 0)
+            if (deviceClassInstances.Count > 0)
             {
                 var deviceInfo = deviceClass.GetInstances();
                 foreach (ManagementObject computerDevice in deviceInfo)
