@@ -47,13 +47,13 @@ namespace DordeTor.Diagnostics
             }
 
             // UWP user data folder
-            var wpfDataFolderUwp = new DirectoryInfo(Path.Combine(dataPath,
+            var uwpDataFolder = new DirectoryInfo(Path.Combine(dataPath,
                 "Packages",
                 "DordeTor.DordeTor_796mhsyvz30a4",
                 "LocalState", "DordeTor"));
-            if (wpfDataFolderUwp.Exists)
+            if (uwpDataFolder.Exists)
             {
-                yield return new AppVersionDirectory("uwp", wpfDataFolderUwp);
+                yield return new AppVersionDirectory("uwp", uwpDataFolder);
             }
         }
 
