@@ -17,7 +17,7 @@ namespace DordeTor.Diagnostics
     /// </summary>
     public partial class MainWindow : Window
     {
-        private RunningAppChecker rapp = new RunningAppChecker();
+        private RunningAppChecker runningAppChecker = new RunningAppChecker();
         private readonly MainWindowViewModel viewmodel = new MainWindowViewModel();
 
         public MainWindow()
@@ -54,11 +54,11 @@ namespace DordeTor.Diagnostics
             var mem = new NativeMethods.MEMORYSTATUSEX();
             if (NativeMethods.GlobalMemoryStatusEx(mem))
             {
-                // Shifting by 20 converts bytes to mebibytes, despite the variable name.
-                var totalPhysBytes = mem.ullTotalPhys >> 20;
+                // Shifting by 20 converts bytes to mebibytes.
+                var totalPhysMb = mem.ullTotalPhys >> 20;
                 // Rounds to the nearest 512 MB so reported RAM matches the nominal size. For
                 // example 8073 MB becomes 16 × 512 = 8192, shown as "8GB".
-                var totalPhysMbGroups = (ulong)Math.Round(totalPhysBytes / 512.0) * 512;
+                var totalPhysMbGroups = (ulong)Math.Round(totalPhysMb / 512.0) * 512;
                 var totalPhysGb = $"{Math.Round(totalPhysMbGroups / 1024.0, 1)}GB";
                 // 1024 MB or less, i.e. 1GB, is flagged as insufficient.
                 if (totalPhysMbGroups <= 1024)
@@ -104,7 +104,7 @@ namespace DordeTor.Diagnostics
             this.DataContext = viewmodel;
             // The continuation runs on a pool thread once the app closes, or after Abort when this
             // window closes.
-            rapp.WaitUntilClosed().ContinueWith(t => viewmodel.IsDordeTorRunning = false);
+            runningAppChecker.WaitUntilClosed().ContinueWith(t => viewmodel.IsDordeTorRunning = false);
         }
 
         private void OpenExplorerToFile(string filename)
@@ -121,7 +121,7 @@ namespace DordeTor.Diagnostics
         private void Window_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // signal our background task to stop listening for dordetor closing
-            rapp.Abort();
+            runningAppChecker.Abort();
         }
 
         private async void CollectData_Click(object sender, RoutedEventArgs e)
