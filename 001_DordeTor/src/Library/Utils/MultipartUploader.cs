@@ -56,8 +56,8 @@ namespace DordeTor.Library.Utils {
 
       if ((int)response.StatusCode >= 400) {
         // Reading the body here buffers it, and the caller receives the same response afterwards.
-        var content2 = await response.Content.ReadAsStringAsync();
-        logInfo("Error uploading asset to S3: " + content2);
+        var errorBody = await response.Content.ReadAsStringAsync();
+        logInfo("Error uploading asset to S3: " + errorBody);
       }
 
       return response;
