@@ -10,7 +10,7 @@ namespace DordeTor.Library.Network {
     /// </summary>
     public static HttpClient CreateClient(DecompressionMethods decompressionMethods = DecompressionMethods.Deflate | DecompressionMethods.GZip) {
       // HttpWebRequest defaults to no decompression, which is almost never what a web client wants.
-      var writer = new HttpClient(new HttpClientHandler {
+      var client = new HttpClient(new HttpClientHandler {
         AutomaticDecompression = decompressionMethods,
         AllowAutoRedirect = true,
         Proxy = WebRequest.GetSystemWebProxy(),
@@ -18,8 +18,8 @@ namespace DordeTor.Library.Network {
 
       // Reuse the default system configurations of the httpclient.  The default options is optimized for ".net core".  We should use the
       // default .net framework system timeouts and the std http pipeline
-      writer.Timeout = Timeout.InfiniteTimeSpan;
-      return writer;
+      client.Timeout = Timeout.InfiniteTimeSpan;
+      return client;
     }
   }
 }
