@@ -22,13 +22,13 @@ namespace DordeTor.Diagnostics {
     /// version. Anything at or above the top threshold reports 4.7.
     /// </summary>
     private static Version CheckFor45PlusVersion(int releaseKey) {
-      if (releaseKey >= 460798) return new Version(4, 7); ;
-      if (releaseKey >= 394802) return new Version(4, 6, 2); ;
-      if (releaseKey >= 394254) return new Version(4, 6, 1); ;
-      if (releaseKey >= 393295) return new Version(4, 6); ;
-      if (releaseKey >= 379893) return new Version(4, 5, 2); ;
-      if (releaseKey >= 378675) return new Version(4, 5, 1); ;
-      if (releaseKey >= 378389) return new Version(4, 5); ;
+      if (releaseKey >= 460798) return new Version(4, 7);
+      if (releaseKey >= 394802) return new Version(4, 6, 2);
+      if (releaseKey >= 394254) return new Version(4, 6, 1);
+      if (releaseKey >= 393295) return new Version(4, 6);
+      if (releaseKey >= 379893) return new Version(4, 5, 2);
+      if (releaseKey >= 378675) return new Version(4, 5, 1);
+      if (releaseKey >= 378389) return new Version(4, 5);
 
       // This code should never execute. A non-null release key should mean
       // that the .NET framework is at least version 4.5.
