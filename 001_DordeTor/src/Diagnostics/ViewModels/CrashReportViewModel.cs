@@ -201,8 +201,7 @@ namespace DordeTor.Diagnostics.ViewModels
             var body = new StringContent(presignedRequest, Encoding.UTF8, "application/json");
             var response = await httpClient.PostAsync("user_initiated_feedback/upload", body);
             var jsonText = await response.Content.ReadAsStringAsync();
-            var responseData = JsonConvert.DeserializeObject<WireUploadResponse>(jsonText);
-            return responseData;
+            return JsonConvert.DeserializeObject<WireUploadResponse>(jsonText);
         }
 
         /// <summary>
@@ -284,12 +283,11 @@ namespace DordeTor.Diagnostics.ViewModels
                 Proxy = WebRequest.GetSystemWebProxy()
             };
 
-            HttpClient httpClient = new HttpClient(handler)
+            return new HttpClient(handler)
             {
                 Timeout = Timeout.InfiniteTimeSpan,
                 BaseAddress = new Uri("https://api.vendor.example/v3/")
             };
-            return httpClient;
         }
 
         /// <summary>
