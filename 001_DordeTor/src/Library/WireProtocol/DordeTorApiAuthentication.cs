@@ -9,8 +9,7 @@ namespace DordeTor.Library.WireProtocol {
     private static string Encode(string authKey, string authValue) {
       var authHeaderRaw = authKey + ":" + authValue;
       var authHeaderRawBytes = Encoding.ASCII.GetBytes(authHeaderRaw);
-      var authHeaderEncoded = System.Convert.ToBase64String(authHeaderRawBytes);
-      return authHeaderEncoded;
+      return System.Convert.ToBase64String(authHeaderRawBytes);
     }
 
     public static string BuildAuthenticationToken(string userName, string password) {
