@@ -161,13 +161,13 @@ namespace DordeTor
             {
                 // Retries happen inside the host's request handler. If every attempt fails, this
                 // call throws instead of returning.
-                HttpHandlerResponse catResponse = await networkRequestHandler.PerformNetworkRequestWithRetries(this.requester, apiRequest);
-                var str = catResponse.ApiResponse?.Body?.Accept(new StringHttpBodyVisitor());
+                HttpHandlerResponse handlerResponse = await networkRequestHandler.PerformNetworkRequestWithRetries(this.requester, apiRequest);
+                var responseBody = handlerResponse.ApiResponse?.Body?.Accept(new StringHttpBodyVisitor());
                 // If the response is missing, this cast throws, and the general catch below turns
                 // that into an error response.
-                var intHist = (int) catResponse.ApiResponse?.StatusCode;
+                var statusCode = (int) handlerResponse.ApiResponse?.StatusCode;
                 
-                response = new Foundation.Network.NetworkResponse(str, intHist);
+                response = new Foundation.Network.NetworkResponse(responseBody, statusCode);
             }
             catch (NetworkFailureException networkFailure)
             {
