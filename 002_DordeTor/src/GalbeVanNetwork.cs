@@ -244,11 +244,10 @@ namespace DordeTor
             
             try
             {
-                var networkResponse = await this.DownloadAssetWithRetries(settings, destinationPath, request, (progress) =>
+                response = await this.DownloadAssetWithRetries(settings, destinationPath, request, (progress) =>
                 {
                     Logger.LogInfo("Downloading file to: {0}, progress: {1}", destinationPath, progress);
                 }, overwrite);
-                response = networkResponse;
             }
             catch (NetworkFailureException error)
             {
@@ -298,8 +297,8 @@ namespace DordeTor
 
                 try
                 {
-                    var _cts = new CancellationTokenSource();
-                    var token = _cts.Token;
+                    var cancellationSource = new CancellationTokenSource();
+                    var token = cancellationSource.Token;
                     statusCode = await this.networkDownloader.DownloadToFile(
                         request.Path, 
                         destinationPath,
@@ -451,7 +450,7 @@ namespace DordeTor
                 }
                 // A finished upload is reported as 200 with an empty body. Any exception is passed
                 // back through the callback instead.
-                response = new Foundation.Network.NetworkResponse("", 200);
+                response = new Foundation.Network.NetworkResponse("", (int) HttpStatusCode.OK);
             }
             catch (Exception error)
             {
