@@ -1324,8 +1324,7 @@ namespace DordeTor.Dialogs
                 DuplicateErrorText = Resources.ThisLayerAlreadyExists
             };
 
-            string layerName = await TextBoxDialog.CreateDialog(vm);
-            return layerName;
+            return await TextBoxDialog.CreateDialog(vm);
         }
 
         public static async Task<string> CreateTag(ProjectSummary projectSummary)
@@ -1339,8 +1338,7 @@ namespace DordeTor.Dialogs
                 DuplicateErrorText = Resources.ThisTagAlreadyExists
             };
 
-            string layerName = await TextBoxDialog.CreateDialog(vm);
-            return layerName;
+            return await TextBoxDialog.CreateDialog(vm);
         }
 
         public static async Task<string> CreateTaskList(IEnumerable<string> list)
@@ -1355,8 +1353,7 @@ namespace DordeTor.Dialogs
                 MaxCharacters = 50
             };
 
-            string issueListName = await TextBoxDialog.CreateDialog(vm);
-            return issueListName;
+            return await TextBoxDialog.CreateDialog(vm);
         }
 
         public static async Task<string> EditTaskListName(IEnumerable<string> list, string initialText)
@@ -1373,8 +1370,7 @@ namespace DordeTor.Dialogs
                 MaxCharacters = 50
             };
 
-            string issueListName = await TextBoxDialog.CreateDialog(vm);
-            return issueListName;
+            return await TextBoxDialog.CreateDialog(vm);
         }
 
         public static async Task<bool> DeleteTaskList(string listName)

@@ -113,8 +113,7 @@ namespace DordeTor.Utils
             var scale = GetScaleFactor(screen);
             var bounds = screen.Bounds;
             // Scales position and size by the same factor, truncating to whole pixels.
-            var actualBounds = new Rectangle((int)(bounds.X * scale), (int)(bounds.Y * scale), (int)(bounds.Width * scale), (int)(bounds.Height * scale));
-            return actualBounds;
+            return new Rectangle((int)(bounds.X * scale), (int)(bounds.Y * scale), (int)(bounds.Width * scale), (int)(bounds.Height * scale));
         }
     }
 }
