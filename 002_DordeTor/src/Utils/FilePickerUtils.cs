@@ -176,7 +176,7 @@ namespace DordeTor.Utils
                 // hold no classification namespace, whose folder was "e904a96a-0954-40c8-a44a-f8417c4e725e").
                 if (parent == null)
                 {
-                    parent = project.GetAttachmentByUid("9942CF08-E2B6-4477-A2D6-204575244FC1");
+                    parent = project.GetAttachmentByUid(Constants.DocumentsRootGuid);
                 }
 
                 if (changeTrackingTransaction == null)
