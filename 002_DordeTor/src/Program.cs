@@ -62,7 +62,7 @@ namespace DordeTor
             ProfileOptimization.SetProfileRoot(Configuration.RootDataDirectory);
             ProfileOptimization.StartProfile("startup");
 
-            var _guid = ((GuidAttribute)Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(GuidAttribute), false).GetValue(0)).Value;
+            var assemblyGuid = ((GuidAttribute)Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(GuidAttribute), false).GetValue(0)).Value;
 
             DownloadManager.MaxConcurrentDownloads = DordeTorSettings.Default.MaxDownloadCount;
 
@@ -76,7 +76,7 @@ namespace DordeTor
 
             // Only the first instance continues; a later launch skips the whole block and returns
             // 0 straight away.
-            if (SingleInstance<App>.InitializeAsFirstInstance(_guid, commandLineArgs))
+            if (SingleInstance<App>.InitializeAsFirstInstance(assemblyGuid, commandLineArgs))
             {
                 var credentialManager = CredentialManager.Instance;
 

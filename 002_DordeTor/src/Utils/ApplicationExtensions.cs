@@ -9,8 +9,8 @@ namespace DordeTor.Utils
         {
             // SingleOrDefault throws if more than one window reports IsActive. With no active
             // window, the first window is used, and null is returned when there are no windows.
-            var res = app.Windows.OfType<Window>().SingleOrDefault(y => y.IsActive);
-            return res ?? app.Windows.OfType<Window>().FirstOrDefault();
+            var activeWindow = app.Windows.OfType<Window>().SingleOrDefault(y => y.IsActive);
+            return activeWindow ?? app.Windows.OfType<Window>().FirstOrDefault();
         }
     }
 }

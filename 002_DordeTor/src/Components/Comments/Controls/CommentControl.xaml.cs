@@ -295,13 +295,13 @@ namespace DordeTor.Components.Comments.Controls
 		{
 			// Null when the item has no generated container, for example when it was virtualized
 			// out; that case is logged.
-			var ret = commentsListView.ItemContainerGenerator.ContainerFromItem(comment) as ListViewItem;
-			if (ret is null)
+			var listViewItem = commentsListView.ItemContainerGenerator.ContainerFromItem(comment) as ListViewItem;
+			if (listViewItem is null)
 			{
 				Logger.LogExceptional($"No listView item found for given comment: {comment}");
 			}
 
-			return ret;
+			return listViewItem;
 		}
 
 		private void OnCommentTextBoxEnter(bool acceptsReturn, KeyEventArgs e)
