@@ -211,30 +211,30 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			}
 			// The native sort-type reference is scoped to this using block and is disposed once
 			// the query wrapper has been built and returned.
-			CodeGen.KotlinRef<CodeGen.RepositoriesSortType__Internal> kotlinRef;
-			using (kotlinRef = EnumConverters.ToNative(sortType))
+			CodeGen.KotlinRef<CodeGen.RepositoriesSortType__Internal> sortTypeRef;
+			using (sortTypeRef = EnumConverters.ToNative(sortType))
 			{
 				// The delegate and the repository reference are captured before the date ranges
 				// are resolved so the argument list passed below matches the native signature in
 				// order.
 				CodeGen.GalbeVanExportedSymbols__Internal.KotlinNamespace.RootNamespace.ComNamespace.DordetorNamespace.GalbevanNamespace.RepositoriesNamespace.GGPhotoRepositoryVTable.Func_FetchPhotoGalleryPhotos fetchPhotoGalleryPhotos = CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoRepository.FetchPhotoGalleryPhotos;
-				CodeGen.RepositoriesGGPhotoRepository__Internal item = pointer.Ref;
-				CodeGen.KotlinRef<CodeGen.DatetimeAbsoluteDateRange__Internal> obj = ((takenOn != null) ? takenOn.pointer : null);
+				CodeGen.RepositoriesGGPhotoRepository__Internal repositoryRef = pointer.Ref;
+				CodeGen.KotlinRef<CodeGen.DatetimeAbsoluteDateRange__Internal> takenOnRef = ((takenOn != null) ? takenOn.pointer : null);
 				// A null takenOn is sent as an empty reference rather than null, so the native
 				// call always receives a date-range argument; the same applies to addedOn below.
-				if (obj == null)
+				if (takenOnRef == null)
 				{
-					obj = new CodeGen.KotlinRef<CodeGen.DatetimeAbsoluteDateRange__Internal>();
+					takenOnRef = new CodeGen.KotlinRef<CodeGen.DatetimeAbsoluteDateRange__Internal>();
 				}
-				CodeGen.DatetimeAbsoluteDateRange__Internal item2 = obj.Ref;
-				CodeGen.KotlinRef<CodeGen.DatetimeAbsoluteDateRange__Internal> obj2 = ((addedOn != null) ? addedOn.pointer : null);
-				if (obj2 == null)
+				CodeGen.DatetimeAbsoluteDateRange__Internal takenOnRange = takenOnRef.Ref;
+				CodeGen.KotlinRef<CodeGen.DatetimeAbsoluteDateRange__Internal> addedOnRef = ((addedOn != null) ? addedOn.pointer : null);
+				if (addedOnRef == null)
 				{
-					obj2 = new CodeGen.KotlinRef<CodeGen.DatetimeAbsoluteDateRange__Internal>();
+					addedOnRef = new CodeGen.KotlinRef<CodeGen.DatetimeAbsoluteDateRange__Internal>();
 				}
 				// tagsFilter is dereferenced without a null check, so a null filter throws
 				// NullReferenceException here, unlike the two date ranges.
-				return new ListQueryWrapper<GGPhotoModel>(CodeGen.PinnedExtensions.Wrap<CodeGen.ListQuery__Internal>(fetchPhotoGalleryPhotos(item, item2, obj2.Ref, imageTypes, createdByUserIds, kotlinRef.Ref, isAscending, referencedByFilter, searchQuery, tagsFilter.pointer.Ref)), (CodeGen.KotlinAny__Internal x) => new GGPhotoModel(new CodeGen.ModelsPhotoGGPhotoModel__Internal
+				return new ListQueryWrapper<GGPhotoModel>(CodeGen.PinnedExtensions.Wrap<CodeGen.ListQuery__Internal>(fetchPhotoGalleryPhotos(repositoryRef, takenOnRange, addedOnRef.Ref, imageTypes, createdByUserIds, sortTypeRef.Ref, isAscending, referencedByFilter, searchQuery, tagsFilter.pointer.Ref)), (CodeGen.KotlinAny__Internal x) => new GGPhotoModel(new CodeGen.ModelsPhotoGGPhotoModel__Internal
 				{
 					pinned = CodeGen.PinnedExtensions.CreateNewRef(x)
 				}));
