@@ -11,7 +11,7 @@ namespace DordeTor.Foundation.Models
 			// The switch matches on the enum member's name, so renaming a SurfaceType member
 			// without updating its case makes this throw. An undefined numeric value formats as
 			// digits and reaches the default branch as well.
-			switch (((object)type).ToString()) {
+			switch (type.ToString()) {
 				case "Document":
 					// Each case reads the matching value from the core library and wraps it. The
 					// caller owns the returned reference and is expected to dispose it.
@@ -146,7 +146,7 @@ namespace DordeTor.Foundation.Models
 		{
 			// The same name-based matching as SurfaceType applies. Each AnnotationAction member
 			// name must appear as a case, or the conversion throws.
-			switch (((object)type).ToString()) {
+			switch (type.ToString()) {
 				case "View":
 					return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.annotation.permissions.annotationAction.view.Get.Invoke().Wrap();
 				case "Edit":
@@ -259,7 +259,7 @@ namespace DordeTor.Foundation.Models
 		{
 			// Matching is by member name. Note that the managed names such as NumericLowerThan map
 			// to core getters whose spelling differs only in case.
-			switch (((object)type).ToString()) {
+			switch (type.ToString()) {
 				case "Text":
 					return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.asset.assetCustomAttributeType.text.Get.Invoke().Wrap();
 				case "Date":
@@ -374,7 +374,7 @@ namespace DordeTor.Foundation.Models
 			// Managed member names have no underscores, while core getter names do. For example,
 			// ClientAssetId maps to client_Asset_Id, so each case pairs the two spellings
 			// explicitly.
-			switch (((object)type).ToString()) {
+			switch (type.ToString()) {
 				case "ClientAssetId":
 					return global::CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.models.asset.assetDetailsField.client_Asset_Id.Get.Invoke().Wrap();
 				case "Title":

@@ -100,7 +100,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule
         return (ScheduleActivitySortModel) null;
       ScheduleActivitySortModel activitySortModel = ScheduleActivitySortModel.TryCastFrom(other);
       if (activitySortModel == null)
-        throw new InvalidCastException(string.Format("Cannot cast from {0} to ScheduleActivitySortModel", (object) other.GetType()));
+        throw new InvalidCastException(string.Format("Cannot cast from {0} to ScheduleActivitySortModel", other.GetType()));
       return activitySortModel;
     }
 

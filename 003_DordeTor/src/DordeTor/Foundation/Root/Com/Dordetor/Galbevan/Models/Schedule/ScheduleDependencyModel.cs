@@ -162,7 +162,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule
         return (ScheduleDependencyModel) null;
       ScheduleDependencyModel dependencyModel = ScheduleDependencyModel.TryCastFrom(other);
       if (dependencyModel == null)
-        throw new InvalidCastException(string.Format("Cannot cast from {0} to ScheduleDependencyModel", (object) other.GetType()));
+        throw new InvalidCastException(string.Format("Cannot cast from {0} to ScheduleDependencyModel", other.GetType()));
       return dependencyModel;
     }
 

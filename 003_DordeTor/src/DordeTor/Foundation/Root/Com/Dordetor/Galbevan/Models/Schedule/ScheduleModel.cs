@@ -333,7 +333,7 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Models.Schedule
         return (ScheduleModel) null;
       ScheduleModel scheduleModel = ScheduleModel.TryCastFrom(other);
       if (scheduleModel == null)
-        throw new InvalidCastException(string.Format("Cannot cast from {0} to ScheduleModel", (object) other.GetType()));
+        throw new InvalidCastException(string.Format("Cannot cast from {0} to ScheduleModel", other.GetType()));
       return scheduleModel;
     }
 
