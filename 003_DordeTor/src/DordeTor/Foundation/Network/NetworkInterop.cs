@@ -109,9 +109,9 @@ namespace DordeTor.Foundation.Network
                     }
                     catch (Exception ex)
                     {
-                        using (var ptr = CreateClientErrorDataResponse(ex).Wrap())
+                        using (var errorResponse = CreateClientErrorDataResponse(ex).Wrap())
                         {
-                            completion(nativeHostStableRef, requestStableRef, callbackPtr, ptr.CreateStableRef());
+                            completion(nativeHostStableRef, requestStableRef, callbackPtr, errorResponse.CreateStableRef());
                             CancelRequest();
                         }
                     }
@@ -175,9 +175,9 @@ namespace DordeTor.Foundation.Network
                 }
                 catch (Exception ex)
                 {
-                    using (var ptr = CreateClientErrorFileResponse(ex).Wrap())
+                    using (var errorResponse = CreateClientErrorFileResponse(ex).Wrap())
                     {
-                        completion(requestStableRef, callbackPtr, ptr.CreateStableRef());
+                        completion(requestStableRef, callbackPtr, errorResponse.CreateStableRef());
                         CancelRequest();
                     }
                 }
@@ -242,9 +242,9 @@ namespace DordeTor.Foundation.Network
                     }
                     catch (Exception ex)
                     {
-                        using (var ptr = CreateClientErrorDataResponse(ex).Wrap())
+                        using (var errorResponse = CreateClientErrorDataResponse(ex).Wrap())
                         {
-                            completion.Invoke(uploadRequestPtrStableRef, uploadTypePtrStableRef, callbackPtr, ptr.CreateStableRef());
+                            completion.Invoke(uploadRequestPtrStableRef, uploadTypePtrStableRef, callbackPtr, errorResponse.CreateStableRef());
                             CancelRequest();
                         }
                     }

@@ -88,15 +88,15 @@ namespace DordeTor.Foundation.Network
             if (isString)
             {
                 // The length is the byte count of the UTF-8 data, not a character count.
-                var str = Marshal.PtrToStringUTF8(data, length);
-                target.Send(str);
+                var text = Marshal.PtrToStringUTF8(data, length);
+                target.Send(text);
                 return;
             }
             // Binary data is copied out of native memory before sending, so the native buffer need
             // not outlive this call.
-            var byteAry = new byte[length];
-            Marshal.Copy(data, byteAry, 0, length);
-            target.Send(byteAry);
+            var bytes = new byte[length];
+            Marshal.Copy(data, bytes, 0, length);
+            target.Send(bytes);
         }
 
         private static void Close(IntPtr cSharpGCHandle)
