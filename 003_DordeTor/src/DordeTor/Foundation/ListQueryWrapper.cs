@@ -33,11 +33,11 @@ namespace DordeTor.Foundation
             return TransitionIfReady(State.ItemsAndDispose, () =>
             {
                 using var items = Native.Interop.ListQueryItems(query.Ref);
-                var swiftItems = items.ToList(converter);
+                var managedItems = items.ToList(converter);
                 // The native query is released straight after the items are copied out; the
                 // returned list no longer depends on it.
                 Cleanup();
-                return swiftItems;
+                return managedItems;
             });
         }
 
