@@ -130,13 +130,13 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			{
 				throw new ObjectDisposedException("GGPhotoRepository", "Accessing disposed object");
 			}
-			CodeGen.KotlinRef<CodeGen.KotlinCollectionsList__Internal> kotlinRef;
+			CodeGen.KotlinRef<CodeGen.KotlinCollectionsList__Internal> uidsRef;
 			// Each uid is passed with false, so the converted list borrows the caller's
 			// references; disposing the list at the end of the using block leaves the caller's
 			// GGPhotoUid objects usable.
-			using (kotlinRef = CodeGen.CollectionExtensions.ToKotlin<GGPhotoUid, CodeGen.GGPhotoUid__Internal>(uids, (GGPhotoUid genericParam) => new ValueTuple<CodeGen.KotlinRef<CodeGen.GGPhotoUid__Internal>, bool>(genericParam.pointer, false)))
+			using (uidsRef = CodeGen.CollectionExtensions.ToKotlin<GGPhotoUid, CodeGen.GGPhotoUid__Internal>(uids, (GGPhotoUid genericParam) => new ValueTuple<CodeGen.KotlinRef<CodeGen.GGPhotoUid__Internal>, bool>(genericParam.pointer, false)))
 			{
-				CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoRepository.DeleteByUids(pointer.Ref, kotlinRef.Ref);
+				CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoRepository.DeleteByUids(pointer.Ref, uidsRef.Ref);
 			}
 		}
 		/// <summary>
@@ -180,12 +180,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			{
 				throw new ObjectDisposedException("GGPhotoRepository", "Accessing disposed object");
 			}
-			CodeGen.KotlinRef<CodeGen.KotlinCollectionsList__Internal> kotlinRef;
+			CodeGen.KotlinRef<CodeGen.KotlinCollectionsList__Internal> uidsRef;
 			// The converted list is disposed when this method returns, even though the query
 			// wrapper built from it is handed back to the caller.
-			using (kotlinRef = CodeGen.CollectionExtensions.ToKotlin<GGPhotoUid, CodeGen.GGPhotoUid__Internal>(uids, (GGPhotoUid genericParam) => new ValueTuple<CodeGen.KotlinRef<CodeGen.GGPhotoUid__Internal>, bool>(genericParam.pointer, false)))
+			using (uidsRef = CodeGen.CollectionExtensions.ToKotlin<GGPhotoUid, CodeGen.GGPhotoUid__Internal>(uids, (GGPhotoUid genericParam) => new ValueTuple<CodeGen.KotlinRef<CodeGen.GGPhotoUid__Internal>, bool>(genericParam.pointer, false)))
 			{
-				return new ListQueryWrapper<GGPhotoModel>(CodeGen.PinnedExtensions.Wrap<CodeGen.ListQuery__Internal>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoRepository.FetchByUids(pointer.Ref, kotlinRef.Ref)), (CodeGen.KotlinAny__Internal x) => new GGPhotoModel(new CodeGen.ModelsPhotoGGPhotoModel__Internal
+				return new ListQueryWrapper<GGPhotoModel>(CodeGen.PinnedExtensions.Wrap<CodeGen.ListQuery__Internal>(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoRepository.FetchByUids(pointer.Ref, uidsRef.Ref)), (CodeGen.KotlinAny__Internal x) => new GGPhotoModel(new CodeGen.ModelsPhotoGGPhotoModel__Internal
 				{
 					pinned = CodeGen.PinnedExtensions.CreateNewRef(x)
 				}));
@@ -251,12 +251,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			{
 				throw new ObjectDisposedException("GGPhotoRepository", "Accessing disposed object");
 			}
-			CodeGen.KotlinRef<CodeGen.KotlinCollectionsList__Internal> kotlinRef;
+			CodeGen.KotlinRef<CodeGen.KotlinCollectionsList__Internal> photoUidsRef;
 			// The lock only lasts until the sync engine finishes uploading and updates the model
 			// with the remote URLs, so callers should not try to unlock it themselves.
-			using (kotlinRef = CodeGen.CollectionExtensions.ToKotlin<GGPhotoUid, CodeGen.GGPhotoUid__Internal>(photoUids, (GGPhotoUid genericParam) => new ValueTuple<CodeGen.KotlinRef<CodeGen.GGPhotoUid__Internal>, bool>(genericParam.pointer, false)))
+			using (photoUidsRef = CodeGen.CollectionExtensions.ToKotlin<GGPhotoUid, CodeGen.GGPhotoUid__Internal>(photoUids, (GGPhotoUid genericParam) => new ValueTuple<CodeGen.KotlinRef<CodeGen.GGPhotoUid__Internal>, bool>(genericParam.pointer, false)))
 			{
-				CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoRepository.LockPhotosLocally(pointer.Ref, kotlinRef.Ref);
+				CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoRepository.LockPhotosLocally(pointer.Ref, photoUidsRef.Ref);
 			}
 		}
 		/// <summary>
@@ -273,18 +273,18 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			{
 				throw new ObjectDisposedException("GGPhotoRepository", "Accessing disposed object");
 			}
-			CodeGen.KotlinRef<CodeGen.PhotosPhotoReferencerType__Internal> kotlinRef;
-			using (kotlinRef = EnumConverters.ToNative(referencer))
+			CodeGen.KotlinRef<CodeGen.PhotosPhotoReferencerType__Internal> referencerRef;
+			using (referencerRef = EnumConverters.ToNative(referencer))
 			{
-				CodeGen.KotlinRef<CodeGen.KotlinCollectionsList__Internal> kotlinRef2;
+				CodeGen.KotlinRef<CodeGen.KotlinCollectionsList__Internal> binariesRef;
 				// The binaries list is converted inside the referencer scope, so both native
 				// references stay alive for the whole PushCreatePhoto call and are then released
 				// in reverse order.
-				using (kotlinRef2 = CodeGen.CollectionExtensions.ToKotlin<BinaryDataModel, CodeGen.ModelsBinaryDataBinaryDataModel__Internal>(binaries, (BinaryDataModel genericParam) => new ValueTuple<CodeGen.KotlinRef<CodeGen.ModelsBinaryDataBinaryDataModel__Internal>, bool>(genericParam.pointer, false)))
+				using (binariesRef = CodeGen.CollectionExtensions.ToKotlin<BinaryDataModel, CodeGen.ModelsBinaryDataBinaryDataModel__Internal>(binaries, (BinaryDataModel genericParam) => new ValueTuple<CodeGen.KotlinRef<CodeGen.ModelsBinaryDataBinaryDataModel__Internal>, bool>(genericParam.pointer, false)))
 				{
 					// The returned OperationUid identifies the queued create, which makes it
 					// possible to track the operation before the photo reaches the server.
-					return new OperationUid(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoRepository.PushCreatePhoto(pointer.Ref, operationDescription, model.pointer.Ref, kotlinRef.Ref, kotlinRef2.Ref, imagePath, thumbnailPath, fileSize, thumbnailFileSize));
+					return new OperationUid(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoRepository.PushCreatePhoto(pointer.Ref, operationDescription, model.pointer.Ref, referencerRef.Ref, binariesRef.Ref, imagePath, thumbnailPath, fileSize, thumbnailFileSize));
 				}
 			}
 		}
@@ -312,12 +312,12 @@ namespace DordeTor.Foundation.Root.Com.Dordetor.Galbevan.Repositories
 			{
 				throw new ObjectDisposedException("GGPhotoRepository", "Accessing disposed object");
 			}
-			CodeGen.KotlinRef<CodeGen.PhotosPhotoReferencerType__Internal> kotlinRef;
-			using (kotlinRef = EnumConverters.ToNative(referencer))
+			CodeGen.KotlinRef<CodeGen.PhotosPhotoReferencerType__Internal> referencerRef;
+			using (referencerRef = EnumConverters.ToNative(referencer))
 			{
 				// The referencer enum is marshalled to a native reference that is released once
 				// the operation id has been created.
-				return new OperationUid(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoRepository.PushPhotoReferencerType(pointer.Ref, operationDescription, uid.pointer.Ref, kotlinRef.Ref));
+				return new OperationUid(CodeGen.Lib.instance.kotlin.root.com.dordetor.galbevan.repositories.gGPhotoRepository.PushPhotoReferencerType(pointer.Ref, operationDescription, uid.pointer.Ref, referencerRef.Ref));
 			}
 		}
 		/// <summary>
