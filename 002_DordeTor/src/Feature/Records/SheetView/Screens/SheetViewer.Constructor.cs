@@ -102,7 +102,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 		/// <param name="multipleTaskDetailViewModelFactory"></param>
 		/// <param name="suspendablePhotoGalleryFactory"></param>
 		/// <param name="photoGalleryViewModelFactory"></param>
-		/// <param name="createtaskReportWizardViewModelFactory"></param>
+		/// <param name="createTaskReportWizardViewModelFactory"></param>
 		/// <param name="photoReportSettingsViewModelConstructor">Injected from Container</param>
 		/// <param name="staplePackDetailModelConstructor"></param>
 		/// <param name="relatedLinksDetailFactory"></param>
@@ -129,7 +129,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 	                       SexyInject.Constructor<MultipleTaskDetailViewModel> multipleTaskDetailViewModelFactory = null,
 	                       SexyInject.Constructor<SuspendablePhotoGallery> suspendablePhotoGalleryFactory = null,
 	                       SexyInject.Constructor<PhotoGalleryViewModel> photoGalleryViewModelFactory = null,
-	                       SexyInject.Constructor<TaskReportWizardDialogViewModel> createtaskReportWizardViewModelFactory = null,
+	                       SexyInject.Constructor<TaskReportWizardDialogViewModel> createTaskReportWizardViewModelFactory = null,
 	                       SexyInject.Constructor<PhotoReportSettingsViewModel> photoReportSettingsViewModelConstructor = null,
 	                       SexyInject.Constructor<StaplePackDetailViewModel> staplePackDetailModelConstructor = null,
 	                       SexyInject.Constructor<RelatedLinksDetail> relatedLinksDetailFactory = null,
@@ -153,7 +153,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             this.copyStampPhotosDialog = copyStampPhotosDialog;
 			this.suspendablePhotoGalleryFactory = suspendablePhotoGalleryFactory;
 			this.photoGalleryViewModelFactory = photoGalleryViewModelFactory;
-		    this.createtaskReportWizardViewModelFactory = createtaskReportWizardViewModelFactory;
+		    this.createTaskReportWizardViewModelFactory = createTaskReportWizardViewModelFactory;
             this.staplePackDetailModelConstructor = staplePackDetailModelConstructor;
             this.photoReportSettingsViewModelConstructor = photoReportSettingsViewModelConstructor;
 			this.relatedLinksDetailFactory = relatedLinksDetailFactory;

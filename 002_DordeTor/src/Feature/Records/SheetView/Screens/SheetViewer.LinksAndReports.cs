@@ -380,7 +380,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 // the active filters.
                 var totalFilteredTasksCount = Observable.Merge(allSheetStampVisuals.ToUnit(), ViewModel.Filters.ActiveFiltersChanged).SelectMany(_ => Observable.Return(-1));
 
-                using (var createTaskReportWizardViewModel = createtaskReportWizardViewModelFactory(_ => new TaskReportWizardDialogViewModel(
+                using (var createTaskReportWizardViewModel = createTaskReportWizardViewModelFactory(_ => new TaskReportWizardDialogViewModel(
                     tasks,
                     GetStampPunches,
                     totalTasksCount,

@@ -48,7 +48,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens {
     private readonly Constructor<SuspendableRalnonoSnapshotPreviewScreen> ralnonoSnapshotPreviewFactory;
     private readonly SupersededSheet supersededSheetDialog;
     private readonly CopyStampPhotosDialog copyStampPhotosDialog;
-    private readonly Constructor<TaskReportWizardDialogViewModel> createtaskReportWizardViewModelFactory;
+    private readonly Constructor<TaskReportWizardDialogViewModel> createTaskReportWizardViewModelFactory;
     private readonly Constructor<RelatedLinksDetail> relatedLinksDetailFactory;
     private readonly Constructor<WorkflowRfiDetailScreen> workflowRfiDetailScreenFactory;
     private readonly Constructor<StaplePackDetailViewModel> staplePackDetailModelConstructor;
