@@ -170,7 +170,7 @@ namespace DordeTor.Feature.Admin.Login.Screens
             SizeChanged += OnSizeChanged;
         }
 
-        private void OnSizeChanged(object a, SizeChangedEventArgs e)
+        private void OnSizeChanged(object sender, SizeChangedEventArgs e)
         {
             LoginStartScreen.HideLeftWhenBothWontFit(e, leftContentImageContainer, leftContentImage, mainContent);
         }

@@ -121,7 +121,7 @@ namespace DordeTor.Feature.Admin.Login.Screens {
             settingsWindow.Show();
         }
 
-        private void OnSizeChanged(object a, SizeChangedEventArgs e) {
+        private void OnSizeChanged(object sender, SizeChangedEventArgs e) {
             HideLeftWhenBothWontFit(e, leftContentImageContainer, leftContentImage, mainContent);
         }
 

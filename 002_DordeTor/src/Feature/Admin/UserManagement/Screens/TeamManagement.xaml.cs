@@ -404,7 +404,7 @@ namespace DordeTor.Feature.Admin.UserManagement.Screens
       this.browserService.OpenUrl(route);
     }
 
-    private async void InviteButton_OnClick(object a, System.Windows.RoutedEventArgs __) =>
+    private async void InviteButton_OnClick(object sender, System.Windows.RoutedEventArgs e) =>
       await this.InviteUserImpl();
 
     private async Task InviteUserImpl()

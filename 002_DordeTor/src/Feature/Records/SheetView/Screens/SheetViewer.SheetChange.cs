@@ -62,7 +62,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         /// <summary>
         /// Applies the one-shot initial focus requested by the view model once the canvas exists.
         /// </summary>
-        private void OnCanvasInitialized(object a, EventArgs __)
+        private void OnCanvasInitialized(object sender, EventArgs args)
         {
             if(ViewModel.CanvasInitialFocus != null)
             {

@@ -391,9 +391,9 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             return new PointD(RoundPoint(point.X), RoundPoint(point.Y));
         }
 
-        private void OnPenPropertyChanged(object o, PropertyChangedEventArgs a)
+        private void OnPenPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (a.PropertyName == "DerivedSize")
+            if (e.PropertyName == "DerivedSize")
             {
                 // The event may arrive on another thread, so the label is rebuilt on the main
                 // thread.
