@@ -140,13 +140,13 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 .AddTo(disposables);
 
             disposables.Add((TextBlockTrimmer)screenControl.Resources["TextBlockTrimmer"]);
-            this.WhenActivated(Activation_).AddTo(disposables);
+            this.WhenActivated(OnLogActivated).AddTo(disposables);
         }
 
         /// <summary>
         /// While the log is activated its view model is active whenever the log is visible.
         /// </summary>
-        private void Activation_(CompositeDisposable activationDisposables)
+        private void OnLogActivated(CompositeDisposable activationDisposables)
         {
             activated = true;
             IsVisibleChanged += SetIsActiveOnVisibilityChange;

@@ -13,20 +13,20 @@ namespace DordeTor.Feature.Collaboration.Tasks.Converters
         public static AssigneesNaturalSortComparer Instance { get; } = new AssigneesNaturalSortComparer();
         public int Compare(object x, object y)
         {
-            var wow = ConvertEntitiesToString(x);
-            var wow2 = ConvertEntitiesToString(y);
+            var xText = ConvertEntitiesToString(x);
+            var yText = ConvertEntitiesToString(y);
 
             // A blank value on the left goes after a non-blank one. When both are blank, the final
             // compare below decides.
-            if (string.IsNullOrWhiteSpace(wow) && !string.IsNullOrWhiteSpace(wow2))
+            if (string.IsNullOrWhiteSpace(xText) && !string.IsNullOrWhiteSpace(yText))
             {
                 return 1;
             }
-            if (string.IsNullOrWhiteSpace(wow2) && !string.IsNullOrWhiteSpace(wow))
+            if (string.IsNullOrWhiteSpace(yText) && !string.IsNullOrWhiteSpace(xText))
             {
                 return -1;
             }
-            return string.Compare(wow, wow2, System.StringComparison.InvariantCultureIgnoreCase);
+            return string.Compare(xText, yText, System.StringComparison.InvariantCultureIgnoreCase);
         }
 
         private static string ConvertEntitiesToString(object entities)

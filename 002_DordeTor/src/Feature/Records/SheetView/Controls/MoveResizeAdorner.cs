@@ -121,11 +121,11 @@ namespace DordeTor.Feature.Records.SheetView.Controls
                 // A new event is raised because the original is already routed through the
                 // adorner. Copying device, timestamp and delta lets the sheet zoom even when the
                 // wheel turns over a selected annotation.
-                var e2 = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
-                e2.RoutedEvent = PreviewMouseWheelEvent;
-                e2.Source = e.Source;
+                var forwardedArgs = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
+                forwardedArgs.RoutedEvent = PreviewMouseWheelEvent;
+                forwardedArgs.Source = e.Source;
 
-                this.sheetImage.RaiseEvent(e2);
+                this.sheetImage.RaiseEvent(forwardedArgs);
             }
         }
 

@@ -55,11 +55,11 @@ namespace DordeTor.Feature.Records.SheetView.Controls
             // regardless of whether it is occurring above an existing annotation on the sheet.
             if (this.sheetImage != null)
             {
-                var e2 = new TouchEventArgs(e.TouchDevice, e.Timestamp);
-                e2.RoutedEvent = PreviewTouchUpEvent;
-                e2.Source = e.Source;
+                var forwardedArgs = new TouchEventArgs(e.TouchDevice, e.Timestamp);
+                forwardedArgs.RoutedEvent = PreviewTouchUpEvent;
+                forwardedArgs.Source = e.Source;
 
-                this.sheetImage.RaiseEvent(e2);
+                this.sheetImage.RaiseEvent(forwardedArgs);
             }
         }
 
@@ -87,11 +87,11 @@ namespace DordeTor.Feature.Records.SheetView.Controls
             // regardless of whether it is occurring above an existing annotation on the sheet.
             if (this.sheetImage != null)
             {
-                var e2 = new TouchEventArgs(e.TouchDevice, e.Timestamp);
-                e2.RoutedEvent = PreviewTouchDownEvent;
-                e2.Source = e.Source;
+                var forwardedArgs = new TouchEventArgs(e.TouchDevice, e.Timestamp);
+                forwardedArgs.RoutedEvent = PreviewTouchDownEvent;
+                forwardedArgs.Source = e.Source;
 
-                this.sheetImage.RaiseEvent(e2);
+                this.sheetImage.RaiseEvent(forwardedArgs);
             }
         }
     }

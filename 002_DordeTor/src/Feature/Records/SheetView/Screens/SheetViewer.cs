@@ -130,18 +130,16 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 
     public void ApplySheetSearchImpl(ImmutableList<Rect>? currentSheetMatches)
     {
-      var multiScaleImageSpatialItemSourceSource = (MultiScaleImageSpatialItemsSource?)this.sheetImage.Source;
-      var existingFilteredSheetVisuals = multiScaleImageSpatialItemSourceSource
+      var spatialItemsSource = (MultiScaleImageSpatialItemsSource?)this.sheetImage.Source;
+      var existingHighlights = spatialItemsSource
         ?.SheetVisuals.OfType<SheetTextHighlightVisual>().ToList() ?? new List<SheetTextHighlightVisual>();
-
-      var existingList = existingFilteredSheetVisuals;
 
       // Old text highlights are always removed first, so a new search, or a null or empty result,
       // clears the previous highlights. Removal is chunked on the dispatcher, like the adds below,
       // so the UI stays responsive with many matches.
-      if (existingList.Count > 0)
+      if (existingHighlights.Count > 0)
       {
-        this.Dispatcher.ChunkDispatch(RemoveVisual, existingList);
+        this.Dispatcher.ChunkDispatch(RemoveVisual, existingHighlights);
       }
 
       // Null is treated as no matches, which leaves only the removal above.

@@ -478,9 +478,9 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
                 context.Close();
             }
 
-            var stream2 = new MemoryStream();
-            ImageService.SaveVisualToPngStream(tileSource.TileSize, visual, stream2);
-            return stream2;
+            var pngStream = new MemoryStream();
+            ImageService.SaveVisualToPngStream(tileSource.TileSize, visual, pngStream);
+            return pngStream;
         }
     }
 }
