@@ -134,8 +134,7 @@ namespace DordeTor.Feature.Admin.Login
             // must be copied out before this scope ends.
             using var criticalCredentialHandle = new CriticalCredentialHandle(credPtr);
             var critCred = criticalCredentialHandle.GetCredential();
-            var cred = ReadCredential(critCred);
-            return cred;
+            return ReadCredential(critCred);
         }
 
         private static void WriteCredential(string key, string? userName, string? secret)
@@ -247,8 +246,7 @@ namespace DordeTor.Feature.Admin.Login
             {
                 if (!this.IsInvalid)
                 {
-                    var cred = (CREDENTIAL)Marshal.PtrToStructure(this.handle, typeof(CREDENTIAL))!;
-                    return cred;
+                    return (CREDENTIAL)Marshal.PtrToStructure(this.handle, typeof(CREDENTIAL))!;
                 }
 
                 throw new InvalidOperationException("Invalid CriticalHandle!");

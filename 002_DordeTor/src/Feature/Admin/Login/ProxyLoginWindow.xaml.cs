@@ -152,9 +152,8 @@ namespace DordeTor.Feature.Admin.Login
                     }
                     else
                     {
-                        var passwordBox2 = this.passwordBox;
-                        passwordBox2.SelectAll();
-                        DordeTor.Ui.Utils.UiExtensions.FullFocus(passwordBox2);
+                        this.passwordBox.SelectAll();
+                        DordeTor.Ui.Utils.UiExtensions.FullFocus(this.passwordBox);
                     }
                 });
         }

@@ -155,8 +155,7 @@ namespace DordeTor.Feature.Admin.Login.Screens {
 
         public async System.Threading.Tasks.Task<WireAuthenticationInitResponse?> LookupAuthType(string username) {
             try {
-                var response = await accAuthLookup.LookupAuthType(new WireAuthInitRequest(username));
-                return response;
+                return await accAuthLookup.LookupAuthType(new WireAuthInitRequest(username));
             } catch (NetworkFailureException ex) {
                 Logger.LogError("Auth type lookup failed", ex);
                 return null;

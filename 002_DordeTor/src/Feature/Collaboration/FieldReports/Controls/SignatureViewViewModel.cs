@@ -61,8 +61,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                     // supplied.
                     analytics?.Track(new PgFormAddSignature());
 
-                    var response = await showSignatureDialogImpl.Invoke(signatureData);
-                    return response;
+                    return await showSignatureDialogImpl.Invoke(signatureData);
                 }, Observable.Return(!isReadOnly));
 
             ShowEditSignatureDialog = ReactiveCommand.CreateFromTask(
@@ -70,8 +69,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                 {
                     analytics?.Track(new PgFormEditSignature());
 
-                    var response = await showSignatureDialogImpl.Invoke(signatureData);
-                    return response;
+                    return await showSignatureDialogImpl.Invoke(signatureData);
                 }, Observable.Return(!isReadOnly));
 
             signatureData.AddStateWatcher(OnDataChanged)

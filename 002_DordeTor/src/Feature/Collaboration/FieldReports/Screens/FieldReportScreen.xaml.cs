@@ -293,8 +293,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             {
                 var fieldReportScreenViewModelViewDependencies = new ViewModelDependencies(this);
 
-                var viewModel = new FieldReportScreenViewModel(fieldReport, fieldReportScreenViewModelViewDependencies);
-                return viewModel;
+                return new FieldReportScreenViewModel(fieldReport, fieldReportScreenViewModelViewDependencies);
             });
 
             // The view model lives as long as the screen and is disposed with it.

@@ -443,8 +443,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
                     if (selected != null && selected.Count > 0)
                     {
                         var resources = GetResources(selected);
-                        var isDeployed = resources.All(x => x.IsDeployed);
-                        return isDeployed;
+                        return resources.All(x => x.IsDeployed);
                     }
 
                     return false;

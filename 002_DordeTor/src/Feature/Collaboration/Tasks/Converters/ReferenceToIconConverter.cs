@@ -33,7 +33,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Converters
             // so it is not a template looked up here.
             if ((referenceTarget as Document) != null)
             {
-                return DocumentTypeToIconConverter.Instance.Convert(((Document)(object)referenceTarget).FileType, null, null, System.Globalization.CultureInfo.CurrentCulture);
+                return DocumentTypeToIconConverter.Instance.Convert(((Document)referenceTarget).FileType, null, null, System.Globalization.CultureInfo.CurrentCulture);
             }
 
             string resourceName = "";

@@ -76,8 +76,7 @@ namespace DordeTor.Feature.Frameworks.Browser.JavascriptBridges
 
             // Completes when the script calls complete or errored with this id, or the evaluation
             // fails.
-            var deleteCompletedResult = await currentTaskWaitingForDelete.Task;
-            return deleteCompletedResult;
+            return await currentTaskWaitingForDelete.Task;
         }
     }
 }

@@ -23,8 +23,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
         public override PugPdfViewer Create(IContainerWindow window)
         {
             // Reopens on the saved page; the viewer itself clamps the value if it is out of range.
-            var view = pdfViewerConstructor(_ => new PugPdfViewer(window, attachment.Project, attachment, pageNumber));
-            return view;
+            return pdfViewerConstructor(_ => new PugPdfViewer(window, attachment.Project, attachment, pageNumber));
         }
 
         public override void SaveViewState(IScreen view)

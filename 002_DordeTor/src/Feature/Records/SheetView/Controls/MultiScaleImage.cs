@@ -984,8 +984,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 				annotations = annotations.FilterAutoHyperlinks();
 			}
 
-			var result = annotations.ToArray();
-			return result;
+			return annotations.ToArray();
 		}
 
 		public AnnotationHost[] PickAnnotations(Point point, int radius = (int) DefaultMouseClickRadius,
@@ -1010,8 +1009,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 				annotations = annotations.FilterAutoHyperlinks();
 			}
 
-			var result = annotations.ToArray();
-			return result;
+			return annotations.ToArray();
 		}
 
 		protected AnnotationHost[] PickAnnotations(Rect selection, bool ignoreAutoLinks)
