@@ -22,24 +22,24 @@ namespace DordeTor.Ui
       switch (widthType)
       {
         case ColumnWidthType.Small:
-          double num1 = ResourceHelper.FindResource<double>("SmallColumnWidth", 80.0);
-          @this.Width = (DataGridLength) num1;
-          @this.MinWidth = num1;
+          double smallColumnWidth = ResourceHelper.FindResource<double>("SmallColumnWidth", 80.0);
+          @this.Width = (DataGridLength) smallColumnWidth;
+          @this.MinWidth = smallColumnWidth;
           break;
         case ColumnWidthType.Medium:
-          double num2 = ResourceHelper.FindResource<double>("MediumColumnWidth", 130.0);
-          @this.Width = (DataGridLength) num2;
-          @this.MinWidth = num2;
+          double mediumColumnWidth = ResourceHelper.FindResource<double>("MediumColumnWidth", 130.0);
+          @this.Width = (DataGridLength) mediumColumnWidth;
+          @this.MinWidth = mediumColumnWidth;
           break;
         case ColumnWidthType.Large:
-          double num3 = ResourceHelper.FindResource<double>("LargeColumnWidth", 230.0);
-          @this.Width = (DataGridLength) num3;
-          @this.MinWidth = num3;
+          double largeColumnWidth = ResourceHelper.FindResource<double>("LargeColumnWidth", 230.0);
+          @this.Width = (DataGridLength) largeColumnWidth;
+          @this.MinWidth = largeColumnWidth;
           break;
         case ColumnWidthType.ExtraLarge:
-          double num4 = ResourceHelper.FindResource<double>("ExtraLargeColumnWidth", 300.0);
-          @this.Width = (DataGridLength) num4;
-          @this.MinWidth = num4;
+          double extraLargeColumnWidth = ResourceHelper.FindResource<double>("ExtraLargeColumnWidth", 300.0);
+          @this.Width = (DataGridLength) extraLargeColumnWidth;
+          @this.MinWidth = extraLargeColumnWidth;
           break;
         case ColumnWidthType.Star:
           @this.Width = new DataGridLength(10.0, DataGridLengthUnitType.Star);
