@@ -35,8 +35,8 @@ namespace DordeTor.Ui
 
     static DataGrid()
     {
-      DataGrid.SelectedItemsListProperty = DependencyProperty.Register(nameof (SelectedItemsList), typeof (IList), typeof (DataGrid), (PropertyMetadata) new PropertyMetadata((object) null, new PropertyChangedCallback(DataGrid.SelectedItemsListPropertyChanged)));
-      FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof (DataGrid), (PropertyMetadata) new FrameworkPropertyMetadata((object) typeof (DataGrid)));
+      DataGrid.SelectedItemsListProperty = DependencyProperty.Register(nameof (SelectedItemsList), typeof (IList), typeof (DataGrid), new PropertyMetadata(null, new PropertyChangedCallback(DataGrid.SelectedItemsListPropertyChanged)));
+      FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof (DataGrid), new FrameworkPropertyMetadata(typeof (DataGrid)));
     }
 
     public DataGrid()
@@ -45,38 +45,38 @@ namespace DordeTor.Ui
       this.RowHeaderWidth = 0.0;
       SetValue(VirtualizingPanel.ScrollUnitProperty, ScrollUnit.Pixel);
       SetValue(VirtualizingPanel.VirtualizationModeProperty, VirtualizationMode.Recycling);
-      SetValue(VirtualizingPanel.IsVirtualizingProperty, (object) true);
-      SetValue(ScrollViewer.CanContentScrollProperty, (object) true);
+      SetValue(VirtualizingPanel.IsVirtualizingProperty, true);
+      SetValue(ScrollViewer.CanContentScrollProperty, true);
     
       // Only text columns are adjusted. A header style that already has a BasedOn keeps it, and
       // only the framework default element style is replaced.
-      this.Columns.CollectionChanged += (NotifyCollectionChangedEventHandler)((sender, args) =>
+      this.Columns.CollectionChanged += (sender, args) =>
       {
         if (args.NewItems == null)
           return;
-        foreach (DataGridColumn newItem in (IEnumerable) args.NewItems)
+        foreach (DataGridColumn newItem in args.NewItems)
         {
           if (newItem is DataGridTextColumn textColumn)
           {
-            if (textColumn.HeaderStyle != null && textColumn.HeaderStyle != this.ColumnHeaderStyle && textColumn.HeaderStyle.BasedOn == (Style) null)
+            if (textColumn.HeaderStyle != null && textColumn.HeaderStyle != this.ColumnHeaderStyle && textColumn.HeaderStyle.BasedOn == null)
               textColumn.HeaderStyle.BasedOn = this.ColumnHeaderStyle;
             if (textColumn.ElementStyle == DataGridTextColumn.DefaultElementStyle)
               textColumn.ElementStyle = ResourceHelper.FindResource<Style>("DataGridTextColumnStyle");
           }
         }
-      });
+      };
 
       // A star column is re-measured by setting its width to 0 and then back. The handler runs on
       // every layout pass until a star column's actual width differs from its MinWidth, and then
       // it detaches.
       void OnLayoutUpdated(object sender, EventArgs args)
       {
-        foreach (var dataGridColumn in this.Columns.Where((Func<DataGridColumn, bool>) (x => x.Width.IsStar)))
+        foreach (var dataGridColumn in this.Columns.Where(x => x.Width.IsStar))
         {
           if (dataGridColumn.ActualWidth != dataGridColumn.MinWidth)
           {
             var d = dataGridColumn.Width;
-            dataGridColumn.Width = (DataGridLength) 0.0;
+            dataGridColumn.Width = 0.0;
             dataGridColumn.Width = d;
             LayoutUpdated -= OnLayoutUpdated;
           }
@@ -129,7 +129,7 @@ namespace DordeTor.Ui
       // the cell's DataContext. This needs a realized row container; otherwise the raw item is
       // used.
       if (e.AddedItems != null && e.AddedItems.Count == 1 && this.ItemContainerGenerator.ContainerFromItem(e.AddedItems[0]) is DataGridRow row && VisualTreeEx.FirstVisualChildOfType<System.Windows.Controls.Primitives.DataGridCellsPresenter>(row).ItemContainerGenerator.ContainerFromIndex(0) is System.Windows.Controls.DataGridCell cell)
-        addedItems = (IList) new List<object>()
+        addedItems = new List<object>()
         {
           (cell.Content as ContentPresenter)?.Content ?? cell.DataContext
         };
@@ -156,12 +156,12 @@ namespace DordeTor.Ui
         bulkSelectedItemsList?.BeginUpdate();
         if (e.RemovedItems.Count > 0)
         {
-          foreach (object removedItem in (IEnumerable) e.RemovedItems)
+          foreach (object removedItem in e.RemovedItems)
             this.SelectedItemsList.Remove(removedItem);
         }
         if (addedItems.Count > 0)
         {
-          foreach (object addedItem in (IEnumerable) addedItems)
+          foreach (object addedItem in addedItems)
             this.SelectedItemsList.Add(addedItem);
         }
         bulkSelectedItemsList?.EndUpdate();
@@ -204,7 +204,7 @@ namespace DordeTor.Ui
           try
           {
             this.BeginUpdateSelectedItems();
-            foreach (object selectedItem in (IEnumerable) this.SelectedItemsList)
+            foreach (object selectedItem in this.SelectedItemsList)
               this.SelectedItems.Add(selectedItem);
             break;
           }
@@ -225,8 +225,8 @@ namespace DordeTor.Ui
       try
       {
         this.BeginUpdateSelectedItems();
-        foreach (object obj in (IEnumerable) items)
-          this.SelectedItems.Add(obj);
+        foreach (object item in items)
+          this.SelectedItems.Add(item);
       }
       finally
       {
@@ -239,8 +239,8 @@ namespace DordeTor.Ui
       try
       {
         this.BeginUpdateSelectedItems();
-        foreach (object obj in (IEnumerable) items)
-          this.SelectedItems.Remove(obj);
+        foreach (object item in items)
+          this.SelectedItems.Remove(item);
       }
       finally
       {
@@ -264,7 +264,7 @@ namespace DordeTor.Ui
       }
       catch (Exception ex)
       {
-        throw new DataGrid.DataGridSortException(string.Format("Error sorting DataGrid by {0} {1}", (object) column?.SortMemberPath, (object) column?.SortDirection), ex);
+        throw new DataGrid.DataGridSortException(string.Format("Error sorting DataGrid by {0} {1}", column?.SortMemberPath, column?.SortDirection), ex);
       }
     }
 
@@ -273,19 +273,19 @@ namespace DordeTor.Ui
       get => this.ItemsSource;
       set
       {
-        DataGridColumn column = (DataGridColumn) null;
-        ListSortDirection? sortDirection = new ListSortDirection?();
+        DataGridColumn column = null;
+        ListSortDirection? sortDirection = null;
         // The sort is captured before ItemsSource is replaced, because the new source's view
         // starts unsorted. Nothing is captured when the old or the new source is null.
-        if (this.ItemsSource != null && value != null && (this.Items.SortDescriptions.Any<SortDescription>() || this.CurrentSortColumn != null))
+        if (this.ItemsSource != null && value != null && (this.Items.SortDescriptions.Any() || this.CurrentSortColumn != null))
         {
-          if (this.Items.SortDescriptions.Any<SortDescription>())
+          if (this.Items.SortDescriptions.Any())
           {
-            var sortDescription = this.Items.SortDescriptions.First<SortDescription>();
+            var sortDescription = this.Items.SortDescriptions.First();
             // Only the first description is restored. Two columns with the same SortMemberPath
             // make SingleOrDefault throw, and no matching column leaves the data unsorted.
-            column = this.Columns.SingleOrDefault<DataGridColumn>((Func<DataGridColumn, bool>) (y => y.SortMemberPath == sortDescription.PropertyName));
-            sortDirection = new ListSortDirection?(sortDescription.Direction);
+            column = this.Columns.SingleOrDefault(y => y.SortMemberPath == sortDescription.PropertyName);
+            sortDirection = sortDescription.Direction;
           }
           else if (this.CurrentSortColumn != null)
           {
@@ -310,11 +310,11 @@ namespace DordeTor.Ui
           message = message + "Type: " + value?.GetType().FullName + " ";
           if (value is IList list)
           {
-            message += string.Format("Count: {0} ", (object) list.Count);
+            message += string.Format("Count: {0} ", list.Count);
             if (list.Count > 0)
             {
-              object obj = list[0];
-              string fullName = obj != null ? obj.GetType().FullName : (string) null;
+              object firstItem = list[0];
+              string fullName = firstItem != null ? firstItem.GetType().FullName : null;
               message = message + "ItemType: " + fullName;
             }
           }
@@ -331,13 +331,13 @@ namespace DordeTor.Ui
       // yet.
       if (newValue != null && defaultView.SortDescriptions.Count == 0)
       {
-        var column = this.Columns.FirstOrDefault<DataGridColumn>((Func<DataGridColumn, bool>) (x => x.SortDirection.HasValue));
+        var column = this.Columns.FirstOrDefault(x => x.SortDirection.HasValue);
         if (column != null)
         {
           this.Sort(column);
           // The direction is flipped because the default OnSorting toggles it back. For example,
           // Ascending becomes Descending here and ends as Ascending.
-          column.SortDirection = new ListSortDirection?(column.SortDirection == ListSortDirection.Ascending ? ListSortDirection.Descending : ListSortDirection.Ascending);
+          column.SortDirection = column.SortDirection == ListSortDirection.Ascending ? ListSortDirection.Descending : ListSortDirection.Ascending;
           this.OnSorting(new DataGridSortingEventArgs(column));
         }
       }
@@ -380,7 +380,7 @@ namespace DordeTor.Ui
       {
         EventHandler<DataGridRow> rowReselected = this.RowReselected;
         if (rowReselected != null)
-          rowReselected((object) this, row);
+          rowReselected(this, row);
       }
       return false;
     }
@@ -405,7 +405,7 @@ namespace DordeTor.Ui
       {
         base.OnExecutedCopy(args);
       }
-      catch (COMException ex) when ((ex.ErrorCode == -2147221040))
+      catch (COMException ex) when (ex.ErrorCode == -2147221040)
       {
         args.Handled = true;
       }
