@@ -11,7 +11,7 @@ namespace DordeTor.Ui
     /// </summary>
     protected override DependencyObject GetContainerForItemOverride()
     {
-      return (DependencyObject) new DataGridCell();
+      return new DataGridCell();
     }
   }
 }

@@ -5,7 +5,7 @@ namespace DordeTor.Ui
 {
   public class DataGridHelper : DependencyObject
   {
-    public static readonly DependencyProperty ColumnWidthTypeProperty = DependencyProperty.RegisterAttached("ColumnWidthType", typeof (ColumnWidthType), typeof (DataGridHelper), new PropertyMetadata((object) ColumnWidthType.Normal, new PropertyChangedCallback(DataGridHelper.OnColumnWidthTypeChanged)));
+    public static readonly DependencyProperty ColumnWidthTypeProperty = DependencyProperty.RegisterAttached("ColumnWidthType", typeof (ColumnWidthType), typeof (DataGridHelper), new PropertyMetadata(ColumnWidthType.Normal, new PropertyChangedCallback(DataGridHelper.OnColumnWidthTypeChanged)));
     /// <summary>
     /// The default alignment is Left, the enum's zero value. Setting Left on a fresh column
     /// therefore raises no change and applies no style.
@@ -23,22 +23,22 @@ namespace DordeTor.Ui
       {
         case ColumnWidthType.Small:
           double smallColumnWidth = ResourceHelper.FindResource<double>("SmallColumnWidth", 80.0);
-          @this.Width = (DataGridLength) smallColumnWidth;
+          @this.Width = smallColumnWidth;
           @this.MinWidth = smallColumnWidth;
           break;
         case ColumnWidthType.Medium:
           double mediumColumnWidth = ResourceHelper.FindResource<double>("MediumColumnWidth", 130.0);
-          @this.Width = (DataGridLength) mediumColumnWidth;
+          @this.Width = mediumColumnWidth;
           @this.MinWidth = mediumColumnWidth;
           break;
         case ColumnWidthType.Large:
           double largeColumnWidth = ResourceHelper.FindResource<double>("LargeColumnWidth", 230.0);
-          @this.Width = (DataGridLength) largeColumnWidth;
+          @this.Width = largeColumnWidth;
           @this.MinWidth = largeColumnWidth;
           break;
         case ColumnWidthType.ExtraLarge:
           double extraLargeColumnWidth = ResourceHelper.FindResource<double>("ExtraLargeColumnWidth", 300.0);
-          @this.Width = (DataGridLength) extraLargeColumnWidth;
+          @this.Width = extraLargeColumnWidth;
           @this.MinWidth = extraLargeColumnWidth;
           break;
         case ColumnWidthType.Star:

@@ -15,10 +15,10 @@ namespace DordeTor.Ui
       if (Mouse.Captured == this)
         this.ReleaseMouseCapture();
       DordeTor.Ui.DataGrid dataGrid = ReflectionUtils.GetPropertyValue<DordeTor.Ui.DataGrid>(this, "DataGridOwner");
-      DataGridRow parentRow = ReflectionUtils.GetPropertyValue<DataGridRow>((object) this, "ParentRow");
+      DataGridRow parentRow = ReflectionUtils.GetPropertyValue<DataGridRow>(this, "ParentRow");
       if (dataGrid == null || parentRow == null)
         return;
-      ReflectionUtils.Execute((object) dataGrid, "HandleSelectionForRowHeaderAndDetailsInput", (object) parentRow, (object) false);
+      ReflectionUtils.Execute(dataGrid, "HandleSelectionForRowHeaderAndDetailsInput", parentRow, false);
     }
   }
 }

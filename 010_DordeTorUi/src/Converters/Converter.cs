@@ -10,12 +10,12 @@ namespace DordeTor.Ui.Converters
     {
         public static Visibility BoolToVisibility(bool value)
         {
-            return (Visibility)BoolToVisibilityConverter.Instance.Convert((object)value, typeof(Visibility), null, CultureInfo.CurrentUICulture);
+            return (Visibility)BoolToVisibilityConverter.Instance.Convert(value, typeof(Visibility), null, CultureInfo.CurrentUICulture);
         }
 
         public static Visibility InverseBoolToVisibility(bool value)
         {
-            return (Visibility)BoolToVisibilityConverter.InverseInstance.Convert((object)value, typeof(Visibility), null, CultureInfo.CurrentUICulture);
+            return (Visibility)BoolToVisibilityConverter.InverseInstance.Convert(value, typeof(Visibility), null, CultureInfo.CurrentUICulture);
         }
     }
 }
