@@ -76,8 +76,6 @@ namespace DordeTor.Utils.Collections
             // Guards the flat list against a rebuild racing with the dispose callback that unhooks
             // the handler.
             var padlock = new Object();
-            IEnumerable<IEnumerable<TSource>> source2 = source;
-            bool disposeSources2 = disposeSources;
             DisposableObservableCollectionEx<TSource>? flat = null;
             // The callback runs when the flat list is disposed; it unhooks the outer source and,
             // for chained use, disposes it.
@@ -85,16 +83,16 @@ namespace DordeTor.Utils.Collections
                 {
                     lock (padlock)
                     {
-                        if (source2 is INotifyCollectionChanged tmp)
+                        if (source is INotifyCollectionChanged notifier)
                         {
-                            tmp.CollectionChanged -= Source_CollectionChanged;
+                            notifier.CollectionChanged -= Source_CollectionChanged;
                         }
 
-                        if (disposeSources2)
+                        if (disposeSources)
                         {
-                            if (source2 is IDisposable tmp2)
+                            if (source is IDisposable disposable)
                             {
-                                tmp2.Dispose();
+                                disposable.Dispose();
                             }
                         }
                     }
@@ -103,7 +101,7 @@ namespace DordeTor.Utils.Collections
             {
                 // Null inner lists are skipped, so an outer source holding null gives no items for
                 // that slot rather than throwing.
-                flat.Set(from x in source2
+                flat.Set(from x in source
                          where x != null
                          from y in x
                          select y);
@@ -111,7 +109,7 @@ namespace DordeTor.Utils.Collections
 
             // Only changes to the outer list are watched; changes inside an inner list raise no
             // rebuild. A plain enumerable is read once and never updated.
-            if (source2 is INotifyCollectionChanged notifyingSource)
+            if (source is INotifyCollectionChanged notifyingSource)
             {
                 notifyingSource.CollectionChanged += Source_CollectionChanged;
             }
@@ -122,13 +120,13 @@ namespace DordeTor.Utils.Collections
             {
                 lock (padlock)
                 {
-                    flat.Set(from x in source2
+                    flat.Set(from x in source
                              where x != null
                              from y in x
                              select y);
                 }
             }
-            // The projection owns the flat list and always disposes it; disposeSources2 decides, in
+            // The projection owns the flat list and always disposes it; disposeSources decides, in
             // the flat list's callback, whether the outer source is disposed as well.
             var collection = new ProjectionCollection<TSource, TDerived>(true, disposeItems, selector);
             collection.Connect(flat);
