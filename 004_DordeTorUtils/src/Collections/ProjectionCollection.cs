@@ -63,8 +63,8 @@ namespace DordeTor.Utils.Collections
             Remove(value);
             if (disposeItems == true)
             {
-                if (value is IDisposable tmp)
-                    tmp.Dispose();
+                if (value is IDisposable disposable)
+                    disposable.Dispose();
             }
         }
 
@@ -77,8 +77,8 @@ namespace DordeTor.Utils.Collections
                 // afterwards.
                 foreach (var item in this)
                 {
-                    if (item is IDisposable tmp)
-                        tmp.Dispose();
+                    if (item is IDisposable disposable)
+                        disposable.Dispose();
                 }
             }
         }

@@ -119,15 +119,15 @@ namespace DordeTor.Utils.Collections
         bool IList.Contains(object value)
         {
             // Values of another type return false here and -1 from IndexOf rather than throwing.
-            if (value is TItem tmp)
-                return Contains(tmp);
+            if (value is TItem item)
+                return Contains(item);
             return false;
         }
 
         int IList.IndexOf(object value)
         {
-            if (value is TItem tmp)
-                return IndexOf(tmp);
+            if (value is TItem item)
+                return IndexOf(item);
             return -1;
         }
 
