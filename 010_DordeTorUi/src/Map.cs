@@ -310,9 +310,9 @@ namespace DordeTor.Ui {
                 return t.GetField ( fieldName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance ).GetValue ( obj );
             }
 
-            private static object GetPropertyValue ( object obj, string fieldName ) {
+            private static object GetPropertyValue ( object obj, string propertyName ) {
                 var t = obj.GetType ();
-                return t.GetProperty ( fieldName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance ).GetValue ( obj );
+                return t.GetProperty ( propertyName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance ).GetValue ( obj );
             }
 
             private static object ExecuteMethod ( object obj, string methodName, params object[] parameters ) {
