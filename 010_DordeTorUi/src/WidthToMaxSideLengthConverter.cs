@@ -8,11 +8,11 @@ namespace DordeTor.Ui
   {
     public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
     {
-      if (value is double num)
+      if (value is double width)
       {
         // Floor of 20, so 12.5 becomes 20 and 300 stays 300. Input that is not a double yields
         // null.
-        return num <= 20.0 ? 20.0 : num;
+        return width <= 20.0 ? 20.0 : width;
       }
 
       return null;

@@ -27,9 +27,9 @@ namespace DordeTor.Ui.Mentions
         /// </summary>
         private static void OnObjectTypeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var s = (MentionHeader)d;
+            var mentionHeader = (MentionHeader)d;
 
-            s.Text = s.TagType.TriggerType.ToTriggerString();
+            mentionHeader.Text = mentionHeader.TagType.TriggerType.ToTriggerString();
         }
     }
 }

@@ -57,7 +57,7 @@ namespace DordeTor.Ui.Utils
             this.propertySource = new WeakReference(propertySource);
 
             // Bind to the source
-            var b = new Binding
+            var binding = new Binding
             {
                 Path = property,
                 Mode = BindingMode.OneWay,
@@ -65,7 +65,7 @@ namespace DordeTor.Ui.Utils
             };
             // The one-way binding mirrors the source property into Value, whose change callback
             // raises ValueChanged.
-            BindingOperations.SetBinding(this, ValueProperty, b);
+            BindingOperations.SetBinding(this, ValueProperty, binding);
         }
 
         public DependencyObject PropertySource
@@ -118,8 +118,8 @@ namespace DordeTor.Ui.Utils
         {
             // Fires on every effective value change, including the first value the binding
             // supplies at construction.
-            var n = (PropertyChangeNotifier)d;
-            n.ValueChanged?.Invoke(n, EventArgs.Empty);
+            var notifier = (PropertyChangeNotifier)d;
+            notifier.ValueChanged?.Invoke(notifier, EventArgs.Empty);
         }
 
         public void Dispose()
