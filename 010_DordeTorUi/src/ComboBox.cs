@@ -845,7 +845,7 @@ namespace DordeTor.Ui
                         var comboBoxItem = this.ItemContainerGenerator.ContainerFromIndex(this.HighlightedIndex) as HighlightableListBoxItem;
                         var actionItem = comboBoxItem?.Content as IActionItem;
 
-                        // WEB-5886 The Refresh button has an IActionItem and calls a different action than selecting anything else.
+                        // The Refresh button has an IActionItem and calls a different action than selecting anything else.
                         // Do not "correct" the comboBoxItem.IsSelected if an IActionItem was clicked.
                         if (actionItem != null)
                         {
@@ -983,7 +983,7 @@ namespace DordeTor.Ui
 
                 if (item.Content is MultiSelectComboBoxItem multiSelectItem)
                 {
-                    // WEB-5886 The Refresh button has an IActionItem and calls a different action than selecting anything else.
+                    // The Refresh button has an IActionItem and calls a different action than selecting anything else.
                     if (multiSelectItem.Content is IActionItem innerActionItem)
                     {
                         item.IsSelected = false; // Deselect any non-IActionItem.
@@ -997,7 +997,7 @@ namespace DordeTor.Ui
                 }
                 else
                 {
-                    // WEB-5886 The Refresh button has an IActionItem and calls a different action than selecting anything else.
+                    // The Refresh button has an IActionItem and calls a different action than selecting anything else.
                     // If contents is an IActionItem.
                     if (item.Content is IActionItem contentIActionItem)
                     {
