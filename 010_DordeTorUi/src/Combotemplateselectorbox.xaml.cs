@@ -16,8 +16,8 @@ public class ComboBoxItemTemplateSelector : DataTemplateSelector
     {
         // The cast throws if the container is not a ContentPresenter; only a null container passes
         // through the null-conditional.
-        var parentComboBoxItem = ((ContentPresenter)container)?.TemplatedParent as ComboBox;
-        if (parentComboBoxItem != null)
+        var parentComboBox = ((ContentPresenter)container)?.TemplatedParent as ComboBox;
+        if (parentComboBox != null)
         {
             return SelectedItemTemplate;
         }
