@@ -19,7 +19,7 @@ namespace DordeTor.Ui
 
 		private Grid containerGrid;
 
-		private bool initalized = false;
+		private bool initialized = false;
 
 		private Grid fullScreenHeader;
 
@@ -43,7 +43,7 @@ namespace DordeTor.Ui
 			base.OnInitialized(e);
 			// Set first so that Mode changes from now on rebuild the full-screen header; earlier
 			// changes are handled by the check at the end of this method.
-			initalized = true;
+			initialized = true;
 			containerGrid = new Grid
 			{
 				Background = ResourceHelper.FindResource("BackgroundPrimaryBrush", new SolidColorBrush(Colors.White))
@@ -80,7 +80,7 @@ namespace DordeTor.Ui
 		private static void OnModeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
 			ScreenControl screenControl = (ScreenControl)d;
-			if (screenControl.initalized)
+			if (screenControl.initialized)
 			{
 				screenControl.RemoveFullScreenControls();
 				if (screenControl.Mode == ScreenControlMode.FullScreen)
