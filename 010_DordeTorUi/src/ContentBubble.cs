@@ -30,7 +30,7 @@ public class ContentBubble : ContentControl
         /// Set on left button down over the bubble body, so a click counts only if both press and
         /// release land on it.
         /// </summary>
-        private bool clickFlag;
+        private bool isPressedOnBubble;
 
         public static readonly DependencyProperty IsOpenProperty =
             DependencyProperty.Register("IsOpen", typeof(bool), typeof(ContentBubble),
@@ -100,7 +100,7 @@ public class ContentBubble : ContentControl
 
                 if (root.IsMouseOver)
                 {
-                        clickFlag = true;
+                        isPressedOnBubble = true;
                 }
         }
 
@@ -108,7 +108,7 @@ public class ContentBubble : ContentControl
         {
                 base.OnMouseLeftButtonUp(e);
 
-                if (root.IsMouseOver && clickFlag)
+                if (root.IsMouseOver && isPressedOnBubble)
                 {
                         e.Handled = true;
                         // Clicking the bubble closes it and marks the event handled, so it does
@@ -116,7 +116,7 @@ public class ContentBubble : ContentControl
                         IsOpen = false;
                         BubbleClicked?.Invoke(this, EventArgs.Empty);
                 }
-                clickFlag = false;
+                isPressedOnBubble = false;
         }
 
         /// <summary>
