@@ -496,8 +496,7 @@ namespace DordeTor.Ui
 
                 public static implicit operator DrawingColor(ConvertingColor rgb)
                 {
-                    var c = DrawingColor.FromArgb(rgb.A, rgb.R, rgb.G, rgb.B);
-                    return c;
+                    return DrawingColor.FromArgb(rgb.A, rgb.R, rgb.G, rgb.B);
                 }
 
                 public static explicit operator ConvertingColor(DrawingColor c)
@@ -512,8 +511,7 @@ namespace DordeTor.Ui
 
                 public static explicit operator Color(ConvertingColor rgb)
                 {
-                    var c = Color.FromArgb(rgb.A, rgb.R, rgb.G, rgb.B);
-                    return c;
+                    return Color.FromArgb(rgb.A, rgb.R, rgb.G, rgb.B);
                 }
 
                 public static ConvertingColor FromHSL(double H, double S, double L)
@@ -662,8 +660,7 @@ namespace DordeTor.Ui
 
                 public SolidColorBrush Brush()
                 {
-                    var brush = new SolidColorBrush((Color)this);
-                    return brush;
+                    return new SolidColorBrush((Color)this);
                 }
             }
         }
