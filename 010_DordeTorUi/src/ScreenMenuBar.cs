@@ -371,7 +371,7 @@ namespace DordeTor.Ui
 			setAddedWidth += 16.0;
 			if (ShowSearchBox)
 			{
-				setAddedWidth += 346.0 + 4.0;
+				setAddedWidth += SearchTextBoxMaxWidth + 4.0;
 			}
 			for (int i = widths.Count - 1; i >= 0; i--)
 			{
@@ -383,7 +383,7 @@ namespace DordeTor.Ui
 					continue;
 				}
 				// The 48 is room for the overflow button in case later items have to overflow.
-				if (bounds.Width > setAddedWidth + totalCurrentItemWidth + 48.0)
+				if (bounds.Width > setAddedWidth + totalCurrentItemWidth + OverflowButtonWidth)
 				{
 					AddToItems(i);
 					continue;
@@ -433,8 +433,8 @@ namespace DordeTor.Ui
 			}
 			// The search box shrinks only when the bounds cannot hold the held-back width plus
 			// 346, never below 25. Example: bounds 300 with reserved 48 give 300-48-16 = 236.
-			double searchBoxWidth = 346.0;
-			if (bounds.Width < reservedWidth + 346.0)
+			double searchBoxWidth = SearchTextBoxMaxWidth;
+			if (bounds.Width < reservedWidth + SearchTextBoxMaxWidth)
 			{
 				searchBoxWidth = bounds.Width - reservedWidth - 16.0;
 				searchBoxWidth = Math.Max(25.0, searchBoxWidth);
