@@ -258,7 +258,7 @@ namespace DordeTor.Ui
       {
         ICollectionView defaultView = CollectionViewSource.GetDefaultView(this.ItemsSource);
         defaultView.SortDescriptions.Clear();
-        if (column.SortMemberPath != " ")
+        if (column.SortMemberPath != ItemSourceObject)
           defaultView.SortDescriptions.Add(new SortDescription(column.SortMemberPath, column.SortDirection.GetValueOrDefault()));
         DataGridSortBehavior.ApplySort(this, column);
       }
