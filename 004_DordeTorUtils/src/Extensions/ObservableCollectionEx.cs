@@ -237,7 +237,7 @@ namespace DordeTor.Utils.Extensions
             OnPropertyChanged(new PropertyChangedEventArgs("Item[]"));
 
             var affectedItems = changes
-                .SelectMany(x => ((IEnumerable)x.OldItems).EmptyIfNull().Cast<T>().Concat(((IEnumerable)x.NewItems).EmptyIfNull().Cast<T>()))
+                .SelectMany(x => x.OldItems.EmptyIfNull().Cast<T>().Concat(x.NewItems.EmptyIfNull().Cast<T>()))
                 .Distinct()
                 .ToArray();
 

@@ -146,7 +146,7 @@ namespace DordeTor.Utils.Extensions
             where TDerived : TBase
         {
             var tcs = new TaskCompletionSource<TBase>();
-            task.ContinueWith(t => tcs.SetResult((TBase)t.Result), TaskContinuationOptions.OnlyOnRanToCompletion);
+            task.ContinueWith(t => tcs.SetResult(t.Result), TaskContinuationOptions.OnlyOnRanToCompletion);
             // Passes on the inner exceptions so the new task faults with the same set.
             task.ContinueWith(t => tcs.SetException(t.Exception.InnerExceptions), TaskContinuationOptions.OnlyOnFaulted | TaskContinuationOptions.OnlyOnFaulted);
             task.ContinueWith(t => tcs.SetCanceled(), TaskContinuationOptions.OnlyOnCanceled);
