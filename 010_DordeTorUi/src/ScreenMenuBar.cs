@@ -158,7 +158,7 @@ namespace DordeTor.Ui
 			overflowCommand = DordeTor.Utils.ReactiveCommandEx.Create(delegate
 			{
 				OverflowPopup.IsOpen = true;
-			}, (System.Reactive.Concurrency.IScheduler)null);
+			});
 		}
 
 		protected override AutomationPeer OnCreateAutomationPeer()
@@ -291,7 +291,7 @@ namespace DordeTor.Ui
 		{
 			ScreenMenuBar menuBar = (ScreenMenuBar)d;
 			menuBar.forceLayout = true;
-			Action action = (Action)delegate
+			Action action = delegate
 			{
 				menuBar.InvalidateMeasure();
 				menuBar.InvalidateArrange();

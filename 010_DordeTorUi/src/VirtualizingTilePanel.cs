@@ -586,7 +586,7 @@ namespace DordeTor.Ui
             
             // One layout slot per item in the owning control's collection, so an index into this
             // array is an item index.
-            var layouts = new ItemLayout[((CollectionView)itemsControl.Items).Count];
+            var layouts = new ItemLayout[itemsControl.Items.Count];
             var headerLayouts = new Dictionary<int, ItemLayout>();
             if (itemsPerRow <= 1)
             {

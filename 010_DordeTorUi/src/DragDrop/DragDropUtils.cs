@@ -63,7 +63,7 @@ namespace DordeTor.Ui.DragDrop
                 return InsertionPosition.After;
             }
 
-            var position = e.GetPosition((IInputElement)element);
+            var position = e.GetPosition(element);
             double sectionLength;
             double itemPosition;
 
