@@ -46,7 +46,7 @@ namespace DordeTor.Utils.Extensions
 
             if (dateTime.Value.Kind == DateTimeKind.Utc)
             {
-                dateTime = (dateTime.Value.ToLocalTime());
+                dateTime = dateTime.Value.ToLocalTime();
             }
             else if (dateTime.Value.Kind == DateTimeKind.Unspecified)
             {
