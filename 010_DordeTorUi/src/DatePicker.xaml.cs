@@ -123,7 +123,7 @@ namespace DordeTor.Ui
           {
             if (stackPanel.FindName("PART_CalendarItem") is CalendarItem calendarItem)
             {
-              this.calendarTodayButton = (System.Windows.Controls.Button) (calendarItem.Template.FindName("PART_TodayButton", calendarItem));
+              this.calendarTodayButton = (System.Windows.Controls.Button) calendarItem.Template.FindName("PART_TodayButton", calendarItem);
               if (this.calendarTodayButton != null)
               {
                 this.calendarTodayButton.Click += this. CalendarTodayButton_Click;

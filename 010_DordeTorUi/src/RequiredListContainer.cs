@@ -63,7 +63,7 @@ namespace DordeTor.Ui
     protected void UpdateValidation()
     {
       // Validity depends only on having at least one selected value, whatever IsRequired is.
-      IsValid = (SelectedValues.EmptyIfNull().Any());
+      IsValid = SelectedValues.EmptyIfNull().Any();
     }
 
     public void TurnOnValidation()

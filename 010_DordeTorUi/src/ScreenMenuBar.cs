@@ -312,7 +312,7 @@ namespace DordeTor.Ui
 				return;
 			}
 
-			ImmutableList<Tuple<FrameworkElement, double>> widths = (this.itemWidths ?? ImmutableList<Tuple<FrameworkElement, double>>.Empty);
+			ImmutableList<Tuple<FrameworkElement, double>> widths = this.itemWidths ?? ImmutableList<Tuple<FrameworkElement, double>>.Empty;
 			double reservedWidth = 48.0;
 			List<FrameworkElement> desiredItems = new List<FrameworkElement>();
 			List<FrameworkElement> desiredOverflowItems = new List<FrameworkElement>();

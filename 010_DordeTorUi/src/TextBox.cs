@@ -425,9 +425,9 @@ namespace DordeTor.Ui
             // MinLines and MaxLines are watched through notifiers because they are inherited
             // properties. Either going above 1 switches the box to wrapping, multi-line layout.
             var minLinesChanged = new PropertyChangeNotifier(this, MinLinesProperty);
-            minLinesChanged.ValueChanged += (MinLinesChanged);
+            minLinesChanged.ValueChanged += MinLinesChanged;
             var maxLinesChanged = new PropertyChangeNotifier(this, MaxLinesProperty);
-            maxLinesChanged.ValueChanged += (MaxLinesChanged);
+            maxLinesChanged.ValueChanged += MaxLinesChanged;
 
 
             // The resource is used only if it is a Color. Otherwise Foreground keeps its default

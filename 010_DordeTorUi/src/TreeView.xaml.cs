@@ -175,7 +175,7 @@ namespace DordeTor.Ui
                 // The items are copied into an array first, because expanding branches during the
                 // recursion can change the Items collection that would otherwise be enumerated.
                 foreach (object item in parentItemsControl.Items.OfType<object>().ToImmutableArray()) {
-                    var containerFromItem = ((TreeViewItem) generator.ContainerFromItem(item));
+                    var containerFromItem = (TreeViewItem) generator.ContainerFromItem(item);
                     // Items without a generated container, for example ones not realised by
                     // virtualisation, are skipped rather than expanded.
                     if (containerFromItem == null) {

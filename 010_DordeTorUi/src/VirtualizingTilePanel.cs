@@ -27,29 +27,29 @@ namespace DordeTor.Ui
                 "ChildVerticalMargin",
                 typeof(double),
                 typeof(VirtualizingTilePanel),
-                (new PropertyMetadata(1d, HandleItemDimensionChanged)));
+                new PropertyMetadata(1d, HandleItemDimensionChanged));
 
         public static readonly DependencyProperty ChildHeightProperty =
             DependencyProperty.Register("ChildHeight",
                 typeof(double), typeof(VirtualizingTilePanel),
-                (new PropertyMetadata(1d, HandleItemDimensionChanged)));
+                new PropertyMetadata(1d, HandleItemDimensionChanged));
 
         public static readonly DependencyProperty SectionHeaderHeightProperty =
             DependencyProperty.Register("SectionHeaderHeight",
                 typeof(double), typeof(VirtualizingTilePanel),
-                (new PropertyMetadata(HandleItemDimensionChanged)));
+                new PropertyMetadata(HandleItemDimensionChanged));
 
         public static readonly DependencyProperty SectionSeparatorMarginProperty =
             DependencyProperty.Register("SectionSeparatorMargin",
                 typeof(double), typeof(VirtualizingTilePanel),
-                (new PropertyMetadata(HandleItemDimensionChanged)));
+                new PropertyMetadata(HandleItemDimensionChanged));
 
         public static readonly DependencyProperty SectionHeaderTemplateProperty =
             DependencyProperty.Register("SectionHeaderTemplate", typeof(DataTemplate), typeof(VirtualizingTilePanel));
 
         public static readonly DependencyProperty SectionsByIndexProperty =
             DependencyProperty.Register("SectionsByIndex", typeof(List<KeyValuePair<int, object>>),
-                typeof(VirtualizingTilePanel), (new PropertyMetadata(null, HandleSectionsByIndexChanged)));
+                typeof(VirtualizingTilePanel), new PropertyMetadata(null, HandleSectionsByIndexChanged));
 
         public static readonly DependencyProperty FirstVisibleIndexProperty =
             DependencyProperty.Register("FirstVisibleIndex", typeof(int), typeof(VirtualizingTilePanel));
