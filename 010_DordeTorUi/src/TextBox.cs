@@ -848,26 +848,26 @@ namespace DordeTor.Ui
                 case TextType.Integer:
                     // Int32.TryParse fails past Int32 range, so the text can never exceed
                     // 2147483647 in integer modes, whatever MaxNumberLimit says.
-                    return Int32.TryParse(newText, out var intParse1) && intParse1 >= 0 && CheckMinMaxNumber(intParse1);
+                    return Int32.TryParse(newText, out var parsedInteger) && parsedInteger >= 0 && CheckMinMaxNumber(parsedInteger);
 
                 case TextType.IntegerSigned:
                     // A lone "-" is allowed so a negative number can be typed one character at a
                     // time.
-                    return newText == "-" || (Int32.TryParse(newText, out var intParse2) && CheckMinMaxNumber(intParse2));
+                    return newText == "-" || (Int32.TryParse(newText, out var parsedSignedInteger) && CheckMinMaxNumber(parsedSignedInteger));
 
                 case TextType.Decimal:
                     // NumberStyles.Any is used with the thread culture, so leading signs, currency
                     // symbols and exponents parse. The digit limit and the range are then checked
                     // on top.
-                    return Double.TryParse(newText, NumberStyles.Any, Thread.CurrentThread.CurrentCulture, out var doubleParse1) && 
-                           doubleParse1 >= 0 && 
+                    return Double.TryParse(newText, NumberStyles.Any, Thread.CurrentThread.CurrentCulture, out var parsedNumber) && 
+                           parsedNumber >= 0 && 
                            CheckPostDecimalPointDigitLimit(newText) &&
-                           CheckMinMaxNumber(doubleParse1);
+                           CheckMinMaxNumber(parsedNumber);
 
                 case TextType.DecimalSigned:
-                    return newText == "-" || (Double.TryParse(newText, NumberStyles.Any, Thread.CurrentThread.CurrentCulture, out var doubleParse2) && 
+                    return newText == "-" || (Double.TryParse(newText, NumberStyles.Any, Thread.CurrentThread.CurrentCulture, out var parsedSignedNumber) && 
                                               CheckPostDecimalPointDigitLimit(newText) &&
-                                              CheckMinMaxNumber(doubleParse2));
+                                              CheckMinMaxNumber(parsedSignedNumber));
 
                 case TextType.Regex:
                     var excludeRegex = ComputeRegex(TextTypeExcludes);
