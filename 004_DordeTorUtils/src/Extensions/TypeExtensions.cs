@@ -131,10 +131,10 @@ namespace DordeTor.Utils.Extensions
                     }
                 }
 
-                foreach (var types1 in types)
+                foreach (var entry in types)
                 {
                     // Writes from a single scan overwrite earlier entries for the same ancestor.
-                    subtypeCache[types1.Key] = types1.Value.ToArray();
+                    subtypeCache[entry.Key] = entry.Value.ToArray();
                 }
 
                 return types.Get(baseType)?.ToArray() ?? Type.EmptyTypes;
