@@ -481,10 +481,10 @@ namespace DordeTor.Ui
             // Otherwise the edits would re-enter OnTokenTextChanged, and each Add would come back
             // through SelectedItems_CollectionChanged as a second Add.
             RemoveOnTokenTextChanged();
-            var col = SelectedItems as INotifyCollectionChanged;
-            if (col != null)
+            var notifyingSelectedItems = SelectedItems as INotifyCollectionChanged;
+            if (notifyingSelectedItems != null)
             {
-                col.CollectionChanged -= SelectedItems_CollectionChanged;
+                notifyingSelectedItems.CollectionChanged -= SelectedItems_CollectionChanged;
             }
 
             var all = new TextRange(Document.ContentStart, Document.ContentEnd);
@@ -528,10 +528,10 @@ namespace DordeTor.Ui
             if (isDisposed == false)
             {
                 AddOnTokenTextChanged();
-                var col2 = SelectedItems as INotifyCollectionChanged;
-                if (col2 != null)
+                var reattachedSelectedItems = SelectedItems as INotifyCollectionChanged;
+                if (reattachedSelectedItems != null)
                 {
-                    col2.CollectionChanged += SelectedItems_CollectionChanged;
+                    reattachedSelectedItems.CollectionChanged += SelectedItems_CollectionChanged;
                 }
             }
         }
@@ -643,10 +643,10 @@ namespace DordeTor.Ui
                 isDisposed = true;
                 RemoveOnTokenTextChanged();
 
-                var col = SelectedItems as INotifyCollectionChanged;
-                if (col != null)
+                var notifyingSelectedItems = SelectedItems as INotifyCollectionChanged;
+                if (notifyingSelectedItems != null)
                 {
-                    col.CollectionChanged -= SelectedItems_CollectionChanged;
+                    notifyingSelectedItems.CollectionChanged -= SelectedItems_CollectionChanged;
                 }
             }
         }
