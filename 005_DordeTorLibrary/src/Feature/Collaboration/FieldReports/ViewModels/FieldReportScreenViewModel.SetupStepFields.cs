@@ -8,7 +8,7 @@ using DordeTor.Library.ViewModels.Detail;
 namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 {
     /// <summary>
-    /// The members FieldReportScreenViewModel.10.cs and .Forms.cs use that no other file of the class holds.
+    /// The members FieldReportScreenViewModel.SetupSteps.cs and .Forms.cs use that no other file of the class holds.
     /// </summary>
     public partial class FieldReportScreenViewModel
     {
