@@ -49,7 +49,7 @@ namespace DordeTor.Library.Exceptions
 
 			// One trace is built per exception in the inner chain, but each is taken from the base
 			// exception, then joined outermost-last with frames in reversed order.
-			string stackTrace = string.Join("\r\n", e.SelectRecursive(it => it.InnerException)
+			return string.Join("\r\n", e.SelectRecursive(it => it.InnerException)
 				.Select(it => new StackTrace(e.GetBaseException()))
 				.Reverse()
 				.SelectMany(it => it.GetFrames().EmptyIfNull().Reverse())
@@ -58,7 +58,6 @@ namespace DordeTor.Library.Exceptions
 				.Select(x => x.Frame)
 				.Select(x => x.GetMethod().DeclaringType?.FullName + "." + x.GetMethod().Name
 				                                                   + "(" + string.Join(", ", x.GetMethod().GetParameters().Select(y => y.ParameterType.Name)) + ")"));
-			return stackTrace;
 		}
 
 		/// <summary>

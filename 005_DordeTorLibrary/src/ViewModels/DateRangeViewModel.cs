@@ -46,12 +46,11 @@ namespace DordeTor.Library.ViewModels
         public static DateRangeViewModel WithinNextDays(DateRangeFilterType type, int days, string title, DateStyle style)
         {
             var currentDate = GetCurrentDate(style);
-            var query = new DateRangeViewModel(
+            return new DateRangeViewModel(
                 type,
                 currentDate,
                 currentDate + TimeSpan.FromDays(days),
                 title);
-            return query;
         }
 
         public static DateRangeViewModel WithinPastDays(DateRangeFilterType type, int days, string title, DateStyle style)
@@ -59,12 +58,11 @@ namespace DordeTor.Library.ViewModels
             // Shifting to tomorrow makes the exclusive End include today. Example: days = 7 gives
             // today-7 through tomorrow, covering eight calendar days.
             var currentDate = GetCurrentDate(style) + TimeSpan.FromDays(1);
-            var query = new DateRangeViewModel(
+            return new DateRangeViewModel(
                 type,
                 currentDate - TimeSpan.FromDays(days + 1),
                 currentDate,
                 title);
-            return query;
         }
 
         public static DateRangeViewModel Overdue(string title, DateStyle style)

@@ -43,8 +43,7 @@ namespace DordeTor.Library.Reports.ReportTemplates
 		public Stream GetTemplateStream()
 		{
 			var assembly = Assembly.GetExecutingAssembly();
-			var resourceStream = assembly.GetManifestResourceStream(typeof(ReportTemplateMetadata).Namespace + "." + this.FileName);
-			return resourceStream;
+			return assembly.GetManifestResourceStream(typeof(ReportTemplateMetadata).Namespace + "." + this.FileName);
 		}
 	}
 

@@ -31,13 +31,12 @@ namespace DordeTor.Library.Reports.Utils
 
         public static CommentReportData GetDummyCommentData(string exampleComment, string exampleAuthor)
         {
-            var commentData = new CommentReportData()
+            return new CommentReportData()
             {
                 CommentText = exampleComment,
                 CreatedByFullName = exampleAuthor,
                 CreatedDate = DateTime.UtcNow.ToShortTimeString()
             };
-            return commentData;
         }
     }
 }

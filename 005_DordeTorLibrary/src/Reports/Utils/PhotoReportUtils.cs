@@ -23,14 +23,13 @@ namespace DordeTor.Library.Reports.Utils
 
         public static PhotoReportData GetDummyPhotoData(ReportDataContext context, int groupCount, int photoCount, string exampleAuthor)
         {
-            var reportData = new PhotoReportData()
+            return new PhotoReportData()
             {
                 IssuePhoto = new DummyReportPhoto(context.ImageService),
                 Title = $"Example Photo {groupCount}.{photoCount}",
                 CreatedDate = DateTime.Now,
                 CreatedByName = exampleAuthor
             };
-            return reportData;
         }
     }
 }

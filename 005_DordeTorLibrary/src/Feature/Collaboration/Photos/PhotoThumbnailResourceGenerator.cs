@@ -18,8 +18,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos
         {
             var photos = GetPhotos(context);
             // Throws InvalidCastException if a ThumbnailResource is not a PhotoResource.
-            var result = photos.Select(x => (PhotoResource)x.ThumbnailResource).ToArray();
-            return result;
+            return photos.Select(x => (PhotoResource)x.ThumbnailResource).ToArray();
         }
     }
 }

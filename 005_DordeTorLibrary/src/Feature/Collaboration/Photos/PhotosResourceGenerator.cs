@@ -62,8 +62,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos
         {
             var photos = GetPhotos(context);
             // The cast to PhotoResource throws if a photo's Resource is some other Resource type.
-            var result = photos.Select(x => (PhotoResource)x.Resource).ToArray();
-            return result;
+            return photos.Select(x => (PhotoResource)x.Resource).ToArray();
         }
     }
 }

@@ -20,12 +20,10 @@ namespace DordeTor.Library.Feature.Records.Documents
             // Valid project documents (only the one matching context.Uid, when set) plus documents
             // referenced from RFIs and field reports; duplicates across these sources are not
             // removed.
-            var resourceList = project.ValidAttachments.OfType<Document>().Where(x => context.Uid == null || x.Uid == context.Uid)
+            return project.ValidAttachments.OfType<Document>().Where(x => context.Uid == null || x.Uid == context.Uid)
                 .Concat(context.GetRfiReferences<Document>(ReferenceType.Attachment, NewReferenceType.Document))
                 .Concat(context.GetFieldReportAttachments())
                 .Select(x => (Resource)x.Resource).ToArray();
-
-            return resourceList;
         }
     }
 }

@@ -17,16 +17,14 @@ namespace DordeTor.Library.Feature.Records.Sheets
         /// <inheritdoc />
         public ISheet? GetByUid(string uid)
         {
-            var sheet = this.project.GetSheetByUid(uid);
-            return sheet;
+            return this.project.GetSheetByUid(uid);
         }
 
         /// <inheritdoc />
         public ISheet? GetCurrentForSheetHistory(string sheetHistoryUid)
         {
             var historySet = this.project.GetHistorySetByUid(sheetHistoryUid);
-            var sheet = historySet?.Current;
-            return sheet;
+            return historySet?.Current;
         }
 
         /// <inheritdoc />
@@ -38,8 +36,7 @@ namespace DordeTor.Library.Feature.Records.Sheets
         /// <inheritdoc />
         public IReadOnlyList<ISheetVersion> GetVersionsDescending(ISheet sheet)
         {
-            var versions = ((Sheet)sheet).HistorySet.OrderedVersions.AsEnumerable().Reverse().Select(x => (ISheetVersion)new PgSheetVersion(x)).ToList();
-            return versions;
+            return ((Sheet)sheet).HistorySet.OrderedVersions.AsEnumerable().Reverse().Select(x => (ISheetVersion)new PgSheetVersion(x)).ToList();
         }
 
         /// <inheritdoc />

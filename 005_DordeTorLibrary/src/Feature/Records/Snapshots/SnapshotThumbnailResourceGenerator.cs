@@ -16,8 +16,7 @@ namespace DordeTor.Library.Feature.Records.Snapshots
         public override Resource[] GenerateResourceList(ResourceGeneratorContext context)
         {
             var snapshots = GetSnapshots(context);
-            var resources = snapshots.Select(x => x.ThumbnailResource).ToArray();
-            return resources;
+            return snapshots.Select(x => x.ThumbnailResource).ToArray();
         }
     }
 }

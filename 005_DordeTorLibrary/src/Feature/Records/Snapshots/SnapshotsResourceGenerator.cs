@@ -47,8 +47,7 @@ namespace DordeTor.Library.Feature.Records.Snapshots
         {
             var project = context.Project;
             var snapshots = GetSnapshots(context);
-            var resources = snapshots.Select(x => x.Resource).ToArray();
-            return resources;
+            return snapshots.Select(x => x.Resource).ToArray();
         }
     }
 }

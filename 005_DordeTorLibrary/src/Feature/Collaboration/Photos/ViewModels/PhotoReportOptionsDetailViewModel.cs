@@ -162,7 +162,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                 IncPhotoAddedOn = exportIncludeAddedOn,
                 IncPhotoGPSLoc = exportIncludeGPS
             };
-            var result = new WirePhotoAnnotationReportParameters
+            return new WirePhotoAnnotationReportParameters
             {
                 Title = title,
                 Description = description,
@@ -171,8 +171,6 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                 Customizations = wirePhotoReportCustomization,
                 EmailTo = emails
             };
-
-            return result;
         }
 
         /// <summary>
@@ -199,7 +197,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                 IncPhotoAddedOn = exportIncludeAddedOn,
                 IncPhotoGPSLoc = exportIncludeGPS
             };
-            var result = new WirePhotoReportParameters
+            return new WirePhotoReportParameters
             {
                 Title = title,
                 Description = description,
@@ -208,8 +206,6 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                 Customizations = wirePhotoReportCustomization,
                 EmailTo = emails
             };
-
-            return result;
         }
 
         /// <summary>

@@ -340,7 +340,7 @@ namespace DordeTor.Library.Feature.Frameworks.WhatsNew.Contentful
                 return new List<NewFeatureEntry>();
             }
 
-            var list = wireList.Select(wire => new NewFeatureEntry
+            return wireList.Select(wire => new NewFeatureEntry
             {
                 Uid = wire.Sys.Id,
                 Title = wire.Title,
@@ -351,8 +351,6 @@ namespace DordeTor.Library.Feature.Frameworks.WhatsNew.Contentful
                 UserFeatureFlag = wire.UserFeatureFlag,
                 ProjectFeatureFlag = wire.ProjectFeatureFlag
             }).ToList();
-
-            return list;
         }
     }
 

@@ -14,8 +14,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.Raster
             {
                 var file = pugReader.GetFile(fileEntry);
                 var json = Encoding.UTF8.GetString(file.ToArray());
-                var result = JsonConvert.DeserializeObject<PugOverlayInformation>(json);
-                return result;
+                return JsonConvert.DeserializeObject<PugOverlayInformation>(json);
             }
 
             return null;
