@@ -89,11 +89,9 @@ namespace DordeTor.Library.Feature.Records.SheetView.Resources
                     first = false;
                 }
             }
-            // A model that is current in one set but older in another is dropped. The variable
-            // named toDelete holds the models that are kept.
-            var toDelete = currentBimModels.Except(nonCurrentBimModels);
-            var toKeep = toDelete.Select(x => project.GetBimModelByUid(x)).ToArray();
-            return toKeep;
+            // A model that is current in one set but older in another is dropped.
+            var toKeepUids = currentBimModels.Except(nonCurrentBimModels);
+            return toKeepUids.Select(x => project.GetBimModelByUid(x)).ToArray();
         }
     }
 }
