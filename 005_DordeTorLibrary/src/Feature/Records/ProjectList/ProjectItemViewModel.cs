@@ -176,10 +176,10 @@ namespace DordeTor.Library.Feature.Records.ProjectList
 
 				// A null Name counts as equal to any name, so such items fall through to the Id
 				// comparison.
-				var value1 = Name?.CompareTo(other.Name) ?? 0;
-				if(value1 == 0)
+				var nameOrder = Name?.CompareTo(other.Name) ?? 0;
+				if(nameOrder == 0)
 					return Id?.CompareTo(other.Id) ?? (other.Id == null ? 0 : -1);
-				return value1;
+				return nameOrder;
 			}
 				
 			return -1;

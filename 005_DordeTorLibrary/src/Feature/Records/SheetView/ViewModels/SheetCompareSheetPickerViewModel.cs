@@ -69,11 +69,11 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         /// </summary>
         public int CompareTo(SheetItemViewModel other)
         {
-            var sort1 = currentSheetNameComparer.Compare(this, other);
+            var nameOrder = currentSheetNameComparer.Compare(this, other);
 
-            if (sort1 != 0)
+            if (nameOrder != 0)
             {
-                return sort1;
+                return nameOrder;
             }
 
             //if its not in the same group, then compare uids. otherwise compare revision dates.
