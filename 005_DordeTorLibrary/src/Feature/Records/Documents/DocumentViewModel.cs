@@ -67,7 +67,7 @@ namespace DordeTor.Library.Feature.Records.Documents {
         }
 
         public override bool Equals(object obj) {
-            if ((object)obj == null) {
+            if (obj == null) {
                 return false;
             }
             if (ReferenceEquals(this, obj)) {
