@@ -135,7 +135,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos
                         var isVideo = photoType == PhotoAddingType.Video;
                         // The limit is 1 GiB (1073741824 bytes) for .mp4 and 20 MiB (20971520
                         // bytes) for images. A file exactly at the limit is accepted.
-                        var maxSize = isVideo ? 1073741824L : 20971520L;
+                        var maxSize = isVideo ? Photo.VideoMaxSizeBytes : Photo.MaxSizeBytes;
                         if (new FileInfo(photo).Length > maxSize) {
                             invalidPhotos.Add(InvalidItem.Create(photo, FileUploadErrorReason.FileTooLarge));
                             continue;
