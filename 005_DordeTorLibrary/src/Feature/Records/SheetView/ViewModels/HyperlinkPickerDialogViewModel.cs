@@ -18,7 +18,6 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;
-using DocentricDocument = DordeTor.Library.DataModels.Document;
 
 namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 {
@@ -101,8 +100,8 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
                 .AddTo(disposables);
 
             FilteredAttachments = project.ValidAttachments
-                .DeriveFilter(x => x is DocentricDocument)
-                .ChainProjection(x => new AttachmentItemViewModel((DocentricDocument) x))
+                .DeriveFilter(x => x is Document)
+                .ChainProjection(x => new AttachmentItemViewModel((Document) x))
                 .ChainFilter(x => x.Attachment.AttachmentFilterFunction(SearchTerms), null, filteredCollectionSource)
                 .ChainOrder(Comparer<AttachmentItemViewModel>.Create((x, y) => x.CompareTo(y)))
                 .ChainSchedule(RxApp.MainThreadScheduler)
