@@ -158,10 +158,10 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                     // The unassigned entry is skipped even if a real room has the same name as it.
                     foreach (string item in e.OldItems)
                     {
-                        var io = RoomList.SingleOrDefault(x => !x.IsUnassigned && x.RoomName == item);
-                        if (io != null)
+                        var room = RoomList.SingleOrDefault(x => !x.IsUnassigned && x.RoomName == item);
+                        if (room != null)
                         {
-                            roomListSource.Remove(io);
+                            roomListSource.Remove(room);
                         }
                     }
                 }
