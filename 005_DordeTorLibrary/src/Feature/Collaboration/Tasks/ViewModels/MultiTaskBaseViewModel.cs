@@ -252,12 +252,12 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
     public class StampDefinitionViewModel : ReactiveObject, IStampDefinition
     {
-        private string nav;
+        private string displayName;
 
         public string Abbreviation { get; }
         public string Name { get; }
         public int Position { get; }
-        [Reactive] public string DisplayName { get => nav; set => this.RaiseAndSetIfChanged(ref nav, value); }
+        [Reactive] public string DisplayName { get => displayName; set => this.RaiseAndSetIfChanged(ref displayName, value); }
 
         public StampDefinitionViewModel(string abbr, string name, int pos)
         {
