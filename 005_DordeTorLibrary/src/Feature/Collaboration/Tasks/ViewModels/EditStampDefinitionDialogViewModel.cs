@@ -82,7 +82,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
             // When editing, Save stays disabled until the abbreviation or name actually differs
             // from the stored values; the comparison here is exact, not trimmed.
-            var amHaveAbbreviationAndName = haveAbbreviation
+            var canSave = haveAbbreviation
                 .CombineLatest(
                     haveName,
                     (av, nv) => av && nv
@@ -116,7 +116,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 });
 
             PrimaryCommand = ReactiveCommandEx.Create(
-                amHaveAbbreviationAndName,
+                canSave,
                 SaveStampDefinitionImpl);
 
         }
