@@ -188,9 +188,9 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         private SheetCompareItemViewModel ToSheetCompareSheetItem(ISheet sheet, IReadOnlyDictionary<string, int> versionCountsBySheetHistory)
         {
             // Every sheet's history is a key, because the counts were built from this same list.
-            var rtrn = new SheetCompareItemViewModel(sheet, versionCountsBySheetHistory[sheet.SheetHistoryUid], this.baseSheet);
-            rtrn.TogglePreviousVersions = ReactiveCommandEx.Create(() => TogglePreviousVersions(rtrn));
-            return rtrn;
+            var compareItem = new SheetCompareItemViewModel(sheet, versionCountsBySheetHistory[sheet.SheetHistoryUid], this.baseSheet);
+            compareItem.TogglePreviousVersions = ReactiveCommandEx.Create(() => TogglePreviousVersions(compareItem));
+            return compareItem;
         }
 
         /// <summary>
