@@ -15,8 +15,8 @@ namespace DordeTor.Library.DataModels
 {
     public partial class Project : EditableRootObject, Mentions.IDocumentProvider {
         /// <summary>
-        /// The project's public lookups and actions; each forwards to its body in Project.6.cs or
-        /// Project.7.cs.
+        /// The project's public lookups and actions; each forwards to its body in
+        /// Project.AccessorsAndCreation.cs or Project.Operations.cs.
         /// </summary>
         public Folder GetFolderByUid(string uid)
         {
