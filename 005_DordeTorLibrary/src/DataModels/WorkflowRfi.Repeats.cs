@@ -14,10 +14,8 @@ using DordeTor.Utils.Mentions;
 
 namespace DordeTor.Library.DataModels
 {
-    // Not built: what this version added (the setters that derive the users, view models, ball in court
-    // and RfiNumber, and the members the built files lacked) now stands in WorkflowRfi.cs to .4. Left here
-    // are its repeats of built members, and .5's UpdateBallInCourtUsers/UpdateRfiNumber, another form of
-    // the ones built in .4.
+    // Not built: repeats of members built in the other WorkflowRfi files, and another form of
+    // UpdateBallInCourtUsers/UpdateRfiNumber, which are built in WorkflowRfi.ConstructorAndSync.cs.
     public partial class WorkflowRfi : ProjectObject, ILinkTarget, IComparable<WorkflowRfi>, IReloadableObject, IRelatedLink
     {
         public string Title { get; set; }
