@@ -74,7 +74,7 @@ namespace DordeTor.Library.DataModels
                     return;
                 default:
                     // Any other assignable type throws, so new kinds must be added here.
-                    throw new SwitchCaseNotHandledException(((object)entity).GetType());
+                    throw new SwitchCaseNotHandledException(entity.GetType());
             }
         }
 
@@ -113,7 +113,7 @@ namespace DordeTor.Library.DataModels
                         case UserGroup _:
                             return Uid == other.Uid;
                         default:
-                            throw new SwitchCaseNotHandledException(((object)other).GetType());
+                            throw new SwitchCaseNotHandledException(other.GetType());
                     }
                 case EntityIdentifierType.InvitedUser:
                     switch (other)
@@ -121,7 +121,7 @@ namespace DordeTor.Library.DataModels
                         case UserInvitation _:
                             return Email == other.Email;
                         default:
-                            throw new SwitchCaseNotHandledException(((object)other).GetType());
+                            throw new SwitchCaseNotHandledException(other.GetType());
                     }
                 default:
                     throw new SwitchCaseNotHandledException(Type);
