@@ -442,8 +442,7 @@ namespace DordeTor.Library
             using (var pgfCompanion = new BinaryResourceDownloaderCompanion())
             {
                 var relativeDir = pgfCompanion.RelativeBinaryDirectoryForProject(projectUidPgf);
-                var foundationPath = GalbeVanResource(relativeDir);
-                return foundationPath;
+                return GalbeVanResource(relativeDir);
             }
         }
 
@@ -451,8 +450,7 @@ namespace DordeTor.Library
         {
             var curDir = Environment.CurrentDirectory;
             var solutionDir = Directory.GetParent(curDir).Parent.Parent.FullName;
-            var recordingsDir = Path.Combine(solutionDir, @"Test\recordings");
-            return recordingsDir;
+            return Path.Combine(solutionDir, @"Test\recordings");
         }
 
     }

@@ -196,9 +196,7 @@ namespace DordeTor.Library.DataModels
                 }
             }
 
-            var results = assignees.ToArray();
-
-            return results;
+            return assignees.ToArray();
         }
 
         private IEnumerable<string> ResolveUserNames(IEnumerable<string> uids)

@@ -99,8 +99,7 @@ namespace DordeTor.Library.Sync
                 runningSyncTask = Task.Run(async () => await SyncProjectList(loggedInUser, cancellation.Token), CancellationToken.None);
             }
 
-            var projectCount = await runningSyncTask;
-            return projectCount;
+            return await runningSyncTask;
         }
 
         /// <summary>

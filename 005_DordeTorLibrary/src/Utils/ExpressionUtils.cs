@@ -52,8 +52,7 @@ namespace DordeTor.Library.Utils
 
             var propertyExpressionInfo = GetPropertyFromExpression(property.Body);
             var reflectionClass = Class.Get(obj.GetType());
-            var propertyInfo = reflectionClass.GetProperty(propertyExpressionInfo.Name);
-            return propertyInfo;
+            return reflectionClass.GetProperty(propertyExpressionInfo.Name);
         }
 
         private static PropertyInfo GetPropertyFromExpression(Expression body)

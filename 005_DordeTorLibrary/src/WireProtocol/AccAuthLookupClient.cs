@@ -35,14 +35,12 @@ namespace DordeTor.Library.WireProtocol
         {
             JObject parsedResponse = JObject.Parse(responseBody);
 
-            WireAuthenticationInitResponse wireAuthenticationInitResponse = new WireAuthenticationInitResponse
+            return new WireAuthenticationInitResponse
             {
                 AuthType = ParseAuthType(parsedResponse["auth_type"]?.Value<string>()),
                 RedirectUrl = parsedResponse["redirect_url"]?.Value<string>(),
                 AuDataCenterEnabled = parsedResponse["au_enabled"]?.Value<bool>() ?? false,
             };
-
-            return wireAuthenticationInitResponse;
         }
 
         /// <summary>

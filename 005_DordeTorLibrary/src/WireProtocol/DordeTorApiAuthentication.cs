@@ -12,9 +12,7 @@ namespace DordeTor.Library.WireProtocol
             string formatted = authKey + ":" + authValue;
             // ASCII encoding turns non-ASCII characters into '?' before Base64 encoding.
             byte[] base64Format = Encoding.ASCII.GetBytes(formatted);
-            string encoded = System.Convert.ToBase64String(base64Format);
-
-            return encoded;
+            return System.Convert.ToBase64String(base64Format);
         }
 
         public static string BuildAuthenticationToken(string userName, string password)

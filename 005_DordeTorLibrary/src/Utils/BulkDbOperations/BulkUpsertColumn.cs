@@ -61,8 +61,7 @@ namespace DordeTor.Library.Utils.BulkDbOperations
         {
             // A supplied default wins; a null factory or a null result falls back to the per-type
             // default below.
-            var value = DefaultValue?.Invoke() ?? GetDefaultValueForType(ColumnType);
-            return value;
+            return DefaultValue?.Invoke() ?? GetDefaultValueForType(ColumnType);
         }
 
         public override string ToString()

@@ -481,8 +481,7 @@ namespace DordeTor.Library.Utils.Exif
             // Seconds are the remaining fraction of a minute, e.g. 12.5125 gives 12°, 30', 45".
             double seconds = (((doubleToConvert - Math.Floor(doubleToConvert)) * 60) - Math.Floor((doubleToConvert - Math.Floor(doubleToConvert)) * 60)) * 60;
 
-            var returnValue = new[] { ToRational(degrees), ToRational(minutes), ToRational(seconds) };
-            return returnValue;
+            return new[] { ToRational(degrees), ToRational(minutes), ToRational(seconds) };
         }
 
         /// <summary>

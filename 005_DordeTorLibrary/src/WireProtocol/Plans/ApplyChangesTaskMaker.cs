@@ -10,8 +10,7 @@ namespace DordeTor.Library.WireProtocol.Plans
         /// </summary>
         public static UpdateTask MakeApplyChangesTask(this UpdatePlan plan, IEnumerable<RootObjectChange> changes)
         {
-            var task = new UpdateTask(plan, UpdateTaskType.ApplyChanges, changes);
-            return task;
+            return new UpdateTask(plan, UpdateTaskType.ApplyChanges, changes);
         }
     }
 }

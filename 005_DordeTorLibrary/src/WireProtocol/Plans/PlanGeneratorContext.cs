@@ -46,9 +46,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 
         public UpdatePlan CreatePlan(string projectUid, string targetUid)
         {
-            var plan = new UpdatePlan(projectUid, targetUid, ChangeSet, Configuration.GetAppVersionName());
-
-            return plan;
+            return new UpdatePlan(projectUid, targetUid, ChangeSet, Configuration.GetAppVersionName());
         }
 
         public IEnumerable<RootObjectChange> GetChangesByTarget(TrackedObject target)

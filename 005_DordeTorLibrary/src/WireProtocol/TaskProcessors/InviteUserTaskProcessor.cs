@@ -145,8 +145,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
                 .SelectMany(x => x.Tasks);
             // Distinct guards against a task reachable through more than one plan being rewritten
             // twice.
-            var dependentTasks = dependentPlans.Where(x => x.Type == UpdateTaskType.DordeTorApiCall).Distinct().ToArray();
-            return dependentTasks;
+            return dependentPlans.Where(x => x.Type == UpdateTaskType.DordeTorApiCall).Distinct().ToArray();
         }
     }
 }
