@@ -25,7 +25,7 @@ namespace DordeTor.Library.DataModels
 		public bool IsFolder { get; }
 		public bool IsSpecialFolder { get; }
 		public bool IsExpanded { get; set; }
-		public bool IsRootFolder => Uid == "e904a96a-0954-40c8-a44a-f8417c4e725e";
+		public bool IsRootFolder => Uid == Constants.FieldReportFoldersRootGuid;
 		private CompositeDisposable disposables = new CompositeDisposable();
 
 		public FieldReportTreeNodeViewModel(Folder folder, bool isSpecialFolder = false)

@@ -1,4 +1,5 @@
 using DordeTor.Library.Feature.Records.Documents;
+using DordeTor.Utils;
 
 namespace DordeTor.Library.DataModels
 {
@@ -16,7 +17,7 @@ namespace DordeTor.Library.DataModels
         /// Only the folder whose Uid matches this fixed identifier counts as the root; the
         /// comparison is exact and case-sensitive.
         /// </summary>
-        public bool IsRoot => Uid == "9942CF08-E2B6-4477-A2D6-204575244FC1";
+        public bool IsRoot => Uid == Constants.DocumentsRootGuid;
 
         public Folder(Project project) : base(project)
         {

@@ -1,3 +1,5 @@
+using DordeTor.Utils;
+
 namespace DordeTor.Library.Repositories
 {
     using System;
@@ -131,8 +133,8 @@ namespace DordeTor.Library.Repositories
                             // These two uids are written as null instead of being kept as parents.
                             switch (change.NewValue)
                             {
-                                case "9942CF08-E2B6-4477-A2D6-204575244FC1":
-                                case "e904a96a-0954-40c8-a44a-f8417c4e725e":
+                                case Constants.DocumentsRootGuid:
+                                case Constants.FieldReportFoldersRootGuid:
                                     dbSet(dbProp, null);
                                     break;
                                 default:

@@ -721,20 +721,20 @@ namespace DordeTor.Library.Repositories
 
 			bool wasAlreadyLoaded =
 				existingAttachmentsById?.TryGetValue(
-					"9942CF08-E2B6-4477-A2D6-204575244FC1",
+					Constants.DocumentsRootGuid,
 					out rootDocument
 				) ?? false;
 
 			if (wasAlreadyLoaded)
 			{
-				existingAttachmentsById.Remove("9942CF08-E2B6-4477-A2D6-204575244FC1");
+				existingAttachmentsById.Remove(Constants.DocumentsRootGuid);
 			}
 			else
 			{
 				rootDocument = new Folder(project);
 			}
 
-			rootDocument.Uid = "9942CF08-E2B6-4477-A2D6-204575244FC1";
+			rootDocument.Uid = Constants.DocumentsRootGuid;
 			rootDocument.Type = AttachmentType.Folder;
 			rootDocument.Namespace = AttachmentNamespace.Documents;
 			// MinValue gives the synthetic roots a creation date earlier than any real attachment.
@@ -751,20 +751,20 @@ namespace DordeTor.Library.Repositories
 
 			wasAlreadyLoaded =
 				existingAttachmentsById?.TryGetValue(
-					"e904a96a-0954-40c8-a44a-f8417c4e725e",
+					Constants.FieldReportFoldersRootGuid,
 					out rootFieldReportFolder
 				) ?? false;
 
 			if (wasAlreadyLoaded)
 			{
-				existingAttachmentsById.Remove("e904a96a-0954-40c8-a44a-f8417c4e725e");
+				existingAttachmentsById.Remove(Constants.FieldReportFoldersRootGuid);
 			}
 			else
 			{
 				rootFieldReportFolder = new Folder(project);
 			}
 
-			rootFieldReportFolder.Uid = "e904a96a-0954-40c8-a44a-f8417c4e725e";
+			rootFieldReportFolder.Uid = Constants.FieldReportFoldersRootGuid;
 			rootFieldReportFolder.Type = AttachmentType.Folder;
 			rootFieldReportFolder.Namespace = AttachmentNamespace.FieldReports;
 			rootFieldReportFolder.CreatedDate = DateTime.MinValue;
@@ -778,8 +778,8 @@ namespace DordeTor.Library.Repositories
 
 			var attachmentsByUid = new Dictionary<string, Attachment>
 			{
-				{"e904a96a-0954-40c8-a44a-f8417c4e725e", rootFieldReportFolder},
-				{"9942CF08-E2B6-4477-A2D6-204575244FC1", rootDocument}
+				{Constants.FieldReportFoldersRootGuid, rootFieldReportFolder},
+				{Constants.DocumentsRootGuid, rootDocument}
 			};
 
 			var attachmentsByParentId = new Dictionary<string, List<Attachment>>();

@@ -10,6 +10,7 @@ using DordeTor.Library.WireProtocol.Mappers;
 using DordeTor.Utils.Extensions;
 using System.Linq;
 using DordeTor.Utils.Loggers;
+using DordeTor.Utils;
 
 namespace DordeTor.Library.Sync
 {
@@ -41,7 +42,7 @@ namespace DordeTor.Library.Sync
             var missingAttachments = dbAttachments.Where(x => !documentVersions.Any(y => y == x.Uid))
                 .ToDictionary(x => x.Uid);
             //Bad attachments that remained in some project
-            var notFoundAttachmentUids = missingAttachments.Keys.Except(new [] { "9942CF08-E2B6-4477-A2D6-204575244FC1"}).ToHashSet();
+            var notFoundAttachmentUids = missingAttachments.Keys.Except(new [] { Constants.DocumentsRootGuid}).ToHashSet();
 
             if (notFoundAttachmentUids.Count > 0)
             {

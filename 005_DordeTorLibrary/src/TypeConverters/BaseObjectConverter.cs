@@ -1,5 +1,6 @@
 using System;
 using DordeTor.Library.DataModels;
+using DordeTor.Utils;
 
 namespace DordeTor.Library.TypeConverters
 {
@@ -36,7 +37,7 @@ namespace DordeTor.Library.TypeConverters
             {
                 // The two fixed ids, the root and trash folders, convert to null, so they are sent
                 // as "no folder" rather than as a real folder id.
-                result = folder.Uid == "9942CF08-E2B6-4477-A2D6-204575244FC1" || folder.Uid == "e904a96a-0954-40c8-a44a-f8417c4e725e" ? null : folder.Uid;
+                result = folder.Uid == Constants.DocumentsRootGuid || folder.Uid == Constants.FieldReportFoldersRootGuid ? null : folder.Uid;
                 return true;
             }
 

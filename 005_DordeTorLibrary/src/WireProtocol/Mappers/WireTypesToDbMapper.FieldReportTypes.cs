@@ -121,7 +121,7 @@ namespace DordeTor.Library.WireProtocol.Mappers
                 o.Set(x => x.UpdatedAt, wireFieldReportType.UpdatedAt);
                 // When the server sends no folder, a fixed fallback uid is stored, so FolderUid is
                 // never null.
-                o.Set(x => x.FolderUid, wireFieldReportType.FolderUid ?? "e904a96a-0954-40c8-a44a-f8417c4e725e");
+                o.Set(x => x.FolderUid, wireFieldReportType.FolderUid ?? Constants.FieldReportFoldersRootGuid);
                 // A missing flag is stored as false.
                 o.Set(x => x.AllowReviewerDraftVisibility, wireFieldReportType.AllowReviewerDraftVisibility.GetValueOrDefault());
                 o.Set(x => x.AllowAssigneeDraftCoEditing, wireFieldReportType.AllowAssigneeDraftCoEditing.GetValueOrDefault());

@@ -58,9 +58,9 @@ namespace DordeTor.Library.WireProtocol.Plans
                         // create requests below.
                         var wireUpdate = new WireUpdateDocumentRequest
                                          {
-                                             ParentUid = attachment.Parent.Uid == "9942CF08-E2B6-4477-A2D6-204575244FC1" ||
+                                             ParentUid = attachment.Parent.Uid == Constants.DocumentsRootGuid ||
                                                          attachment.Parent.Uid ==
-                                                         "e904a96a-0954-40c8-a44a-f8417c4e725e"
+                                                         Constants.FieldReportFoldersRootGuid
                                                              ? ""
                                                              : attachment.Parent.Uid,
                                              Name = attachment.Name,
@@ -134,9 +134,9 @@ namespace DordeTor.Library.WireProtocol.Plans
                                                      S3Key = documentAttachment.LatestVersion.S3Key,
                                                      ParentUid =
                                                          documentAttachment.Parent.Uid ==
-                                                         "9942CF08-E2B6-4477-A2D6-204575244FC1" ||
+                                                         Constants.DocumentsRootGuid ||
                                                          documentAttachment.Parent.Uid ==
-                                                         "e904a96a-0954-40c8-a44a-f8417c4e725e"
+                                                         Constants.FieldReportFoldersRootGuid
                                                              ? ""
                                                              : documentAttachment.Parent.Uid,
                                                      Name = documentAttachment.Name,
@@ -170,9 +170,9 @@ namespace DordeTor.Library.WireProtocol.Plans
                                                      S3Key = folderAttachment.Uid,
                                                      ParentUid =
                                                          folderAttachment.Parent.Uid ==
-                                                         "9942CF08-E2B6-4477-A2D6-204575244FC1" ||
+                                                         Constants.DocumentsRootGuid ||
                                                          folderAttachment.Parent.Uid ==
-                                                         "e904a96a-0954-40c8-a44a-f8417c4e725e"
+                                                         Constants.FieldReportFoldersRootGuid
                                                              ? ""
                                                              : attachment.Parent.Uid,
                                                      Name = folderAttachment.Name,
