@@ -10,7 +10,6 @@ namespace DordeTor.Library.Utils.Comparers
     /// This is custom sorter which by default has a sorting order of returned items from backend
     /// This sort order is intended to show 'Invited' Role at the bottom of the list. This RemoteDataSourceSortManager now supports
     /// sort ascending, descending for long string values
-    /// Please refer to MWF-15304 for more details
     /// </summary>
     public class TeamManagementRoleComparer : ICustomSorter, IComparer
     {

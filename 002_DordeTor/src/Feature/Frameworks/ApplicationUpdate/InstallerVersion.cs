@@ -76,7 +76,7 @@ namespace DordeTor.Feature.Frameworks.ApplicationUpdate
             {
                 if (!AuthenticodeTools.IsTrusted(installerPath))
                 {
-                    // Any old updates downloaded could be infected with CORE-213.
+                    // Any old updates downloaded could be infected.
                     // Try to clean up after removing auto-download, but do perform a valid integrity check
                     // each time we open the installer
                     IoHelpers.SafeDeleteFile(installerPath, true);

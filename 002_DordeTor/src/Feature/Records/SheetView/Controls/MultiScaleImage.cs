@@ -1139,7 +1139,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 		///     Show context menu on mouse right click.  WPF has certain bindings called
 		///     StylusSystemGesture.  SystemGesture.tap + 2 triggers the right click event on mouse of any type including a
 		///     Stylus.  The initial event is a StylusDown.  If the StylusDown was not on a stylus.inair, the containing
-		///     control will capture the mouse exclusively and not allow any other controls to trigger.  As a part of OVM-1519.
+		///     control will capture the mouse exclusively and not allow any other controls to trigger.
 		///     Contextuallabels are now in stackpanel which captures the mouse.  A stylus-down event occurs before the
 		///     rightclick.  The containing control(s) are capturing mouse, therefore there is no handler that natively
 		///     rises the contextmenu event necessary to display the ContextMenu.  The code snippet below explicitly
