@@ -20,8 +20,8 @@ namespace DordeTor.Library.DataModels
         public ProjectSummary(DataModel dataModel, IPushOperationDriver driver, DordeTorEvents events, IDownloadManager downloadManager)
             : base(driver)
         {
-            this.umd = dataModel;
-            this.ume = events;
+            this.dataModel = dataModel;
+            this.events = events;
             this.DownloadManager = downloadManager;
         }
 

@@ -8,37 +8,37 @@ public partial class ProjectSummary: EditableRootObject {
 	/// properties.
 	/// </summary>
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private readonly DordeTor.Library.DataModels.DataModel umd;
+	private readonly DordeTor.Library.DataModels.DataModel dataModel;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private readonly DordeTor.Library.Events.DordeTorEvents ume;
+	private readonly DordeTor.Library.Events.DordeTorEvents events;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private string umf;
+	private string name;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private bool umg;
+	private bool isUnified;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private System.DateTime umh;
+	private System.DateTime createdDate;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private System.DateTime umi;
+	private System.DateTime updatedDate;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private int umj;
+	private int pageCount;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private long umk;
+	private long bytes;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private VersionNumber uml;
+	private VersionNumber personalAnnotationsVersion;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private string umm;
+	private string companyName;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private System.DateTime? umn;
+	private System.DateTime? lastEventSyncDate;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 	private int umo;
@@ -192,7 +192,7 @@ public partial class ProjectSummary: EditableRootObject {
 	/// </summary>
 	public DordeTor.Library.DataModels.DataModel DataModel {
 		get {
-					return umd;
+					return dataModel;
 			}
 	}
 
@@ -202,7 +202,7 @@ public partial class ProjectSummary: EditableRootObject {
 	/// </summary>
 	public DordeTor.Library.Events.DordeTorEvents Events {
 		get {
-					return ume;
+					return events;
 			}
 	}
 
@@ -212,22 +212,22 @@ public partial class ProjectSummary: EditableRootObject {
 	[DordeTor.Library.Database.DbProperty("Name")]
 	public string Name {
 		get {
-					return umf;
+					return name;
 			}
 
 		set {
-						umf = value;
+						name = value;
 			}
 	}
 
 	[DordeTor.Library.Database.DbProperty("IsUnified")]
 	public bool IsUnified {
 		get {
-					return umg;
+					return isUnified;
 			}
 
 		set {
-						umg = value;
+						isUnified = value;
 			}
 	}
 
@@ -238,11 +238,11 @@ public partial class ProjectSummary: EditableRootObject {
 	[DordeTor.Library.Database.DbProperty("CreateTime")]
 	public System.DateTime CreatedDate {
 		get {
-					return umh;
+					return createdDate;
 			}
 
 		set {
-						umh = value;
+						createdDate = value;
 			}
 	}
 
@@ -252,22 +252,22 @@ public partial class ProjectSummary: EditableRootObject {
 	[DordeTor.Library.Database.DbProperty("UpdateTime")]
 	public System.DateTime UpdatedDate {
 		get {
-					return umi;
+					return updatedDate;
 			}
 
 		set {
-						umi = value;
+						updatedDate = value;
 			}
 	}
 
 	[DordeTor.Library.Database.DbProperty("PageCount")]
 	public int PageCount {
 		get {
-					return umj;
+					return pageCount;
 			}
 
 		set {
-						umj = value;
+						pageCount = value;
 			}
 	}
 
@@ -278,11 +278,11 @@ public partial class ProjectSummary: EditableRootObject {
 	[DordeTor.Library.Database.DbProperty("Size")]
 	public long Bytes {
 		get {
-					return umk;
+					return bytes;
 			}
 
 		set {
-						umk = value;
+						bytes = value;
 			}
 	}
 
@@ -295,11 +295,11 @@ public partial class ProjectSummary: EditableRootObject {
 	[DordeTor.Library.Database.DbProperty("PersonalAnnotationsServerVersion", ModelInnerProperty = "Server")]
 	public DordeTor.Library.DataModels.VersionNumber PersonalAnnotationsVersion {
 		get {
-					return uml;
+					return personalAnnotationsVersion;
 			}
 
 		set {
-						uml = value;
+						personalAnnotationsVersion = value;
 			}
 	}
 
@@ -310,11 +310,11 @@ public partial class ProjectSummary: EditableRootObject {
 	[DordeTor.Library.Database.DbProperty("CompanyName")]
 	public string CompanyName {
 		get {
-					return umm;
+					return companyName;
 			}
 
 		set {
-						umm = value;
+						companyName = value;
 			}
 	}
 
@@ -325,11 +325,11 @@ public partial class ProjectSummary: EditableRootObject {
 	[DordeTor.Library.Database.DbProperty("LastEventSyncDate")]
 	public System.DateTime? LastEventSyncDate {
 		get {
-					return umn;
+					return lastEventSyncDate;
 			}
 
 		set {
-						umn = value;
+						lastEventSyncDate = value;
 			}
 	}
 }
