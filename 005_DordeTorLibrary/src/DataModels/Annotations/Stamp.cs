@@ -32,7 +32,7 @@ namespace DordeTor.Library.DataModels.Annotations
         /// changes still load.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private String aadg;
+        private String text;
 
         private EntityReference<Stamp, Project, Punch> punch;
 
@@ -56,8 +56,8 @@ namespace DordeTor.Library.DataModels.Annotations
         [Obsolete("This is no longer used but it must remain in case there are any outstanding changes in the database from a previous version of the app", true)]
         public String Text
         {
-            get { return aadg; }
-            set { aadg = value; }
+            get { return text; }
+            set { text = value; }
         }
 
         /// <summary>
