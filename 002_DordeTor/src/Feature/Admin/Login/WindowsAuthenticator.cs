@@ -50,7 +50,7 @@ namespace DordeTor.Feature.Admin.Login
             }
 
             // Runs off the UI thread so the network refresh does not block the dispatcher.
-            var success = await Task.Run(async () =>
+            return await Task.Run(async () =>
             {
                 try
                 {
@@ -73,7 +73,6 @@ namespace DordeTor.Feature.Admin.Login
                 Logger.LogInfo("Oxygen token refresh failed.");
                 return false;
             });
-            return success;
         }
 
         /// <summary>

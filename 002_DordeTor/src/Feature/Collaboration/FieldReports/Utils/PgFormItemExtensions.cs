@@ -19,12 +19,11 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Utils
         /// </summary>
         public static PgFormSection ToView(this Section @this)
         {
-            var pgFormSection = new PgFormSection
+            return new PgFormSection
             {
                 AddRowTitle = (Array.Find(@this.Children, x => x is Table) as Table)?.AddRowText,
                 SectionTitle = @this.SectionTitle
             };
-            return pgFormSection;
         }
 
         /// <summary>

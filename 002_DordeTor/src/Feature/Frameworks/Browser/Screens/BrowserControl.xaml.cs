@@ -224,9 +224,7 @@ namespace DordeTor.Feature.Frameworks.Browser.Screens
 
         public async Task<object> AwaitPromise(string promiseProducingScript)
         {
-            var result = await this.PromiseTracker.AwaitPromise(Browser, promiseProducingScript);
-
-            return result;
+            return await this.PromiseTracker.AwaitPromise(Browser, promiseProducingScript);
         }
 
         private void ToggleDevToolsImpl()

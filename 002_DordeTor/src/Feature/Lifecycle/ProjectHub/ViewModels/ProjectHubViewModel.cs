@@ -76,7 +76,7 @@ namespace DordeTor.Feature.Lifecycle.ProjectHub.ViewModels {
         private static Cookie CreateAuthCookie(string token, string domain) {
             // The __Secure- name prefix only takes effect in the browser with Secure set, and
             // HttpOnly keeps the token out of page script.
-            var cookie = new Cookie() {
+            return new Cookie() {
                 Name = "__Secure-pg_cookie",
                 Domain = domain,
                 Secure = true,
@@ -84,7 +84,6 @@ namespace DordeTor.Feature.Lifecycle.ProjectHub.ViewModels {
                 Value = token,
                 Path = "/",
             };
-            return cookie;
         }
     }
 }
