@@ -70,8 +70,6 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
 
         public async Task SetTabSearch(string searchText, NavigationType navigationType)
         {
-            var search = searchText;
-
             var selectedContent = projectTabs.navigationTabControl.SelectedContent;
             // Selected content may be the tab itself or wrapped in a ContentControl; either way it
             // is cast to ITab, which throws if it is neither.
@@ -84,8 +82,8 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             if (selectedTab == projectTabs.SheetFinder && navigationType == NavigationType.SheetTextSearch)
             {
                 var sheetFinder = projectTabs.SheetFinder;
-                sheetFinder.ViewModel.Filter.SearchFilter = search;
-                selectedTab.OpenSearch(search);
+                sheetFinder.ViewModel.Filter.SearchFilter = searchText;
+                selectedTab.OpenSearch(searchText);
                 // Waits until the filter reports IsSearching false, so the scroll below runs
                 // against finished results rather than a list still being filtered.
                 await sheetFinder.ViewModel.Filter.WhenAnyValue(x => x.IsSearching).Where(x => !x).FirstAsync();
@@ -96,13 +94,13 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
                     {
                         var response = await sheetFinder.ScrollToFirstSheetTextResult();
                         Logger.LogInfo(!response
-                            ? $"Failed to show search results for {search} on SheetFinder via navigation"
-                            : $"Navigated to SheetFinder and showed results for {search}");
+                            ? $"Failed to show search results for {searchText} on SheetFinder via navigation"
+                            : $"Navigated to SheetFinder and showed results for {searchText}");
                     }, DispatcherPriority.Background);
             }
             else
             {
-                selectedTab.OpenSearch(search);
+                selectedTab.OpenSearch(searchText);
             }
         }
 

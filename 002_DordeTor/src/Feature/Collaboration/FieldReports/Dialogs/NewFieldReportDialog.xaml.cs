@@ -53,10 +53,8 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
             this.showExistingFormsDialog = showExistingFormsDialog;
 
             var vm = new NewFieldReportDialogViewModel(groupedTemplates, PushFieldReportScreenForTemplate);
-            var dialogViewModel = vm;
-
             ViewModel = vm;
-            DataContext = dialogViewModel;
+            DataContext = vm;
             InitializeComponent();
             this.WhenActivated(d => BindViewModel(d));
 

@@ -143,11 +143,10 @@ namespace DordeTor.Feature.Frameworks.WhatsNew.GifSupport
                 {
                     case 2:
                         // Restore to background: the frame's area is cleared for the next frame.
-                        var shown = composed;
                         background = Render(width, height, dc =>
                         {
                             dc.PushClip(new CombinedGeometry(GeometryCombineMode.Exclude, new RectangleGeometry(new Rect(0, 0, width, height)), new RectangleGeometry(rect)));
-                            dc.DrawImage(shown, new Rect(0, 0, width, height));
+                            dc.DrawImage(composed, new Rect(0, 0, width, height));
                             dc.Pop();
                         });
                         break;
