@@ -146,9 +146,8 @@ namespace DordeTor.Feature.Admin.Login
                     // password field.
                     if (string.IsNullOrEmpty(this.ViewModel.UserName))
                     {
-                        var textBox = this.usernameTextBox;
-                        ((System.Windows.Controls.TextBox)textBox).SelectAll();
-                        DordeTor.Ui.Utils.UiExtensions.FullFocus(textBox);
+                        this.usernameTextBox.SelectAll();
+                        DordeTor.Ui.Utils.UiExtensions.FullFocus(this.usernameTextBox);
                     }
                     else
                     {
