@@ -137,15 +137,13 @@ namespace DordeTor.Feature.Frameworks.LoadingDialog
                 var index = ProgressPercentage / inc;
                 if (index >= loadingStrings.Count)
                     index = loadingStrings.Count - 1;
-                var str = loadingStrings[index];
-                this.ProgressString = str;
+                this.ProgressString = loadingStrings[index];
             }
             else
             {
                 // Without loading strings, the percentage is shown as a culture-formatted percent,
                 // for example 42 gives "42.00 %".
-                string formatStr = (this.ProgressPercentage/100.0).ToString("P");
-                this.ProgressString = formatStr;
+                this.ProgressString = (this.ProgressPercentage/100.0).ToString("P");
             }
         }
     }
