@@ -232,54 +232,54 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             // The placeholder is set a second time, after the menu bar buttons are set up.
             MenuBar.PlaceholderSearchText = DordeTor.Localization.Resources.PhotoSearchPlaceholder;
 
-            var hasMapBinding = this.Bind(ViewModel,
+            this.Bind(ViewModel,
                 vm => vm.FilterViewModel.SearchText,
                 v => v.MenuBar.SearchText)
                 .AddTo(disposables);
 
 
-            var hasOneWayBinding = this.OneWayBind(ViewModel,
+            this.OneWayBind(ViewModel,
                     vm => vm.Photos,
                     v => v.listGridView.ItemsSource)
                 .AddTo(disposables);
 
-            var hasOneWayBindingListView = this.OneWayBind(ViewModel,
+            this.OneWayBind(ViewModel,
                     vm => vm.ShowEmptyLogView,
                     v => v.listGridView.Visibility, x => x.ToVisibilityInverted())
                     .AddTo(disposables);
 
-            var hasOneWayBindingMapView = this.OneWayBind(ViewModel,
+            this.OneWayBind(ViewModel,
                     vm => vm.ShowEmptyMapView,
                     v => v.photoMap.Visibility, x => x.ToVisibilityInverted())
                 .AddTo(disposables);
 
-            var hasOneWayBindingEmptyLogView = this.OneWayBind(ViewModel,
+            this.OneWayBind(ViewModel,
                     vm => vm.ShowEmptyLogView,
                     v => v.emptyLogPhotos.Visibility)
                 .AddTo(disposables);
 
-            var hasOneWayBindingEmptyMapView = this.OneWayBind(ViewModel,
+            this.OneWayBind(ViewModel,
                     vm => vm.ShowEmptyMapView,
                     v => v.emptyMapPhotos.Visibility)
                 .AddTo(disposables);
 
-            var hasOneWayBindingNoResultsLogView = this.OneWayBind(ViewModel,
+            this.OneWayBind(ViewModel,
                     vm => vm.ShowNoSearchResultsLogView,
                     v => v.noLogResults.Visibility)
                 .AddTo(disposables);
 
-            var hasOneWayBindingNoResultsMapView = this.OneWayBind(ViewModel,
+            this.OneWayBind(ViewModel,
                     vm => vm.ShowNoSearchResultsMapView,
                     v => v.noMapResults.Visibility)
                 .AddTo(disposables);
 
             // Exactly one of the two add-photo buttons is visible. The one that opens the camera
             // or device popup shows only when a camera is detected.
-            var hasOneWayBindingAddPhotosButton = this.SafeOneWayBind(x => x.ViewModel.CameraDetected,
+            this.SafeOneWayBind(x => x.ViewModel.CameraDetected,
                     x => x.addPhotosButton.Visibility, x => x.ToVisibility())
                 .AddTo(disposables);
 
-            var hasOneWayBindingNoCameraAddPhotosButton = this.SafeOneWayBind(x => x.ViewModel.CameraDetected,
+            this.SafeOneWayBind(x => x.ViewModel.CameraDetected,
                     x => x.noCameraAddPhotosButton.Visibility, cameraDetected => cameraDetected ? Visibility.Collapsed : Visibility.Visible)
                 .AddTo(disposables);
 
@@ -287,13 +287,13 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             sortPhotoLogListBox.SelectionChanged += SortPhotoLogListBoxSelectionChanged;
             sortDirectionPhotoLogButton.Command = ReactiveCommandEx.Create(SortDirectionPhotoLogButton_ButtonClick);
 
-            var hasOneWayBindingSortDirection = this.OneWayBind(ViewModel,
+            this.OneWayBind(ViewModel,
                     vm => vm.SortDescending,
                     v => v.sortDirectionIcon.IconTemplate,
                     desc => ResourceHelper.FindResource<DataTemplate>(desc ? "SortDown" : "SortUp"))
                 .AddTo(disposables);
 
-            var hasOneWayBindingSortType = this.OneWayBind(ViewModel,
+            this.OneWayBind(ViewModel,
                     vm => vm.CurrentSortType,
                     v => v.sortPhotoLogButton.Text,
                     x => x.GetLocalizedString())
