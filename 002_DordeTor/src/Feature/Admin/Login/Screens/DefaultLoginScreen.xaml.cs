@@ -93,7 +93,7 @@ namespace DordeTor.Feature.Admin.Login.Screens
             // command disabled.
             loginCommand = ReactiveCommandEx.CreateFromTask(
                 this.WhenAnyValueNotNull(x => x.ViewModel.Password)
-                    .Select((x => x.Length > 0)),
+                    .Select(x => x.Length > 0),
                 LoginImpl);
 
             loginButton.Command = loginCommand;

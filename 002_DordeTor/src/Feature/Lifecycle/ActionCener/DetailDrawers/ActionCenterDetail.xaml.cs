@@ -88,7 +88,7 @@ namespace DordeTor.Feature.Lifecycle.ActionCener.DetailDrawers
         private void UpdateEmptyState()
         {
             // The empty state shows only when there are no events.
-            emptyState.Visibility = (ViewModel.UserEvents.Any()).ToVisibilityInverted();
+            emptyState.Visibility = ViewModel.UserEvents.Any().ToVisibilityInverted();
         }
     }
 }

@@ -37,7 +37,7 @@ namespace DordeTor.Feature.Lifecycle.ProjectHub.ViewModels {
             networkStatus.WhenAnyValue(x => x.IsAvailable)
                 .ObserveOn(RxApp.MainThreadScheduler)
                 .Subscribe(x => NetworkIsAvailable = x)
-                .AddTo(disposables);;
+                .AddTo(disposables);
         }
 
         [Reactive]
