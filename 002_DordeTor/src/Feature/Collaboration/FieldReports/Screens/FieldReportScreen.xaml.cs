@@ -301,13 +301,13 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
 
             vm.RequestReferencePicker
               .ObserveOn(RxApp.MainThreadScheduler)
-              .Subscribe(a => openReferencePicker.SafeExecute())
+              .Subscribe(_ => openReferencePicker.SafeExecute())
               .AddTo(disposables);
 
             // Rebuilds the native form whenever the report becomes editable. PDF reports are
             // skipped because they have no native form.
             vm.WhenChanged(x => x.IsInEditableState)
-              .Where(a => !vm.HasPdf && vm.IsInEditableState)
+              .Where(_ => !vm.HasPdf && vm.IsInEditableState)
               .ObserveOn(RxApp.MainThreadScheduler)
               .Subscribe(isEditable =>
               {

@@ -99,7 +99,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.DetailDrawers
 
                 // StartWith fills the combo box once on activation; without it, the list would
                 // stay empty until RootCauses first changed.
-                ViewModel.RootCauses.Changed().StartWith(Unit.Default).Subscribe(a => SetRootCauseItemsSource()).AddTo(disposables);
+                ViewModel.RootCauses.Changed().StartWith(Unit.Default).Subscribe(_ => SetRootCauseItemsSource()).AddTo(disposables);
 
                 // Shows the warning flag when too many tasks are selected and hides it as soon as
                 // the count drops back.

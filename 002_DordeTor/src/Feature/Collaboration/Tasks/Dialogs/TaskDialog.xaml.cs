@@ -37,12 +37,12 @@ namespace DordeTor.Feature.Collaboration.Tasks.Dialogs {
         public TaskDialog(Punch task, ApplicationArea area, ProjectTabs projectTabs, TaskCreationSourceEventArgs creationSource, IApplication application = null, ISettings settings = null, ITimeService timeService = null, ICameraService cameraService = null, Constructor<DocumentService> documentServiceConstructor = null, Constructor<TaskDetail> taskDetailFactory = null) {
             InitializeComponent();
 
-            documentService = documentServiceConstructor(a => new DocumentService(projectTabs, projectTabs.ToastManager));
+            documentService = documentServiceConstructor(_ => new DocumentService(projectTabs, projectTabs.ToastManager));
             drawerManager = new BaseDrawerManager(this.drawerContainer, projectTabs, projectTabs.Project);
 
             // The detail drawer is built modal. Its close request closes all drawers without
             // animation, since it lives inside this dialog, not a side panel.
-            taskDrawer = taskDetailFactory(a => new TaskDetail(task, projectTabs, area, projectTabs.ToastManager, null,
+            taskDrawer = taskDetailFactory(_ => new TaskDetail(task, projectTabs, area, projectTabs.ToastManager, null,
                 drawerManager.CloseAllNoAnimation, true, creationSource, new TaskLogFilterViewModel(projectTabs.Project, application.Events)));
             taskDrawer.AddPhotosRequested += (sender, args) => {
                 // Photo adding goes through the drawer manager so the camera and import flow opens

@@ -52,11 +52,11 @@ namespace DordeTor.Feature.Frameworks.Settings.Dialogs
 			 .Where(x => Keyboard.IsKeyDown(Key.F7) || Keyboard.IsKeyDown(Key.F8))
 			 .Buffer(TimeSpan.FromSeconds(3), 4, RxApp.MainThreadScheduler)
 			 .Where(x => x.Count == 4)
-			 .Subscribe(a =>
+			 .Subscribe(_ =>
 			            {
 				            // The window is built through the injected factory, so each qualifying
 				            // gesture opens a new SecretSettings.
-				            var win = secretSettingsFactory(c => new SecretSettings(null, null, null, null));
+				            var win = secretSettingsFactory(_ => new SecretSettings(null, null, null, null));
 				            win.Show();
 			            });
 		}
