@@ -510,7 +510,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
             }
             var photoBase = CurrentPhoto;
             // When there is no photo base, the default image type is used.
-            ImageType = photoBase == null ? default(ImageType) : (ImageType)photoBase.ImageType;
+            ImageType = photoBase == null ? default(ImageType) : photoBase.ImageType;
         }
     }
 }
