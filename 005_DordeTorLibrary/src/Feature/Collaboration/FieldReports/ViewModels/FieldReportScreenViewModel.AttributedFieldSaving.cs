@@ -46,9 +46,9 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                     // change handlers can treat these writes as coming from the save itself. If a
                     // property setter throws, the entry is never removed.
                     ObjectsToPauseChanges.Add(existingFormValue);
-                    foreach (KeyValuePair<string, object> _b in ExpandoObjectUtils.AllProperties(valueToSave))
+                    foreach (KeyValuePair<string, object> property in ExpandoObjectUtils.AllProperties(valueToSave))
                     {
-                        ExpandoObjectUtils.SetProperty(existingFormValue, _b.Key, _b.Value);
+                        ExpandoObjectUtils.SetProperty(existingFormValue, property.Key, property.Value);
                     }
                     ObjectsToPauseChanges.Remove(existingFormValue);
                     Logger.LogInfo("PGFLog: Releasing semaphore for UI inputted value:" + ExpandoObjectUtils.ToString(existingFormValue, ","));
