@@ -142,8 +142,8 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 
                 // Only a transition counts: a report already Deleted or Submitted locally does not
                 // raise the dialog again on later polls.
-                deletedViaPoll = (newStatus == FieldReportStatus.Deleted) && (!(this.fieldReport.Status == FieldReportStatus.Deleted));
-                submittedViaPoling = (newStatus == FieldReportStatus.Submitted) && (!(this.fieldReport.Status == FieldReportStatus.Submitted));
+                deletedViaPoll = (newStatus == FieldReportStatus.Deleted) && (this.fieldReport.Status != FieldReportStatus.Deleted);
+                submittedViaPoling = (newStatus == FieldReportStatus.Submitted) && (this.fieldReport.Status != FieldReportStatus.Submitted);
                 
                 if (deletedViaPoll || submittedViaPoling)
                 {
