@@ -501,9 +501,9 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
         /// Handle a change in the selected user filter collection, recompute
         /// filters, refilter the option list.
         /// </summary>
-        /// <param name="a">The hierarchy filter collection that was changed.</param>
+        /// <param name="sender">The hierarchy filter collection that was changed.</param>
         /// <param name="_">EventArgs.</param>
-        private void SelectedUsers_CollectionChanged(object a, NotifyCollectionChangedEventArgs _)
+        private void SelectedUsers_CollectionChanged(object sender, NotifyCollectionChangedEventArgs _)
         {
             // The email set is rebuilt from scratch on every change, so the order of adds and
             // removes does not matter.
@@ -520,9 +520,9 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
         /// Handle a change in the selected sheet filter collection, recompute
         /// filters, refilter the option list.
         /// </summary>
-        /// <param name="a">The sheet filter collection that was changed.</param>
+        /// <param name="sender">The sheet filter collection that was changed.</param>
         /// <param name="_">EventArgs.</param>
-        private void SelectedSheets_CollectionChanged(object a, NotifyCollectionChangedEventArgs _)
+        private void SelectedSheets_CollectionChanged(object sender, NotifyCollectionChangedEventArgs _)
         {
             // The sheet uid set is likewise rebuilt from the current selection on every change.
             this.selectedSheetUids = this.SelectedSheets
@@ -537,9 +537,9 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
         /// Handle a change in the selected MediaTypes filter collection, recompute
         /// filters, refilter the option list.
         /// </summary>
-        /// <param name="a">The hierarchy filter collection that was changed.</param>
+        /// <param name="sender">The hierarchy filter collection that was changed.</param>
         /// <param name="_">EventArgs.</param>
-        private void SelectedMediaTypes_CollectionChanged(object a, NotifyCollectionChangedEventArgs _)
+        private void SelectedMediaTypes_CollectionChanged(object sender, NotifyCollectionChangedEventArgs _)
         {
             // Media types are read straight from SelectedMediaTypes in Accept, so there is no set
             // to rebuild here.
