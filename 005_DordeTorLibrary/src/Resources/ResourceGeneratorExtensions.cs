@@ -24,21 +24,21 @@ namespace DordeTor.Library.Resources
                 // A null context Uid keeps references to every target; otherwise only those
                 // pointing at that Uid. Null targets are dropped and repeats removed.
                 return
-                    (from references in context.Project.WorkflowRfis.SelectMany(x => x.References)
+                    (from reference in context.Project.WorkflowRfis.SelectMany(x => x.References)
                     where
-                        references.Type == workflowType &&
-                        (context.Uid == null || references.TargetUid == context.Uid)
-                    select (T) references.Target
-                    into o where o != null
-                    select o).Distinct();
+                        reference.Type == workflowType &&
+                        (context.Uid == null || reference.TargetUid == context.Uid)
+                    select (T) reference.Target
+                    into target where target != null
+                    select target).Distinct();
             }
 
             return
-                (from references in context.Project.Rfis.SelectMany(x => x.References)
-                where references.Type == type && (context.Uid == null || references.TargetUid == context.Uid)
-                select (T) references.Target
-                into o where o != null
-                select o).Distinct();
+                (from reference in context.Project.Rfis.SelectMany(x => x.References)
+                where reference.Type == type && (context.Uid == null || reference.TargetUid == context.Uid)
+                select (T) reference.Target
+                into target where target != null
+                select target).Distinct();
         }
 
         public static IEnumerable<Photo> GetFieldReportPhotos(this ResourceGeneratorContext context)
