@@ -83,10 +83,10 @@ namespace DordeTor.Library.Reports.Utils
 
         public static ReportCellData[] GetTaskHeaders(this ReportDataContext context)
         {
-            // Number 25 is taken to be the Comments column; it is dropped when comments are off,
+            // The Comments column is dropped when comments are off,
             // so the header count matches the row count.
             return ColumnDefinitions
-                .Where(x => context.IncludeComments || x.Number != 25)
+                .Where(x => context.IncludeComments || x.Column != TaskColumn.Comments)
                 .Select(column => new ReportCellData(column.Header))
                 .ToArray();
         }
