@@ -63,7 +63,7 @@ namespace DordeTor.Library.Reports
                     sheetNameFormat = "({0})";
                     break;
             }
-            var dayFormat = string.Format("M");
+            var dayFormat = "M";
             // The sheet name is built from the format and today's month and day.
             var worksheetName = string.Format(sheetNameFormat, DateTime.Now.ToString(dayFormat));
             // Excel limits sheet names to 31 characters, so longer names are cut.
