@@ -183,9 +183,7 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
                     ExportState = ProgressState.Running;
                     var projectUid = project.Uid;
 
-                    var export = await StaplePackType.CreateExport(projectUid);
-
-                    var exportInProgress = export;
+                    var exportInProgress = await StaplePackType.CreateExport(projectUid);
 
                     // The shareable link is available as soon as the export is created, before the
                     // file is ready, so it is published right away.
