@@ -19,23 +19,23 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
         {
             return ((Func<Task<WireStaplePack?>>)(() => dordetorApi.GetStaplePack(projectUid, export.Id)))
                 .PollWithTimeout(TimeSpan.FromSeconds(3), TimeSpan.FromMinutes(30), RxApp.TaskpoolScheduler)
-                .Select(((WireStaplePack? staplePack, Exception exception) staplePack) =>
+                .Select(((WireStaplePack? staplePack, Exception exception) pollingResult) =>
                 {
                     // A pack reporting Error or S3Error is turned into a StaplePackException, so
                     // the SkipWhile below stops on it just as it stops on a polling failure.
-                    if (staplePack.exception == null &&
-                        staplePack.staplePack?.Status is WireStaplePack.StaplePackStatus.Error or WireStaplePack.StaplePackStatus.S3Error)
+                    if (pollingResult.exception == null &&
+                        pollingResult.staplePack?.Status is WireStaplePack.StaplePackStatus.Error or WireStaplePack.StaplePackStatus.S3Error)
                     {
-                        staplePack.exception = new StaplePackException();
+                        pollingResult.exception = new StaplePackException();
                     }
 
-                    return (staplePack.staplePack, staplePack.exception);
+                    return (pollingResult.staplePack, pollingResult.exception);
                 })
-                .SkipWhile(((WireStaplePack? staplePack, Exception exception) staplePack) =>
+                .SkipWhile(((WireStaplePack? staplePack, Exception exception) pollingResult) =>
                 {
                     // Stops skipping on any exception or on Finished. This reads Status without a
                     // null check, so a successful poll must return a non-null pack.
-                    return staplePack.exception == null && staplePack.staplePack.Status != WireStaplePack.StaplePackStatus.Finished;
+                    return pollingResult.exception == null && pollingResult.staplePack.Status != WireStaplePack.StaplePackStatus.Finished;
                 })
                 .ObserveOn(RxApp.MainThreadScheduler)
                 .Take(1)
@@ -60,17 +60,17 @@ namespace DordeTor.Library.ViewModels.Detail.StaplePacks
         {
             return ((Func<Task<WireReport?>>)(() => capi.GetReport(projectUid, export.Id)))
                 .PollWithTimeout(TimeSpan.FromSeconds(3), TimeSpan.FromMinutes(30), RxApp.TaskpoolScheduler)
-                .Select(((WireReport? staplePack, Exception exception) staplePack) =>
+                .Select(((WireReport? staplePack, Exception exception) pollingResult) =>
                 {
                     // Only an Error status is treated as failure here, so any other non-successful
                     // status keeps the polling going until the timeout.
-                    if (staplePack.exception == null &&
-                        staplePack.staplePack?.Status == WireReportStatus.Error)
+                    if (pollingResult.exception == null &&
+                        pollingResult.staplePack?.Status == WireReportStatus.Error)
                     {
-                        staplePack.exception = new StaplePackException();
+                        pollingResult.exception = new StaplePackException();
                     }
 
-                    return (staplePack.staplePack, staplePack.exception);
+                    return (pollingResult.staplePack, pollingResult.exception);
                 })
                 .SkipWhile(((WireReport? staplePack, Exception exception) pollingResult) =>
                 {
