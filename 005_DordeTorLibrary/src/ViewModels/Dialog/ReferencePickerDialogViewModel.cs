@@ -589,9 +589,9 @@ namespace DordeTor.Library.ViewModels.Dialog
 
             switch (this.objectWithReferences)
             {
-                case FieldReport ff:
+                case FieldReport fieldReport:
                     {
-                        var photos = this.photosConstructor(_ => new PhotosViewModel<FieldReport, FieldReportReference>(this.project, ff, area, x => x.References));
+                        var photos = this.photosConstructor(_ => new PhotosViewModel<FieldReport, FieldReportReference>(this.project, fieldReport, area, x => x.References));
                         var itemsAdded = await photos.AddSelectedPhotos(results, imageOrigin, tags);
 
                         return itemsAdded.Any();
