@@ -22,19 +22,19 @@ namespace DordeTor.Library.Exceptions
 		/// </summary>
 		public static string GetMeaningfulName(this Exception e)
 		{
-			string erorrName = e.GetBaseException().GetType().FullName;
+			string errorName = e.GetBaseException().GetType().FullName;
 
 			if (e is IExceptionGroup exceptionGroup)
 			{
-				erorrName += ": " + exceptionGroup.ExtraGroupingInformation;
+				errorName += ": " + exceptionGroup.ExtraGroupingInformation;
 			}
 
 			if (e is KotlinNativeException kotlinNativeException)
 			{
-				erorrName += ": " + kotlinNativeException.Message;
+				errorName += ": " + kotlinNativeException.Message;
 			}
 
-			return erorrName;
+			return errorName;
 		}
 
 		[NotNull]
