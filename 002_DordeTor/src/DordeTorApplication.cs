@@ -511,8 +511,8 @@ namespace DordeTor {
                 context.PushQueue.Clear();
 
                 using var uid = new ProjectUid(project.Uid);
-                using var mk = GalbeVanContext.Instance.BrdManager();
-                mk.OnRemoveProject(uid);
+                using var brdManager = GalbeVanContext.Instance.BrdManager();
+                brdManager.OnRemoveProject(uid);
 
                 if (project == CurrentProject?.Summary) {
                     CloseCurrentProject();
@@ -647,8 +647,8 @@ namespace DordeTor {
                     });
                 }
                 
-                using var mk = GalbeVanContext.Instance.BrdManager();
-                mk.OnLogout();
+                using var brdManager = GalbeVanContext.Instance.BrdManager();
+                brdManager.OnLogout();
                 IDordeTorApi api = DordeTorApiClient.Instance;
 
                 try {
