@@ -144,8 +144,8 @@ namespace DordeTor.Components.Comments.Mentions
         /// </summary>
         private void TextBoxLoaded(object sender, RoutedEventArgs e)
         {
-            var pdfigitalPresenterList = Document.GetNestedUIElements<ContentPresenter>();
-            foreach (var presenter in pdfigitalPresenterList)
+            var textboxPresenterList = Document.GetNestedUIElements<ContentPresenter>();
+            foreach (var presenter in textboxPresenterList)
             {
                 presenter.Unloaded += OnTokenUnloaded;
             }
@@ -527,7 +527,7 @@ namespace DordeTor.Components.Comments.Mentions
             var children = (base.GetChildrenCore() ?? Enumerable.Empty<System.Windows.Automation.Peers.AutomationPeer>())
                 .Concat(DordeTor.Ui.AutomationPeers.AutomationPeerHelper.GetChildPeers(this.Owner));
 
-            return System.Linq.Enumerable.ToList(children);
+            return children.ToList();
         }
     }
 }
