@@ -197,13 +197,11 @@ namespace DordeTor.Utils
 
                 if (result.HasFailures)
                 {
-                    // The result is copied into a local before the lambda captures it.
-                    var errorResult = result;
                     // The error dialog is shown through the main thread scheduler, because this
                     // method may resume on another thread after an await.
                     await RxApp.MainThreadScheduler.InvokeAsync(async () =>
                     {
-                        await DialogHelper.ErrorAttachmentsInvalid(errorResult);
+                        await DialogHelper.ErrorAttachmentsInvalid(result);
                     });
                 }
 
