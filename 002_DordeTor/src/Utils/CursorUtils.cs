@@ -69,10 +69,10 @@ namespace DordeTor.Utils
 					// count.
 					memoryStream.Write(BitConverter.GetBytes((Int16) hotspotLocation.X), 0, 2);
 					memoryStream.Write(BitConverter.GetBytes((Int16) hotspotLocation.Y), 0, 2);
-					memoryStream.Write(BitConverter.GetBytes((Int32) nb), 0, 4);
+					memoryStream.Write(BitConverter.GetBytes(nb), 0, 4);
 					// Image data starts right after the 6-byte header and 16-byte entry, so 6 + 16
 					// = 22.
-					memoryStream.Write(BitConverter.GetBytes((Int32) 22), 0, 4);
+					memoryStream.Write(BitConverter.GetBytes(22), 0, 4);
 					memoryStream.Write(bytes, 0, nb);
 					memoryStream.Seek(0, SeekOrigin.Begin);
 					return new Cursor(memoryStream);
