@@ -56,8 +56,8 @@ namespace DordeTor.Controls
 
         private static void OnIdPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var uiObj = (FeatureTip) d;
-            uiObj.AutoCloseIfDismissed();
+            var featureTip = (FeatureTip) d;
+            featureTip.AutoCloseIfDismissed();
         }
 
         /// <summary>

@@ -112,16 +112,16 @@ namespace DordeTor.Components.Comments.Mentions
 
         private static void HighlightedIndexChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var item = (TagListBox)d;
+            var listBox = (TagListBox)d;
 
             // Clears the highlight on the previous index before marking the new one.
-            var oldItem = (HighlightableListBoxItem)item.ItemContainerGenerator.ContainerFromIndex((int)e.OldValue);
+            var oldItem = (HighlightableListBoxItem)listBox.ItemContainerGenerator.ContainerFromIndex((int)e.OldValue);
             if (oldItem != null)
             {
                 oldItem.IsHighlighted = false;
             }
 
-            item.SetHighlightedIndex((int)e.NewValue);
+            listBox.SetHighlightedIndex((int)e.NewValue);
         }
     }
 }
