@@ -81,7 +81,7 @@ namespace DordeTor.Controls
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             // The value must be a SyncCategory.
-            var category = (value as SyncStateModel.SyncCategory);
+            var category = value as SyncStateModel.SyncCategory;
 
             switch (category.Type)
             {
