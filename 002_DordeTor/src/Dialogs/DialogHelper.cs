@@ -153,10 +153,9 @@ namespace DordeTor.Dialogs
                 annotationCounts.AppendLine(PluralLists.TextMarkupPluralForms.ToCountAndObject(textBoxCount));
             }
 
-            // The cast to MeasurementAnnotation runs on every non-link Shape. It assumes each
-            // Shape in this list is also a MeasurementAnnotation; any other Shape would make the
-            // cast throw. Clouds are left out here because they have their own line above.
-            var shapeCount = annotationsToDelete.OfType<Shape>().Count(y => !(y is Link) && !((MeasurementAnnotation)y).IsMeasurement && y.ShapeType != ShapeType.Cloud);
+            // Measurements are left out here as they have their own line below, and clouds
+            // because they have their own line above.
+            var shapeCount = annotationsToDelete.OfType<Shape>().Count(y => !(y is Link) && !y.IsMeasurement && y.ShapeType != ShapeType.Cloud);
             if (shapeCount > 0)
             {
                 annotationCounts.AppendLine(PluralLists.ShapePluralForms.ToCountAndObject(shapeCount));
