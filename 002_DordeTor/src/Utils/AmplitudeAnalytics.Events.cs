@@ -444,10 +444,9 @@ namespace DordeTor.Utils
         /// </summary>
         private void OnTaskListTypeSelect(TaskListSelectedEventArgs x)
         {
-            // The list type is cast by its numeric value into the library's ListType, so the two
-            // enums must keep matching numbers.
-            Task_List_Type_Select(x.Context, (Library.Feature.Collaboration.Tasks.ListType)(x.TaskList?.ListType ?? 0));
-            Task_List_View(Library.NavigationSource.TaskLog, (Library.Feature.Collaboration.Tasks.ListType)(x.TaskList?.ListType ?? 0));
+            // With no task list the list type falls back to its zero value.
+            Task_List_Type_Select(x.Context, x.TaskList?.ListType ?? 0);
+            Task_List_View(Library.NavigationSource.TaskLog, x.TaskList?.ListType ?? 0);
         }
 
         private void OnTaskSave(TaskLogEditEventArgs x)
