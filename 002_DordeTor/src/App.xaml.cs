@@ -510,7 +510,7 @@ namespace DordeTor
 
                 // Navigation needs a ContainerWindow main window and at least one argument. A .pug
                 // file is handled afterwards even when there is no main window.
-                if ((MainWindow as ContainerWindow) is {} window && args.Count > 0)
+                if (MainWindow is ContainerWindow window && args.Count > 0)
                 {
 
                     try

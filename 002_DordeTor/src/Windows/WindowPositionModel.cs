@@ -116,7 +116,7 @@ namespace DordeTor.Windows
 
                 // Set window state to maximized?
                 if (savedWindowState != System.Windows.WindowState.Normal || 
-                    ((!storedPosition.HasValue && (int)screenWidth <= 1366 || (int)screenHeight <= 768)))
+                    (!storedPosition.HasValue && (int)screenWidth <= 1366 || (int)screenHeight <= 768))
                 {
                     window.WindowState = WindowState.Maximized;
                 }

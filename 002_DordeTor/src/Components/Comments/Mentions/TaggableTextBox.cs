@@ -441,12 +441,12 @@ namespace DordeTor.Components.Comments.Mentions
                     // With no object type given, items match by trigger type. With a type given,
                     // only that exact object type matches. Either way the item text must contain
                     // the partial tag, ignoring case.
-                    var byString = (objectType == TaggableObjectType.Unknown && xType.ToMentionTriggerType() == triggerType);
-                    var byType = (xType == objectType);
+                    var byString = objectType == TaggableObjectType.Unknown && xType.ToMentionTriggerType() == triggerType;
+                    var byType = xType == objectType;
 
-                    return ((byString || byType) && ( // but only if it contains the partial tag
+                    return (byString || byType) && ( // but only if it contains the partial tag
                         GetItemText(x)?.Contains(partialTag, StringComparison.InvariantCultureIgnoreCase) ??
-                        false));
+                        false);
                 };
 
                 listBox.ScrollToTop();
