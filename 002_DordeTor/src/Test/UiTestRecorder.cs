@@ -23,7 +23,7 @@ namespace DordeTor.Test
         /// Stops any running scenario first, so calling this again never leaves the previous
         /// scenario open when a new one starts.
         /// </summary>
-        public static void TryHandleCommandLine(System.Collections.Generic.IList<string> commandLineArgs, DordeTorRegistry registry)
+        public static void TryHandleCommandLine(IList<string> commandLineArgs, DordeTorRegistry registry)
         {
             Shutdown();
 
@@ -35,14 +35,14 @@ namespace DordeTor.Test
             }
         }
 
-        private static bool ShouldStartTest(System.Collections.Generic.IList<string> commandLineArgs)
+        private static bool ShouldStartTest(IList<string> commandLineArgs)
         {
             // The flag is matched ignoring case here, but StartTest reads its value with an exact,
             // case-sensitive match, so "/automationmode" starts a test that always records.
             return commandLineArgs.Contains("/AutomationMode", System.StringComparer.InvariantCultureIgnoreCase);
         }
 
-        private static void StartTest(System.Collections.Generic.IList<string> commandLineArgs, IGalbeVan pgf, Library.Network.INetworkDownloader networkDownloader)
+        private static void StartTest(IList<string> commandLineArgs, IGalbeVan pgf, Library.Network.INetworkDownloader networkDownloader)
         {
             var scenarioName = "";
             var mode = Mode.Record;
@@ -56,10 +56,10 @@ namespace DordeTor.Test
                 }
                 else if (commandLineArgs[i] == "/AutomationMode")
                 {
-                    var strArg = commandLineArgs[i + 1];
+                    var modeArg = commandLineArgs[i + 1];
                     // Any value other than exactly "Replay", including a misspelling, falls back
                     // to recording.
-                    if (strArg == "Replay")
+                    if (modeArg == "Replay")
                     {
                         mode = Mode.Retrieve;
                     }
