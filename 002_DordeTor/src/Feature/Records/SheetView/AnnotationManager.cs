@@ -165,7 +165,6 @@ namespace DordeTor.Feature.Records.SheetView
                 Enum.GetValues(typeof(MouseToolType))
                     .Cast<MouseToolType>()
                     .Where(x => mouseToolTypesByType.ContainsKey(x))
-                    .Select(x => x)
                     .ToDictionary(x => x, x => (IMouseToolAV1) Activator.CreateInstance(mouseToolTypesByType[x]));
 
             foreach (var mouseTool in mouseToolsByType.Values)

@@ -144,7 +144,7 @@ namespace DordeTor.Feature.Records.SheetView
             renderBounds.Y -= yOffset;
 
             // Clamps the shifted area again so it cannot extend past the drawn composite.
-            NormalizeBounds(((Drawing)result.Drawing).Bounds.Size.ToSizeD(), ref renderBounds);
+            NormalizeBounds(result.Drawing.Bounds.Size.ToSizeD(), ref renderBounds);
 
             return result;
         }

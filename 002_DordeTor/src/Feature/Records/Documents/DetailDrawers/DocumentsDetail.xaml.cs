@@ -146,15 +146,13 @@ namespace DordeTor.Feature.Records.Documents.DetailDrawers
             bool result;
             if (ViewModel.Attachments.Count == 1)
             {
-                var confirmDelete = await DordeTor.Dialogs.DialogHelper.ConfirmDeleteAttachment(
+                result = await DordeTor.Dialogs.DialogHelper.ConfirmDeleteAttachment(
                     ViewModel.Attachments.Single().Name);
-                result = confirmDelete;
             }
             else
             {
-                var confirmDelete = await DordeTor.Dialogs.DialogHelper.ConfirmDeleteAttachments(
+                result = await DordeTor.Dialogs.DialogHelper.ConfirmDeleteAttachments(
                     ViewModel.Attachments.Select(t => t.Name));
-                result = confirmDelete;
             }
 
             if (!result)

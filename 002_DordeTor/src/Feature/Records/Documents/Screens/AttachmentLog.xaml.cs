@@ -372,8 +372,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
                 var attachmentListRow = origSource.FindAncestorOrSelf<DataGridRow>();
                 if (attachmentListRow != null)
                 {
-                    DataGridRow row = (DataGridRow) attachmentListRow;
-                    if (row.DataContext is Attachment document
+                    if (attachmentListRow.DataContext is Attachment document
                         && document.Type == AttachmentType.Folder
                         && document.IsNewParentValid(viewModel.MouseDownAttachment))
                     {
@@ -384,8 +383,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
                 var treeParent = origSource.FindAncestorOrSelf<TreeViewItem>();
                 if (treeParent != null)
                 {
-                    TreeViewItem treeParentDocument = (TreeViewItem)treeParent;
-                    if (treeParentDocument.DataContext is Attachment treeDocument
+                    if (treeParent.DataContext is Attachment treeDocument
                         && treeDocument.IsNewParentValid(viewModel.MouseDownAttachment))
                     {
                     project.Edit(tx => { tx.Set((Attachment)viewModel.MouseDownAttachment, x => x.Parent, treeDocument); });
@@ -432,7 +430,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
             e.Handled = true;
 
             var checkbox = (CheckBox)sender;
-            var row = (DataGridRow) checkbox.FindAncestorOrSelf<DataGridRow>();
+            var row = checkbox.FindAncestorOrSelf<DataGridRow>();
             row.IsSelected = !row.IsSelected;
         }
 

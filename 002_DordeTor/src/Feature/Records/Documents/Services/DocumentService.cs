@@ -89,7 +89,7 @@ namespace DordeTor.Feature.Records.Documents.Services
             {
                 case IPhotoGalleryItem _:
                 case Document { FileType: DocumentType.Image }:
-                    var startItem = (PhotoItemViewModel)null;
+                    PhotoItemViewModel startItem = null;
                     var items = references.Select(
                             (IReferenceTarget currentReference) =>
                             {

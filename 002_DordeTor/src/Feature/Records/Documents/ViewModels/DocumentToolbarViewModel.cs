@@ -91,7 +91,6 @@ namespace DordeTor.Feature.Records.Documents.ViewModels
 
             this
                 .WhenAnyValue(x => x.IsToolLocked)
-                .Select(x => x)
                 .ToPropertyEx(this, x => x.IsToolLockSelected, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 

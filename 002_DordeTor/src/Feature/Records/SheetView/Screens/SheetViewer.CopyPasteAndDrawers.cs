@@ -129,7 +129,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             PointD pasteTarget;
             if (pastePoint != nullMousePoint && !pasteInPlace)
             {
-                var p = ((UIElement) sheetImage).TranslatePoint(pastePoint, sheetImage.ZoomableCanvas);
+                var p = sheetImage.TranslatePoint(pastePoint, sheetImage.ZoomableCanvas);
                 pasteTarget = p.ToPointD();
             }
             else

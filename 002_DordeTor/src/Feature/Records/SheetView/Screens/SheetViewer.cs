@@ -394,14 +394,13 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 
       // The mode can veto closing; the window is removed only when OnClose agrees.
       var sheetCloseResult = await this.Mode.OnClose();
-      var windowCloseResult = sheetCloseResult;
 
-      if (windowCloseResult)
+      if (sheetCloseResult)
       {
         Window.RemoveWithDescendants(this);
       }
 
-      return windowCloseResult;
+      return sheetCloseResult;
     }
 
     private void FocusCommentAndTaskImpl()

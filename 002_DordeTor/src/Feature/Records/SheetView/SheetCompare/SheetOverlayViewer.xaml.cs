@@ -797,9 +797,8 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
 
         private async Task<MemoryStream> SaveVisual()
         {
-            MemoryStream result = await this.Dispatcher.InvokeAsync(() =>
+            return await this.Dispatcher.InvokeAsync(() =>
                 SnapshotUtils.SaveSheetVisualToStream(this.sheetImagePlaceholder), DispatcherPriority.Background);
-            return result;
         }
 
         /// <summary>

@@ -25,9 +25,8 @@ namespace DordeTor.Feature.Records.SheetView.Snapping
 
         public void VisitLink(Link link)
         {
-            // The cast assumes a link is also a shape; only frame-like shape types add lines.
-            var shape = link as Shape;
-            switch (shape.ShapeType) {
+            // Only frame-like shape types add lines.
+            switch (link.ShapeType) {
             case ShapeType.Rectangle:
             case ShapeType.Ellipse:
             case ShapeType.Cloud:

@@ -966,9 +966,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             // Versions are ordered newest first, so "next" moves toward index 0. From the newest
             // version, or when the current version is not in the list (-1), it wraps to the
             // oldest. With 3 versions, index 2 goes to 1, and index 0 goes to 2.
-            var nextSheet = indexOfCurrentVersion <= 0 ? versions.Last() : versions[indexOfCurrentVersion - 1];
-
-            return nextSheet;
+            return indexOfCurrentVersion <= 0 ? versions.Last() : versions[indexOfCurrentVersion - 1];
         }
 
         private SheetVersionViewModel NavigateToPreviousVersionImpl()
@@ -979,9 +977,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             // "Previous" moves toward older versions and wraps. With 3 versions, index 2 goes to
             // (2+1)%3 = 0. An index of -1 (not found) gives 0, the newest.
             var indexOfCurrentVersion = (versions.IndexOf(CurrentSheet) + 1) % versions.Count;
-            var previousSheet = versions[indexOfCurrentVersion];
-
-            return previousSheet;
+            return versions[indexOfCurrentVersion];
         }
 
 
@@ -1043,11 +1039,10 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             DeselectAll.SafeExecute();
 
             // Search highlight visuals are kept, and only the annotation visuals are reloaded.
-            var footprintsIndex = TileSource?.SheetVisuals
+            var annotationVisuals = TileSource?.SheetVisuals
                 .Where(x => x is SheetTextHighlightVisual).ToList() ?? new List<ISheetVisual>();
 
 
-            var annotationVisuals = footprintsIndex;
             annotationVisuals.AddRange(LoadAnnotationVisuals(CurrentSheet));
 
             TileSource.SetAnnotationSource(annotationVisuals);

@@ -78,28 +78,28 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
         //If this is null, this is the custom color
         public System.Windows.Media.Color? SelectionColor {get=>selectionColor;set
             {
-                ((IReactiveObject)this).RaisePropertyChanging("SelectionColor");
-                ((IReactiveObject)this).RaisePropertyChanging("ActiveColor");
+                this.RaisePropertyChanging("SelectionColor");
+                this.RaisePropertyChanging("ActiveColor");
                 selectionColor = value;
-                ((IReactiveObject)this).RaisePropertyChanged("SelectionColor");
-                ((IReactiveObject)this).RaisePropertyChanged("ActiveColor");
+                this.RaisePropertyChanged("SelectionColor");
+                this.RaisePropertyChanged("ActiveColor");
             }} 
         // Contains the user selected color or the custom color if the color didn't match an existing one
         private System.Windows.Media.Color userSelectedColor;
         public System.Windows.Media.Color UserSelectedColor {get=>userSelectedColor;set
             {
-                ((IReactiveObject)this).RaisePropertyChanging("SelectionColor");
-                ((IReactiveObject)this).RaisePropertyChanging("UserSelectedColor");
-                ((IReactiveObject)this).RaisePropertyChanging("ActiveColor");
+                this.RaisePropertyChanging("SelectionColor");
+                this.RaisePropertyChanging("UserSelectedColor");
+                this.RaisePropertyChanging("ActiveColor");
                 // Setting a user colour clears the preset selection, so ActiveColor falls back to
                 // this value. The colour is persisted as the last toolbar colour and any popup is
                 // closed.
                 selectionColor=null;
                 userSelectedColor = value;
                 application.LastToolbarColor= value.ToDordeTorColor();
-                ((IReactiveObject)this).RaisePropertyChanged("SelectionColor");
-                ((IReactiveObject)this).RaisePropertyChanged("UserSelectedColor");
-                ((IReactiveObject)this).RaisePropertyChanged("ActiveColor");
+                this.RaisePropertyChanged("SelectionColor");
+                this.RaisePropertyChanged("UserSelectedColor");
+                this.RaisePropertyChanged("ActiveColor");
                 HideAllPopups();
             }}
         /// <summary>

@@ -444,14 +444,12 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
 
             // Rendering runs on a pool thread so the UI stays responsive. The source is read on
             // the UI thread beforehand, as the comment above explains.
-            var result = await Task.Run(() =>
+            return await Task.Run(() =>
             {
                 var memoryStream = SheetPrinting.RenderAnnotationsOnSnapshot(imageSource, markupCanvas);
                 imageSource = null;
                 return memoryStream;
             });
-
-            return result;
         }
 
         private async Task<IPhotoGalleryItem> SaveMarkedupImage()

@@ -102,9 +102,7 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
                     if (selected?.Count > 0)
                     {
                         var resources = ViewModel.GetResources(selected);
-                        var isDeployed = resources.All(x => x.IsDeployed);
-
-                        return isDeployed;
+                        return resources.All(x => x.IsDeployed);
                     }
 
                     return false;

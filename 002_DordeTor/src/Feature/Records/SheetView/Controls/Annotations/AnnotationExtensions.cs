@@ -66,8 +66,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             // be removed.
             if (willRemove > 0)
             {
-                var unmasterAnnotationsCausesRemoval = await DialogHelper.ConfirmUnmasterAnnotationsCausesRemoval(annotations.Length, willRemove);
-                ignoreRemoveWarning = unmasterAnnotationsCausesRemoval;
+                ignoreRemoveWarning = await DialogHelper.ConfirmUnmasterAnnotationsCausesRemoval(annotations.Length, willRemove);
             }
 
             foreach (var annotation in annotations)

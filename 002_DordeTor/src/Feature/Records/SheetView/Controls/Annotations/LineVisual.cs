@@ -252,9 +252,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 angle = myAngle;
             }
 
-            var result = new ComputedText(formattedText, textOrigin, midpoint, angle);
-
-            return result;
+            return new ComputedText(formattedText, textOrigin, midpoint, angle);
         }
 
         public override Size Measure(Size availableSize)

@@ -205,8 +205,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             {
                 // The area label centres on the polygon centroid, taken in the same offset
                 // coordinates as the geometry.
-                var originInDIP = Center(penAnnotation.Points.Select(x => OffsetPoint(x)).ToArray());
-                origin = originInDIP;
+                origin = Center(penAnnotation.Points.Select(x => OffsetPoint(x)).ToArray());
                 origin.X -= measurementText.Width / 2.0;
                 origin.Y -= measurementText.Height / 2.0;
             }

@@ -83,7 +83,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         /// </summary>
         public override Brush ActiveBrush => IsLink || shape.ShapeType == ShapeType.Rectangle
             ? base.ActiveBrush
-            : (Brush) null;
+            : null;
 
         /// <summary>
         /// Rebuilds the centred size label and the two edge measurement labels. It does nothing for

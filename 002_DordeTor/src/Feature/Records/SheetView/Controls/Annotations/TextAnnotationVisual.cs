@@ -104,8 +104,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         public override Size Measure(Size availableSize)
         {
-            Width = ((RectangleD)Annotation.RawFrame).Width.Clamp(0, double.MaxValue);
-            Height = ((RectangleD)Annotation.RawFrame).Height.Clamp(0, double.MaxValue);
+            Width = Annotation.RawFrame.Width.Clamp(0, double.MaxValue);
+            Height = Annotation.RawFrame.Height.Clamp(0, double.MaxValue);
 
             return new Size(Width, Height);
         }
@@ -118,12 +118,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         {
             RectangleD oldRawFrame = Annotation.RawFrame;
             base.ChangeSize(tx, deltaX, deltaY, deltaWidth, deltaHeight);
-            RectangleD newRawFrame = ((Text)Annotation).RawFrame;
+            RectangleD newRawFrame = Annotation.RawFrame;
             var sizeChanged = false;
 
             // Height and width are checked separately, so only the axis that became too small is
             // reverted to its old frame.
-            if (((Text)Annotation).RawFrame.Height < MinHeight)
+            if (Annotation.RawFrame.Height < MinHeight)
             {
                 newRawFrame.Y = oldRawFrame.Y;
                 newRawFrame.Height = oldRawFrame.Height;
