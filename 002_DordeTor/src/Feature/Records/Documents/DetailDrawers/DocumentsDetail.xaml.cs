@@ -59,16 +59,16 @@ namespace DordeTor.Feature.Records.Documents.DetailDrawers
 
             InitializeComponent();
 
-            // True when the selection spans more than one folder; despite the name this is a flag,
-            // not a count. One folder, or an empty selection, gives false.
-            var distinctFolderCount =
+            // True when the selection spans more than one folder. One folder, or an empty
+            // selection, gives false.
+            var spansMultipleFolders =
                 selectedAttachments.Select(x => x.FolderString)
                                    .Distinct()
                                    .Count() > 1;
 
             // The combo box shows no selection when folders differ, so the placeholder names
             // "multiple locations" instead of the unfiled label.
-            folderComboBox.PlaceholderText = distinctFolderCount
+            folderComboBox.PlaceholderText = spansMultipleFolders
                                                  ? Localization.Resources.MultipleLocations
                                                  : Localization.Resources.AttachmentLogUnfiled;
 

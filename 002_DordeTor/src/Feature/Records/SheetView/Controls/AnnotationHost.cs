@@ -72,25 +72,25 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 		/// </summary>
 		private static void OnSheetVisualChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
-			var sheetViewer = (AnnotationHost)d;
+			var host = (AnnotationHost)d;
 			SheetVisual oldValue = (SheetVisual)e.OldValue;
 			SheetVisual newValue = (SheetVisual)e.NewValue;
 			// A null new value attaches nothing and does not trigger a redraw.
 			if (oldValue != newValue && newValue != null)
 			{
-				sheetViewer._sheetVisualActivation.Disposable = sheetViewer.WhenActivated(disposables =>
+				host._sheetVisualActivation.Disposable = host.WhenActivated(disposables =>
 				{
-					newValue.Invalidated += sheetViewer.Visual_Invalidated;
+					newValue.Invalidated += host.Visual_Invalidated;
 					// Unhooking here keeps an old visual from invalidating this host after
 					// deactivation.
-					disposables.Add(() => newValue.Invalidated -= sheetViewer.Visual_Invalidated);
+					disposables.Add(() => newValue.Invalidated -= host.Visual_Invalidated);
 					newValue.WhenAnyValue(x => x.IsVisible)
-						.Subscribe(sheetViewer.IsVisible_Changed)
+						.Subscribe(host.IsVisible_Changed)
 						.AddTo(disposables);
 					// Ties the visual's own activation to the host's activation lifetime.
 					newValue.WhenActivated(disposables);
 				});
-				sheetViewer.RenderVisual();
+				host.RenderVisual();
 			}
 		}
 

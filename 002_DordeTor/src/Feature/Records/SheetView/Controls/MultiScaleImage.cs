@@ -368,10 +368,10 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 		private static void OnSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
 			var image = (MultiScaleImage) d;
-			var old = image.Source;
+			var newSource = image.Source;
 			// The new value is read from Source and the previous one from e.OldValue.
-			var value = e.OldValue as ImageSpatialItemSourceBase;
-			image.OnSourceChanged(value, old);
+			var oldSource = e.OldValue as ImageSpatialItemSourceBase;
+			image.OnSourceChanged(oldSource, newSource);
 		}
 
 		#endregion
@@ -1259,11 +1259,11 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 					ViewModel.SelectionManager.SetSelection(new[] {annotation});
 				}
 
-				var connectorsSelected = ViewModel.SelectionManager.Selected.Count;
+				var selectedCount = ViewModel.SelectionManager.Selected.Count;
 				// Telemetry
-				if (connectorsSelected > 0)
+				if (selectedCount > 0)
 				{
-					events.AnnotationsSelected.Fire(new AnnotationsSelectedEventArgs(connectorsSelected, SelectionSource.Normal));
+					events.AnnotationsSelected.Fire(new AnnotationsSelectedEventArgs(selectedCount, SelectionSource.Normal));
 				}
 			}
 

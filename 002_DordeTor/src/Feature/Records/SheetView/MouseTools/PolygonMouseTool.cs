@@ -109,19 +109,19 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
 
         public override bool MouseDown(Point position)
         {
-            var ah = this.SheetImage.PickVisual(x => x?.SheetVisual is PolygonVertexVisual, this.SheetImage.ToSheetViewerCoordinates(position));
-            this.SheetImage.PressedAnnotation = ah.FirstOrDefault();
+            var vertexHosts = this.SheetImage.PickVisual(x => x?.SheetVisual is PolygonVertexVisual, this.SheetImage.ToSheetViewerCoordinates(position));
+            this.SheetImage.PressedAnnotation = vertexHosts.FirstOrDefault();
             return true;
         }
 
         public override bool MouseUp(Point position, double clickRadius)
         {
             // if mouse-up occurred on an annotation, execute or destroy it instead of contining polygon marker creation
-            var ah = this.SheetImage.PressedAnnotation;
-            if (ah != null)
+            var pressedHost = this.SheetImage.PressedAnnotation;
+            if (pressedHost != null)
             {
                 this.SheetImage.PressedAnnotation = null;
-                ah?.OnClick();
+                pressedHost?.OnClick();
                 return true;
             }
 
@@ -176,10 +176,10 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                 this.activeLine.Invalidate();
             }
 
-            var ah = this.SheetImage.PickVisual(
+            var vertexHosts = this.SheetImage.PickVisual(
                             x => x?.SheetVisual is PolygonVertexVisual,
                              this.SheetImage.ToSheetViewerCoordinates(position)).ToArray();
-            var hovered = ah.FirstOrDefault();
+            var hovered = vertexHosts.FirstOrDefault();
             this.SheetImage.HoveredAnnotation = hovered;
 
             return true;
@@ -210,8 +210,8 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             // AnnotationCreationTasks see this creation finish even when too few points remain.
             Dispatcher.InvokeAsync(() =>
                 {
-                    var tx = new TaskCompletionSource<object>();
-                    this.AnnotationCreationTasks.Enqueue(tx.Task);
+                    var completion = new TaskCompletionSource<object>();
+                    this.AnnotationCreationTasks.Enqueue(completion.Task);
 
                     if (this.PolyPoints.Count >= this.MinPoints)
                     {
@@ -242,7 +242,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                     // never outlive the attempt.
                     this.ClearPolyPoints();
                     // Completed only after clearing, so waiters never observe the half-reset tool.
-                    tx.SetResult(null);
+                    completion.SetResult(null);
                 });
         }
 

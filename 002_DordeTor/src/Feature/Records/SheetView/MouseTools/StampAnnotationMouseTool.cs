@@ -92,25 +92,25 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                     break;
             }
             
-            var st = (Stamp) stampGenerator.GenerateObject(tx, sheet.Project, sheet);
+            var stamp = (Stamp) stampGenerator.GenerateObject(tx, sheet.Project, sheet);
             // A new stamp for a task that was not stamp-based, or for a master task, has its
             // visibility changed when that action is allowed.
-            if (shouldChangeVisibility && st.IsActionAllowed(AnnotationActions.PushMaster))
+            if (shouldChangeVisibility && stamp.IsActionAllowed(AnnotationActions.PushMaster))
             {
-                st.ChangeVisibility(tx);
+                stamp.ChangeVisibility(tx);
             }
 
             // Keeps the colour of the stamp being moved instead of taking the toolbar colour.
-            if (oldColor != null && oldColor != st.Color) {
-                tx.Set(st, x => x.Color, oldColor);
+            if (oldColor != null && oldColor != stamp.Color) {
+                tx.Set(stamp, x => x.Color, oldColor);
             }
 
             if (mode == SheetEditMode.Unrestricted) {
-                Events.EntityCreated.Fire(st.Punch, Library.Events.ApplicationArea.SheetView, Toolbar.IsToolLocked,
+                Events.EntityCreated.Fire(stamp.Punch, Library.Events.ApplicationArea.SheetView, Toolbar.IsToolLocked,
                     Library.Events.EntityCreationSource.Sheet, sheet.Uid);
             }
             
-            return st;
+            return stamp;
         }
 
         public void SetModeUnrestricted()

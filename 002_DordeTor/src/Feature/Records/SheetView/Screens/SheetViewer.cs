@@ -440,9 +440,9 @@ namespace DordeTor.Feature.Records.SheetView.Screens
         }
         else
         {
-          void ShowDialog(object sender, EventArgs args)
+          void SelectOnceRealized(object sender, EventArgs args)
           {
-            this.sheetImage.CanvasAnnotationsRealized -= ShowDialog;
+            this.sheetImage.CanvasAnnotationsRealized -= SelectOnceRealized;
             this.SelectAnnotation(uid);
 
             // Because this can open during a selection, which normally triggers multiple updates, we need
@@ -450,18 +450,18 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             this.ViewModel.Filter.Filters.ApplyFilters();
           }
 
-          this.sheetImage.CanvasAnnotationsRealized += ShowDialog;
+          this.sheetImage.CanvasAnnotationsRealized += SelectOnceRealized;
           // The handler unhooks itself after its first run, and is also removed on dispose in case
           // the annotations are never realized.
-          disposables.Add(() => this.sheetImage.CanvasAnnotationsRealized -= ShowDialog);
+          disposables.Add(() => this.sheetImage.CanvasAnnotationsRealized -= SelectOnceRealized);
         }
       }
     }
 
     private void SelectAnnotation(string uid)
     {
-      var autoHyperlinkButtonIds = new HashSet<string> { uid };
-      this.SelectAnnotations(autoHyperlinkButtonIds);
+      var annotationUids = new HashSet<string> { uid };
+      this.SelectAnnotations(annotationUids);
     }
 
     private void SelectAnnotations(HashSet<string> annotationUids)

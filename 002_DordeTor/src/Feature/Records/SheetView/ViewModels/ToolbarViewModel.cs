@@ -198,11 +198,11 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             userSelectedColor=DordeTor.Ui.Utils.ColorExtensions.ToSystemColor(application.LastToolbarColor.A != 0 ? application.LastToolbarColor : Annotation.DefaultColor);
             // Each change of stamp definition, including the initial value at subscription, is
             // fired as committed on the stamp picker dialog events.
-            this.WhenAnyValue(x => x.ActiveStampDefinition).Subscribe(whenStampDefinitionUpdated);
-            void whenStampDefinitionUpdated(PunchDefinition? activeTool)
+            this.WhenAnyValue(x => x.ActiveStampDefinition).Subscribe(OnStampDefinitionUpdated);
+            void OnStampDefinitionUpdated(PunchDefinition? stampDefinition)
             {
                 ((DordeTor.Library.Events.Dialogs.DialogEvents<DialogEvent<PunchDefinition>, DialogEvent<PunchDefinition>, ContextDialogEvent<PunchDefinition, PunchDefinition>, DialogEvent<PunchDefinition>>)
-                    application.Events.Dialogs.StampDefinitionPicker).Committed.Fire(ApplicationArea.Undefined, activeTool);
+                    application.Events.Dialogs.StampDefinitionPicker).Committed.Fire(ApplicationArea.Undefined, stampDefinition);
             }
             this.popups = new Dictionary<ToolbarPopupType, ToolbarPopup>()
             {

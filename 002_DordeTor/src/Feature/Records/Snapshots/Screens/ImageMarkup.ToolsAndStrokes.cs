@@ -421,8 +421,8 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
         {
                // Closing is refused only when the user cancels. Both Yes and No let the window
                // close.
-               var closeTask = await CloseImpl();
-               if(closeTask == YesNoCancelResult.Cancel)
+               var closeResult = await CloseImpl();
+               if(closeResult == YesNoCancelResult.Cancel)
                return false;
                return true;
         }

@@ -71,11 +71,11 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
             foreach (var annotation in annotations)
             {
-                var RemoveMightHappen = annotation.ChangeVisibilityWillCauseRemove();
+                var removeMightHappen = annotation.ChangeVisibilityWillCauseRemove();
 
                 // Declining does not stop the batch. Only annotations that would be removed are
                 // skipped (with a Cancelled event); the rest are still changed.
-                if (RemoveMightHappen && !ignoreRemoveWarning)
+                if (removeMightHappen && !ignoreRemoveWarning)
                 {
                     events.Dialogs.UnmasterAnnotation.Cancelled.Fire(area, annotation);
                 }

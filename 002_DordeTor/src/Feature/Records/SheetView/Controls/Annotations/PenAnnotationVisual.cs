@@ -194,8 +194,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 // origin instead of the midpoint along the path.
                 if (penGeometry.Bounds.Width > 1 && penGeometry.Bounds.Height > 1)
                 {
-                    penGeometry.GetPointAtFractionLength(0.5, out var tangent, out var _);
-                    origin = tangent;
+                    penGeometry.GetPointAtFractionLength(0.5, out var midpoint, out var _);
+                    origin = midpoint;
                 }
 
                 origin.X -= measurementText.Width / 2.0;
@@ -374,9 +374,9 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         protected override void UpdateTopLeft()
         {
             ComputePen();
-            var pen = ActivePen.Thickness;
-            Top = penOrigin.Y - pen;
-            Left = penOrigin.X - pen;
+            var penThickness = ActivePen.Thickness;
+            Top = penOrigin.Y - penThickness;
+            Left = penOrigin.X - penThickness;
         }
 
         public static double RoundPoint(double val)
