@@ -247,7 +247,7 @@ namespace DordeTor.Feature.Records.Documents.Screens
                 if (attachmentListRow != null)
                 {
                     var document = attachmentListRow.DataContext as Attachment;
-                    if (document.Uid == "9942CF08-E2B6-4477-A2D6-204575244FC1")
+                    if (document.Uid == Constants.DocumentsRootGuid)
                     {
                         return;
                     }

@@ -172,9 +172,9 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
 				application.Events.EntityEdited.Fire(link, ViewModel.Area, tx);
 			});
 
-			// The fake master status is saved only for an RFI whose workflow state is nonzero, and
-			// only after the edit transaction has set the new target.
-			if (args.Target is WorkflowRfi rfi && rfi.Status.WorkflowState != 0)
+			// The fake master status is saved only for an RFI whose workflow state is past Draft,
+			// and only after the edit transaction has set the new target.
+			if (args.Target is WorkflowRfi rfi && rfi.Status.WorkflowState != Library.WireProtocol.RfiWorkflowState.Draft)
 			{
 				link.SaveFakeMasterStatus();
 			}

@@ -334,7 +334,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             }
 
             // Multiplying by 4/3 converts points to WPF device-independent units.
-            size *= 1.3333333333333333; // Fix dimensions to be exactly the same in WPF
+            size *= PointToDIP; // Fix dimensions to be exactly the same in WPF
 
             return size;
         }
