@@ -171,7 +171,7 @@ namespace DordeTor.Feature.Records.BimModels.Screens {
         private void ModelListRow_DoubleClick(object sender, MouseButtonEventArgs args) {
         }
 
-        private void CheckAll_Clicked(object o, RoutedEventArgs args) {
+        private void CheckAll_Clicked(object sender, RoutedEventArgs args) {
             ViewModel?.SelectAll();
         }
 

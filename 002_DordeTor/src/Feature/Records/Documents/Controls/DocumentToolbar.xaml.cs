@@ -300,7 +300,7 @@ namespace DordeTor.Feature.Records.Documents.Controls
 			var item = (ColorOption<Color>)element.DataContext;
 
 			toolbar.FullFocus();
-			ViewModel.UserSelectedColor = item.Color;;
+			ViewModel.UserSelectedColor = item.Color;
 		}
 
 		private void ToolLock_Clicked(object sender, RoutedEventArgs e)

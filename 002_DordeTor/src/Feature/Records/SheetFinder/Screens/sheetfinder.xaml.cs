@@ -193,7 +193,7 @@ namespace DordeTor.Feature.Records.SheetFinder.Screens {
             row.IsSelected = !row.IsSelected;
         }
 
-        private void CheckAll_Clicked(object o, RoutedEventArgs args) {
+        private void CheckAll_Clicked(object sender, RoutedEventArgs args) {
             ViewModel?.SelectAll();
         }
 

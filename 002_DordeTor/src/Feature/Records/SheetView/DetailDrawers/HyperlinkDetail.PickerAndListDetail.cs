@@ -161,7 +161,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
 			await ((IContainerWindow)projectTabs).ShowDialog(dialog);
 		}
 
-		private void DialogOnTargetPicked(object o, HyperlinkTargetPickedEventArgs args)
+		private void DialogOnTargetPicked(object sender, HyperlinkTargetPickedEventArgs args)
 		{
 			var link = ViewModel.LinkAnnotation;
 			// Setting the target and firing EntityEdited share one transaction so listeners see
@@ -246,7 +246,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
 			// Any item that is not a related link is treated as a programming error and throws.
 			if (item.Content is not IRelatedLink link)
 			{
-				throw new NotImplementedException($"An item of type {((item.Content)).GetType()} was selected in {nameof(ListDetail)} that is not supported in {nameof(LinksListView_ItemConfirmed)}");
+				throw new NotImplementedException($"An item of type {item.Content.GetType()} was selected in {nameof(ListDetail)} that is not supported in {nameof(LinksListView_ItemConfirmed)}");
 			}
 
 			// selectLink is run on the main thread scheduler rather than awaited here, so this

@@ -988,7 +988,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
             {
                 EasingFunction = new PowerEase { EasingMode = EasingMode.EaseOut }
             };
-            void FadeOutCompletedAction(object o, EventArgs e)
+            void FadeOutCompletedAction(object sender, EventArgs e)
             {
                 fadeOutFlash.Completed -= FadeOutCompletedAction;
                 this.Window.PushScreen(screen);

@@ -25,53 +25,53 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
         private readonly Dictionary<ToolbarPopupType, ToolbarPopup> popups;
         private bool deselectWhenReselected;
         private Project Project { get; }
-        [ReactiveUI.Fody.Helpers.ReactiveAttribute]
+        [Reactive]
         public string StampSearchText { get; private set; } = null!;
-        [ReactiveUI.Fody.Helpers.ReactiveAttribute]
+        [Reactive]
         public bool UserMadeToolSelection { get; private set; }
-        [ReactiveUI.Fody.Helpers.ReactiveAttribute]
+        [Reactive]
         public MouseToolType ActiveTool { get; private set; } = MouseToolType.Pointer;
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsStampToolSelected { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsHyperlinkToolSelected { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsShapeToolSelected { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsCloudToolSelected { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsToolLockSelected { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsMeasurementToolSelected { get; }
-        [ReactiveUI.Fody.Helpers.ReactiveAttribute]
+        [Reactive]
         public bool IsToolLocked { get; private set; } = false;
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsActiveInteraction { get; }
-        [ReactiveUI.Fody.Helpers.ReactiveAttribute]
+        [Reactive]
         public MouseToolShape ActiveToolShape { get; private set; } = MouseToolShape.ShapePolygon;
-        [ReactiveUI.Fody.Helpers.ReactiveAttribute]
+        [Reactive]
         public PunchDefinition ActiveStampDefinition { get; private set; } = null!;
-        [ReactiveUI.Fody.Helpers.ReactiveAttribute]
+        [Reactive]
         public ToolbarPopupType ActivePopup { get; set; } = ToolbarPopupType.None;
-        [ReactiveUI.Fody.Helpers.ReactiveAttribute]
+        [Reactive]
         public bool IsCalibrationAllowed { get; set; } = true;
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsMeasurementAllowed { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsMeasurementPopupOpen { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsCloudPopupOpen { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsShapePopupOpen { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsColorPopupOpen { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsHyperlinkPopupOpen { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsStampPopupOpen { get; }
-        [ReactiveUI.Fody.Helpers.ObservableAsPropertyAttribute]
+        [ObservableAsProperty]
         public bool IsToolLockPopupOpen { get; }
-        [ReactiveUI.Fody.Helpers.ReactiveAttribute]
+        [Reactive]
         public bool CanCreateStampDefinition { get; set; } = false;
         public IObservable<System.Reactive.Unit>? RequestAddStampDefinition { get; set; }
         private System.Windows.Media.Color? selectionColor = null;
@@ -107,7 +107,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
         /// SelectionColor is null, ActiveColor is the user colour.
         /// </summary>
         public System.Windows.Media.Color ActiveColor {get { return SelectionColor ?? userSelectedColor; }}
-        [ReactiveUI.Fody.Helpers.ReactiveAttribute]
+        [Reactive]
         public DataTemplate ActiveShapeToolBrush { get; set; }
         public DataTemplate AllShapeToolBrush { get; set; }
         public ObservableCollectionEx<ColorOption<System.Windows.Media.Color>> Colors { get; }

@@ -47,7 +47,7 @@ namespace DordeTor.Feature.Records.Snapshots.DetailDrawers
         // Falls back to the localized unknown-sheet text when the snapshot has no sheet, so the
         // label is never blank.
         this.WhenAnyValue(x => x.ViewModel.Snapshot.Sheet)
-          .Select(Sheet => ViewModel.Snapshot.Sheet?.GetSheetNameAndVersion() ?? Localization.Resources.UnknownSheet)
+          .Select(_ => ViewModel.Snapshot.Sheet?.GetSheetNameAndVersion() ?? Localization.Resources.UnknownSheet)
           .BindTo(this, v => v.sheetNameTextBlock.Text)
           .AddTo(disposables);
       });

@@ -76,7 +76,7 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
 
             // Falls back to an empty list so the view has a source even when the view model has no
             // snapshots.
-            snapshotsListView.ItemsSource = new ListCollectionView((System.Collections.IList)ViewModel.Snapshots ?? new List<Snapshot>());;
+            snapshotsListView.ItemsSource = new ListCollectionView((System.Collections.IList)ViewModel.Snapshots ?? new List<Snapshot>());
             KeyBindings.Push(new InputBindingCollection {
                 new InputBinding(ViewModel.DeleteSelectedSnapshots, new KeyGesture(Key.Delete))
             });
