@@ -166,17 +166,15 @@ namespace DordeTor.Library.Utils
             {
                 if (type == PropertyType.Bool)
                 {
-                    result = TryConvert<bool>(value) == true ? Resources.Yes : Resources.No;
-                    return result;
+                    return TryConvert<bool>(value) == true ? Resources.Yes : Resources.No;
                 }
 
                 if (type == PropertyType.StringList)
                 {
-                    var x = (string)value;
-                    var arrayList = x.Split(' ');
-                    var selectedStrings = arrayList.Select(x => FormatValueWithUnits(double.Parse(x, CultureInfo.InvariantCulture), units, PropertyType.Double, precision));
-                    result = string.Join(", ", selectedStrings);
-                    return result;
+                    var stringList = (string)value;
+                    var numberStrings = stringList.Split(' ');
+                    var selectedStrings = numberStrings.Select(x => FormatValueWithUnits(double.Parse(x, CultureInfo.InvariantCulture), units, PropertyType.Double, precision));
+                    return string.Join(", ", selectedStrings);
                 }
 
                 if ((type == PropertyType.Double || type == PropertyType.Geometry) &&
