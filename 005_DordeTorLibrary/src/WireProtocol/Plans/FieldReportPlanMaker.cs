@@ -116,8 +116,7 @@ namespace DordeTor.Library.WireProtocol.Plans
 				{
 					// Any other derived type, such as a remove, adds no main-data task, and
 					// allChanges is left in the context.
-					var changeType2 = changeType;
-					switch (changeType2)
+					switch (changeType)
 					{
 						case ChangeType.Update:
 							var wireUpdateFieldReport =
