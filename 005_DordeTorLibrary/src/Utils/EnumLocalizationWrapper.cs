@@ -26,9 +26,9 @@ namespace DordeTor.Library.Utils
 		{
 			return GetEnumValues(exclude).Select(t =>
 					{
-						var o = new TClass();
-						o.Value = t;
-						return o;
+						var wrapper = new TClass();
+						wrapper.Value = t;
+						return wrapper;
 					}
 				).ToImmutableList();
 		}
@@ -42,9 +42,9 @@ namespace DordeTor.Library.Utils
 				return null;
 			}
 
-			var o = new TClass();
-			o.Value = @enum.Value;
-			return o;
+			var wrapper = new TClass();
+			wrapper.Value = @enum.Value;
+			return wrapper;
 		}
 
 		public static ImmutableList<TEnum> GetEnumValues<TEnum>(this ObservableCollectionEx<EnumLocalizationWrapper<TEnum>> list) where TEnum : Enum => list.Select(x => x.Value).ToImmutableList();

@@ -33,7 +33,7 @@ namespace DordeTor.Library.Utils
                 filePath = filePath.Substring(@"\\?\".Length);
             }
             string baseFolderPath = BaseFolderPath;
-            if (BaseFolderPath.StartsWith((@"\\?\")))
+            if (BaseFolderPath.StartsWith(@"\\?\"))
             {
                 baseFolderPath = baseFolderPath.Substring(@"\\?\".Length);
             }
