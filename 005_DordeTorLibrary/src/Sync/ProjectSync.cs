@@ -92,38 +92,38 @@ namespace DordeTor.Library.Sync
 
                         // Sync the most important information first and finish project loading
 
-                        var script1 = new SyncScript(project, projectChunk, syncDownloadContext);
+                        var script = new SyncScript(project, projectChunk, syncDownloadContext);
                         // The full sync of the foundation layer is added as the first step, so
                         // everything after it runs once it has finished. IsProjectDownloaded tells
                         // it whether this is a first download.
-                        script1.Add(galbeVan.ProjectSyncBlocking(project.Uid, SyncOption.Full, project.IsProjectDownloaded, syncDownloadContext.CancellationToken));
+                        script.Add(galbeVan.ProjectSyncBlocking(project.Uid, SyncOption.Full, project.IsProjectDownloaded, syncDownloadContext.CancellationToken));
                         // Steps inside one AddParallel run together. Each Add or AddParallel call
                         // is a stage, and the stages run in the order they are added, so a later
                         // stage can rely on rows written by an earlier one.
-                        script1.AddParallel(SyncProjectDigest, SyncProjectEntitlements);
-                        script1.AddParallel(Punch.SyncStampMetadata, VersionSet.Sync, HistorySet.Sync);
-                        script1.Add(UploadGroup.Sync);
+                        script.AddParallel(SyncProjectDigest, SyncProjectEntitlements);
+                        script.AddParallel(Punch.SyncStampMetadata, VersionSet.Sync, HistorySet.Sync);
+                        script.Add(UploadGroup.Sync);
                         // Sheets and users are synced before the stage below, which holds RFIs,
                         // documents, restricted users and the rest.
-                        script1.AddParallel(Sheet.Sync, ProjectUser.SyncUsers);
-                        script1.AddParallel(SyncRfis, Snapshot.Sync, IssueList.Sync, UserGroup.Sync, Document.SyncDocuments, BimLocation.Sync, ProjectUser.SyncRestrictedUsers, FieldReportsSync.SyncWeather, BimModel.Sync, OptionalSync.Wrap("ProjectHistoryEvent", ProjectHistoryEvent.Sync), RootCause.Sync);
+                        script.AddParallel(Sheet.Sync, ProjectUser.SyncUsers);
+                        script.AddParallel(SyncRfis, Snapshot.Sync, IssueList.Sync, UserGroup.Sync, Document.SyncDocuments, BimLocation.Sync, ProjectUser.SyncRestrictedUsers, FieldReportsSync.SyncWeather, BimModel.Sync, OptionalSync.Wrap("ProjectHistoryEvent", ProjectHistoryEvent.Sync), RootCause.Sync);
                         // Annotations report into the download chunk. Field reports and photos
                         // have no chunk of their own and run in the same stage.
-                        script1.Add(
-                            script1.Create(Annotation.Sync, downloadChunk),
-                            script1.Create(FieldReportsSync.SyncFieldReports),
-                            script1.Create(Photo.Sync));
+                        script.Add(
+                            script.Create(Annotation.Sync, downloadChunk),
+                            script.Create(FieldReportsSync.SyncFieldReports),
+                            script.Create(Photo.Sync));
 
                         // Sync everything else in the system as much as possible afterwards
 
-                        script1.Add(
-                            script1.Create(Punch.SyncTasks, thumbnailChunk));
+                        script.Add(
+                            script.Create(Punch.SyncTasks, thumbnailChunk));
                         
                         
                         // Runs last so the referenced items from every earlier stage are already
                         // in the store before missing targets are looked up.
-                        script1.Add(SyncMissingReferences);
-                        script1.Run(syncDownloadContext.CancellationToken);
+                        script.Add(SyncMissingReferences);
+                        script.Run(syncDownloadContext.CancellationToken);
                     }
 
                     // The version copy and the two project flags are only written when the sync
@@ -204,15 +204,15 @@ namespace DordeTor.Library.Sync
 
         private void UpdateSyncEngineVersion(string projectUid, string userUid)
         {
-            var changer1 = new DatabaseChanger(projectUid, userUid);
-            changer1.Upsert<DbProject>(o =>
+            var changer = new DatabaseChanger(projectUid, userUid);
+            changer.Upsert<DbProject>(o =>
             {
                 o.Set(x => x.Uid, projectUid);
                 // Marks the project as synced by engine version 28. It is written before any data
                 // is downloaded.
                 o.Set(x => x.SyncEngineVersion, 28);
             });
-            changer1.Execute();
+            changer.Execute();
         }
 
         /// <summary>
