@@ -168,17 +168,17 @@ namespace DordeTor.Library.Repositories
                 // The type needs a parameterless constructor. Properties are then set one by one
                 // from the child rows, so each stored property must have a setter.
                 var dataObject = Activator.CreateInstance(type);
-                foreach (var updateData2 in taskDataByContainer.Get(newContainer).EmptyIfNull())
+                foreach (var propertyUpdateData in taskDataByContainer.Get(newContainer).EmptyIfNull())
                 {
-                    var property = type.GetProperty(updateData2.Name);
+                    var property = type.GetProperty(propertyUpdateData.Name);
                     // A stored property that no longer exists on the type fails the whole load
                     // instead of being skipped.
                     if (property == null)
-                        throw new KeyNotFoundException($@"Property {updateData2.Name} not found in {type.FullName}");
+                        throw new KeyNotFoundException($@"Property {propertyUpdateData.Name} not found in {type.FullName}");
                    // A per-property converter attribute replaces the inherited converter. Array
                    // and list elements instead keep the converter of their parent.
-                   var propertyTypeConverter2 = TypeConverterAttribute.Combine(property, defaultTypeConverter);
-                   var propertyValue = ConstructValue(updateData2, taskDataByContainer, propertyTypeConverter2, typeConversionContext);
+                   var propertyTypeConverter = TypeConverterAttribute.Combine(property, defaultTypeConverter);
+                   var propertyValue = ConstructValue(propertyUpdateData, taskDataByContainer, propertyTypeConverter, typeConversionContext);
                     property.SetValue(dataObject, propertyValue);
                 }
                 return dataObject;
@@ -259,8 +259,8 @@ namespace DordeTor.Library.Repositories
                     // parameterless constructor gives them.
                     if (propertyValue != null)
                     {
-                        var propertyTypeConverter2 = TypeConverterAttribute.Combine(propertyInfo, defaultTypeConverter);
-                        foreach (var propertyData in DeconstructValue(newContainer, propertyInfo.Name, propertyValue, propertyTypeConverter2, typeConversionContext))
+                        var propertyTypeConverter = TypeConverterAttribute.Combine(propertyInfo, defaultTypeConverter);
+                        foreach (var propertyData in DeconstructValue(newContainer, propertyInfo.Name, propertyValue, propertyTypeConverter, typeConversionContext))
                             yield return propertyData;
                     }
                 }
