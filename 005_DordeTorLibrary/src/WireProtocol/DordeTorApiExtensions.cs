@@ -98,8 +98,8 @@ namespace DordeTor.Library.WireProtocol
       }
       else if (!cancellationToken.IsCancellationRequested && response != null)
       {
-        var response2 = await response.Content.ReadAsStringAsync();
-        throw new NetworkFailureException(response.StatusCode, false, response2, new WireError());
+        var responseBody = await response.Content.ReadAsStringAsync();
+        throw new NetworkFailureException(response.StatusCode, false, responseBody, new WireError());
       }
     }
   }

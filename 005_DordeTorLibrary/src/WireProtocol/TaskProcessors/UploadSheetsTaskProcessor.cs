@@ -71,14 +71,14 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
 
                     Logger.LogInfo("Uploading sheet PDF " + sheetPdfFile.FullName);
 
-                    var uploadResult2 = context.CallCacahueteApi(uploadGroupUid, api => api.Upload(sheetResponse, 
+                    var sheetUploadResult = context.CallCacahueteApi(uploadGroupUid, api => api.Upload(sheetResponse, 
                         () => sheetPdfFile.OpenRead(), context.QueueCancellationToken));
 
                     // Returning here leaves this sheet and all later sheets on disk; earlier
                     // sheets are already uploaded and deleted.
-                    if (uploadResult2.Status != TaskResultStatus.Complete)
+                    if (sheetUploadResult.Status != TaskResultStatus.Complete)
                     {
-                        return uploadResult2;
+                        return sheetUploadResult;
                     }
 
                     Logger.LogInfo("Upload complete for sheet PDF " + sheetPdfFile.FullName);
