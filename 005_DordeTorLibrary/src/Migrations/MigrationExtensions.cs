@@ -92,13 +92,13 @@ WHERE
 
                     update[ii] = new UpdateData(data.Container, data.Name, data.Type, newValue);
                 }
-                var str = UpdateDataSerializer.Serialize(update);
+                var serializedUpdate = UpdateDataSerializer.Serialize(update);
 
                 // Update the DbUpdateTask.NewDataContainer
                 db.Connection.Execute(
                     $"UPDATE {dbUpdateTask} SET {dbUpdateTask.Column<string>(x => x.Data)} = @newData WHERE {dbUpdateTask.Column<string>(x => x.Uid)} = @uid",
                     new {
-                        newData = str,
+                        newData = serializedUpdate,
                         uid = taskDb.Uid
                     },
                     transaction: db.Transaction);
@@ -146,13 +146,13 @@ WHERE
 
                     update[ii] = new UpdateData(data.Container, data.Name, data.Type, newValue);
                 }
-                var str = UpdateDataSerializer.Serialize(update);
+                var serializedUpdate = UpdateDataSerializer.Serialize(update);
 
                 // Update the DbUpdateTask.NewDataContainer
                 db.Connection.Execute(
                     $"UPDATE {dbUpdateTask} SET {dbUpdateTask.Column<string>(x => x.Data)} = @newData WHERE {dbUpdateTask.Column<string>(x => x.Uid)} = @uid",
                     new {
-                        newData = str,
+                        newData = serializedUpdate,
                         uid = taskDb.Uid
                     },
                     transaction: db.Transaction);
