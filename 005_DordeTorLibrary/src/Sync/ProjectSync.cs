@@ -210,7 +210,7 @@ namespace DordeTor.Library.Sync
                 o.Set(x => x.Uid, projectUid);
                 // Marks the project as synced by engine version 28. It is written before any data
                 // is downloaded.
-                o.Set(x => x.SyncEngineVersion, 28);
+                o.Set(x => x.SyncEngineVersion, WireTypesToDbMapper.Version);
             });
             changer.Execute();
         }
