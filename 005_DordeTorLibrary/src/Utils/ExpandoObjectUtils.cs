@@ -128,8 +128,8 @@ namespace DordeTor.Library.Utils
         private static List<ExpandoObject> GenerateSignatureExpandoObjects(Field fieldLayoutItem, Dictionary<(string, string), PgFormValue>? valuesBySchemaAndValueName, ValuedItem layoutItem, string rowUid, IEnumerable<dynamic>? existingDynamics = null)
         {
             var value = valuesBySchemaAndValueName?.Get((layoutItem.Schema, layoutItem.ValueName));
-            var dateStamp = valuesBySchemaAndValueName?.Get((layoutItem.Schema, "name"));
-            var notes = valuesBySchemaAndValueName?.Get((layoutItem.Schema, "notes"))?.Value as string;
+            var dateStamp = valuesBySchemaAndValueName?.Get((layoutItem.Schema, ValuedItem.SignatureNameValueName));
+            var notes = valuesBySchemaAndValueName?.Get((layoutItem.Schema, ValuedItem.NotesValueName))?.Value as string;
             // The newer of the signature and date-stamp timestamps is used. Max skips nulls, so a
             // missing half does not hide the other's time.
             var updatedAt = new[] { value?.UpdatedAt, dateStamp?.UpdatedAt }.Max();
@@ -150,7 +150,7 @@ namespace DordeTor.Library.Utils
 
             var dynamicObject = GenerateExpandoObject(layoutItem, value, rowUid, existingDynamicObject: existingDynamicObject);
 
-            AddNotesToExpandoObject(dynamicObject, valuesBySchemaAndValueName?.Get((layoutItem.Schema, "notes"))?.Value as string, rowUid);
+            AddNotesToExpandoObject(dynamicObject, valuesBySchemaAndValueName?.Get((layoutItem.Schema, ValuedItem.NotesValueName))?.Value as string, rowUid);
 
             return dynamicObject;
         }
@@ -204,7 +204,7 @@ namespace DordeTor.Library.Utils
 
             // Notes live in a separate trailing object, matched on an existing "notes" key.
             var existingGeneralDynamic = existingDynamics?.FirstOrDefault(x => CheckHasProperty(x, "notes"));
-            var dynamicFieldObject = GenerateNotesExpandoObject(existingGeneralDynamic, valuesBySchemaAndValueName?.Get((layoutItem.Schema, "notes"))?.Value as string, rowUid);
+            var dynamicFieldObject = GenerateNotesExpandoObject(existingGeneralDynamic, valuesBySchemaAndValueName?.Get((layoutItem.Schema, ValuedItem.NotesValueName))?.Value as string, rowUid);
             result.Add(dynamicFieldObject);
             return result;
         }
@@ -223,7 +223,7 @@ namespace DordeTor.Library.Utils
             }
 
             var existingGeneralDynamic = existingDynamics?.FirstOrDefault(x => CheckHasProperty(x, "notes"));
-            var dynamicFieldObject = GenerateNotesExpandoObject(existingGeneralDynamic, valuesBySchemaAndValueName?.Get((layoutItem.Schema, "notes"))?.Value as string, rowUid);
+            var dynamicFieldObject = GenerateNotesExpandoObject(existingGeneralDynamic, valuesBySchemaAndValueName?.Get((layoutItem.Schema, ValuedItem.NotesValueName))?.Value as string, rowUid);
             result.Add(dynamicFieldObject);
 
             return result;
