@@ -16,7 +16,7 @@ namespace DordeTor.Library.WireProtocol.JsonConverters
         /// <summary>
         /// Equals DateTime.MinValue; the date converters check against it so they write null.
         /// </summary>
-        public static readonly DateTime MagicValueDateTime = DateTime.Parse("1/1/0001 12:00:00 AM", CultureInfo.InvariantCulture);
+        public static readonly DateTime MagicValueDateTime = DateTime.Parse(MagicValueDateTimeString, CultureInfo.InvariantCulture);
         public const int MagicValueInt = Int32.MinValue;
         public const double MagicValueDouble = Double.MinValue;
         public const string MagicValueString = "\uFFFF";
