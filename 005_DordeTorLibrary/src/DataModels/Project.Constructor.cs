@@ -101,7 +101,7 @@ namespace DordeTor.Library.DataModels
 				Abbreviation = null,
 				Name = Resources.TaskGeneralCategory,
 				Position = -1,
-				Uid = "DFE9D8A0-878B-40AB-876E-9F4E9CD05247"
+				Uid = PunchDefinition.GeneralCategoryUid
 			});
 			// Hidden attachments are left out. A change to IsHidden moves an attachment into or
 			// out of this view.
