@@ -25,7 +25,7 @@ namespace DordeTor.Library.WireProtocol
         [Put("prototypes/device_sync/{projectUid}/{deviceUid}")]
         Task UpdateDeviceActivity(string projectUid, string deviceUid, WireDeviceActivityRequest request);
 
-        [Post("v2/sessions/auth/init")]
+        [Post(AccAuthLookupClient.AuthInitPath)]
         Task<WireAuthenticationInitResponse> AuthenticationInitialize(WireAuthInitRequest body);
 
         /// <summary>
