@@ -52,7 +52,7 @@ namespace DordeTor.Library.WireProtocol
         /// </summary>
         public override string Token => DordeTorApiAuthentication.BuildAuthenticationToken(globalSettings.Token);
 
-        public CacahueteAuthHandler(GlobalApiClientSettings globalSettings) : base(AuthHeaderType.Cacahuete, "Authorization", "Basic", globalSettings)
+        public CacahueteAuthHandler(GlobalApiClientSettings globalSettings) : base(AuthHeaderType.Cacahuete, GlobalApiClientSettings.AuthorizationHeader, "Basic", globalSettings)
         {
         }
     }
@@ -69,7 +69,7 @@ namespace DordeTor.Library.WireProtocol
 
     public class OxygenAuthHandler : AuthHandlerBase
     {
-        public OxygenAuthHandler(GlobalApiClientSettings globalSettings) : base(AuthHeaderType.Oxygen, "Authorization", "Bearer", globalSettings)
+        public OxygenAuthHandler(GlobalApiClientSettings globalSettings) : base(AuthHeaderType.Oxygen, GlobalApiClientSettings.AuthorizationHeader, "Bearer", globalSettings)
         {
         }
     }
