@@ -384,7 +384,7 @@ namespace DordeTor.Library.Primitives
             {
                 // "m" is tried first, so in the combined metric branch a following "m" can be
                 // taken as metres before millimetres are considered.
-                return ExpressionExtensions._("m") | "M";
+                return ExpressionExtensions._(MeterAbbr) | "M";
             }
 
             public virtual Expression CentimeterLabel()
@@ -399,12 +399,12 @@ namespace DordeTor.Library.Primitives
 
             public virtual Expression FeetLabel()
             {
-                return ExpressionExtensions._("'") | FeetAbbr;
+                return ExpressionExtensions._(FeetAbbrTick) | FeetAbbr;
             }
 
             public virtual Expression InchesLabel()
             {
-                return ExpressionExtensions._("\"") | InchAbbr;
+                return ExpressionExtensions._(InchAbbrTick) | InchAbbr;
             }
             
             public virtual Expression Feet()
