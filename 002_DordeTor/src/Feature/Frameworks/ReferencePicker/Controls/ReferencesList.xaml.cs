@@ -389,8 +389,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Controls
             bool photos = @this.PhotoReferences.AnyAndNotNull() || @this.MissingPhotoReferences > 0;
             bool documents = @this.DocumentReferences.AnyAndNotNull() || @this.MissingDocumentReferences > 0;
             bool forms = @this.FormReferences.AnyAndNotNull() || @this.MissingFormsReferences > 0;
-            // This flag drives the sheets section.
-            bool form = @this.SheetReferences.AnyAndNotNull() || @this.MissingSheetsReferences > 0;
+            bool sheets = @this.SheetReferences.AnyAndNotNull() || @this.MissingSheetsReferences > 0;
             bool issues = @this.TaskOrIssueReferences.AnyAndNotNull() || @this.MissingIssuesReferences > 0;
             // Assets have no list of their own. The section only ever shows the asset explanation
             // grid, which uses its own text in place of the singular/plural wording.
@@ -400,13 +399,13 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Controls
             @this.snapshotsSection.Visibility = @this.SnapshotReferences.AnyAndNotNull().ToVisibility();
             @this.tasksSection.Visibility = issues.ToVisibility();
             @this.formsSection.Visibility = forms.ToVisibility();
-            @this.sheetsSection.Visibility = form.ToVisibility();
+            @this.sheetsSection.Visibility = sheets.ToVisibility();
             @this.assetsSection.Visibility = assets.ToVisibility();
 
             // Snapshots have no missing count, so only actual items make them count here. This
             // must cover the same conditions as the section visibilities above, or the empty-state
             // text and a section could show together.
-            bool noReferences = !(photos || documents || forms || form || assets || @this.SnapshotReferences.AnyAndNotNull() || issues);
+            bool noReferences = !(photos || documents || forms || sheets || assets || @this.SnapshotReferences.AnyAndNotNull() || issues);
 
             @this.emptyState.Visibility = noReferences.ToVisibility();
 
