@@ -405,10 +405,10 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 					this.OneWayBind(ViewModel, vm => vm.FilteredSheets.Count, v => v.sheetsTabItem.Text, count => string.Format(Localization.Resources.SheetsWithCountFormat, count)).AddTo(disposables);
 				}
 
-				// Ctrl+F only focuses the search box; it does not toggle photos despite the name.
-				var togglePhotosAction = ReactiveCommandEx.Create();
+				// Ctrl+F focuses the search box.
+				var focusSearchAction = ReactiveCommandEx.Create();
 
-				togglePhotosAction.
+				focusSearchAction.
 					Subscribe(_ =>
 						{
 							searchTextBox.FullFocus();
@@ -423,7 +423,7 @@ namespace DordeTor.Feature.Frameworks.ReferencePicker.Dialogs
 						new[]
 						{
 							new InputBinding(
-								togglePhotosAction,
+								focusSearchAction,
 								new KeyGesture(Key.F, ModifierKeys.Control))
 						}));
 
