@@ -271,9 +271,9 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
 
         public override void OpenSearch(string searchTerm = null)
         {
-            foreach (var obj in navigationTabControl.Items)
+            foreach (var item in navigationTabControl.Items)
             {
-                var tab = (TabItem) obj;
+                var tab = (TabItem) item;
                 if (tab.IsSelected)
                 {
                     GetITabFromTabItem(tab).OpenSearch(searchTerm);
