@@ -64,13 +64,13 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
             Application.ListenForProjectClose(project => UnloadProject.SafeExecute())
                 .AddTo(disposables);
 
-            var newSyncManager = Application.SyncManager;
-            if (newSyncManager != null)
+            var syncManager = Application.SyncManager;
+            if (syncManager != null)
             {
-                newSyncManager.BackgroundSyncComplete += BackgroundSyncComplete;
+                syncManager.BackgroundSyncComplete += BackgroundSyncComplete;
                 // The handler is removed on dispose so the sync manager does not keep this view
                 // model alive.
-                disposables.Add(() => newSyncManager.BackgroundSyncComplete -= BackgroundSyncComplete);
+                disposables.Add(() => syncManager.BackgroundSyncComplete -= BackgroundSyncComplete);
             }
 
             // Watching the user object as well as both name parts keeps the displayed name current
@@ -98,7 +98,7 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
 
             // The badge starts from the current upload state and is cleared once the publish tab
             // is opened; it is never set again while this view model lives.
-            Observable.Return(calulateInitialShowUnpublishedSheetsBadge())
+            Observable.Return(calculateInitialShowUnpublishedSheetsBadge())
                 .Merge(this.WhenAnyValue(vm => vm.CurrentTab)
                     .Where(x => x == ApplicationArea.PublishLog)
                     .Select(_ => false))
@@ -146,7 +146,7 @@ namespace DordeTor.Feature.Frameworks.ProjectTabs
 
             ActionCenterViewModel = new ActionCenterDetailViewModel(application, project).AddTo(disposables);
 
-            bool calulateInitialShowUnpublishedSheetsBadge()
+            bool calculateInitialShowUnpublishedSheetsBadge()
             {
                 if (
                     project.IsActionAllowed(PermissionType.SheetsCreate) &&
