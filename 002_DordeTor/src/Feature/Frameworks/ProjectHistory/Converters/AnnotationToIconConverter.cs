@@ -18,9 +18,9 @@ namespace DordeTor.Feature.Frameworks.ProjectHistory.Converters
         {
             // A non-Annotation value becomes null here, so the switch below throws on it,
             // including for a null binding value.
-            var a = value as Annotation;
+            var annotation = value as Annotation;
 
-            switch (a.AnnotationType)
+            switch (annotation.AnnotationType)
             {
                 case AnnotationType.Link:
                     return ResourceHelper.FindResource<System.Windows.DataTemplate>("Hyperlink");
