@@ -20,13 +20,13 @@ namespace DordeTor.Feature.Frameworks.WhatsNew.GifSupport
             if (label < 0) throw GifHelpers.UnexpectedEndOfStreamException();
             switch (label)
             {
-                case 0xF9:
+                case GifGraphicControlExtension.ExtensionLabel:
                     return GifGraphicControlExtension.ReadGraphicsControl(stream);
-                case 0xFE:
+                case GifCommentExtension.ExtensionLabel:
                     return GifCommentExtension.ReadComment(stream);
-                case 0x01:
+                case GifPlainTextExtension.ExtensionLabel:
                     return GifPlainTextExtension.ReadPlainText(stream, controlExtensions, metadataOnly);
-                case 0xFF:
+                case GifApplicationExtension.ExtensionLabel:
                     return GifApplicationExtension.ReadApplication(stream);
                 default:
                     throw GifHelpers.UnknownExtensionTypeException(label);
