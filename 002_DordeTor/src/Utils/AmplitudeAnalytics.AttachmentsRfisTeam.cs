@@ -883,7 +883,7 @@ namespace DordeTor.Utils
         {
             // The default message captures projectUid by closure. A caller-supplied provider
             // replaces it entirely.
-            messageProvider ??= ((time) => $"project {projectUid} sync took {time}");
+            messageProvider ??= time => $"project {projectUid} sync took {time}";
 
             // Track runs only when the PerformanceAnalytic invokes this callback with its props,
             // which it presumably does once the timing ends. Nothing is sent when the analytic is
@@ -904,7 +904,7 @@ namespace DordeTor.Utils
 
         public PerformanceAnalytic LoadProjectPerformance(string projectId, Func<TimeSpan, string> messageProvider = null)
         {
-            messageProvider ??= ((time) => $"project {projectId} load took {time}");
+            messageProvider ??= time => $"project {projectId} load took {time}";
 
             return new PerformanceAnalytic(messageProvider, props =>
             {
@@ -947,7 +947,7 @@ namespace DordeTor.Utils
         {
             // The default message names only the sheet, although both the sheet and the project
             // uid go into the event properties.
-            messageProvider ??= ((time) => $"loaded annotations for sheet {sheetUid} in {time}");
+            messageProvider ??= time => $"loaded annotations for sheet {sheetUid} in {time}";
 
             return new PerformanceAnalytic(messageProvider, props =>
             {

@@ -103,7 +103,7 @@ namespace DordeTor.Utils
 
             var metadata = pic.Metadata as BitmapMetadata;
             // A frame without BitmapMetadata has no format and returns null.
-            var format = (metadata?.Format)?.ToLower();
+            var format = metadata?.Format?.ToLower();
             if (format != "png" && format != "jpg" && format != "jpeg")
             {
                 return null;
@@ -325,10 +325,8 @@ namespace DordeTor.Utils
             };
             var bitmapPalette = new BitmapPalette(colorWhite);
 
-            var bmp = BitmapSource.Create((int)imageSize.Width, (int)imageSize.Height, 96, 96, PixelFormats.Indexed1,
+            return BitmapSource.Create((int)imageSize.Width, (int)imageSize.Height, 96, 96, PixelFormats.Indexed1,
                 bitmapPalette, pixels, stride);
-
-            return bmp;
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace DordeTor.Feature.Frameworks.Crash
             {
                 // When running as UWP the diagnostics tool is resolved relative to the app root
                 // directory; otherwise the bare file name relies on normal process path lookup.
-                OpenApp($@"{(Configuration.RootAppDirectory).SanatizePathToUriCompatableString()}..\ValbeTro\ValbeTro.exe", "/CrashReport");
+                OpenApp($@"{Configuration.RootAppDirectory.SanatizePathToUriCompatableString()}..\ValbeTro\ValbeTro.exe", "/CrashReport");
             }
             else
             {
@@ -32,7 +32,7 @@ namespace DordeTor.Feature.Frameworks.Crash
         {
             if (ExecutionMode.IsRunningAsUwp)
             {
-                OpenApp($@"{(Configuration.RootAppDirectory).SanatizePathToUriCompatableString()}\DordeTor.exe", "/WaitForExit");
+                OpenApp($@"{Configuration.RootAppDirectory.SanatizePathToUriCompatableString()}\DordeTor.exe", "/WaitForExit");
             }
             else
             {

@@ -90,7 +90,7 @@ namespace DordeTor.Feature.Frameworks.LoadingDialog
             {
                 // The handler is never removed, so this view model stays reachable for as long as
                 // the Progress object is.
-                Progress.Changed += (x => { UpdateProgress(x); });
+                Progress.Changed += x => { UpdateProgress(x); };
                 // Seeds the progress text with the current value so it is not empty before the
                 // first Changed event.
                 UpdateProgress(progress);
