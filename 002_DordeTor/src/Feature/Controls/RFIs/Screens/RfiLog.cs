@@ -140,9 +140,9 @@ namespace DordeTor.Feature.Controls.RFIs.Screens
             }
             else
             {
-                var row = (Rfi)e.DataContext;
-                application.Events.EntitiesSelected.Fire(row, ApplicationArea.RfiLog);
-                ShowRfi(row);
+                var rfi = (Rfi)e.DataContext;
+                application.Events.EntitiesSelected.Fire(rfi, ApplicationArea.RfiLog);
+                ShowRfi(rfi);
             }
         }
 
