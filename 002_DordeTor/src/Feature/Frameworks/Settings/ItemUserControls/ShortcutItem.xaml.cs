@@ -67,7 +67,7 @@ namespace DordeTor.Feature.Frameworks.Settings.ItemUserControls
 		/// </summary>
 		static List<FrameworkElement> BuildShortcutItem( Shortcut shortcut )
 		{
-			var r = new List<FrameworkElement>();
+			var elements = new List<FrameworkElement>();
 
 			for( var i = 0; i < shortcut.Keybindings.Length; ++i )
 			{
@@ -75,20 +75,20 @@ namespace DordeTor.Feature.Frameworks.Settings.ItemUserControls
 
 				if( keybinding.HasButtonBackground )
 				{
-					r.Add( BuildButtonForKeybinding( keybinding.Content ) );
+					elements.Add( BuildButtonForKeybinding( keybinding.Content ) );
 				}
 				else
 				{
-					r.Add( new Ui.TextBlock { Text = keybinding.Content } );
+					elements.Add( new Ui.TextBlock { Text = keybinding.Content } );
 				}
 
 				if( i + 1 < shortcut.Keybindings.Length )
 				{
-					r.Add( new Ui.TextBlock { Text = " + " } );
+					elements.Add( new Ui.TextBlock { Text = " + " } );
 				}
 			}
 
-			return r;
+			return elements;
 		}
 	}
 }
