@@ -280,8 +280,6 @@ namespace DordeTor.Dialogs
                 SecondaryButtonText = Resources.DontDelete
             })
             {
-                // The default size for the dialog is too narrow for the longer permanent-delete
-                // caption.
                 DialogWidth = 430
             }; // The default size for the dialog is too narrow, given the length of the caption
 
@@ -1955,7 +1953,7 @@ namespace DordeTor.Dialogs
 
         public static async Task<string> CreateTaskLocation(IEnumerable<string> disallowedLocations, string potentialLocation)
         {
-            var foundLocations = new TextBoxDialogViewModel(disallowedLocations)
+            var vm = new TextBoxDialogViewModel(disallowedLocations)
             {
                 Title = Resources.CreateNewLocation,
                 ButtonMode = DialogButtonMode.TwoButtons,
@@ -1965,7 +1963,7 @@ namespace DordeTor.Dialogs
                 DuplicateErrorText = Resources.DialogLocationNameExistsErrorMessage
             };
 
-            return await TextBoxDialog.CreateDialog(foundLocations);
+            return await TextBoxDialog.CreateDialog(vm);
         }
 
         public static async Task<bool> ConfirmCancelSheetAssociation()
