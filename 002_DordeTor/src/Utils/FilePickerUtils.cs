@@ -172,8 +172,7 @@ namespace DordeTor.Utils
 
             if (attachmentFiles.AnyAndNotNull())
             {
-                // With no parent given, the fixed attachment uid of uploads is used (the namespaces
-                // hold no classification namespace, whose folder was "e904a96a-0954-40c8-a44a-f8417c4e725e").
+                // With no parent given, the files go into the documents root folder.
                 if (parent == null)
                 {
                     parent = project.GetAttachmentByUid(Constants.DocumentsRootGuid);
