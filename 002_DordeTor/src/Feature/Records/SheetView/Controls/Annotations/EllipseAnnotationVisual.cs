@@ -43,7 +43,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         /// <summary>
         /// Links have no margin. Other ellipses get 7 units scaled by the zoom at creation.
         /// </summary>
-        public override double Buffer => IsLink ? 0 : 7d / shape.InitialZoom;
+        public override double Buffer => IsLink ? 0 : Shape.EllipseMagicPadding / shape.InitialZoom;
 
         public override System.Windows.Media.Pen? ActivePen =>
             (shape as Link)?.HasBorder ?? true ? base.ActivePen : null;

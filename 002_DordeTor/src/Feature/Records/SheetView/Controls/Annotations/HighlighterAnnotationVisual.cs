@@ -16,7 +16,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         public HighlighterAnnotationVisual(DordeTor.Library.DataModels.Annotations.Pen penAnnotation) : base(penAnnotation)
         {
             // Stroke width fixed against the zoom at creation, e.g. 30 at InitialZoom 2.
-            thickness = 60d / penAnnotation.InitialZoom;
+            thickness = Annotation.HighlighterStrokeThickness / penAnnotation.InitialZoom;
         }
         
         public override bool NeedTransparentBrush => true;

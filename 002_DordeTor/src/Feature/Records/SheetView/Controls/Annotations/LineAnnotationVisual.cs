@@ -26,7 +26,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
     protected readonly Line line;
     private LineSnapBehavior lineSnapper;
 
-    public override double Buffer => 100;
+    public override double Buffer => Line.MagicPadding;
 
     public DordeTor.Library.DataModels.Annotation Annotation => line;
     public bool NeedTransparentBrush => false;

@@ -298,10 +298,10 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             UpdateTopLeft();
             OnInvalidated();
             // Ugly hack trying to invalidate the render when it's a small line
-            var deltaXRaw = penOrigin.X - 200;
-            var deltaYRaw = penOrigin.Y - 200;
-            newWidth = penGeometry.Bounds.Width + 400;
-            newHeight = penGeometry.Bounds.Height + 400;
+            var deltaXRaw = penOrigin.X - Pen.RawFramePadding;
+            var deltaYRaw = penOrigin.Y - Pen.RawFramePadding;
+            newWidth = penGeometry.Bounds.Width + 2 * Pen.RawFramePadding;
+            newHeight = penGeometry.Bounds.Height + 2 * Pen.RawFramePadding;
             tx.Set(penAnnotation, x => x.RawFrame, new RectangleD(deltaXRaw, deltaYRaw, newWidth, newHeight));
         }
 

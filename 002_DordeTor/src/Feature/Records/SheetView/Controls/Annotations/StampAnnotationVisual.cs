@@ -34,7 +34,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         /// Radius in sheet units; reset to 15 / scale on every scale change, so at scale 2 it is
         /// 7.5.
         /// </summary>
-        private double radius = 15;
+        private double radius = Stamp.AbsoluteRadius;
         private double currentScale;
         private Brush formattedTextBrush;
 
@@ -156,7 +156,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             if (currentScale != scale)
             {
                 // Radius must be set before UpdateTopLeft, which centres the marker using it.
-                radius = 15 / scale;
+                radius = Stamp.AbsoluteRadius / scale;
                 UpdateTopLeft();
                 base.SetScale(scale, invalidate);
                 SetFormattedText(force: true);
@@ -225,7 +225,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                     formattedTextBrush = brush;
                     formattedText = new FormattedText(task?.Category ?? string.Empty,
                         System.Globalization.CultureInfo.CurrentUICulture, FlowDirection.LeftToRight,
-                        SheetVisual.AnnotationTypeface, Math.Min(MaxTextSize, 14 / Scale), formattedTextBrush);
+                        SheetVisual.AnnotationTypeface, Math.Min(MaxTextSize, Stamp.AbsoluteFontSize / Scale), formattedTextBrush);
                 }
             }
         }
