@@ -98,29 +98,29 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
     private void Snap(IChangeTrackingTransaction tx, PointD changed,
       bool callOnEndpointChanged = true)
     {
-      LineSnapBehavior.GetKeyboardSnapState(out var shift, out var alt);
+      LineSnapBehavior.GetKeyboardSnapState(out var snapToAngles, out var snapToVertex);
       var snap = false;
       Point newPoint = default;
-      var otherPoint = new LineHelper(line.Start.ToPoint(), line.End.ToPoint());
+      var lineHelper = new LineHelper(line.Start.ToPoint(), line.End.ToPoint());
       Point source;
       if (changed == line.Start)
       {
-        source = otherPoint.Start;
+        source = lineHelper.Start;
       }
       else
       {
-        source = otherPoint.End;
+        source = lineHelper.End;
       }
 
       // Shift snaps to 45-degree steps within SnapDegreesOfMargin. Otherwise, if a snapper is set,
-      // Alt snaps only to vertices and no modifier uses general snapping.
-      if (shift)
+      // Ctrl snaps only to vertices and no modifier uses general snapping.
+      if (snapToAngles)
       {
-        snap = otherPoint.Snap(45, SnapDegreesOfMargin, ref source, out newPoint);
+        snap = lineHelper.Snap(45, SnapDegreesOfMargin, ref source, out newPoint);
       }
       else if (lineSnapper != null)
       {
-        if (alt)
+        if (snapToVertex)
         {
           snap = lineSnapper.SnapToVertex(ref source, out newPoint);
         }

@@ -376,22 +376,22 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
 
         public void SnapAndUpdatePoints(PointD start, PointD end)
         {
-            LineSnapBehavior.GetKeyboardSnapState(out bool snapKeyPressed, out bool shiftKeyPressed);
+            LineSnapBehavior.GetKeyboardSnapState(out bool snapToAngles, out bool snapToVertex);
 
             Point movePoint = end.ToPoint();
             bool pointSnapped = false;
             Point newPoint = default;
 
-            // The snap key forces 45° snapping and takes priority over geometry snapping; with
-            // Shift held, geometry snapping is limited to vertices.
-            if (snapKeyPressed)
+            // Shift forces 45° snapping and takes priority over geometry snapping; with Ctrl
+            // held, geometry snapping is limited to vertices.
+            if (snapToAngles)
             {
                 LineHelper lineHelper = new LineHelper(start.ToPoint(), end.ToPoint());
                 pointSnapped = lineHelper.Snap(LineVisual.TargetSnapAngle, LineVisual.SnapDegreesOfMargin, ref movePoint, out newPoint);
             }
             else if (this.lineSnapper != null)
             {
-                if (shiftKeyPressed)
+                if (snapToVertex)
                 {
                     pointSnapped = this.lineSnapper.SnapToVertex(ref movePoint, out newPoint);
                 }
