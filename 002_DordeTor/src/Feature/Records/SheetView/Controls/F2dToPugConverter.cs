@@ -25,14 +25,14 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 		{
 			// Example: image width 2000 with a drawing span of 500 gives 4 pixels per unit; a zero
 			// span divides by zero.
-			double width = (double)pugWidth / (f2dSize.Max.X - f2dSize.Min.X);
-			return f2dWidth * width;
+			double pixelsPerUnit = (double)pugWidth / (f2dSize.Max.X - f2dSize.Min.X);
+			return f2dWidth * pixelsPerUnit;
 		}
 
 		public double ConvertHeight(int f2dHeight)
 		{
-			double height = (double)pugHeight / (f2dSize.Max.Y - f2dSize.Min.Y);
-			return f2dHeight * height;
+			double pixelsPerUnit = (double)pugHeight / (f2dSize.Max.Y - f2dSize.Min.Y);
+			return f2dHeight * pixelsPerUnit;
 		}
 
 		public Point ConvertPoint(F2DPoint f2dPoint)

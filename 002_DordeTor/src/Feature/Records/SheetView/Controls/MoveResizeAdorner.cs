@@ -573,23 +573,23 @@ namespace DordeTor.Feature.Records.SheetView.Controls
                 return;
             }
 
-            double offset;
+            double verticalOffset;
             double horizontalOffset;
-            double width = 0, height = 0;
+            double deltaX = 0, deltaY = 0;
 
             switch (thumb.VerticalAlignment)
             {
                 case VerticalAlignment.Top:
                     // Example: height 50, MinHeight 10, drag down 60: the offset is capped at 40,
                     // leaving height 10.
-                    offset = Math.Min(verticalChange, this.annotationHost.ActualHeight - this.annotationHost.MinHeight);
-                    height = offset;
+                    verticalOffset = Math.Min(verticalChange, this.annotationHost.ActualHeight - this.annotationHost.MinHeight);
+                    deltaY = verticalOffset;
                     break;
                 case VerticalAlignment.Bottom:
-                    offset = Math.Min(-verticalChange, this.annotationHost.ActualHeight - this.annotationHost.MinHeight);
+                    verticalOffset = Math.Min(-verticalChange, this.annotationHost.ActualHeight - this.annotationHost.MinHeight);
                     break;
                 default:
-                    offset = 0;
+                    verticalOffset = 0;
                     break;
             }
 
@@ -597,7 +597,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls
             {
                 case HorizontalAlignment.Left:
                     horizontalOffset = Math.Min(horizontalChange, this.annotationHost.ActualWidth - this.annotationHost.MinWidth);
-                    width = horizontalOffset;
+                    deltaX = horizontalOffset;
                     break;
                 case HorizontalAlignment.Right:
                     horizontalOffset = Math.Min(-horizontalChange, this.annotationHost.ActualWidth - this.annotationHost.MinWidth);
@@ -609,7 +609,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 
             // Offsets are negated so that a positive delta means growth. For a top drag of +5 the
             // origin moves by 5 and the height shrinks by 5.
-            SelectionManager.ChangeSize(annotationHost, width, height, -horizontalOffset, -offset);
+            SelectionManager.ChangeSize(annotationHost, deltaX, deltaY, -horizontalOffset, -verticalOffset);
 
             // Line end thumbs have Top/Left alignment by default, so ChangeSize above also runs
             // for them before the end point itself is moved.

@@ -48,25 +48,25 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         {
             get
             {
-                // Despite the name, the full thickness is the inset on each side. A 100-wide frame
-                // with thickness 4 gives a 92-wide box at X=4.
-                var halfThickness = thickness;
+                // The full thickness is the inset on each side. A 100-wide frame with thickness 4
+                // gives a 92-wide box at X=4.
+                var inset = thickness;
                 if (IsLink)
                 {
                     // Links' fill region should read as entirely transparent, so
                     // we don't allow the Shape's thickness to affect its
                     // size.
-                    halfThickness = 0;
+                    inset = 0;
                 }
 
-                var width = shape.RawFrame.Width - halfThickness * 2.0;
-                var height = shape.RawFrame.Height - halfThickness * 2.0;
+                var width = shape.RawFrame.Width - inset * 2.0;
+                var height = shape.RawFrame.Height - inset * 2.0;
                 // Clamping keeps the rectangle from collapsing or going negative when the frame is
                 // thinner than twice the thickness.
                 width = DoubleExtensions.Clamp(width, SheetVisual.MinSize, double.MaxValue);
                 height = DoubleExtensions.Clamp(height, SheetVisual.MinSize, double.MaxValue);
 
-                return new Rect(halfThickness, halfThickness, width, height);
+                return new Rect(inset, inset, width, height);
             }
         }
 

@@ -103,8 +103,8 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
 						{
 							// Hosts whose visual already reports selected are skipped, to avoid a
 							// second Selected notification.
-							var isCorrectlyUnselected = host.SheetVisual?.IsSelected == true;
-							if (!isCorrectlyUnselected)
+							var isAlreadySelected = host.SheetVisual?.IsSelected == true;
+							if (!isAlreadySelected)
 							{
 								host.SelectedChanged(SelectionState.Selected);
 								this.hostsThatThinkTheyAreSelected = this.hostsThatThinkTheyAreSelected.Add(host);
