@@ -441,10 +441,10 @@ namespace DordeTor.Feature.Records.SheetView.Controls
                 },
             };
 
-            foreach (var e in this.ellipses)
+            foreach (var ellipse in this.ellipses)
             {
-                e.Visibility = Visibility.Hidden;
-                borderGrid.Children.Add(e);
+                ellipse.Visibility = Visibility.Hidden;
+                borderGrid.Children.Add(ellipse);
             }
         }
 
@@ -466,51 +466,51 @@ namespace DordeTor.Feature.Records.SheetView.Controls
                 size = 10 / (this.scale / MaxScale);
             }
 
-            foreach (var n in this.ellipses)
+            foreach (var ellipse in this.ellipses)
             {
-                n.StrokeThickness = this.border.StrokeThickness;
-                n.Width = size;
-                n.Height = size;
+                ellipse.StrokeThickness = this.border.StrokeThickness;
+                ellipse.Width = size;
+                ellipse.Height = size;
                 // A negative half-size margin centres each handle on its edge or corner instead of
                 // placing it inside the bounds.
-                n.Margin = new Thickness(-0.5 * size);
+                ellipse.Margin = new Thickness(-0.5 * size);
             }
 
-            foreach (var n in this.cornerResizeThumbs)
+            foreach (var thumb in this.cornerResizeThumbs)
             {
-                n.Width = size;
-                n.Height = size;
-                n.Margin = new Thickness(-0.5 * size);
+                thumb.Width = size;
+                thumb.Height = size;
+                thumb.Margin = new Thickness(-0.5 * size);
             }
 
-            foreach (var n in this.horizontalResizeThumbs)
+            foreach (var thumb in this.horizontalResizeThumbs)
             {
-                n.Width = size;
-                n.Margin = new Thickness(-0.5 * size, 0, -0.5 * size, 0);
+                thumb.Width = size;
+                thumb.Margin = new Thickness(-0.5 * size, 0, -0.5 * size, 0);
             }
 
-            foreach (var n in this.verticalResizeThumbs)
+            foreach (var thumb in this.verticalResizeThumbs)
             {
-                n.Height = size;
-                n.Margin = new Thickness(0, -0.5 * size, 0, -0.5 * size);
+                thumb.Height = size;
+                thumb.Margin = new Thickness(0, -0.5 * size, 0, -0.5 * size);
             }
 
             // For lines the canvas has no layout of its own, so the move thumb, border and end
             // handles are placed by hand from the current end points.
-            if (this.annotationHost.Annotation is LineAnnotationVisual w)
+            if (this.annotationHost.Annotation is LineAnnotationVisual line)
             {
                 // These positions are always overwritten further down by the handle-based bounds.
-                Canvas.SetLeft(this.moveThumb, Math.Max(0, Math.Min(w.StartPoint.X, w.EndPoint.X) - Math.Max(w.ActivePen.Thickness, w.ArrowSize.Width)));
-                Canvas.SetTop(this.moveThumb, Math.Max(0, Math.Min(w.StartPoint.Y, w.EndPoint.Y) - Math.Max(w.ActivePen.Thickness, w.ArrowSize.Height)));
+                Canvas.SetLeft(this.moveThumb, Math.Max(0, Math.Min(line.StartPoint.X, line.EndPoint.X) - Math.Max(line.ActivePen.Thickness, line.ArrowSize.Width)));
+                Canvas.SetTop(this.moveThumb, Math.Max(0, Math.Min(line.StartPoint.Y, line.EndPoint.Y) - Math.Max(line.ActivePen.Thickness, line.ArrowSize.Height)));
 
                 // When start and end coincide the length is 0 and the divisions give NaN;
                 // multiplied by zero that is still NaN, so the handles get NaN positions.
-                var length = Math.Sqrt(Math.Pow(w.StartPoint.X - w.EndPoint.X, 2) + Math.Pow(w.StartPoint.Y - w.EndPoint.Y, 2));
-                var startX = w.StartPoint.X - 0 * ((w.EndPoint.X - w.StartPoint.X) / length);
-                var startY = w.StartPoint.Y - 0 * (w.EndPoint.Y - w.StartPoint.Y) / length;
+                var length = Math.Sqrt(Math.Pow(line.StartPoint.X - line.EndPoint.X, 2) + Math.Pow(line.StartPoint.Y - line.EndPoint.Y, 2));
+                var startX = line.StartPoint.X - 0 * ((line.EndPoint.X - line.StartPoint.X) / length);
+                var startY = line.StartPoint.Y - 0 * (line.EndPoint.Y - line.StartPoint.Y) / length;
 
-                var endX = w.EndPoint.X + 0 * ((w.EndPoint.X - w.StartPoint.X) / length);
-                var endY = w.EndPoint.Y + 0 * ((w.EndPoint.Y - w.StartPoint.Y) / length);
+                var endX = line.EndPoint.X + 0 * ((line.EndPoint.X - line.StartPoint.X) / length);
+                var endY = line.EndPoint.Y + 0 * ((line.EndPoint.Y - line.StartPoint.Y) / length);
 
                 if (this.lineEndEllipse != null)
                 {
