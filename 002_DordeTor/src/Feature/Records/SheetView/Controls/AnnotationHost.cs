@@ -114,12 +114,12 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 
 		public virtual void Move(IChangeTrackingTransaction tx, double x, double y)
 		{
-			((IAnnotationVisualBase)Annotation)?.Move(tx, x, y);
+			Annotation?.Move(tx, x, y);
 		}
 
 		public virtual void ChangeSize(ChangeTrackingTransaction tx, double deltaX, double deltaY, double deltaHorizontal, double deltaVertical)
 		{
-			((IAnnotationVisualBase)Annotation)?.ChangeSize(tx, deltaX, deltaY, deltaHorizontal, deltaVertical);
+			Annotation?.ChangeSize(tx, deltaX, deltaY, deltaHorizontal, deltaVertical);
 		}
 
 		public virtual void HoveredChanged(HoverState state)

@@ -1057,7 +1057,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls
 						annotationHost = x
 					})
 					.OrderBy(x => Math.Sqrt(Math.Pow(pt.X - x.center.X, 2) + Math.Pow(pt.Y - x.center.Y, 2)))
-					.ThenByDescending(x => ((IAnnotationVisualBase) x.annotationHost.Annotation)?.Annotation.CreatedDate)
+					.ThenByDescending(x => x.annotationHost.Annotation?.Annotation.CreatedDate)
 					.Select(x => x.annotationHost)
 					.ToArray();
 

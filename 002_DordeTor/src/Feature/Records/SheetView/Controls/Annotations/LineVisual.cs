@@ -439,7 +439,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 {
                     // Dividing by parts - 1 makes the last point land exactly on End, so parts
                     // counts points, not intervals.
-                    double part = ((double)i) / endParts;
+                    double part = i / endParts;
                     double currentX = Start.X + (part * (End.X - Start.X));
                     double currentY = Start.Y + (part * (End.Y - Start.Y));
                     points.Add(new Point(currentX, currentY));
