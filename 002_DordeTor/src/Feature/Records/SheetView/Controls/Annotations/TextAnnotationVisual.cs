@@ -158,9 +158,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             base.SetScale(scale, invalidate: false);
 
             // Origin depends only on sheet width, yet is recomputed here together with the border.
-            double dx = BorderBuffer;
-            double y = BorderBuffer;
-            origin = new Point(dx, y);
+            origin = new Point(BorderBuffer, BorderBuffer);
 
             ComputeBorder();
 
@@ -343,16 +341,14 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         {
             double singleLineHeight = GetSingleLineHeight(GetFontSizeInDIP(sheetSize, textSize));
             double thickness = CalculateThickness(scale);
-            double columnThickness = thickness;
 
             // One line plus the pen thickness above and below.
-            return singleLineHeight + (columnThickness * 2);
+            return singleLineHeight + (thickness * 2);
         }
 
         private static double GetMinWidth(Size sheetSize, TextSize textSize, double scale)
         {
             double thickness = CalculateThickness(scale);
-            double rowThickness = thickness;
             double fontSizeInDIP = GetFontSizeInDIP(sheetSize, textSize);
 
             // Convert an unicode capital letter and an unicode ellipsis into a string, so they can be measured automatically
@@ -360,7 +356,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             var formattedText = new FormattedText("Z…", System.Globalization.CultureInfo.CurrentUICulture,
                 FlowDirection.LeftToRight, SheetVisual.AnnotationTypeface, fontSizeInDIP, Brushes.Transparent);
 
-            return formattedText.Width + (rowThickness * 2);
+            return formattedText.Width + (thickness * 2);
         }
     }
 }
