@@ -11,9 +11,9 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         /// state. Selected wins over pressed, and pressed wins over hovered. Returns null when no
         /// drawing elements are set.
         /// </summary>
-        public static Pen? ActivePen(this IAnnotationVisual visual, DordeTorDrawingElements DrawingElements)
+        public static Pen? ActivePen(this IAnnotationVisual visual, DordeTorDrawingElements drawingElements)
         {
-            if (DrawingElements == null)
+            if (drawingElements == null)
                 return null;
 
             var isMaster = visual.Annotation.IsMasterAnnotation;
@@ -24,83 +24,83 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 if (isMaster)
                 {
                     if (visual.IsSelected)
-                        return DrawingElements.TransparentMasterPen;
+                        return drawingElements.TransparentMasterPen;
                     if (visual.IsPressed)
-                        return DrawingElements.TransparentPressedMasterPen;
+                        return drawingElements.TransparentPressedMasterPen;
                     if (visual.IsHovered)
-                        return DrawingElements.TransparentHoveredMasterPen;
+                        return drawingElements.TransparentHoveredMasterPen;
 
-                    return DrawingElements.TransparentMasterPen;
+                    return drawingElements.TransparentMasterPen;
                 }
 
                 if (visual.IsSelected)
-                    return DrawingElements.TransparentPen;
+                    return drawingElements.TransparentPen;
                 if (visual.IsPressed)
-                    return DrawingElements.TransparentPressedPen;
+                    return drawingElements.TransparentPressedPen;
                 if (visual.IsHovered)
-                    return DrawingElements.TransparentHoveredPen;
+                    return drawingElements.TransparentHoveredPen;
 
-                return DrawingElements.TransparentPen;
+                return drawingElements.TransparentPen;
             }
 
             if (isMaster)
             {
                 if (visual.IsSelected)
-                    return DrawingElements.MasterPen;
+                    return drawingElements.MasterPen;
                 if (visual.IsPressed)
-                    return DrawingElements.PressedMasterPen;
+                    return drawingElements.PressedMasterPen;
                 if (visual.IsHovered)
-                    return DrawingElements.HoveredMasterPen;
+                    return drawingElements.HoveredMasterPen;
 
-                return DrawingElements.MasterPen;
+                return drawingElements.MasterPen;
             }
 
             if (visual.IsSelected)
-                return DrawingElements.Pen;
+                return drawingElements.Pen;
             if (visual.IsPressed)
-                return DrawingElements.PressedPen;
+                return drawingElements.PressedPen;
             if (visual.IsHovered)
-                return DrawingElements.HoveredPen;
+                return drawingElements.HoveredPen;
 
-            return DrawingElements.Pen;
+            return drawingElements.Pen;
         }
 
         /// <summary>
         /// Same order of precedence as the pen, without the transparent variants.
         /// </summary>
-        public static Brush? ActiveTextBrush(this IAnnotationVisual visual, DordeTorDrawingElements DrawingElements)
+        public static Brush? ActiveTextBrush(this IAnnotationVisual visual, DordeTorDrawingElements drawingElements)
         {
-            if (DrawingElements == null)
+            if (drawingElements == null)
                 return null;
 
             var isMaster = visual.Annotation.IsMasterAnnotation;
 
             if (isMaster && visual.IsSelected)
-                return DrawingElements.MasterBrush;
+                return drawingElements.MasterBrush;
             if (isMaster && visual.IsPressed)
-                return DrawingElements.PressedMasterBrush;
+                return drawingElements.PressedMasterBrush;
             if (isMaster && visual.IsHovered)
-                return DrawingElements.HoveredMasterBrush;
+                return drawingElements.HoveredMasterBrush;
             if (isMaster)
-                return DrawingElements.MasterBrush;
+                return drawingElements.MasterBrush;
 
             if (visual.IsSelected)
-                return DrawingElements.Brush;
+                return drawingElements.Brush;
             if (visual.IsPressed)
-                return DrawingElements.PressedBrush;
+                return drawingElements.PressedBrush;
             if (visual.IsHovered)
-                return DrawingElements.HoveredBrush;
+                return drawingElements.HoveredBrush;
 
-            return DrawingElements.Brush;
+            return drawingElements.Brush;
         }
 
         /// <summary>
         /// Red when no drawing elements are set, so a missing style is easy to see. Master wins
         /// first, then transparency, then state.
         /// </summary>
-        public static Brush ActiveBrush(this IAnnotationVisual visual, DordeTorDrawingElements DrawingElements)
+        public static Brush ActiveBrush(this IAnnotationVisual visual, DordeTorDrawingElements drawingElements)
         {
-            if (DrawingElements == null)
+            if (drawingElements == null)
                 return Brushes.Red;
 
             var isMaster = visual.Annotation.IsMasterAnnotation;
@@ -108,38 +108,38 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             // A selected master with transparency returns the non-master TransparentBrush, not a
             // master variant.
             if (isMaster && visual.IsSelected && visual.NeedTransparentBrush)
-                return DrawingElements.TransparentBrush;
+                return drawingElements.TransparentBrush;
             if (isMaster && visual.IsPressed && visual.NeedTransparentBrush)
-                return DrawingElements.PressedTransparentMasterBrush;
+                return drawingElements.PressedTransparentMasterBrush;
             if (isMaster && visual.IsHovered && visual.NeedTransparentBrush)
-                return DrawingElements.HoveredTransparentMasterBrush;
+                return drawingElements.HoveredTransparentMasterBrush;
             if (isMaster && visual.NeedTransparentBrush)
-                return DrawingElements.MasterTransparentBrush;
+                return drawingElements.MasterTransparentBrush;
             if (isMaster && visual.IsSelected)
-                return DrawingElements.MasterBrush;
+                return drawingElements.MasterBrush;
             if (isMaster && visual.IsPressed)
-                return DrawingElements.PressedMasterBrush;
+                return drawingElements.PressedMasterBrush;
             if (isMaster && visual.IsHovered)
-                return DrawingElements.HoveredMasterBrush;
+                return drawingElements.HoveredMasterBrush;
             if (isMaster)
-                return DrawingElements.MasterBrush;
+                return drawingElements.MasterBrush;
 
             if (visual.IsSelected && visual.NeedTransparentBrush)
-                return DrawingElements.TransparentBrush;
+                return drawingElements.TransparentBrush;
             if (visual.IsPressed && visual.NeedTransparentBrush)
-                return DrawingElements.PressedTransparentBrush;
+                return drawingElements.PressedTransparentBrush;
             if (visual.IsHovered && visual.NeedTransparentBrush)
-                return DrawingElements.HoveredTransparentBrush;
+                return drawingElements.HoveredTransparentBrush;
             if (visual.NeedTransparentBrush)
-                return DrawingElements.TransparentBrush;
+                return drawingElements.TransparentBrush;
             if (visual.IsSelected)
-                return DrawingElements.Brush;
+                return drawingElements.Brush;
             if (visual.IsPressed)
-                return DrawingElements.PressedBrush;
+                return drawingElements.PressedBrush;
             if (visual.IsHovered)
-                return DrawingElements.HoveredBrush;
+                return drawingElements.HoveredBrush;
 
-            return DrawingElements.Brush;
+            return drawingElements.Brush;
         }
     }
 }
