@@ -198,11 +198,11 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                 events.Dialogs.DeleteTask.Shown.Fire(area, stamp.Punch);
             }
 
-            var confirmDeleteResult = silentDelete ? Feature.Collaboration.Tasks.Utils.ConfirmStampDeleteResult.DeleteForever
+            var confirmDeleteResult = silentDelete ? ConfirmStampDeleteResult.DeleteForever
                 : await DialogHelper.ConfirmRemoveTasks(annotations.Length, cannotDeleteCount, failedMultiDelete);
             switch (confirmDeleteResult)
             {
-                case Feature.Collaboration.Tasks.Utils.ConfirmStampDeleteResult.Archive:
+                case ConfirmStampDeleteResult.Archive:
                     foreach (var stamp in stamps)
                     {
                         // Stamps without a task are skipped by both archive and delete.
@@ -212,13 +212,13 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                         }
                     }
                     break;
-                case Feature.Collaboration.Tasks.Utils.ConfirmStampDeleteResult.DeleteForever:
+                case ConfirmStampDeleteResult.DeleteForever:
                     foreach (var stamp in stamps)
                     {
                         stamp.Punch?.DeleteTask(events, area);
                     }
                     break;
-                case Feature.Collaboration.Tasks.Utils.ConfirmStampDeleteResult.Cancel:
+                case ConfirmStampDeleteResult.Cancel:
                     foreach (var stamp in stamps)
                     {
                         events.Dialogs.DeleteAnnotation.Cancelled.Fire(area, stamp);
@@ -226,7 +226,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
                     break;
             }
 
-            return confirmDeleteResult != Feature.Collaboration.Tasks.Utils.ConfirmStampDeleteResult.Cancel;
+            return confirmDeleteResult != ConfirmStampDeleteResult.Cancel;
         } 
     }
 }
