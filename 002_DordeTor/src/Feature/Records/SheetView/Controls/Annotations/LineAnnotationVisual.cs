@@ -116,7 +116,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
       // Ctrl snaps only to vertices and no modifier uses general snapping.
       if (snapToAngles)
       {
-        snap = lineHelper.Snap(45, SnapDegreesOfMargin, ref source, out newPoint);
+        snap = lineHelper.Snap(TargetSnapAngle, SnapDegreesOfMargin, ref source, out newPoint);
       }
       else if (lineSnapper != null)
       {

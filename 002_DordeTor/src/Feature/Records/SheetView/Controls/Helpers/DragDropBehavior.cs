@@ -337,7 +337,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Helpers
                     // foldersAllowed is true.
                     list.AddRange(this.GetFileInfoTree(fileNames)
                         .Where(fileInfo => AcceptedDropFiles.Contains(fileInfo.Extension.ToLower())
-                                               && IoHelpers.IsFileValidUpload(fileInfo, 1048576000) // the attachment and sheet upload limit
+                                               && IoHelpers.IsFileValidUpload(fileInfo, DordeTor.Library.DataModels.UploadGroup.MaxSizeBytes) // the attachment and sheet upload limit
                                            || fileInfo.Attributes.HasFlag(FileAttributes.Directory) && foldersAllowed));
                 }
             }
