@@ -122,8 +122,8 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Dialogs
             {
                 if(result != DialogResult.Primary)
                 {
-                    var hasEmptySignature = NameHasBeenEdited || SignatureHasBeenEdited;
-                    this.analytics.Track(new PgFormAddSignatureCancel(hasEmptySignature));
+                    var discardedEdits = NameHasBeenEdited || SignatureHasBeenEdited;
+                    this.analytics.Track(new PgFormAddSignatureCancel(discardedEdits));
                 }
             });
             Save = ReactiveCommand.Create(SaveImpl);
