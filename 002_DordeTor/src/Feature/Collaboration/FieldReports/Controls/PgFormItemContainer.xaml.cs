@@ -349,7 +349,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
 
                         this.ViewModel.References = allReferences.Where(x => x.FormItemUrn == urnObject.UidString).ToImmutableList();
 
-                        var photoReferenceCounter = new Dictionary<RelationshipEntityType, int>();
+                        var missingReferenceCounts = new Dictionary<RelationshipEntityType, int>();
                         var referenceByTypes = new Dictionary<RelationshipEntityType, List<FormItemReferenceViewModel>>();
                         foreach (var reference in this.ViewModel.References)
                         {
@@ -362,8 +362,8 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                             }
                             else if (reference.Target == null)
                             {
-                                photoReferenceCounter[reference.ReferenceType.Value] =
-                                    photoReferenceCounter.Get(reference.ReferenceType.Value, () => 0) + 1;
+                                missingReferenceCounts[reference.ReferenceType.Value] =
+                                    missingReferenceCounts.Get(reference.ReferenceType.Value, () => 0) + 1;
                             }
                             else
                             {
@@ -380,7 +380,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
 
                         // Counts default to 0 and lists default to empty when a type is absent, so
                         // the references list never receives null.
-                        this.referencesList.MissingPhotoReferences = photoReferenceCounter.Get(RelationshipEntityType.Photo, () => 0);
+                        this.referencesList.MissingPhotoReferences = missingReferenceCounts.Get(RelationshipEntityType.Photo, () => 0);
 
                         this.referencesList.TaskOrIssueReferences = referenceByTypes.Get(
                                 RelationshipEntityType.Issue, () => new List<FormItemReferenceViewModel>())
@@ -388,7 +388,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
                             .ToImmutableList();
 
                         this.referencesList.MissingIssuesReferences =
-                            photoReferenceCounter.Get(RelationshipEntityType.Issue, () => 0);
+                            missingReferenceCounts.Get(RelationshipEntityType.Issue, () => 0);
 
                         // The list is shown whenever any reference matched, including ones that
                         // were skipped or only counted as missing.
@@ -883,11 +883,11 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Controls
 
             // Each preset maps to its own data item by index, so formFieldData must hold at least
             // as many items as there are presets; otherwise formFieldData[index] fails.
-            foreach ((var pre, int index) in pgFormField.Presets.EmptyIfNull().Select((preset, index) => (preset, index)))
+            foreach ((var preset, int index) in pgFormField.Presets.EmptyIfNull().Select((preset, index) => (preset, index)))
             {
                 Checkbox checkbox = new Checkbox()
                 {
-                    Content = pre.Value,
+                    Content = preset.Value,
                 };
 
                 if (isReadOnly)
