@@ -584,7 +584,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             // Every required item is validated, not only up to the first failure, so all invalid
             // items show their errors at once.
             var isValid = true;
-            PgFormItemContainer found = null;
+            PgFormItemContainer firstInvalidItem = null;
             foreach (var item in controlsBySchema.Values)
             {
                 if (item.ViewModel.IsRequired ||
@@ -592,22 +592,22 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 {
                     var thisValid = item.TurnOnRequiredValidation();
                     // Only the first invalid item is remembered; that is the one scrolled to.
-                    if (!thisValid && found == null)
+                    if (!thisValid && firstInvalidItem == null)
                     {
-                        found = item;
+                        firstInvalidItem = item;
                         isValid = false;
                     }
                 }
             }
 
             // Scrolling is only attempted when the item sits inside a ScrollViewer.
-            if (found?.FindParentOrSelf<ScrollViewer>() != null)
+            if (firstInvalidItem?.FindParentOrSelf<ScrollViewer>() != null)
             {
                 //Bring into view only brings it to the top of the page
                 //We add double the height to the bring into view Rectangle to bring it up a bit
-                var extraSpace = found.RenderSize.Height * 2;
+                var extraSpace = firstInvalidItem.RenderSize.Height * 2;
 
-                found.BringIntoView(new Rect(0, 0, found.RenderSize.Width, extraSpace));
+                firstInvalidItem.BringIntoView(new Rect(0, 0, firstInvalidItem.RenderSize.Width, extraSpace));
             }
 
             return isValid;
@@ -625,10 +625,10 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             {
                 var sectionView = GetSectionView(section);
                 // Sections that contain any field get a side margin and no add-row button.
-                var isTableOnlySection = section.Children.OfType<Field>().Any();
+                var containsFields = section.Children.OfType<Field>().Any();
                 var container = new StackPanel();
 
-                if (isTableOnlySection)
+                if (containsFields)
                 {
                     container.Margin = new Thickness(24, 0, 24, 0);
                     sectionView.ShowAddRowButton = false;
