@@ -28,9 +28,9 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Converters
     public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
     {
       // Throws on any value that is not a tree node, including null.
-      var n = (FieldReportTreeNodeViewModel) value;
-      if (n.IsFolder)
-        return DocumentTypeToBrushConverter.Instance.Convert(n.NearestFolder, null, null, null);
+      var node = (FieldReportTreeNodeViewModel) value;
+      if (node.IsFolder)
+        return DocumentTypeToBrushConverter.Instance.Convert(node.NearestFolder, null, null, null);
 
       return unknownBrush;
     }

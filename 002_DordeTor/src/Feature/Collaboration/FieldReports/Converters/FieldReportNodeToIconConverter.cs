@@ -17,12 +17,12 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Converters
 
     public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
     {
-      var n = (FieldReportTreeNodeViewModel) value;
+      var node = (FieldReportTreeNodeViewModel) value;
       string resourceName;
 
-      if (n.IsSpecialFolder)
+      if (node.IsSpecialFolder)
         resourceName = "FieldReportsAll";
-      else if (n.IsFolder)
+      else if (node.IsFolder)
         resourceName = "Folder";
       else
         resourceName = "FieldReports";
