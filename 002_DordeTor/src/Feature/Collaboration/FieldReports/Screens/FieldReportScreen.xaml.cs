@@ -1080,7 +1080,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
             // 201 tells the page that the save was accepted.
             return new ResourceHandler("text/html", null)
             {
-                StatusCode = 201
+                StatusCode = (int) System.Net.HttpStatusCode.Created
             };
         }
 
@@ -1105,7 +1105,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 {
                     return new ResourceHandler("text/html", null)
                     {
-                        StatusCode = 409
+                        StatusCode = (int) System.Net.HttpStatusCode.Conflict
                     };
                 }
 
@@ -1125,7 +1125,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                     // 500 tells the page that writing the file failed; the user also gets a toast.
                     return new ResourceHandler("text/html", null)
                     {
-                        StatusCode = 500
+                        StatusCode = (int) System.Net.HttpStatusCode.InternalServerError
                     };
                 }
 
@@ -1150,7 +1150,7 @@ namespace DordeTor.Feature.Collaboration.FieldReports.Screens
                 application.Events.FieldReportDownloadPdf.Fire();
                 return new ResourceHandler("text/html", null)
                 {
-                    StatusCode = 200
+                    StatusCode = (int) System.Net.HttpStatusCode.OK
                 };
             });
         }
