@@ -189,9 +189,9 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
                 .Subscribe(args =>
                 {
                     // The List column sorts on the item itself (".") and is reported as "List".
-                    var pgColumn = args.Column.SortMemberPath == "." ? "List" : args.Column.SortMemberPath;
+                    var columnName = args.Column.SortMemberPath == "." ? "List" : args.Column.SortMemberPath;
 
-                    FireSortingEvent(ListIdentifier.TaskOverview, args.Column, pgColumn);
+                    FireSortingEvent(ListIdentifier.TaskOverview, args.Column, columnName);
                 })
                 .AddTo(disposables);
 
@@ -582,16 +582,16 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
             
             var selectedPunch = selectedPunches.First();
 
-            var areMarksNotStamps = selectedPunch.IsStampBased ? "Sheetbased Task" : "Sheetless Task";
+            var taskKind = selectedPunch.IsStampBased ? "Sheetbased Task" : "Sheetless Task";
             // A task with no photos logs and returns without opening anything.
             if (items.Any())
             {
-                Logger.LogInfo($"Launching photo gallery for {selectedPunch.Uid} ({areMarksNotStamps})");
+                Logger.LogInfo($"Launching photo gallery for {selectedPunch.Uid} ({taskKind})");
                 photoCollection = items;
             } 
             else
             {
-                Logger.LogInfo($"Not launching photo gallery for {selectedPunch.Uid} ({areMarksNotStamps}) because it has no photos");
+                Logger.LogInfo($"Not launching photo gallery for {selectedPunch.Uid} ({taskKind}) because it has no photos");
                 return;
             }
 
@@ -722,12 +722,12 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
         private void ModifyListListBoxSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             modifyListPopup.IsOpen = false;
-            var listValue = modifyListListBox.SelectedIndex;
+            var selectedIndex = modifyListListBox.SelectedIndex;
             // Index 0 is Rename and index 1 is Delete, in the popup's list order. Delete runs only
             // for index 1; index 0 only tries the rename, and -1 does nothing.
-            if (listValue != 0 || !ViewModel.EditListName.SafeExecute())
+            if (selectedIndex != 0 || !ViewModel.EditListName.SafeExecute())
             {
-                if (listValue == 1)
+                if (selectedIndex == 1)
                 {
                     ViewModel.DeleteList.SafeExecute();
                 }
@@ -753,11 +753,11 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
         private async Task SelectedRootCauseItemChangedImpl()
         {
             rootCauseItemPopup.IsOpen = false;
-            var listValue = rootCauseItemList.SelectedIndex;
+            var selectedIndex = rootCauseItemList.SelectedIndex;
 
             // Index 0 is "Root Cause" and 1 is "Category", in the popup's list order. Any other
             // index, such as -1, does nothing.
-            switch (listValue)
+            switch (selectedIndex)
             {
                 case 0:
                     var keepAsking = true;
