@@ -25,9 +25,9 @@ namespace DordeTor.Feature.Collaboration.Tasks.Converters
         /// <summary>
         /// The constructor is private, so the static instances above are the only ones that exist.
         /// </summary>
-        MultiValueListenerConverter(IValueConverter taskTitleTextConverter)
+        MultiValueListenerConverter(IValueConverter singleValueConverter)
         {
-            singleValueConverter = taskTitleTextConverter;
+            this.singleValueConverter = singleValueConverter;
         }
 
         /// <summary>

@@ -31,9 +31,9 @@ namespace DordeTor.Feature.Collaboration.Tasks.Converters
 
             // Documents get their icon from the document-type converter, based on their file type,
             // so it is not a template looked up here.
-            if ((referenceTarget as Document) != null)
+            if (referenceTarget is Document document)
             {
-                return DocumentTypeToIconConverter.Instance.Convert(((Document)referenceTarget).FileType, null, null, System.Globalization.CultureInfo.CurrentCulture);
+                return DocumentTypeToIconConverter.Instance.Convert(document.FileType, null, null, System.Globalization.CultureInfo.CurrentCulture);
             }
 
             string resourceName = "";

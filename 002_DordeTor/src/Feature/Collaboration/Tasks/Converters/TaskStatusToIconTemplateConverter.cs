@@ -39,8 +39,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Converters
 
             if (punchStatus == null && value is PunchStatus)
             {
-                var status = (PunchStatus)value;
-                punchStatus = status;
+                punchStatus = (PunchStatus)value;
             }
 
             // A deleted punch is never read for its status, so it shows the Open icon.
