@@ -17,8 +17,7 @@ namespace DordeTor.Feature.Collaboration.Photos.DShowWrapper.Windows10
 		private readonly Action<double> setLatitude;
 		private readonly Action<double> setLongitude;
 		/// <summary>
-		/// The loop passes its own 5000 literal to Task.Delay rather than this constant, so
-		/// changing the constant alone has no effect.
+		/// The wait between two position requests in the polling loop.
 		/// </summary>
 		private const int GeolocationUpdateCycleMS = 5000;
 
@@ -60,7 +59,7 @@ namespace DordeTor.Feature.Collaboration.Photos.DShowWrapper.Windows10
 
 						// Cancellation usually ends the loop here by throwing
 						// OperationCanceledException, which the empty catch absorbs.
-						await Task.Delay(TimeSpan.FromMilliseconds(5000), gpsCancelTokenSource.Token);
+						await Task.Delay(TimeSpan.FromMilliseconds(GeolocationUpdateCycleMS), gpsCancelTokenSource.Token);
 					}
 				}
 				catch (OperationCanceledException)
