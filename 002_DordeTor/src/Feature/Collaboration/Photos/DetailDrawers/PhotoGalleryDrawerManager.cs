@@ -56,7 +56,7 @@ namespace DordeTor.Feature.Collaboration.Photos.DetailDrawers {
 			// Delete is enabled only while the gallery reports IsDeleteAllowed.
 			photoDetailsDrawer.Drawer.DeleteCommand = ReactiveCommandEx.CreateFromTask(
 				photoGalleryViewModel.WhenAnyValue(vm => vm.IsDeleteAllowed),
-				() => DeleteSelectedTasksImpl(photoGalleryViewModel));
+				() => DeleteCurrentPhotoImpl(photoGalleryViewModel));
 
 			photoDetailsDrawer.Drawer.CloseClicked += (_,__) => PhotoDetailsCloseClicked?.Invoke(this, EventArgs.Empty);
 
@@ -70,7 +70,7 @@ namespace DordeTor.Feature.Collaboration.Photos.DetailDrawers {
 			}).AddTo(disposables);
 		}
 
-		private static async Task DeleteSelectedTasksImpl(PhotoGalleryViewModel viewModel) {
+		private static async Task DeleteCurrentPhotoImpl(PhotoGalleryViewModel viewModel) {
 			await viewModel.DeleteCurrentPhoto();
 		}
 	}
