@@ -39,13 +39,13 @@ namespace DordeTor.Feature.Collaboration.Photos.Controls
 
         private void RotateVideo(string url)
         {
-            using (var MI = new MediaInfo())
+            using (var mediaInfo = new MediaInfo())
             {
-                MI.Open(url);
+                mediaInfo.Open(url);
                 double rotationDegrees;
                 // A missing or non-numeric rotation makes TryParse fail, leaving the angle at
                 // zero.
-                var success = double.TryParse(MI.Get(StreamKind.Video, 0, MediaInfoRotationPropertyName, InfoKind.Text, InfoKind.Name), out rotationDegrees);
+                var success = double.TryParse(mediaInfo.Get(StreamKind.Video, 0, MediaInfoRotationPropertyName, InfoKind.Text, InfoKind.Name), out rotationDegrees);
                 if (success)
                 {
                     Logger.LogInfo($"Rotated video {rotationDegrees} degrees");

@@ -78,7 +78,7 @@ namespace DordeTor.Feature.Collaboration.Photos.DetailDrawers
             photosItemsControl.ItemsSource = ViewModel.Photos;
         }
 
-        void PhotoClicked(object sender, EventArgs a)
+        void PhotoClicked(object sender, EventArgs e)
         {
             if (sender is IPhotoBase photo)
             {
@@ -89,7 +89,7 @@ namespace DordeTor.Feature.Collaboration.Photos.DetailDrawers
         /// <summary>
         /// Only a Photo can be opened on its sheet; any other IPhotoBase sender is ignored.
         /// </summary>
-        void ViewOnSheetClicked(object sender, EventArgs a)
+        void ViewOnSheetClicked(object sender, EventArgs e)
         {
             switch (sender)
             {

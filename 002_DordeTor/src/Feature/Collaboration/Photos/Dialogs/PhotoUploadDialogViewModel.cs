@@ -77,8 +77,8 @@ namespace DordeTor.Feature.Collaboration.Photos.Dialogs
 			// Directories are dropped by OfType, files already inside the project data directory
 			// are skipped, and Distinct compares FileInfo by reference, so the same path added
 			// twice through separate objects is kept twice.
-			var filesToUpload = PhotoFiles.OfType<FileInfo>().Where(@file => !@file.FullName.StartsWith(Configuration.RootProjectDataDirectory)).Distinct().ToArray();
-			var filenames = filesToUpload.Select(@file => @file.FullName).ToArray();
+			var filesToUpload = PhotoFiles.OfType<FileInfo>().Where(file => !file.FullName.StartsWith(Configuration.RootProjectDataDirectory)).Distinct().ToArray();
+			var filenames = filesToUpload.Select(file => file.FullName).ToArray();
 
 			await AddPhotos(filenames, ImageOrigin.Folder);
 		}
@@ -89,7 +89,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Dialogs
 		{
 			// Exclude items stored inside the project data directory
 			var items = attachmentFiles
-				.Where(@file => !@file.FullName.StartsWith(Configuration.RootProjectDataDirectory));
+				.Where(file => !file.FullName.StartsWith(Configuration.RootProjectDataDirectory));
 			
 			PhotoFiles.AddRange(items);
 		}

@@ -302,8 +302,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Equirectangular
         {
             // No version is passed, so SetPhotos selects the first version of the clicked spot's
             // items.
-            PhotoItemViewModel viewModel = null;
-            SetPhotos(photo, viewModel);
+            SetPhotos(photo, null);
         }
 
         private void MouseLeaveHotspot(Ellipse innerEllipse)

@@ -147,12 +147,12 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
 
         private void RotateVideo(string url)
         {
-            using (var mi = new MediaInfo())
+            using (var mediaInfo = new MediaInfo())
             {
-                mi.Open(url);
+                mediaInfo.Open(url);
                 // The rotation is read from the first video stream only. A missing or non-numeric
                 // value leaves the angle at zero.
-                var value = mi.Get(StreamKind.Video, 0, MediaInfoRotationPropertyName, InfoKind.Text, InfoKind.Name);
+                var value = mediaInfo.Get(StreamKind.Video, 0, MediaInfoRotationPropertyName, InfoKind.Text, InfoKind.Name);
                 this.videoPlayerRotation.Angle = 0;
                 if (double.TryParse(value, out var rotation))
                 {

@@ -574,12 +574,12 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
             }
         }
 
-        private void OpenPhoto(object sender, Ui.ListViewItem e)
+        private void OpenPhoto(object sender, Ui.ListViewItem listViewItem)
         {
-            var context = e?.DataContext as PhotoLogItem;
-            if (context != null)
+            var photoLogItem = listViewItem?.DataContext as PhotoLogItem;
+            if (photoLogItem != null)
             {
-                OpenPhotoLogItem(context);
+                OpenPhotoLogItem(photoLogItem);
             }
         }
 

@@ -189,19 +189,19 @@ namespace DordeTor.Feature.Collaboration.Photos.Windows
             // otherwise the first name containing "rear" wins, then the first device.
             var searchString = (ViewModel.ShowCameraSwitcher && !string.IsNullOrEmpty(ViewModel.DefaultCameraName))
                                    ? ViewModel.DefaultCameraName.ToLower() : "rear";
-            var androidCamera = cameras.Find(x => x.Name.ToLower().Contains(searchString)) ??
+            var selectedCamera = cameras.Find(x => x.Name.ToLower().Contains(searchString)) ??
                                 cameras.FirstOrDefault();
 
             // No devices at all: fall straight back to file picking.
-            if (androidCamera == null)
+            if (selectedCamera == null)
             {
                 ViewModel.PickFiles.SafeExecute(null, false);
                 return;
             }
 
             // Keeps cycling in step with the camera actually started.
-            currentCameraIndex = cameras.IndexOf(androidCamera);
-            StartCamera(androidCamera);
+            currentCameraIndex = cameras.IndexOf(selectedCamera);
+            StartCamera(selectedCamera);
         }
 
         private void StartCamera(IFilterInfo camera)
