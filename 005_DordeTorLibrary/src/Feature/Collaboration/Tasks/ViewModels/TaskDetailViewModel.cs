@@ -619,7 +619,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                     Type = TypeList.FirstOrDefault(x => x.TypeId == Task.TypeId);
                     // A root cause that is missing from RootCauses selects nothing.
                     SelectedRootCause = Task.RootCause == null ?
-                        (RootCauseViewModel)null
+                        null
                         : RootCauses.FirstOrDefault(x => x.Uid == Task.RootCause.Uid);
 
                     if (DrawerMode == DetailDrawerMode.Edit)
@@ -947,8 +947,8 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 var changedToClosed = Status.Status == PunchStatus.Closed;
                 if (changedToClosed || changedToOpen)
                 {
-                    var status = Status.Status != PunchStatus.Closed ? null : (DateTime?)DateTime.UtcNow;
-                    tx.Set(Task, x => x.ClosedDate, status);
+                    var closedDate = Status.Status != PunchStatus.Closed ? null : (DateTime?)DateTime.UtcNow;
+                    tx.Set(Task, x => x.ClosedDate, closedDate);
                 }
             });
         }
