@@ -582,15 +582,15 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 // Each task falls into at most one bucket. A missing Edit permission comes first,
                 // then the status permissions, and only fully permitted tasks are tested for
                 // becoming invisible.
-                if ((hasNonStatusChanges) && (!canEdit))
+                if (hasNonStatusChanges && !canEdit)
                 {
                     noEditCount++;
                 }
-                else if ((isChangingStatusOtherThanClosed) && (!canChangeStatusOtherThanClosed))
+                else if (isChangingStatusOtherThanClosed && !canChangeStatusOtherThanClosed)
                 {
                     noStatusPermissionCount++;
                 }
-                else if ((isChangingStatusToClosed) && (!canChangeStatusToClosed))
+                else if (isChangingStatusToClosed && !canChangeStatusToClosed)
                 {
                     noCloseStatusPermissionCount++;
                 }
@@ -820,7 +820,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                     var punchIsClosed = selectedStatus == PunchStatus.Closed;
                     if (statusWritten && (punchWasClosed || punchIsClosed))
                     {
-                        var time = (DateTime?) (punchIsClosed ? DateTime.UtcNow : (DateTime?) null);
+                        var time = punchIsClosed ? DateTime.UtcNow : (DateTime?) null;
                         tx.Set(task, x => x.ClosedDate, time);
                     }
                 }
