@@ -435,12 +435,12 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                         .SelectMany(x => Project.GetUserGroupByUid(x.Uid).Users)
                         .Select(x => x.User.Uid);
 
-                var assignedUserIds =
+                var watcherIds =
                     task
                         .Watchers
                         .Select(x => x.Uid);
 
-                var result = selectedWatchersUids.Intersect(userIdsInGroups.Union(assignedUserIds)).Any();
+                var result = selectedWatchersUids.Intersect(userIdsInGroups.Union(watcherIds)).Any();
 
                 // Same rule as for assignees: with Unassigned ticked, only tasks that have
                 // watchers need to match a selected watcher.
@@ -456,7 +456,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             }
 
             // searchTerms is null when SearchText is null; Filter receives that null as is.
-            if (!(task.Filter(searchTerms))) return false;
+            if (!task.Filter(searchTerms)) return false;
 
             return true;
         }
