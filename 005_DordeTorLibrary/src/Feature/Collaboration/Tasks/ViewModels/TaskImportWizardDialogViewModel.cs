@@ -398,7 +398,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
             // Exactly one file outside the project data directory must be present; Single throws
             // otherwise. Files under RootProjectDataDirectory are ignored.
-            var attachmentFilePaths = ImportFiles.OfType<FileInfo>()
+            var attachmentFile = ImportFiles.OfType<FileInfo>()
                                                  .Single(file => !file.FullName.StartsWith(Configuration.RootProjectDataDirectory));
 
             // A fresh upload id is used for each attempt. It identifies the upload, the import,
@@ -407,7 +407,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
             ProgressText = string.Format(Resources.ProgressTextFormat, 0);
 
-            var result = await UploadAndStartBulkImport(currentUploadUid, attachmentFilePaths.FullName);
+            var result = await UploadAndStartBulkImport(currentUploadUid, attachmentFile.FullName);
 
             // Upload failures that are not network failures are shown on the result page as one
             // top-level error. UploadAndStartBulkImport has already filled in FileAndServerErrors.
@@ -546,14 +546,14 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                                                  .Distinct()
                                                  .Select(x =>
                                                  {
-                                                     var s = x.ToLocalizedLabel();
+                                                     var label = x.ToLocalizedLabel();
 
                                                      if (x.ErrorKey == TaskImportErrorKey.ExceedsRowLimit)
                                                      {
-                                                         s = string.Format(s, x.Line.ToString("N", numberFormatInfo));
+                                                         label = string.Format(label, x.Line.ToString("N", numberFormatInfo));
                                                      }
 
-                                                     return s;
+                                                     return label;
                                                  })
                                                  .ToArray();
 
