@@ -124,9 +124,9 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
         protected static RoomViewModel unassignedRoom = new RoomViewModel(Resources.Unassigned, isUnassigned: true);
 
-        private void UpdateTaskRooms(DerivedCollection<string> taskhRooms)
+        private void UpdateTaskRooms(DerivedCollection<string> taskRooms)
         {
-            TaskRooms_CollectionChanged(taskhRooms, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
+            TaskRooms_CollectionChanged(taskRooms, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
 
         private void TaskRooms_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
