@@ -157,7 +157,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                         var definition = stampsToReOrder[i];
                         // This Uid keeps its stored Position, but its index still counts, so the
                         // types after it keep their gap.
-                        if (definition.Uid == "DFE9D8A0-878B-40AB-876E-9F4E9CD05247")
+                        if (definition.Uid == PunchDefinition.GeneralCategoryUid)
                             continue;
                         tx.Set(definition, x => x.Position, i + 1);
                     }
