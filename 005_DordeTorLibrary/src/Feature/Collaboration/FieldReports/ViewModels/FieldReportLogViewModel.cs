@@ -172,7 +172,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             draftsAssignedToMeNode = new FieldReportTreeNodeViewModel(new Folder(Project)
                 { Name = Resources.DraftsAssignedToMe }, true);
 
-            rootFieldReportNode = new FieldReportTreeNodeViewModel((Folder)Project.GetAttachmentByUid("e904a96a-0954-40c8-a44a-f8417c4e725e"), false) { IsExpanded = true };
+            rootFieldReportNode = new FieldReportTreeNodeViewModel((Folder)Project.GetAttachmentByUid(Constants.FieldReportFoldersRootGuid), false) { IsExpanded = true };
 
             // The drafts-assigned-to-me node is shown only when this project flag is on.
             if (project.IsFeatureFlagEnabled(DordeTorProjectFeatureFlag.ReportAssigneeAssignedDrafts))
