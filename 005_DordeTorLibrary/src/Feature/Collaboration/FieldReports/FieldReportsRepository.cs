@@ -50,8 +50,8 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
                 project,
                 db.Connection.QueryEntities<DbFieldReportReference>(summary.Uid).ToArray(),
                 fieldReportsByUid,
-                out var FieldReportReferenceTargetUids);
-            return FieldReportReferenceTargetUids;
+                out var fieldReportReferenceTargetUids);
+            return fieldReportReferenceTargetUids;
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
                     fieldReport.Project,
                     dbFieldReportReferences,
                     new Dictionary<string, FieldReport>{[fieldReport.Uid] = fieldReport},
-                    out HashSet<string> FieldReportReferenceTargetUids);
+                    out HashSet<string> fieldReportReferenceTargetUids);
             }
 
             using (fieldReport.DisableStateChanges())
@@ -419,14 +419,14 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
         {
             fieldReportFiles = new Dictionary<string, FieldReportFile>();
 
-            foreach (var fieldReportFile in files)
+            foreach (var dbFieldReportFile in files)
             {
                 var file = new FieldReportFile(project)
                 {
-                    ThumbnailUrl = fieldReportFile.ThumbnailUrl,
-                    FileUrl = fieldReportFile.FileUrl,
-                    Filename = fieldReportFile.Filename,
-                    Uid = fieldReportFile.Uid
+                    ThumbnailUrl = dbFieldReportFile.ThumbnailUrl,
+                    FileUrl = dbFieldReportFile.FileUrl,
+                    Filename = dbFieldReportFile.Filename,
+                    Uid = dbFieldReportFile.Uid
                 };
 
                 // Add throws on a duplicate uid. A null entry in files also throws here.
@@ -566,11 +566,11 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
             fieldReport.Weather = weather;
         }
 
-        private static void BuildFieldReportReferences(Project project, DbFieldReportReference[] dbFieldReportReferences, Dictionary<string, FieldReport> fieldReportsById, out HashSet<string> FieldReportReferenceTargetUids)
+        private static void BuildFieldReportReferences(Project project, DbFieldReportReference[] dbFieldReportReferences, Dictionary<string, FieldReport> fieldReportsById, out HashSet<string> fieldReportReferenceTargetUids)
         {
             var references = new Dictionary<string, ImmutableHashSet<FieldReportReference>>();
 
-            FieldReportReferenceTargetUids = new HashSet<string>();
+            fieldReportReferenceTargetUids = new HashSet<string>();
 
             // References to reports that were not loaded are skipped and their targets are not
             // collected.
@@ -599,7 +599,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
 
                 // Collects every target uid across reports so the caller can load those targets;
                 // duplicates collapse in the set.
-                FieldReportReferenceTargetUids.Add(dbFieldReportReference.TargetUid);
+                fieldReportReferenceTargetUids.Add(dbFieldReportReference.TargetUid);
             }
 
             foreach (var reference in references)
