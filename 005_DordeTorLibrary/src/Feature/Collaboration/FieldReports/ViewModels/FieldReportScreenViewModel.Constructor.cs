@@ -211,10 +211,10 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 Copy.IsExecuting.StartWith(new[] { false })
             }
                 .CombineLatest()
-                .Subscribe(requestTimes =>
+                .Subscribe(isExecuting =>
                 {
                     // Index 0 is Submit and index 1 is Copy, in the order the list was built.
-                    if (requestTimes[0] || requestTimes[1])
+                    if (isExecuting[0] || isExecuting[1])
                     {
                         OnCompleteAsync();
                     }
