@@ -60,17 +60,17 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 argument: new PhotoDeletedEventArgs(project.GetPhotoByUid(photoUid), ApplicationArea.FieldReports));
         }
 
-        void RemoveReference(string referenceTargetUidtoRemove)
+        void RemoveReference(string referenceTargetUidToRemove)
         {
             Logger.LogInfo(
-                $"Removing Field Report reference with a target uid of {referenceTargetUidtoRemove} from {fieldReport}");
+                $"Removing Field Report reference with a target uid of {referenceTargetUidToRemove} from {fieldReport}");
             // SingleOrDefault throws if two references share a target uid; none found is logged
             // and ignored.
-            var referenceToRemove = fieldReport.References.SingleOrDefault(x => x.TargetUid == referenceTargetUidtoRemove);
+            var referenceToRemove = fieldReport.References.SingleOrDefault(x => x.TargetUid == referenceTargetUidToRemove);
 
             if (referenceToRemove == null)
             {
-                Logger.LogInfo($"Field Report reference with a target uid of {referenceTargetUidtoRemove} not found in fieldReport.References!");
+                Logger.LogInfo($"Field Report reference with a target uid of {referenceTargetUidToRemove} not found in fieldReport.References!");
                 return;
             }
 
