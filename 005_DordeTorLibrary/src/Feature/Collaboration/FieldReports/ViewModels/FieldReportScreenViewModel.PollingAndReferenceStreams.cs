@@ -61,7 +61,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 {
                     return DordeTorApiClient.Instance.GetFieldReport(this.project.Uid, this.FieldReportTypeUid, this.FieldReportUid, null);
                 }
-            }, default(CancellationToken));
+            });
 
             WireFieldReport wireFieldReport = null;
 
@@ -70,9 +70,9 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 
             Logger.LogInfo("PGFLog: waiting on semaphor For apply pending changes while polling");
 
-            string submittedOrDeletedby = null;
+            string submittedOrDeletedBy = null;
             var deletedViaPoll = false;
-            var submittedViaPoling = false;
+            var submittedViaPolling = false;
             
             try
             {
@@ -143,11 +143,11 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
                 // Only a transition counts: a report already Deleted or Submitted locally does not
                 // raise the dialog again on later polls.
                 deletedViaPoll = (newStatus == FieldReportStatus.Deleted) && (this.fieldReport.Status != FieldReportStatus.Deleted);
-                submittedViaPoling = (newStatus == FieldReportStatus.Submitted) && (this.fieldReport.Status != FieldReportStatus.Submitted);
+                submittedViaPolling = (newStatus == FieldReportStatus.Submitted) && (this.fieldReport.Status != FieldReportStatus.Submitted);
                 
-                if (deletedViaPoll || submittedViaPoling)
+                if (deletedViaPoll || submittedViaPolling)
                 {
-                    submittedOrDeletedby = this.project.GetDisplayNameByUid(wireFieldReport.UpdatedBy);
+                    submittedOrDeletedBy = this.project.GetDisplayNameByUid(wireFieldReport.UpdatedBy);
                 }
                 
                 var mapper = new WireTypesToDbMapper(changer);
@@ -204,9 +204,9 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 
             // Submitted is checked first; a single poll can only move the status to one of the two
             // states.
-            if (submittedViaPoling)
+            if (submittedViaPolling)
             {
-                await RxApp.MainThreadScheduler.InvokeAsync(() => view.FieldReportSubmittedDialog(submittedOrDeletedby));
+                await RxApp.MainThreadScheduler.InvokeAsync(() => view.FieldReportSubmittedDialog(submittedOrDeletedBy));
                 this.events.FieldReportStatusChanged.Fire(
                     new FieldReportStatusChangedEventArgs(
                         this.FieldReportTypeUid,
@@ -216,7 +216,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             }
             else if (deletedViaPoll)
             {
-                await RxApp.MainThreadScheduler.InvokeAsync(() => view.FieldReportDeletedDialog(submittedOrDeletedby));
+                await RxApp.MainThreadScheduler.InvokeAsync(() => view.FieldReportDeletedDialog(submittedOrDeletedBy));
                 this.events.FieldReportStatusChanged.Fire(
                     new FieldReportStatusChangedEventArgs(this.FieldReportTypeUid,
                         AnalyticsFieldReportStatus.Discarded,
