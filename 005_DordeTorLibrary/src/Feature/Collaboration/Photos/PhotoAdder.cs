@@ -211,7 +211,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos
                     this.events?.EntityCreated.Fire((IProjectObject)photo, this.area);
                 }
 
-                this.events?.PhotosCreated.Fire(new PhotosCreatedEventArgs(finishedPhotos.Select(x=>(IPhotoGalleryItem)x).ToList(), this.area, imageOrigin));
+                this.events?.PhotosCreated.Fire(new PhotosCreatedEventArgs(finishedPhotos.ToList(), this.area, imageOrigin));
 
                 // The result is set before rejections are handled, so awaiting callers resume
                 // without waiting for error dialogs.
