@@ -343,9 +343,9 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                 return;
             }
             // Previous wraps from the first photo to the last.
-            if ((CurrentPhotoIndex - 1) < 0)
+            if (CurrentPhotoIndex - 1 < 0)
             {
-                CurrentPhotoIndex = (PhotoCollection.Count - 1);
+                CurrentPhotoIndex = PhotoCollection.Count - 1;
             }
             else { CurrentPhotoIndex--; }
             var photoViewModel = PhotoCollection[CurrentPhotoIndex];
