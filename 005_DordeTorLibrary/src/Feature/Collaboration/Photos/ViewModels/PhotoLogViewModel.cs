@@ -78,16 +78,16 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
             CheckForCamera(cameraService);
 
             var currentSortType = this.WhenAnyValue(x => x.CurrentSortType);
-            var ascending = this.WhenAnyValue(x => x.SortDescending).Select(x => x ? SortOrder.Descending : SortOrder.Ascending);
-            FilterViewModel = new PhotoLogFilterViewModel(project, startFilters, application.Events, currentSortType, ascending, settings).AddTo(disposables);
+            var sortOrder = this.WhenAnyValue(x => x.SortDescending).Select(x => x ? SortOrder.Descending : SortOrder.Ascending);
+            FilterViewModel = new PhotoLogFilterViewModel(project, startFilters, application.Events, currentSortType, sortOrder, settings).AddTo(disposables);
 
             // Skip(1) drops the values each WhenAnyValue emits on subscribe, so the sort event
             // fires only on user changes, not at construction.
-            currentSortType.Skip(1).ToUnit().Merge(ascending.Skip(1).ToUnit())
+            currentSortType.Skip(1).ToUnit().Merge(sortOrder.Skip(1).ToUnit())
                 .Subscribe(_ =>
                 {
-                    var (groups, sessions, status) = FilterViewModel.ActiveFilterTypes();
-                    application.Events.PhotosSorted.Fire(new PhotoSortFilterEventArgs(CurrentSortType, SortDescending ? SortOrder.Descending : SortOrder.Ascending, groups, sessions, status));
+                    var (filterTypes, tags, tagsAndOperator) = FilterViewModel.ActiveFilterTypes();
+                    application.Events.PhotosSorted.Fire(new PhotoSortFilterEventArgs(CurrentSortType, SortDescending ? SortOrder.Descending : SortOrder.Ascending, filterTypes, tags, tagsAndOperator));
                 }).AddTo(disposables);
 
             PhotoAdder = photoAdderConstructor(_ => new PhotoAdder(project, ApplicationArea.PhotoLog, null, null, null, null, null));
