@@ -141,50 +141,50 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
         private void UpdateSavedSettings()
         {
 
-            bool Dirty = false;
+            bool isDirty = false;
             if (settings.CustomPhotoExportsSortOrder != (int)SelectedPhotoExportSortOrder)
             {
                 settings.CustomPhotoExportsSortOrder = (int)SelectedPhotoExportSortOrder;
-                Dirty = true;
+                isDirty = true;
             }
             if (settings.CustomPhotoExportsPhotoPerRow != SelectedPhotosPerRowKV.Key)
             {
                 settings.CustomPhotoExportsPhotoPerRow = SelectedPhotosPerRowKV.Key;
-                Dirty = true;
+                isDirty = true;
             }
             if (settings.CustomPhotoExportsPageSize != (int)SelectedPageSize)
             {
                 settings.CustomPhotoExportsPageSize = (int)SelectedPageSize;
-                Dirty = true;
+                isDirty = true;
             }
             if (settings.CustomPhotoExportsIncludeTitle != ExportIncludeTitle)
             {
                 settings.CustomPhotoExportsIncludeTitle = ExportIncludeTitle;
-                Dirty = true;
+                isDirty = true;
             }
             if (settings.CustomPhotoExportsIncludeAddedOn != ExportIncludeAddedOn)
             {
                 settings.CustomPhotoExportsIncludeAddedOn = ExportIncludeAddedOn;
-                Dirty = true;
+                isDirty = true;
             }
             if (settings.CustomPhotoExportsIncludeAddedBy != ExportIncludeAddedBy)
             {
                 settings.CustomPhotoExportsIncludeAddedBy = ExportIncludeAddedBy;
-                Dirty = true;
+                isDirty = true;
             }
             if (settings.CustomPhotoExportsIncludeGPS != ExportIncludeGPS)
             {
                 settings.CustomPhotoExportsIncludeGPS = ExportIncludeGPS;
-                Dirty = true;
+                isDirty = true;
             }
             // Unlike the other fields, this compares references; a null and an empty address count
             // as different and trigger a save.
             if (settings.CustomPhotoExportsEmailTo != EmailTo)
             {
                 settings.CustomPhotoExportsEmailTo = EmailTo;
-                Dirty = true;
+                isDirty = true;
             }
-            if (Dirty) settings.Save();
+            if (isDirty) settings.Save();
         }
 
         private void SetupExportDefaults()
@@ -200,9 +200,9 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 
             // Looks up the saved count among the choices by key; -1 means no choice matches, for
             // example when the stored value is 0 or 7.
-            var sortOrderIndex = PhotosPerRowChoices.IndexOf(x => x.Key == settings.CustomPhotoExportsPhotoPerRow);
+            var photosPerRowIndex = PhotosPerRowChoices.IndexOf(x => x.Key == settings.CustomPhotoExportsPhotoPerRow);
             // Default value when no saved choice matches
-            SelectedPhotosPerRowKV = sortOrderIndex >= 0 ? PhotosPerRowChoices[sortOrderIndex] : PhotosPerRowChoices[1];
+            SelectedPhotosPerRowKV = photosPerRowIndex >= 0 ? PhotosPerRowChoices[photosPerRowIndex] : PhotosPerRowChoices[1];
 
             // Stored as an integer in settings; cast back as is, like the sort order.
             SelectedPageSize = (PageSize)settings.CustomPhotoExportsPageSize;
