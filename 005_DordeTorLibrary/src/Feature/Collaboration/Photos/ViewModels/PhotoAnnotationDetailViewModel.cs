@@ -12,7 +12,6 @@ using DordeTor.Library.Utils;
 using DordeTor.Localization;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
-using EventExtensions = DordeTor.Library.Events.DordeTorEventExtensions;
 using DordeTor.Utils.Collections;
 
 namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
@@ -96,7 +95,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                             // The edit and the EntityEdited event share one transaction so
                             // listeners see the title change as part of it.
                             tx.Set(annotation, x => x.Title, AnnotationTitle);
-                            EventExtensions.Fire(events.EntityEdited, annotation, Area, tx);
+                            events.EntityEdited.Fire(annotation, Area, tx);
                         });
                     }
                 }
