@@ -121,16 +121,16 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
 
             FilterChanged.Subscribe(_ => FireLogFilterEvent()).AddTo(disposables);
 
-            // defaultState is true when any filter differs from the defaults (drafts and submitted
+            // differsFromDefault is true when any filter differs from the defaults (drafts and submitted
             // shown, archived hidden, no author, no dates, empty search). It starts false, so
             // Reset All begins disabled until the first filter change.
-            var defaultState = FilterChanged.Select(_ => !(ShowDrafts && ShowSubmitted && !ShowArchived && ReportAfter == null && ReportBefore == null && CreatedBy == null && string.IsNullOrEmpty(SearchText))).StartWith(false);
+            var differsFromDefault = FilterChanged.Select(_ => !(ShowDrafts && ShowSubmitted && !ShowArchived && ReportAfter == null && ReportBefore == null && CreatedBy == null && string.IsNullOrEmpty(SearchText))).StartWith(false);
 
-            // IsInDefaultState is the inverse of defaultState and is refreshed only when
+            // IsInDefaultState is the inverse of differsFromDefault and is refreshed only when
             // FilterUpdated is raised, so it lags until UpdateFilters runs.
-            defaultState.Subscribe(x => IsInDefaultState = !x).AddTo(disposables);
+            differsFromDefault.Subscribe(x => IsInDefaultState = !x).AddTo(disposables);
 
-            ResetAll = ReactiveCommandEx.Create(defaultState, ResetFiltersImpl);
+            ResetAll = ReactiveCommandEx.Create(differsFromDefault, ResetFiltersImpl);
         }
 
         public bool Accept(FieldReport item)
@@ -249,24 +249,24 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         /// </summary>
         public FieldReportStatus[] GetSelectedStatuses()
         {
-            var selectedTypes = new List<FieldReportStatus>();
+            var selectedStatuses = new List<FieldReportStatus>();
 
             if (ShowArchived)
             {
-                selectedTypes.Add(FieldReportStatus.Archived);
+                selectedStatuses.Add(FieldReportStatus.Archived);
             }
 
             if (ShowDrafts)
             {
-                selectedTypes.Add(FieldReportStatus.Draft);
+                selectedStatuses.Add(FieldReportStatus.Draft);
             }
 
             if (ShowSubmitted)
             {
-                selectedTypes.Add(FieldReportStatus.Submitted);
+                selectedStatuses.Add(FieldReportStatus.Submitted);
             }
 
-            return selectedTypes.ToArray();
+            return selectedStatuses.ToArray();
         }
 
         public Task<string> Prioritize(object item, Action<bool> isDeploying, bool useThumbnail, bool addToQueue = false)
