@@ -289,23 +289,23 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
         {
             // The input is in inches. It is rounded to one decimal after conversion, so 0.5 in
             // becomes 1.3 cm.
-            double cm = Math.Round(LocalizationUtils.ToCentimeters(accumulation), 1);
-            string cmString = useWeatherV3 ? Resources.WeatherCentimetersFull : Resources.WeatherCentimetersAbbreviated;
+            double amount = Math.Round(LocalizationUtils.ToCentimeters(accumulation), 1);
+            string unitString = useWeatherV3 ? Resources.WeatherCentimetersFull : Resources.WeatherCentimetersAbbreviated;
             if (FarenheitAndInchesLocales.Contains(CurrentLocale.Name))
             {
-                cm = Math.Round(accumulation, 1);
-                cmString = useWeatherV3 ? Resources.WeatherInchesFull : Resources.WeatherInchesAbbreviated;
+                amount = Math.Round(accumulation, 1);
+                unitString = useWeatherV3 ? Resources.WeatherInchesFull : Resources.WeatherInchesAbbreviated;
             }
 
             if (!useWeatherV3)
             {
                 // Long format with "Precipitation"
-                return string.Format(Resources.WeatherPrecipitation, string.Format("{0} {1}", cm, cmString));
+                return string.Format(Resources.WeatherPrecipitation, string.Format("{0} {1}", amount, unitString));
             }
             else
             {
                 // Short format, like "Rain: 1 in".
-                return $"{precipType}: {cm} {cmString}";
+                return $"{precipType}: {amount} {unitString}";
             }
         }
 
