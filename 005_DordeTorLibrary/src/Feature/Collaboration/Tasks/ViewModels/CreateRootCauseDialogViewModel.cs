@@ -60,10 +60,10 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
             // Create is enabled only when the trimmed name is non-empty and is not a duplicate. It
             // re-evaluates when either of these changes.
-            IObservable<bool> updateType = this.WhenAnyValue(x => x.RootCauseName)
+            IObservable<bool> canCreate = this.WhenAnyValue(x => x.RootCauseName)
                 .ToUnit()
                 .Merge(this.WhenAnyValue(x => x.IsTextDuplicate).ToUnit())
-                .Select(x => !(string.IsNullOrEmpty( RootCauseName?.Trim())) 
+                .Select(x => !string.IsNullOrEmpty(RootCauseName?.Trim()) 
                              && !IsTextDuplicate);
 
             Title = Resources.DialogCreateRootCause;
@@ -71,7 +71,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
 
             PrimaryButtonText = Resources.Create;
 
-            PrimaryCommand = ReactiveCommandEx.Create(updateType, CreateRootCauseImpl);
+            PrimaryCommand = ReactiveCommandEx.Create(canCreate, CreateRootCauseImpl);
 
             //if any of the compared values change, run the comparison logic
             rootCauses.Changed()
