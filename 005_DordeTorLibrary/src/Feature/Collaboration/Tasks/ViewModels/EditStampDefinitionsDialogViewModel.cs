@@ -28,7 +28,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
             StampDefinitions = Project.PunchDefinitionsWithoutGeneral.DeriveOrderByProperty(x => x.Position);
 
             ButtonMode = DialogButtonMode.OneButton;
-            PrimaryButtonText = PrimaryButtonText = Resources.Done;
+            PrimaryButtonText = Resources.Done;
         }
     }
 }
