@@ -26,16 +26,16 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
         {
             // A blank or whitespace stored token becomes null, so the first request starts a full
             // download instead of sending an empty token.
-            var fieldReportTypeInitial = new TokenDownloadSyncState
+            var fieldReportTypeSync = new TokenDownloadSyncState
             {
                 Token = string.IsNullOrWhiteSpace(context.Project.FieldReportTypeSyncToken)
                     ? null
                     : context.Project.FieldReportTypeSyncToken
             };
 
-            while (!fieldReportTypeInitial.IsComplete)
+            while (!fieldReportTypeSync.IsComplete)
             {
-                var response = context.Api.GetFieldReportTypes(context.Project.Uid, fieldReportTypeInitial.Token).RunSyncOnPool();
+                var response = context.Api.GetFieldReportTypes(context.Project.Uid, fieldReportTypeSync.Token).RunSyncOnPool();
 
                 response.Accept(mapper);
                 // Each page is committed before the next request, so a failure midway keeps the
@@ -44,11 +44,11 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
 
                 // Paging stops only on a page with no items; a non-empty page always leads to one
                 // more request.
-                fieldReportTypeInitial.IsComplete = response.Current.Items.Length == 0;
-                fieldReportTypeInitial.Token = response.Token;
+                fieldReportTypeSync.IsComplete = response.Current.Items.Length == 0;
+                fieldReportTypeSync.Token = response.Token;
             }
 
-            var fieldReportInitial = new TokenDownloadSyncState
+            var fieldReportSync = new TokenDownloadSyncState
             {
                 Token = string.IsNullOrWhiteSpace(context.Project.FieldReportSyncToken)
                     ? null
@@ -57,15 +57,15 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports
 
             // Report types are fetched first, so reports written here can find their type already
             // stored.
-            while (!fieldReportInitial.IsComplete)
+            while (!fieldReportSync.IsComplete)
             {
-                var response = context.Api.GetFieldReports(context.Project.Uid, fieldReportInitial.Token, true).RunSyncOnPool();
+                var response = context.Api.GetFieldReports(context.Project.Uid, fieldReportSync.Token, true).RunSyncOnPool();
 
                 response.Accept(mapper);
                 changer.Execute(true);
 
-                fieldReportInitial.IsComplete = response.Current.Items.Length == 0;
-                fieldReportInitial.Token = response.Token;
+                fieldReportSync.IsComplete = response.Current.Items.Length == 0;
+                fieldReportSync.Token = response.Token;
             }
         }
 
