@@ -49,7 +49,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.Utils
             var getViewModelProperty = viewModelProperty.Compile();
             var getDataModelPropertyRaw = dataModelProperty.Compile();
             // Treats a null stored value as empty, so an empty field is not saved over a null one.
-            string getDataModelProperty(TDataModel rfi) => getDataModelPropertyRaw(rfi) ?? "";
+            string getDataModelProperty(TDataModel dataModel) => getDataModelPropertyRaw(dataModel) ?? "";
 
             // Null view-model values are dropped before the throttle, so a transient null does not
             // reset the idle timer. The timer only starts or restarts on real text.
