@@ -64,7 +64,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 
         public async Task<IEnumerable<IPhotoGalleryItem>> AddSelectedPhotos(string[] selectedPhotos, ImageOrigin imageOrigin, ImmutableList<PhotoTagViewModel> tags = null)
         {
-            var photos = await photoAdder.AddSelectedPhotos<TPhotoDataModel>(selectedPhotos, imageOrigin, PhotoReferencerType.Gallery, tags, (tx, project, photo) =>
+            return await photoAdder.AddSelectedPhotos<TPhotoDataModel>(selectedPhotos, imageOrigin, PhotoReferencerType.Gallery, tags, (tx, project, photo) =>
             {
                 var photoItem = tx.Create<TPhotoDataModel>(project);
 
@@ -90,8 +90,6 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
 
                 return photoItem;
             });
-
-            return photos;
         }
 
         public void Dispose()
