@@ -36,16 +36,16 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                 
                 // This is the case where the photo was just deleted
                 // We need to remove it from the detail view model
-                var photoToFilter = Photos
+                var removedPhotos = Photos
                     .Where(photo => project.Photos
                         .All(projectPhoto => photo.Uid != projectPhoto.Uid)
                     ).ToList();
                 
                 // Reassigns only when something was removed, so an add or edit elsewhere in the
                 // project does not raise a Photos change.
-                if (photoToFilter.Count > 0)
+                if (removedPhotos.Count > 0)
                 {
-                    Photos = Photos.Except(photoToFilter).ToImmutableList();
+                    Photos = Photos.Except(removedPhotos).ToImmutableList();
                 }
                 
             }).AddTo(disposables);
