@@ -47,7 +47,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
         public bool IsSnappingEnabled { get; private set; } = false;
 
         public void Initialize(Dispatcher dispatcher, SheetViewer view, MultiScaleImage sheetImage, InkCanvas inkCanvas, ToolbarViewModel toolbar, ConcurrentQueue<Task> annotationCreationTasks,
-            AccessoryStateHandler accessoryState, IAnalytics analytics, DordeTorEvents events, DataModel dataModel, GetMeasurementCalibrationDialog getGetMeasurementCalibrationDialog,
+            AccessoryStateHandler accessoryState, IAnalytics analytics, DordeTorEvents events, DataModel dataModel, GetMeasurementCalibrationDialog getMeasurementCalibrationDialog,
             MoveTaskStampConfirmation getMoveStampConfirmationDialog)
         {
             Initialize(dispatcher, view, sheetImage, dataModel);
@@ -57,7 +57,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             SetAccessoryState = accessoryState;
             Analytics = analytics;
             Events = events;
-            GetMeasurementCalibrationDialog = getGetMeasurementCalibrationDialog;
+            GetMeasurementCalibrationDialog = getMeasurementCalibrationDialog;
             GetMoveStampConfirmationDialog = getMoveStampConfirmationDialog;
 
             // Keeps a snapshot of the snapping state for analytics; the subscription ends when the
