@@ -201,8 +201,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             this.WhenAnyValue(x => x.ActiveStampDefinition).Subscribe(OnStampDefinitionUpdated);
             void OnStampDefinitionUpdated(PunchDefinition? stampDefinition)
             {
-                ((DordeTor.Library.Events.Dialogs.DialogEvents<DialogEvent<PunchDefinition>, DialogEvent<PunchDefinition>, ContextDialogEvent<PunchDefinition, PunchDefinition>, DialogEvent<PunchDefinition>>)
-                    application.Events.Dialogs.StampDefinitionPicker).Committed.Fire(ApplicationArea.Undefined, stampDefinition);
+                application.Events.Dialogs.StampDefinitionPicker.Committed.Fire(ApplicationArea.Undefined, stampDefinition);
             }
             this.popups = new Dictionary<ToolbarPopupType, ToolbarPopup>()
             {
