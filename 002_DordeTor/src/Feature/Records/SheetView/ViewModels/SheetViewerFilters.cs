@@ -289,8 +289,8 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                 var definitionModel = new SheetViewerFilterModel<PunchDefinition>(args.Added.Name, SheetViewerFilterValue.Stamp,
                     x => (x as Stamp)?.Punch?.Category == args.Added.Abbreviation, args.Added);
                 var stampFilterGroupModel = Filters.Find(x => x.Type == SheetViewerFilterGroupType.StampDefinition);
-                var updatedRemovedStampFilterModels = stampFilterGroupModel.Filters.ToList();
-                updatedRemovedStampFilterModels.Add(definitionModel);
+                var updatedStampFilterModels = stampFilterGroupModel.Filters.ToList();
+                updatedStampFilterModels.Add(definitionModel);
 
                 // The stamp group is replaced rather than edited in place. The new group holds the
                 // old category filters plus the new one. The old filters are the same instances,
@@ -299,7 +299,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
                 //Update Denormalized Filters
                 var denormFilters = DenormalizedFilters.Remove(stampFilterGroupModel); // remove old filter, so it will be updated
-                var updatedStampFilterGroupModel = new SheetViewerFilterGroupModel(Resources.Stamp, SheetViewerFilterGroupType.StampDefinition, events, updatedRemovedStampFilterModels.ToArray());
+                var updatedStampFilterGroupModel = new SheetViewerFilterGroupModel(Resources.Stamp, SheetViewerFilterGroupType.StampDefinition, events, updatedStampFilterModels.ToArray());
 
                 // The rebuilt group goes to the end of Filters, not back to its first position.
                 Filters.Add(updatedStampFilterGroupModel);
