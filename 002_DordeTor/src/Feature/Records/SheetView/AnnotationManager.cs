@@ -364,16 +364,16 @@ namespace DordeTor.Feature.Records.SheetView
 
         public bool HideAllPopups()
         {
-            var hideAllPopups = toolbar.ViewModel.HideAllPopups();
+            var anyPopupClosed = toolbar.ViewModel.HideAllPopups();
 
             // A successful popup close also leaves locked mode, so the toolbox popup is not
             // reopened by the next press on the sheet.
-            if (hideAllPopups && toolbar.ViewModel.IsToolLocked)
+            if (anyPopupClosed && toolbar.ViewModel.IsToolLocked)
             {
                 toolbar.ViewModel.ToggleLockState();
             }
 
-            return hideAllPopups;
+            return anyPopupClosed;
         }
 
         public bool ResetToPointer()
@@ -822,13 +822,13 @@ namespace DordeTor.Feature.Records.SheetView
             var annotationLeft = annotationTop.X;
             var annotationCenter = annotationTopAnchor.X;
             var annotationRight = annotationBottom.X;
-            var anotationMiddle = annotationTopAnchor.Y;
+            var annotationTopY = annotationTopAnchor.Y;
             var annotationBottomY = annotationBottom.Y;
 
             // Midpoint of the part of the annotation that lies inside the visible band, clamped to
             // the canvas height and the toolbar margin top. Example: anchor Y 100, bottom 900,
             // vheight 600 gives (600 - 100) / 2 = 250.
-            var annotationScreenMiddle = (Math.Min(annotationBottomY, vheight) - Math.Max(toolbarMargin.Top, anotationMiddle)) / 2;
+            var annotationScreenMiddle = (Math.Min(annotationBottomY, vheight) - Math.Max(toolbarMargin.Top, annotationTopY)) / 2;
             // Horizontal counterpart of the value above, clamped to vwidth and the toolbar margin
             // left.
             var annotationScreenCenter = (Math.Min(annotationRight, vwidth) - Math.Max(toolbarMargin.Left, annotationLeft)) / 2;
@@ -837,9 +837,9 @@ namespace DordeTor.Feature.Records.SheetView
 
             // Candidate order is above, then below, then vertically centred on the visible part.
             // The arrow placement points back toward the annotation.
-            if (anotationMiddle - actionBar.ActualHeight >= toolbarMargin.Top) //above
+            if (annotationTopY - actionBar.ActualHeight >= toolbarMargin.Top) //above
             {
-                placement.Y = anotationMiddle - actionBar.ActualHeight;
+                placement.Y = annotationTopY - actionBar.ActualHeight;
                 actionBar.Placement = Placement.Bottom;
             }
             else if (annotationBottomY + actionBar.ActualHeight < vheight) //below
