@@ -67,10 +67,10 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 {
                     // The copy is tied to the current sheet uid, and it keeps the on-screen frame
                     // and scale so that a paste can place and size it the same way.
-                    var annotation = (AnnotationGenerator) x.Annotation.Annotation.Copy(ViewModel.CurrentSheet.Sheet.Uid);
-                    annotation.RenderFrame = x.Annotation.RenderFrame;
-                    annotation.RenderScale = x.Annotation.Scale;
-                    annotationGenerators.Add(annotation);
+                    var generator = (AnnotationGenerator) x.Annotation.Annotation.Copy(ViewModel.CurrentSheet.Sheet.Uid);
+                    generator.RenderFrame = x.Annotation.RenderFrame;
+                    generator.RenderScale = x.Annotation.Scale;
+                    annotationGenerators.Add(generator);
                 }
                 var json = JsonConvert.SerializeObject(annotationGenerators.ToArray(), ClipboardAnnotationUtils.GetJsonSerializerSettings());
 
@@ -98,15 +98,15 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             var rawOutput = clipboardData.GetData(ClipboardAnnotationUtils.ObjectList) as string;
             // A null or malformed clipboard string makes this throw or return null, and nothing
             // here guards against that.
-            var annotationArray = JsonConvert.DeserializeObject<AnnotationGenerator[]>(rawOutput, ClipboardAnnotationUtils.GetJsonSerializerSettings());
+            var copiedGenerators = JsonConvert.DeserializeObject<AnnotationGenerator[]>(rawOutput, ClipboardAnnotationUtils.GetJsonSerializerSettings());
             //remove selection so pasted annotations won't be covered by the fib
             sheetImage.ViewModel.SelectionManager.DeselectAll();
 
             // Same-project and same-sheet are judged from the first copied item only, or from the
             // last paste target, so repeated pastes of one clipboard into the same sheet keep
             // counting as same-sheet even after the copy came from elsewhere.
-            var isSameProject = annotationArray.FirstOrDefault()?.CopiedFromProjectUid == project.Uid || ClipboardAnnotationUtils.LastProjectPastedTo == project.Uid;
-            var isSameSheet = annotationArray.FirstOrDefault()?.CopiedFromSheetUid == ViewModel.CurrentSheet.Sheet.Uid || ClipboardAnnotationUtils.LastSheetPastedTo == ViewModel.CurrentSheet.Sheet.Uid;
+            var isSameProject = copiedGenerators.FirstOrDefault()?.CopiedFromProjectUid == project.Uid || ClipboardAnnotationUtils.LastProjectPastedTo == project.Uid;
+            var isSameSheet = copiedGenerators.FirstOrDefault()?.CopiedFromSheetUid == ViewModel.CurrentSheet.Sheet.Uid || ClipboardAnnotationUtils.LastSheetPastedTo == ViewModel.CurrentSheet.Sheet.Uid;
             ClipboardAnnotationUtils.LastProjectPastedTo = project.Uid;
             ClipboardAnnotationUtils.LastSheetPastedTo = ViewModel.CurrentSheet.Sheet.Uid;
             // Only a keyboard paste with no mouse point and no paste-in-place, onto the sheet last
@@ -123,14 +123,13 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             // The group's top-left corner is the anchor: each item keeps its distance from it, so
             // the pasted set keeps its layout. An empty clipboard array would throw here, because
             // Min has no elements to work on.
-            var groupLeft = annotationArray.Min(x => x.RenderFrame.Left);
-            var groupTop = annotationArray.Min(x => x.RenderFrame.Top);
+            var groupLeft = copiedGenerators.Min(x => x.RenderFrame.Left);
+            var groupTop = copiedGenerators.Min(x => x.RenderFrame.Top);
 
             PointD pasteTarget;
             if (pastePoint != nullMousePoint && !pasteInPlace)
             {
-                var p = sheetImage.TranslatePoint(pastePoint, sheetImage.ZoomableCanvas);
-                pasteTarget = p.ToPointD();
+                pasteTarget = sheetImage.TranslatePoint(pastePoint, sheetImage.ZoomableCanvas).ToPointD();
             }
             else
             {
@@ -140,13 +139,13 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             // This query is lazy, so Any and the foreach below both run it again. Clearing
             // PhotoGenerators inside the loop does not change what is yielded, because the loop
             // only touches items the query already returned.
-            var stampsWithPhotos = annotationArray.Where(x => x is StampGenerator generator && generator.PunchGenerator.PhotoGenerators.Count > 0);
+            var stampsWithPhotos = copiedGenerators.Where(x => x is StampGenerator generator && generator.PunchGenerator.PhotoGenerators.Count > 0);
 
             if (stampsWithPhotos.Any())
             {
                 // The dialog is given the count of all pasted annotations, not only the stamps
                 // that carry photos.
-                var copyPhotos = await copyStampPhotosDialog.Invoke(annotationArray.Length);
+                var copyPhotos = await copyStampPhotosDialog.Invoke(copiedGenerators.Length);
                 if (!copyPhotos)
                 {
                     foreach (StampGenerator generator in stampsWithPhotos)
@@ -156,7 +155,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 }
             }
             
-            foreach (var generator in annotationArray)
+            foreach (var generator in copiedGenerators)
             {
                 //NOTE: A failing annotation does not stop the rest from being pasted, so its transaction is rolled back.
                 project.Edit(tx =>
