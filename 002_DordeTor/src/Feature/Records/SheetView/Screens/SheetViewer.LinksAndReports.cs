@@ -306,7 +306,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
 
         private async Task ShareAnnotationImpl()
         {
-            var taskSelectionArray = sheetImage
+            var selectedTypes = sheetImage
                 .ViewModel
                 .SelectionManager
                 .Selected
@@ -314,8 +314,8 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                 .ToArray();
             // All returns true on an empty array, so an empty selection takes the task-report
             // branch.
-            var allTaskAnnotations = taskSelectionArray.All(x => x == AnnotationType.Stamp);
-            var allPhotoAnnotations = taskSelectionArray.All(x => x == AnnotationType.Photo);
+            var allTaskAnnotations = selectedTypes.All(x => x == AnnotationType.Stamp);
+            var allPhotoAnnotations = selectedTypes.All(x => x == AnnotationType.Photo);
             switch (allTaskAnnotations)
             {
                 case true:
@@ -327,7 +327,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
                     await OpenPhotoReportWizard();
                     break;
                 default:
-                    Logger.LogWarning($"Trying to share some unsupported type {taskSelectionArray.Length} annotations with types { String.Join(", ", taskSelectionArray.Distinct())}");
+                    Logger.LogWarning($"Trying to share some unsupported type {selectedTypes.Length} annotations with types { String.Join(", ", selectedTypes.Distinct())}");
                     break;
             }
         }
@@ -435,7 +435,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             // The photo list is worked out again whenever the selection, the photo markups or the
             // active filters change.
             var currentPhotoAnnotationWatcher = Observable.Merge(AnnotationSelectionChanged, annotationVisuals.ToUnit(), ViewModel.Filters.ActiveFiltersChanged)
-                .Select((queryParameters) => { return GetPhotosToExport(); });
+                .Select(_ => GetPhotosToExport());
 
             var viewModel = photoReportSettingsViewModelConstructor(_ => new PhotoReportSettingsViewModel(
                 ViewModel.CurrentSheet.Sheet.Uid,
