@@ -55,7 +55,7 @@ namespace DordeTor.Feature.Records.SheetView.Screens
             if (!(ViewModel.ModelResource is {} resource))
                 return;
                 
-            // The download priority is raised to CurrentView so this model downloads ahead of
+            // The download priority is raised to Highest so this model downloads ahead of
             // other items while it is on screen.
             resource.ChangePriority(application.DownloadManager, Library.Network.DownloadPriority.Highest, true)
                 .RunAsync();
