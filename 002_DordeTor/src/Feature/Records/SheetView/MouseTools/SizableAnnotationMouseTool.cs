@@ -53,8 +53,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
 
         private void EnterCreating(ToolState state, ToolEvent action, object param)
         {
-            var startPoint = (Point) param;
-            InitialSheetCoordinates = startPoint;
+            InitialSheetCoordinates = (Point) param;
             // A single transaction holds every change from mouse-down to commit, and it is dropped
             // when the Done state is left.
             tx = new ChangeTrackingTransaction(ViewModel.Project);
@@ -72,8 +71,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
 
         private void EnterDone(ToolState state, ToolEvent action, object param)
         {
-            var currentPoint = (Point) param;
-            FinalSheetCoordinates = currentPoint;
+            FinalSheetCoordinates = (Point) param;
             CreateAnnotation();
         }
 
