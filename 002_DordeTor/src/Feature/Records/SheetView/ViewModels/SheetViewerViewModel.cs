@@ -1203,7 +1203,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                 var resource = new SheetPdfResource(CurrentSheet.PgSheet, CurrentSheet.PgSheet.PdfUri);
                 var status = PdfLoadStatus.Success;
 
-                await SyncManager.WaitForSheetToSync((IResource) resource);
+                await SyncManager.WaitForSheetToSync(resource);
 
                 if (resource.IsDeployed)
                 {
