@@ -98,13 +98,13 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             visual.Left = 0;
             visual.Top = 0;
 
-            var cp = SheetImage.AddAnnotation(visual);
+            var presenter = SheetImage.AddAnnotation(visual);
 
             // The host element for the added visual is only available after layout, so it is
             // fetched at Background priority.
             Dispatcher.InvokeAsync(() =>
             {
-                dragCreateAnnotation = (AnnotationHost)VisualTreeHelper.GetChild(cp, 0);
+                dragCreateAnnotation = (AnnotationHost)VisualTreeHelper.GetChild(presenter, 0);
                 dragCreateAnnotation.LostMouseCapture += PenSelectionPath_LostMouseCapture;
                 // If the mouse was released before this callback ran, capture is not taken and the
                 // end-of-stroke handling runs directly.

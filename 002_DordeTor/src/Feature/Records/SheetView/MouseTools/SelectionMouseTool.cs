@@ -64,14 +64,14 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
                 this.visual.Top = this.top;
 
 
-                var cp = SheetImage.AddAnnotation(this.visual);
+                var presenter = SheetImage.AddAnnotation(this.visual);
 
                 // At Background priority the annotation host has been generated, so its first
                 // visual child can be fetched and given mouse capture.
                 Dispatcher.InvokeAsync(
                     () =>
                         {
-                            this.dragCreateAnnotation = (AnnotationHost)VisualTreeHelper.GetChild(cp, 0);
+                            this.dragCreateAnnotation = (AnnotationHost)VisualTreeHelper.GetChild(presenter, 0);
                             this.dragCreateAnnotation.LostMouseCapture += this.SelectionRect_LostMouseCapture;
 
                             // when the mouse leaves the bounds of the sheet, convert this selection to a hard selection
