@@ -257,14 +257,14 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
             //click on add new line for cloud tool: text polygon line becomes invisible, but another line automatically added below it 
             //click to end: THIS outline needs to be removed since we're using this one to draw the squggles and the first hidden line)  - 
             var lines = polyPointMarkers.OfType<LineVisual>();
-            var ppm = PolyPoints.Select(t => new System.Windows.Point(t.X, t.Y)).ToArray();
+            var vertexPoints = PolyPoints.Select(t => new System.Windows.Point(t.X, t.Y)).ToArray();
             
 
             // A point 50 units off the first edge tells which side is inside; the result sets the
             // direction the cloud arcs bulge. Needs at least two points, which MinPoints of 3
             // guarantees.
-            var helperPt = LineVisual.LineHelper.CreatePerpendicularPoint(ppm.ElementAt(0), ppm.ElementAt(1), 50, false);
-            bool cwPositive = LineVisual.LineHelper.IsInPolygon(ppm, helperPt);
+            var helperPt = LineVisual.LineHelper.CreatePerpendicularPoint(vertexPoints.ElementAt(0), vertexPoints.ElementAt(1), 50, false);
+            bool cwPositive = LineVisual.LineHelper.IsInPolygon(vertexPoints, helperPt);
 
             foreach (var line in lines)
             {
