@@ -19,17 +19,17 @@ namespace DordeTor.Library.Utils.Comparers
 
         public int Compare(object x, object y)
         {
-            var mall1 = x as IProjectUser;
-            var mall2 = y as IProjectUser;
+            var projectUser1 = x as IProjectUser;
+            var projectUser2 = y as IProjectUser;
 
             // Invited users go last in both directions because this check runs before
             // SortDirection is applied.
-            if (mall1.Status == UserStatus.Invited)
+            if (projectUser1.Status == UserStatus.Invited)
             {
-                return mall2.Status == UserStatus.Invited ? 0 : 1;
+                return projectUser2.Status == UserStatus.Invited ? 0 : 1;
             }
 
-            if (mall2.Status == UserStatus.Invited)
+            if (projectUser2.Status == UserStatus.Invited)
             {
                 return -1;
             }
@@ -39,10 +39,10 @@ namespace DordeTor.Library.Utils.Comparers
             {
                 // Other users use their own IComparable, so x and y must implement it as well as
                 // IProjectUser. Descending swaps the arguments rather than negating the result.
-                return ((IComparable) mall1).CompareTo(mall2);
+                return ((IComparable) projectUser1).CompareTo(projectUser2);
             }
 
-            return ((IComparable) mall2).CompareTo(mall1);
+            return ((IComparable) projectUser2).CompareTo(projectUser1);
         }
     }
 }
