@@ -66,8 +66,8 @@ namespace DordeTor.Library.Utils
         /// </summary>
         public IResource ItemResource(object item, bool thumbnail = true)
         {
-            var obj = item as IObjectWithBrdResource;
-            return thumbnail ? obj?.ThumbnailResource : obj?.Resource;
+            var objectWithResource = item as IObjectWithBrdResource;
+            return thumbnail ? objectWithResource?.ThumbnailResource : objectWithResource?.Resource;
         }
     }
 }
