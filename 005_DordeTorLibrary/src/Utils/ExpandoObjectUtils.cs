@@ -409,13 +409,13 @@ namespace DordeTor.Library.Utils
             return dict1.Count == dict2.Count &&
                    dict1.All(x =>
                    {
-                       var value2 = dict2.Get(x.Key);
-                       if (value2 == null && x.Value == null)
+                       var otherValue = dict2.Get(x.Key);
+                       if (otherValue == null && x.Value == null)
                        {
                            return true;
                        }
 
-                       return value2?.Equals(x.Value) ?? false;
+                       return otherValue?.Equals(x.Value) ?? false;
                    });
         }
     }
