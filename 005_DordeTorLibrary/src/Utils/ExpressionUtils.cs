@@ -62,9 +62,9 @@ namespace DordeTor.Library.Utils
             const string memberName = "body";
             // A conversion wraps the member when the lambda casts it, e.g. x => (object)x.Count
             // boxing an int; the member is its operand.
-            if (body is UnaryExpression body1)
+            if (body is UnaryExpression unaryExpression)
             {
-                if (body1.Operand is MemberExpression operand)
+                if (unaryExpression.Operand is MemberExpression operand)
                 {
                     memberExpression = operand;
                 }
