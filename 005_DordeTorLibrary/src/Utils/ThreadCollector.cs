@@ -102,12 +102,12 @@ namespace DordeTor.Library.Utils
                 {
                     // Picks the sequence point closest to the offset either side; for offset 12
                     // with points at 10 and 16, line of 10 wins.
-                    int i = (int)Math.Abs(point.Offset - ilOffset);
-                    if (i < distance)
+                    int pointDistance = (int)Math.Abs(point.Offset - ilOffset);
+                    if (pointDistance < distance)
                     {
                         result.File = sourceLocation.File.Name;
                         result.Line = (int)point.LineBegin;
-                        distance = i;
+                        distance = pointDistance;
                     }
                 }
             }
