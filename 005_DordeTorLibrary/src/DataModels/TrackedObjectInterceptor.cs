@@ -16,7 +16,7 @@ namespace DordeTor.Library.DataModels
     {
         public static async Task<object> InterceptMethod(Invocation invocation)
         {
-            var obj = (TrackedObject)invocation.Proxy;
+            var trackedObject = (TrackedObject)invocation.Proxy;
 
             // Setters of child object list properties are excluded and simply proceed.
             var isSetter = invocation.Property?.SetMethod == invocation.Method &&
@@ -24,9 +24,9 @@ namespace DordeTor.Library.DataModels
 
             if (isSetter)
             {
-                var type = Class.Get(obj.GetType());
+                var type = Class.Get(trackedObject.GetType());
                 var property = type.GetProperty(invocation.Method);
-                var currentValue = property.GetValue(obj);
+                var currentValue = property.GetValue(trackedObject);
                 var newValue = invocation.Arguments[0];
                             
                 var isChanged = !Equals(currentValue, newValue);
@@ -43,7 +43,7 @@ namespace DordeTor.Library.DataModels
 
                 if (isChanged)
                 {
-                    obj.NotifyPropertyChanged(property, currentValue, newValue);
+                    trackedObject.NotifyPropertyChanged(property, currentValue, newValue);
                 }
 
                 return result;
