@@ -145,15 +145,15 @@ namespace DordeTor.Library.DataModels
 
 		public override bool Equals(object obj)
 		{
-			var u = obj as User;
-			if (u == null)
+			var other = obj as User;
+			if (other == null)
 			{
 				return false;
 			}
 
 			// Identity is the Uid alone, so two instances with the same Uid compare equal whatever
 			// their other fields hold.
-			return Uid == u.Uid;
+			return Uid == other.Uid;
 		}
 
 		public override int GetHashCode()
