@@ -87,11 +87,11 @@ namespace DordeTor.Library.Repositories
             }
 
             var attrs = propInfo.GetCustomAttributes<DbPropertyAttribute>(true).ToArray();
-            var typeCon = defaultTypeConverter;
+            var typeConverter = defaultTypeConverter;
 
             if (change.Property != null)
             {
-                typeCon = TypeConverterAttribute.Combine(change.Property, defaultTypeConverter);
+                typeConverter = TypeConverterAttribute.Combine(change.Property, defaultTypeConverter);
             }
 
             // A property with no DbPropertyAttribute is an error unless it is the Uid.
@@ -151,7 +151,7 @@ namespace DordeTor.Library.Repositories
                     {
                         // First converts the stored value to its model type; a null value stays
                         // null and is never passed to the converter.
-                        object changeValue = change.NewValue == null ? null : typeCon.ConvertTo(converterContext, change.NewValueType, change.NewValue);
+                        object changeValue = change.NewValue == null ? null : typeConverter.ConvertTo(converterContext, change.NewValueType, change.NewValue);
 
                         // With ForType set, the column applies only to values of that type; for
                         // any other value, including null, the column is cleared.
@@ -172,7 +172,7 @@ namespace DordeTor.Library.Repositories
                         }
 
                         // Second conversion, from the model value into the column's CLR type.
-                        var convertedValue = typeCon.ConvertTo(converterContext, dbProp.PropertyType, changeValue);
+                        var convertedValue = typeConverter.ConvertTo(converterContext, dbProp.PropertyType, changeValue);
 
                         var isDbNullAndConvertedNull = dbProp.PropertyType.IsNullableType() && convertedValue == null;
                         var convertedValueMatchesDbType = dbProp.PropertyType.IsInstanceOfType(convertedValue) || convertedValue == null;
