@@ -490,13 +490,11 @@ namespace DordeTor.Library.Utils.Exif
         /// </summary>
         internal static ulong ToRational(double value)
         {
-            ulong ret;
             uint pre = 1000;
-            uint fpart = (uint)((value) * pre);
+            uint fpart = (uint)(value * pre);
             ulong numerator = ((ulong)pre) << 32; // the top 32 bits
             numerator |= fpart;               // the bottom 32 bits
-            ret = numerator;
-            return ret;
+            return numerator;
         }
     }
 }
