@@ -36,18 +36,14 @@ namespace DordeTor.Library.Utils
             // returns.
             PropertyChangedEventHandler handler = (sender, e) =>
             {
-	            {
-		            INotifyPropertyChanged obj = target;
-
-		            if (obj != null && StateUpdateDisabler.IsDisabled(obj, onChange, () =>
-			            {
-				            // Checked inside the deferred callback too, because it may run after
-				            // the watcher was disposed.
-				            if (!isActive) return;
-				            // onChange always runs on the main thread when triggered by an event.
-				            MainThreadServices.RunOnMainThread(onChange);
-			            })) return;
-	            }
+	            if (target != null && StateUpdateDisabler.IsDisabled(target, onChange, () =>
+		            {
+			            // Checked inside the deferred callback too, because it may run after
+			            // the watcher was disposed.
+			            if (!isActive) return;
+			            // onChange always runs on the main thread when triggered by an event.
+			            MainThreadServices.RunOnMainThread(onChange);
+		            })) return;
 	            if (!isActive) return;
 	            MainThreadServices.RunOnMainThread(onChange);
             };
