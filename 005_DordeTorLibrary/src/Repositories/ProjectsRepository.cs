@@ -1914,8 +1914,8 @@ namespace DordeTor.Library.Repositories
 				{
 					// Each member is also attached to its project user, so project users must
 					// already be loaded.
-					var u = project.GetProjectUserByUserUid(userGroupMember.User.Uid);
-					u.UserGroupMembers.Add(userGroupMember);
+					var projectUser = project.GetProjectUserByUserUid(userGroupMember.User.Uid);
+					projectUser.UserGroupMembers.Add(userGroupMember);
 				}
 
 				if (!wasAlreadyLoaded)
