@@ -620,7 +620,7 @@ namespace DordeTor.Library.Repositories
 			// appended to project.WorkflowRfiStatuses.
 			foreach (DbWorkflowRfiStatus dbRfiStatus in dbRfiStatuses)
 			{
-				bool alreadyExists = false;
+				bool isNew = false;
 				WorkflowRfiStatus rfiStatus;
 				if (existingRfiStatusesByUid != null &&
 					existingRfiStatusesByUid.ContainsKey(dbRfiStatus.Uid))
@@ -630,7 +630,7 @@ namespace DordeTor.Library.Repositories
 				}
 				else
 				{
-					alreadyExists = true;
+					isNew = true;
 					rfiStatus = new WorkflowRfiStatus(project);
 				}
 
@@ -641,7 +641,7 @@ namespace DordeTor.Library.Repositories
 					dbRfiStatus.WorkflowState
 				);
 				rfiStatusesById[rfiStatus.Uid] = rfiStatus;
-				if (alreadyExists)
+				if (isNew)
 				{
 					project.WorkflowRfiStatuses.Add(rfiStatus);
 				}
@@ -1113,7 +1113,7 @@ namespace DordeTor.Library.Repositories
 					continue;
 				}
 
-				bool wasAlreadyLoaded = false;
+				bool isNew = false;
 				WorkflowRfi rfi = null;
 				// A reused RFI is taken out of the existing map. Only newly created RFIs are
 				// appended to project.WorkflowRfis.
@@ -1124,7 +1124,7 @@ namespace DordeTor.Library.Repositories
 				}
 				else
 				{
-					wasAlreadyLoaded = true;
+					isNew = true;
 					rfi = new WorkflowRfi(project);
 				}
 
@@ -1173,7 +1173,7 @@ namespace DordeTor.Library.Repositories
 						.ToImmutableList();
 				}
 
-				if (wasAlreadyLoaded)
+				if (isNew)
 				{
 					project.WorkflowRfis.Add(rfi);
 				}
