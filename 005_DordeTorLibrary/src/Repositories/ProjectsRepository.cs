@@ -3463,8 +3463,7 @@ namespace DordeTor.Library.Repositories
 
 				// The user is read again through the project so the caller gets the registered
 				// instance, whether reused or new.
-				projectUser = project.GetProjectUserByUid(dbProjectUser.Uid);
-				return projectUser;
+				return project.GetProjectUserByUid(dbProjectUser.Uid);
 			}
 		}
 	}
