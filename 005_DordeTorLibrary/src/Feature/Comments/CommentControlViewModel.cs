@@ -145,7 +145,7 @@ namespace DordeTor.Library.Feature.Comments
                 .Select(x =>
                 {
                     var displayLength = x.IsExtremelyOverLengthLimit ? ">3000" : x.Length.ToString();
-                    return $"{displayLength}/{2000}";
+                    return $"{displayLength}/{Constants.CommentMaxUTF8Length}";
                 })
                 .ToPropertyEx(this, x => x.NewCommentLengthText, deferSubscription: false)
                 .AddTo(disposables);
@@ -153,7 +153,7 @@ namespace DordeTor.Library.Feature.Comments
             // A comment is valid from 1 to 2000 bytes inclusive; an empty or whitespace-only
             // comment is never valid, which also keeps CreateComment disabled.
             this.WhenAnyValue(x => x.NewCommentUtf8Length)
-                .Select(x => x <= 2000 && x > 0)
+                .Select(x => x <= Constants.CommentMaxUTF8Length && x > 0)
                 .ToPropertyEx(this, x => x.IsNewCommentLengthValid, false)
                 .AddTo(disposables);
 
