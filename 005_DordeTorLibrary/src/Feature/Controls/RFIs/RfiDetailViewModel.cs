@@ -375,9 +375,9 @@ namespace DordeTor.Library.Feature.Controls.RFIs
         {
             // The new and removed sets come from the change event itself. A Reset event carries
             // neither, so it saves nothing here.
-            var newReferences = (changeEvent.NewItems)?.Cast<ReferenceViewModel>().Select(x => x.Target);
+            var newReferences = changeEvent.NewItems?.Cast<ReferenceViewModel>().Select(x => x.Target);
             var deletedReferences =
-                (changeEvent.OldItems)?.Cast<ReferenceViewModel>().SelectMany(x =>
+                changeEvent.OldItems?.Cast<ReferenceViewModel>().SelectMany(x =>
                     Rfi.References.Where(y => y.TargetUid == x.Target.ReferenceTargetUid)).ToList();
 
             if (newReferences?.Any() == true)

@@ -81,7 +81,7 @@ namespace DordeTor.Library.Feature.Admin.UserManagement.ViewModels
             insideUserFilterTextChanged = true;
             // Adds back the pending users that SelectedUsers lacks, so picks hidden by an earlier
             // filter show as checked again.
-            this.SelectedUsers.AddRange((SelectedUsers.Merge(PendingUsers, x => x, x => x)).Added);
+            this.SelectedUsers.AddRange(SelectedUsers.Merge(PendingUsers, x => x, x => x).Added);
             insideUserFilterTextChanged = false;
           })
           .AddTo(disposables);
