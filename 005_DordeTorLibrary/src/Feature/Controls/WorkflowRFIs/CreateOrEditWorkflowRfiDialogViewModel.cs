@@ -465,13 +465,13 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
             referencePickerDisposables = new CompositeDisposable();
 
             // Required to get the reference picker to filter out already added references
-            var referenceTargetUids = new List<ReferenceViewModel>();
-            referenceTargetUids.AddRange(PhotoReferences);
-            referenceTargetUids.AddRange(DocumentReferences);
-            referenceTargetUids.AddRange(SnapshotReferences);
+            var currentReferences = new List<ReferenceViewModel>();
+            currentReferences.AddRange(PhotoReferences);
+            currentReferences.AddRange(DocumentReferences);
+            currentReferences.AddRange(SnapshotReferences);
             // The projection of target uids lets the picker hide targets that are already
             // attached.
-            var existingReferences = referenceTargetUids.DeriveProjection(x => x.Target.ReferenceTargetUid).ChainFilter(x => true);
+            var existingReferences = currentReferences.DeriveProjection(x => x.Target.ReferenceTargetUid).ChainFilter(x => true);
 
             var referencePickerViewModel = referencePickerDialogFactory.Invoke(
                 _ => new ReferencePickerDialogViewModel(project,
