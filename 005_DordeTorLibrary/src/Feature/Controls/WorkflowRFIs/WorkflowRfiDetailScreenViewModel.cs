@@ -39,23 +39,23 @@ namespace DordeTor.Library.Feature.Controls.WorkflowRFIs
         /// view models.
         /// </summary>
         public IEnumerable<ReferenceViewModel> QuestionPhotoReferences => WorkflowRfi.References.Where(x => x.Type == NewReferenceType.Photo)
-            .Select<WorkflowRfiReference, ReferenceViewModel>(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
+            .Select(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
 
         public IEnumerable<ReferenceViewModel> QuestionDocumentReferences => WorkflowRfi.References.Where(x => x.Type == NewReferenceType.Document)
-            .Select<WorkflowRfiReference, ReferenceViewModel>(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
+            .Select(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
 
         public IEnumerable<ReferenceViewModel> QuestionSnapshotReferences => WorkflowRfi.References.Where(x => x.Type == NewReferenceType.Snapshot)
-            .Select<WorkflowRfiReference, ReferenceViewModel>(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
+            .Select(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
 
         /// <summary>
         /// Only the first answer is shown; with no answer these return null rather than an empty
         /// sequence.
         /// </summary>
-        public IEnumerable<ReferenceViewModel> AnswerPhotoReferences => WorkflowRfi.Answers.FirstOrDefault()?.References.Where(x => x.Type == NewReferenceType.Photo).Select<WorkflowRfiAnswerReference, ReferenceViewModel>(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
+        public IEnumerable<ReferenceViewModel> AnswerPhotoReferences => WorkflowRfi.Answers.FirstOrDefault()?.References.Where(x => x.Type == NewReferenceType.Photo).Select(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
 
-        public IEnumerable<ReferenceViewModel> AnswerDocumentReferences => WorkflowRfi.Answers.FirstOrDefault()?.References.Where(x => x.Type == NewReferenceType.Document).Select<WorkflowRfiAnswerReference, ReferenceViewModel>(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
+        public IEnumerable<ReferenceViewModel> AnswerDocumentReferences => WorkflowRfi.Answers.FirstOrDefault()?.References.Where(x => x.Type == NewReferenceType.Document).Select(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
 
-        public IEnumerable<ReferenceViewModel> AnswerSnapshotReferences => WorkflowRfi.Answers.FirstOrDefault()?.References.Where(x => x.Type == NewReferenceType.Snapshot).Select<WorkflowRfiAnswerReference, ReferenceViewModel>(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
+        public IEnumerable<ReferenceViewModel> AnswerSnapshotReferences => WorkflowRfi.Answers.FirstOrDefault()?.References.Where(x => x.Type == NewReferenceType.Snapshot).Select(x => ReferenceViewModel.FromLegacyReference(x.Target, true));
 
         public WorkflowRfiDetailScreenViewModel(WorkflowRfi rfi, Action<string> showToast, Action<string, string> fileDownloadedToast, Project project = null, ReferenceOnDemandImageDeployerContainer rfiReferenceImageDeployerContainer = null, IApplication application = null, Constructor<ExportWorkflowRfiDetailViewModel> exportRfiDetailFactory = null, Constructor<StaplePackDetailViewModel> exportDetailFactory = null)
         {
