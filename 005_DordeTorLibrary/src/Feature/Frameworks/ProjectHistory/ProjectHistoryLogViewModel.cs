@@ -244,8 +244,8 @@ namespace DordeTor.Library.Feature.Frameworks.ProjectHistory
                                 // uid with no project user becomes a null entry, so list lengths
                                 // stay matched to the stored uids.
                                 case "AssignedToUids":
-                                    List<string> oldUids = (List <string>) serializer.Deserialize(typeof(List < string >), oldValue);
-                                    List<string> newUids = (List <string>) serializer.Deserialize(typeof(List < string >), newValue);
+                                    List<string> oldUids = (List<string>) serializer.Deserialize(typeof(List<string>), oldValue);
+                                    List<string> newUids = (List<string>) serializer.Deserialize(typeof(List<string>), newValue);
 
                                     // Select is lazy; the List constructors below run the lookup
                                     // once each.
