@@ -79,7 +79,7 @@ namespace DordeTor.Library.Feature.Records.Documents
         /// </summary>
         public bool IsMarkupAllowed => !Is360 && (Project?.IsActionAllowed(PermissionType.AttachmentsCreate) ?? false);
 
-        public string CreationDateString => string.Format(DordeTor.Localization.Resources.PhotoAddedOnDateFormat, ((IPhotoGalleryItem)this).CreatedByName, ((IPhotoGalleryItem)this).UserCreatedDate.ToSimpleDateAndTimeFormat());
+        public string CreationDateString => string.Format(DordeTor.Localization.Resources.PhotoAddedOnDateFormat, CreatedByName, UserCreatedDate.ToSimpleDateAndTimeFormat());
 
         public string ItemTypeName => DordeTor.Localization.Resources.MarkupItemDocumentName;
 
