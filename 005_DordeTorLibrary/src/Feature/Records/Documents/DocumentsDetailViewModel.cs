@@ -47,7 +47,7 @@ namespace DordeTor.Library.Feature.Records.Documents {
             ShowDeleteButton = true;
 
             // A document can only have exactly one parent folder
-            SelectedFolder = selectedAttachments.FirstOrDefault().ParentFolder ?? (IFolder)project.GetAttachmentByUid("9942CF08-E2B6-4477-A2D6-204575244FC1");
+            SelectedFolder = selectedAttachments.FirstOrDefault().ParentFolder ?? (IFolder)project.GetAttachmentByUid(Constants.DocumentsRootGuid);
 
             bool permissionEdit = project.IsActionAllowed(PermissionType.AttachmentsUpdate);
             // Renaming is offered only for a single document and only when the documents history

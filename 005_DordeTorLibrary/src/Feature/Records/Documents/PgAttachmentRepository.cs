@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using DordeTor.Library.DataModels;
+using DordeTor.Utils;
 
 namespace DordeTor.Library.Feature.Records.Documents {
     /// <summary>
@@ -14,7 +15,7 @@ namespace DordeTor.Library.Feature.Records.Documents {
         /// The root folder is looked up by a fixed uid, the same one the detail drawer falls back
         /// to.
         /// </summary>
-        public IFolder RootFolder => (IFolder)project.GetAttachmentByUid("9942CF08-E2B6-4477-A2D6-204575244FC1");
+        public IFolder RootFolder => (IFolder)project.GetAttachmentByUid(Constants.DocumentsRootGuid);
 
         public PgAttachmentRepository(Project project) {
             this.project = project;

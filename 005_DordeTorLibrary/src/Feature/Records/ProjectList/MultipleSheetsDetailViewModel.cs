@@ -57,7 +57,7 @@ namespace DordeTor.Library.Feature.Records.ProjectList
 
 						CanUploadDocuments = project.IsActionAllowed(PermissionType.SheetsUpdate) && project.IsActionAllowed(PermissionType.AttachmentsCreate);
 						EditingAllowed = project.IsActionAllowed(PermissionType.SheetsUpdate);
-						RootFolder = project.GetFolderByUid("9942CF08-E2B6-4477-A2D6-204575244FC1");
+						RootFolder = project.GetFolderByUid(Constants.DocumentsRootGuid);
 						Title = PluralLists.SelectedSheetPluralForms.ToCountAndObject(sheets.Count);
 						SheetTitle = EditingAllowed ? Resources.CannotEditMultipleTitles : "";
 

@@ -109,7 +109,7 @@ public class SheetDetailViewModel : DetailDrawerViewModelBase
                         project.IsActionAllowed(PermissionType.AttachmentsCreate);
                     // The root folder is looked up by a fixed uid; this panel does not check
                     // whether the lookup found anything.
-                    RootFolder = project.GetFolderByUid("9942CF08-E2B6-4477-A2D6-204575244FC1");
+                    RootFolder = project.GetFolderByUid(Constants.DocumentsRootGuid);
                     // Linked documents come from project annotations whose sheet uid matches,
                     // keeping only link targets that are documents.
                     var linkedDocuments =
