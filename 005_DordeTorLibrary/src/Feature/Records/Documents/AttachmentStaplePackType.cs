@@ -104,7 +104,7 @@ namespace DordeTor.Library.Feature.Records.Documents {
 
             return new WireCreateStaplePackRequest {
                 Type = StaplePackTypes.AttachmentPackType,
-                ReportUtcOffset = (int)TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).Hours,
+                ReportUtcOffset = TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).Hours,
                 IncludeAttachments = true,
                 AttachmentUids = attachments.Select(x => x.Uid).ToArray()
             };
