@@ -91,7 +91,7 @@ namespace DordeTor.Library.Feature.Records.Documents {
                 .ChainSchedule(RxApp.MainThreadScheduler)
                 .AddTo(disposables);
             var canDelete = project.LoggedInRole.IsActionAllowed(PermissionType.AttachmentsDelete);
-            Delete = ReactiveCommandEx.CreateFromTask((Observable.Return(canDelete)),
+            Delete = ReactiveCommandEx.CreateFromTask(Observable.Return(canDelete),
                 deleteAttachment);
         }
 
