@@ -92,10 +92,10 @@ namespace DordeTor.Library.Feature.Records.Documents
 
                 // Takes the text from the last dot as the extension, e.g. "plan.v2.pdf" gives
                 // ".pdf"; a missing or invalid extension becomes ".unknown".
-                var lengthExt = nameWithExtension.LastIndexOf('.');
-                if (lengthExt != -1)
+                var lastDotIndex = nameWithExtension.LastIndexOf('.');
+                if (lastDotIndex != -1)
                 {
-                    fileExtension = nameWithExtension.Substring(lengthExt);
+                    fileExtension = nameWithExtension.Substring(lastDotIndex);
                     if (!Configuration.IsValidFileName(fileExtension))
                     {
                         fileExtension = null;
