@@ -131,7 +131,7 @@ namespace DordeTor.Library.Feature.Records.SheetFinder
             // search starts here
             // first throttle the actual typing to avoid killing the search engine (or waiting to send until entire phrase is entered)
             this.WhenChanged(x => x.SearchFromUi)
-                .Select(shouldThrottle => ChooseThrottleForSearch(shouldThrottle))
+                .Select(searchText => ChooseThrottleForSearch(searchText))
                 .Switch()
                 .Subscribe(_ => SearchFilter = SearchFromUi)
                 .AddTo(disposables);
@@ -563,10 +563,10 @@ namespace DordeTor.Library.Feature.Records.SheetFinder
         /// <summary>
         /// Returns false and changes nothing when no version set has that Uid.
         /// </summary>
-        public bool SelectVersionSet(string historySetUid)
+        public bool SelectVersionSet(string versionSetUid)
         {
             var versionSet = VersionSets.FirstOrDefault(filterModel =>
-                (filterModel.Value as SheetVersionViewModel)?.VersionSet.Uid == historySetUid);
+                (filterModel.Value as SheetVersionViewModel)?.VersionSet.Uid == versionSetUid);
             if (versionSet != null)
             {
                 SelectedVersionSet = versionSet;
