@@ -9,7 +9,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.Raster
     {
         public static PugOverlayInformation? GetOverlayInformation(this PugReader pugReader)
         {
-            var fileEntry = pugReader.Index.SingleOrDefault(x => x.Name == "info.json");
+            var fileEntry = pugReader.Index.SingleOrDefault(x => x.Name == PugOverlayInformation.PugEntryName);
             if (fileEntry is not null)
             {
                 var file = pugReader.GetFile(fileEntry);
