@@ -64,9 +64,9 @@ namespace DordeTor.Library.Feature.Records.SheetView.Resources
         /// row. For example, 250 of room with 40 rows and 0.5 gives 6.25 items, which yields (5 +
         /// 0.5) * 40 = 220.
         /// </summary>
-        private double GetMenuPartialHeight(double availableHeight, double partialHeight)
+        private double GetMenuPartialHeight(double availableHeight, double itemHeight)
         {
-            var availableItems = availableHeight / partialHeight;
+            var availableItems = availableHeight / itemHeight;
             // With too little room for one full row plus the partial, all of the available height
             // is used.
             if (availableItems < 1 + PartialItemHeight) return availableHeight;
@@ -74,9 +74,9 @@ namespace DordeTor.Library.Feature.Records.SheetView.Resources
             var full = Math.Truncate(availableItems);
 
             var part = availableItems - full;
-            if (part >= PartialItemHeight) return (full + PartialItemHeight) * partialHeight;
+            if (part >= PartialItemHeight) return (full + PartialItemHeight) * itemHeight;
 
-            return (full - 1 + PartialItemHeight) * partialHeight;
+            return (full - 1 + PartialItemHeight) * itemHeight;
         }
     }
 }
