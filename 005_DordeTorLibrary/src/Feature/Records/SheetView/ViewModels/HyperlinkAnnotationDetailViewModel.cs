@@ -279,11 +279,11 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
                     IsAttachmentDownloaded = attachmentResource.IsDeployed;
                     if (attachmentResource.IsDeployed)
                     {
-                        Attachment = new AttachmentViewModel((Attachment)document, attachmentResource.DeployPath);
+                        Attachment = new AttachmentViewModel(document, attachmentResource.DeployPath);
                     }
                     else
                     {
-                        Attachment = new AttachmentViewModel((Attachment)document);
+                        Attachment = new AttachmentViewModel(document);
                         // Raises the download to highest priority, then publishes the path and
                         // downloaded flag once it completes.
                         async Task Refresh()
