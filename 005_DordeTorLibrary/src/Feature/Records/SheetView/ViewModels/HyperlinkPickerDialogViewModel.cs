@@ -75,17 +75,17 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 
             this.WhenAnyValue(x => x.SearchText)
                 .Throttle(Constants.TypingDebounce, RxApp.MainThreadScheduler)
-                .Select((x => x?.Trim().Split(Constants.LocalizedSearchSeparators)))
+                .Select(x => x?.Trim().Split(Constants.LocalizedSearchSeparators))
                 .ToPropertyEx(this, x => x.SearchTerms, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             this.WhenAnyValue(x => x.SelectedTabIndex)
-                .Select((index => index switch
+                .Select(index => index switch
                 {
                     0 => HyperLinkPickerTab.Sheets,
                     1 => HyperLinkPickerTab.Attachments,
                     _ => HyperLinkPickerTab.Rfis
-                })).ToPropertyEx(this, x => x.SelectedTab, scheduler: RxApp.MainThreadScheduler)
+                }).ToPropertyEx(this, x => x.SelectedTab, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
 
             // Each filtered list re-runs its filter whenever the debounced search terms change,
@@ -163,7 +163,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 
             Observable.Merge(rfiSummaryDefaultManagersChanged, rfiSummaryDefaultReviewersChanged, rfiSummaryDefaultReviewPeriodChanged)
                 .StartWith(Unit.Default)
-                .Select((x => this.project.Summary.WorkflowRfiDefaultManagers.Count != 0 && this.project.Summary.WorkflowRfiDefaultReviewers.Count != 0 && this.project.Summary.WorkflowRfiDefaultReviewPeriod.HasValue))
+                .Select(x => this.project.Summary.WorkflowRfiDefaultManagers.Count != 0 && this.project.Summary.WorkflowRfiDefaultReviewers.Count != 0 && this.project.Summary.WorkflowRfiDefaultReviewPeriod.HasValue)
                 .ToPropertyEx(this, x => x.ProjectRfiDefaultsSet, scheduler: RxApp.MainThreadScheduler)
                 .AddTo(disposables);
         }
