@@ -284,11 +284,11 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
         .AddTo(disposables);
 
       this.WhenAnyValue(x => x.Annotations)
-        .Subscribe(a =>
+        .Subscribe(currentAnnotations =>
         {
           // Measurements without a DerivedSize are skipped, so they never appear in Lengths, Areas
           // or the totals.
-          var measurements = a.OfType<MeasurementAnnotation>()
+          var measurements = currentAnnotations.OfType<MeasurementAnnotation>()
             .Where(x => x.IsMeasurement && !(x is RulerCalibration) && x.DerivedSize != null)
             .ToImmutableArray();
 
@@ -302,7 +302,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
             var totalAreaSquareInches = 0m;
             // Unit system for the totals. Null means undecided, false means imperial (inches) and
             // true means metric (meters). The first measurement that decides it fixes it.
-            var imperialTotals = (bool?)null;
+            var metricTotals = (bool?)null;
 
             foreach (var measurement in measurements)
             {
@@ -319,9 +319,9 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
                 // An imperial length joins the total only while the totals are not metric. Once a
                 // metric length has set the system, later imperial lengths are listed but not
                 // summed.
-                if (measurementValue.Unit.IsImperial() && imperialTotals != true)
+                if (measurementValue.Unit.IsImperial() && metricTotals != true)
                 {
-                  imperialTotals = false;
+                  metricTotals = false;
 
                   // A length that overflows is still listed, but it is left out of the total.
                   try
@@ -332,12 +332,12 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
                   {
                   }
                 }
-                else if (measurementValue.Unit.IsMetric() && (imperialTotals ?? true))
+                else if (measurementValue.Unit.IsMetric() && (metricTotals ?? true))
                 {
                   // A metric length joins the total only while the system is undecided or metric,
                   // and meters go into the same accumulator. For example, 2 m and 3 m sum to 5,
                   // which is later read as meters.
-                  imperialTotals = true;
+                  metricTotals = true;
 
                   try
                   {
@@ -361,7 +361,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
                 {
                   // An area decides the system only if no earlier measurement has. Its raw Value
                   // is added whatever its unit.
-                  imperialTotals = imperialTotals ?? measurementValue.Unit.IsMetric();
+                  metricTotals = metricTotals ?? measurementValue.Unit.IsMetric();
                   totalAreaSquareInches += ((Area)measurement.DerivedSize).Value;
                 }
                 catch (OverflowException)
@@ -375,7 +375,7 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 
             // False builds the totals in inches and square inches, and true builds them in meters
             // and square meters, from the same accumulated numbers.
-            if (!imperialTotals.Value)
+            if (!metricTotals.Value)
             {
               lengthTotals = Length.FromInches(totalLengthInches);
               areaTotals = new Area(MeasurementUnit.SquareInch, totalAreaSquareInches);
