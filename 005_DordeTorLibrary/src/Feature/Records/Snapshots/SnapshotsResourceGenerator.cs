@@ -45,7 +45,6 @@ namespace DordeTor.Library.Feature.Records.Snapshots
 
         public virtual Resource[] GenerateResourceList(ResourceGeneratorContext context)
         {
-            var project = context.Project;
             var snapshots = GetSnapshots(context);
             return snapshots.Select(x => x.Resource).ToArray();
         }
