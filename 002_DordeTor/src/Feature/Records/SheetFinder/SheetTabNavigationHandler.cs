@@ -33,7 +33,7 @@ namespace DordeTor.Feature.Records.SheetFinder
 
         public async Task Navigate(NavigationPath path, IApplication application)
         {
-            ((System.Windows.Controls.TabItem)tab).IsSelected = true;
+            tab.IsSelected = true;
             
             // A null Queries gives null here, so the set step is skipped and only tab selection
             // and the upload check apply.

@@ -161,7 +161,7 @@ namespace DordeTor.Feature.Records.Documents.Dialogs
 				{
 					// Creation is marshalled to the main thread and blocks until done, since
 					// UploadFiles runs on a worker via Task.Run.
-					folder = RxApp.MainThreadScheduler.InvokeBlocking(() => (this.parent.Project.CreateFolder(tx, directoryInfo.Name, rootFolder)));
+					folder = RxApp.MainThreadScheduler.InvokeBlocking(() => this.parent.Project.CreateFolder(tx, directoryInfo.Name, rootFolder));
 				}
 
 				if (folder is not null)

@@ -116,7 +116,7 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
             // confirm event. The null-forgiving operator hides the case where Content is not a
             // DocumentViewModel, which would throw a NullReferenceException.
             RxApp.MainThreadScheduler.InvokeAsync(async () =>
-                await selectDocument((Library.DataModels.Attachment)(item.Content as DocumentViewModel)!.Document,
+                await selectDocument((item.Content as DocumentViewModel)!.Document,
                     ApplicationArea.SheetList));
         }
     }
