@@ -119,7 +119,7 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
                 {
                     // The dialog is awaited inside the using block, so it is disposed only after
                     // it closes.
-                    var result = await DialogManager.ShowDialog(Window, dialog);
+                    await DialogManager.ShowDialog(Window, dialog);
                 }
             }
             else

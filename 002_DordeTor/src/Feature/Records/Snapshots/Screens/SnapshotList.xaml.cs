@@ -147,7 +147,7 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
                     this.KeyBindings.Remove(snapshotsKeybindings);
                 });
 
-                var searchTextBinding = this.Bind(ViewModel, vm => vm.Filter.SearchText, v => v.MenuBar.SearchText).AddTo(_disposables);
+                this.Bind(ViewModel, vm => vm.Filter.SearchText, v => v.MenuBar.SearchText).AddTo(_disposables);
 
                 this.OneWayBind(ViewModel, vm => vm.ShowEmptyState, v => v.emptySnapshots.Visibility).AddTo(_disposables);
 
