@@ -164,21 +164,21 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
 
                 // Merges move, enter and leave so the drag check runs again whenever the pointer
                 // crosses the list, not only while it moves inside it.
-                var onal = Observable.Merge(
+                var isDraggingOutChanges = Observable.Merge(
                         snapshotsListView.Events().MouseMove.Do(e => lastMouseMove = e),
                         snapshotsListView.Events().MouseEnter,
                         snapshotsListView.Events().MouseLeave
                     )
                     .Select(mouseArgs =>
                     {
-                        var ctrl = (DependencyObject) mouseArgs.OriginalSource;
-                        var li = ctrl.FindAncestorOrSelf<System.Windows.Controls.ListViewItem>();
+                        var originalSource = (DependencyObject) mouseArgs.OriginalSource;
+                        var listViewItem = originalSource.FindAncestorOrSelf<System.Windows.Controls.ListViewItem>();
 
                         var startedOnSelectedItem =
                             // started with a left mouse button drag or a stylus left button drag
                             (mouseArgs.LeftButton == MouseButtonState.Pressed ||
                              (mouseArgs.StylusDevice?.StylusButtons?.FirstOrDefault())?.StylusButtonState ==
-                             StylusButtonState.Down) && li != null && li.IsSelected;
+                             StylusButtonState.Down) && listViewItem != null && listViewItem.IsSelected;
 
                         return new {mouseArgs, startedOnSelectedItem};
                     }).Select(args =>
@@ -210,7 +210,7 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
 
                 // DistinctUntilChanged starts a drag only on the false-to-true edge, so one
                 // gesture begins BeginDragDrop once instead of on every move.
-                onal.DistinctUntilChanged().Subscribe(isDraggingOut =>
+                isDraggingOutChanges.DistinctUntilChanged().Subscribe(isDraggingOut =>
                 {
                     if (isDraggingOut)
                     {
