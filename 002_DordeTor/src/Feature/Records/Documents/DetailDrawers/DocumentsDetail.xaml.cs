@@ -193,7 +193,7 @@ namespace DordeTor.Feature.Records.Documents.DetailDrawers
         /// </summary>
         private IEnumerable<UIElement> BuildAssociatedSheetsUi(IEnumerable<IAttachment> attachments)
         {
-            var panel = new List<UIElement>();
+            var panels = new List<UIElement>();
             var count = attachments.Count();
 
             foreach (var attachment in attachments)
@@ -205,24 +205,24 @@ namespace DordeTor.Feature.Records.Documents.DetailDrawers
                 var sheetedItems = BuildSheetHyperlink((Library.DataModels.Document)attachment).ToArray();
                 if (sheetedItems.Length == 0) continue;
 
-                var sp = new VirtualizingStackPanel();
+                var documentPanel = new VirtualizingStackPanel();
                 // The document name is shown as a heading only when several attachments are
                 // selected, since with one the drawer header already names it.
                 if (count > 1)
                 {
-                    var sheetTextBlock = new Ui.TextBlock { Text = attachment.Name };
-                    sp.Children.Add(sheetTextBlock);
+                    var documentNameTextBlock = new Ui.TextBlock { Text = attachment.Name };
+                    documentPanel.Children.Add(documentNameTextBlock);
                 }
 
                 foreach (var sheet in sheetedItems)
                 {
-                    sp.Children.Add(sheet);
+                    documentPanel.Children.Add(sheet);
                 }
 
-                panel.Add(sp);
+                panels.Add(documentPanel);
             }
 
-            return panel;
+            return panels;
         }
 
         private IEnumerable<Ui.TextBlock> BuildSheetHyperlink(Library.DataModels.Document attachment)
