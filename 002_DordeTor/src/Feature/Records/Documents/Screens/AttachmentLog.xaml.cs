@@ -76,12 +76,12 @@ namespace DordeTor.Feature.Records.Documents.Screens
                 () => {
                     // With nothing selected, the share action applies to every attachment in the
                     // current listing.
-                    var document = ViewModel.SelectedRows.Any()
+                    var attachments = ViewModel.SelectedRows.Any()
                         ? ViewModel.SelectedRows.OfType<Attachment>().ToImmutableList()
                         : ViewModel.Attachments.OfType<Attachment>().ToImmutableList();
 
                     drawerManager
-                        .ShowShareDetail(document, Window.ToastManager);
+                        .ShowShareDetail(attachments, Window.ToastManager);
                 });
 
             var shareButton = MenuBarButton.CreateShare(shareAttachmentsCommand,
@@ -243,15 +243,15 @@ namespace DordeTor.Feature.Records.Documents.Screens
             this.foldersTreeView.Events().PreviewMouseDown.Where(_ => ViewModel.CanUploadAttachments).Subscribe(e =>
             {
                 var origSource = (DependencyObject)e.OriginalSource;
-                var attachmentListRow = origSource.FindAncestorOrSelf<TreeViewItem>();
-                if (attachmentListRow != null)
+                var treeViewItem = origSource.FindAncestorOrSelf<TreeViewItem>();
+                if (treeViewItem != null)
                 {
-                    var document = attachmentListRow.DataContext as Attachment;
-                    if (document.Uid == Constants.DocumentsRootGuid)
+                    var attachment = treeViewItem.DataContext as Attachment;
+                    if (attachment.Uid == Constants.DocumentsRootGuid)
                     {
                         return;
                     }
-                    ViewModel.MouseDownAttachment = document;
+                    ViewModel.MouseDownAttachment = attachment;
                     ViewModel.IsDragging = true;
                 }
             }).AddTo(disposables);
@@ -372,21 +372,21 @@ namespace DordeTor.Feature.Records.Documents.Screens
                 var attachmentListRow = origSource.FindAncestorOrSelf<DataGridRow>();
                 if (attachmentListRow != null)
                 {
-                    if (attachmentListRow.DataContext is Attachment document
-                        && document.Type == AttachmentType.Folder
-                        && document.IsNewParentValid(viewModel.MouseDownAttachment))
+                    if (attachmentListRow.DataContext is Attachment folder
+                        && folder.Type == AttachmentType.Folder
+                        && folder.IsNewParentValid(viewModel.MouseDownAttachment))
                     {
-                        project.Edit(tx => { tx.Set((Attachment)viewModel.MouseDownAttachment, x=>x.Parent, document); });
+                        project.Edit(tx => { tx.Set((Attachment)viewModel.MouseDownAttachment, x=>x.Parent, folder); });
                     }
                 }
 
                 var treeParent = origSource.FindAncestorOrSelf<TreeViewItem>();
                 if (treeParent != null)
                 {
-                    if (treeParent.DataContext is Attachment treeDocument
-                        && treeDocument.IsNewParentValid(viewModel.MouseDownAttachment))
+                    if (treeParent.DataContext is Attachment treeFolder
+                        && treeFolder.IsNewParentValid(viewModel.MouseDownAttachment))
                     {
-                    project.Edit(tx => { tx.Set((Attachment)viewModel.MouseDownAttachment, x => x.Parent, treeDocument); });
+                    project.Edit(tx => { tx.Set((Attachment)viewModel.MouseDownAttachment, x => x.Parent, treeFolder); });
                     }
                 }
             }).AddTo(disposables);
