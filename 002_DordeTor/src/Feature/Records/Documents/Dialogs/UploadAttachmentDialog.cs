@@ -112,15 +112,15 @@ namespace DordeTor.Feature.Records.Documents.Dialogs
 			{
 				// Folders must exist before the file loop, because each file looks up its target
 				// folder in the map built here.
-				this.UploadFolders(folders, this.rootDirectory, tx, this.parent, out var directoryInfoByAttachment);
+				this.UploadFolders(folders, this.rootDirectory, tx, this.parent, out var folderByDirectory);
 
 				foreach (var attachmentFilePath in attachmentFilePaths)
 				{
 					// A file goes into the project folder created for its own directory, matched
 					// by full path. It falls back to the parent when that directory was not
 					// recreated, as with a picked file or one at the drop root.
-					var attachment = directoryInfoByAttachment.SingleOrDefault(x => x.Key.FullName == attachmentFilePath.Directory?.FullName).Value ?? this.parent;
-					var result = await FilePickerUtils.TryProcessAttachmentFiles(this.parent.Project, this.application.Events, new[] { attachmentFilePath }, this.area, newAttachmentNamespace, false, attachment, tx);
+					var targetFolder = folderByDirectory.SingleOrDefault(x => x.Key.FullName == attachmentFilePath.Directory?.FullName).Value ?? this.parent;
+					var result = await FilePickerUtils.TryProcessAttachmentFiles(this.parent.Project, this.application.Events, new[] { attachmentFilePath }, this.area, newAttachmentNamespace, false, targetFolder, tx);
 					attachments.AddRange(result.Attachments);
 				}
 			});
@@ -144,11 +144,11 @@ namespace DordeTor.Feature.Records.Documents.Dialogs
 			DirectoryInfo? rootDirectory,
 			ChangeTrackingTransaction tx,
 			Attachment? rootFolder,
-			out Dictionary<DirectoryInfo, Attachment> directoryInfoByAttachment)
+			out Dictionary<DirectoryInfo, Attachment> folderByDirectory)
 		{
 			// The map is keyed by full path, so different DirectoryInfo instances for the same
 			// path count as one key.
-			directoryInfoByAttachment = new(EqualityComparerExtensions.CreateEqualityComparer((DirectoryInfo x) => x.FullName));
+			folderByDirectory = new(EqualityComparerExtensions.CreateEqualityComparer((DirectoryInfo x) => x.FullName));
 			// Only the direct children of rootDirectory are handled at this level. With a null
 			// root, only folders whose Parent is also null match here, and deeper folders are
 			// reached by recursion.
@@ -166,9 +166,9 @@ namespace DordeTor.Feature.Records.Documents.Dialogs
 
 				if (folder is not null)
 				{
-					directoryInfoByAttachment[directoryInfo] = folder;
-					this.UploadFolders(folders, directoryInfo, tx, folder, out var directoryInfoOfChildrenByAttachment);
-					directoryInfoByAttachment.AddRange(directoryInfoOfChildrenByAttachment);
+					folderByDirectory[directoryInfo] = folder;
+					this.UploadFolders(folders, directoryInfo, tx, folder, out var childFolderByDirectory);
+					folderByDirectory.AddRange(childFolderByDirectory);
 				}
 			}
 		}
