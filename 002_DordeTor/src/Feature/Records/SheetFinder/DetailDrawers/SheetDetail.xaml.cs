@@ -132,10 +132,10 @@ namespace DordeTor.Feature.Records.SheetFinder.DetailDrawers
         {
             // Deselecting right away lets the same document be confirmed again.
             item.IsSelected = false;
-            var selectedViewModels = item.Content;
+            var selectedContent = item.Content;
 
             // Documents
-            if (selectedViewModels is DocumentViewModel selectedDocument)
+            if (selectedContent is DocumentViewModel selectedDocument)
             {
                 // Opening the document is queued on the UI scheduler, so the confirm handler
                 // returns before the document opens.

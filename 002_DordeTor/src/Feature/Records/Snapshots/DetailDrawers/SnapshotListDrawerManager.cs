@@ -96,12 +96,12 @@ namespace DordeTor.Feature.Records.Snapshots.DetailDrawers
 		/// <summary>
 		/// Null or empty selection gives None; one item gives Edit; two or more give MultiEdit.
 		/// </summary>
-		private SnapshotListMode GetSnapshotMode(ImmutableList<Snapshot> x)
+		private SnapshotListMode GetSnapshotMode(ImmutableList<Snapshot> selectedSnapshots)
 		{
-			if (x?.Count == 1)
+			if (selectedSnapshots?.Count == 1)
 				return SnapshotListMode.Edit;
 
-			if (x?.Count > 1)
+			if (selectedSnapshots?.Count > 1)
 				return SnapshotListMode.MultiEdit;
 
 			return SnapshotListMode.None;
