@@ -14,7 +14,7 @@ namespace DordeTor.Feature.Records.Documents.Screens {
     /// Binds AttachmentLogViewModel to the AttachmentLog page through ViewForPage, so the page and
     /// its view model stay paired in one type.
     /// </summary>
-    public class AttachmentLogBase : ViewForPage<AttachmentLogViewModel, Records.Documents.Screens.AttachmentLog> {
+    public class AttachmentLogBase : ViewForPage<AttachmentLogViewModel, AttachmentLog> {
         /// <summary>
         /// Adds no setup of its own; the window and application are handed unchanged to
         /// ViewForPage.
