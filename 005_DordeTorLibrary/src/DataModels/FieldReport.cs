@@ -166,7 +166,6 @@ namespace DordeTor.Library.DataModels
             IReferenceTarget[] referenceTargetsToCopy,
             FormItemReferenceViewModel[] itemLevelReferencesToCopy)
         {
-            FieldReport newFieldReport = null;
             string newPdfUid = null;
             string newPdfPath = null;
             long newPdfSize = 0;
@@ -180,7 +179,7 @@ namespace DordeTor.Library.DataModels
 
             // The copy takes type, form and notes from this report but gets a new uid, today's
             // date, Draft status and the given creator, set inside CreateFieldReport.
-            newFieldReport = FieldReport.CreateFieldReport(
+            var newFieldReport = FieldReport.CreateFieldReport(
                 fieldReportType: FieldReportType,
                 pgForm: Form,
                 Project: Project,
@@ -332,9 +331,8 @@ namespace DordeTor.Library.DataModels
             // every copy.
             System.IO.Directory.CreateDirectory(baseDir);
             System.IO.File.Copy(existingPdfPath, newPdfPath);
-            var existingPdfFile = new FileInfo(newPdfPath);
-            var existingPdfFileLength = existingPdfFile.Length;
-            return (pdfUid, newPdfPath, existingPdfFileLength);
+            var newPdfFile = new FileInfo(newPdfPath);
+            return (pdfUid, newPdfPath, newPdfFile.Length);
         }
 
         private static FieldReport CreateFieldReport(FieldReportType fieldReportType,
