@@ -290,7 +290,7 @@ namespace DordeTor.Library.DataModels
                                      Width = mediaInfo?.Width ?? -1,
                                      Height = mediaInfo?.Height ?? -1,
                                      Size = mediaInfo?.Size ?? -1,
-                                     ImageType = (ImageType) (mediaInfo?.ImageType ?? 0),
+                                     ImageType = mediaInfo?.ImageType ?? 0,
                                      Description = "",
                                      Latitude = mediaInfo?.Latitude,
                                      Longitude = mediaInfo?.Longitude,
@@ -350,8 +350,7 @@ namespace DordeTor.Library.DataModels
 
             // A FileInfo gets a File-type document with a single version whose size is the source
             // length; any other FileSystemInfo, such as a directory, is recorded as a Folder type.
-            var fileSystemInfo = file as FileInfo;
-            if (fileSystemInfo != null)
+            if (fileInfo != null)
             {
                 tx.Set(result, x => x.Type, AttachmentType.File);
 
@@ -359,7 +358,7 @@ namespace DordeTor.Library.DataModels
                 tx.Set(version, x => x.Uid, versionUid);
                 // No storage key yet, since the version has not been uploaded.
                 tx.Set(version, x => x.S3Key, null);
-                tx.Set(version, x => x.Size, fileSystemInfo.Length);
+                tx.Set(version, x => x.Size, fileInfo.Length);
                 tx.Set(version, x => x.CreatedDate, now);
                 tx.Add(result, x => x.Versions, version);
 
