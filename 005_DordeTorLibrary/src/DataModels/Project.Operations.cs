@@ -105,7 +105,7 @@ namespace DordeTor.Library.DataModels
 
             // The limit is 1048576000 bytes, which is 1000 MiB. A file of exactly that size is
             // still accepted.
-            var tooBigFiles = fileInfos.Where(x => x.Length > 1048576000L).ToArray(); // 1024^2*1000
+            var tooBigFiles = fileInfos.Where(x => x.Length > UploadGroup.MaxSizeBytes).ToArray();
             // A file counts as empty if it has zero bytes or its PDF type resolves to Empty.
             // FileInfo.Length throws FileNotFoundException for a path that does not exist.
             var emptyFiles = fileInfos.Where(x => x.Length == 0 || DocumentInfo.GetDocumentType(x.FullName, AcceptedFiles.Pdf) == DocumentType.Unknown).ToArray();
@@ -313,22 +313,22 @@ namespace DordeTor.Library.DataModels
         {
             // Every native handle is disposed at the end of the scope. The result is null when the
             // repository finds no role.
-            using var poUid = new ProjectUid(Uid);
-            using var pc = GalbeVanContext.Instance.ProjectContext(poUid);
-            using var ro = new RoleUid(roleUid);
-            using var rm = pc.ObjectRepository.RoleRepository.ByRoleUid(ro).ItemAndDispose();
+            using var projectUid = new ProjectUid(Uid);
+            using var projectContext = GalbeVanContext.Instance.ProjectContext(projectUid);
+            using var oxygenRoleUid = new RoleUid(roleUid);
+            using var roleModel = projectContext.ObjectRepository.RoleRepository.ByRoleUid(oxygenRoleUid).ItemAndDispose();
 
-            return rm?.Name;
+            return roleModel?.Name;
         }
 
         private string LookupCompanyName(string companyUid)
         {
-            using var poUid = new ProjectUid(Uid);
-            using var pc = GalbeVanContext.Instance.ProjectContext(poUid);
-            using var co = new CompanyUid(companyUid);
-            using var cm = pc.ObjectRepository.CompanyRepository.ByCompanyUid(co).ItemAndDispose();
+            using var projectUid = new ProjectUid(Uid);
+            using var projectContext = GalbeVanContext.Instance.ProjectContext(projectUid);
+            using var oxygenCompanyUid = new CompanyUid(companyUid);
+            using var companyModel = projectContext.ObjectRepository.CompanyRepository.ByCompanyUid(oxygenCompanyUid).ItemAndDispose();
 
-            return cm?.Name;
+            return companyModel?.Name;
         }
 
         private string ResolveUserName(string x) => GetUserNameByUid(x);
