@@ -41,7 +41,7 @@ namespace DordeTor.Library.DataModels
             tx.Set(uploadGroup, x => x.Uid, Guid.NewGuid().ToString());
             tx.Set(uploadGroup, x => x.Status, UploadGroupStatus.InProgress);
             // Every existing path is stored in one field, joined with ';'.
-            tx.Set(uploadGroup, x => x.PdfFilePath, string.Join(';'.ToString(), files.Select(x => x.FullName)));
+            tx.Set(uploadGroup, x => x.PdfFilePath, string.Join(UploadGroup.PdfFilePathSeparator.ToString(), files.Select(x => x.FullName)));
             tx.Set(uploadGroup, x => x.S3Key, null);
             tx.Set(uploadGroup, x => x.CreatedDate, creationDate);
             tx.Set(uploadGroup, x => x.UpdatedDate, creationDate);
