@@ -121,14 +121,14 @@ namespace DordeTor.Library.DataModels.Annotations
 
             // Being an assignee or a watcher both count; users are compared by Uid here, while the
             // creator check below compares email.
-            bool isEmailInWatchersOrAssignees = this.Punch.Assignees.Concat(this.Punch.Watchers).Select(x => x.Uid).Contains(Project.DataModel.LoggedInUser.Uid);
+            bool isWatcherOrAssignee = this.Punch.Assignees.Concat(this.Punch.Watchers).Select(x => x.Uid).Contains(Project.DataModel.LoggedInUser.Uid);
             var currentVisibility = IsMasterAnnotation ? AnnotationVisibility.Master : AnnotationVisibility.User;
             bool createdByUser = Punch.CreatedByEmail == Project.DataModel.LoggedInUser.Email;
 
             // Confirmation is asked only for a user-level (non-master) stamp that the logged-in
             // user neither created nor is assigned to or watching, since the change would hide it
             // from them.
-            if (currentVisibility == AnnotationVisibility.User && !createdByUser && !isEmailInWatchersOrAssignees)
+            if (currentVisibility == AnnotationVisibility.User && !createdByUser && !isWatcherOrAssignee)
             {
                 shouldConfirm = true;
             }
