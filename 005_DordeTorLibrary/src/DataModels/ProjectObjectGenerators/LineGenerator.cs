@@ -71,7 +71,7 @@ namespace DordeTor.Library.DataModels.ProjectObjectGenerators
         protected override void OnPaste(PointD pastePoint, double currentScale)
         {
             // After offset because of adding shapes and things.
-            PointD addShapeOffset = pastePoint - 100 - RawFrame.Location;
+            PointD addShapeOffset = pastePoint - Line.MagicPadding - RawFrame.Location;
 
             base.OnPaste(pastePoint, currentScale);
 

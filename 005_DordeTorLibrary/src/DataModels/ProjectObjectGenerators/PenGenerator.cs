@@ -65,11 +65,11 @@ namespace DordeTor.Library.DataModels.ProjectObjectGenerators
             // We only need to update the frame if this is not from copy since the points are already calculated.
             if (!FromCopy)
             {
-                // These magic numbers (200) are offsets of points from the Frame in the Annotation's metadata.
-                var minX = pen.Points.Min(p => p.X) - 200;
-                var minY = pen.Points.Min(p => p.Y) - 200;
-                var width = pen.Points.Max(p => p.X) - minX + 200;
-                var height = pen.Points.Max(p => p.Y) - minY + 200;
+                // Pen.RawFramePadding is the offset of the points from the Frame in the Annotation's metadata.
+                var minX = pen.Points.Min(p => p.X) - Pen.RawFramePadding;
+                var minY = pen.Points.Min(p => p.Y) - Pen.RawFramePadding;
+                var width = pen.Points.Max(p => p.X) - minX + Pen.RawFramePadding;
+                var height = pen.Points.Max(p => p.Y) - minY + Pen.RawFramePadding;
                 tx.Set(pen, x => x.RawFrame, new RectangleD(minX, minY, width, height));
             }
 
@@ -87,7 +87,7 @@ namespace DordeTor.Library.DataModels.ProjectObjectGenerators
 
             // Uses the pre-paste frame location, so it must come before the base call that moves
             // RawFrame.
-            PointD offset = pastePoint - 200d + strokeOffset - RawFrame.Location;
+            PointD offset = pastePoint - Pen.RawFramePadding + strokeOffset - RawFrame.Location;
 
             base.OnPaste(pastePoint, currentScale);
 

@@ -70,7 +70,7 @@ namespace DordeTor.Library.DataModels.ProjectObjectGenerators
                 double ellipseYAdjustment = 1.5 / currentScale;
                 if (!isLink)
                 {
-                    ellipseXAdjustment = 7.0 / InitialZoom;
+                    ellipseXAdjustment = Shape.EllipseMagicPadding / InitialZoom;
                 }
 
                 // Both adjustments are plain doubles applied to the point; at scale 3 the vertical
