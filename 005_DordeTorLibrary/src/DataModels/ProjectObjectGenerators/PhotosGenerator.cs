@@ -111,9 +111,9 @@ namespace DordeTor.Library.DataModels.ProjectObjectGenerators
                 {
                     // The inner photo is generated first and handed to the wrapper, so both share
                     // the same transaction.
-                    AnnotationPhoto further = (AnnotationPhoto)new AnnotationPhotoGenerator { Photo = (Photo)generator.GenerateObject(tx, project, sheet), FromCopy = generator.FromCopy }.GenerateObject(tx, project, sheet);
-                    tx.Add(photos, x => x.Items, further);
-                    childPhotos.Add(further.Photo);
+                    AnnotationPhoto annotationPhoto = (AnnotationPhoto)new AnnotationPhotoGenerator { Photo = (Photo)generator.GenerateObject(tx, project, sheet), FromCopy = generator.FromCopy }.GenerateObject(tx, project, sheet);
+                    tx.Add(photos, x => x.Items, annotationPhoto);
+                    childPhotos.Add(annotationPhoto.Photo);
                 }
                 GenerateChildPhotos(
                     project,
@@ -130,11 +130,11 @@ namespace DordeTor.Library.DataModels.ProjectObjectGenerators
         /// </summary>
         protected override void OnPaste(PointD pastePoint, double currentScale)
         {
-            var yAdjustment = 40.0 / currentScale;
-            var xAdjustment = 31.0 / currentScale;
+            var widthAdjustment = Photos.IconWidth / currentScale;
+            var heightAdjustment = Photos.IconHeight / currentScale;
 
             // Adjustments are taken before base.OnPaste runs, using the frame size as copied.
-            var midPointAdjust = (this.RawFrame.Size - new SizeD(yAdjustment, xAdjustment)) / 2;
+            var midPointAdjust = (this.RawFrame.Size - new SizeD(widthAdjustment, heightAdjustment)) / 2;
 
             base.OnPaste(pastePoint, currentScale);
             this.RawFrame = new RectangleD(pastePoint - midPointAdjust, this.RawFrame.Size);

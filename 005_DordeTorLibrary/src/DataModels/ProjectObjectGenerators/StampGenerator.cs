@@ -67,9 +67,9 @@ namespace DordeTor.Library.DataModels.ProjectObjectGenerators
                 List<Photo> childPhotos = new List<Photo>();
                 void CreatePhotoAndAdd(IChangeTrackingTransaction tx, PhotoGenerator generator)
                 {
-                    var further = (PunchPhoto)new PunchPhotoGenerator { Photo = (Photo)generator.GenerateObject(tx, project, sheet), FromCopy = generator.FromCopy }.GenerateObject(tx, project, sheet);
-                    tx.Add(task, x => x.Photos, further);
-                    childPhotos.Add(further.Photo);
+                    var punchPhoto = (PunchPhoto)new PunchPhotoGenerator { Photo = (Photo)generator.GenerateObject(tx, project, sheet), FromCopy = generator.FromCopy }.GenerateObject(tx, project, sheet);
+                    tx.Add(task, x => x.Photos, punchPhoto);
+                    childPhotos.Add(punchPhoto.Photo);
                 }
                 PhotosGenerator.GenerateChildPhotos(
                     project,
