@@ -21,7 +21,7 @@ namespace DordeTor.Library.DataModels
                 return 0;
             }
 
-            var tl = obj as ITaskList;
+            var otherTaskList = obj as ITaskList;
 
             // Only exact runtime type equality counts as the same kind; a subclass is treated as a
             // different kind and falls to the -1/1 branch.
@@ -34,7 +34,7 @@ namespace DordeTor.Library.DataModels
 
                 // Ordinal comparison keeps the order independent of culture, e.g. "Zone" sorts
                 // before "alpha".
-                return string.Compare(taskList.Name, tl.Name, StringComparison.Ordinal);
+                return string.Compare(taskList.Name, otherTaskList.Name, StringComparison.Ordinal);
             }
 
             if (taskList is VirtualTaskList)
