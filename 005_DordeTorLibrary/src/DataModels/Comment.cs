@@ -51,7 +51,7 @@ namespace DordeTor.Library.DataModels
         
         public CommentReportData ToReportData(ReportDataContext context)
         {
-            var data = new CommentReportData
+            return new CommentReportData
             {
                 CommentText = Text,
                 CreatedByUid = CreatedByUid,
@@ -59,7 +59,6 @@ namespace DordeTor.Library.DataModels
                 CreatedDate = CreatedDate.ToSimpleDateAndTimeFormat(convertToLocal: false),
                 ProjectUid = Project.Uid,
             };
-            return data;
         }
     }
     
