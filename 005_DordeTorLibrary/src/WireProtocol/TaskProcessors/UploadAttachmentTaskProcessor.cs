@@ -71,13 +71,13 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
 
                     if (completeTask.Data.Values.Any(x => x is WireCreateDocumentRequest))
                     {
-                        var createRequest = (WireCreateDocumentRequest)completeTask.Data.Values.OfType<WireCreateDocumentRequest>().Single();
+                        var createRequest = completeTask.Data.Values.OfType<WireCreateDocumentRequest>().Single();
                         createRequest.S3Key = s3Key;
                         createRequest.KeySignature = s3Signature;
                     }
                     else if (completeTask.Data.Values.Any(x => x is WireCreateAttachmentRequest))
                     {
-                        var createRequest = (WireCreateAttachmentRequest)completeTask.Data.Values.OfType<WireCreateAttachmentRequest>().Single();
+                        var createRequest = completeTask.Data.Values.OfType<WireCreateAttachmentRequest>().Single();
                         createRequest.Key = s3Key;
                     }
                 }
@@ -157,11 +157,11 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
             // Otherwise it goes into the attachment's S3Key.
             if (task.Data.ContainsKey("LatestVersionUid"))
             {
-                string daUID = (string)task.Data["LatestVersionUid"];
+                string latestVersionUid = (string)task.Data["LatestVersionUid"];
                 task.Plan.PatchPlan<DataModels.Document>(dataModel, attachmentUid, patcher =>
                 {
                     patcher.Patch(x => x.LatestVersion.S3Key, (string)task.Result);
-                }, daUID);
+                }, latestVersionUid);
             }
             else
             {
