@@ -65,21 +65,21 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
         {
         }
 
-        private TaskResult UploadToS3(TaskProcessorContext context, string uid, FileInfo @file, out string s3Key)
+        private TaskResult UploadToS3(TaskProcessorContext context, string uid, FileInfo file, out string s3Key)
         {
             s3Key = null;
 
             try
             {
-                Logger.LogInfo($"Uploading field report file {@file.FullName} ({uid})");
+                Logger.LogInfo($"Uploading field report file {file.FullName} ({uid})");
 
                 var response = context.CallCacahueteApi(
                     uid,
                     api => api.GetFieldReportFileUploadResponse(
                         context.ProjectSummary.Uid,
                         uid,
-                        @file.Length,
-                        @file.Name));
+                        file.Length,
+                        file.Name));
                 if (response.Status != TaskResultStatus.Complete)
                 {
                     return new TaskResult(response.Status);
@@ -88,7 +88,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
                 // The key is read from the signed form fields before uploading, so it is set even
                 // if the upload then fails.
                 s3Key = response.State.Fields.Get("key");
-                var fileUploadResponse = context.CallCacahueteApi(uid, api => api.Upload(response.State, () => @file.OpenRead(), CancellationToken.None));
+                var fileUploadResponse = context.CallCacahueteApi(uid, api => api.Upload(response.State, () => file.OpenRead(), CancellationToken.None));
                 return fileUploadResponse;
             }
             catch (TaskCanceledException)
