@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using DordeTor.Library.Database.Changers;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.WireProtocol.Mappers;
+using DordeTor.Library.WireProtocol.Plans;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {
@@ -18,11 +19,11 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
             MethodInfo method;
             // "ApiName" is optional. When it is absent or not a string, the call goes to
             // IDordeTorApi.
-            task.Data.TryGetValue("ApiName", out var apiNameObj);
+            task.Data.TryGetValue(DordeTorApiTaskMaker.ApiName, out var apiNameObj);
             var apiName = apiNameObj as string;
 
-            var methodName = (string) task.Data["MethodName"];
-            if (apiName == "CAPI")
+            var methodName = (string) task.Data[DordeTorApiTaskMaker.MethodName];
+            if (apiName == DordeTorApiTaskMaker.CustomerApi)
             {
                 // GetMethod returns null for an unknown name and throws when the name is
                 // overloaded, so the stored method name must be unique on the interface.
@@ -33,7 +34,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
                 method = typeof(IDordeTorApi).GetMethod(methodName);
             }
 
-            var objectId = (string) task.Data["ObjectId"];
+            var objectId = (string) task.Data[DordeTorApiTaskMaker.ObjectId];
 
             var arguments = new List<object>();
             foreach (ParameterInfo parameter in method.GetParameters())
@@ -44,7 +45,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
                 arguments.Add(arg);
             }
 
-            if (apiName == "CAPI")
+            if (apiName == DordeTorApiTaskMaker.CustomerApi)
             {
                 return context.CallCustomerApi(objectId, async api =>
                 {

@@ -1,6 +1,7 @@
 using DordeTor.Library.DataModels;
 using DordeTor.Utils.Loggers;
 using DordeTor.Utils.Extensions;
+using DordeTor.Library.WireProtocol.Plans;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {
@@ -10,7 +11,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
         {
             Logger.LogInfo($"Incrementing version (PersonalAnnotationsVersion: {context.ProjectSummary.PersonalAnnotationsVersion})");
             // Back when we were trying to do masters, amount used to be MasterAmount, but now it's PersonalAmount in everything
-            int amount = (int?)task.Data.Get<string, object>("PersonalAmount") ?? (int?)task.Data.Get<string, object>("MasterAmount") ?? 1;
+            int amount = (int?)task.Data.Get<string, object>(IncrementVersionTaskMaker.PersonalAmount) ?? (int?)task.Data.Get<string, object>(IncrementVersionTaskMaker.MasterAmount) ?? 1;
             IncrementUserVersion(context.ProjectSummary.Uid, amount);
             // Reload so the in-memory summary picks up the counters just written to the database.
             context.ProjectSummary.Reload();

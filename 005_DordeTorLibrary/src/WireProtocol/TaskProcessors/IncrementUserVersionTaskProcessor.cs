@@ -7,6 +7,7 @@ using DordeTor.Foundation;
 using DordeTor.Library.Database;
 using DordeTor.Library.Utils;
 using DordeTor.Library.Utils.Entities;
+using DordeTor.Library.WireProtocol.Plans;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {
@@ -15,7 +16,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
         public virtual TaskResult ProcessTask(TaskProcessorContext context, UpdateTask task)
         {
             // Defaults to an increment of 1 when the task carries no amount.
-            int amount = (int?)task.Data.Get<string, object>("PersonalAmount") ?? 1;
+            int amount = (int?)task.Data.Get<string, object>(IncrementVersionTaskMaker.PersonalAmount) ?? 1;
             IncrementUserVersion(context.ProjectSummary.Uid, amount);
             context.ProjectSummary.Reload();
             return new TaskResult(TaskResultStatus.Complete);

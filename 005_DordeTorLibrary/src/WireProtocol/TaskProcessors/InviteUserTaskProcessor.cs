@@ -8,6 +8,7 @@ using DordeTor.Library.WireProtocol.Mappers;
 using DordeTor.Library.WireProtocol.UserWires;
 using DordeTor.Utils;
 using DordeTor.Utils.Loggers;
+using DordeTor.Library.WireProtocol.Plans;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {
@@ -107,7 +108,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
                 }
 
                 // Update database then just mutate the WireUser result in the memory copy of the task.
-                var parentTask = dependentTask.Plan.Tasks.Single(x => x.Type == UpdateTaskType.DordeTorApiCall && (string) x.Data["ObjectId"] == (string) dependentTask.Data["ObjectId"]);
+                var parentTask = dependentTask.Plan.Tasks.Single(x => x.Type == UpdateTaskType.DordeTorApiCall && (string) x.Data[DordeTorApiTaskMaker.ObjectId] == (string) dependentTask.Data[DordeTorApiTaskMaker.ObjectId]);
                 // Save persists the rewritten user uids so that they survive a restart before the
                 // dependent plans run.
                 dataModel.ChangeSets.Save(parentTask.Plan.ChangeSet);

@@ -4,6 +4,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.Exceptions;
 using DordeTor.Library.Utils;
 using DordeTor.Utils.Loggers;
+using DordeTor.Library.WireProtocol.Plans;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {
@@ -19,21 +20,21 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
         /// </summary>
         private bool IsFolder(UpdateTask task)
         {
-            return !task.Data.ContainsKey("LatestVersionUid") && (!task.Data.ContainsKey("FileName") || string.IsNullOrEmpty((string)task.Data["FileName"]));
+            return !task.Data.ContainsKey(AttachmentPlanMaker.LatestVersionUid) && (!task.Data.ContainsKey(AttachmentPlanMaker.FileName) || string.IsNullOrEmpty((string)task.Data[AttachmentPlanMaker.FileName]));
         }
 
         public TaskResult ProcessTask(TaskProcessorContext context, UpdateTask task)
         {
-            var attachmentUid = (string)task.Data["AttachmentUid"];
+            var attachmentUid = (string)task.Data[AttachmentPlanMaker.AttachmentUid];
             // The cast runs before the folder check, so a task without a FileName key throws here.
-            var fileName = (string)task.Data["FileName"];
+            var fileName = (string)task.Data[AttachmentPlanMaker.FileName];
             if (this.IsFolder(task))
             {
                 return new TaskResult(TaskResultStatus.Complete);
             }
 
             object pendingFilePath;
-            if (!task.Data.TryGetValue("PendingFilePath", out pendingFilePath))
+            if (!task.Data.TryGetValue(AttachmentPlanMaker.PendingFilePath, out pendingFilePath))
             {
                 return new TaskResult(TaskResultStatus.SyncError);
             }
@@ -41,9 +42,9 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
             // Fixed version uid used in the attachment path when the task names no document
             // version.
             var versionUid = "8BCE7CBE-B653-4CD3-88A0-4F2AFE32C6FA";
-            if (task.Data.ContainsKey("LatestVersionUid"))
+            if (task.Data.ContainsKey(AttachmentPlanMaker.LatestVersionUid))
             {
-                versionUid = (string)task.Data["LatestVersionUid"];
+                versionUid = (string)task.Data[AttachmentPlanMaker.LatestVersionUid];
             }
 
             var attachmentFile = new System.IO.FileInfo(Configuration.GetAttachmentPath(context.ProjectSummary.Uid, versionUid, fileName, fileName));
@@ -67,7 +68,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
                 {
                     // Single throws unless the plan holds exactly one DordeTorApiCall task for
                     // this attachment uid.
-                    var completeTask = task.Plan.Tasks.Single(x => x.Type == UpdateTaskType.DordeTorApiCall && (string)x.Data["ObjectId"] == attachmentUid);
+                    var completeTask = task.Plan.Tasks.Single(x => x.Type == UpdateTaskType.DordeTorApiCall && (string)x.Data[DordeTorApiTaskMaker.ObjectId] == attachmentUid);
 
                     if (completeTask.Data.Values.Any(x => x is WireCreateDocumentRequest))
                     {
@@ -152,12 +153,12 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
                 return;
             }
 
-            string attachmentUid = (string)task.Data["AttachmentUid"];
+            string attachmentUid = (string)task.Data[AttachmentPlanMaker.AttachmentUid];
             // A LatestVersionUid means a document version: the key goes into LatestVersion.S3Key.
             // Otherwise it goes into the attachment's S3Key.
-            if (task.Data.ContainsKey("LatestVersionUid"))
+            if (task.Data.ContainsKey(AttachmentPlanMaker.LatestVersionUid))
             {
-                string latestVersionUid = (string)task.Data["LatestVersionUid"];
+                string latestVersionUid = (string)task.Data[AttachmentPlanMaker.LatestVersionUid];
                 task.Plan.PatchPlan<DataModels.Document>(dataModel, attachmentUid, patcher =>
                 {
                     patcher.Patch(x => x.LatestVersion.S3Key, (string)task.Result);

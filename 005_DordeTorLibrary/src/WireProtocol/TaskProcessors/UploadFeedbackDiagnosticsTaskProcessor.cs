@@ -5,6 +5,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.Utils;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
+using DordeTor.Library.WireProtocol.Plans;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {
@@ -15,8 +16,8 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
     {
         public TaskResult ProcessTask(TaskProcessorContext context, UpdateTask task)
         {
-            string fileUid = (string)task.Data["FileUid"];
-            string zipFileName = (string)task.Data["ZipFile"];
+            string fileUid = (string)task.Data[UserInitiatedFeedbackPlanMaker.FileUid];
+            string zipFileName = (string)task.Data[UserInitiatedFeedbackPlanMaker.ZipFile];
 
             var zipFile = new System.IO.FileInfo(zipFileName);
             TaskResult ret = null;
@@ -86,7 +87,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
 
         public void CompleteTask(UpdateTask task, DataModel dataModel, ProjectSummary project)
         {
-            string fileUid = (string)task.Data["FileUid"];
+            string fileUid = (string)task.Data[UserInitiatedFeedbackPlanMaker.FileUid];
             task.Plan.PatchPlan<UserInitiatedFeedback>(dataModel, fileUid, patcher =>
             {
                 patcher.Patch(x => x.FileUrl, (string)task.Result);

@@ -6,6 +6,7 @@ using DordeTor.Library.Exceptions;
 using DordeTor.Library.Utils;
 using DordeTor.Utils.Extensions;
 using DordeTor.Utils.Loggers;
+using DordeTor.Library.WireProtocol.Plans;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {
@@ -19,9 +20,9 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
         {
             try
             {
-                var fieldReportFileUid = (string)task.Data.Get("FileUid");
-                var fileToUpload = (string)task.Data.Get("FilePath");
-                var fieldReportUid = (string)task.Data.Get("FieldReportUid");
+                var fieldReportFileUid = (string)task.Data.Get(FieldReportPlanMaker.FileUid);
+                var fileToUpload = (string)task.Data.Get(FieldReportPlanMaker.FilePath);
+                var fieldReportUid = (string)task.Data.Get(FieldReportPlanMaker.FieldReportUid);
                 var attachmentFile = new System.IO.FileInfo(fileToUpload);
                 TaskResult result;
                 if (attachmentFile.Exists)
@@ -54,7 +55,7 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
 
         public void CompleteTask(UpdateTask task, DataModel dataModel, ProjectSummary project)
         {
-            var fieldReportUid = (string)task.Data.Get("FieldReportUid");
+            var fieldReportUid = (string)task.Data.Get(FieldReportPlanMaker.FieldReportUid);
             task.Plan.PatchPlan<DataModels.FieldReport>(dataModel, fieldReportUid, patcher =>
             {
                 patcher.Patch(UpdateTaskType.DordeTorApiCall, "fieldReportUid", "s3Key", (string)task.Result);

@@ -4,6 +4,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Utils.Loggers;
 using DordeTor.Library.Utils.Video;
 using System.IO;
+using DordeTor.Library.WireProtocol.Plans;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {
@@ -15,16 +16,16 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
     {
         public TaskResult ProcessTask(TaskProcessorContext context, UpdateTask task)
         {
-            var photoUid = (string)task.Data["PhotoUid"];
+            var photoUid = (string)task.Data[PhotoPlanMaker.PhotoUid];
             string pendingPhotoFile;
             string pendingPhotoThumbnailFile;
 
             // Both pending paths must be present; if only one is there, the configuration paths
             // are used for both.
-            if (task.Data.ContainsKey("ImagePendingFilePath") && task.Data.ContainsKey("ThumbnailPendingFilePath"))
+            if (task.Data.ContainsKey(PhotoPlanMaker.ImagePendingFilePath) && task.Data.ContainsKey(PhotoPlanMaker.ThumbnailPendingFilePath))
             {
-                pendingPhotoFile = (string)task.Data["ImagePendingFilePath"];
-                pendingPhotoThumbnailFile = (string)task.Data["ThumbnailPendingFilePath"];
+                pendingPhotoFile = (string)task.Data[PhotoPlanMaker.ImagePendingFilePath];
+                pendingPhotoThumbnailFile = (string)task.Data[PhotoPlanMaker.ThumbnailPendingFilePath];
             }
             else
             {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using DordeTor.Library.DataModels;
 using DordeTor.Utils.Loggers;
+using DordeTor.Library.WireProtocol.Plans;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {
@@ -15,8 +16,8 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
         /// </summary>
         public TaskResult ProcessTask(TaskProcessorContext context, UpdateTask task)
         {
-            var uploadGroupFiles = (string)task.Data["UploadGroupFileName"];
-            var uploadGroupUid = (string)task.Data["UploadGroupUid"];
+            var uploadGroupFiles = (string)task.Data[SheetUploadPlanMaker.UploadGroupFileName];
+            var uploadGroupUid = (string)task.Data[SheetUploadPlanMaker.UploadGroupUid];
 
             var sheetPdfFiles = uploadGroupFiles.Split(';').Select(x => new FileInfo(x)).ToArray();
 
@@ -109,14 +110,14 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
         /// </summary>
         public void CompleteTask(UpdateTask task, DataModel dataModel, ProjectSummary project)
         {
-            var uploadGroupUid = (string)task.Data["UploadGroupUid"];
+            var uploadGroupUid = (string)task.Data[SheetUploadPlanMaker.UploadGroupUid];
             var plan = task.Plan;
 
             var filenames = (string[])task.Result;
 
             // Exactly one API-call task and one S3Key change must match the group uid, otherwise
             // Single throws.
-            var uploadChildTask = plan.Tasks.Single(x => x.Type == UpdateTaskType.DordeTorApiCall && (string)x.Data["ObjectId"] == uploadGroupUid);
+            var uploadChildTask = plan.Tasks.Single(x => x.Type == UpdateTaskType.DordeTorApiCall && (string)x.Data[DordeTorApiTaskMaker.ObjectId] == uploadGroupUid);
 
             var changeSet = plan.ChangeSet;
             var s3KeyChange = changeSet.Changes.Single(x => x.TargetUid == uploadGroupUid && x.Property?.Name == "S3Key");

@@ -5,6 +5,7 @@ using DordeTor.Library.DataModels;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Utils.Loggers;
 using SexyHttp;
+using DordeTor.Library.WireProtocol.Plans;
 
 namespace DordeTor.Library.WireProtocol.TaskProcessors
 {
@@ -16,9 +17,9 @@ namespace DordeTor.Library.WireProtocol.TaskProcessors
     {
         public TaskResult ProcessTask(TaskProcessorContext context, UpdateTask task)
         {
-            var snapshotUid = (string)task.Data["SnapshotUid"];
-            var pendingSnapshotFile = (string)task.Data["ImagePendingFilePath"];
-            var pendingSnapshotThumbnailFile = (string)task.Data["ThumbnailPendingFilePath"];
+            var snapshotUid = (string)task.Data[SnapshotPlanMaker.SnapshotUid];
+            var pendingSnapshotFile = (string)task.Data[SnapshotPlanMaker.ImagePendingFilePath];
+            var pendingSnapshotThumbnailFile = (string)task.Data[SnapshotPlanMaker.ThumbnailPendingFilePath];
 
             var snapshotFileInfo = new FileInfo(pendingSnapshotFile);
             var snapshotThumbFileInfo = new FileInfo(pendingSnapshotThumbnailFile);
