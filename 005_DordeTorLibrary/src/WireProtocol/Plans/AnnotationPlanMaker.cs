@@ -69,10 +69,10 @@ namespace DordeTor.Library.WireProtocol.Plans
                 var updatePlan = context.CreatePlan(annotation.Uid);
 
                 // SingleOrDefault throws if more than one Visibility change is collected.
-                var getannotation = annotationChanges.SingleOrDefault(x => x.Property?.Name == nameof(Annotation.Visibility));
+                var visibilityChange = annotationChanges.SingleOrDefault(x => x.Property?.Name == nameof(Annotation.Visibility));
                 // A delete paired with a Visibility change to User is sent as an update instead of
                 // a server delete.
-                if (getannotation != null && annotation.Visibility == AnnotationVisibility.User && changeType == ChangeType.Delete)
+                if (visibilityChange != null && annotation.Visibility == AnnotationVisibility.User && changeType == ChangeType.Delete)
                     changeType = ChangeType.Update;
 
                 switch (changeType)
@@ -83,9 +83,7 @@ namespace DordeTor.Library.WireProtocol.Plans
                         wireAnnotation.Type = annotation.AnnotationType;
                         if (changeType == ChangeType.Create)
                         {
-                            var ty = annotation.AnnotationType;
-                            
-                            switch (ty)
+                            switch (annotation.AnnotationType)
                             {
                                 // New links get an empty LinkTo rather than null.
                                 case AnnotationType.Link:
