@@ -28,11 +28,11 @@ namespace DordeTor.Library.WireProtocol.Plans {
             foreach (var photo in context.GetTargetsByType<Photo>()) {
                 var changes = context.GetChangesByTarget(photo).ToList();
                 
-                var carChangeType = ChangeTypes.DeriveChangeType(changes);
+                var changeType = ChangeTypes.DeriveChangeType(changes);
 
                 // Photos whose changes derive to no change type get no plan, so nothing is created
                 // or taken for them.
-                if (carChangeType == ChangeType.None) continue;
+                if (changeType == ChangeType.None) continue;
 
                 var plan = context.CreatePlan(photo.Uid);
                 
@@ -41,7 +41,7 @@ namespace DordeTor.Library.WireProtocol.Plans {
                 // in the returned plan.
                 changes.AddRange(context.CollectAddRemoveProjectItemChanges(photo));
 
-                if (carChangeType == ChangeType.Create) {
+                if (changeType == ChangeType.Create) {
                     // The upload task is created against the plan before the API task below, so
                     // the file upload precedes filing the photo.
                     var fileCreationTask = new UpdateTask(plan, UpdateTaskType.UploadPhoto);
@@ -56,10 +56,10 @@ namespace DordeTor.Library.WireProtocol.Plans {
                 }
 
                 var deferredIncrementVersion = false;
-                switch (carChangeType) {
+                switch (changeType) {
                     case ChangeType.Create:
                     case ChangeType.Update:
-                        if (carChangeType == ChangeType.Create) {
+                        if (changeType == ChangeType.Create) {
                             // Filing precedence on create is annotation, then punch, then the
                             // general project.
                             if (photo.AnnotationPhotos.Count > 0) {

@@ -20,9 +20,9 @@ namespace DordeTor.Library.WireProtocol.Plans
 			foreach (var snapshot in context.GetTargetsByType<Snapshot>())
 			{
 				var changesForSnapshot = context.GetChangesByTarget(snapshot).ToList();
-				var ctype = ChangeTypes.DeriveChangeType(changesForSnapshot, ChangeType.None);
+				var changeType = ChangeTypes.DeriveChangeType(changesForSnapshot, ChangeType.None);
 
-				if (ctype == ChangeType.None)
+				if (changeType == ChangeType.None)
 				{
 					continue;
 				}
@@ -34,23 +34,23 @@ namespace DordeTor.Library.WireProtocol.Plans
                 changesForSnapshot.AddRange(context.CollectAddRemoveProjectItemChanges(snapshot));
 
                 // Image files are only queued on create; updates send metadata alone.
-                if (ctype == ChangeType.Create)
+                if (changeType == ChangeType.Create)
 				{
 					var uploadSnapshotTask = new DordeTor.Library.DataModels.UpdateTask(newPlan, UpdateTaskType.UploadSnapshot, null);
 					uploadSnapshotTask.Data[SnapshotUid] = snapshot.Uid;
 					// A file that cannot be copied to pending leaves its key absent from the task
 					// data rather than failing the plan.
-					if (LibraryIoHelpers.TryCopyFileToPending(snapshot.ImagePath, out var ipfp))
+					if (LibraryIoHelpers.TryCopyFileToPending(snapshot.ImagePath, out var imagePendingFilePath))
 					{
-						uploadSnapshotTask.Data[ImagePendingFilePath] = ipfp;
+						uploadSnapshotTask.Data[ImagePendingFilePath] = imagePendingFilePath;
 					}
-					if (LibraryIoHelpers.TryCopyFileToPending(snapshot.ThumbnailPath, out var tpfp))
+					if (LibraryIoHelpers.TryCopyFileToPending(snapshot.ThumbnailPath, out var thumbnailPendingFilePath))
 					{
-						uploadSnapshotTask.Data[ThumbnailPendingFilePath] = tpfp;
+						uploadSnapshotTask.Data[ThumbnailPendingFilePath] = thumbnailPendingFilePath;
 					}
 				}
 
-				switch (ctype)
+				switch (changeType)
 				{
 					case ChangeType.Update:
 					case ChangeType.Create:
