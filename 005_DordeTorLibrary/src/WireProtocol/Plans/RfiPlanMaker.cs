@@ -29,13 +29,13 @@ namespace DordeTor.Library.WireProtocol.Plans
 
                 // A plan is made only when references changed or the request itself was created or
                 // updated; other requests are skipped.
-                var change = ChangeTypes.DeriveChangeType(collectedChanges, ChangeType.None);
-                if (!(referenceChanges.Any() || change == ChangeType.Create || change == ChangeType.Update))
+                var changeType = ChangeTypes.DeriveChangeType(collectedChanges, ChangeType.None);
+                if (!(referenceChanges.Any() || changeType == ChangeType.Create || changeType == ChangeType.Update))
                     continue;
 
                 var plan = context.CreatePlan(rfi.Uid);
 
-                switch (change)
+                switch (changeType)
                 {
                     case ChangeType.Update:
                     case ChangeType.Create:
