@@ -19,7 +19,7 @@ namespace DordeTor.Library.WireProtocol.Mappers
             // here; the project is unavailable, hence null.
             var context = new TypeConversionContext(changes.First().ChangeSet.Root.Uid, null, TypeConversionMode.ModelToWire);
             var dataModelType = obj.GetType();
-            var w = new T
+            var wireObject = new T
             {
                 Id = obj.Uid
             };
@@ -66,7 +66,7 @@ namespace DordeTor.Library.WireProtocol.Mappers
                 var conv = TypeConverterAttribute.Combine(change.Property, converter);
 
                 // get wire property by name
-                var wireProperty = change.Property.GetWireProperty(w.GetType());
+                var wireProperty = change.Property.GetWireProperty(wireObject.GetType());
                 if (wireProperty == null)
                 {
                     // Unlike the full map, a missing wire property is an error here, since an edit
@@ -88,10 +88,10 @@ namespace DordeTor.Library.WireProtocol.Mappers
 
                 var newValue = conv.ConvertTo(context, wireProperty.PropertyType, value);
 
-                wireProperty.SetValue(w, newValue, null);
+                wireProperty.SetValue(wireObject, newValue, null);
             }
 
-            return w;
+            return wireObject;
         }
 
         // Full object map
@@ -100,7 +100,7 @@ namespace DordeTor.Library.WireProtocol.Mappers
             var converter = DefaultTypeConverter.Create();
             var context = new TypeConversionContext(project.Uid, project, TypeConversionMode.ModelToWire);
             var dataModelType = obj.GetType();
-            var w = new U
+            var wireObject = new U
             {
                 Id = obj.Uid
             };
@@ -112,7 +112,7 @@ namespace DordeTor.Library.WireProtocol.Mappers
                 var conv = TypeConverterAttribute.Combine(srcProp, converter);
 
                 // get wire property by name
-                var destProp = srcProp.GetWireProperty(w.GetType());
+                var destProp = srcProp.GetWireProperty(wireObject.GetType());
 
                 // property is wire-ignored
                 if (destProp == null)
@@ -134,10 +134,10 @@ namespace DordeTor.Library.WireProtocol.Mappers
 
                 var newValue = conv.ConvertTo(context, destProp.PropertyType, value);
 
-                destProp.SetValue(w, newValue, null);
+                destProp.SetValue(wireObject, newValue, null);
             }
 
-            return w;
+            return wireObject;
         }
     }
 }
