@@ -87,8 +87,8 @@ namespace DordeTor.Library.WireProtocol.JsonConverters
                     stringValue = stringValue.Split('(')[0];
                     // The result is ignored; a failed parse leaves MinValue, which then throws
                     // below.
-                    DateTime.TryParseExact(stringValue, s_allowedFormats, CultureInfo.InvariantCulture, DateTimeStyles.AllowLeadingWhite | DateTimeStyles.AllowTrailingWhite | DateTimeStyles.AllowInnerWhite | DateTimeStyles.AdjustToUniversal, out var temp);
-                    result = temp;
+                    DateTime.TryParseExact(stringValue, s_allowedFormats, CultureInfo.InvariantCulture, DateTimeStyles.AllowLeadingWhite | DateTimeStyles.AllowTrailingWhite | DateTimeStyles.AllowInnerWhite | DateTimeStyles.AdjustToUniversal, out var parsedDate);
+                    result = parsedDate;
                 }
             }
             else if (reader.TokenType == JsonToken.StartObject)
