@@ -115,13 +115,13 @@ namespace DordeTor.Library.WireProtocol.Mappers
             // Sheets sharing an Id are reduced to one, keeping the last one in list order. For
             // example, ids [a, b, a'] with a' sharing a's Id leave a' and b. A warning is logged
             // for each duplicated key.
-            var sheetsWithDuplicateUids = sheetList.Dedup(x => x.Id,
+            var uniqueSheets = sheetList.Dedup(x => x.Id,
                 (key, duplicates) =>
             {
                 Logger.LogWarning($"Multiple sheets found with the same Uid: {key}");
                 return duplicates.Last();
             }).ToArray();
-            foreach (var sheet in sheetsWithDuplicateUids)
+            foreach (var sheet in uniqueSheets)
             {
                 VisitSheet(sheet);
             }
