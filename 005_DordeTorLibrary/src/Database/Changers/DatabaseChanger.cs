@@ -554,8 +554,8 @@ namespace DordeTor.Library.Database.Changers
             var preservedSheets = changes.Get(typeof(DbSheet))?.PreservedEntities;
             if (preservedSheets.AnyAndNotNull())
             {
-                var entitlementuids = db.Bulk<DbSheet>().GetDeletedUids(preservedSheets.SelectMany(x => x.PreservedUids).ToArray());
-                Delete<DbSheet>(entitlementuids);
+                var unpreservedSheetUids = db.Bulk<DbSheet>().GetDeletedUids(preservedSheets.SelectMany(x => x.PreservedUids).ToArray());
+                Delete<DbSheet>(unpreservedSheetUids);
             }
 
             var deletedSheets = changes.Get(typeof(DbSheet))?.DeletedEntityUids;
@@ -572,12 +572,12 @@ namespace DordeTor.Library.Database.Changers
             var preservedDocuments = changes.Get(typeof(DbAttachment))?.PreservedEntities;
             if (preservedDocuments.AnyAndNotNull())
             {
-                var entitlementuids = db.Bulk<DbAttachment>().GetDeletedUids(preservedDocuments.SelectMany(x => x.PreservedUids).ToArray());
+                var unpreservedAttachmentUids = db.Bulk<DbAttachment>().GetDeletedUids(preservedDocuments.SelectMany(x => x.PreservedUids).ToArray());
                 // Cleared so that preserved attachments are not processed a second time. The
                 // resulting uids are queued as attachment deletes and handled by the attachment
                 // step below.
                 preservedDocuments.Clear();
-                Delete<DbAttachment>(entitlementuids);
+                Delete<DbAttachment>(unpreservedAttachmentUids);
             }
 
             var deletedPunches = changes.Get(typeof(DbPunch))?.DeletedEntityUids;
@@ -677,10 +677,10 @@ namespace DordeTor.Library.Database.Changers
             if (deletedRfiUids.AnyAndNotNull())
             {
                 // Journal entries and references are removed before the RFI row itself.
-                var deleteRfiUids = db.Bulk<DbRfi, DbRfiJournalEntry>().GetChildUids(
+                var deleteRfiJournalEntryUids = db.Bulk<DbRfi, DbRfiJournalEntry>().GetChildUids(
                     x => x.RfiId, deletedRfiUids
                 );
-                DeleteByUids<DbRfiJournalEntry>(db, orphanedPlanIds, deleteRfiUids);
+                DeleteByUids<DbRfiJournalEntry>(db, orphanedPlanIds, deleteRfiJournalEntryUids);
                 
                 var deleteRfiReferences = db.Bulk<DbRfi, DbRfiReference>().GetChildUids(x => x.RfiId, deletedRfiUids);
                 DeleteByUids<DbRfiReference>(db, orphanedPlanIds, deleteRfiReferences);
@@ -793,22 +793,22 @@ namespace DordeTor.Library.Database.Changers
             }
             
             
-            var preservedProjectUserSheets = changes.Get(typeof(DbProjectUser))?.PreservedEntities;
-            if (preservedProjectUserSheets.AnyAndNotNull())
+            var preservedProjectUsers = changes.Get(typeof(DbProjectUser))?.PreservedEntities;
+            if (preservedProjectUsers.AnyAndNotNull())
             {
-                var preservedUids = db.Bulk<DbProjectUser>().GetDeletedUids(preservedProjectUserSheets.SelectMany(x => x.PreservedUids).ToArray());
+                var deletedProjectUserUids = db.Bulk<DbProjectUser>().GetDeletedUids(preservedProjectUsers.SelectMany(x => x.PreservedUids).ToArray());
                 // Each removed project user lowers its user's ProjectUserReferences by one. Users
                 // whose count then reaches 0 are queued for deletion in the DbUser step below.
-                if (preservedUids.Length != 0)
+                if (deletedProjectUserUids.Length != 0)
                 {
-                    DeleteByUids<DbProjectUser>(db, orphanedPlanIds, preservedUids);
+                    DeleteByUids<DbProjectUser>(db, orphanedPlanIds, deletedProjectUserUids);
 
                     var typedDbUser = TypedTable<DbUser>.Instance;
                     // The uids are loaded into a temp table so the single UPDATE is not bound by
                     // how many parameters a query can take. The temp table lasts only inside the
                     // using block.
                     var temporaryTableName = "TMP_UserUids";
-                    using (db.Connection.LoadIntoTempTable(db.Transaction, temporaryTableName, preservedUids, "nvarchar(512)"))
+                    using (db.Connection.LoadIntoTempTable(db.Transaction, temporaryTableName, deletedProjectUserUids, "nvarchar(512)"))
                     {
                         db.Connection.Execute($"UPDATE {typedDbUser} SET {typedDbUser.Column(x => x.ProjectUserReferences)} = {typedDbUser.Column(x => x.ProjectUserReferences)} - 1 WHERE {typedDbUser.Column(x => x.Uid)} IN (SELECT Value FROM {temporaryTableName})", transaction: db.Transaction);
                     }
@@ -854,13 +854,13 @@ namespace DordeTor.Library.Database.Changers
             var preservedRoles = changes.Get(typeof(DbRole))?.PreservedEntities;
             if (preservedRoles.AnyAndNotNull())
             {
-                var preservedUids = db.Bulk<DbRole>().GetDeletedUids(preservedRoles.SelectMany(x => x.PreservedUids).ToArray());
+                var deletedRoleUids = db.Bulk<DbRole>().GetDeletedUids(preservedRoles.SelectMany(x => x.PreservedUids).ToArray());
                 // Permissions of roles that drop out of the preserved list are queued by
                 // PermissionName, which matches the uidProperty used when DbRolePermission deletes
                 // run below.
-                var preservedChildren = db.Bulk<DbRole, DbRolePermission>().GetChildUids(x => x.RoleId, preservedUids, x => x.PermissionName);
-                Delete<DbRolePermission>(preservedChildren);
-                Delete<DbRole>(preservedUids);
+                var deletedRolePermissionNames = db.Bulk<DbRole, DbRolePermission>().GetChildUids(x => x.RoleId, deletedRoleUids, x => x.PermissionName);
+                Delete<DbRolePermission>(deletedRolePermissionNames);
+                Delete<DbRole>(deletedRoleUids);
             }
 
             var preservedRolePermissions = changes.Get(typeof(DbRolePermission))?.PreservedChildren.Values.ToList();
