@@ -106,6 +106,6 @@ namespace DordeTor.Library.Database.Loggers
 
 		protected override DbParameter GetParameter(string parameterName) => source[IndexOf(parameterName)];
 
-		IEnumerator<DbParameter> IEnumerable<DbParameter>.GetEnumerator() => (IEnumerator<DbParameter>)parameters.GetEnumerator();
+		IEnumerator<DbParameter> IEnumerable<DbParameter>.GetEnumerator() => parameters.GetEnumerator();
 	}
 }
