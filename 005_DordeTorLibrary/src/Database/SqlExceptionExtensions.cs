@@ -23,14 +23,14 @@ namespace DordeTor.Library.Database
             //
             // SQLITE_LOCKED: This result code indicates that a write operation could not continue because of a conflict within the same database connection or 
             // a conflict with a different database connection that uses a shared cache.
-            return e.ErrorCode == 6 || e.ErrorCode == 5;
+            return e.ErrorCode == (int)SQLiteErrorCode.Locked || e.ErrorCode == (int)SQLiteErrorCode.Busy;
         }
 
         public static bool IsDeadlockException(this Exception e)
         {
             // && binds before ||. The first call uses the SQLiteException overload, and the second
             // recurses through the inner exceptions.
-            return e is SQLiteException sex && sex.IsDeadlockException() || e.InnerException != null && e.InnerException.IsDeadlockException();
+            return e is SQLiteException sqliteException && sqliteException.IsDeadlockException() || e.InnerException != null && e.InnerException.IsDeadlockException();
         }
     }
 }
