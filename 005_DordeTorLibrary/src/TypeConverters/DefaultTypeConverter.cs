@@ -269,7 +269,7 @@ namespace DordeTor.Library.TypeConverters
 
             registry.Register<ImmutableHashSet<string>, List<string>>(
                 LambdaTypeConverter.Create(
-                    (x => ((ImmutableHashSet<string>)x).ToList())));
+                    x => ((ImmutableHashSet<string>)x).ToList()));
 
             // Each schema is serialized to JSON on its own, and the JSON strings are then joined
             // with the strings encoder.
