@@ -61,8 +61,7 @@ namespace DordeTor.Library.TypeConverters
                                  {
                                      // Restricted modes are wrapped so the converter only applies
                                      // under the matching context mode.
-                                     ITypeConverter contextConverter = new ContextBasedTypeConverter(x.Mode, x.Converter);
-                                     newConverter = contextConverter;
+                                     newConverter = new ContextBasedTypeConverter(x.Mode, x.Converter);
                                  }
 
                                  return newConverter;
