@@ -23,8 +23,7 @@ namespace DordeTor.Library.Serializers
 		{
 			// Unlike the cache, which skips unmarked properties, this throws when the attribute is
 			// absent, so the nullable return is never null.
-			var id = property.GetCustomAttribute<PropertyIdAttribute>(true)?.Id ?? throw new ArgumentException($"Property {property.GetFullPropertyName()} is missing a [PropertyId] attribute.");
-			return id;
+			return property.GetCustomAttribute<PropertyIdAttribute>(true)?.Id ?? throw new ArgumentException($"Property {property.GetFullPropertyName()} is missing a [PropertyId] attribute.");
 		}
 
 		public static bool HasPropertyIds(this Type type)
