@@ -141,8 +141,7 @@ WHERE
                     var data = update[ii];
                     if (!newDataContainer.IsMatch(data.Container) || data.Name != updateDataKey) continue;
 
-                    var newValue = data.Value;
-                    newValue = transformation(newValue);
+                    var newValue = transformation(data.Value);
 
                     update[ii] = new UpdateData(data.Container, data.Name, data.Type, newValue);
                 }
