@@ -454,8 +454,7 @@ namespace DordeTor.Library.Properties
             {
                 if (enabledFeatureFlags == null)
                 {
-                    var flags = GetFeatureFlagsFromStore();
-                    enabledFeatureFlags = flags;
+                    enabledFeatureFlags = GetFeatureFlagsFromStore();
                 }
                 return enabledFeatureFlags;
             }
