@@ -343,8 +343,7 @@ namespace DordeTor.Library
                 }
 
                 var taskProcessor = TaskProcessorFactory.CreateProcessor(task);
-                TaskResult taskResult;
-                taskResult = taskProcessor.ProcessTask(new TaskProcessorContext(dataModel.Value, project, backoffCancellationToken.Token, backoffCancellationToken.Token, apiFactory, capiApiFactory, latestCompletedTask?.Result), task);
+                TaskResult taskResult = taskProcessor.ProcessTask(new TaskProcessorContext(dataModel.Value, project, backoffCancellationToken.Token, backoffCancellationToken.Token, apiFactory, capiApiFactory, latestCompletedTask?.Result), task);
 
                 switch (taskResult.Status)
                 {
