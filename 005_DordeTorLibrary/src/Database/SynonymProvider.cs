@@ -14,11 +14,11 @@ namespace DordeTor.Library.Database
             // is added.
             var dict = JsonConvert.DeserializeObject<Dictionary<string, string[]>>(GetSynonymTextFromFile());
 
-            foreach (var i in dict.Keys)
+            foreach (var word in dict.Keys)
             {
-                foreach (var j in dict[i])
+                foreach (var synonym in dict[word])
                 {
-                    addSynonymPair.Invoke(i.ToLower(), j.ToLower());
+                    addSynonymPair.Invoke(word.ToLower(), synonym.ToLower());
                 }
             }
         }
