@@ -1220,8 +1220,8 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                         }
 
                         using (Logger.Time("PDF: Total"))
-                        using (var d = PdfDocument.Load(Configuration.GetSheetPdfPath(CurrentSheet.PgSheet.Project.Uid, CurrentSheet.Sheet.Uid)))
-                        using (var page = d.Pages[0])
+                        using (var document = PdfDocument.Load(Configuration.GetSheetPdfPath(CurrentSheet.PgSheet.Project.Uid, CurrentSheet.Sheet.Uid)))
+                        using (var page = document.Pages[0])
                         {
                             if (ctk.IsCancellationRequested) return PdfLoadStatus.Cancelled;
 
