@@ -976,8 +976,8 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             // "Previous" moves toward older versions and wraps. With 3 versions, index 2 goes to
             // (2+1)%3 = 0. An index of -1 (not found) gives 0, the newest.
-            var indexOfCurrentVersion = (versions.IndexOf(CurrentSheet) + 1) % versions.Count;
-            return versions[indexOfCurrentVersion];
+            var indexOfPreviousVersion = (versions.IndexOf(CurrentSheet) + 1) % versions.Count;
+            return versions[indexOfPreviousVersion];
         }
 
 
