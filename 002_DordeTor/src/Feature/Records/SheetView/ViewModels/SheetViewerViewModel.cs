@@ -321,7 +321,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             // Sheet text is only checked once, after the first moment background sync is not
             // running. Take(1) stops later sync cycles from setting up search a second time.
-            this.WhenAnyValue(_ => _.projectViewModel.IsBackgroundSyncing)
+            this.WhenAnyValue(x => x.projectViewModel.IsBackgroundSyncing)
                 .Where(isBackgroundSyncing => !isBackgroundSyncing)
                 .Take(1)
                 .Select(x => application.DataModel.Projects.HasSheetTexts(project))
@@ -553,7 +553,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                 .AddTo(disposables);
 
             Title = Resources.AppName;
-            this.WhenAnyValue(_ => _.CurrentSheet)
+            this.WhenAnyValue(x => x.CurrentSheet)
                 .Select(sheet => sheet == null ? Resources.AppName :
                     string.Format(Resources.AppTitleBarFormat, sheet.Sheet.Name + " - " + Project.Summary.Name,
                         project.LoggedInRole.GetLocalizedRoleString()))
@@ -573,7 +573,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
                 .AddTo(disposables);
 
             this.WhenAnyValueNotNull(x => x.CurrentSheet)
-                .Subscribe(a =>
+                .Subscribe(_ =>
                 {
                     Logger.LogInfo("Switch sheet {0} ({1})", CurrentSheet.Sheet.Uid, CurrentSheet.Sheet.Name);
                     DebugState.Instance.Sheet = CurrentSheet.Sheet;
@@ -586,7 +586,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             // Only favourite changes for this sheet's history affect it. Every version shares the
             // flag, and the previous and next previews are refreshed.
             events.SheetFavoriteChanged.Where(e => e.Sheet.SheetHistoryUid == CurrentSheet?.Sheet?.SheetHistoryUid)
-                .Subscribe(a =>
+                .Subscribe(_ =>
                 {
                     foreach (var version in Versions)
                     {
@@ -674,7 +674,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
 
             // Focusing runs only when the focus carries an annotation, a comment uid or a
             // non-empty markup uid.
-            this.WhenAnyValue(x => x.SheetItemFocus).Where(annotation => !(SheetItemFocus?.Annotation == null && SheetItemFocus?.CommentUid == null && string.IsNullOrEmpty(SheetItemFocus?.MarkupUid)))
+            this.WhenAnyValue(x => x.SheetItemFocus).Where(_ => !(SheetItemFocus?.Annotation == null && SheetItemFocus?.CommentUid == null && string.IsNullOrEmpty(SheetItemFocus?.MarkupUid)))
                 .SafeInvokeCommand(FocusOnItem)
                 .AddTo(disposables);
 
