@@ -1153,7 +1153,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             ShowOpenLinkActionBar = annotation is Link && ((Link)annotation).LinkType != LinkType.None && ((Link)annotation).Target != null;
             ActionBarIsMaster = annotation.IsMasterAnnotation;
 
-            // Master annotations are checked for the AddMaster action, and other annotations for
+            // Master annotations are checked for the PushMaster action, and other annotations for
             // RemoveMaster.
             var isActionAllowed = ActionBarIsMaster ? annotation.IsActionAllowed(AnnotationActions.PushMaster) : annotation.IsActionAllowed(AnnotationActions.RemoveMaster);
             ShowMasterActionBar = !isAutoLinks && isActionAllowed;
