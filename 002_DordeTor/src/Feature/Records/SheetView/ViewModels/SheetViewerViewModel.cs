@@ -989,7 +989,7 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
         {
             var annotations = SheetMarkups.LoadAnnotationsNonInteractive(CurrentSheet.PgSheet);
             // The annotations loaded for rendering are disposed once the image has been produced.
-            using (var disposable = new ActionDisposable(() => annotations.OfType<IDisposable>().DisposeAll()))
+            using (new ActionDisposable(() => annotations.OfType<IDisposable>().DisposeAll()))
             {
                 return SheetPrinting.RenderSheet(CurrentSheet.Sheet, annotations, ImageFormat.Png);
             }
