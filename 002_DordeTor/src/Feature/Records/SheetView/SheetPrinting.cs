@@ -122,11 +122,11 @@ namespace DordeTor.Feature.Records.SheetView
             double xOffset = tiles.First().Column * tileWidth;
             double yOffset = tiles.First().Row * tileHeight;
 
-            int width = tiles.Select(t => t.Column).Distinct().Count();
-            int height = tiles.Select(t => t.Row).Distinct().Count();
+            int columnCount = tiles.Select(t => t.Column).Distinct().Count();
+            int rowCount = tiles.Select(t => t.Row).Distinct().Count();
             // The composite spans only the visible tile columns and rows, at least one tile each
             // way.
-            SizeD resultImageSize = new SizeD(Math.Max(1, width) * tileWidth, Math.Max(1, height) * tileHeight);
+            SizeD resultImageSize = new SizeD(Math.Max(1, columnCount) * tileWidth, Math.Max(1, rowCount) * tileHeight);
 
             Dictionary<Tile, BitmapSource> bitmapSourcesByTile = tiles.ToDictionary(x => x, y => GetFixedTileBitmap(tileDataSource, false, y));
 
