@@ -129,13 +129,13 @@ namespace DordeTor.Feature.Records.SheetView.Utils
                 var printDialog = new PrintDialog();
                 if (printDialog.ShowDialog() == true)
                 {
-                    var snapshotArray = snapshots.Select(t => t.Sheet.Name).ToArray();
-                    Logger.LogInfo("Building print job for snapshots: " + string.Join(", ", snapshotArray));
+                    var sheetNames = snapshots.Select(t => t.Sheet.Name).ToArray();
+                    Logger.LogInfo("Building print job for snapshots: " + string.Join(", ", sheetNames));
                     // Lazily evaluated: pages are only built when the document is enumerated
                     // inside the inner Print, so image loading errors surface there.
                     var pageList = snapshots.Select(snapshot => CreatePageFromSnapshot(snapshot, printDialog.PrintTicket, header));
 
-                    Print(project.Summary, snapshotArray, pageList, printDialog);
+                    Print(project.Summary, sheetNames, pageList, printDialog);
                 }
                 else
                 {
