@@ -313,7 +313,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                     var drawer = this.CurrentlyOpenDrawer() as IDetailDrawer;
                     // On deselection only annotation, task, multi-task and RFI drawers close;
                     // others such as BIM or export drawers stay open.
-                    if (drawer?.ViewModelBase is AnnotationDetailDrawerViewModelBase || drawer?.ViewModelBase is TaskDetailViewModel || drawer?.  ViewModelBase is MultiTaskBaseViewModel ||
+                    if (drawer?.ViewModelBase is AnnotationDetailDrawerViewModelBase || drawer?.ViewModelBase is TaskDetailViewModel || drawer?.ViewModelBase is MultiTaskBaseViewModel ||
                         drawer?.ViewModelBase is RfiDetailViewModel)
                     {
                         this.CloseAll();
@@ -346,12 +346,12 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
             // The new flag is cleared at once, so a later call for the same host does not start
             // the picker or photo dialog again.
             annotationHost.IsNewAnnotation = false;
-            var annotation = (annotationHost.Annotation as IAnnotationVisualBase)?.Annotation;
+            var annotation = annotationHost.Annotation?.Annotation;
             if (annotation != null)
             {
                 switch (annotation)
                 {
-                    case (Text textAnnotation): // Open drawer for text
+                    case Text textAnnotation: // Open drawer for text
                         var textAnnotationDrawer = new TextAnnotationDetail(textAnnotation, this.events, this.sheetArea);
 
                         // The handler unsubscribes itself so the text field is focused only on the
@@ -367,7 +367,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                         drawer = textAnnotationDrawer;
                         break;
 
-                    case (Link link): // Open drawer for links
+                    case Link link: // Open drawer for links
                         var hyperlinkDrawer = this.hyperlinkDetailFactory.Invoke(_ => new HyperlinkDetail(this.projectTabs, link, this, sheetArea));
 
                         hyperlinkDrawer.OpenHyperlinkClicked += this.OpenHyperlinkHandler;
@@ -384,7 +384,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                         drawer = hyperlinkDrawer;
                         break;
 
-                    case (Photos photos): // Open drawer for photos
+                    case Photos photos: // Open drawer for photos
                         var photosDrawer = this.photoAnnotationDetailConstructor.Invoke(_ => new PhotoAnnotationDetail(this.events, this.sheetArea, photos));
                         photosDrawer.PhotoClicked += this.PhotoClickedHandler;
                         photosDrawer.AddPhotosRequested += (sender, args) => this.OnAddPhotos(photosDrawer,
@@ -402,7 +402,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                         drawer = photosDrawer;
                         break;
 
-                    case (Stamp stamp):
+                    case Stamp stamp:
                         // Only stamps that carry a punch get a task drawer.
                         if (stamp.Punch != null)
                         {
@@ -426,9 +426,8 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                             this.CloseAll();
                         }
                         break;
-                    case (RulerCalibration calibration): // Open drawer for ruler calibration
-                        var calibrationDrawer = this.calibrationDetailFactory.Invoke(_ => new CalibrationDetail(calibration, this.events, this.sheetArea));
-                        drawer = calibrationDrawer;
+                    case RulerCalibration calibration: // Open drawer for ruler calibration
+                        drawer = this.calibrationDetailFactory.Invoke(_ => new CalibrationDetail(calibration, this.events, this.sheetArea));
                         break;
                     default:
                         // Other annotation types open a general drawer only when forced or when a
@@ -520,11 +519,11 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
             // nothing.
             switch (openDrawer)
             {
-                case (TaskDetail taskDetail):
+                case TaskDetail taskDetail:
                     // Not awaited; the focus runs later on the main thread scheduler.
                     RxApp.MainThreadScheduler.Invoke(async () => await taskDetail.FocusComment(commentUid));
                     break;
-                case (RfiDetail rfiDetail):
+                case RfiDetail rfiDetail:
                     RxApp.MainThreadScheduler.Invoke(async () => await rfiDetail.FocusComment(commentUid));
                     break;
             }
