@@ -40,7 +40,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
         private readonly Constructor<TaskDetail> taskDetailFactory;
         private readonly Constructor<RfiDetail> rfiDetailFactory;
         private readonly Constructor<HyperlinkDetail> hyperlinkDetailFactory;
-        private readonly DordeTor.Library.Events.DordeTorEvents events;
+        private readonly DordeTorEvents events;
         private readonly ApplicationArea sheetArea = ApplicationArea.SheetView;
         private readonly Constructor<PhotoAnnotationDetail> photoAnnotationDetailConstructor;
         private readonly Constructor<CalibrationDetail> calibrationDetailFactory;
@@ -123,7 +123,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
             {
                 // Only the first child is checked, so an RFI drawer stacked behind another drawer
                 // is not reused.
-                var drawer = (DordeTor.DetailDrawers.IDetailDrawer)this.drawerContainer.Children[0];
+                var drawer = (IDetailDrawer)this.drawerContainer.Children[0];
                 // An RFI drawer already in front is reused by swapping its RFI rather than opening
                 // a second one; the stackDrawer flag has no effect in that case.
                 if (drawer.ViewModelBase is RfiDetailViewModel viewModel)
@@ -162,7 +162,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
         {
             if (this.HasOpenDrawer)
             {
-                var drawer = (DordeTor.DetailDrawers.IDetailDrawer)this.drawerContainer.Children[0];
+                var drawer = (IDetailDrawer)this.drawerContainer.Children[0];
                 // The multi-task drawer is not reopened when it is already first; its view model
                 // is shared, so it reflects the current selection.
                 if (drawer.ViewModelBase is MultipleTaskDetailViewModel)
@@ -190,9 +190,9 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
             // is added instead.
             if (this.HasOpenDrawer && !this.CloseInProgress)
             {
-                var drawer = (DordeTor.DetailDrawers.IDetailDrawer)this.CurrentlyOpenDrawer();
+                var drawer = (IDetailDrawer)this.CurrentlyOpenDrawer();
                 // The open categories drawer keeps its place and only switches to the new object.
-                if (drawer.ViewModelBase is Library.Feature.Records.SheetView.ViewModels.BimPropertyCategoriesDetailViewModel viewModel)
+                if (drawer.ViewModelBase is BimPropertyCategoriesDetailViewModel viewModel)
                 {
                     viewModel.SetBimObject(bimObject);
                     return;
@@ -220,11 +220,11 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
         {
             if (this.HasOpenDrawer)
             {
-                var drawer = (DordeTor.DetailDrawers.IDetailDrawer)this.CurrentlyOpenDrawer();
+                var drawer = (IDetailDrawer)this.CurrentlyOpenDrawer();
                 // Closes everything only when a BIM drawer is in front, so other open drawers are
                 // left alone.
-                if (drawer.ViewModelBase is Library.Feature.Records.SheetView.ViewModels.BimPropertyCategoriesDetailViewModel ||
-                    drawer.ViewModelBase is Library.Feature.Records.SheetView.ViewModels.BimPropertiesDetailViewModel)
+                if (drawer.ViewModelBase is BimPropertyCategoriesDetailViewModel ||
+                    drawer.ViewModelBase is BimPropertiesDetailViewModel)
                 {
                     this.CloseAll();
                 }
