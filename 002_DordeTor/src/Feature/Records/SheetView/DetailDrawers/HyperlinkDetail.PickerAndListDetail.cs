@@ -76,7 +76,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
 				editButton.Click -= EditButtonOnClick;
 				viewHyperlinkButton.Click -= OpenButtonOnClick;
 				sheetThumbnailButton.Click -= OpenButtonOnClick;
-				(ViewModel as BaseViewModel)?.Dispose();
+				ViewModel?.Dispose();
 			};
 
 			this.WhenActivated(disposables =>

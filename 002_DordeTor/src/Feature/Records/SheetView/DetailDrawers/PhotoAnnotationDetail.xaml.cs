@@ -128,15 +128,14 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
                 this.OneWayBind(ViewModel, vm => vm.Layers.SelectedItems, v => v.layersComboBox.SelectedItems)
                     .AddTo(disposables);
 
-                // The combo box is disposed with the activation, only if it implements
-                // IDisposable.
-                disposables.Add(layersComboBox as IDisposable);
+                // The combo box is disposed along with the activation bindings.
+                disposables.Add(layersComboBox);
             });
         }
 
         private void TileView_ItemConfirmed(object sender, Ui.ListViewItem e)
         {
-            if (((FrameworkElement)e)?.DataContext is PhotoItemViewModel dataContext)
+            if (e?.DataContext is PhotoItemViewModel dataContext)
                 OnPhotoConfirmed(dataContext);
         }
 
