@@ -233,7 +233,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                 }
                 else
                 {
-                    this.Bind(ViewModel, vm => vm.SelectedRfi, vm => vm.rfisListView.SelectedItem)
+                    this.Bind(ViewModel, vm => vm.SelectedRfi, v => v.rfisListView.SelectedItem)
                         .AddTo(disposables);
 
                     this.OneWayBind(
@@ -266,8 +266,8 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                 // Ctrl+F moves focus to the search box. SupersedeWindowKeyBindings takes over the
                 // window's bindings while the view is active, and the returned handle is disposed
                 // on deactivation.
-                var addItemShortcut = ReactiveCommandEx.Create();
-                addItemShortcut.Subscribe(_ =>
+                var focusSearchShortcut = ReactiveCommandEx.Create();
+                focusSearchShortcut.Subscribe(_ =>
                 {
                     searchTextBox.FullFocus();
                 })
@@ -276,7 +276,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                 inputBindings.Push(new InputBindingCollection
                 {
                     new InputBinding(
-                        addItemShortcut,
+                        focusSearchShortcut,
                         new KeyGesture(Key.F, ModifierKeys.Control))
                 });
             });
@@ -287,9 +287,9 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             attachmentsListView.ItemConfirmed += OnItemConfirmed;
             rfisListView.ItemConfirmed += OnItemConfirmed;
 
-            var droppy = new DragDropBehavior(AcceptedFiles.Attachments);
-            droppy.DropCompleteWithFileInfo += Dragdrop_DropComplete;
-            droppy.Attach(attachmentsListView);
+            var dragDropBehavior = new DragDropBehavior(AcceptedFiles.Attachments);
+            dragDropBehavior.DropCompleteWithFileInfo += Dragdrop_DropComplete;
+            dragDropBehavior.Attach(attachmentsListView);
         }
 
         private async Task AddAttachmentImpl()
