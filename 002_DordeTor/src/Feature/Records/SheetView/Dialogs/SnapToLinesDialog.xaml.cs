@@ -19,7 +19,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
     {
         private readonly SheetViewerViewModel sheetViewModel;
         private GifAnimator animator;
-        private CancellationTokenSource cancellationToken;
+        private CancellationTokenSource cancellationTokenSource;
 
         public PdfLoadStatus PdfLoadStatus => ViewModel.PdfLoadStatus;
 
@@ -31,7 +31,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             ViewModel = new SnapToLinesDialogViewModel();
             // Created once per dialog. Deactivation cancels it, and the line data load started on
             // Loaded watches this token.
-            cancellationToken = new CancellationTokenSource();
+            cancellationTokenSource = new CancellationTokenSource();
 
             this.WhenActivated(disposables =>
             {
@@ -43,7 +43,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
 
                 // Deactivation cancels any line data load still running, so a closed dialog stops
                 // waiting on it.
-                disposables.Add(() => cancellationToken.Cancel());
+                disposables.Add(() => cancellationTokenSource.Cancel());
             });
 
             ShowHelpHyperlink.Command = ReactiveCommandEx.Create(() =>
@@ -78,7 +78,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
             // thread.
             ReactiveUI.RxApp.MainThreadScheduler.InvokeAsync(async () =>
             {
-                var status = await sheetViewModel.LoadPdfLineData(cancellationToken.Token);
+                var status = await sheetViewModel.LoadPdfLineData(cancellationTokenSource.Token);
                 ViewModel.SetPdfStatus(status);
             });
         }
