@@ -127,9 +127,9 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
 
             // The canvas is registered by name so that name lookups inside this control can find
             // it.
-            var images = new MultiScaleImage(application.Events, this.project).AddTo(disposables);
-            RegisterName("sheetImage", images);
-            this.sheetImage = images;
+            var multiScaleImage = new MultiScaleImage(application.Events, this.project).AddTo(disposables);
+            RegisterName("sheetImage", multiScaleImage);
+            this.sheetImage = multiScaleImage;
             sheetImagePlaceholder.Content = sheetImage;
             sheetImage.CanvasInitialized += SheetImage_CanvasInitialized;
             // The handler also removes itself after its first run. This disposable covers the case
@@ -350,7 +350,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
                 .Select(args => args.GetPosition(gridAlignmentMode))
                 .Merge(touchDown.Select(arg => arg.Point))
                 .Where(a => internalOffset != null)
-                .Select(points => new Point(points.X - internalOffset.Value.X, points.Y - internalOffset.Value.Y));
+                .Select(point => new Point(point.X - internalOffset.Value.X, point.Y - internalOffset.Value.Y));
 
             touchMove.Subscribe(MoveFocusRect).AddTo(disposables);
 
@@ -458,7 +458,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
             modalExpanderButton.RenderTransform = rotateTransform;
             modalExpanderButton.RenderTransformOrigin = new Point(0.5, 0.5);
 
-            DoubleAnimation rotateAnimation, rowHeightAnimaion, opacityAnimation;
+            DoubleAnimation rotateAnimation, rowHeightAnimation, opacityAnimation;
             // A collapsed list has Height at or below the header height, so this branch expands
             // it. An unset Height is NaN, and that comparison is false, so the first call
             // collapses the list.
@@ -469,7 +469,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
                 {
                     EasingFunction = animationSpeed
                 };
-                rowHeightAnimaion = new DoubleAnimation(rowToResizeTo, originalHeight, duration)
+                rowHeightAnimation = new DoubleAnimation(rowToResizeTo, originalHeight, duration)
                 {
                     EasingFunction = animationSpeed
                 };
@@ -484,7 +484,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
                 {
                     EasingFunction = animationSpeed
                 };
-                rowHeightAnimaion = new DoubleAnimation(this.sheetListGrid.ActualHeight, rowToResizeTo, duration)
+                rowHeightAnimation = new DoubleAnimation(this.sheetListGrid.ActualHeight, rowToResizeTo, duration)
                 {
                     EasingFunction = animationSpeed
                 };
@@ -500,18 +500,18 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
             if (ViewModel.ShowSheetCompareTips)
             {
                 opacityAnimation.Events().Completed.Take(1).Subscribe(_ => this.isAnimatingSheetList = false);
-                rowHeightAnimaion.Events().Completed.Take(1).Subscribe(_ =>
+                rowHeightAnimation.Events().Completed.Take(1).Subscribe(_ =>
                 {
                     this.sheetSelectionTip.BeginAnimationEx(OpacityProperty, opacityAnimation);
                 });
             }
             else
             {
-                rowHeightAnimaion.Events().Completed.Take(1).Subscribe(_ => this.isAnimatingSheetList = false);
+                rowHeightAnimation.Events().Completed.Take(1).Subscribe(_ => this.isAnimatingSheetList = false);
             }
 
             // Compose hands off smoothly from any animation still running on the same property.
-            this.sheetListGrid.BeginAnimationEx(HeightProperty, rowHeightAnimaion, HandoffBehavior.Compose);
+            this.sheetListGrid.BeginAnimationEx(HeightProperty, rowHeightAnimation, HandoffBehavior.Compose);
             rotateTransform.BeginAnimationEx(RotateTransform.AngleProperty, rotateAnimation, HandoffBehavior.Compose);
         }
 
