@@ -387,7 +387,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
             //Save to PUG
             var offsetInformation = new PugOverlayInformation(baseSheetUid, overlaySheetUid, offset.X, offset.Y);
             var jsonSerialized = JsonConvert.SerializeObject(offsetInformation);
-            pugBuilder.AddFile("info.json", Encoding.UTF8.GetBytes(jsonSerialized));
+            pugBuilder.AddFile(PugOverlayInformation.PugEntryName, Encoding.UTF8.GetBytes(jsonSerialized));
 
             // Only levels 0 and 1 are written. They map to the 50 and 100 names in the tile file
             // names.
