@@ -278,23 +278,23 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
         private DrawingVisual CreateImage(RectangleD sheetBounds, Func<StackedImageSpatialItemSource, TileDataSource> layerSelector, Func<StackedTile, Tile?> tileSelector)
         {
             var tiles = this.stackedSource.VisibleTiles(sheetBounds.ToRect(), 1);
-            var dict = new Dictionary<StackedTile, BitmapSource>();
+            var tileBitmaps = new Dictionary<StackedTile, BitmapSource>();
             var layer = layerSelector(this.stackedSource);
             foreach (var tile in tiles)
             {
                 var layerTile = tileSelector(tile);
-                dict.Add(tile, this.GetFixedTileBitmap(layer, layerTile));
+                tileBitmaps.Add(tile, this.GetFixedTileBitmap(layer, layerTile));
             }
 
-            return CombineTiles(sheetBounds, this.stackedSource.TileSize, dict);
+            return CombineTiles(sheetBounds, this.stackedSource.TileSize, tileBitmaps);
         }
 
-        private static DrawingVisual CombineTiles(RectangleD sheetBounds, SizeD tileSize, Dictionary<StackedTile, BitmapSource> dict)
+        private static DrawingVisual CombineTiles(RectangleD sheetBounds, SizeD tileSize, Dictionary<StackedTile, BitmapSource> tileBitmaps)
         {
             // With no tiles, 0 is used so the translation is still defined, and the view shows
             // only white.
-            var minRow = dict.Count > 0 ? dict.Min(x => x.Key.Row) : 0;
-            var minCol = dict.Count > 0 ? dict.Min(x => x.Key.Column) : 0;
+            var minRow = tileBitmaps.Count > 0 ? tileBitmaps.Min(x => x.Key.Row) : 0;
+            var minCol = tileBitmaps.Count > 0 ? tileBitmaps.Min(x => x.Key.Column) : 0;
 
             // Moves the tile grid so that sheet coordinates line up with the clipped drawing,
             // whose origin is the top-left of sheetBounds.
@@ -309,7 +309,7 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
                 context.PushClip(new RectangleGeometry(drawingBounds.ToRect()));
                 context.DrawRectangle(Brushes.White, null, drawingBounds.ToRect());
                 context.PushTransform(new TranslateTransform(offsetX, offsetY));
-                foreach (var (tile, bitmap) in dict)
+                foreach (var (tile, bitmap) in tileBitmaps)
                 {
                     var x = (tile.Column - minCol) * tileSize.Width;
                     var y = (tile.Row - minRow) * tileSize.Height;
