@@ -32,7 +32,7 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
 
         public RelatedLinksDetail(RelatedLinksDetailViewModel viewModel,
             SheetViewerDrawerManager drawerManager,
-            Func<IRelatedLink, System.Threading.Tasks.Task> selectLink,
+            Func<IRelatedLink, Task> selectLink,
             DordeTorEvents events = default,
             Constructor<ListDetail> listDetailFactory = default)
         {

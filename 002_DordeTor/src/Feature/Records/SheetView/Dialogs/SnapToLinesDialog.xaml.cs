@@ -76,7 +76,7 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
 
             // The load runs on the UI scheduler so SetPdfStatus changes bound properties on the UI
             // thread.
-            ReactiveUI.RxApp.MainThreadScheduler.InvokeAsync(async () =>
+            RxApp.MainThreadScheduler.InvokeAsync(async () =>
             {
                 var status = await sheetViewModel.LoadPdfLineData(cancellationTokenSource.Token);
                 ViewModel.SetPdfStatus(status);
