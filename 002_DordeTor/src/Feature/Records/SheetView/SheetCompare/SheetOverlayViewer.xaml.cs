@@ -433,7 +433,6 @@ namespace DordeTor.Feature.Records.SheetView.SheetCompare
             {
                 this.toggleSheetList.SafeExecute(null, true);
             }
-            return;
         }
 
         /// <summary>
