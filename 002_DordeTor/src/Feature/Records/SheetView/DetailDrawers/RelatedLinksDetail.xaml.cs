@@ -136,11 +136,10 @@ namespace DordeTor.Feature.Records.SheetView.DetailDrawers
         private void RelatedLink_ItemConfirmed(Ui.ListViewItem item)
         {
             item.IsSelected = false; // Deselect the item so we don't open it twice
-            var itemDataContext = item.Content;
 
             // Only IRelatedLink items are supported; anything else throws rather than being
             // ignored.
-            if (itemDataContext is not IRelatedLink link)
+            if (item.Content is not IRelatedLink link)
             {
                 throw new NotImplementedException($"An item of type {item.Content.GetType()} was selected in {nameof(RelatedLinksDetail)} that is not supported in {nameof(RelatedLink_ItemConfirmed)}");
             }
