@@ -13,14 +13,14 @@ namespace DordeTor.Diagnostics
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     internal interface ISystemInformation
     {
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string OemHardwareSupportLink { get; }
+
         /// <summary>
         /// VariantBool marshals a COM VARIANT_BOOL, not a 4-byte Win32 BOOL.
         /// </summary>
         [return: MarshalAs(UnmanagedType.VariantBool)]
         bool RebootRequired { get; }
-
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string OemHardwareSupportLink { get; }
     }
 
     /// <summary>
