@@ -69,8 +69,8 @@ namespace DordeTor.Foundation.Network
 
                     cancelRequest = CancelRequest;
                     // The delegate is handed to native code as a raw function pointer, which does
-                    // not root it; the static keep list holds it until the request completes or is
-                    // cancelled.
+                    // not root it; the static keep list holds it until the host's response arrives
+                    // or it is cancelled.
                     AddKeepObject(cancelRequest);
 
                     
@@ -102,7 +102,8 @@ namespace DordeTor.Foundation.Network
 
                     // A synchronous throw from the host is reported as a client error through the
                     // same completion, and then the request is marked cancelled so any late
-                    // callback is ignored.
+                    // callback is ignored; the cancel delegate stays kept, as its pointer is still
+                    // handed to native code below.
                     try
                     {
                         network.MakeRequest(request, NativeHttpRequestCompletion);
@@ -112,7 +113,7 @@ namespace DordeTor.Foundation.Network
                         using (var errorResponse = CreateClientErrorDataResponse(ex).Wrap())
                         {
                             completion(nativeHostStableRef, requestStableRef, callbackPtr, errorResponse.CreateStableRef());
-                            CancelRequest();
+                            cancelled = true;
                         }
                     }
                     
@@ -178,7 +179,7 @@ namespace DordeTor.Foundation.Network
                     using (var errorResponse = CreateClientErrorFileResponse(ex).Wrap())
                     {
                         completion(requestStableRef, callbackPtr, errorResponse.CreateStableRef());
-                        CancelRequest();
+                        cancelled = true;
                     }
                 }
                 
@@ -245,7 +246,7 @@ namespace DordeTor.Foundation.Network
                         using (var errorResponse = CreateClientErrorDataResponse(ex).Wrap())
                         {
                             completion.Invoke(uploadRequestPtrStableRef, uploadTypePtrStableRef, callbackPtr, errorResponse.CreateStableRef());
-                            CancelRequest();
+                            cancelled = true;
                         }
                     }
 
