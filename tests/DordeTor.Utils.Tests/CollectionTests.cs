@@ -58,6 +58,25 @@ namespace DordeTor.Utils.Tests
         }
 
         [Fact]
+        public void DistinctByKeyShowsAnotherItemWhenTheShownOneLeavesItsKey()
+        {
+            var first = new[] { "a" };
+            var second = new[] { "a" };
+            var third = new[] { "b" };
+            var firstChanged = new Subject<Unit>();
+            var source = new ObservableCollection<string[]> { first, second, third };
+            var distinct = new DistinctCollection<string[], string>(false, x => x == first ? firstChanged.StartWith(Unit.Default) : Observable.Return(Unit.Default), x => x[0]);
+            distinct.Connect(source);
+
+            first[0] = "b";
+            firstChanged.OnNext(Unit.Default);
+            Assert.Equal(new[] { second, third }, distinct.OrderBy(x => x[0]));
+
+            source.Remove(third);
+            Assert.Equal(new[] { second, first }, distinct.OrderBy(x => x[0]));
+        }
+
+        [Fact]
         public void BulkChangesRaiseOneNotificationAndCancelAddThenRemove()
         {
             var collection = new ObservableCollectionEx<string>(new[] { "a" });

@@ -23,10 +23,31 @@ namespace DordeTor.Utils.Collections
         {
             // Removed first so the item does not match its own key in the check below.
             if (Contains(item))
+            {
                 Remove(item);
+                AddItemsOfUnshownKeys();
+            }
             var selected = this.Select(property);
             if (selected.Contains(property(item)) == false)
                 Add(item);
+        }
+
+        protected override void SourceRemoved(T item, int index)
+        {
+            var shown = Contains(item);
+            base.SourceRemoved(item, index);
+            if (shown)
+                AddItemsOfUnshownKeys();
+        }
+
+        /// <summary>
+        /// After a shown item leaves its key, the first other source item with that key takes its
+        /// place.
+        /// </summary>
+        private void AddItemsOfUnshownKeys()
+        {
+            foreach (var other in SourceItems.Where(x => Contains(x) == false && this.Select(property).Contains(property(x)) == false))
+                Add(other);
         }
     }
 }
