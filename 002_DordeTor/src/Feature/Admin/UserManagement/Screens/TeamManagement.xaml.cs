@@ -270,9 +270,9 @@ namespace DordeTor.Feature.Admin.UserManagement.Screens
 
             this.usersDataGrid.Loaded += OnUsersDataGridLoaded;
           }
-
-          completionSource.TrySetResult(null);
         }
+
+        completionSource.TrySetResult(null);
       });
 
       return completionSource.Task;
@@ -314,9 +314,9 @@ namespace DordeTor.Feature.Admin.UserManagement.Screens
 
             this.groupsDataGrid.Loaded += OnGroupsDataGridLoaded;
           }
-
-          completionSource.TrySetResult(null);
         }
+
+        completionSource.TrySetResult(null);
       });
 
       return completionSource.Task;
