@@ -239,12 +239,12 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
 
             var result = await Window.ShowDialog(dlg);
 
-            // Succeed and Cancel only refresh whether draft actions are allowed. Any other result
-            // is reported as a canceled edit.
+            // Both saves (Primary and Optional) only refresh whether draft actions are allowed. Any
+            // other result, Cancel included, is reported as a canceled edit.
             switch (result)
             {
                 case DialogResult.Primary:
-                case DialogResult.Secondary:
+                case DialogResult.Optional:
                     ViewModel.UpdateEditDeleteAllowed();
                     break;
                 default:

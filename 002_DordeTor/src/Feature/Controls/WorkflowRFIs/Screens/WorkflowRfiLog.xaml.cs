@@ -153,9 +153,9 @@ namespace DordeTor.Feature.Controls.WorkflowRFIs.Screens
 				_ => new CreateOrEditWorkflowRfiDialog(null, projectTabs, WorkflowRfiSource.WorkflowRfiLog));
 			var result = await Window.ShowDialog(dialog);
 
-			// Save and Apply both count as creation; any other result, including a closed dialog,
-			// fires the cancellation event.
-			if (result == DialogResult.Primary)
+			// Both saves (Primary and Optional) count as creation; any other result, including a
+			// closed dialog, fires the cancellation event.
+			if (result == DialogResult.Primary || result == DialogResult.Optional)
 			{
 				Window.ToastManager.ShowToast(DordeTor.Localization.Resources.RfiCreated);
 			}

@@ -325,10 +325,10 @@ namespace DordeTor.Feature.Records.SheetView.Dialogs
                 projectTabs: projectTabs,
                 source: WorkflowRfiSource.Hyperlink));
             var createRfiResults = await DialogManager.ShowDialog(Window, dialog);
-            // A created RFI is selected only when the dialog was accepted and reported a uid.
-            // Every other outcome, including acceptance without a uid, is recorded as a cancelled
-            // creation.
-            if (createRfiResults is DialogResult.Primary
+            // A created RFI is selected only when the dialog was accepted by either save (Primary
+            // or Optional) and reported a uid. Every other outcome, including acceptance without a
+            // uid, is recorded as a cancelled creation.
+            if (createRfiResults is DialogResult.Primary or DialogResult.Optional
                 && dialog.CreatedRfiUid is { })
             {
                 // The lookup and selection run on the main thread, because the await above may
