@@ -36,7 +36,7 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
         public override PhotoLog Create(IContainerWindow window)
         {
             // Uses the current filters field, which holds the constructor's filters until
-            // SaveViewState or DestroyView replaces them.
+            // SaveViewState replaces them.
             return this.photoLogFactory(_ => new PhotoLog(window, project, isTab, filters));
         }
         /// <inheritdoc />
@@ -51,9 +51,6 @@ namespace DordeTor.Feature.Collaboration.Photos.Screens
         /// <inheritdoc />
         public override void DestroyView(IScreen view)
         {
-            // Once the view is destroyed the saved filters are dropped, so a later Create starts
-            // from no filters.
-            filters = null;
         }
     }
 }

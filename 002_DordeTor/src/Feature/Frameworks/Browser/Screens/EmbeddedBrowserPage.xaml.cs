@@ -38,6 +38,8 @@ namespace DordeTor.Feature.Frameworks.Browser.Screens
                 () => { this.Window.RemoveWithDescendants(this); }));
 
             this.screenControl.Content = browserControl;
+            // The browser's view model follows its address, which SaveViewState reads.
+            this.ViewModel = browserControl.ViewModel;
         }
 
         public DordeTor.Ui.ScreenMenuBar MenuBar => this.screenControl.MenuBar;

@@ -37,9 +37,7 @@ namespace DordeTor.Feature.Frameworks.Browser.Screens
 
         public override void DestroyView(IScreen view)
         {
-            // After destruction both the page and the address are cleared; a later Create passes a
-            // null address.
-            this.webAddress = null;
+            // Only the page is cleared; a later Create opens the address SaveViewState kept.
             this.embeddedBrowser = null;
         }
     }
