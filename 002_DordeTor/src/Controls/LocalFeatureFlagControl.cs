@@ -7,8 +7,8 @@ namespace DordeTor.Controls
     public class LocalFeatureFlagControl : FeatureFlagControl
     {
         /// <summary>
-        /// The default flag is Independent1; since the callback runs only on a change, FlagEnabled
-        /// is not evaluated until Flag is set to another value.
+        /// The default flag is None, which names no flag; since the callback runs only on a change,
+        /// FlagEnabled keeps its false default until Flag is set to another value.
         /// </summary>
         public static readonly DependencyProperty FlagProperty =
             DependencyProperty.Register(nameof(Flag), typeof(FeatureFlag), typeof(LocalFeatureFlagControl),
