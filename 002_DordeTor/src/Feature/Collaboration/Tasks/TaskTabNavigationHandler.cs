@@ -92,6 +92,8 @@ namespace DordeTor.Feature.Collaboration.Tasks
                 {
                     throw new ProjectItemNotFoundException("Punch", path.ObjectUid);
                 }
+
+                screen.NavigateToTask(task, commentUid);
             }
 
             return Task.CompletedTask;

@@ -47,6 +47,11 @@ public class TaskLogDrawerManager : BaseDrawerManager
 	/// </summary>
 	public EventHandler<LaunchPhotoGalleryEventArgs> PhotoClickedHandler { get; set; }
 
+	/// <summary>
+	/// Gets or sets a comment to focus in the next task drawer shown; it is cleared once used.
+	/// </summary>
+	public string CommentUidToFocus { get; set; }
+
 	[Reactive] public bool CanCreateTasks { get; private set; }
 	[ObservableAsProperty] public bool IsEditing { get; }
 	[ObservableAsProperty] public bool IsFiltering { get; }
@@ -281,6 +286,12 @@ public class TaskLogDrawerManager : BaseDrawerManager
 
 		// Add the drawer to the sidebar
 		AddDrawer(drawer);
+
+		if (CommentUidToFocus != null)
+		{
+			drawer.FocusComment(CommentUidToFocus).RunAsync();
+			CommentUidToFocus = null;
+		}
 	}
 
 	/// <summary>

@@ -876,7 +876,7 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
             }
         }
 
-        public void NavigateToTask(Punch task)
+        public void NavigateToTask(Punch task, string commentUidToFocus = null)
         {
              // Single requires exactly one entry for the project's all-tasks list. Switching to it
              // first makes sure the task is in the visible rows before the drawer opens and the
@@ -884,6 +884,8 @@ namespace DordeTor.Feature.Collaboration.Tasks.Screens
              ViewModel.SelectedTaskList =
                  ViewModel.OrderedTaskLists.Single(x => x.TaskList == task.Project.TaskListAll);
             drawerManager.ShowTask(task);
+            // Selecting the task shows it in a new drawer, which focuses the comment.
+            drawerManager.CommentUidToFocus = commentUidToFocus;
             ViewModel.SelectedRows.Set(new[] {task});
         }
         
