@@ -196,7 +196,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
     {
       SetStartAndEndPoints(tx,
         new PointD(line.Start.X + horizontalChange, line.Start.Y + verticalChange),
-        new PointD(line.End.X + horizontalChange, line.End.Y + verticalChange), false);
+        new PointD(line.End.X + horizontalChange, line.End.Y + verticalChange), false, false);
     }
 
     public void MoveStartPoint(IChangeTrackingTransaction tx, double horizontalChange,
@@ -206,16 +206,20 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
     }
 
     /// <summary>
-    /// The start is snapped whenever it differs from the current start. The snap flag governs only
-    /// the end. OnEndpointChanged runs once at the end for both changes.
+    /// The start is snapped whenever it differs from the current start, unless snapStart is false,
+    /// as when the whole line is moved. The snap flag governs only the end. OnEndpointChanged runs
+    /// once at the end for both changes.
     /// </summary>
     public void SetStartAndEndPoints(IChangeTrackingTransaction tx, PointD start, PointD end,
-      bool snap = false)
+      bool snap = false, bool snapStart = true)
     {
       if (start != line.Start)
       {
         tx.Set(line, x => x.Start, start);
-        Snap(tx, start, false);
+        if (snapStart)
+        {
+          Snap(tx, start, false);
+        }
       }
 
       if (end != line.End)
