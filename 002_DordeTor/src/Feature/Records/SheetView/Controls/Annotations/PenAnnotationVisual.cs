@@ -339,9 +339,9 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             if (Math.Abs(thickness - newThickness) > 0.5)
             {
                 thickness = newThickness;
-                penGeometry.Transform = new TranslateTransform(ActivePen.Thickness, ActivePen.Thickness);
                 if (DrawingElements != null)
                 {
+                    penGeometry.Transform = new TranslateTransform(ActivePen.Thickness, ActivePen.Thickness);
                     DrawingElements = DrawingElements.ChangePen(newThickness, startCap: null, endCap: null, dashStyle: null, join: null);
                     UpdateTopLeft();
                     if (invalidate)
