@@ -79,8 +79,8 @@ namespace DordeTor
             switch (GlobalApiClientSettings.Shared.Environment.DataCenterLocation)
             {
                 case DataCenterLocation.US: return ForgeRegion.Americas;
-                case DataCenterLocation.EMEA: return ForgeRegion.Americas;
-                case DataCenterLocation.AU: return ForgeRegion.Emea;
+                case DataCenterLocation.EMEA: return ForgeRegion.Emea;
+                case DataCenterLocation.AU: return ForgeRegion.Americas;
                 default: throw new NotImplementedException();
             }
         }
