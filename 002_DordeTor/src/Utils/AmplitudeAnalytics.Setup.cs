@@ -183,16 +183,16 @@ namespace DordeTor.Utils
                                            .ObserveOn(RxApp.MainThreadScheduler)
                                            .Subscribe(toolArgs => Snapshot_Annotation_Create(toolArgs.ToolType));
 
-            // Only the eraser passes here, so selecting any other markup tool is never reported as
-            // a tool selection.
+            // The creating tools and the eraser pass here; a colour pick is not reported as a tool
+            // selection.
             static bool IsOnlyCreateType(ImageMarkupToolType markupItem)
             {
-                return markupItem == ImageMarkupToolType.Erase;
+                return IsMarkupTextType(markupItem) || markupItem == ImageMarkupToolType.Erase;
             }
 
-            // Skip(1) drops the first eraser selection that passes the filter, so only the second
-            // and later eraser selections are reported; the count runs over the whole life of this
-            // subscription, not per snapshot.
+            // Skip(1) drops the pen selection that the first markup screen reports as it opens with
+            // the pen set; the count runs over the whole life of this subscription, not per
+            // snapshot.
             AnalyticsManager.ImageMarkupSelected.Where(toolArgs => IsOnlyCreateType(toolArgs.ToolType))
                                                 .Skip(1)
                                                 .ObserveOn(RxApp.MainThreadScheduler)
