@@ -408,5 +408,14 @@ namespace DordeTor.Library.Tests
             Assert.DoesNotContain(dataModel.UpdatePlans.GetPlans(), x => x.Uid == plan.Uid);
             Assert.True(driver.PerformOperation(plan.Uid, projectUid).Success());
         }
+
+        [Fact]
+        public void TwoTreeNodesBuiltForOneFolderAreOneNodeInAHashSet()
+        {
+            var folder = new Folder(LoadTask().Project) { Uid = "folder-1", Name = "Daily" };
+            var nodes = new HashSet<FieldReportTreeNodeViewModel> { new FieldReportTreeNodeViewModel(folder) };
+
+            Assert.True(nodes.Contains(new FieldReportTreeNodeViewModel(folder)));
+        }
     }
 }

@@ -100,8 +100,7 @@ namespace DordeTor.Library.DataModels
 			if (!(obj is FieldReportTreeNodeViewModel other))
 				return false;
 
-			// Equality ignores children, permissions and CreatedByName, but the hash includes
-			// them, so two equal nodes can hash differently.
+			// Equality ignores children, permissions and CreatedByName, and so does the hash.
 			return other.Uid == Uid
 			       && other.IsSpecialFolder == IsSpecialFolder
 			       && other.IsFolder == IsFolder
@@ -116,12 +115,7 @@ namespace DordeTor.Library.DataModels
 			{
 				var hashCode = (Uid != null ? Uid.GetHashCode() : 0);
 				hashCode = (hashCode * 397) ^ (Name != null ? Name.GetHashCode() : 0);
-				hashCode = (hashCode * 397) ^ (CreatedByName != null ? CreatedByName.GetHashCode() : 0);
 				hashCode = (hashCode * 397) ^ UpdatedAt.GetHashCode();
-				hashCode = (hashCode * 397) ^ (NodeChildren != null ? NodeChildren.GetHashCode() : 0);
-				hashCode = (hashCode * 397) ^ (Permissions != null ? Permissions.GetHashCode() : 0);
-				hashCode = (hashCode * 397) ^ (PermissionsString != null ? PermissionsString.GetHashCode() : 0);
-				hashCode = (hashCode * 397) ^ (NearestFolder != null ? NearestFolder.GetHashCode() : 0);
 				hashCode = (hashCode * 397) ^ IsFolder.GetHashCode();
 				hashCode = (hashCode * 397) ^ IsSpecialFolder.GetHashCode();
 				return hashCode;
