@@ -417,5 +417,19 @@ namespace DordeTor.Library.Tests
 
             Assert.True(nodes.Contains(new FieldReportTreeNodeViewModel(folder)));
         }
+
+        [Fact]
+        public void APhotoGivenNoTitleRaisesItsChangeWithTheTitleMadeForIt()
+        {
+            var project = LoadTask().Project;
+            var photo = new Photo(project) { Uid = "photo-1", UserCreatedDate = new DateTime(2026, 1, 5, 13, 5, 0) };
+            object raised = null;
+            photo.PropertyValueChanged += (_, e) => raised = e.Property.Name == nameof(Photo.Title) ? e.NewValue : raised;
+
+            using (project.DisableTracking())
+                photo.Title = "";
+
+            Assert.Equal(photo.Title, raised);
+        }
     }
 }

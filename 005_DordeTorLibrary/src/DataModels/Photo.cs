@@ -73,7 +73,7 @@ namespace DordeTor.Library.DataModels
                 {
                     title = value;
                 }
-                NotifyPropertyChanged(nameof(Title), oldTitle, value);
+                NotifyPropertyChanged(nameof(Title), oldTitle, title);
             }
         }
         [DbProperty("CreatedBy"), WireProperty("CreatedBy")]
