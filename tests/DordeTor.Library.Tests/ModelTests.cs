@@ -431,5 +431,11 @@ namespace DordeTor.Library.Tests
 
             Assert.Equal(photo.Title, raised);
         }
+
+        [Fact]
+        public void ALoginFailureReasonIsSentUnderItsAnalyticsName()
+        {
+            Assert.Equal("no_internet", DordeTor.Utils.EnumMemberCache.ToEnumMemberString(LoginFailedReason.NoInternet));
+        }
     }
 }

@@ -374,19 +374,16 @@ namespace DordeTor.Library.DataModels
     {
         None = 0,
 
-        /// <summary>
-        /// Uses DataMember, not EnumMember, for its names, unlike the other enums here.
-        /// </summary>
-        [DataMember(Name = "created")]
+        [EnumMember(Value = "created")]
         Created,
 
-        [DataMember(Name = "updated")]
+        [EnumMember(Value = "updated")]
         Updated,
 
-        [DataMember(Name = "deleted")]
+        [EnumMember(Value = "deleted")]
         Deleted,
 
-        [DataMember(Name = "refresh")]
+        [EnumMember(Value = "refresh")]
         Refreshed
     }
 

@@ -4,16 +4,16 @@ using DordeTor.Utils.Collections;
 namespace DordeTor.Library.Events
 {
     /// <summary>
-    /// Uses DataMember names on the members, not EnumMember values.
+    /// Uses EnumMember values on the members, the names the analytics events send.
     /// </summary>
     [DataContract]
     public enum LoginFailedReason
     {
-        [DataMember(Name = "no_internet")]
+        [EnumMember(Value = "no_internet")]
         NoInternet,
-        [DataMember(Name = "system_error")]
+        [EnumMember(Value = "system_error")]
         SystemError,
-        [DataMember(Name = "invalid_credentials")]
+        [EnumMember(Value = "invalid_credentials")]
         InvalidCredentials
     }
 }

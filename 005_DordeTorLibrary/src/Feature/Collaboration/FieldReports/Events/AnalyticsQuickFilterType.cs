@@ -5,9 +5,9 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.Events
     public enum AnalyticsQuickFilterType
     {
         /// <summary>
-        /// Uses DataMember, not EnumMember, to give the key.
+        /// Uses EnumMember to give the key.
         /// </summary>
-        [DataMember(Name = "assigned_to_me")]
+        [EnumMember(Value = "assigned_to_me")]
         AssignedToMe,
     }
 }
