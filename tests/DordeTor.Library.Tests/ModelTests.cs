@@ -14,6 +14,7 @@ using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
 using DordeTor.Library.Feature.Controls.WorkflowRFIs;
 using DordeTor.Library.Events;
 using DordeTor.Library.Events.WorkflowRfis;
+using DordeTor.Library.TypeConverters;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Dialog;
 using DordeTor.Library.WireProtocol;
@@ -436,6 +437,21 @@ namespace DordeTor.Library.Tests
         public void ALoginFailureReasonIsSentUnderItsAnalyticsName()
         {
             Assert.Equal("no_internet", DordeTor.Utils.EnumMemberCache.ToEnumMemberString(LoginFailedReason.NoInternet));
+        }
+
+        [Fact]
+        public void AFormRowStoredAsTextReadsBackAsItsValues()
+        {
+            var project = LoadTask().Project;
+            PgFormValue Answer(string name, string text) => new PgFormValue(project) { Uid = name, RowUid = "row-1", RowRank = 0, ValueName = name, Value = text };
+            var converter = DefaultTypeConverter.Create();
+            var context = new TypeConversionContext(projectUid, project, TypeConversionMode.ChangeToDatabase);
+            var stored = converter.ConvertTo(context, typeof(string), ImmutableHashSet.Create(Answer("text_val", "Dry"), Answer("temp", "14")));
+
+            var read = (IEnumerable<PgFormValue>)converter.ConvertTo(context, typeof(ImmutableHashSet<PgFormValue>), stored);
+
+            Assert.Equal(new[] { ("row-1", "temp", "14"), ("row-1", "text_val", "Dry") },
+                read.Select(x => (x.RowUid, x.ValueName, x.Value as string)).OrderBy(x => x.ValueName, StringComparer.Ordinal));
         }
     }
 }

@@ -10,7 +10,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.TypeConverters
 {
     /// <summary>
     /// Converts a set of form values to one encoded string of per-row JSON entries, and decodes
-    /// such a string back to a list of form values.
+    /// such a string back to a set of form values.
     /// </summary>
     public class PgFormValueAndStringConverter : ITypeConverter
     {
@@ -27,8 +27,14 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.TypeConverters
             }
             else if (value is string encodedString)
             {
-                // Decoding yields a List, not the ImmutableHashSet taken on the encode side.
-                result = StringsEncoder.Decode(encodedString).Select(x => JsonConvert.DeserializeObject<PgFormValue>(x)).ToList();
+                // Each entry is one row's chunk, so it is read as a wire row and split back into one
+                // value per value name; the values' own uids and schemas are not encoded.
+                result = StringsEncoder.Decode(encodedString).Select(x => JsonConvert.DeserializeObject<WirePgFormValue>(x))
+                    .SelectMany(x => x.ValueFields.Select(y => new PgFormValue(context.Project)
+                    {
+                        RowUid = x.Uid, RowRank = x.Rank, Deleted = x.Deleted, UpdatedAt = x.UpdatedAt, ValueName = y.Key, Value = y.Value.ToObject<object>(),
+                        UpdatedBy = x.UpdatedBy == null ? null : context.Project.GetUserByUid(x.UpdatedBy),
+                    })).ToImmutableHashSet();
                 return true;
             }
 
