@@ -9,6 +9,7 @@ using DordeTor.Foundation.Models;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.DataModels.ProjectObjectGenerators;
 using DordeTor.Library.Events;
+using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
 using DordeTor.Library.Feature.Collaboration.Photos;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
 using DordeTor.Library.Feature.Records.Documents;
@@ -332,6 +333,20 @@ namespace DordeTor.Library.Tests
             });
 
             Assert.Equal(new[] { "DeleteUserFromUserGroup", nameof(UpdateTaskType.IncrementUserVersion) }, StoredCalls(membership.Uid));
+        }
+
+        /// <summary>The field report log's author filter, as one of two reports by the same author is deleted.</summary>
+        [Fact]
+        public void TheFieldReportAuthorFilterKeepsAnAuthorWhileAnotherOfTheirReportsRemains()
+        {
+            var author = new User(dataModel) { Uid = "user-2", FirstName = "Bo", LastName = "Lind" };
+            Load(new FieldReport(project) { Uid = "report-1", CreatedBy = author }, x => project.FieldReports.Add(x));
+            var second = Load(new FieldReport(project) { Uid = "report-2", CreatedBy = author }, x => project.FieldReports.Add(x));
+            var filter = new FieldReportLogFilterViewModel(project, new DordeTorEvents(), null);
+
+            Load(second, x => project.FieldReports.Remove(x));
+
+            Assert.Equal("user-2", Assert.Single(filter.Users).ObjectUid);
         }
     }
 }

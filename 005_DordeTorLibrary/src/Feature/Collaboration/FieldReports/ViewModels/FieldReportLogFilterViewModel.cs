@@ -58,9 +58,10 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels
             Title = DordeTor.Localization.Resources.IssueFilterTitle;
             SetDefaultStatuses();
 
-            // The author list has one projected entry per report, sorted by display string and
-            // delivered on the UI thread.
+            // The author list has one entry per author, kept while any of the author's reports
+            // remains, sorted by display string and delivered on the UI thread.
             Users = project.FieldReports.DeriveProjection(x => new AssignableViewModel(x.CreatedBy))
+                .ChainDistinct()
                 .ChainOrder(x => x.DisplayString)
                 .ChainSchedule(RxApp.MainThreadScheduler).AddTo(disposables);
 
