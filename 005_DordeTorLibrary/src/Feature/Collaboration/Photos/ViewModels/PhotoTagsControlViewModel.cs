@@ -286,14 +286,14 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
         }
 
         /// <summary>
-        /// Used where tags are picked before a photo exists; AddTag throws for the filter and
-        /// camera types, so this only succeeds on the detail page.
+        /// Used where tags are picked before a photo exists, as with the camera: each selected tag
+        /// is added to the new photo through AddPhotoTag, as PhotoAdder adds them.
         /// </summary>
         public void AddAllSelectedTags(string photoUid)
         {
             foreach (var tag in SelectedTags)
             {
-                AddTag(photoUid, tag.TagName, tag.IsCreate);
+                AddPhotoTag(project, events, photoUid, tag.TagName, tag.IsCreate);
             }
         }
         
