@@ -12,12 +12,14 @@ using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Collaboration.FieldReports.ViewModels;
 using DordeTor.Library.Feature.Collaboration.Photos;
 using DordeTor.Library.Feature.Collaboration.Photos.ViewModels;
+using DordeTor.Library.Feature.Collaboration.Tasks.ViewModels;
 using DordeTor.Library.Feature.Records.Documents;
 using DordeTor.Library.Primitives;
 using DordeTor.Library.Utils;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.Plans;
 using DordeTor.Library.WireProtocol.TaskProcessors;
+using DordeTor.Utils;
 
 namespace DordeTor.Library.Tests
 {
@@ -347,6 +349,19 @@ namespace DordeTor.Library.Tests
             Load(second, x => project.FieldReports.Remove(x));
 
             Assert.Equal("user-2", Assert.Single(filter.Users).ObjectUid);
+        }
+
+        /// <summary>The task import wizard's upload of a file that is gone: its error shows on the result page.</summary>
+        [Fact]
+        public void ATaskImportOfAMissingFileShowsItsErrorOnTheResultPage()
+        {
+            var wizard = new TaskImportWizardDialogViewModel(project, new DordeTorEvents()) { UploadingPage = 1, ResultPage = 2 };
+            wizard.ImportFiles.Add(new FileInfo(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx")));
+
+            wizard.PrimaryCommand.Execute().Subscribe();
+
+            SpinWait.SpinUntil(() => wizard.VisiblePageIndex == 2, TimeSpan.FromSeconds(5));
+            Assert.Equal((2, ProgressState.Failed), (wizard.VisiblePageIndex, wizard.ImportingState));
         }
     }
 }

@@ -418,9 +418,11 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                 SuccessText = "";
                 TotalErrorCount = 1;
 
-                // Cancelling here stops GenerateBulkImport through its TakeUntil. As a result,
-                // VisiblePageIndex is not advanced by this method on this path.
+                // Cancelling here stops GenerateBulkImport through its TakeUntil; this method
+                // still advances to the result page, which shows the error.
                 CancelImport.SafeExecute(null);
+
+                VisiblePageIndex += 1;
 
                 return;
             }
