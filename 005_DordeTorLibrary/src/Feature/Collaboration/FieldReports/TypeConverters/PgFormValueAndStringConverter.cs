@@ -33,7 +33,7 @@ namespace DordeTor.Library.Feature.Collaboration.FieldReports.TypeConverters
                     .SelectMany(x => x.ValueFields.Select(y => new PgFormValue(context.Project)
                     {
                         RowUid = x.Uid, RowRank = x.Rank, Deleted = x.Deleted, UpdatedAt = x.UpdatedAt, ValueName = y.Key, Value = y.Value.ToObject<object>(),
-                        UpdatedBy = x.UpdatedBy == null ? null : context.Project.GetUserByUid(x.UpdatedBy),
+                        UpdatedBy = context.Project.GetUserByUid(x.UpdatedBy),
                     })).ToImmutableHashSet();
                 return true;
             }
