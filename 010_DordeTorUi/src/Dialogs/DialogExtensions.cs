@@ -10,7 +10,7 @@ namespace DordeTor.Ui.Dialogs
         /// </summary>
         public static DialogResult ToMessageBoxEx(this Dialog dialog)
         {
-            var dialogViewModelBase = ((BasicDialog)dialog)?.ViewModel;
+            var dialogViewModelBase = (dialog as IDialog)?.ViewModelBase;
             MessageBoxExButton primaryButton = null;
             MessageBoxExButton secondaryButton = null;
             MessageBoxExButton optionalButton = null;
