@@ -699,6 +699,13 @@ namespace DordeTor.Ui.Dialogs
         private static void ButtonModeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             var dialog = (Dialog)d;
+            // A primary text that still holds the earlier mode's default (OK or Yes) is cleared,
+            // and ButtonTextChanged refills it with the default of the new mode.
+            if (dialog.PrimaryButtonText == ((DialogButtonMode)e.OldValue == DialogButtonMode.OneButton ? DordeTor.Localization.Resources.OK : DordeTor.Localization.Resources.Yes))
+            {
+                dialog.PrimaryButtonText = null;
+            }
+
             dialog.SetDefaultButtonText();
             dialog.PickState();
         }
