@@ -15,6 +15,7 @@ namespace DordeTor.Library.Resources
         FieldReportThumbnail,
         UserPhoto,
         UserPhotoThumbnail,
-        Bim
+        Bim,
+        SheetPdf
     }
 }

@@ -13,9 +13,9 @@ namespace DordeTor.Library.Feature.Records.SheetView.Resources
         public const int MaxSizeBytes = 3145728;      
 
         /// <summary>
-        /// The ResourceType is SheetPug, while the path is the PDF path.
+        /// The ResourceType is SheetPdf, so a project download does not count the PDF as a sheet package.
         /// </summary>
-        public SheetPdfResource(Sheet sheet, string url) : base(ResourceType.SheetPug, sheet, url, Configuration.GetSheetPdfPath(sheet.Project.Uid, sheet.Uid))
+        public SheetPdfResource(Sheet sheet, string url) : base(ResourceType.SheetPdf, sheet, url, Configuration.GetSheetPdfPath(sheet.Project.Uid, sheet.Uid))
         {
             MaxDownloadSize = MaxSizeBytes;
         }
