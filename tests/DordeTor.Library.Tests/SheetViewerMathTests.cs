@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Immutable;
 using System.IO;
 using System.Linq;
+using DordeTor.Library.DataModels;
+using DordeTor.Library.DataModels.Annotations;
+using DordeTor.Library.Events;
 using DordeTor.Library.Feature.Records.SheetView.Raster;
 using DordeTor.Library.Feature.Records.SheetView.ViewModels;
 using DordeTor.Library.Primitives;
@@ -53,6 +57,24 @@ namespace DordeTor.Library.Tests
             var lastPick = popup.GetDefault();
             Assert.True(lastPick.HasDefault);
             Assert.Equal(MouseToolShape.ShapeHyperlinkCloud, lastPick.Shape);
+        }
+
+        /// <summary>
+        /// Square feet decide the imperial system, so the square metre area is listed but left out
+        /// of the total, as a metre length is among imperial lengths.
+        /// </summary>
+        [Fact]
+        public void AreaTotal_SumsOnlyTheAreasOfTheFirstAreasSystem()
+        {
+            var summary = new ProjectSummary(new DataModel(new DordeTorEvents(), new Lazy<IPushOperationDriver>(() => null), null), null, new DordeTorEvents(), null);
+            var project = summary.Project = new Project(summary);
+            Shape Area(MeasurementUnit unit, decimal value) =>
+                new Shape(project) { ShapeType = ShapeType.AreaRectangle, DerivedSize = new Area(unit, value) };
+
+            var drawer = new MultipleAnnotationDetailViewModel(null, null,
+                ImmutableArray.Create<Annotation>(Area(MeasurementUnit.SquareFoot, 2), Area(MeasurementUnit.SquareMeter, 100)));
+
+            Assert.Equal(new Area(MeasurementUnit.SquareFoot, 2).DisplayString().ToString(), drawer.Areas.Last().Measurement);
         }
 
         [Fact]

@@ -359,10 +359,14 @@ namespace DordeTor.Library.Feature.Records.SheetView.ViewModels
 
                 try
                 {
-                  // An area decides the system only if no earlier measurement has. Its raw Value
-                  // is added whatever its unit.
+                  // An area decides the system only if no earlier measurement has. As with
+                  // lengths, only an area of the decided system joins the total; the others are
+                  // listed but not summed.
                   metricTotals = metricTotals ?? measurementValue.Unit.IsMetric();
-                  totalAreaSquareInches += ((Area)measurement.DerivedSize).Value;
+                  if (measurementValue.Unit.IsMetric() == metricTotals)
+                  {
+                    totalAreaSquareInches += ((Area)measurement.DerivedSize).Value;
+                  }
                 }
                 catch (OverflowException)
                 {
