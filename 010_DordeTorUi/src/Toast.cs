@@ -292,8 +292,10 @@ namespace DordeTor.Ui
         {
             // Disposing ends the dialog subscription and the window event handlers.
             // CompositeDisposable disposes anything added later right away, so a closed toast
-            // cannot be resubscribed.
+            // cannot be resubscribed. The lifetime timer stops too, so it cannot close the toast a
+            // second time over the recorded Result; a reopening starts it again after the fade-in.
             disposables.Dispose();
+            timer.Stop();
             // Result must be set before IsOpen, because OnIsOpenChanged reads it to choose between
             // fading and collapsing.
             Result = toastResult;
