@@ -334,9 +334,10 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         {
             base.SetScale(scale, false);
             // The thickness stays the same on screen at any zoom. A change of 0.5 or less is
-            // ignored, which avoids rebuilding the pen for small zoom steps.
+            // ignored, which avoids rebuilding the pen for small zoom steps; a thickness still
+            // unset (zero) is always replaced, so a high first zoom does not leave the pen at zero.
             var newThickness = PointToDIP / scale;
-            if (Math.Abs(thickness - newThickness) > 0.5)
+            if (thickness == 0 || Math.Abs(thickness - newThickness) > 0.5)
             {
                 thickness = newThickness;
                 if (DrawingElements != null)

@@ -20,7 +20,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             base.SetScale(scale, invalidate);
 
             // Pen is replaced only when thickness moves by more than half a unit, limiting
-            // rebuilds during zoom.
+            // rebuilds during zoom, or when the thickness is still unset (zero).
             if (ShouldUpdateScale(scale, thickness))
             {
                 thickness = CalculateThickness(scale);
@@ -40,7 +40,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
         public static bool ShouldUpdateScale(double scale, double currentThickness)
         {
             double newThickness = CalculateThickness(scale);
-            return Math.Abs(currentThickness - newThickness) > 0.5;
+            return currentThickness == 0 || Math.Abs(currentThickness - newThickness) > 0.5;
         }
 
         public static double CalculateThickness(double scale)
