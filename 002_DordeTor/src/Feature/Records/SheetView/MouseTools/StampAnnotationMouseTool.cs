@@ -116,6 +116,8 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
         public void SetModeUnrestricted()
         {
             mode = SheetEditMode.Unrestricted;
+            taskForSheetAssociation = null;
+            stampPlacedCallback = null;
         }
 
         /// <summary>
