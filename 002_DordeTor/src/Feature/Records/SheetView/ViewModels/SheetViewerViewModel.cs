@@ -1153,9 +1153,9 @@ namespace DordeTor.Feature.Records.SheetView.ViewModels
             ShowOpenLinkActionBar = annotation is Link && ((Link)annotation).LinkType != LinkType.None && ((Link)annotation).Target != null;
             ActionBarIsMaster = annotation.IsMasterAnnotation;
 
-            // Master annotations are checked for the PushMaster action, and other annotations for
-            // RemoveMaster.
-            var isActionAllowed = ActionBarIsMaster ? annotation.IsActionAllowed(AnnotationActions.PushMaster) : annotation.IsActionAllowed(AnnotationActions.RemoveMaster);
+            // Master annotations are checked for the RemoveMaster action, and other annotations for
+            // PushMaster.
+            var isActionAllowed = ActionBarIsMaster ? annotation.IsActionAllowed(AnnotationActions.RemoveMaster) : annotation.IsActionAllowed(AnnotationActions.PushMaster);
             ShowMasterActionBar = !isAutoLinks && isActionAllowed;
 
             if (annotation is Text || annotation is Link || annotation is Photos || annotation is Stamp)

@@ -42,7 +42,7 @@ namespace DordeTor.Feature.Records.SheetView.Controls.Annotations
             var areAnnotationsUnmaster = annotations.All(x => x.IsMasterAnnotation);
 
             var isAllowed = areAnnotationsUnmaster
-                ? (System.Func<Annotation, bool>) (annotation => annotation.IsActionAllowed(AnnotationActions.PushMaster))
+                ? (System.Func<Annotation, bool>) (annotation => annotation.IsActionAllowed(AnnotationActions.RemoveMaster))
                 : (annotation => annotation.IsActionAllowed(AnnotationActions.PushMaster));
 
             if (!areAnnotationsUnmaster)
