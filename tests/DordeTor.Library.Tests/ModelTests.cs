@@ -18,6 +18,7 @@ using DordeTor.Library.TypeConverters;
 using DordeTor.Library.Utils;
 using DordeTor.Library.ViewModels.Dialog;
 using DordeTor.Library.WireProtocol;
+using DordeTor.Library.WireProtocol.FieldReportWires;
 using DordeTor.Library.WireProtocol.Mappers;
 
 namespace DordeTor.Library.Tests
@@ -348,6 +349,14 @@ namespace DordeTor.Library.Tests
             MapFromServer(task);
 
             Assert.Equal("Cracked tile", SqlRetryUtils.ProjectDb(projectUid, db => db.Punches.Single(x => x.Uid == "task-2").Title));
+        }
+
+        [Fact]
+        public void AWireFieldReportSentWithoutAReferenceListIsStored()
+        {
+            MapFromServer(new WireFieldReport { Id = "report-1", Description = "Daily", References = null });
+
+            Assert.Equal("Daily", SqlRetryUtils.ProjectDb(projectUid, db => db.FieldReports.Single(x => x.Uid == "report-1").Description));
         }
 
         [Fact]

@@ -78,12 +78,11 @@ namespace DordeTor.Library.WireProtocol.Mappers
                 }
 
                 // Tells the changer which references this report still has, so references no
-                // longer listed can be dropped. This runs directly on References, while the loop
-                // above goes through EmptyIfNull, so a null list is handled only by the loop.
+                // longer listed can be dropped. Like the loop above, it reads a null list as empty.
                 changer.Preserve(
                     DatabaseChanger.PreserveFieldReportReferences,
                     wireFieldReport.Id,
-                    wireFieldReport.References.Select(x => x.Uid).ToArray());
+                    wireFieldReport.References.EmptyIfNull().Select(x => x.Uid).ToArray());
             });
 
             // Cleared so a reference visited outside a field report never links to a stale parent.
