@@ -20,6 +20,7 @@ using DordeTor.Library.ViewModels.Dialog;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.FieldReportWires;
 using DordeTor.Library.WireProtocol.Mappers;
+using Newtonsoft.Json.Linq;
 
 namespace DordeTor.Library.Tests
 {
@@ -357,6 +358,25 @@ namespace DordeTor.Library.Tests
             MapFromServer(new WireFieldReport { Id = "report-1", Description = "Daily", References = null });
 
             Assert.Equal("Daily", SqlRetryUtils.ProjectDb(projectUid, db => db.FieldReports.Single(x => x.Uid == "report-1").Description));
+        }
+
+        [Fact]
+        public void AFieldReportFormRowSentWithoutValuesKeepsTheValuesStoredBefore()
+        {
+            WireFieldReport Report(WirePgFormValue row) => new WireFieldReport
+            {
+                Id = "report-1",
+                PgForm = new WirePgForm { Uid = "form-1", File = new WirePgFormFile
+                {
+                    SchemaUids = new Dictionary<string, string> { ["site"] = "schema-1" },
+                    Values = new Dictionary<string, WirePgFormValue[]> { ["site"] = new[] { row } },
+                } },
+            };
+            MapFromServer(Report(new WirePgFormValue { Uid = "row-1", ValueFields = new Dictionary<string, JToken> { ["text_val"] = "Dry" } }));
+
+            MapFromServer(Report(new WirePgFormValue { Uid = "row-1" }));
+
+            Assert.Equal("Dry", SqlRetryUtils.ProjectDb(projectUid, db => db.PgFormValues.Single(x => x.FormId == "form-1")).Value);
         }
 
         [Fact]

@@ -228,15 +228,13 @@ namespace DordeTor.Library.WireProtocol.Mappers
                     {
                         var schemaId = wirePgForm.File.SchemaUids.Get(kv.Key);
 
-                        // A row with no value fields still marks its form and schema pair, so rows
-                        // that hold values and rows that are empty feed the same set.
+                        // A row with no value fields adds nothing to the set, so its form and
+                        // schema pair is cleared only when another row brings values for it.
                         if (!valueRow.ValueFields.EmptyIfNull().Any())
                         {
                             // we need to preserve it because we could not have any form values
                             // coming from the backend but we need to preserve any form values
                             // we saved before
-                            preserveFormValues.Add((wirePgForm.Uid, schemaId));
-
                             continue;
                         }
 
