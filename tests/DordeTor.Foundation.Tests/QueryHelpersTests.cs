@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using CodeGen;
+using DordeTor.Foundation.Mocks;
 using DordeTor.Foundation.QueryHelpers;
+using DordeTor.Foundation.Root.Com.Dordetor.Galbevan;
 
 namespace DordeTor.Foundation.Tests
 {
@@ -53,6 +57,36 @@ namespace DordeTor.Foundation.Tests
 
             content.OnNext(1);
             content.OnCompleted();
+        }
+
+        /// <summary>
+        /// The core's change callback can be queued on the thread pool just before the watch is
+        /// disposed; the update it runs must not read the query that Dispose released.
+        /// </summary>
+        [Fact]
+        public void AWatchedQueryDisposedBeforeAQueuedUpdateRunsReadsNoMore()
+        {
+            var interop = typeof(Native).GetProperty(nameof(Native.Interop));
+            var dispatcher = typeof(Native).GetProperty(nameof(Native.ThreadDispatcher), BindingFlags.Static | BindingFlags.NonPublic);
+            var (oldInterop, oldDispatcher) = (interop.GetValue(null), dispatcher.GetValue(null));
+            interop.SetValue(null, new CSharpInterop(new CSharpInterop__Internal { pinned = 1 }));
+            dispatcher.SetValue(null, new MockThreadDispatcher());
+            try
+            {
+                var query = new ListQueryWrapper<int>(new KotlinRef<ListQuery__Internal>(new ListQuery__Internal { pinned = 2 }), _ => 0).WatchItems();
+                var updates = 0;
+                query.PropertyChanged += (_, _) => updates++;
+
+                query.Dispose();
+                typeof(SimpleWatchedQuery<int>).GetMethod("OnResultsUpdated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(query, null);
+
+                Assert.Equal(0, updates);
+            }
+            finally
+            {
+                interop.SetValue(null, oldInterop);
+                dispatcher.SetValue(null, oldDispatcher);
+            }
         }
     }
 }

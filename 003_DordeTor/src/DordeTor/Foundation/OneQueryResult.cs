@@ -125,6 +125,7 @@ namespace DordeTor.Foundation
             {
                 // If we got disposed while one query was working then we will get here, uncached.
                 Logger.LogInfo("Disposing one query result item after results were set because a query was in progress when we were disposed.");
+                queryWrapper.Cleanup();
                 DisposeResult(this.result);
                 // Cleared so the item just disposed cannot be handed out or disposed a second
                 // time.
@@ -159,7 +160,6 @@ namespace DordeTor.Foundation
                     OnComplete();
                     observable.Dispose();
                 }
-                queryWrapper.Cleanup();
                 // We don't know if we're disposing as a result of the finalizer being called, or if we're being
                 // called by the programmer via Dispose. If there's a one query in flight, we want to ensure that
                 // it gets disposed of when we're done too.
@@ -187,6 +187,7 @@ namespace DordeTor.Foundation
             if (disposeItemImmediately)
             {
                 Logger.LogInfo("Disposing one query result item immediately on dispose.");
+                queryWrapper.Cleanup();
                 DisposeResult(this.result);
                 this.result = default(T);
             }
@@ -214,7 +215,6 @@ namespace DordeTor.Foundation
                 OnComplete();
                 observable.Dispose();
             }
-            queryWrapper.Cleanup();
             // We don't know if we're disposing as a result of the finalizer being called, or if we're being
             // called by the programmer via Dispose. If there's a one query in flight, we want to ensure that
             // it gets disposed of when we're done too.
@@ -235,6 +235,12 @@ namespace DordeTor.Foundation
                 if (resultsAreUpdating)
                 {
                     resultsRequireUpdating = true;
+                    return;
+                }
+
+                // A refresh that starts after Dispose would read the released query.
+                if (isDisposed)
+                {
                     return;
                 }
 

@@ -71,6 +71,11 @@ namespace DordeTor.Foundation
                     resultsRequireUpdating = true;
                     return;
                 }
+                // An update that starts after Dispose would read the released query.
+                if (isDisposed)
+                {
+                    return;
+                }
                 resultsAreUpdating = true;
             }
 
@@ -160,6 +165,7 @@ namespace DordeTor.Foundation
             if (clear)
             {
                 Logger.LogInfo("Disposing simple watched query items after results were set because a query was in progress when we were disposed.");
+                queryWrapper.Cleanup();
                 var itemsToDispose = Items;
                 Items = ImmutableList<T>.Empty;
                 DisposeIfDisposable(itemsToDispose);
@@ -204,8 +210,8 @@ namespace DordeTor.Foundation
         }
 
         /// <summary>
-        /// Disposes the native observation and the wrapped query, which leaves the query unusable
-        /// afterwards.
+        /// Disposes the native observation; the wrapped query is released with the items, once no
+        /// update reads it any more.
         /// </summary>
         private void StopNotifications()
         {
@@ -214,7 +220,6 @@ namespace DordeTor.Foundation
                 watcher.KotlinDispose();
                 watcher.Dispose();
             }
-            queryWrapper.Cleanup();
         }
 
 
@@ -254,10 +259,11 @@ namespace DordeTor.Foundation
                 }
             }
 
-            // Dispose of the items if no query is in progress.
+            // Release the query and dispose of the items if no query is in progress.
             if (clear)
             {
                 Logger.LogInfo("Disposing simple watched query items immediately on dispose.");
+                queryWrapper.Cleanup();
                 var itemsToDispose = Items;
                 Items = ImmutableList<T>.Empty;
                 DisposeIfDisposable(itemsToDispose);
