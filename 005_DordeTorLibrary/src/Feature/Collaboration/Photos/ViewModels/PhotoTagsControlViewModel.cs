@@ -351,7 +351,7 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
             // remove tag from photo detail page
             using (var projectUid = new ProjectUid(project.Uid))
             using (var projectContext = GalbeVanContext.Instance.ProjectContext(projectUid))
-            using (var model = new PGPhotoTagModel(photoUid, tagName, PhotoTagType.User))
+            using (var model = new PGPhotoTagModel(photoUid, tagName, tagType))
             using (var action = projectContext.ObjectRepository.PgPhotoTagRepository.PushDeletePhotoTag(Resources.PushQueueCreatePhotoTagDescription, model))
             {
                 // Analytics for removing tags
