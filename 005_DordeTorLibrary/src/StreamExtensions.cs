@@ -27,7 +27,7 @@ namespace DordeTor.Library
         public static ulong ReadUInt64(this Stream stream)
         {
             var buffer = new byte[8];
-            stream.Read(buffer, 0, buffer.Length);
+            stream.ReadExactly(buffer, 0, buffer.Length);
             return (ulong)IPAddress.NetworkToHostOrder(BitConverter.ToInt64(buffer, 0));
         }
 

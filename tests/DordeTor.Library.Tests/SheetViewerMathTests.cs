@@ -13,8 +13,8 @@ namespace DordeTor.Library.Tests
 {
     /// <summary>
     /// The sheet viewer's math that needs no WPF type: RectangleD as the viewer clips and stores
-    /// areas, MultiScaleTileSource's levels, tile numbering and visible-tile queries, and the
-    /// toolbar popups' default tools.
+    /// areas, MultiScaleTileSource's levels, tile numbering and visible-tile queries, the
+    /// toolbar popups' default tools, and the big-endian numbers the raster (PUG) reader reads.
     /// </summary>
     public class SheetViewerMathTests
     {
@@ -148,6 +148,23 @@ namespace DordeTor.Library.Tests
             // Until fill: the coarse tiles first, then the fine ones.
             var fill = tiles.VisibleTilesUntilFill(new RectangleD(300, 0, 300, 100), 1).ToArray();
             Assert.Equal(half.Concat(full), fill);
+        }
+
+        /// <summary>A stream that hands out at most three bytes a read, as a network stream may.</summary>
+        private class TrickleStream : MemoryStream
+        {
+            public TrickleStream(byte[] bytes) : base(bytes) { }
+
+            public override int Read(byte[] buffer, int offset, int count) => base.Read(buffer, offset, Math.Min(count, 3));
+        }
+
+        [Fact]
+        public void ReadUInt64_ReadsAllEightBytesFromAStreamThatGivesFewerPerRead()
+        {
+            var stream = new TrickleStream(new byte[] { 0, 0, 0, 0, 0, 0, 1, 2, 0, 0, 0, 0, 0, 0, 0, 3 });
+
+            Assert.Equal(258UL, stream.ReadUInt64());
+            Assert.Equal(3UL, stream.ReadUInt64());
         }
     }
 }
