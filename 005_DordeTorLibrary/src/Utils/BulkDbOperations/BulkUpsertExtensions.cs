@@ -81,7 +81,10 @@ namespace DordeTor.Library.Utils.BulkDbOperations
                         action(array);
                         break;
                     }
-                    catch (Exception e) when (e.IsTimeoutException())
+                    // After waits of 1, 2, 4 and 8 s, as SqlRetryUtils waits before its 10 s cap, a
+                    // further timeout goes to the caller: its retry (DatabaseChanger.Execute) rolls
+                    // the pass back and runs it again, so the lock is not held on in the meantime.
+                    catch (Exception e) when (e.IsTimeoutException() && times < 10)
                     {
                         // Drops to one row so later batches are smaller.
                         currentBatchSize = 1;
