@@ -128,6 +128,7 @@ namespace DordeTor.Feature.Records.SheetView.MouseTools
         {
             mode = SheetEditMode.PlaceStamp;
             taskForSheetAssociation = task;
+            stampPlacedCallback = null;
         }
 
         public void SetCallback(PlaceStampCallback stampPlacedCallback)
