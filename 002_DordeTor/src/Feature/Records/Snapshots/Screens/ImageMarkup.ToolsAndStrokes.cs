@@ -162,10 +162,10 @@ namespace DordeTor.Feature.Records.Snapshots.Screens
 
             // Replays tool selections made before the item finished loading, so their editing mode
             // and analytics still apply once it exists. Aggregate emits nothing until the sequence
-            // completes. TakeWhile completes it only when a tool change arrives after
-            // ImageMarkupItem is set, and that change itself is not included.
+            // completes. TakeUntil completes it as ImageMarkupItem is set, before any later tool
+            // change, so the replay ends on the tool that is active then.
             disposables.Add(this.WhenAnyValue(x => x.toolbar.ViewModel.ActiveTool)
-               .TakeWhile(_ => ViewModel.ImageMarkupItem == null)
+               .TakeUntil(this.WhenAnyValue(x => x.ViewModel.ImageMarkupItem).Where(item => item != null))
                .Aggregate(new List<MouseToolType>(), (accumultation, next) =>
                {
                    accumultation.Add(next);
