@@ -77,5 +77,19 @@ namespace DaldeNex.Tests
             Assert.Contains(group.MessageId, delivered);
             Assert.Equal(0, client.Queue.Count);
         }
+
+        [Fact]
+        public void QueueResetWaitsForTheQueueLockLikeSubmitAndPeek()
+        {
+            var queue = new SimpleMemoryQueue<WireBaseAction>();
+            var locker = typeof(SimpleMemoryQueue<WireBaseAction>).GetField("locker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(queue);
+            System.Threading.Tasks.Task reset;
+            lock (locker)
+            {
+                reset = System.Threading.Tasks.Task.Run(queue.Reset);
+                Assert.False(reset.Wait(200));
+            }
+            Assert.True(reset.Wait(5000));
+        }
     }
 }

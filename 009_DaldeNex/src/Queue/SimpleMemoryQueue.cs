@@ -171,9 +171,11 @@ namespace DaldeNex.Queue
         /// </summary>
         public void Reset()
         {
-            // Not taken under the lock, unlike the other members.
-            queue.Clear();
-            failedItems.Clear();
+            lock (locker)
+            {
+                queue.Clear();
+                failedItems.Clear();
+            }
         }
 
         void IDisposable.Dispose()
