@@ -3,8 +3,12 @@ using System.IO;
 using System.Linq;
 using DordeTor.Library.Database;
 using DordeTor.Library.Database.Changers;
+using DordeTor.Library.Database.Utils;
 using DordeTor.Library.DataModels;
 using DordeTor.Library.Utils;
+using DordeTor.Library.WireProtocol;
+using DordeTor.Library.WireProtocol.Mappers;
+using DordeTor.Library.WireProtocol.UserWires;
 
 namespace DordeTor.Library.Tests
 {
@@ -57,6 +61,25 @@ namespace DordeTor.Library.Tests
 
             Assert.Equal(new[] { "rfi-linked" }, SqlRetryUtils.ProjectDb(projectUid, db => db.Rfis.Select(x => x.Uid).ToArray()));
             Assert.Equal(new[] { "photo-wall" }, SqlRetryUtils.ProjectDb(projectUid, db => db.Photos.Where(x => x.IsHidden).Select(x => x.Uid).ToArray()));
+        }
+
+        [Fact]
+        public void RoleSyncRemovesAPermissionOnlyFromTheRoleThatDroppedItOrWasDeleted()
+        {
+            var projectUid = Guid.NewGuid().ToString();
+            void Sync(params WireRole[] roles)
+            {
+                var changer = new DatabaseChanger(projectUid);
+                new WireTypesToDbMapper(changer).VisitUserResult(new WireUserResult { Roles = roles.ToList() });
+                changer.Execute();
+            }
+            WireRole Role(string uid, params string[] permissions) => new WireRole { Uid = uid, Permissions = permissions.ToList() };
+
+            Sync(Role("role-a", "edit", "view"), Role("role-b", "edit"), Role("role-c", "view"));
+            Sync(Role("role-a", "view"), Role("role-b", "edit"));
+
+            Assert.Equal(new[] { "role-a:view", "role-b:edit" }, SqlRetryUtils.RetryOnDeadlockAndTimeouts(projectUid, db =>
+                db.Connection.QueryEntities<DbRolePermission>(transaction: db.Transaction).Select(x => x.RoleId + ":" + x.PermissionName).OrderBy(x => x).ToArray()));
         }
 
         [Fact]

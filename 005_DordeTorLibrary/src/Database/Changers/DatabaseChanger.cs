@@ -855,11 +855,11 @@ namespace DordeTor.Library.Database.Changers
             if (preservedRoles.AnyAndNotNull())
             {
                 var deletedRoleUids = db.Bulk<DbRole>().GetDeletedUids(preservedRoles.SelectMany(x => x.PreservedUids).ToArray());
-                // Permissions of roles that drop out of the preserved list are queued by
-                // PermissionName, which matches the uidProperty used when DbRolePermission deletes
-                // run below.
-                var deletedRolePermissionNames = db.Bulk<DbRole, DbRolePermission>().GetChildUids(x => x.RoleId, deletedRoleUids, x => x.PermissionName);
-                Delete<DbRolePermission>(deletedRolePermissionNames);
+                // Permissions of roles that drop out of the preserved list are queued by their row
+                // Uid, like the permissions a role's preserve list drops below, so only that role's
+                // rows are deleted.
+                var deletedRolePermissionUids = db.Bulk<DbRole, DbRolePermission>().GetChildUids(x => x.RoleId, deletedRoleUids);
+                Delete<DbRolePermission>(deletedRolePermissionUids);
                 Delete<DbRole>(deletedRoleUids);
             }
 
@@ -876,9 +876,9 @@ namespace DordeTor.Library.Database.Changers
             var deletedRolePermissions = changes.Get(typeof(DbRolePermission))?.DeletedEntityUids;
             if (deletedRolePermissions.AnyAndNotNull())
             {
-                // Role permissions are matched on PermissionName rather than Uid, because their
-                // Uid is generated locally on upsert.
-                DeleteByUids<DbRolePermission>(db, orphanedPlanIds, deletedRolePermissions, uidProperty: x => x.PermissionName);
+                // Role permissions are matched on their row Uid, generated locally on upsert, since
+                // a PermissionName alone is shared by every role that has it.
+                DeleteByUids<DbRolePermission>(db, orphanedPlanIds, deletedRolePermissions);
             }
 
             var deletedRoles = changes.Get(typeof(DbRole))?.DeletedEntityUids;
