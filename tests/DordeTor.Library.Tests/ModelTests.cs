@@ -20,6 +20,7 @@ using DordeTor.Library.ViewModels.Dialog;
 using DordeTor.Library.WireProtocol;
 using DordeTor.Library.WireProtocol.FieldReportWires;
 using DordeTor.Library.WireProtocol.Mappers;
+using DordeTor.Library.WireProtocol.ProjectHistoryEventWires;
 using Newtonsoft.Json.Linq;
 
 namespace DordeTor.Library.Tests
@@ -423,6 +424,16 @@ namespace DordeTor.Library.Tests
 
             var stored = SqlRetryUtils.RootDb(db => db.Projects.Single(x => x.Uid == projectUid));
             Assert.Equal(("Tower B2", "Oslo"), (stored.Name, stored.City));
+        }
+
+        [Fact]
+        public void AHistoryDigestWithNoNewEventsKeepsTheLastSyncedVersion()
+        {
+            MapFromServer(new WireProjectListItem { Uid = projectUid, Name = "Tower B", CreatedDate = DateTime.UtcNow, UpdatedDate = DateTime.UtcNow },
+                new WireProjectHistoryEventsDigest { Events = new List<WireProjectHistoryEvent> { new WireProjectHistoryEvent { Id = "event-1", ProjectVersion = 5 } } });
+            MapFromServer(new WireProjectHistoryEventsDigest { Events = new List<WireProjectHistoryEvent>() });
+
+            Assert.Equal(5, SqlRetryUtils.RootDb(db => db.Projects.Single(x => x.Uid == projectUid).LastSyncedProjectHistoryVersion));
         }
 
         [Fact]

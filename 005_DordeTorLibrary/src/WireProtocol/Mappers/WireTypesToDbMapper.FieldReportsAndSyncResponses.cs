@@ -362,8 +362,7 @@ namespace DordeTor.Library.WireProtocol.Mappers
 
         public void VisitProjectEventsDigest(WireProjectHistoryEventsDigest historyEvents)
         {
-            // Starts at 0, so an empty digest stores 0 as the last synced version and the next
-            // sync starts from the beginning.
+            // Starts at 0; an empty digest leaves the stored last synced version as it was.
             int maxReceivedProjectVersion = 0;
             foreach (var wireEvent in historyEvents.Events)
             {
@@ -372,11 +371,14 @@ namespace DordeTor.Library.WireProtocol.Mappers
                 maxReceivedProjectVersion = Math.Max(maxReceivedProjectVersion, wireEvent.ProjectVersion);
             }
 
-            changer.Upsert<DbProject>(o =>
+            if (maxReceivedProjectVersion > 0)
             {
-                o.Set(x => x.Uid, changer.ProjectUid);
-                o.Set(x => x.LastSyncedProjectHistoryVersion, maxReceivedProjectVersion);
-            });
+                changer.Upsert<DbProject>(o =>
+                {
+                    o.Set(x => x.Uid, changer.ProjectUid);
+                    o.Set(x => x.LastSyncedProjectHistoryVersion, maxReceivedProjectVersion);
+                });
+            }
         }
     }
 }
