@@ -236,8 +236,8 @@ namespace DordeTor.Library.DataModels {
 				BallInCourtUsers = ReviewerUids.Select(m => ProjectCache.FindUser(m)).ToImmutableList();
 			} else {
 				// Null uids are skipped here. If BallInCourtUids is null, BallInCourtUsers becomes
-				// null instead of empty.
-				BallInCourtUsers = BallInCourtUids?.Where(u => u != null).Select(m => ProjectCache.FindUser(m)).ToImmutableList();
+				// empty.
+				BallInCourtUsers = BallInCourtUids?.Where(u => u != null).Select(m => ProjectCache.FindUser(m)).ToImmutableList() ?? ImmutableList<User>.Empty;
 			}
 		}
 
