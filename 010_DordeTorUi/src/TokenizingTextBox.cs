@@ -415,11 +415,12 @@ namespace DordeTor.Ui
                                    .Select(c => c.Child).OfType<ContentPresenter>().Select(x => x.Content).ToList() ?? new List<object>();
 
                 // When some tokens are still in the document, any selected item with no matching
-                // token is dropped, such as after a backspace over a token.
+                // token is dropped, such as after a backspace over a token. Action items never get
+                // a token, so they stay selected.
                 if (tokens.Count > 0)
                 {
                     var toBeRemovedTokens =
-                        SelectedItems.Cast<object>().Except(tokens).ToArray();
+                        SelectedItems.Cast<object>().Except(tokens).Where(x => x is IActionItem == false).ToArray();
                     foreach (var toBeRemovedToken in toBeRemovedTokens)
                     {
                         SelectedItems.Remove(toBeRemovedToken);
@@ -427,9 +428,9 @@ namespace DordeTor.Ui
                 }
                 else if (SelectedItems?.Count > 0)
                 {
-                    while (SelectedItems.Count > 0)
+                    foreach (var toBeRemovedToken in SelectedItems.Cast<object>().Where(x => x is IActionItem == false).ToArray())
                     {
-                        SelectedItems.RemoveAt(0);
+                        SelectedItems.Remove(toBeRemovedToken);
                     }
                 }
             }
