@@ -200,6 +200,7 @@ namespace DordeTor.Ui
 
             if (CustomSearchTextBox != null)
             {
+                this.Loaded -= this.ComboBox_Loaded;
                 this.Unloaded -= this.ComboBox_Unloaded;
                 CustomSearchTextBox.TextChanged -= CustomSearchTextBox_TextChanged;
             }
@@ -208,6 +209,7 @@ namespace DordeTor.Ui
             if (CustomSearchTextBox != null)
             {
                 CustomSearchTextBox.TextChanged += CustomSearchTextBox_TextChanged;
+                this.Loaded += this.ComboBox_Loaded;
                 this.Unloaded += this.ComboBox_Unloaded;
             }
         }
@@ -229,6 +231,17 @@ namespace DordeTor.Ui
                             .Contains(CustomSearchText, StringComparison.CurrentCultureIgnoreCase) ||
                                (item == this.SelectedItem);
                     };
+            }
+        }
+
+        private void ComboBox_Loaded(object sender, RoutedEventArgs e)
+        {
+            // Unloading detaches the search handler, so it is attached again when the control is
+            // loaded again without a new template. It is removed first so it is never attached twice.
+            if (CustomSearchTextBox != null)
+            {
+                CustomSearchTextBox.TextChanged -= CustomSearchTextBox_TextChanged;
+                CustomSearchTextBox.TextChanged += CustomSearchTextBox_TextChanged;
             }
         }
 
