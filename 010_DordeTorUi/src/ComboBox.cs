@@ -229,7 +229,7 @@ namespace DordeTor.Ui
                     {
                         return item.ToString()
                             .Contains(CustomSearchText, StringComparison.CurrentCultureIgnoreCase) ||
-                               (item == this.SelectedItem);
+                               Equals(item, this.SelectedItem);
                     };
             }
         }
@@ -680,7 +680,7 @@ namespace DordeTor.Ui
         private void SetSelectedItem(object selectedItem)
         {
             // We have to nullify the combobox text (aka the editTextBox' Text property) here.
-            if (IsEditable && editTextBox != null && SelectedItem != selectedItem)
+            if (IsEditable && editTextBox != null && !Equals(SelectedItem, selectedItem))
             {
                 editTextBox.Text = string.Empty;
             }
@@ -693,7 +693,7 @@ namespace DordeTor.Ui
         {
             var comboBox = (ComboBox) d;
             // Actions can be passed as the Value with a custom DataTemplate.
-            if (e.NewValue == null || comboBox.ItemsSource?.OfType<object>().Any(x => x == e.NewValue) == true)
+            if (e.NewValue == null || comboBox.ItemsSource?.OfType<object>().Any(x => Equals(x, e.NewValue)) == true)
             {
                 comboBox.SetSelectedItem(e.NewValue);
             }
