@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using Autodesk.RALNONO.AnalyticsLib;
 using DordeTor.Foundation.Models;
@@ -362,6 +363,21 @@ namespace DordeTor.Library.Tests
 
             SpinWait.SpinUntil(() => wizard.VisiblePageIndex == 2, TimeSpan.FromSeconds(5));
             Assert.Equal((2, ProgressState.Failed), (wizard.VisiblePageIndex, wizard.ImportingState));
+        }
+
+        /// <summary>The camera's picked tag, as the project's tag map changes (a sync or a tag added elsewhere).</summary>
+        [Fact]
+        public void TheCamerasPickedTagsStayWhenTheProjectsPhotoTagsChange()
+        {
+            var applyPhotoTags = typeof(Project).GetMethod("ApplyPhotoTags", BindingFlags.NonPublic | BindingFlags.Instance);
+            void SyncTags(params string[] names) => applyPhotoTags.Invoke(project, new object[] { (new Dictionary<string, List<IPhotoTagModel>>(), new Dictionary<string, List<string>>(), names.ToImmutableHashSet()) });
+            SyncTags("Beam");
+            var camera = new PhotoTagsControlViewModel(project, new DordeTorEvents());
+            camera.SelectedTags.Add(new PhotoTagViewModel("Beam"));
+
+            SyncTags("Beam", "Column");
+
+            Assert.Equal("Beam", Assert.Single(camera.SelectedTags).TagName);
         }
     }
 }

@@ -108,13 +108,17 @@ namespace DordeTor.Library.Feature.Collaboration.Photos.ViewModels
                     throw new ArgumentOutOfRangeException(nameof(type), type, null);
             }
             
-            // Any change to the project's tag map rebuilds both lists, which also picks up adds
-            // and removes that arrive later through the push queue.
+            // Any change to the project's tag map rebuilds the suggestions, and on the detail page
+            // the photo's selected tags, which also picks up adds and removes that arrive later
+            // through the push queue. The filter's and camera's own selections are kept.
             project.WhenChanged(x => x.PhotoUIDToPhotoTags)
                 .ObserveOn(RxApp.MainThreadScheduler)
                 .Subscribe(_ =>
                 {
-                    ResetSelectedTags();
+                    if (Type == PhotoTagsControlViewModelType.PhotoDetailPage)
+                    {
+                        ResetSelectedTags();
+                    }
                     UpdateSuggestedSearchTags();
                 })
                 .AddTo(disposables);
