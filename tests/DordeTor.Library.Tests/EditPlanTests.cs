@@ -365,6 +365,26 @@ namespace DordeTor.Library.Tests
             Assert.Equal((2, ProgressState.Failed), (wizard.VisiblePageIndex, wizard.ImportingState));
         }
 
+        /// <summary>The task import's accept, failing with an error that is not a network failure.</summary>
+        public class AcceptFailsApi : DispatchProxy
+        {
+            protected override object Invoke(MethodInfo method, object[] args) => System.Threading.Tasks.Task.FromException(new InvalidOperationException(method.Name));
+        }
+
+        /// <summary>The task import wizard's Finish on a processed import whose accept fails: the failure reaches the command.</summary>
+        [Fact]
+        public void ATaskImportWhoseAcceptFailsReportsTheFailure()
+        {
+            var wizard = new TaskImportWizardDialogViewModel(project, new DordeTorEvents(), DispatchProxy.Create<IDordeTorApi, AcceptFailsApi>()) { UploadingPage = 1, ResultPage = 2, VisiblePageIndex = 2 };
+            typeof(TaskImportWizardDialogViewModel).GetProperty(nameof(wizard.ImportingState)).SetValue(wizard, ProgressState.Succeeded);
+            Exception thrown = null;
+            wizard.PrimaryCommand.ThrownExceptions.Subscribe(x => thrown = x);
+
+            wizard.PrimaryCommand.Execute().Subscribe(_ => { }, _ => { });
+
+            Assert.True(SpinWait.SpinUntil(() => thrown != null, TimeSpan.FromSeconds(5)));
+        }
+
         /// <summary>The camera's picked tag, as the project's tag map changes (a sync or a tag added elsewhere).</summary>
         [Fact]
         public void TheCamerasPickedTagsStayWhenTheProjectsPhotoTagsChange()

@@ -255,9 +255,9 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                     switch (ImportingState)
                     {
                         case ProgressState.Succeeded:
-                            // The accept call runs on a long-running task so the primary command
-                            // does not wait for it. The dialog is closed on the main thread only
-                            // after the server accepts.
+                            // The accept call runs on a long-running task, which the primary
+                            // command awaits, so an error it throws reaches the command. The dialog
+                            // is closed on the main thread only after the server accepts.
                             await Task.Factory.StartNew(async () =>
                             {
                                 try
@@ -286,7 +286,7 @@ namespace DordeTor.Library.Feature.Collaboration.Tasks.ViewModels
                                 }
 
                                 events.Dialogs.TaskImport.Committed.Fire(ApplicationArea.TaskLog, pendingTasksCount);
-                            }, TaskCreationOptions.LongRunning);
+                            }, TaskCreationOptions.LongRunning).Unwrap();
                             break;
 
                         case ProgressState.Running:
